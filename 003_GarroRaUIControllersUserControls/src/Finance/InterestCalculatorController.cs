@@ -1,0 +1,54 @@
+using GarroRa.UI.Controllers.Factories;
+using GarroRa.UI.Interfaces.UserControls.Contracts.Finance;
+using GarroRa.UI.Interfaces.UserControls.Controllers.Financial;
+using System;
+using System.ComponentModel;
+
+namespace GarroRa.UI.Controllers.UserControls.Finance
+{
+  /// <summary>
+  /// The interest calculator form is shown as soon as this is constructed. The controller loads no
+  /// data itself.
+  /// </summary>
+  public class InterestCalculatorController : IInterestCalculatorController, IDisposable
+  {
+    private IInterestCalculatorContract _contract;
+
+    public bool HasValueChanged { get; set; }
+
+    public Zentezo.Server.Communication.Data.Contracts.FinancialManagement.AccountsBE CurrentAccounts { get; set; }
+
+    public InterestCalculatorController()
+    {
+      this._contract = Create.View.InterestCalculator();
+      this._contract.Controller = (IInterestCalculatorController) this;
+      this._contract.ShowForm();
+    }
+
+    public void Dispose()
+    {
+      this.Dispose(true);
+      GC.SuppressFinalize((object) this);
+    }
+
+    /// <summary>
+    /// This only drops the view reference; the view is not disposed here.
+    /// </summary>
+    protected virtual void Dispose(bool disposing)
+    {
+      if (this._contract == null)
+        return;
+      this._contract = (IInterestCalculatorContract) null;
+    }
+
+    private void SetDefaultValues()
+    {
+      this._contract.SetViewName("");
+    }
+
+    private void this_PropertyChanged(object sender, PropertyChangedEventArgs e)
+    {
+      this.HasValueChanged = true;
+    }
+  }
+}

@@ -1,0 +1,27 @@
+using Zentezo.Server.Communication.Data.Contracts.HourManagement;
+using System;
+
+namespace GarroRa.UI.Interfaces.Controllers.UserControls.Case.Debit.Registers
+{
+    /// <summary>
+    /// Search controller for cost registration main groups.
+    /// </summary>
+    public interface ISearchCostRegistrationMaingroupsController : IDisposable
+    {
+        void SearchClicked();
+
+        /// <summary>
+        /// The selection is held in the controller; OpenSelectedMaingroup opens what was set here.
+        /// </summary>
+        void SetSelectedMaingroup(CostRegistrationMaingroupBE be);
+
+        /// <summary>
+        /// Clear this when the grid has no active row, so the last selection is not opened.
+        /// </summary>
+        void ClearSelectedMaingroup();
+
+        void OpenSelectedMaingroup();
+
+        void NewClicked();
+    }
+}

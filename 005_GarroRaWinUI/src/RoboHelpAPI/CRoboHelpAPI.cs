@@ -1,0 +1,16 @@
+using RalriTia.WinForm.Exceptions;
+using NorraVel.LogMgr;
+using RoboHelpAPI;
+
+namespace RoboHelpAPI
+{
+    /// <summary>
+    /// Has no members; constructing it has no effect.
+    /// </summary>
+    public class CRoboHelpAPI
+    {
+        public CRoboHelpAPI()
+        {
+        }
+    }
+}

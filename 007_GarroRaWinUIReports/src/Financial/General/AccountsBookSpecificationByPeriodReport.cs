@@ -1,0 +1,43 @@
+using System.Collections.Generic;
+using GarroRa.WinUI.Reports.Utilities;
+
+namespace GarroRa.WinUI.Reports.Financial.General
+{
+    /// <summary>
+    /// Path, name and empty parameters are set in the constructor, so CreateReport only has to
+    /// rewrite the path.
+    /// </summary>
+    public class AccountsBookSpecificationByPeriodReport : ProReport
+    {
+        #region Constructors
+        private AccountsBookSpecificationByPeriodReport()
+        {
+            ReportPath = @"/ReportDefinitions/FinancialG_AccountsBookSpecificationByPeriodReport";
+            ReportName = "Kontospesifikasjon / hovedbok";
+            Parameters = null;
+        }
+        #endregion
+
+        #region IZentezoReport implementation
+        public override string ReportPath { get; protected set; }
+
+        public override string ReportName { get; protected set; }
+
+        public override List<ZentezoReportParameter> Parameters { get; set; }
+        
+        #endregion
+
+        #region Public methods
+
+        public static AccountsBookSpecificationByPeriodReport CreateReport()
+        {
+            AccountsBookSpecificationByPeriodReport report = new AccountsBookSpecificationByPeriodReport();
+            // Runs after the constructor has assigned ReportPath, so the rewrite sees the
+            // by-period path.
+            report.RewriteReportPath();
+
+            return report;
+        }
+        #endregion
+    }
+}

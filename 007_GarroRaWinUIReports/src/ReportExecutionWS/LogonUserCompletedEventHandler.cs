@@ -1,0 +1,6 @@
+using System.ComponentModel;
+namespace GarroRa.WinUI.Reports.ReportExecutionWS
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void LogonUserCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+}

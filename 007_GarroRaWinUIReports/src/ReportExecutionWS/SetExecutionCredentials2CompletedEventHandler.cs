@@ -1,0 +1,5 @@
+namespace GarroRa.WinUI.Reports.ReportExecutionWS
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.7.3062.0")]
+    public delegate void SetExecutionCredentials2CompletedEventHandler(object sender, SetExecutionCredentials2CompletedEventArgs e);
+}

@@ -1,0 +1,14 @@
+namespace CalteTix.Ping
+{
+    /// <summary>
+    /// Serverstate enumeration
+    /// </summary>
+    public enum ServerState
+    {
+        /// <summary>
+        /// Reports only reachability, with no intermediate states.
+        /// </summary>
+        Online,
+        Offline
+    }
+}

@@ -1,0 +1,8 @@
+namespace RalriTia.WinForm.Components
+{
+    public partial class ProGridDropDown
+        : global::Infragistics.Win.UltraWinGrid.UltraDropDown
+            , RalriTia.WinForm.Interfaces.Components.IProDisposable
+    {
+    }
+}

@@ -1,0 +1,56 @@
+namespace RalriTia.WinForm.Forms
+{
+    /// <summary>
+    /// Numeric values differ from System.Windows.Forms.MessageBoxIcon, so map members by name and
+    /// never cast between the two enums. Error comes first and is therefore the default value.
+    /// </summary>
+    public enum ProMessageBoxIcon
+    {
+        /// <summary>
+        /// Displays System.Windows.Forms.SystemIcons.Error.
+        /// 
+        /// Platform Note: On Windows Vista and Windows 7 the System.Windows.Forms.SystemIcons.Error
+        /// is Uac Shield icon.
+        /// </summary>
+        Error,
+
+        /// <summary>
+        /// Displays System.Windows.Forms.SystemIcons.Asterisk.
+        /// 
+        /// Platform Note: On Windows Vista and Windows 7 the System.Windows.Forms.SystemIcons.Information
+        /// icon is used.
+        /// </summary>
+        Asterisk,
+        
+        /// <summary>
+        /// Displays System.Windows.Forms.SystemIcons.Exclamation.
+        /// 
+        /// Platform Note: On Windows Vista and Windows 7 the System.Windows.Forms.SystemIcons.Warning
+        /// icon is used.
+        /// </summary>
+        Exclamation,
+        
+        /// <summary>
+        /// Displays System.Windows.Forms.SystemIcons.Question. 
+        /// </summary>
+        Question,
+        
+        /// <summary>
+        /// Displays System.Windows.Forms.SystemIcons.Authentication.
+        /// 
+        /// Platform Note: this is the Uac Authentication icon that is available only on
+        /// Windows Vista and Windows 7, in all other cases this i ignored.
+        /// </summary>
+        Authentication,
+
+        /// <summary>
+        /// Displays System.Windows.Forms.SystemIcons.Warning. 
+        /// </summary>
+        Warning,
+
+        /// <summary>
+        /// Displays System.Windows.Forms.SystemIcons.Information.
+        /// </summary>
+        Info
+    }
+}

@@ -1,0 +1,13 @@
+namespace RalriTia.WinForm.Misc.BackgroundWorkerControls
+{
+    /// <summary>
+    /// Spinner comes first, so it is the default value of this enum.
+    /// </summary>
+    public enum WorkerGuiStyle
+    {
+        Spinner,
+        SpinnerWithLabel,
+        Progressbar,
+        ProgressbarContinuous
+    }
+}
