@@ -1,6 +1,5 @@
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-public partial class NorraVelontractClient : System.ServiceModel.ClientBase<INorraVelontract>, INorraVelontract {
+namespace CalteTix {
+public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract {
     
     public System.Threading.Tasks.Task<Zentezo.Server.Communication.Data.Contracts.Case.CaseKeyFiguresBE> GetCaseFinanceNumbersAsync(System.Guid caseId) {
         return base.Channel.GetCaseFinanceNumbersAsync(caseId);
@@ -413,4 +412,5 @@ public partial class NorraVelontractClient : System.ServiceModel.ClientBase<INor
     public System.Threading.Tasks.Task<System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.AccountsYearsBE>> GetAvailableAccountsYearsAsync(System.Guid accountsId) {
         return base.Channel.GetAvailableAccountsYearsAsync(accountsId);
     }
+}
 }

@@ -4,7 +4,8 @@
 // </auto-generated>
 //------------------------------------------------------------------------------
 
-public partial class NorraVelontractClient : System.ServiceModel.ClientBase<INorraVelontract>, INorraVelontract {
+namespace CalteTix {
+public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract {
     
         public Zentezo.Server.Communication.Data.Contracts.FinancialManagement.RemittanceSettingsBE GetRemittanceSettings(System.Guid accountsId) {
             return base.Channel.GetRemittanceSettings(accountsId);
@@ -390,4 +391,5 @@ public partial class NorraVelontractClient : System.ServiceModel.ClientBase<INor
         public System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE> GetHourRegistrationByCaseIdAndUserId(System.Guid caseId, System.Guid caseAccountsId, System.Nullable<System.Guid> userId, bool getAll) {
             return base.Channel.GetHourRegistrationByCaseIdAndUserId(caseId, caseAccountsId, userId, getAll);
         }
+}
 }

@@ -1,6 +1,5 @@
-[System.Diagnostics.DebuggerStepThroughAttribute()]
-[System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-public partial class NorraVelontractClient : System.ServiceModel.ClientBase<ZentezoServiceReference.INorraVelontract>, ZentezoServiceReference.INorraVelontract {
+namespace CalteTix {
+public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract {
 
     public System.Threading.Tasks.Task<System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.FileAnnotationBE>> GetFileAnnotationsByFileIdAndNameAsync(System.Guid fileId, System.Nullable<System.Guid> userId, string name) {
         return base.Channel.GetFileAnnotationsByFileIdAndNameAsync(fileId, userId, name);
@@ -513,4 +512,5 @@ public partial class NorraVelontractClient : System.ServiceModel.ClientBase<Zent
     public System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.SendSecureSignTypeBE> GetSendSecureSignTypes(System.Nullable<System.Guid> sendSecureProviderId) {
         return base.Channel.GetSendSecureSignTypes(sendSecureProviderId);
     }
+}
 }

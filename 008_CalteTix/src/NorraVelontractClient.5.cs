@@ -1,6 +1,7 @@
 #pragma warning disable
 
-public partial class NorraVelontractClient : System.ServiceModel.ClientBase<INorraVelontract>, INorraVelontract
+namespace CalteTix {
+public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract
 {
     
     /// <summary>
@@ -45,6 +46,7 @@ public partial class NorraVelontractClient : System.ServiceModel.ClientBase<INor
     {
         return base.Channel.SaveDigipostContactAsync(be);
     }
+}
 }
 
 #pragma warning restore

@@ -6,7 +6,8 @@ using Zentezo.Server.Communication.Data.Contracts.Contact;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 
-public partial class NorraVelontractClient : System.ServiceModel.ClientBase<INorraVelontract>, INorraVelontract {
+namespace CalteTix {
+public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract {
     /// <summary>
     /// Every member forwards straight to the WCF channel with no local logic. Validation, defaults
     /// and the handling of null or empty input all live behind INorraVelontract. Faults and
@@ -382,4 +383,5 @@ public partial class NorraVelontractClient : System.ServiceModel.ClientBase<INor
     public List<PostingTextBE> GetPostingTexts() {
         return Channel.GetPostingTexts();
     }
+}
 }

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 
 
     /// <remarks/>
-    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<INorraVelontract>, INorraVelontract {
+    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract {
         
         /// <remarks/>
 		public System.Threading.Tasks.Task<Zentezo.Server.Communication.Data.Contracts.Utilities.UtilTraceMessagesBE> GetUtilTraceMessagesByIdAsync(System.Guid id) {

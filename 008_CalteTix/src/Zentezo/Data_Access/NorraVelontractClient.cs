@@ -1,5 +1,5 @@
-namespace Zentezo.Data_Access {
-    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<Zentezo.Data_Access.INorraVelontract>, Zentezo.Data_Access.INorraVelontract {
+namespace CalteTix {
+    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract {
         
         /// <summary>
         /// Every member hands its arguments straight to base.Channel, which ClientBase creates on

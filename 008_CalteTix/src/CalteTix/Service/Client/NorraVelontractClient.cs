@@ -1,4 +1,4 @@
-namespace CalteTix.Service.Client {
+namespace CalteTix {
     using System;
     using System.IO;
     using System.Collections.Generic;
@@ -10,7 +10,7 @@ namespace CalteTix.Service.Client {
     using Zentezo.Server.Communication.Data.Contracts;
     
     
-    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<INorraVelontract>, INorraVelontract {
+    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract {
         
         /// <summary>
         /// Every member forwards to base.Channel with its arguments unchanged. No member adds

@@ -1,4 +1,4 @@
-namespace SDK.Enterprise.Connectors.ZentezoService
+namespace CalteTix
 {
     using System;
     using System.Collections.Generic;
@@ -29,9 +29,7 @@ namespace SDK.Enterprise.Connectors.ZentezoService
     using System.Resources;
     using System.Data.SqlTypes;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<INorraVelontract>, INorraVelontract
+    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract
     {
         public System.Threading.Tasks.Task<System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>> GetHourRegistrationByCaseIdAndUserIdAsync(System.Guid caseId, System.Guid caseAccountsId, System.Nullable<System.Guid> userId, bool getAll)
         {

@@ -1,8 +1,8 @@
 #pragma warning disable 1591
 
-namespace Zentezo.Communication.Data.Library {
+namespace CalteTix {
     
-    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<Zentezo.Communication.Data.Library.INorraVelontract>, Zentezo.Communication.Data.Library.INorraVelontract {
+    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract {
         
         /// <summary>
         /// Every member of this class passes its arguments unchanged to the matching operation on

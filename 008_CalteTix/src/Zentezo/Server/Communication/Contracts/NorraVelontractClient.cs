@@ -1,6 +1,6 @@
-namespace Zentezo.Server.Communication.Contracts
+namespace CalteTix
 {
-    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<Zentezo.Server.Communication.Contracts.INorraVelontract>, Zentezo.Server.Communication.Contracts.INorraVelontract {
+    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract {
         
         /// <summary>
         /// Every member forwards to the channel of ClientBase, which is created and opened on the

@@ -1,4 +1,4 @@
-namespace Zentezo.Server.Communication.Clients.Contracts
+namespace CalteTix
 {
     using System;
     using System.Collections.Generic;
@@ -8,7 +8,7 @@ namespace Zentezo.Server.Communication.Clients.Contracts
     using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
     
     
-    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<Zentezo.Server.Communication.Clients.Contracts.INorraVelontract>, Zentezo.Server.Communication.Clients.Contracts.INorraVelontract {
+    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract {
 
         /// <summary>
         /// Every member of this class forwards its arguments unchanged to the channel of the

@@ -1,8 +1,8 @@
 #pragma warning disable 1591
 
-namespace Zentezo.Server.Communication.Contracts.Common
+namespace CalteTix
 {
-    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<Zentezo.Server.Communication.Contracts.Common.INorraVelontract>, Zentezo.Server.Communication.Contracts.Common.INorraVelontract
+    public partial class NorraVelontractClient : System.ServiceModel.ClientBase<CalteTix.INorraVelontract>, CalteTix.INorraVelontract
     {
         /// <summary>
         /// Every member of this proxy only hands its arguments to base.Channel, in the order the
