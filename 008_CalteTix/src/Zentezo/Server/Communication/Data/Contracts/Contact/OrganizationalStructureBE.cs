@@ -1,0 +1,32 @@
+namespace Zentezo.Server.Communication.Data.Contracts.Contact
+{
+    using System;
+    using System.Runtime.Serialization;
+
+
+    [Serializable]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [DataContractAttribute(Name = "OrganizationalStructureBE", Namespace = "http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.Contact")]
+    public class OrganizationalStructureBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags
+    {
+        private string NameField;
+
+        [DataMemberAttribute()]
+        public string Name
+        {
+            get
+            {
+                return this.NameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.NameField, value) != true))
+                {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+    }
+}
