@@ -22,7 +22,6 @@ namespace CalteTix {
     using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
     using Zentezo.Server.Communication.Data.Contracts.Export.Bidata;
     using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
-    using Zentezo.Server.Communication.Data.Contracts.FinancialManagement.VATDeclaration;
     using Zentezo.Server.Communication.Data.Contracts.HourManagement;
     using Zentezo.Server.Communication.Data.Contracts.Import.BankFile;
     using Zentezo.Server.Communication.Data.Contracts.Legala;

@@ -21,7 +21,6 @@ namespace CalteTix
 
     using Zentezo.Server.Communication.Data.Contracts.Case;
     using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
-    using Zentezo.Server.Communication.Data.Contracts.FinancialManagement.VATDeclaration;
     using Zentezo.Server.Communication.Data.Contracts.HourManagement;
     using Zentezo.Server.Communication.Data.Contracts.Null;
     using Zentezo.Server.Communication.Data.Contracts.Timing;

@@ -1,0 +1,85 @@
+namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="CurrencyCodeBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
+    public class CurrencyCodeBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
+        
+        private System.Guid IdField;
+        
+        private string NameField;
+        
+        private System.Nullable<decimal> RateField;
+        
+        private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.CurrencyRateBE> RatesField;
+        
+        private string ShortFormField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Guid Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Rate {
+            get {
+                return this.RateField;
+            }
+            set {
+                if ((this.RateField.Equals(value) != true)) {
+                    this.RateField = value;
+                    this.RaisePropertyChanged("Rate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.CurrencyRateBE> Rates {
+            get {
+                return this.RatesField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RatesField, value) != true)) {
+                    this.RatesField = value;
+                    this.RaisePropertyChanged("Rates");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ShortForm {
+            get {
+                return this.ShortFormField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ShortFormField, value) != true)) {
+                    this.ShortFormField = value;
+                    this.RaisePropertyChanged("ShortForm");
+                }
+            }
+        }
+    }
+}

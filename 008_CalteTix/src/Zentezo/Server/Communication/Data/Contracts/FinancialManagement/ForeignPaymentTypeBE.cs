@@ -1,0 +1,85 @@
+namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
+    using System.Runtime.Serialization;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Name="ForeignPaymentTypeBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
+    public class ForeignPaymentTypeBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
+        
+        private string DisplayMemberField;
+        
+        private System.Guid IdField;
+        
+        private string NameField;
+        
+        private byte[] TimestampField;
+        
+        private string VRCodeField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DisplayMember {
+            get {
+                return this.DisplayMemberField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DisplayMemberField, value) != true)) {
+                    this.DisplayMemberField = value;
+                    this.RaisePropertyChanged("DisplayMember");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Guid Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[] Timestamp {
+            get {
+                return this.TimestampField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TimestampField, value) != true)) {
+                    this.TimestampField = value;
+                    this.RaisePropertyChanged("Timestamp");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string VRCode {
+            get {
+                return this.VRCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.VRCodeField, value) != true)) {
+                    this.VRCodeField = value;
+                    this.RaisePropertyChanged("VRCode");
+                }
+            }
+        }
+    }
+}
