@@ -52,7 +52,7 @@ namespace CalteTix.Adapters
         {
             var be = _contract.SaveDiscipline(entity);
             // Created or Updated comes from IsNew on the entity passed in.
-            NotifyChange(entity.IsNew ? ServiceDataChangeType.Created : ServiceDataChangeType.Updated, this, be);
+            NotifyChange(entity.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, be);
             return be;
         }
 

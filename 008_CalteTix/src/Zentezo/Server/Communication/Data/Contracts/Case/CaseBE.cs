@@ -42,7 +42,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private decimal HourlyRateField;
 
-        private System.Guid? IdField;
+        private System.Guid IdField;
 
         private string InvoiceAttentionField;
 
@@ -353,7 +353,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public System.Guid? Id
+        public System.Guid Id
         {
             get
             {

@@ -66,7 +66,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string IBANSwiftClearingCodeField;
 
-        private System.Guid? IdField;
+        private System.Guid IdField;
 
         private bool InvoiceMergeField;
 
@@ -575,7 +575,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public System.Guid? Id
+        public System.Guid Id
         {
             get
             {

@@ -22,7 +22,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private System.Guid? FromCustomerIdField;
 
-        private System.Guid? IdField;
+        private System.Guid IdField;
 
         private string ImportPathField;
 
@@ -149,7 +149,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public System.Guid? Id
+        public System.Guid Id
         {
             get
             {
