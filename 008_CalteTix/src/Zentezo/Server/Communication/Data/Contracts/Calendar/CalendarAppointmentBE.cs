@@ -541,5 +541,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
                 }
             }
         }
+
+        public new CalendarAppointmentBE Copy()
+        {
+            return ((CalendarAppointmentBE)(this.Clone()));
+        }
     }
 }

@@ -20,8 +20,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
 
         private byte[] TimestampField;
 
-        private string btnRemoveField;
-
         [DataMemberAttribute()]
         public System.Guid? ConferenceRoomEquipmentTypeId
         {
@@ -107,21 +105,5 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
             }
         }
 
-        [DataMemberAttribute()]
-        public string btnRemove
-        {
-            get
-            {
-                return this.btnRemoveField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.btnRemoveField, value) != true))
-                {
-                    this.btnRemoveField = value;
-                    this.RaisePropertyChanged("btnRemove");
-                }
-            }
-        }
     }
 }

@@ -22,8 +22,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
 
         private System.Guid UserIdField;
 
-        private string btnRemoveRowField;
-
         [DataMemberAttribute()]
         public System.Guid? CalendarAppointmentId
         {
@@ -126,21 +124,5 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
             }
         }
 
-        [DataMemberAttribute()]
-        public string btnRemoveRow
-        {
-            get
-            {
-                return this.btnRemoveRowField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.btnRemoveRowField, value) != true))
-                {
-                    this.btnRemoveRowField = value;
-                    this.RaisePropertyChanged("btnRemoveRow");
-                }
-            }
-        }
     }
 }

@@ -237,5 +237,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
                 }
             }
         }
+
+        public new ConferenceRoomBE Copy()
+        {
+            return ((ConferenceRoomBE)(this.Clone()));
+        }
     }
 }

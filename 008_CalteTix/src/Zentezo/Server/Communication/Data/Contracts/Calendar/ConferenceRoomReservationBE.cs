@@ -10,15 +10,17 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
     [DataContractAttribute(Name = "ConferenceRoomReservationBE", Namespace = "http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.Calendar")]
     public class ConferenceRoomReservationBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags
     {
+        private System.Guid IdField;
+
         private System.Guid? AppointmentIdField;
 
         private System.Guid? ConferenceRoomIdField;
 
         private System.DateTime? DateField;
 
-        private string TimeFromField;
+        private System.DateTime? TimeFromField;
 
-        private string TimeToField;
+        private System.DateTime? TimeToField;
 
         private System.Guid? UserIdField;
 
@@ -74,7 +76,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
         }
 
         [DataMemberAttribute()]
-        public string TimeFrom
+        public System.DateTime? TimeFrom
         {
             get
             {
@@ -82,7 +84,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
             }
             set
             {
-                if ((object.ReferenceEquals(this.TimeFromField, value) != true))
+                if ((this.TimeFromField.Equals(value) != true))
                 {
                     this.TimeFromField = value;
                     this.RaisePropertyChanged("TimeFrom");
@@ -91,7 +93,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
         }
 
         [DataMemberAttribute()]
-        public string TimeTo
+        public System.DateTime? TimeTo
         {
             get
             {
@@ -99,7 +101,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
             }
             set
             {
-                if ((object.ReferenceEquals(this.TimeToField, value) != true))
+                if ((this.TimeToField.Equals(value) != true))
                 {
                     this.TimeToField = value;
                     this.RaisePropertyChanged("TimeTo");
@@ -120,6 +122,23 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
                 {
                     this.UserIdField = value;
                     this.RaisePropertyChanged("UserId");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public System.Guid Id
+        {
+            get
+            {
+                return this.IdField;
+            }
+            set
+            {
+                if ((this.IdField.Equals(value) != true))
+                {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
                 }
             }
         }

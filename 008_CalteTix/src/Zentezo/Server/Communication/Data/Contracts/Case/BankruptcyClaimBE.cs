@@ -10,11 +10,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
     [DataContractAttribute(Name = "BankruptcyClaimBE", Namespace = "http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.Case")]
     public class BankruptcyClaimBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags
     {
-        private string AccountedForInEstateField;
+        private decimal? AccountedForInEstateField;
 
-        private int? AfterPriorityField;
+        private decimal? AfterPriorityField;
 
-        private int? ApprovedAmountField;
+        private decimal? ApprovedAmountField;
 
         private System.Guid BankruptcyEstateIdField;
 
@@ -28,7 +28,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private string CPostOfficeField;
 
-        private int? ClaimAmountField;
+        private decimal? ClaimAmountField;
 
         private int ClaimNumberField;
 
@@ -46,13 +46,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private string CombinedClaimerNameField;
 
-        private int? FirstPriorityClaimField;
+        private decimal? FirstPriorityClaimField;
 
         private System.Guid IdField;
 
-        private int? MassClaimField;
+        private decimal? MassClaimField;
 
-        private int? MortgageClaimField;
+        private decimal? MortgageClaimField;
 
         private string OAddressField;
 
@@ -78,7 +78,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private decimal? PaidByClaimerAmountField;
 
-        private decimal PaymentAmountField;
+        private decimal? PaymentAmountField;
 
         private string PaymentOnlyDividendField;
 
@@ -90,7 +90,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private System.DateTime RegisteredDateField;
 
-        private int? SecondPriorityClaimField;
+        private decimal? SecondPriorityClaimField;
 
         private bool SendtApprovedReceiptField;
 
@@ -110,14 +110,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private string TrusteeNotesField;
 
-        private int? UnprioritiedClaimField;
-
-        private decimal btnApproveAccountedAmountField;
-
-        private decimal btnApproveClaimAmountField;
+        private decimal? UnprioritiedClaimField;
 
         [DataMemberAttribute()]
-        public string AccountedForInEstate
+        public decimal? AccountedForInEstate
         {
             get
             {
@@ -125,7 +121,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
             set
             {
-                if ((object.ReferenceEquals(this.AccountedForInEstateField, value) != true))
+                if ((this.AccountedForInEstateField.Equals(value) != true))
                 {
                     this.AccountedForInEstateField = value;
                     this.RaisePropertyChanged("AccountedForInEstate");
@@ -134,7 +130,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public int? AfterPriority
+        public decimal? AfterPriority
         {
             get
             {
@@ -151,7 +147,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public int? ApprovedAmount
+        public decimal? ApprovedAmount
         {
             get
             {
@@ -270,7 +266,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public int? ClaimAmount
+        public decimal? ClaimAmount
         {
             get
             {
@@ -423,7 +419,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public int? FirstPriorityClaim
+        public decimal? FirstPriorityClaim
         {
             get
             {
@@ -457,7 +453,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public int? MassClaim
+        public decimal? MassClaim
         {
             get
             {
@@ -474,7 +470,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public int? MortgageClaim
+        public decimal? MortgageClaim
         {
             get
             {
@@ -695,7 +691,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public decimal PaymentAmount
+        public decimal? PaymentAmount
         {
             get
             {
@@ -797,7 +793,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public int? SecondPriorityClaim
+        public decimal? SecondPriorityClaim
         {
             get
             {
@@ -967,7 +963,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public int? UnprioritiedClaim
+        public decimal? UnprioritiedClaim
         {
             get
             {
@@ -983,38 +979,25 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
         }
 
-        [DataMemberAttribute()]
-        public decimal btnApproveAccountedAmount
+        /// <summary>
+        /// The unprioritised part is what is left of the approved amount, less what the claimer has
+        /// paid, after the mortgage, mass, first and second priority and after-priority parts; empty
+        /// parts count as 0. The six parts then add up to the approved amount less the paid part.
+        /// </summary>
+        public void CalculateUnprioritedClaim()
         {
-            get
-            {
-                return this.btnApproveAccountedAmountField;
-            }
-            set
-            {
-                if ((this.btnApproveAccountedAmountField.Equals(value) != true))
-                {
-                    this.btnApproveAccountedAmountField = value;
-                    this.RaisePropertyChanged("btnApproveAccountedAmount");
-                }
-            }
+            this.UnprioritiedClaim = this.ApprovedAmount.GetValueOrDefault()
+                - this.PaidByClaimerAmount.GetValueOrDefault()
+                - this.MortgageClaim.GetValueOrDefault()
+                - this.MassClaim.GetValueOrDefault()
+                - this.FirstPriorityClaim.GetValueOrDefault()
+                - this.SecondPriorityClaim.GetValueOrDefault()
+                - this.AfterPriority.GetValueOrDefault();
         }
 
-        [DataMemberAttribute()]
-        public decimal btnApproveClaimAmount
+        public new BankruptcyClaimBE Copy()
         {
-            get
-            {
-                return this.btnApproveClaimAmountField;
-            }
-            set
-            {
-                if ((this.btnApproveClaimAmountField.Equals(value) != true))
-                {
-                    this.btnApproveClaimAmountField = value;
-                    this.RaisePropertyChanged("btnApproveClaimAmount");
-                }
-            }
+            return ((BankruptcyClaimBE)(this.Clone()));
         }
     }
 }

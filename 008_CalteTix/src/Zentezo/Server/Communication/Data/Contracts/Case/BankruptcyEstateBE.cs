@@ -10,6 +10,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
     [DataContractAttribute(Name = "BankruptcyEstateBE", Namespace = "http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.Case")]
     public class BankruptcyEstateBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags
     {
+        private string ClientFullNameField;
+
+        private System.Guid? ClientIdField;
+
         private Zentezo.Server.Communication.Data.Contracts.Utilities.BankruptcyClaimCoverageBE BankruptcyCoverageField;
 
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE> BankruptcyEstateClaimsField;
@@ -120,6 +124,40 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
                 {
                     this.ProviderIdField = value;
                     this.RaisePropertyChanged("ProviderId");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public System.Guid? ClientId
+        {
+            get
+            {
+                return this.ClientIdField;
+            }
+            set
+            {
+                if ((this.ClientIdField.Equals(value) != true))
+                {
+                    this.ClientIdField = value;
+                    this.RaisePropertyChanged("ClientId");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string ClientFullName
+        {
+            get
+            {
+                return this.ClientFullNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ClientFullNameField, value) != true))
+                {
+                    this.ClientFullNameField = value;
+                    this.RaisePropertyChanged("ClientFullName");
                 }
             }
         }

@@ -10,14 +10,14 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
     [DataContractAttribute(Name = "CaseAccessLogBE", Namespace = "http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.Case")]
     public class CaseAccessLogBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags
     {
-        private System.Guid? CaseIdField;
+        private System.Guid CaseIdField;
 
         private int WorkedHoursField;
 
         private int WorkedMinuttesField;
 
         [DataMemberAttribute()]
-        public System.Guid? CaseId
+        public System.Guid CaseId
         {
             get
             {

@@ -10,7 +10,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
     [DataContractAttribute(Name = "CaseBE", Namespace = "http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.Case")]
     public class CaseBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags
     {
-        private System.Guid? AccountIdField;
+        private System.Guid AccountIdField;
 
         private int? ArchiveNumberField;
 
@@ -58,7 +58,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private bool MonthlyInvoiceField;
 
-        private int? NumberField;
+        private int NumberField;
 
         private bool ReadyForInvoicingField;
 
@@ -81,7 +81,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourlyRateBE> UserHourlyRatesField;
 
         [DataMemberAttribute()]
-        public System.Guid? AccountId
+        public System.Guid AccountId
         {
             get
             {
@@ -489,7 +489,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public int? Number
+        public int Number
         {
             get
             {

@@ -10,11 +10,15 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
     [DataContractAttribute(Name = "CaseInvoiceContactBE", Namespace = "http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.Case")]
     public class CaseInvoiceContactBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags
     {
+        private string ContactNameField;
+
+        private System.Guid IdField;
+
         private string ContactAddressField;
 
         private System.Guid? ContactCountryIdField;
 
-        private System.Guid? ContactIdField;
+        private System.Guid ContactIdField;
 
         private int? ContactNumberField;
 
@@ -67,7 +71,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public System.Guid? ContactId
+        public System.Guid ContactId
         {
             get
             {
@@ -215,6 +219,40 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
                 {
                     this.eInvoiceIdField = value;
                     this.RaisePropertyChanged("eInvoiceId");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public System.Guid Id
+        {
+            get
+            {
+                return this.IdField;
+            }
+            set
+            {
+                if ((this.IdField.Equals(value) != true))
+                {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string ContactName
+        {
+            get
+            {
+                return this.ContactNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ContactNameField, value) != true))
+                {
+                    this.ContactNameField = value;
+                    this.RaisePropertyChanged("ContactName");
                 }
             }
         }

@@ -52,7 +52,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private bool IsPhysicalDocumentsDeletedField;
 
-        private int? NumberField;
+        private int NumberField;
 
         private string OKField;
 
@@ -422,7 +422,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public int? Number
+        public int Number
         {
             get
             {

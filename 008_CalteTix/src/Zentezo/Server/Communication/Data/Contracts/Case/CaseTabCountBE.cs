@@ -10,10 +10,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
     [DataContractAttribute(Name = "CaseTabCountBE", Namespace = "http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.Case")]
     public class CaseTabCountBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags
     {
-        private int DocumentCountField;
+        private int? DocumentCountField;
 
         [DataMemberAttribute()]
-        public int DocumentCount
+        public int? DocumentCount
         {
             get
             {

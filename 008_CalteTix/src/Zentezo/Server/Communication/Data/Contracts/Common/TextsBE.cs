@@ -12,7 +12,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Common
     {
         private System.Guid CountryIdField;
 
-        private string DefaultTextField;
+        private bool DefaultTextField;
 
         private System.Guid IdField;
 
@@ -42,7 +42,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Common
         }
 
         [DataMemberAttribute()]
-        public string DefaultText
+        public bool DefaultText
         {
             get
             {
@@ -50,7 +50,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Common
             }
             set
             {
-                if ((object.ReferenceEquals(this.DefaultTextField, value) != true))
+                if ((this.DefaultTextField.Equals(value) != true))
                 {
                     this.DefaultTextField = value;
                     this.RaisePropertyChanged("DefaultText");

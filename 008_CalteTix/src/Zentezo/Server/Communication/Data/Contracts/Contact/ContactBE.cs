@@ -36,7 +36,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private bool DigipostField;
 
-        private string DigipostInvoiceField;
+        private bool? DigipostInvoiceField;
 
         private bool? EHFInvoiceField;
 
@@ -46,7 +46,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string EmailAddressInvoiceField;
 
-        private string EmailInvoiceField;
+        private bool? EmailInvoiceField;
 
         private string FirstNameField;
 
@@ -94,7 +94,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private System.Guid? ResponsibleUserIdField;
 
-        private string VatObligatedField;
+        private bool? VatObligatedField;
 
         private string WebAddressField;
 
@@ -320,7 +320,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public string DigipostInvoice
+        public bool? DigipostInvoice
         {
             get
             {
@@ -328,7 +328,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
             set
             {
-                if ((object.ReferenceEquals(this.DigipostInvoiceField, value) != true))
+                if ((this.DigipostInvoiceField.Equals(value) != true))
                 {
                     this.DigipostInvoiceField = value;
                     this.RaisePropertyChanged("DigipostInvoice");
@@ -405,7 +405,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public string EmailInvoice
+        public bool? EmailInvoice
         {
             get
             {
@@ -413,7 +413,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
             set
             {
-                if ((object.ReferenceEquals(this.EmailInvoiceField, value) != true))
+                if ((this.EmailInvoiceField.Equals(value) != true))
                 {
                     this.EmailInvoiceField = value;
                     this.RaisePropertyChanged("EmailInvoice");
@@ -813,7 +813,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public string VatObligated
+        public bool? VatObligated
         {
             get
             {
@@ -821,7 +821,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
             set
             {
-                if ((object.ReferenceEquals(this.VatObligatedField, value) != true))
+                if ((this.VatObligatedField.Equals(value) != true))
                 {
                     this.VatObligatedField = value;
                     this.RaisePropertyChanged("VatObligated");
@@ -844,6 +844,34 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
                     this.RaisePropertyChanged("WebAddress");
                 }
             }
+        }
+
+        /// <summary>
+        /// A new case contact for this contact, not yet tied to a case or a role.
+        /// </summary>
+        public Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE ToCaseContactBE()
+        {
+            return new Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE()
+            {
+                Id = Guid.NewGuid(),
+                IsNew = true,
+                ContactId = this.Id,
+                ContactName = this.Name,
+                ContactNumber = this.Number,
+                ContactSectorId = this.ContactSectorId,
+                Email = this.EmailAddress,
+                EmailAddressInvoice = this.EmailAddressInvoice,
+                EmailInvoice = this.EmailInvoice,
+                Digipost = this.Digipost,
+                DigipostInvoice = this.DigipostInvoice,
+                ContactVatObligated = this.VatObligated,
+                ResponsibleUserId = this.ResponsibleUserId
+            };
+        }
+
+        public new ContactBE Copy()
+        {
+            return ((ContactBE)(this.Clone()));
         }
     }
 }

@@ -150,7 +150,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string VPostOfficeField;
 
-        private string VatObligatedField;
+        private bool? VatObligatedField;
 
         private string VisitorAddressField;
 
@@ -1351,7 +1351,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public string VatObligated
+        public bool? VatObligated
         {
             get
             {
@@ -1359,7 +1359,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
             set
             {
-                if ((object.ReferenceEquals(this.VatObligatedField, value) != true))
+                if ((this.VatObligatedField.Equals(value) != true))
                 {
                     this.VatObligatedField = value;
                     this.RaisePropertyChanged("VatObligated");
@@ -1433,6 +1433,33 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
                     this.RaisePropertyChanged("eInvoiceId");
                 }
             }
+        }
+
+        /// <summary>
+        /// A new case contact for this contact, not yet tied to a case or a role.
+        /// </summary>
+        public Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE ToCaseContactBE()
+        {
+            return new Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE()
+            {
+                Id = Guid.NewGuid(),
+                IsNew = true,
+                ContactId = this.Id,
+                ContactName = this.Name,
+                ContactNumber = this.Number,
+                ContactInitials = this.Shortform,
+                AccountsId = this.AccountsId,
+                Address = this.Address,
+                AllPhoneNumbers = this.AllPhoneNumbers,
+                ContactSectorId = this.ContactSectorId,
+                Email = this.EmailAddress,
+                MobileNumber = this.PhoneNumberMobile,
+                PhoneNumber = this.Phone,
+                ContactVatObligated = this.VatObligated,
+                ResponsibleUserId = this.ResponsibleUserId,
+                ContactUserId = this.UserId,
+                IsUser = this.IsUser
+            };
         }
     }
 }

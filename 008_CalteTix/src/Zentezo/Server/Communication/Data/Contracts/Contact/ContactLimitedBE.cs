@@ -32,7 +32,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private bool DigipostField;
 
-        private string DigipostInvoiceField;
+        private bool? DigipostInvoiceField;
 
         private string DisplayMemberField;
 
@@ -42,7 +42,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string EmailAddressInvoiceField;
 
-        private string EmailInvoiceField;
+        private bool? EmailInvoiceField;
 
         private string FirstNameField;
 
@@ -82,7 +82,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string NationalIdentityNumberField;
 
-        private int? NumberField;
+        private int NumberField;
 
         private string OccupationField;
 
@@ -118,7 +118,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private System.Guid? VATTypeIdField;
 
-        private string VatObligatedField;
+        private bool? VatObligatedField;
 
         private string WebAddressField;
 
@@ -314,7 +314,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public string DigipostInvoice
+        public bool? DigipostInvoice
         {
             get
             {
@@ -322,7 +322,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
             set
             {
-                if ((object.ReferenceEquals(this.DigipostInvoiceField, value) != true))
+                if ((this.DigipostInvoiceField.Equals(value) != true))
                 {
                     this.DigipostInvoiceField = value;
                     this.RaisePropertyChanged("DigipostInvoice");
@@ -399,7 +399,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public string EmailInvoice
+        public bool? EmailInvoice
         {
             get
             {
@@ -407,7 +407,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
             set
             {
-                if ((object.ReferenceEquals(this.EmailInvoiceField, value) != true))
+                if ((this.EmailInvoiceField.Equals(value) != true))
                 {
                     this.EmailInvoiceField = value;
                     this.RaisePropertyChanged("EmailInvoice");
@@ -739,7 +739,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public int? Number
+        public int Number
         {
             get
             {
@@ -1045,7 +1045,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public string VatObligated
+        public bool? VatObligated
         {
             get
             {
@@ -1053,7 +1053,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
             set
             {
-                if ((object.ReferenceEquals(this.VatObligatedField, value) != true))
+                if ((this.VatObligatedField.Equals(value) != true))
                 {
                     this.VatObligatedField = value;
                     this.RaisePropertyChanged("VatObligated");
@@ -1110,6 +1110,37 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
                     this.RaisePropertyChanged("eInvoiceId");
                 }
             }
+        }
+
+        /// <summary>
+        /// A new case contact for this contact, not yet tied to a case or a role.
+        /// </summary>
+        public Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE ToCaseContactBE()
+        {
+            return new Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE()
+            {
+                Id = Guid.NewGuid(),
+                IsNew = true,
+                ContactId = this.Id,
+                ContactName = this.Name,
+                ContactNumber = this.Number,
+                ContactInitials = this.Shortform,
+                AccountsId = this.AccountsId,
+                Address = this.Address,
+                ContactSectorId = this.ContactSectorId,
+                Email = this.EmailAddress,
+                EmailAddressInvoice = this.EmailAddressInvoice,
+                EmailInvoice = this.EmailInvoice,
+                Digipost = this.Digipost,
+                DigipostInvoice = this.DigipostInvoice,
+                MobileNumber = this.PhoneNumberMobile,
+                PhoneNumber = this.Phone,
+                ContactVatObligated = this.VatObligated,
+                ResponsibleUserId = this.ResponsibleUserId,
+                ContactUserId = this.UserId,
+                IsUser = this.IsUser,
+                OriginCode = this.OriginCode
+            };
         }
     }
 }

@@ -26,10 +26,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private System.Guid? UserIdField;
 
-        private string btnDeleteNoteField;
-
-        private string btnEditNoteField;
-
         [DataMemberAttribute()]
         public System.Guid ContactId
         {
@@ -166,38 +162,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
         }
 
-        [DataMemberAttribute()]
-        public string btnDeleteNote
-        {
-            get
-            {
-                return this.btnDeleteNoteField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.btnDeleteNoteField, value) != true))
-                {
-                    this.btnDeleteNoteField = value;
-                    this.RaisePropertyChanged("btnDeleteNote");
-                }
-            }
-        }
 
-        [DataMemberAttribute()]
-        public string btnEditNote
-        {
-            get
-            {
-                return this.btnEditNoteField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.btnEditNoteField, value) != true))
-                {
-                    this.btnEditNoteField = value;
-                    this.RaisePropertyChanged("btnEditNote");
-                }
-            }
-        }
     }
 }

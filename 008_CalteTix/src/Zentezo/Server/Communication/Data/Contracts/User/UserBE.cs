@@ -332,5 +332,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
                 }
             }
         }
+
+        public new UserBE Copy()
+        {
+            return ((UserBE)(this.Clone()));
+        }
     }
 }
