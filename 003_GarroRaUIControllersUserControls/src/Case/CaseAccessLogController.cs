@@ -342,7 +342,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case
                         CaseAccessLogExtendedBE logItem = _caseAccessLogList.Find(item => item.CaseId == entity.CaseId);
                         if (logItem != null)
                         { 
-                            if (changeType == ServiceDataChangeType.Insert)
+                            if (changeType == ServiceDataChangeType.Create)
                             {
                                 // An insert is added on top of the row's running totals without a
                                 // round trip to the server.

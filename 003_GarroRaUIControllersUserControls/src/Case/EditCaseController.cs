@@ -1734,7 +1734,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case
             }
 
             // If case changed
-            if ((changeType == ServiceDataChangeType.OnChange) && (item.Id == CurrentElement.Id))
+            if ((changeType == ServiceDataChangeType.Update) && (item.Id == CurrentElement.Id))
             {
                 // Set Timestamp so next save will not be stopped by "has been changed in other system" message
                 CurrentElement.Timestamp = item.Timestamp;
@@ -1835,7 +1835,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case
 
             // Only a newly created second accounts for this case is taken over; changes to
             // existing ones are ignored. The country name is filled in only for Norge.
-            if (entity.SecondAccountsCaseId == CurrentElement.Id && changeType == ServiceDataChangeType.OnNew)
+            if (entity.SecondAccountsCaseId == CurrentElement.Id && changeType == ServiceDataChangeType.Create)
             {
                 if (CurrentElement.SecondAccountsItem == null)
                 {

@@ -319,7 +319,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case
                         _iContract.SetDataSource(_collection);
                         break;
 
-                    case ServiceDataChangeType.Insert:
+                    case ServiceDataChangeType.Create:
                         if(_caseController != null)
                         {
                            this._collection = sender.GetOutgoingInvoicesByCaseOrContactId(this._caseController.CurrentElement.AccountId, this.CaseId,null, _iContract.ShowAllInvoices);

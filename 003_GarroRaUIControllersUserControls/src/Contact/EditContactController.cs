@@ -915,11 +915,11 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 					{
 						switch (changeType)
 						{
-							case ServiceDataChangeType.Added:
+							case ServiceDataChangeType.Create:
 								_businessSectorCollection.Add(entity);
 								_iContract.SetDataSourceBusinessSector(_businessSectorCollection);
 								break;
-							case ServiceDataChangeType.Changed:
+							case ServiceDataChangeType.Update:
 								_businessSectorCollection = _businessSectorSA.GetAllActive(CurrentElementCopy.BusinessSectorId);
 								_iContract.SetDataSourceBusinessSector(_businessSectorCollection);
 								break;

@@ -1105,7 +1105,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 				ContactExtendedBE changedItem = _saContact.GetExtended(entity.Id);
 				switch (changeType)
 				{
-					case ServiceDataChangeType.Insert:
+					case ServiceDataChangeType.Create:
 						_searchCollection.Add(changedItem);
 						_iContract.SetGridDatasource(_searchCollection);
 						break;

@@ -556,7 +556,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
 
             switch (changeType)
             {
-                case ServiceDataChangeType.Insert:
+                case ServiceDataChangeType.Create:
                     // The new entity is added without the function-name or Expense/Income filters
                     // that LoadData applies.
                     _accounts.Add(entity);

@@ -799,7 +799,7 @@ namespace GarroRa.UI.Controllers.UserControls.User
         public void ItemChanged(ServiceDataChangeType changeType, DepartmentSA sender, DepartmentBE entity)
         {
             // Update dropdown lists
-            if (changeType == ServiceDataChangeType.Insert)
+            if (changeType == ServiceDataChangeType.Create)
             {
                 _iContract.SetDataSources(_saDepartment.GetAllWithBlank(), _saAccounts.GetAllLimitedMainAccounts(),
                     _saUsergroup.GetAll(), _saUser.GetCaseNumberTypes());

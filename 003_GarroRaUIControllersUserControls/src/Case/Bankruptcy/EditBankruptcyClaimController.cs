@@ -136,7 +136,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Bankruptcy
 
             // Server values overwrite any unsaved edits in the copy. Other change types only
             // rebind the unchanged copy.
-            if (changeType == ServiceDataChangeType.DataValueUpdated)
+            if (changeType == ServiceDataChangeType.Update)
             {
                 CurrentElementCopy.AccountedForInEstate = entity.AccountedForInEstate;
                 CurrentElementCopy.AfterPriority = entity.AfterPriority;

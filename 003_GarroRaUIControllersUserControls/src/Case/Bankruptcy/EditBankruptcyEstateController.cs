@@ -654,11 +654,11 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Bankruptcy
 
             switch (changeType)
             {
-                case ServiceDataChangeType.Added:
+                case ServiceDataChangeType.Create:
                     if (entity.BankruptcyEstateId == CurrentElement.Id)
                         CurrentElement.BankruptcyEstateClaims.Add(entity);
                     break;
-                case ServiceDataChangeType.Updated:
+                case ServiceDataChangeType.Update:
                     foreach (var estateClaim in CurrentElement.BankruptcyEstateClaims.Where(claim => claim.Id == entity.Id))
                     {
                         estateClaim.Timestamp = entity.Timestamp;

@@ -906,7 +906,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
         {
             switch (changeType)
             {
-                case ServiceDataChangeType.Modified:
+                case ServiceDataChangeType.Update:
                     if (document != null && document.Id != null)
                     {
                         if (_currentDigipostDocuments != null && _currentDigipostDocuments.Exists(d => d.DocumentId.Equals(document.Id)))
@@ -940,7 +940,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
         {
             switch (changeType)
             {
-                case ServiceDataChangeType.Modified:
+                case ServiceDataChangeType.Update:
                     if (contact != null && contact.Id != null)
                     {
                         if (_currentDigipostContacts != null && _currentDigipostContacts.Exists(d => d.ContactId.Equals(contact.Id)))
@@ -973,7 +973,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
 
             // Only new case contacts on this case refresh the cache, and only while the digipost
             // is unlocked.
-            if (changeType != ServiceDataChangeType.New || _locked)
+            if (changeType != ServiceDataChangeType.Create || _locked)
             {
                 return;
             }

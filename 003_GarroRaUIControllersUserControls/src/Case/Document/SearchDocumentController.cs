@@ -2309,7 +2309,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
 
             switch (changeType)
             {
-                case ServiceDataChangeType.Added:
+                case ServiceDataChangeType.Create:
                     // Documents outside the view's scope are ignored on add.
                     if (!thisList) return;
 
@@ -2394,7 +2394,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                     // is loaded.
                     this.UpdateDocumentTabCounter();
                     break;
-                case ServiceDataChangeType.Changed:
+                case ServiceDataChangeType.Update:
                     if (this._searchCollection != null && this._iContract.DocumentsIsLoaded && thisList)
                     {
                         // SingleOrDefault throws if an id occurs twice, so _searchCollection must

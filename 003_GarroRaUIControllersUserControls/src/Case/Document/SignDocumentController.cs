@@ -958,7 +958,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
         /// </summary>
         public void ItemChanged(ServiceDataChangeType changeType, DocumentSA sender, DocumentBE document)
         {
-            if (changeType == ServiceDataChangeType.Item_Updated && CurrentSendSecure?.Id != null && document?.Id != null)
+            if (changeType == ServiceDataChangeType.Update && CurrentSendSecure?.Id != null && document?.Id != null)
             {
                 if (CurrentSendSecureDocuments != null && CurrentSendSecureDocuments.Exists(d => d.DocumentId.Equals(document.Id)))
                 {
@@ -995,7 +995,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
         /// </summary>
         public void ItemChanged(ServiceDataChangeType changeType, ContactSA sender, ContactBE contact)
         {
-            if (changeType == ServiceDataChangeType.Item_Updated && !_locked)
+            if (changeType == ServiceDataChangeType.Update && !_locked)
             {
                 if (CurrentSendSecure?.Id != null && contact?.Id != null && CurrentSendSecureContacts != null && CurrentSendSecureContacts.Exists(d => d.ContactId.Equals(contact.Id)))
                 {
@@ -1028,7 +1028,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
             if (_caseId == null)
                 return;
 
-            if (changeType == ServiceDataChangeType.Item_Added && !_locked)
+            if (changeType == ServiceDataChangeType.Create && !_locked)
             {
                 if (caseContact.CaseId.Equals(_caseId))
                 {

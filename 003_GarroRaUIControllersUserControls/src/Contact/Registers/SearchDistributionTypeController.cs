@@ -94,13 +94,13 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
         {
             switch (changeType)
             {
-                case ServiceDataChangeType.Added:
+                case ServiceDataChangeType.Create:
                     // New rows go at the end. Resetting the data source makes the view show the
                     // grown list.
                     _collection.Add(entity);
                     _iContract.SetDataSource(_collection);
                     break;
-                case ServiceDataChangeType.Modified:
+                case ServiceDataChangeType.Update:
                     // Fields are copied onto the existing instance rather than replacing it, so
                     // SelectedRow and the grid keep pointing at the updated object.
                     foreach (DistributionTypeBE item in _collection)

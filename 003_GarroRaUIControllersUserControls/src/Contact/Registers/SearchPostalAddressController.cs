@@ -220,7 +220,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
         {
             switch (changeType)
             {
-                case ServiceDataChangeType.Added:
+                case ServiceDataChangeType.Create:
                     // An addition can arrive before any search has run. The list is created so the
                     // new row can still be shown.
                     if (_searchList == null)
@@ -233,7 +233,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
                         _searchList.Insert(0, entity);
                     }
                     break;
-                case ServiceDataChangeType.Modified:
+                case ServiceDataChangeType.Update:
                     if (_searchList == null)
                     {
                         break;

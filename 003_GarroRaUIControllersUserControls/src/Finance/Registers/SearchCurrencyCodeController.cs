@@ -159,12 +159,12 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
             if (_searchCollection != null)
             {
                 // Added entities are appended whatever the current search text is.
-                if (changeType == ServiceDataChangeType.Added)
+                if (changeType == ServiceDataChangeType.Create)
                 {
                     _searchCollection.Add(entity);
                     _contract.SetDatasource(_searchCollection);
                 }
-                if (changeType == ServiceDataChangeType.Updated)
+                if (changeType == ServiceDataChangeType.Update)
                 {
                     CurrencyCodeBE be = _searchCollection.FirstOrDefault(b => b.Id == entity.Id);
                     // Updates for rows not in the current result set are ignored, and a row found

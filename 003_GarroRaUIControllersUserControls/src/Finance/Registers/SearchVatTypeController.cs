@@ -84,11 +84,11 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
             {
                 switch (changeType)
                 {
-                    case ServiceDataChangeType.Added:
+                    case ServiceDataChangeType.Create:
                         _collection.Add(entity);
                         _iContract.SetDataSource(_collection);
                         break;
-                    case ServiceDataChangeType.Updated:
+                    case ServiceDataChangeType.Update:
                         // Fields are copied into the existing instance instead of replacing it, so
                         // SelectedRow and other holders of the object see the new values. Only the
                         // first row with a matching Id is updated.

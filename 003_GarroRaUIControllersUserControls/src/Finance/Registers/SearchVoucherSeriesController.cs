@@ -94,11 +94,11 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
             {
                 switch (changeType)
                 {
-                    case ServiceDataChangeType.Added:
+                    case ServiceDataChangeType.Create:
                         _collection.Add(entity);
                         _iContract.SetDataSource(_collection);
                         break;
-                    case ServiceDataChangeType.Updated:
+                    case ServiceDataChangeType.Update:
                         // Every row with the matching Id is updated in place, and the grid is
                         // rebound once after the loop, even when no row matched.
                         foreach (var be in _collection)

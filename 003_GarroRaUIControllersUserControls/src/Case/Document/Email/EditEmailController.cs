@@ -1152,7 +1152,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
                 return;
             }
 
-            if (changeType == ServiceDataChangeType.Changed) {
+            if (changeType == ServiceDataChangeType.Update) {
                 // The ordinary entry (InvoiceEmail null) and the invoice entry ("F") are updated
                 // separately. Find changes only the first match of each.
                 EmailContact emailContact = _emailContactsZentezo.Find(delegate (EmailContact ec) { return ec.ContactId.Equals(contact.Id) && ec.InvoiceEmail == null; });
@@ -1175,7 +1175,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
             }
 
             // Only inserts into this case trigger a rebind.
-            if (changeType == ServiceDataChangeType.Insert) {
+            if (changeType == ServiceDataChangeType.Create) {
                 Guid caseId = caseContact.CaseId;
                 if (caseId.Equals(CurrentCase?.Id)) {
                     CaseContactsSelected();

@@ -16,6 +16,10 @@ namespace CalteTix.Adapters.DataChangeListner
         Create,
         Update,
         Custom,
-        Activate
+        Activate,
+        /// <summary>
+        /// Listeners test for it, but no adapter sends it: deletions go to ItemDeleted.
+        /// </summary>
+        Delete
     }
 }

@@ -2383,7 +2383,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
 
         public void ItemChanged(ServiceDataChangeType changeType, UserSA sender, UserBE entity)
         {
-            if (changeType == ServiceDataChangeType.Changed)
+            if (changeType == ServiceDataChangeType.Update)
             {
                 if (entity.Id == NorraVelontext.User.Id)
                 {
@@ -2398,7 +2398,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
                     }
                 }
             }
-            else if (changeType == ServiceDataChangeType.Deleted)
+            else if (changeType == ServiceDataChangeType.Delete)
             {
                 if (entity.Id == NorraVelontext.User.Id)
                 {
@@ -2418,19 +2418,19 @@ namespace GarroRa.UI.Controllers.Forms.Main
             {
                 switch (changeType)
                 {
-                    case ServiceDataChangeType.New:
+                    case ServiceDataChangeType.Create:
                         _accountsLimitedList = sender.GetAllLimited();
                         UpdateAccountsDatasource(true);
                         break;
 
-                    case ServiceDataChangeType.Changed:
+                    case ServiceDataChangeType.Update:
                         // The context ledger is replaced with the changed entity, and the list is
                         // fetched again so names and states in the combo box are current.
                         NorraVelontext.Accounts = entity;
                         UpdateAccountsDatasource(true);
                         break;
 
-                    case ServiceDataChangeType.Refreshed:
+                    case ServiceDataChangeType.Activate:
                         // Refreshed with an entity selects that ledger, which must already be in
                         // the cached list. Without an entity, the selection is rebuilt from the
                         // user's stored ledger.
@@ -2465,13 +2465,13 @@ namespace GarroRa.UI.Controllers.Forms.Main
             {
                 switch (changeType)
                 {
-                    case ServiceDataChangeType.Changed:
+                    case ServiceDataChangeType.Update:
                         // New or changed messages force a server recount instead of waiting for
                         // the five-minute cache.
                         _iMenuItemsContract.UpdateMessageCount(true);
                         break;
 
-                    case ServiceDataChangeType.New:
+                    case ServiceDataChangeType.Create:
                         _iMenuItemsContract.UpdateMessageCount(true);
                         break;
                 }
