@@ -48,7 +48,7 @@ namespace CalteTix.Adapters
         /// Returns the active types, plus the type with the given id even when it is inactive, so a
         /// record that still refers to it can show it.
         /// </summary>
-        public List<CostRegistrationTypeBE> GetAllActive(Guid? id)
+        public List<CostRegistrationTypeBE> GetAllActive(Guid? id = null)
         {
             var list = GetAll();
             var activeList = list.FindAll(item => item.Active);
@@ -84,7 +84,7 @@ namespace CalteTix.Adapters
         /// <param name="searchText"></param>
         /// <param name="costRegistrationMaingroupId"></param>
         /// <returns></returns>
-        public List<CostRegistrationTypeBE> FindActiveOnlyByMaingroupId(string searchText, Guid? costRegistrationMaingroupId)
+        public List<CostRegistrationTypeBE> FindActiveOnlyByMaingroupId(string searchText, Guid? costRegistrationMaingroupId = null)
         {
             // The service returns inactive types too, so the Active filter is applied here on the
             // client.

@@ -63,7 +63,7 @@ namespace CalteTix.Adapters
         /// <param name="contactId">ContactId, optional</param>
         /// <param name="status">Signantbehov, optional</param>
         /// <returns>A list of CustomerDueDiligenceBE objects</returns>
-        public System.Collections.Generic.List<CustomerDueDiligenceBE> GetByCaseId(Guid caseId, Guid contactId, string status)
+        public System.Collections.Generic.List<CustomerDueDiligenceBE> GetByCaseId(Guid caseId, Guid contactId, string status = null)
         {
             return _contract.GetCustomerDueDiligencesByCaseId(caseId, contactId, status);
         }

@@ -35,7 +35,7 @@ namespace CalteTix.Adapters
         /// <summary>
         /// Passes accountsId, year and period to the service unchanged.
         /// </summary>
-        public List<DepartmentBE> GetAllUsed(Guid? accountsId, int year, int period)
+        public List<DepartmentBE> GetAllUsed(Guid? accountsId, int year, int period = 0)
         {
             return _contract.GetDepartmentsUsed(accountsId, year, period);
         }

@@ -113,7 +113,7 @@ namespace CalteTix.Adapters
         /// Returns the active main groups, plus the group with the given id when that group is
         /// inactive, so it stays in the list.
         /// </summary>
-        public List<HourRegistrationMaingroupBE> GetAllActive(Guid? id)
+        public List<HourRegistrationMaingroupBE> GetAllActive(Guid? id = null)
         {
             var returnList = _contract.GetHourRegistrationMaingroups();
             // FindAll builds a new list, so adding to it leaves the full list unchanged.

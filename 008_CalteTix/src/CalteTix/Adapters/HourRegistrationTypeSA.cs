@@ -101,7 +101,7 @@ namespace CalteTix.Adapters
         /// <returns>
         /// List of HourRegistrationTypeBE type if records are found; otherwise a list with zero records.
         /// </returns>
-        public List<HourRegistrationTypeBE> GetAllActive(Guid? id)
+        public List<HourRegistrationTypeBE> GetAllActive(Guid? id = null)
 		{
 			var items = GetAll();
             // Items whose Active is anything other than true are dropped.
@@ -123,7 +123,7 @@ namespace CalteTix.Adapters
             return _contract.FindHourRegistrationTypes(text, hourRegistraionMaingroupId);
         }
 
-        public List<HourRegistrationTypeBE> FindActiveOnlyByMaingroupId(string text, Guid? hourRegistraionMaingroupId)
+        public List<HourRegistrationTypeBE> FindActiveOnlyByMaingroupId(string text, Guid? hourRegistraionMaingroupId = null)
         {
             var items = FindByMaingroupId(text, hourRegistraionMaingroupId);
             // This is the same client-side active filter as in GetAllActive, applied after the

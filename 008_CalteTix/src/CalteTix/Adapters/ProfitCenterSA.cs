@@ -53,7 +53,7 @@ namespace CalteTix.Adapters
         /// <returns>
         /// List of <see cref="ProfitCenterBE"/>
         /// </returns>
-        public List<ProfitCenterBE> GetAllUsed(Guid? accountsId, int year, int period)
+        public List<ProfitCenterBE> GetAllUsed(Guid? accountsId, int year, int period = 0)
         {
             // accountsId may be null and is passed through unchanged together with year and
             // period.

@@ -146,7 +146,7 @@ namespace CalteTix.Adapters
         /// <returns>
         /// List of <see cref="UserLimitedBE"/>
         /// </returns>
-        public List<UserLimitedBE> FindLimited(string searchText, bool includeFormerEmployees)
+        public List<UserLimitedBE> FindLimited(string searchText, bool includeFormerEmployees = false)
         {
             // includeFormerEmployees is passed through; the search itself runs on the server.
             return _contract.FindUsersLimited(searchText, includeFormerEmployees);

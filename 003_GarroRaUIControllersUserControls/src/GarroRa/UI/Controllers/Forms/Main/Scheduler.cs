@@ -575,7 +575,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
                                 {
                                     if (documentBE.FileId != null)
                                     {
-                                        List<UtilFileBE> utilFiles = utilFileSA.GetUtilFiles(targetType: "TempFileForFileSaving", targetId: ((Guid)documentBE.FileId).ToString().ToUpper());
+                                        List<UtilFileBE> utilFiles = utilFileSA.GetUtilFiles(null, "TempFileForFileSaving", ((Guid)documentBE.FileId).ToString().ToUpper());
                                         int filesizeLocal = FileOperations.GetFileSizeInBytes(tempFileBE.FullPath);
                                         DateTime lastSaved = TempFileOperations.GetLastWriteTime(tempFileBE.FullPath);
                                         if ((documentBE.DateChanged <= lastSaved) && ((utilFiles.Count > 0) || (filesizeLocal != documentBE.File.FileSize)))
