@@ -1392,7 +1392,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
             if (_tempFolder != null)
             {
                 CalteTix.IZentezoServiceConnection connection = GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection;
-                if (connection != null && connection.State == CalteTix.Settings.Enums.ZentezoServerState.Initialized)
+                if (connection != null && connection.State == CalteTix.Settings.Enums.ZentezoServerState.Opened)
                 {
                     GarroRa.BusinessLogic.TempFileOperations.DeleteTempFilesAndFolders(_tempFolder);
                     _tempFolder = null;

@@ -1872,10 +1872,10 @@ namespace GarroRa.UI.Controllers.Forms.Main
         {
             if (ServiceInfo.Initialized)
             {
-                // A logout is attempted only in the LoggedInPassive state. In any other connection
+                // A logout is attempted only while the connection is Opened. In any other connection
                 // state the window closes without saving open documents. A false result from
                 // LogoutClicked (the user declined) cancels the close.
-                if (ServiceInfo.ActiveConnection.State == CalteTix.Settings.Enums.ZentezoServerState.LoggedInPassive && LogoutClicked(force) == false)
+                if (ServiceInfo.ActiveConnection.State == CalteTix.Settings.Enums.ZentezoServerState.Opened && LogoutClicked(force) == false)
                 {
                     return;
                 }
