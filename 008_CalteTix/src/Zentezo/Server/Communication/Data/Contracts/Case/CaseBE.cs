@@ -36,8 +36,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private System.Guid? DepartmentIdField;
 
-        private string DisplayMemberField;
-
         private System.Guid? HourRegistrationMaingroupIdField;
 
         private decimal HourlyRateField;
@@ -301,22 +299,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
         }
 
-        [DataMemberAttribute()]
-        public string DisplayMember
-        {
-            get
-            {
-                return this.DisplayMemberField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.DisplayMemberField, value) != true))
-                {
-                    this.DisplayMemberField = value;
-                    this.RaisePropertyChanged("DisplayMember");
-                }
-            }
-        }
 
         [DataMemberAttribute()]
         public System.Guid? HourRegistrationMaingroupId
@@ -672,6 +654,14 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
                     this.UserHourlyRatesField = value;
                     this.RaisePropertyChanged("UserHourlyRates");
                 }
+            }
+        }
+
+        public string DisplayMember
+        {
+            get
+            {
+                return string.Format("{0} {1}", this.Number, this.Title);
             }
         }
     }

@@ -46,8 +46,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private string DescriptionField;
 
-        private string DisplayMemberField;
-
         private System.Guid IdField;
 
         private bool IsPhysicalDocumentsDeletedField;
@@ -370,22 +368,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
         }
 
-        [DataMemberAttribute()]
-        public string DisplayMember
-        {
-            get
-            {
-                return this.DisplayMemberField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.DisplayMemberField, value) != true))
-                {
-                    this.DisplayMemberField = value;
-                    this.RaisePropertyChanged("DisplayMember");
-                }
-            }
-        }
 
         [DataMemberAttribute()]
         public System.Guid Id
@@ -520,6 +502,14 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
                     this.TitleField = value;
                     this.RaisePropertyChanged("Title");
                 }
+            }
+        }
+
+        public string DisplayMember
+        {
+            get
+            {
+                return string.Format("{0} {1}", this.Number, this.Title);
             }
         }
     }

@@ -14,8 +14,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Common
 
         private string CodeField;
 
-        private string DisplayMemberField;
-
         private System.Guid IdField;
 
         private string NameField;
@@ -58,22 +56,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Common
             }
         }
 
-        [DataMemberAttribute()]
-        public string DisplayMember
-        {
-            get
-            {
-                return this.DisplayMemberField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.DisplayMemberField, value) != true))
-                {
-                    this.DisplayMemberField = value;
-                    this.RaisePropertyChanged("DisplayMember");
-                }
-            }
-        }
 
         [DataMemberAttribute()]
         public System.Guid Id
@@ -140,6 +122,14 @@ namespace Zentezo.Server.Communication.Data.Contracts.Common
                     this.TimestampField = value;
                     this.RaisePropertyChanged("Timestamp");
                 }
+            }
+        }
+
+        public string DisplayMember
+        {
+            get
+            {
+                return this.Name;
             }
         }
     }

@@ -14,8 +14,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string CodeField;
 
-        private string DisplayMemberField;
-
         private System.Guid IdField;
 
         private string KeyField;
@@ -64,22 +62,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
         }
 
-        [DataMemberAttribute()]
-        public string DisplayMember
-        {
-            get
-            {
-                return this.DisplayMemberField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.DisplayMemberField, value) != true))
-                {
-                    this.DisplayMemberField = value;
-                    this.RaisePropertyChanged("DisplayMember");
-                }
-            }
-        }
 
         /// <summary>
         /// The entity's own state flags (IsNew, IsDeleted, DeleteAllowed), as callers read them.
@@ -208,6 +190,14 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
                     this.TimestampField = value;
                     this.RaisePropertyChanged("Timestamp");
                 }
+            }
+        }
+
+        public string DisplayMember
+        {
+            get
+            {
+                return this.Name;
             }
         }
     }

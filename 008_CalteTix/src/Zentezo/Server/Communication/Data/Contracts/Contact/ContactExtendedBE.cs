@@ -46,8 +46,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string DateOfBirthField;
 
-        private string DisplayMemberField;
-
         private string DistributionTypeField;
 
         private string DistributionTypesField;
@@ -466,22 +464,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
         }
 
-        [DataMemberAttribute()]
-        public string DisplayMember
-        {
-            get
-            {
-                return this.DisplayMemberField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.DisplayMemberField, value) != true))
-                {
-                    this.DisplayMemberField = value;
-                    this.RaisePropertyChanged("DisplayMember");
-                }
-            }
-        }
 
         [DataMemberAttribute()]
         public string DistributionType
@@ -1460,6 +1442,14 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
                 ContactUserId = this.UserId,
                 IsUser = this.IsUser
             };
+        }
+
+        public string DisplayMember
+        {
+            get
+            {
+                return string.Format("{0} {1}", this.Number, this.Name);
+            }
         }
     }
 }

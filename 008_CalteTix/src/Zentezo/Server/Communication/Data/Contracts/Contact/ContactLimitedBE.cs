@@ -34,8 +34,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private bool? DigipostInvoiceField;
 
-        private string DisplayMemberField;
-
         private string EHFInvoiceField;
 
         private string EmailAddressField;
@@ -330,22 +328,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
         }
 
-        [DataMemberAttribute()]
-        public string DisplayMember
-        {
-            get
-            {
-                return this.DisplayMemberField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.DisplayMemberField, value) != true))
-                {
-                    this.DisplayMemberField = value;
-                    this.RaisePropertyChanged("DisplayMember");
-                }
-            }
-        }
 
         [DataMemberAttribute()]
         public string EHFInvoice
@@ -1141,6 +1123,14 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
                 IsUser = this.IsUser,
                 OriginCode = this.OriginCode
             };
+        }
+
+        public string DisplayMember
+        {
+            get
+            {
+                return string.Format("{0} {1}", this.Number, this.Name);
+            }
         }
     }
 }

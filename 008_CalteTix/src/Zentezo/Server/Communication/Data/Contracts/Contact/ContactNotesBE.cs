@@ -14,8 +14,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private System.DateTime DateField;
 
-        private string DisplayMemberField;
-
         private System.Guid IdField;
 
         private string NoteField;
@@ -60,22 +58,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
         }
 
-        [DataMemberAttribute()]
-        public string DisplayMember
-        {
-            get
-            {
-                return this.DisplayMemberField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.DisplayMemberField, value) != true))
-                {
-                    this.DisplayMemberField = value;
-                    this.RaisePropertyChanged("DisplayMember");
-                }
-            }
-        }
 
         [DataMemberAttribute()]
         public System.Guid Id
@@ -162,6 +144,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
         }
 
-
+        public string DisplayMember
+        {
+            get
+            {
+                return this.Note;
+            }
+        }
     }
 }

@@ -14,8 +14,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string CountryCodePhoneField;
 
-        private string DisplayMemberField;
-
         private System.Guid IdField;
 
         private string InternationalNameField;
@@ -66,22 +64,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
         }
 
-        [DataMemberAttribute()]
-        public string DisplayMember
-        {
-            get
-            {
-                return this.DisplayMemberField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.DisplayMemberField, value) != true))
-                {
-                    this.DisplayMemberField = value;
-                    this.RaisePropertyChanged("DisplayMember");
-                }
-            }
-        }
 
         [DataMemberAttribute()]
         public System.Guid Id
@@ -216,6 +198,14 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
                     this.TimestampField = value;
                     this.RaisePropertyChanged("Timestamp");
                 }
+            }
+        }
+
+        public string DisplayMember
+        {
+            get
+            {
+                return this.Name;
             }
         }
     }

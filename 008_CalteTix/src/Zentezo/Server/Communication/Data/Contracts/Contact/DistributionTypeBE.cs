@@ -16,8 +16,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private System.Guid? ContactDistributionIdField;
 
-        private string DisplayMemberField;
-
         private System.Guid IdField;
 
         private string NameField;
@@ -77,22 +75,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
         }
 
-        [DataMemberAttribute()]
-        public string DisplayMember
-        {
-            get
-            {
-                return this.DisplayMemberField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.DisplayMemberField, value) != true))
-                {
-                    this.DisplayMemberField = value;
-                    this.RaisePropertyChanged("DisplayMember");
-                }
-            }
-        }
 
         [DataMemberAttribute()]
         public System.Guid Id
@@ -159,6 +141,14 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
                     this.TimestampField = value;
                     this.RaisePropertyChanged("Timestamp");
                 }
+            }
+        }
+
+        public string DisplayMember
+        {
+            get
+            {
+                return this.Name;
             }
         }
     }

@@ -22,8 +22,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string CountryNameField;
 
-        private string DisplayMemberField;
-
         private System.Guid IdField;
 
         private int OrderField;
@@ -138,22 +136,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
         }
 
-        [DataMemberAttribute()]
-        public string DisplayMember
-        {
-            get
-            {
-                return this.DisplayMemberField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.DisplayMemberField, value) != true))
-                {
-                    this.DisplayMemberField = value;
-                    this.RaisePropertyChanged("DisplayMember");
-                }
-            }
-        }
 
         [DataMemberAttribute()]
         public System.Guid Id
@@ -254,6 +236,14 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
                     this.TimestampField = value;
                     this.RaisePropertyChanged("Timestamp");
                 }
+            }
+        }
+
+        public string DisplayMember
+        {
+            get
+            {
+                return string.Format("{0} {1}", this.PostCode, this.PostOffice);
             }
         }
     }
