@@ -11,7 +11,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private System.Nullable<System.Guid> DigipostIdField;
         
-        private Zentezo.Server.Communication.Data.Contracts.Utilities.MessageBE MessageField;
+        private string MessageField;
         
         private System.Nullable<System.DateTime> SentDateField;
         
@@ -42,7 +42,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Zentezo.Server.Communication.Data.Contracts.Utilities.MessageBE Message {
+        public string Message {
             get {
                 return this.MessageField;
             }

@@ -17,7 +17,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private Zentezo.Server.Communication.Data.Contracts.DocumentManagement.FileBE FileField;
         
-        private System.Nullable<System.Guid> FileIdField;
+        private System.Guid FileIdField;
         
         private string NameField;
         
@@ -87,7 +87,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> FileId {
+        public System.Guid FileId {
             get {
                 return this.FileIdField;
             }

@@ -13,9 +13,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private string NameField;
         
-        private System.Nullable<int> OrderField;
+        private int OrderField;
         
-        private System.Nullable<System.Guid> ReferenceDataIdField;
+        private System.Guid ReferenceDataIdField;
         
         private byte[] TimestampField;
         
@@ -59,7 +59,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Order {
+        public int Order {
             get {
                 return this.OrderField;
             }
@@ -72,7 +72,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> ReferenceDataId {
+        public System.Guid ReferenceDataId {
             get {
                 return this.ReferenceDataIdField;
             }

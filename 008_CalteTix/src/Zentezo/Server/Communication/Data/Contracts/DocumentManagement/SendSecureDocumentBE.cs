@@ -11,13 +11,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private System.Nullable<System.Guid> ChangedByField;
         
-        private System.Nullable<System.DateTime> ChangedDateField;
+        private System.DateTime ChangedDateField;
         
         private System.Nullable<System.Guid> ContactIdField;
         
         private System.Nullable<System.Guid> CreatedByField;
         
-        private System.Nullable<System.DateTime> CreatedDateField;
+        private System.DateTime CreatedDateField;
         
         private string DocumentAuthorField;
         
@@ -71,7 +71,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private System.Guid IdField;
         
-        private System.Nullable<System.Guid> ProviderIdField;
+        private string ProviderIdField;
         
         private bool ReceiveSignedDocumentField;
         
@@ -108,7 +108,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> ChangedDate {
+        public System.DateTime ChangedDate {
             get {
                 return this.ChangedDateField;
             }
@@ -147,7 +147,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> CreatedDate {
+        public System.DateTime CreatedDate {
             get {
                 return this.CreatedDateField;
             }
@@ -498,12 +498,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> ProviderId {
+        public string ProviderId {
             get {
                 return this.ProviderIdField;
             }
             set {
-                if ((this.ProviderIdField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ProviderIdField, value) != true)) {
                     this.ProviderIdField = value;
                     this.RaisePropertyChanged("ProviderId");
                 }

@@ -7,16 +7,16 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="SendSecureMessageBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.DocumentManagement")]
     public class SendSecureMessageBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private System.Nullable<System.DateTime> CreatedDateField;
+        private System.DateTime CreatedDateField;
         
         private string HResultField;
         
-        private Zentezo.Server.Communication.Data.Contracts.Utilities.MessageBE MessageField;
+        private string MessageField;
         
         private string SourceField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> CreatedDate {
+        public System.DateTime CreatedDate {
             get {
                 return this.CreatedDateField;
             }
@@ -42,7 +42,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Zentezo.Server.Communication.Data.Contracts.Utilities.MessageBE Message {
+        public string Message {
             get {
                 return this.MessageField;
             }

@@ -15,7 +15,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private bool NotField;
         
-        private System.Nullable<int> OrderField;
+        private int OrderField;
         
         private string RegExField;
         
@@ -72,7 +72,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Order {
+        public int Order {
             get {
                 return this.OrderField;
             }

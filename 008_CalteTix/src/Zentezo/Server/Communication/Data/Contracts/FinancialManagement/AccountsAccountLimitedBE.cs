@@ -9,7 +9,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private int AccountNumberField;
         
-        private System.Nullable<System.Guid> AccountsIdField;
+        private System.Guid AccountsIdField;
         
         private System.Nullable<long> BankAccountNumberField;
         
@@ -35,7 +35,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsId {
+        public System.Guid AccountsId {
             get {
                 return this.AccountsIdField;
             }

@@ -9,7 +9,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<System.Guid> AccountTypeIdField;
         
-        private System.Nullable<System.Guid> AccountsCategoryIdField;
+        private System.Guid AccountsCategoryIdField;
         
         private Zentezo.Server.Communication.Data.Contracts.Contact.ContactLimitedBE AccountsOwnerField;
         
@@ -79,11 +79,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string NameField;
         
-        private decimal NoticeOfDeptChargesField;
+        private System.Nullable<decimal> NoticeOfDeptChargesField;
         
         private int NumberField;
         
-        private decimal ReminderChargesField;
+        private System.Nullable<decimal> ReminderChargesField;
         
         private Zentezo.Server.Communication.Data.Contracts.FinancialManagement.RemittanceSettingsBE RemittanceSettingsField;
         
@@ -134,7 +134,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsCategoryId {
+        public System.Guid AccountsCategoryId {
             get {
                 return this.AccountsCategoryIdField;
             }
@@ -589,7 +589,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal NoticeOfDeptCharges {
+        public System.Nullable<decimal> NoticeOfDeptCharges {
             get {
                 return this.NoticeOfDeptChargesField;
             }
@@ -615,7 +615,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ReminderCharges {
+        public System.Nullable<decimal> ReminderCharges {
             get {
                 return this.ReminderChargesField;
             }

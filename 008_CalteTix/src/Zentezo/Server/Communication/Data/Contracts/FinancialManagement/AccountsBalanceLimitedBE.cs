@@ -7,50 +7,50 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="AccountsBalanceLimitedBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
     public class AccountsBalanceLimitedBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private System.Nullable<System.Guid> AccountsAccountIdField;
+        private System.Guid AccountsAccountIdField;
         
-        private System.Nullable<System.Guid> AccountsIdField;
+        private System.Guid AccountsIdField;
         
-        private string ChangesInPeriod01Field;
+        private decimal ChangesInPeriod01Field;
         
-        private string ChangesInPeriod02Field;
+        private decimal ChangesInPeriod02Field;
         
-        private string ChangesInPeriod03Field;
+        private decimal ChangesInPeriod03Field;
         
-        private string ChangesInPeriod04Field;
+        private decimal ChangesInPeriod04Field;
         
-        private string ChangesInPeriod05Field;
+        private decimal ChangesInPeriod05Field;
         
-        private string ChangesInPeriod06Field;
+        private decimal ChangesInPeriod06Field;
         
-        private string ChangesInPeriod07Field;
+        private decimal ChangesInPeriod07Field;
         
-        private string ChangesInPeriod08Field;
+        private decimal ChangesInPeriod08Field;
         
-        private string ChangesInPeriod09Field;
+        private decimal ChangesInPeriod09Field;
         
-        private string ChangesInPeriod10Field;
+        private decimal ChangesInPeriod10Field;
         
-        private string ChangesInPeriod11Field;
+        private decimal ChangesInPeriod11Field;
         
-        private string ChangesInPeriod12Field;
+        private decimal ChangesInPeriod12Field;
         
-        private string ChangesInPeriod13Field;
+        private decimal ChangesInPeriod13Field;
         
-        private string ClosingBallanceField;
+        private decimal ClosingBallanceField;
         
         private System.Nullable<System.Guid> DepartmentIdField;
         
-        private string OpeningBallanceField;
+        private decimal OpeningBallanceField;
         
         private System.Nullable<System.Guid> ProfitCenterIdField;
         
         private System.Nullable<decimal> TotalField;
         
-        private System.Nullable<int> YearField;
+        private short YearField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsAccountId {
+        public System.Guid AccountsAccountId {
             get {
                 return this.AccountsAccountIdField;
             }
@@ -63,7 +63,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsId {
+        public System.Guid AccountsId {
             get {
                 return this.AccountsIdField;
             }
@@ -76,12 +76,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod01 {
+        public decimal ChangesInPeriod01 {
             get {
                 return this.ChangesInPeriod01Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod01Field, value) != true)) {
+                if ((this.ChangesInPeriod01Field.Equals(value) != true)) {
                     this.ChangesInPeriod01Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod01");
                 }
@@ -89,12 +89,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod02 {
+        public decimal ChangesInPeriod02 {
             get {
                 return this.ChangesInPeriod02Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod02Field, value) != true)) {
+                if ((this.ChangesInPeriod02Field.Equals(value) != true)) {
                     this.ChangesInPeriod02Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod02");
                 }
@@ -102,12 +102,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod03 {
+        public decimal ChangesInPeriod03 {
             get {
                 return this.ChangesInPeriod03Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod03Field, value) != true)) {
+                if ((this.ChangesInPeriod03Field.Equals(value) != true)) {
                     this.ChangesInPeriod03Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod03");
                 }
@@ -115,12 +115,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod04 {
+        public decimal ChangesInPeriod04 {
             get {
                 return this.ChangesInPeriod04Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod04Field, value) != true)) {
+                if ((this.ChangesInPeriod04Field.Equals(value) != true)) {
                     this.ChangesInPeriod04Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod04");
                 }
@@ -128,12 +128,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod05 {
+        public decimal ChangesInPeriod05 {
             get {
                 return this.ChangesInPeriod05Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod05Field, value) != true)) {
+                if ((this.ChangesInPeriod05Field.Equals(value) != true)) {
                     this.ChangesInPeriod05Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod05");
                 }
@@ -141,12 +141,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod06 {
+        public decimal ChangesInPeriod06 {
             get {
                 return this.ChangesInPeriod06Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod06Field, value) != true)) {
+                if ((this.ChangesInPeriod06Field.Equals(value) != true)) {
                     this.ChangesInPeriod06Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod06");
                 }
@@ -154,12 +154,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod07 {
+        public decimal ChangesInPeriod07 {
             get {
                 return this.ChangesInPeriod07Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod07Field, value) != true)) {
+                if ((this.ChangesInPeriod07Field.Equals(value) != true)) {
                     this.ChangesInPeriod07Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod07");
                 }
@@ -167,12 +167,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod08 {
+        public decimal ChangesInPeriod08 {
             get {
                 return this.ChangesInPeriod08Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod08Field, value) != true)) {
+                if ((this.ChangesInPeriod08Field.Equals(value) != true)) {
                     this.ChangesInPeriod08Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod08");
                 }
@@ -180,12 +180,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod09 {
+        public decimal ChangesInPeriod09 {
             get {
                 return this.ChangesInPeriod09Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod09Field, value) != true)) {
+                if ((this.ChangesInPeriod09Field.Equals(value) != true)) {
                     this.ChangesInPeriod09Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod09");
                 }
@@ -193,12 +193,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod10 {
+        public decimal ChangesInPeriod10 {
             get {
                 return this.ChangesInPeriod10Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod10Field, value) != true)) {
+                if ((this.ChangesInPeriod10Field.Equals(value) != true)) {
                     this.ChangesInPeriod10Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod10");
                 }
@@ -206,12 +206,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod11 {
+        public decimal ChangesInPeriod11 {
             get {
                 return this.ChangesInPeriod11Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod11Field, value) != true)) {
+                if ((this.ChangesInPeriod11Field.Equals(value) != true)) {
                     this.ChangesInPeriod11Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod11");
                 }
@@ -219,12 +219,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod12 {
+        public decimal ChangesInPeriod12 {
             get {
                 return this.ChangesInPeriod12Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod12Field, value) != true)) {
+                if ((this.ChangesInPeriod12Field.Equals(value) != true)) {
                     this.ChangesInPeriod12Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod12");
                 }
@@ -232,12 +232,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChangesInPeriod13 {
+        public decimal ChangesInPeriod13 {
             get {
                 return this.ChangesInPeriod13Field;
             }
             set {
-                if ((object.ReferenceEquals(this.ChangesInPeriod13Field, value) != true)) {
+                if ((this.ChangesInPeriod13Field.Equals(value) != true)) {
                     this.ChangesInPeriod13Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod13");
                 }
@@ -245,12 +245,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ClosingBallance {
+        public decimal ClosingBallance {
             get {
                 return this.ClosingBallanceField;
             }
             set {
-                if ((object.ReferenceEquals(this.ClosingBallanceField, value) != true)) {
+                if ((this.ClosingBallanceField.Equals(value) != true)) {
                     this.ClosingBallanceField = value;
                     this.RaisePropertyChanged("ClosingBallance");
                 }
@@ -271,12 +271,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string OpeningBallance {
+        public decimal OpeningBallance {
             get {
                 return this.OpeningBallanceField;
             }
             set {
-                if ((object.ReferenceEquals(this.OpeningBallanceField, value) != true)) {
+                if ((this.OpeningBallanceField.Equals(value) != true)) {
                     this.OpeningBallanceField = value;
                     this.RaisePropertyChanged("OpeningBallance");
                 }
@@ -310,7 +310,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Year {
+        public short Year {
             get {
                 return this.YearField;
             }

@@ -7,7 +7,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="InvoiceUserInfoBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
     public class InvoiceUserInfoBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private System.Nullable<System.Guid> AccountsIdField;
+        private System.Guid AccountsIdField;
         
         private int AdjustAdressBoxField;
         
@@ -39,7 +39,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private byte[] TimestampField;
         
-        private System.Nullable<System.Guid> UserIdField;
+        private System.Guid UserIdField;
         
         private string WithGiroPrinterNameField;
         
@@ -54,7 +54,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         private string eInvoicePrinterTrayField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsId {
+        public System.Guid AccountsId {
             get {
                 return this.AccountsIdField;
             }
@@ -262,7 +262,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> UserId {
+        public System.Guid UserId {
             get {
                 return this.UserIdField;
             }

@@ -7,13 +7,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="OutgoingInvoiceBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
     public class OutgoingInvoiceBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private System.Nullable<System.Guid> AccountsIdField;
+        private System.Guid AccountsIdField;
         
         private System.Nullable<int> AccountsPeriodField;
         
         private System.Nullable<int> AccountsYearField;
         
-        private System.Nullable<decimal> AmountField;
+        private decimal AmountField;
         
         private string AmountControlNumberField;
         
@@ -21,7 +21,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string AttentionField;
         
-        private System.Nullable<System.Guid> CaseIdField;
+        private System.Guid CaseIdField;
         
         private System.Guid ContactIdField;
         
@@ -33,7 +33,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string CustomerIdentificationNumberField;
         
-        private System.Nullable<System.DateTime> DueDateField;
+        private System.DateTime DueDateField;
         
         private System.Guid IdField;
         
@@ -68,7 +68,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         private bool WithGiroField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsId {
+        public System.Guid AccountsId {
             get {
                 return this.AccountsIdField;
             }
@@ -107,7 +107,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<decimal> Amount {
+        public decimal Amount {
             get {
                 return this.AmountField;
             }
@@ -159,7 +159,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> CaseId {
+        public System.Guid CaseId {
             get {
                 return this.CaseIdField;
             }
@@ -237,7 +237,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> DueDate {
+        public System.DateTime DueDate {
             get {
                 return this.DueDateField;
             }

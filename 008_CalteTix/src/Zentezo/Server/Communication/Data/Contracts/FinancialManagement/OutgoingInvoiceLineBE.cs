@@ -7,7 +7,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="OutgoingInvoiceLineBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
     public class OutgoingInvoiceLineBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private System.Nullable<decimal> AmountField;
+        private decimal AmountField;
         
         private System.Nullable<int> CountField;
         
@@ -15,14 +15,14 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<System.DateTime> DateToField;
         
-        private System.Nullable<int> LineNumberField;
+        private int LineNumberField;
         
         private string TextField;
         
         private System.Nullable<System.Guid> ValueAddedTaxTypeIdField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<decimal> Amount {
+        public decimal Amount {
             get {
                 return this.AmountField;
             }
@@ -74,7 +74,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> LineNumber {
+        public int LineNumber {
             get {
                 return this.LineNumberField;
             }

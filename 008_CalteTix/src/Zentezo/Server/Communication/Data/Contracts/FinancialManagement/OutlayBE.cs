@@ -9,7 +9,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<System.Guid> AccountEntryHeaderIdField;
         
-        private System.Nullable<System.Guid> AccountsAccountIdField;
+        private System.Guid AccountsAccountIdField;
         
         private string AccountsAccountNumberField;
         
@@ -35,13 +35,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Guid IdField;
         
-        private System.Nullable<System.Guid> InvoiceIdField;
+        private System.Guid InvoiceIdField;
         
-        private System.Nullable<System.Guid> InvoiceTypeIdField;
+        private System.Guid InvoiceTypeIdField;
         
         private string InvoiceTypeNameField;
         
-        private System.Nullable<int> NumberField;
+        private string NumberField;
         
         private System.Nullable<System.Guid> OutgoingInvoiceIdField;
         
@@ -69,7 +69,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsAccountId {
+        public System.Guid AccountsAccountId {
             get {
                 return this.AccountsAccountIdField;
             }
@@ -238,7 +238,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> InvoiceId {
+        public System.Guid InvoiceId {
             get {
                 return this.InvoiceIdField;
             }
@@ -251,7 +251,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> InvoiceTypeId {
+        public System.Guid InvoiceTypeId {
             get {
                 return this.InvoiceTypeIdField;
             }
@@ -277,12 +277,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Number {
+        public string Number {
             get {
                 return this.NumberField;
             }
             set {
-                if ((this.NumberField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.NumberField, value) != true)) {
                     this.NumberField = value;
                     this.RaisePropertyChanged("Number");
                 }

@@ -7,7 +7,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="PersonSalarySettingsBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
     public class PersonSalarySettingsBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private System.Nullable<System.Guid> AccountsIdField;
+        private System.Guid AccountsIdField;
         
         private System.Guid NetSalaryAccountsAccountIdField;
         
@@ -18,7 +18,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         private System.Guid TaxDeductionPaymentAccountsAccountIdField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsId {
+        public System.Guid AccountsId {
             get {
                 return this.AccountsIdField;
             }

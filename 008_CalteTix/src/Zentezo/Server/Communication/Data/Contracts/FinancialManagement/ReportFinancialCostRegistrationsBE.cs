@@ -29,7 +29,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string InvoiceTypeCodeField;
         
-        private System.Nullable<int> NumberField;
+        private string NumberField;
         
         private System.Nullable<decimal> RateField;
         
@@ -179,12 +179,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Number {
+        public string Number {
             get {
                 return this.NumberField;
             }
             set {
-                if ((this.NumberField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.NumberField, value) != true)) {
                     this.NumberField = value;
                     this.RaisePropertyChanged("Number");
                 }

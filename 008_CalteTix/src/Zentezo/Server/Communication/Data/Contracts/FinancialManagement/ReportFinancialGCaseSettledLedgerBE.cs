@@ -11,7 +11,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<System.DateTime> CaseDateField;
         
-        private System.Nullable<System.Guid> CaseIdField;
+        private System.Guid CaseIdField;
         
         private System.Nullable<int> CaseNumberField;
         
@@ -45,7 +45,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string OBSField;
         
-        private string OpenInvoiceField;
+        private decimal OpenInvoiceField;
         
         private Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE OutlayField;
         
@@ -78,7 +78,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> CaseId {
+        public System.Guid CaseId {
             get {
                 return this.CaseIdField;
             }
@@ -299,12 +299,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string OpenInvoice {
+        public decimal OpenInvoice {
             get {
                 return this.OpenInvoiceField;
             }
             set {
-                if ((object.ReferenceEquals(this.OpenInvoiceField, value) != true)) {
+                if ((this.OpenInvoiceField.Equals(value) != true)) {
                     this.OpenInvoiceField = value;
                     this.RaisePropertyChanged("OpenInvoice");
                 }

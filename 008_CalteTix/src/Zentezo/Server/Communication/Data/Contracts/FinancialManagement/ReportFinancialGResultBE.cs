@@ -13,7 +13,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string AccountGroupField;
         
-        private string AccountNumberField;
+        private int AccountNumberField;
         
         private int BudgetHithertoField;
         
@@ -33,7 +33,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string NameField;
         
-        private System.Nullable<int> NumberField;
+        private string NumberField;
         
         private string ProCentField;
         
@@ -81,12 +81,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AccountNumber {
+        public int AccountNumber {
             get {
                 return this.AccountNumberField;
             }
             set {
-                if ((object.ReferenceEquals(this.AccountNumberField, value) != true)) {
+                if ((this.AccountNumberField.Equals(value) != true)) {
                     this.AccountNumberField = value;
                     this.RaisePropertyChanged("AccountNumber");
                 }
@@ -211,12 +211,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Number {
+        public string Number {
             get {
                 return this.NumberField;
             }
             set {
-                if ((this.NumberField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.NumberField, value) != true)) {
                     this.NumberField = value;
                     this.RaisePropertyChanged("Number");
                 }

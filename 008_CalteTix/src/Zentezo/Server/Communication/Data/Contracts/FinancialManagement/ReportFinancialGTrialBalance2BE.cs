@@ -11,11 +11,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string AccountNameField;
         
-        private string AccountNumberField;
+        private int AccountNumberField;
         
-        private System.Nullable<System.Guid> AccountsAccountIdField;
+        private System.Guid AccountsAccountIdField;
         
-        private System.Nullable<System.Guid> AccountsIdField;
+        private System.Guid AccountsIdField;
         
         private string IBField;
         
@@ -54,12 +54,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AccountNumber {
+        public int AccountNumber {
             get {
                 return this.AccountNumberField;
             }
             set {
-                if ((object.ReferenceEquals(this.AccountNumberField, value) != true)) {
+                if ((this.AccountNumberField.Equals(value) != true)) {
                     this.AccountNumberField = value;
                     this.RaisePropertyChanged("AccountNumber");
                 }
@@ -67,7 +67,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsAccountId {
+        public System.Guid AccountsAccountId {
             get {
                 return this.AccountsAccountIdField;
             }
@@ -80,7 +80,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsId {
+        public System.Guid AccountsId {
             get {
                 return this.AccountsIdField;
             }

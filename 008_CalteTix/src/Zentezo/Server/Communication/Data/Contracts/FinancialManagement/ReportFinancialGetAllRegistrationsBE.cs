@@ -23,9 +23,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string InvoiceNumberField;
         
-        private System.Nullable<int> NumberField;
+        private string NumberField;
         
-        private System.Nullable<int> OrderField;
+        private int OrderField;
         
         private System.Nullable<decimal> RateField;
         
@@ -150,12 +150,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Number {
+        public string Number {
             get {
                 return this.NumberField;
             }
             set {
-                if ((this.NumberField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.NumberField, value) != true)) {
                     this.NumberField = value;
                     this.RaisePropertyChanged("Number");
                 }
@@ -163,7 +163,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Order {
+        public int Order {
             get {
                 return this.OrderField;
             }

@@ -9,7 +9,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<System.Guid> ChangedByField;
         
-        private System.Nullable<System.DateTime> ChangedDateField;
+        private System.DateTime ChangedDateField;
         
         private System.Guid IdField;
         
@@ -31,7 +31,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> ChangedDate {
+        public System.DateTime ChangedDate {
             get {
                 return this.ChangedDateField;
             }

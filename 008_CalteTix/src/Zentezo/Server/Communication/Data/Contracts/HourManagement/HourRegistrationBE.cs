@@ -11,7 +11,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<int> CaseNumberField;
         
-        private System.Nullable<System.DateTime> ChangedDateField;
+        private System.DateTime ChangedDateField;
         
         private System.Nullable<System.Guid> CompletedByField;
         
@@ -21,13 +21,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.DateTime CompletedDateField;
         
-        private System.Nullable<System.DateTime> CreatedDateField;
+        private System.DateTime CreatedDateField;
         
         private string DescriptionField;
         
         private System.Nullable<decimal> FeeField;
         
-        private string HourRegistrationTypeActiveField;
+        private System.Nullable<bool> HourRegistrationTypeActiveField;
         
         private string HourRegistrationTypeCodeField;
         
@@ -35,7 +35,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<System.Guid> HourRegistrationTypeInvoiceTypeIdField;
         
-        private string HourRegistrationTypeIsRateVariableField;
+        private System.Nullable<bool> HourRegistrationTypeIsRateVariableField;
         
         private System.Nullable<System.Guid> HourRegistrationTypeMaingroupIdField;
         
@@ -43,33 +43,33 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<decimal> HourRegistrationTypeRateField;
         
-        private string HourRegistrationTypeVatItemField;
+        private Zentezo.Server.Communication.Data.Contracts.HourManagement.HourCostTypeVatBE HourRegistrationTypeVatItemField;
         
-        private string HoursWorkedField;
+        private int HoursWorkedField;
         
         private System.Guid IdField;
         
         private System.Nullable<System.DateTime> InvoiceDateField;
         
-        private System.Nullable<System.Guid> InvoiceIdField;
+        private System.Guid InvoiceIdField;
         
-        private string InvoiceIdForPreviewField;
+        private System.Nullable<System.Guid> InvoiceIdForPreviewField;
         
-        private string InvoiceTypeDeleteAllowedField;
+        private System.Nullable<bool> InvoiceTypeDeleteAllowedField;
         
         private string InvoiceTypeDescriptionField;
         
-        private System.Nullable<System.Guid> InvoiceTypeIdField;
+        private System.Guid InvoiceTypeIdField;
         
         private string InvoiceTypeNameField;
         
-        private string MinuttesWorkedField;
+        private int MinuttesWorkedField;
         
         private string OriginCodeField;
         
         private System.Nullable<decimal> RateField;
         
-        private System.Nullable<System.DateTime> TimeField;
+        private string TimeField;
         
         private byte[] TimestampField;
         
@@ -118,7 +118,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> ChangedDate {
+        public System.DateTime ChangedDate {
             get {
                 return this.ChangedDateField;
             }
@@ -183,7 +183,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> CreatedDate {
+        public System.DateTime CreatedDate {
             get {
                 return this.CreatedDateField;
             }
@@ -222,12 +222,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HourRegistrationTypeActive {
+        public System.Nullable<bool> HourRegistrationTypeActive {
             get {
                 return this.HourRegistrationTypeActiveField;
             }
             set {
-                if ((object.ReferenceEquals(this.HourRegistrationTypeActiveField, value) != true)) {
+                if ((this.HourRegistrationTypeActiveField.Equals(value) != true)) {
                     this.HourRegistrationTypeActiveField = value;
                     this.RaisePropertyChanged("HourRegistrationTypeActive");
                 }
@@ -274,12 +274,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HourRegistrationTypeIsRateVariable {
+        public System.Nullable<bool> HourRegistrationTypeIsRateVariable {
             get {
                 return this.HourRegistrationTypeIsRateVariableField;
             }
             set {
-                if ((object.ReferenceEquals(this.HourRegistrationTypeIsRateVariableField, value) != true)) {
+                if ((this.HourRegistrationTypeIsRateVariableField.Equals(value) != true)) {
                     this.HourRegistrationTypeIsRateVariableField = value;
                     this.RaisePropertyChanged("HourRegistrationTypeIsRateVariable");
                 }
@@ -326,7 +326,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HourRegistrationTypeVatItem {
+        public Zentezo.Server.Communication.Data.Contracts.HourManagement.HourCostTypeVatBE HourRegistrationTypeVatItem {
             get {
                 return this.HourRegistrationTypeVatItemField;
             }
@@ -339,12 +339,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HoursWorked {
+        public int HoursWorked {
             get {
                 return this.HoursWorkedField;
             }
             set {
-                if ((object.ReferenceEquals(this.HoursWorkedField, value) != true)) {
+                if ((this.HoursWorkedField.Equals(value) != true)) {
                     this.HoursWorkedField = value;
                     this.RaisePropertyChanged("HoursWorked");
                 }
@@ -378,7 +378,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> InvoiceId {
+        public System.Guid InvoiceId {
             get {
                 return this.InvoiceIdField;
             }
@@ -391,12 +391,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string InvoiceIdForPreview {
+        public System.Nullable<System.Guid> InvoiceIdForPreview {
             get {
                 return this.InvoiceIdForPreviewField;
             }
             set {
-                if ((object.ReferenceEquals(this.InvoiceIdForPreviewField, value) != true)) {
+                if ((this.InvoiceIdForPreviewField.Equals(value) != true)) {
                     this.InvoiceIdForPreviewField = value;
                     this.RaisePropertyChanged("InvoiceIdForPreview");
                 }
@@ -404,12 +404,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string InvoiceTypeDeleteAllowed {
+        public System.Nullable<bool> InvoiceTypeDeleteAllowed {
             get {
                 return this.InvoiceTypeDeleteAllowedField;
             }
             set {
-                if ((object.ReferenceEquals(this.InvoiceTypeDeleteAllowedField, value) != true)) {
+                if ((this.InvoiceTypeDeleteAllowedField.Equals(value) != true)) {
                     this.InvoiceTypeDeleteAllowedField = value;
                     this.RaisePropertyChanged("InvoiceTypeDeleteAllowed");
                 }
@@ -430,7 +430,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> InvoiceTypeId {
+        public System.Guid InvoiceTypeId {
             get {
                 return this.InvoiceTypeIdField;
             }
@@ -456,12 +456,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string MinuttesWorked {
+        public int MinuttesWorked {
             get {
                 return this.MinuttesWorkedField;
             }
             set {
-                if ((object.ReferenceEquals(this.MinuttesWorkedField, value) != true)) {
+                if ((this.MinuttesWorkedField.Equals(value) != true)) {
                     this.MinuttesWorkedField = value;
                     this.RaisePropertyChanged("MinuttesWorked");
                 }
@@ -495,12 +495,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> Time {
+        public string Time {
             get {
                 return this.TimeField;
             }
             set {
-                if ((this.TimeField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.TimeField, value) != true)) {
                     this.TimeField = value;
                     this.RaisePropertyChanged("Time");
                 }

@@ -27,7 +27,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         
         private string NameLanguageField;
         
-        private System.Nullable<int> OrderField;
+        private int OrderField;
         
         private int SumTypeField;
         
@@ -166,7 +166,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Order {
+        public int Order {
             get {
                 return this.OrderField;
             }

@@ -17,13 +17,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         
         private string NameLanguageField;
         
-        private System.Nullable<int> OrderField;
+        private int OrderField;
         
         private int PosColumnField;
         
         private int PosRowField;
         
-        private int SizeField;
+        private System.Nullable<int> SizeField;
         
         private string TypeField;
         
@@ -97,7 +97,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Order {
+        public int Order {
             get {
                 return this.OrderField;
             }
@@ -136,7 +136,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Size {
+        public System.Nullable<int> Size {
             get {
                 return this.SizeField;
             }
