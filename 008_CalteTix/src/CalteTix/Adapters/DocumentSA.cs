@@ -1,11 +1,8 @@
 using CalteTix.Adapters.Base;
 using CalteTix.Adapters.DataChangeListner;
-using Zentezo.Server.Communication.Data.Contracts.Archive;
 using Zentezo.Server.Communication.Data.Contracts.Case;
-using Zentezo.Server.Communication.Data.Contracts.SimpleRegister;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
-using Zentezo.Server.Communication.Data.Contracts.AccountingDimension;
 using System;
 using System.Collections.Generic;
 using System.Linq;

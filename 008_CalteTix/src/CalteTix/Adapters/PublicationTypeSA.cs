@@ -84,7 +84,7 @@ namespace CalteTix.Adapters
 
             // Added or Changed follows IsNew on the object passed in, not on the saved copy, so it
             // reflects the state before saving.
-            NotifyChange(be.IsNew ? ServiceDataChangeType.Added : ServiceDataChangeType.Changed, this, savedItem);
+            NotifyChange(be.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, savedItem);
 
             return savedItem;
         }

@@ -1,5 +1,4 @@
 using System.IO;
-using Zentezo.Server.Communication.WCF.Client;
 using System;
 using System.Security.Cryptography;
 using System.Text;

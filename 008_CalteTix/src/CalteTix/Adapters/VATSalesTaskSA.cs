@@ -65,7 +65,7 @@ namespace CalteTix.Adapters
         {
             var resp = _contract.SaveVATSalesTask(be);
             // Create or update follows IsNew on the argument; the server's response is sent as is.
-            NotifyChange(be.IsNew ? CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.CreateType : CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.UpdateType, this, resp);
+            NotifyChange(be.IsNew ? CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.Create : CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.Update, this, resp);
             return resp;
         }
 
