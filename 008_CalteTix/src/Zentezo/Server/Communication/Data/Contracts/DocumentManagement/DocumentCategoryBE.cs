@@ -7,7 +7,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="DocumentCategoryBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.DocumentManagement")]
     public class DocumentCategoryBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private System.Guid AccountsIdField;
+        private System.Nullable<System.Guid> AccountsIdField;
         
         private System.Nullable<System.Guid> BankruptcyClaimIdField;
         
@@ -22,7 +22,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         private string NameField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid AccountsId {
+        public System.Nullable<System.Guid> AccountsId {
             get {
                 return this.AccountsIdField;
             }

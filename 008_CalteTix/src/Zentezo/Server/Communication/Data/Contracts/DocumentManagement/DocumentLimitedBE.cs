@@ -55,7 +55,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private string DocumentTypeNameField;
         
-        private System.Nullable<System.Guid> EntryIdField;
+        private string EntryIdField;
         
         private string ExtensionField;
         
@@ -71,7 +71,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private System.Nullable<int> FinancialYearField;
         
-        private bool HasAttachmentField;
+        private System.Nullable<bool> HasAttachmentField;
         
         private string IUField;
         
@@ -414,12 +414,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> EntryId {
+        public string EntryId {
             get {
                 return this.EntryIdField;
             }
             set {
-                if ((this.EntryIdField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.EntryIdField, value) != true)) {
                     this.EntryIdField = value;
                     this.RaisePropertyChanged("EntryId");
                 }
@@ -518,7 +518,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasAttachment {
+        public System.Nullable<bool> HasAttachment {
             get {
                 return this.HasAttachmentField;
             }

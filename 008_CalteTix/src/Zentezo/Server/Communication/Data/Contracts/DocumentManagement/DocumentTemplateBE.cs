@@ -15,9 +15,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private string DocumentTemplateFieldsField;
         
+        private System.Nullable<System.Guid> DocumentTypeIdField;
+        
         private Zentezo.Server.Communication.Data.Contracts.DocumentManagement.FileBE FileField;
         
-        private System.Guid FileIdField;
+        private System.Nullable<System.Guid> FileIdField;
         
         private string NameField;
         
@@ -74,6 +76,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> DocumentTypeId {
+            get {
+                return this.DocumentTypeIdField;
+            }
+            set {
+                if ((this.DocumentTypeIdField.Equals(value) != true)) {
+                    this.DocumentTypeIdField = value;
+                    this.RaisePropertyChanged("DocumentTypeId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public Zentezo.Server.Communication.Data.Contracts.DocumentManagement.FileBE File {
             get {
                 return this.FileField;
@@ -87,7 +102,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid FileId {
+        public System.Nullable<System.Guid> FileId {
             get {
                 return this.FileIdField;
             }

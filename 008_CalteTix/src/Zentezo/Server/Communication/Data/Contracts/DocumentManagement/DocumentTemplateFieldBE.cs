@@ -17,7 +17,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private byte[] TimestampField;
         
-        private System.Nullable<decimal> ValueField;
+        private object ValueField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string BookmarkName {
@@ -85,12 +85,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<decimal> Value {
+        public object Value {
             get {
                 return this.ValueField;
             }
             set {
-                if ((this.ValueField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ValueField, value) != true)) {
                     this.ValueField = value;
                     this.RaisePropertyChanged("Value");
                 }

@@ -21,7 +21,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private string DocumentTypeNameField;
         
-        private System.Guid FileIdField;
+        private System.Nullable<System.Guid> FileIdField;
         
         private string FilenameField;
         
@@ -131,7 +131,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid FileId {
+        public System.Nullable<System.Guid> FileId {
             get {
                 return this.FileIdField;
             }

@@ -19,7 +19,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private System.Guid IdField;
         
+        private string NameField;
+        
         private bool SigningOnlyField;
+        
+        private System.Nullable<System.Guid> ValueG1Field;
+        
+        private string ValueS2Field;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Code {
@@ -100,6 +106,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool SigningOnly {
             get {
                 return this.SigningOnlyField;
@@ -108,6 +127,32 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
                 if ((this.SigningOnlyField.Equals(value) != true)) {
                     this.SigningOnlyField = value;
                     this.RaisePropertyChanged("SigningOnly");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> ValueG1 {
+            get {
+                return this.ValueG1Field;
+            }
+            set {
+                if ((this.ValueG1Field.Equals(value) != true)) {
+                    this.ValueG1Field = value;
+                    this.RaisePropertyChanged("ValueG1");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ValueS2 {
+            get {
+                return this.ValueS2Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ValueS2Field, value) != true)) {
+                    this.ValueS2Field = value;
+                    this.RaisePropertyChanged("ValueS2");
                 }
             }
         }

@@ -11,6 +11,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string ChildGroupsField;
         
+        private System.Guid IdField;
+        
+        private int NumberField;
+        
+        private string NumberNameField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AccountTemplates {
             get {
@@ -33,6 +39,45 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((object.ReferenceEquals(this.ChildGroupsField, value) != true)) {
                     this.ChildGroupsField = value;
                     this.RaisePropertyChanged("ChildGroups");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Guid Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Number {
+            get {
+                return this.NumberField;
+            }
+            set {
+                if ((this.NumberField.Equals(value) != true)) {
+                    this.NumberField = value;
+                    this.RaisePropertyChanged("Number");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string NumberName {
+            get {
+                return this.NumberNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NumberNameField, value) != true)) {
+                    this.NumberNameField = value;
+                    this.RaisePropertyChanged("NumberName");
                 }
             }
         }

@@ -9,7 +9,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private int AccountNumberField;
         
-        private System.Guid AccountsIdField;
+        private System.Nullable<System.Guid> AccountsIdField;
         
         private System.Nullable<long> BankAccountNumberField;
         
@@ -35,7 +35,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid AccountsId {
+        public System.Nullable<System.Guid> AccountsId {
             get {
                 return this.AccountsIdField;
             }

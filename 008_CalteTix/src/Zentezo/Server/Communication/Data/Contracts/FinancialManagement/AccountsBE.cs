@@ -8,12 +8,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     public class AccountsBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
         private System.Nullable<System.Guid> AccountTypeIdField;
-
-        private System.Nullable<System.Guid> ArchiveCounterFunctionIdField;
-
-        private System.Nullable<System.Guid> CaseCounterFunctionIdField;
         
-        private System.Guid AccountsCategoryIdField;
+        private System.Nullable<System.Guid> AccountsCategoryIdField;
         
         private Zentezo.Server.Communication.Data.Contracts.Contact.ContactLimitedBE AccountsOwnerField;
         
@@ -27,7 +23,15 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<bool> ActiveField;
         
+        private string AddressField;
+        
+        private bool AllowDepartmentOnBalanceAccountField;
+        
         private bool AllowDepartmentalAccountsField;
+        
+        private System.Nullable<System.Guid> ArchiveCounterFunctionIdField;
+        
+        private System.Nullable<int> ArchiveCounterNumberField;
         
         private string BankruptcyClaimApprovedReceiptTextField;
         
@@ -39,7 +43,15 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private Zentezo.Server.Communication.Data.Contracts.FinancialManagement.BbsSettingsBE BbsSettingsField;
         
+        private System.Nullable<System.Guid> CaseCounterFunctionIdField;
+        
         private System.Nullable<int> CaseCounterNumberField;
+        
+        private bool CentRoundoffCostsField;
+        
+        private bool CentRoundoffHoursField;
+        
+        private string ContentField;
         
         private System.Nullable<System.Guid> CountryIdField;
         
@@ -57,7 +69,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private int DaysReminderDueField;
         
+        private System.Nullable<System.Guid> DefaultDepartmentIdField;
+        
+        private System.Nullable<decimal> DefaultEmployerRateField;
+        
+        private System.Nullable<decimal> DefaultHolidayPayRateField;
+        
+        private string DefaultPaymentTermField;
+        
         private System.Nullable<System.Guid> DefaultRemittanceTypeField;
+        
+        private System.Nullable<System.Guid> DefaultVoucherSeriesIdField;
+        
+        private string GiroAdresseeField;
         
         private System.Guid IdField;
         
@@ -83,11 +107,15 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string NameField;
         
-        private System.Nullable<decimal> NoticeOfDeptChargesField;
+        private decimal NoticeOfDeptChargesField;
         
         private int NumberField;
         
-        private System.Nullable<decimal> ReminderChargesField;
+        private System.Nullable<int> PropertyCounterNumberField;
+        
+        private string RegisterNameField;
+        
+        private decimal ReminderChargesField;
         
         private Zentezo.Server.Communication.Data.Contracts.FinancialManagement.RemittanceSettingsBE RemittanceSettingsField;
         
@@ -96,6 +124,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         private bool SendReminderBeforeNoticeOfDeptField;
         
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.TermOfPaymentTextBE> TermOfPaymentTextsField;
+        
+        private string TitleField;
         
         private bool UseGiroAsDefaultField;
         
@@ -138,7 +168,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid AccountsCategoryId {
+        public System.Nullable<System.Guid> AccountsCategoryId {
             get {
                 return this.AccountsCategoryIdField;
             }
@@ -146,32 +176,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((this.AccountsCategoryIdField.Equals(value) != true)) {
                     this.AccountsCategoryIdField = value;
                     this.RaisePropertyChanged("AccountsCategoryId");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> ArchiveCounterFunctionId {
-            get {
-                return this.ArchiveCounterFunctionIdField;
-            }
-            set {
-                if ((this.ArchiveCounterFunctionIdField.Equals(value) != true)) {
-                    this.ArchiveCounterFunctionIdField = value;
-                    this.RaisePropertyChanged("ArchiveCounterFunctionId");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> CaseCounterFunctionId {
-            get {
-                return this.CaseCounterFunctionIdField;
-            }
-            set {
-                if ((this.CaseCounterFunctionIdField.Equals(value) != true)) {
-                    this.CaseCounterFunctionIdField = value;
-                    this.RaisePropertyChanged("CaseCounterFunctionId");
                 }
             }
         }
@@ -255,6 +259,32 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Address {
+            get {
+                return this.AddressField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.AddressField, value) != true)) {
+                    this.AddressField = value;
+                    this.RaisePropertyChanged("Address");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool AllowDepartmentOnBalanceAccount {
+            get {
+                return this.AllowDepartmentOnBalanceAccountField;
+            }
+            set {
+                if ((this.AllowDepartmentOnBalanceAccountField.Equals(value) != true)) {
+                    this.AllowDepartmentOnBalanceAccountField = value;
+                    this.RaisePropertyChanged("AllowDepartmentOnBalanceAccount");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public bool AllowDepartmentalAccounts {
             get {
                 return this.AllowDepartmentalAccountsField;
@@ -263,6 +293,32 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((this.AllowDepartmentalAccountsField.Equals(value) != true)) {
                     this.AllowDepartmentalAccountsField = value;
                     this.RaisePropertyChanged("AllowDepartmentalAccounts");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> ArchiveCounterFunctionId {
+            get {
+                return this.ArchiveCounterFunctionIdField;
+            }
+            set {
+                if ((this.ArchiveCounterFunctionIdField.Equals(value) != true)) {
+                    this.ArchiveCounterFunctionIdField = value;
+                    this.RaisePropertyChanged("ArchiveCounterFunctionId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> ArchiveCounterNumber {
+            get {
+                return this.ArchiveCounterNumberField;
+            }
+            set {
+                if ((this.ArchiveCounterNumberField.Equals(value) != true)) {
+                    this.ArchiveCounterNumberField = value;
+                    this.RaisePropertyChanged("ArchiveCounterNumber");
                 }
             }
         }
@@ -333,6 +389,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> CaseCounterFunctionId {
+            get {
+                return this.CaseCounterFunctionIdField;
+            }
+            set {
+                if ((this.CaseCounterFunctionIdField.Equals(value) != true)) {
+                    this.CaseCounterFunctionIdField = value;
+                    this.RaisePropertyChanged("CaseCounterFunctionId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<int> CaseCounterNumber {
             get {
                 return this.CaseCounterNumberField;
@@ -341,6 +410,45 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((this.CaseCounterNumberField.Equals(value) != true)) {
                     this.CaseCounterNumberField = value;
                     this.RaisePropertyChanged("CaseCounterNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CentRoundoffCosts {
+            get {
+                return this.CentRoundoffCostsField;
+            }
+            set {
+                if ((this.CentRoundoffCostsField.Equals(value) != true)) {
+                    this.CentRoundoffCostsField = value;
+                    this.RaisePropertyChanged("CentRoundoffCosts");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public bool CentRoundoffHours {
+            get {
+                return this.CentRoundoffHoursField;
+            }
+            set {
+                if ((this.CentRoundoffHoursField.Equals(value) != true)) {
+                    this.CentRoundoffHoursField = value;
+                    this.RaisePropertyChanged("CentRoundoffHours");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Content {
+            get {
+                return this.ContentField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ContentField, value) != true)) {
+                    this.ContentField = value;
+                    this.RaisePropertyChanged("Content");
                 }
             }
         }
@@ -450,6 +558,58 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> DefaultDepartmentId {
+            get {
+                return this.DefaultDepartmentIdField;
+            }
+            set {
+                if ((this.DefaultDepartmentIdField.Equals(value) != true)) {
+                    this.DefaultDepartmentIdField = value;
+                    this.RaisePropertyChanged("DefaultDepartmentId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> DefaultEmployerRate {
+            get {
+                return this.DefaultEmployerRateField;
+            }
+            set {
+                if ((this.DefaultEmployerRateField.Equals(value) != true)) {
+                    this.DefaultEmployerRateField = value;
+                    this.RaisePropertyChanged("DefaultEmployerRate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> DefaultHolidayPayRate {
+            get {
+                return this.DefaultHolidayPayRateField;
+            }
+            set {
+                if ((this.DefaultHolidayPayRateField.Equals(value) != true)) {
+                    this.DefaultHolidayPayRateField = value;
+                    this.RaisePropertyChanged("DefaultHolidayPayRate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string DefaultPaymentTerm {
+            get {
+                return this.DefaultPaymentTermField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DefaultPaymentTermField, value) != true)) {
+                    this.DefaultPaymentTermField = value;
+                    this.RaisePropertyChanged("DefaultPaymentTerm");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.Guid> DefaultRemittanceType {
             get {
                 return this.DefaultRemittanceTypeField;
@@ -458,6 +618,32 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((this.DefaultRemittanceTypeField.Equals(value) != true)) {
                     this.DefaultRemittanceTypeField = value;
                     this.RaisePropertyChanged("DefaultRemittanceType");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> DefaultVoucherSeriesId {
+            get {
+                return this.DefaultVoucherSeriesIdField;
+            }
+            set {
+                if ((this.DefaultVoucherSeriesIdField.Equals(value) != true)) {
+                    this.DefaultVoucherSeriesIdField = value;
+                    this.RaisePropertyChanged("DefaultVoucherSeriesId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string GiroAdressee {
+            get {
+                return this.GiroAdresseeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.GiroAdresseeField, value) != true)) {
+                    this.GiroAdresseeField = value;
+                    this.RaisePropertyChanged("GiroAdressee");
                 }
             }
         }
@@ -619,7 +805,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<decimal> NoticeOfDeptCharges {
+        public decimal NoticeOfDeptCharges {
             get {
                 return this.NoticeOfDeptChargesField;
             }
@@ -645,7 +831,33 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<decimal> ReminderCharges {
+        public System.Nullable<int> PropertyCounterNumber {
+            get {
+                return this.PropertyCounterNumberField;
+            }
+            set {
+                if ((this.PropertyCounterNumberField.Equals(value) != true)) {
+                    this.PropertyCounterNumberField = value;
+                    this.RaisePropertyChanged("PropertyCounterNumber");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RegisterName {
+            get {
+                return this.RegisterNameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RegisterNameField, value) != true)) {
+                    this.RegisterNameField = value;
+                    this.RaisePropertyChanged("RegisterName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal ReminderCharges {
             get {
                 return this.ReminderChargesField;
             }
@@ -705,6 +917,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((object.ReferenceEquals(this.TermOfPaymentTextsField, value) != true)) {
                     this.TermOfPaymentTextsField = value;
                     this.RaisePropertyChanged("TermOfPaymentTexts");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TitleField, value) != true)) {
+                    this.TitleField = value;
+                    this.RaisePropertyChanged("Title");
                 }
             }
         }

@@ -9,39 +9,39 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Guid AccountsAccountIdField;
         
-        private System.Guid AccountsIdField;
+        private System.Nullable<System.Guid> AccountsIdField;
         
-        private decimal ChangesInPeriod01Field;
+        private string ChangesInPeriod01Field;
         
-        private decimal ChangesInPeriod02Field;
+        private string ChangesInPeriod02Field;
         
-        private decimal ChangesInPeriod03Field;
+        private string ChangesInPeriod03Field;
         
-        private decimal ChangesInPeriod04Field;
+        private string ChangesInPeriod04Field;
         
-        private decimal ChangesInPeriod05Field;
+        private string ChangesInPeriod05Field;
         
-        private decimal ChangesInPeriod06Field;
+        private string ChangesInPeriod06Field;
         
-        private decimal ChangesInPeriod07Field;
+        private string ChangesInPeriod07Field;
         
-        private decimal ChangesInPeriod08Field;
+        private string ChangesInPeriod08Field;
         
-        private decimal ChangesInPeriod09Field;
+        private string ChangesInPeriod09Field;
         
-        private decimal ChangesInPeriod10Field;
+        private string ChangesInPeriod10Field;
         
-        private decimal ChangesInPeriod11Field;
+        private string ChangesInPeriod11Field;
         
-        private decimal ChangesInPeriod12Field;
+        private string ChangesInPeriod12Field;
         
-        private decimal ChangesInPeriod13Field;
+        private string ChangesInPeriod13Field;
         
         private decimal ClosingBallanceField;
         
         private System.Nullable<System.Guid> DepartmentIdField;
         
-        private decimal OpeningBallanceField;
+        private string OpeningBallanceField;
         
         private System.Nullable<System.Guid> ProfitCenterIdField;
         
@@ -63,7 +63,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid AccountsId {
+        public System.Nullable<System.Guid> AccountsId {
             get {
                 return this.AccountsIdField;
             }
@@ -76,12 +76,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod01 {
+        public string ChangesInPeriod01 {
             get {
                 return this.ChangesInPeriod01Field;
             }
             set {
-                if ((this.ChangesInPeriod01Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod01Field, value) != true)) {
                     this.ChangesInPeriod01Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod01");
                 }
@@ -89,12 +89,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod02 {
+        public string ChangesInPeriod02 {
             get {
                 return this.ChangesInPeriod02Field;
             }
             set {
-                if ((this.ChangesInPeriod02Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod02Field, value) != true)) {
                     this.ChangesInPeriod02Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod02");
                 }
@@ -102,12 +102,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod03 {
+        public string ChangesInPeriod03 {
             get {
                 return this.ChangesInPeriod03Field;
             }
             set {
-                if ((this.ChangesInPeriod03Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod03Field, value) != true)) {
                     this.ChangesInPeriod03Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod03");
                 }
@@ -115,12 +115,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod04 {
+        public string ChangesInPeriod04 {
             get {
                 return this.ChangesInPeriod04Field;
             }
             set {
-                if ((this.ChangesInPeriod04Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod04Field, value) != true)) {
                     this.ChangesInPeriod04Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod04");
                 }
@@ -128,12 +128,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod05 {
+        public string ChangesInPeriod05 {
             get {
                 return this.ChangesInPeriod05Field;
             }
             set {
-                if ((this.ChangesInPeriod05Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod05Field, value) != true)) {
                     this.ChangesInPeriod05Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod05");
                 }
@@ -141,12 +141,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod06 {
+        public string ChangesInPeriod06 {
             get {
                 return this.ChangesInPeriod06Field;
             }
             set {
-                if ((this.ChangesInPeriod06Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod06Field, value) != true)) {
                     this.ChangesInPeriod06Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod06");
                 }
@@ -154,12 +154,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod07 {
+        public string ChangesInPeriod07 {
             get {
                 return this.ChangesInPeriod07Field;
             }
             set {
-                if ((this.ChangesInPeriod07Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod07Field, value) != true)) {
                     this.ChangesInPeriod07Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod07");
                 }
@@ -167,12 +167,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod08 {
+        public string ChangesInPeriod08 {
             get {
                 return this.ChangesInPeriod08Field;
             }
             set {
-                if ((this.ChangesInPeriod08Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod08Field, value) != true)) {
                     this.ChangesInPeriod08Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod08");
                 }
@@ -180,12 +180,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod09 {
+        public string ChangesInPeriod09 {
             get {
                 return this.ChangesInPeriod09Field;
             }
             set {
-                if ((this.ChangesInPeriod09Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod09Field, value) != true)) {
                     this.ChangesInPeriod09Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod09");
                 }
@@ -193,12 +193,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod10 {
+        public string ChangesInPeriod10 {
             get {
                 return this.ChangesInPeriod10Field;
             }
             set {
-                if ((this.ChangesInPeriod10Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod10Field, value) != true)) {
                     this.ChangesInPeriod10Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod10");
                 }
@@ -206,12 +206,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod11 {
+        public string ChangesInPeriod11 {
             get {
                 return this.ChangesInPeriod11Field;
             }
             set {
-                if ((this.ChangesInPeriod11Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod11Field, value) != true)) {
                     this.ChangesInPeriod11Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod11");
                 }
@@ -219,12 +219,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod12 {
+        public string ChangesInPeriod12 {
             get {
                 return this.ChangesInPeriod12Field;
             }
             set {
-                if ((this.ChangesInPeriod12Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod12Field, value) != true)) {
                     this.ChangesInPeriod12Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod12");
                 }
@@ -232,12 +232,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ChangesInPeriod13 {
+        public string ChangesInPeriod13 {
             get {
                 return this.ChangesInPeriod13Field;
             }
             set {
-                if ((this.ChangesInPeriod13Field.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.ChangesInPeriod13Field, value) != true)) {
                     this.ChangesInPeriod13Field = value;
                     this.RaisePropertyChanged("ChangesInPeriod13");
                 }
@@ -271,12 +271,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal OpeningBallance {
+        public string OpeningBallance {
             get {
                 return this.OpeningBallanceField;
             }
             set {
-                if ((this.OpeningBallanceField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.OpeningBallanceField, value) != true)) {
                     this.OpeningBallanceField = value;
                     this.RaisePropertyChanged("OpeningBallance");
                 }

@@ -71,7 +71,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string InvoiceNumberField;
         
-        private System.Guid InvoiceTypeIdField;
+        private System.Nullable<System.Guid> InvoiceTypeIdField;
         
         private System.Nullable<System.Guid> OutgoingInvoiceIdField;
         
@@ -542,7 +542,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid InvoiceTypeId {
+        public System.Nullable<System.Guid> InvoiceTypeId {
             get {
                 return this.InvoiceTypeIdField;
             }

@@ -11,7 +11,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Guid AccountsCategoryIdField;
         
-        private System.Nullable<System.Guid> AccountsOwnerIdField;
+        private System.Guid AccountsOwnerIdField;
         
         private string AccountsOwnerNameField;
         
@@ -37,9 +37,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string NameField;
         
-        private string NumberField;
+        private System.Nullable<int> NumberField;
         
-        private string OverriddenPaymentTermField;
+        private int OverriddenPaymentTermField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AccountTemplateType {
@@ -68,7 +68,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsOwnerId {
+        public System.Guid AccountsOwnerId {
             get {
                 return this.AccountsOwnerIdField;
             }
@@ -237,12 +237,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Number {
+        public System.Nullable<int> Number {
             get {
                 return this.NumberField;
             }
             set {
-                if ((object.ReferenceEquals(this.NumberField, value) != true)) {
+                if ((this.NumberField.Equals(value) != true)) {
                     this.NumberField = value;
                     this.RaisePropertyChanged("Number");
                 }
@@ -250,12 +250,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string OverriddenPaymentTerm {
+        public int OverriddenPaymentTerm {
             get {
                 return this.OverriddenPaymentTermField;
             }
             set {
-                if ((object.ReferenceEquals(this.OverriddenPaymentTermField, value) != true)) {
+                if ((this.OverriddenPaymentTermField.Equals(value) != true)) {
                     this.OverriddenPaymentTermField = value;
                     this.RaisePropertyChanged("OverriddenPaymentTerm");
                 }

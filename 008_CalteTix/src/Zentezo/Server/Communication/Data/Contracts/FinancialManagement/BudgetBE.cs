@@ -13,7 +13,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private int AccountsAccountNumberField;
         
-        private System.Guid AccountsIdField;
+        private System.Nullable<System.Guid> AccountsIdField;
         
         private System.Nullable<int> AccountsYearField;
         
@@ -99,7 +99,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid AccountsId {
+        public System.Nullable<System.Guid> AccountsId {
             get {
                 return this.AccountsIdField;
             }

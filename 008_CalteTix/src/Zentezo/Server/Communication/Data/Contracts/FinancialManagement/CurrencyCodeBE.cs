@@ -11,6 +11,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string NameField;
         
+        private int OrderField;
+        
         private System.Nullable<decimal> RateField;
         
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.CurrencyRateBE> RatesField;
@@ -39,6 +41,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((object.ReferenceEquals(this.NameField, value) != true)) {
                     this.NameField = value;
                     this.RaisePropertyChanged("Name");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public int Order {
+            get {
+                return this.OrderField;
+            }
+            set {
+                if ((this.OrderField.Equals(value) != true)) {
+                    this.OrderField = value;
+                    this.RaisePropertyChanged("Order");
                 }
             }
         }

@@ -7,7 +7,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="OutgoingInvoiceBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
     public class OutgoingInvoiceBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private System.Guid AccountsIdField;
+        private System.Nullable<System.Guid> AccountsIdField;
         
         private System.Nullable<int> AccountsPeriodField;
         
@@ -21,7 +21,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string AttentionField;
         
-        private System.Guid CaseIdField;
+        private System.Nullable<System.Guid> CaseIdField;
         
         private System.Guid ContactIdField;
         
@@ -68,7 +68,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         private bool WithGiroField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid AccountsId {
+        public System.Nullable<System.Guid> AccountsId {
             get {
                 return this.AccountsIdField;
             }
@@ -159,7 +159,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid CaseId {
+        public System.Nullable<System.Guid> CaseId {
             get {
                 return this.CaseIdField;
             }

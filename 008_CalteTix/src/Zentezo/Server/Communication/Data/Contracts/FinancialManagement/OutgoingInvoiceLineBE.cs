@@ -13,7 +13,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<System.DateTime> DateFromField;
         
-        private System.Nullable<System.DateTime> DateToField;
+        private System.DateTime DateToField;
         
         private int LineNumberField;
         
@@ -61,7 +61,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> DateTo {
+        public System.DateTime DateTo {
             get {
                 return this.DateToField;
             }

@@ -11,7 +11,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Guid AccountsAccountIdField;
         
-        private string AccountsAccountNumberField;
+        private int AccountsAccountNumberField;
         
         private decimal AmountField;
         
@@ -35,19 +35,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Guid IdField;
         
-        private System.Guid InvoiceIdField;
+        private System.Nullable<System.Guid> InvoiceIdField;
         
-        private System.Guid InvoiceTypeIdField;
+        private System.Nullable<System.Guid> InvoiceTypeIdField;
         
         private string InvoiceTypeNameField;
         
-        private string NumberField;
+        private int NumberField;
         
         private System.Nullable<System.Guid> OutgoingInvoiceIdField;
         
         private byte[] TimestampField;
         
-        private System.Nullable<System.DateTime> VoucherDateField;
+        private System.DateTime VoucherDateField;
         
         private System.Nullable<int> VoucherNumberField;
         
@@ -82,12 +82,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AccountsAccountNumber {
+        public int AccountsAccountNumber {
             get {
                 return this.AccountsAccountNumberField;
             }
             set {
-                if ((object.ReferenceEquals(this.AccountsAccountNumberField, value) != true)) {
+                if ((this.AccountsAccountNumberField.Equals(value) != true)) {
                     this.AccountsAccountNumberField = value;
                     this.RaisePropertyChanged("AccountsAccountNumber");
                 }
@@ -238,7 +238,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid InvoiceId {
+        public System.Nullable<System.Guid> InvoiceId {
             get {
                 return this.InvoiceIdField;
             }
@@ -251,7 +251,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid InvoiceTypeId {
+        public System.Nullable<System.Guid> InvoiceTypeId {
             get {
                 return this.InvoiceTypeIdField;
             }
@@ -277,12 +277,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Number {
+        public int Number {
             get {
                 return this.NumberField;
             }
             set {
-                if ((object.ReferenceEquals(this.NumberField, value) != true)) {
+                if ((this.NumberField.Equals(value) != true)) {
                     this.NumberField = value;
                     this.RaisePropertyChanged("Number");
                 }
@@ -316,7 +316,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> VoucherDate {
+        public System.DateTime VoucherDate {
             get {
                 return this.VoucherDateField;
             }

@@ -9,6 +9,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string CodeField;
         
+        private System.Guid IdField;
+        
+        private string NameField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Code {
             get {
@@ -18,6 +22,32 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((object.ReferenceEquals(this.CodeField, value) != true)) {
                     this.CodeField = value;
                     this.RaisePropertyChanged("Code");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
+        public System.Guid Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
                 }
             }
         }

@@ -25,7 +25,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private Zentezo.Server.Communication.Data.Contracts.FinancialManagement.AccountsAccountBE AccountsAccountRemittanceItemField;
         
-        private System.Guid AccountsIdField;
+        private System.Nullable<System.Guid> AccountsIdField;
         
         private string DivizionField;
         
@@ -166,7 +166,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid AccountsId {
+        public System.Nullable<System.Guid> AccountsId {
             get {
                 return this.AccountsIdField;
             }

@@ -29,11 +29,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string InvoiceTypeCodeField;
         
-        private string NumberField;
+        private int NumberField;
         
         private System.Nullable<decimal> RateField;
         
-        private System.Nullable<System.DateTime> RegisteredDateField;
+        private System.DateTime RegisteredDateField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string CaseClientName {
@@ -179,12 +179,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Number {
+        public int Number {
             get {
                 return this.NumberField;
             }
             set {
-                if ((object.ReferenceEquals(this.NumberField, value) != true)) {
+                if ((this.NumberField.Equals(value) != true)) {
                     this.NumberField = value;
                     this.RaisePropertyChanged("Number");
                 }
@@ -205,7 +205,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> RegisteredDate {
+        public System.DateTime RegisteredDate {
             get {
                 return this.RegisteredDateField;
             }

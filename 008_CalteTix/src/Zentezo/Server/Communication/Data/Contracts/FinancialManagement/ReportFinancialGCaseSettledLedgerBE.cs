@@ -11,7 +11,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<System.DateTime> CaseDateField;
         
-        private System.Guid CaseIdField;
+        private System.Nullable<System.Guid> CaseIdField;
         
         private System.Nullable<int> CaseNumberField;
         
@@ -41,15 +41,15 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<decimal> HoursField;
         
-        private string MonthlyInvoiceField;
+        private bool MonthlyInvoiceField;
         
         private string OBSField;
         
-        private decimal OpenInvoiceField;
+        private string OpenInvoiceField;
         
         private Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE OutlayField;
         
-        private string ReadyForInvoicingField;
+        private bool ReadyForInvoicingField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AccHour {
@@ -78,7 +78,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid CaseId {
+        public System.Nullable<System.Guid> CaseId {
             get {
                 return this.CaseIdField;
             }
@@ -273,12 +273,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string MonthlyInvoice {
+        public bool MonthlyInvoice {
             get {
                 return this.MonthlyInvoiceField;
             }
             set {
-                if ((object.ReferenceEquals(this.MonthlyInvoiceField, value) != true)) {
+                if ((this.MonthlyInvoiceField.Equals(value) != true)) {
                     this.MonthlyInvoiceField = value;
                     this.RaisePropertyChanged("MonthlyInvoice");
                 }
@@ -299,12 +299,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal OpenInvoice {
+        public string OpenInvoice {
             get {
                 return this.OpenInvoiceField;
             }
             set {
-                if ((this.OpenInvoiceField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.OpenInvoiceField, value) != true)) {
                     this.OpenInvoiceField = value;
                     this.RaisePropertyChanged("OpenInvoice");
                 }
@@ -325,12 +325,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ReadyForInvoicing {
+        public bool ReadyForInvoicing {
             get {
                 return this.ReadyForInvoicingField;
             }
             set {
-                if ((object.ReferenceEquals(this.ReadyForInvoicingField, value) != true)) {
+                if ((this.ReadyForInvoicingField.Equals(value) != true)) {
                     this.ReadyForInvoicingField = value;
                     this.RaisePropertyChanged("ReadyForInvoicing");
                 }

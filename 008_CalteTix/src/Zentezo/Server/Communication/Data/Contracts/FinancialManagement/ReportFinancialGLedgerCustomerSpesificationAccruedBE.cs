@@ -7,7 +7,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="ReportFinancialGLedgerCustomerSpesificationAccruedBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
     public class ReportFinancialGLedgerCustomerSpesificationAccruedBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private System.Guid CaseIdField;
+        private System.Nullable<System.Guid> CaseIdField;
         
         private System.Nullable<int> CaseNumberField;
         
@@ -24,7 +24,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         private System.Nullable<decimal> IngoingBalanceField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid CaseId {
+        public System.Nullable<System.Guid> CaseId {
             get {
                 return this.CaseIdField;
             }

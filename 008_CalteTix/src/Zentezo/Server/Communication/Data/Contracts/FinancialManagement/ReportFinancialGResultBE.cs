@@ -33,7 +33,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string NameField;
         
-        private string NumberField;
+        private int NumberField;
         
         private string ProCentField;
         
@@ -211,12 +211,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Number {
+        public int Number {
             get {
                 return this.NumberField;
             }
             set {
-                if ((object.ReferenceEquals(this.NumberField, value) != true)) {
+                if ((this.NumberField.Equals(value) != true)) {
                     this.NumberField = value;
                     this.RaisePropertyChanged("Number");
                 }

@@ -15,7 +15,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Guid AccountsAccountIdField;
         
-        private System.Guid AccountsIdField;
+        private System.Nullable<System.Guid> AccountsIdField;
         
         private string IBField;
         
@@ -80,7 +80,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid AccountsId {
+        public System.Nullable<System.Guid> AccountsId {
             get {
                 return this.AccountsIdField;
             }

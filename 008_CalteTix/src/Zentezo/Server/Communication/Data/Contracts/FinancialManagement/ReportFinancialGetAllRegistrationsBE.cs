@@ -23,7 +23,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string InvoiceNumberField;
         
-        private string NumberField;
+        private int NumberField;
         
         private int OrderField;
         
@@ -150,12 +150,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Number {
+        public int Number {
             get {
                 return this.NumberField;
             }
             set {
-                if ((object.ReferenceEquals(this.NumberField, value) != true)) {
+                if ((this.NumberField.Equals(value) != true)) {
                     this.NumberField = value;
                     this.RaisePropertyChanged("Number");
                 }

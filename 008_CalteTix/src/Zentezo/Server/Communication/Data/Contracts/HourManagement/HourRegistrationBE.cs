@@ -27,7 +27,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<decimal> FeeField;
         
-        private System.Nullable<bool> HourRegistrationTypeActiveField;
+        private string HourRegistrationTypeActiveField;
         
         private string HourRegistrationTypeCodeField;
         
@@ -35,7 +35,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<System.Guid> HourRegistrationTypeInvoiceTypeIdField;
         
-        private System.Nullable<bool> HourRegistrationTypeIsRateVariableField;
+        private string HourRegistrationTypeIsRateVariableField;
         
         private System.Nullable<System.Guid> HourRegistrationTypeMaingroupIdField;
         
@@ -43,7 +43,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<decimal> HourRegistrationTypeRateField;
         
-        private Zentezo.Server.Communication.Data.Contracts.HourManagement.HourCostTypeVatBE HourRegistrationTypeVatItemField;
+        private string HourRegistrationTypeVatItemField;
         
         private int HoursWorkedField;
         
@@ -51,7 +51,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<System.DateTime> InvoiceDateField;
         
-        private System.Guid InvoiceIdField;
+        private System.Nullable<System.Guid> InvoiceIdField;
         
         private System.Nullable<System.Guid> InvoiceIdForPreviewField;
         
@@ -59,7 +59,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private string InvoiceTypeDescriptionField;
         
-        private System.Guid InvoiceTypeIdField;
+        private System.Nullable<System.Guid> InvoiceTypeIdField;
         
         private string InvoiceTypeNameField;
         
@@ -222,12 +222,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<bool> HourRegistrationTypeActive {
+        public string HourRegistrationTypeActive {
             get {
                 return this.HourRegistrationTypeActiveField;
             }
             set {
-                if ((this.HourRegistrationTypeActiveField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.HourRegistrationTypeActiveField, value) != true)) {
                     this.HourRegistrationTypeActiveField = value;
                     this.RaisePropertyChanged("HourRegistrationTypeActive");
                 }
@@ -274,12 +274,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<bool> HourRegistrationTypeIsRateVariable {
+        public string HourRegistrationTypeIsRateVariable {
             get {
                 return this.HourRegistrationTypeIsRateVariableField;
             }
             set {
-                if ((this.HourRegistrationTypeIsRateVariableField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.HourRegistrationTypeIsRateVariableField, value) != true)) {
                     this.HourRegistrationTypeIsRateVariableField = value;
                     this.RaisePropertyChanged("HourRegistrationTypeIsRateVariable");
                 }
@@ -326,7 +326,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Zentezo.Server.Communication.Data.Contracts.HourManagement.HourCostTypeVatBE HourRegistrationTypeVatItem {
+        public string HourRegistrationTypeVatItem {
             get {
                 return this.HourRegistrationTypeVatItemField;
             }
@@ -378,7 +378,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid InvoiceId {
+        public System.Nullable<System.Guid> InvoiceId {
             get {
                 return this.InvoiceIdField;
             }
@@ -430,7 +430,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid InvoiceTypeId {
+        public System.Nullable<System.Guid> InvoiceTypeId {
             get {
                 return this.InvoiceTypeIdField;
             }

@@ -15,7 +15,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private string HourRegistrationMaingroupCodeField;
         
-        private System.Guid HourRegistrationMaingroupIdField;
+        private System.Nullable<System.Guid> HourRegistrationMaingroupIdField;
         
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeDescriptionBE> HourRegistrationTypeDescriptionsField;
         
@@ -94,7 +94,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid HourRegistrationMaingroupId {
+        public System.Nullable<System.Guid> HourRegistrationMaingroupId {
             get {
                 return this.HourRegistrationMaingroupIdField;
             }

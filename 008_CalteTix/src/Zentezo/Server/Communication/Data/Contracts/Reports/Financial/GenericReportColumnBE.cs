@@ -33,7 +33,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         
         private bool UniqueField;
         
-        private string WidthField;
+        private System.Nullable<int> WidthField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Align {
@@ -205,12 +205,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Width {
+        public System.Nullable<int> Width {
             get {
                 return this.WidthField;
             }
             set {
-                if ((object.ReferenceEquals(this.WidthField, value) != true)) {
+                if ((this.WidthField.Equals(value) != true)) {
                     this.WidthField = value;
                     this.RaisePropertyChanged("Width");
                 }

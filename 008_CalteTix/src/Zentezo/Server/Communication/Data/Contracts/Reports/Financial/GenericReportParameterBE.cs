@@ -23,7 +23,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         
         private int PosRowField;
         
-        private System.Nullable<int> SizeField;
+        private int SizeField;
         
         private string TypeField;
         
@@ -136,7 +136,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Size {
+        public int Size {
             get {
                 return this.SizeField;
             }
