@@ -7,8 +7,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="ForeignPaymentTypeBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
     public class ForeignPaymentTypeBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private string DisplayMemberField;
-        
         private System.Guid IdField;
         
         private string NameField;
@@ -17,16 +15,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string VRCodeField;
         
-        [System.Runtime.Serialization.DataMemberAttribute()]
         public string DisplayMember {
             get {
-                return this.DisplayMemberField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.DisplayMemberField, value) != true)) {
-                    this.DisplayMemberField = value;
-                    this.RaisePropertyChanged("DisplayMember");
-                }
+                return this.Name;
             }
         }
         
