@@ -11,7 +11,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<int> CaseNumberField;
         
-        private System.DateTime ChangedDateField;
+        private System.Nullable<System.DateTime> ChangedDateField;
         
         private System.Nullable<System.Guid> CompletedByField;
         
@@ -21,13 +21,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.DateTime CompletedDateField;
         
-        private System.DateTime CreatedDateField;
+        private System.Nullable<System.DateTime> CreatedDateField;
         
         private string DescriptionField;
         
         private System.Nullable<decimal> FeeField;
         
-        private string HourRegistrationTypeActiveField;
+        private System.Nullable<bool> HourRegistrationTypeActiveField;
         
         private string HourRegistrationTypeCodeField;
         
@@ -35,7 +35,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<System.Guid> HourRegistrationTypeInvoiceTypeIdField;
         
-        private string HourRegistrationTypeIsRateVariableField;
+        private System.Nullable<bool> HourRegistrationTypeIsRateVariableField;
         
         private System.Nullable<System.Guid> HourRegistrationTypeMaingroupIdField;
         
@@ -43,7 +43,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<decimal> HourRegistrationTypeRateField;
         
-        private string HourRegistrationTypeVatItemField;
+        private Zentezo.Server.Communication.Data.Contracts.HourManagement.HourCostTypeVatBE HourRegistrationTypeVatItemField;
         
         private int HoursWorkedField;
         
@@ -69,7 +69,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<decimal> RateField;
         
-        private string TimeField;
+        private System.Nullable<System.DateTime> TimeField;
         
         private byte[] TimestampField;
         
@@ -118,7 +118,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime ChangedDate {
+        public System.Nullable<System.DateTime> ChangedDate {
             get {
                 return this.ChangedDateField;
             }
@@ -183,7 +183,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime CreatedDate {
+        public System.Nullable<System.DateTime> CreatedDate {
             get {
                 return this.CreatedDateField;
             }
@@ -222,12 +222,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HourRegistrationTypeActive {
+        public System.Nullable<bool> HourRegistrationTypeActive {
             get {
                 return this.HourRegistrationTypeActiveField;
             }
             set {
-                if ((object.ReferenceEquals(this.HourRegistrationTypeActiveField, value) != true)) {
+                if ((this.HourRegistrationTypeActiveField.Equals(value) != true)) {
                     this.HourRegistrationTypeActiveField = value;
                     this.RaisePropertyChanged("HourRegistrationTypeActive");
                 }
@@ -274,12 +274,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HourRegistrationTypeIsRateVariable {
+        public System.Nullable<bool> HourRegistrationTypeIsRateVariable {
             get {
                 return this.HourRegistrationTypeIsRateVariableField;
             }
             set {
-                if ((object.ReferenceEquals(this.HourRegistrationTypeIsRateVariableField, value) != true)) {
+                if ((this.HourRegistrationTypeIsRateVariableField.Equals(value) != true)) {
                     this.HourRegistrationTypeIsRateVariableField = value;
                     this.RaisePropertyChanged("HourRegistrationTypeIsRateVariable");
                 }
@@ -326,7 +326,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HourRegistrationTypeVatItem {
+        public Zentezo.Server.Communication.Data.Contracts.HourManagement.HourCostTypeVatBE HourRegistrationTypeVatItem {
             get {
                 return this.HourRegistrationTypeVatItemField;
             }
@@ -495,12 +495,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Time {
+        public System.Nullable<System.DateTime> Time {
             get {
                 return this.TimeField;
             }
             set {
-                if ((object.ReferenceEquals(this.TimeField, value) != true)) {
+                if ((this.TimeField.Equals(value) != true)) {
                     this.TimeField = value;
                     this.RaisePropertyChanged("Time");
                 }
