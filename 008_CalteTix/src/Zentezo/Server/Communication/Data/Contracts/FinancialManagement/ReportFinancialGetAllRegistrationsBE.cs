@@ -7,6 +7,14 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="ReportFinancialGetAllRegistrationsBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
     public class ReportFinancialGetAllRegistrationsBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
+        private string ChangedByINIField;
+        
+        private System.Nullable<System.DateTime> ChangedDateField;
+        
+        private string CreatedByINIField;
+        
+        private System.Nullable<System.DateTime> CreatedDateField;
+        
         private System.Nullable<System.DateTime> DateCompletedField;
         
         private string DescriptionField;
@@ -23,9 +31,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string InvoiceNumberField;
         
-        private int NumberField;
+        private System.Nullable<int> NumberField;
         
-        private int OrderField;
+        private System.Nullable<int> OrderField;
         
         private System.Nullable<decimal> RateField;
         
@@ -44,6 +52,58 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         private string UserInitialsField;
         
         private string UserNameField;
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ChangedByINI {
+            get {
+                return this.ChangedByINIField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ChangedByINIField, value) != true)) {
+                    this.ChangedByINIField = value;
+                    this.RaisePropertyChanged("ChangedByINI");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> ChangedDate {
+            get {
+                return this.ChangedDateField;
+            }
+            set {
+                if ((this.ChangedDateField.Equals(value) != true)) {
+                    this.ChangedDateField = value;
+                    this.RaisePropertyChanged("ChangedDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CreatedByINI {
+            get {
+                return this.CreatedByINIField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CreatedByINIField, value) != true)) {
+                    this.CreatedByINIField = value;
+                    this.RaisePropertyChanged("CreatedByINI");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> CreatedDate {
+            get {
+                return this.CreatedDateField;
+            }
+            set {
+                if ((this.CreatedDateField.Equals(value) != true)) {
+                    this.CreatedDateField = value;
+                    this.RaisePropertyChanged("CreatedDate");
+                }
+            }
+        }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.DateTime> DateCompleted {
@@ -150,7 +210,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Number {
+        public System.Nullable<int> Number {
             get {
                 return this.NumberField;
             }
@@ -163,7 +223,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Order {
+        public System.Nullable<int> Order {
             get {
                 return this.OrderField;
             }
