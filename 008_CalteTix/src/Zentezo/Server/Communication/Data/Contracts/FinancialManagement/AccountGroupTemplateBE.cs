@@ -7,9 +7,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="AccountGroupTemplateBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
     public class AccountGroupTemplateBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private string AccountTemplatesField;
+        private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.AccountsAccountBE> AccountTemplatesField;
         
-        private string ChildGroupsField;
+        private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.AccountGroupTemplateBE> ChildGroupsField;
         
         private System.Guid IdField;
         
@@ -18,7 +18,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         private string NumberNameField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AccountTemplates {
+        public System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.AccountsAccountBE> AccountTemplates {
             get {
                 return this.AccountTemplatesField;
             }
@@ -31,7 +31,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ChildGroups {
+        public System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.AccountGroupTemplateBE> ChildGroups {
             get {
                 return this.ChildGroupsField;
             }

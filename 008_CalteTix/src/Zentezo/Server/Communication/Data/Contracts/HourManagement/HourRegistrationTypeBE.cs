@@ -11,8 +11,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private string CodeField;
         
-        private string CodeAndNameField;
-        
         private string HourRegistrationMaingroupCodeField;
         
         private System.Nullable<System.Guid> HourRegistrationMaingroupIdField;
@@ -34,6 +32,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         private System.Nullable<decimal> RateField;
         
         private byte[] TimestampField;
+        
+        public string CodeAndName {
+            get {
+                return (this.Code + " - " + this.Name);
+            }
+        }
         
         public string DisplayMember {
             get {
@@ -63,19 +67,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
                 if ((object.ReferenceEquals(this.CodeField, value) != true)) {
                     this.CodeField = value;
                     this.RaisePropertyChanged("Code");
-                }
-            }
-        }
-        
-        [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CodeAndName {
-            get {
-                return this.CodeAndNameField;
-            }
-            set {
-                if ((object.ReferenceEquals(this.CodeAndNameField, value) != true)) {
-                    this.CodeAndNameField = value;
-                    this.RaisePropertyChanged("CodeAndName");
                 }
             }
         }
