@@ -59,7 +59,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private string ExtensionField;
         
-        private string FileAnnotationsField;
+        private System.Nullable<bool> FileAnnotationsField;
         
         private System.Nullable<System.Guid> FileIdField;
         
@@ -440,12 +440,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string FileAnnotations {
+        public System.Nullable<bool> FileAnnotations {
             get {
                 return this.FileAnnotationsField;
             }
             set {
-                if ((object.ReferenceEquals(this.FileAnnotationsField, value) != true)) {
+                if ((this.FileAnnotationsField.Equals(value) != true)) {
                     this.FileAnnotationsField = value;
                     this.RaisePropertyChanged("FileAnnotations");
                 }

@@ -13,7 +13,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private System.Nullable<System.Guid> DateFormatTypeIdField;
         
-        private string DocumentTemplateFieldsField;
+        private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentTemplateFieldBE> DocumentTemplateFieldsField;
         
         private System.Nullable<System.Guid> DocumentTypeIdField;
         
@@ -63,7 +63,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string DocumentTemplateFields {
+        public System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentTemplateFieldBE> DocumentTemplateFields {
             get {
                 return this.DocumentTemplateFieldsField;
             }

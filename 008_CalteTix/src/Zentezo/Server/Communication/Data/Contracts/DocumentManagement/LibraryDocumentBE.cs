@@ -9,7 +9,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private bool AddToExperienceArchiveField;
         
-        private decimal AmountField;
+        private System.Nullable<decimal> AmountField;
         
         private string ArchiveNameField;
         
@@ -17,9 +17,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private string DescriptionField;
         
-        private string DocumentDisciplinesField;
+        private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.LibraryDocumentDisciplinesBE> DocumentDisciplinesField;
         
-        private string DocumentLoansField;
+        private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.LibraryDocumentLoanBE> DocumentLoansField;
         
         private string DocumentUrlField;
         
@@ -29,7 +29,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private string IssueField;
         
-        private int NumberField;
+        private System.Nullable<int> NumberField;
         
         private Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE OwnerItemField;
         
@@ -39,7 +39,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private string PublisherField;
         
-        private System.DateTime RegisteredDateField;
+        private System.Nullable<System.DateTime> RegisteredDateField;
         
         private string TitleField;
         
@@ -57,7 +57,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal Amount {
+        public System.Nullable<decimal> Amount {
             get {
                 return this.AmountField;
             }
@@ -109,7 +109,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string DocumentDisciplines {
+        public System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.LibraryDocumentDisciplinesBE> DocumentDisciplines {
             get {
                 return this.DocumentDisciplinesField;
             }
@@ -122,7 +122,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string DocumentLoans {
+        public System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.LibraryDocumentLoanBE> DocumentLoans {
             get {
                 return this.DocumentLoansField;
             }
@@ -187,7 +187,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Number {
+        public System.Nullable<int> Number {
             get {
                 return this.NumberField;
             }
@@ -252,7 +252,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime RegisteredDate {
+        public System.Nullable<System.DateTime> RegisteredDate {
             get {
                 return this.RegisteredDateField;
             }

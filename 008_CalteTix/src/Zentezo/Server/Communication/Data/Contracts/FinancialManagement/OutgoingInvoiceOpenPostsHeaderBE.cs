@@ -17,7 +17,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<decimal> InvoiceBalanceField;
         
-        private string InvoicesField;
+        private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutgoingInvoiceOpenPostsBE> InvoicesField;
         
         private System.Nullable<decimal> TotalOutstandingAmountField;
         
@@ -87,7 +87,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Invoices {
+        public System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutgoingInvoiceOpenPostsBE> Invoices {
             get {
                 return this.InvoicesField;
             }

@@ -9,7 +9,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private Zentezo.Server.Communication.Data.Contracts.Contact.CountryBE CountryField;
         
-        private string CountryEntityField;
+        private Zentezo.Server.Communication.Data.Contracts.Contact.CountryBE CountryEntityField;
         
         private System.Nullable<System.Guid> CountryIdField;
         
@@ -31,7 +31,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string CountryEntity {
+        public Zentezo.Server.Communication.Data.Contracts.Contact.CountryBE CountryEntity {
             get {
                 return this.CountryEntityField;
             }

@@ -15,7 +15,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         
         private string ExcelFilenameSPField;
         
-        private string ExcelFlagsDictField;
+        private System.Collections.Generic.Dictionary<string, object> ExcelFlagsDictField;
         
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.Reports.Financial.GenericReportColumnBE> GenericReportColumnsField;
         
@@ -88,7 +88,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ExcelFlagsDict {
+        public System.Collections.Generic.Dictionary<string, object> ExcelFlagsDict {
             get {
                 return this.ExcelFlagsDictField;
             }
