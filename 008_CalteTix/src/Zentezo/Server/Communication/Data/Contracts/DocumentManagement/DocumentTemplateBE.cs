@@ -13,7 +13,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private System.Nullable<System.Guid> DateFormatTypeIdField;
         
-        private string DocumentTemplateFieldsField;
+        private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentTemplateFieldBE> DocumentTemplateFieldsField;
+        
+        private System.Nullable<System.Guid> DocumentTypeIdField;
         
         private Zentezo.Server.Communication.Data.Contracts.DocumentManagement.FileBE FileField;
         
@@ -61,7 +63,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string DocumentTemplateFields {
+        public System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentTemplateFieldBE> DocumentTemplateFields {
             get {
                 return this.DocumentTemplateFieldsField;
             }
@@ -69,6 +71,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
                 if ((object.ReferenceEquals(this.DocumentTemplateFieldsField, value) != true)) {
                     this.DocumentTemplateFieldsField = value;
                     this.RaisePropertyChanged("DocumentTemplateFields");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> DocumentTypeId {
+            get {
+                return this.DocumentTypeIdField;
+            }
+            set {
+                if ((this.DocumentTypeIdField.Equals(value) != true)) {
+                    this.DocumentTypeIdField = value;
+                    this.RaisePropertyChanged("DocumentTypeId");
                 }
             }
         }

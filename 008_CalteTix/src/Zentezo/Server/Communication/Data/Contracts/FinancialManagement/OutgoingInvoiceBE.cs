@@ -13,7 +13,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<int> AccountsYearField;
         
-        private System.Nullable<decimal> AmountField;
+        private decimal AmountField;
         
         private string AmountControlNumberField;
         
@@ -33,7 +33,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string CustomerIdentificationNumberField;
         
-        private System.Nullable<System.DateTime> DueDateField;
+        private System.DateTime DueDateField;
         
         private System.Guid IdField;
         
@@ -107,7 +107,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<decimal> Amount {
+        public decimal Amount {
             get {
                 return this.AmountField;
             }
@@ -237,7 +237,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> DueDate {
+        public System.DateTime DueDate {
             get {
                 return this.DueDateField;
             }

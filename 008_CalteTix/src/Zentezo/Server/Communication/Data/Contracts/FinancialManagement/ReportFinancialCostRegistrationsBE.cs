@@ -29,11 +29,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string InvoiceTypeCodeField;
         
-        private System.Nullable<int> NumberField;
+        private int NumberField;
         
         private System.Nullable<decimal> RateField;
         
-        private System.Nullable<System.DateTime> RegisteredDateField;
+        private System.DateTime RegisteredDateField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string CaseClientName {
@@ -179,7 +179,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Number {
+        public int Number {
             get {
                 return this.NumberField;
             }
@@ -205,7 +205,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> RegisteredDate {
+        public System.DateTime RegisteredDate {
             get {
                 return this.RegisteredDateField;
             }

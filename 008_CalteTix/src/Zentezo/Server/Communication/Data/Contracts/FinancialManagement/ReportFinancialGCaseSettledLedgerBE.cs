@@ -41,7 +41,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<decimal> HoursField;
         
-        private string MonthlyInvoiceField;
+        private bool MonthlyInvoiceField;
         
         private string OBSField;
         
@@ -49,7 +49,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE OutlayField;
         
-        private string ReadyForInvoicingField;
+        private bool ReadyForInvoicingField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AccHour {
@@ -273,12 +273,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string MonthlyInvoice {
+        public bool MonthlyInvoice {
             get {
                 return this.MonthlyInvoiceField;
             }
             set {
-                if ((object.ReferenceEquals(this.MonthlyInvoiceField, value) != true)) {
+                if ((this.MonthlyInvoiceField.Equals(value) != true)) {
                     this.MonthlyInvoiceField = value;
                     this.RaisePropertyChanged("MonthlyInvoice");
                 }
@@ -325,12 +325,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ReadyForInvoicing {
+        public bool ReadyForInvoicing {
             get {
                 return this.ReadyForInvoicingField;
             }
             set {
-                if ((object.ReferenceEquals(this.ReadyForInvoicingField, value) != true)) {
+                if ((this.ReadyForInvoicingField.Equals(value) != true)) {
                     this.ReadyForInvoicingField = value;
                     this.RaisePropertyChanged("ReadyForInvoicing");
                 }

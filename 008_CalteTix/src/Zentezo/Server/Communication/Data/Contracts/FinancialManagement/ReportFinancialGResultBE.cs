@@ -13,7 +13,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string AccountGroupField;
         
-        private string AccountNumberField;
+        private int AccountNumberField;
         
         private int BudgetHithertoField;
         
@@ -33,7 +33,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string NameField;
         
-        private System.Nullable<int> NumberField;
+        private int NumberField;
         
         private string ProCentField;
         
@@ -81,12 +81,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AccountNumber {
+        public int AccountNumber {
             get {
                 return this.AccountNumberField;
             }
             set {
-                if ((object.ReferenceEquals(this.AccountNumberField, value) != true)) {
+                if ((this.AccountNumberField.Equals(value) != true)) {
                     this.AccountNumberField = value;
                     this.RaisePropertyChanged("AccountNumber");
                 }
@@ -211,7 +211,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Number {
+        public int Number {
             get {
                 return this.NumberField;
             }

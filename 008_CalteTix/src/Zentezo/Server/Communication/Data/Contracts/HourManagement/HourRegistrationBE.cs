@@ -27,7 +27,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<decimal> FeeField;
         
-        private string HourRegistrationTypeActiveField;
+        private System.Nullable<bool> HourRegistrationTypeActiveField;
         
         private string HourRegistrationTypeCodeField;
         
@@ -35,7 +35,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<System.Guid> HourRegistrationTypeInvoiceTypeIdField;
         
-        private string HourRegistrationTypeIsRateVariableField;
+        private System.Nullable<bool> HourRegistrationTypeIsRateVariableField;
         
         private System.Nullable<System.Guid> HourRegistrationTypeMaingroupIdField;
         
@@ -43,9 +43,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<decimal> HourRegistrationTypeRateField;
         
-        private string HourRegistrationTypeVatItemField;
+        private Zentezo.Server.Communication.Data.Contracts.HourManagement.HourCostTypeVatBE HourRegistrationTypeVatItemField;
         
-        private string HoursWorkedField;
+        private int HoursWorkedField;
         
         private System.Guid IdField;
         
@@ -53,9 +53,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<System.Guid> InvoiceIdField;
         
-        private string InvoiceIdForPreviewField;
+        private System.Nullable<System.Guid> InvoiceIdForPreviewField;
         
-        private string InvoiceTypeDeleteAllowedField;
+        private System.Nullable<bool> InvoiceTypeDeleteAllowedField;
         
         private string InvoiceTypeDescriptionField;
         
@@ -63,7 +63,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private string InvoiceTypeNameField;
         
-        private string MinuttesWorkedField;
+        private int MinuttesWorkedField;
         
         private string OriginCodeField;
         
@@ -222,12 +222,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HourRegistrationTypeActive {
+        public System.Nullable<bool> HourRegistrationTypeActive {
             get {
                 return this.HourRegistrationTypeActiveField;
             }
             set {
-                if ((object.ReferenceEquals(this.HourRegistrationTypeActiveField, value) != true)) {
+                if ((this.HourRegistrationTypeActiveField.Equals(value) != true)) {
                     this.HourRegistrationTypeActiveField = value;
                     this.RaisePropertyChanged("HourRegistrationTypeActive");
                 }
@@ -274,12 +274,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HourRegistrationTypeIsRateVariable {
+        public System.Nullable<bool> HourRegistrationTypeIsRateVariable {
             get {
                 return this.HourRegistrationTypeIsRateVariableField;
             }
             set {
-                if ((object.ReferenceEquals(this.HourRegistrationTypeIsRateVariableField, value) != true)) {
+                if ((this.HourRegistrationTypeIsRateVariableField.Equals(value) != true)) {
                     this.HourRegistrationTypeIsRateVariableField = value;
                     this.RaisePropertyChanged("HourRegistrationTypeIsRateVariable");
                 }
@@ -326,7 +326,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HourRegistrationTypeVatItem {
+        public Zentezo.Server.Communication.Data.Contracts.HourManagement.HourCostTypeVatBE HourRegistrationTypeVatItem {
             get {
                 return this.HourRegistrationTypeVatItemField;
             }
@@ -339,12 +339,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string HoursWorked {
+        public int HoursWorked {
             get {
                 return this.HoursWorkedField;
             }
             set {
-                if ((object.ReferenceEquals(this.HoursWorkedField, value) != true)) {
+                if ((this.HoursWorkedField.Equals(value) != true)) {
                     this.HoursWorkedField = value;
                     this.RaisePropertyChanged("HoursWorked");
                 }
@@ -391,12 +391,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string InvoiceIdForPreview {
+        public System.Nullable<System.Guid> InvoiceIdForPreview {
             get {
                 return this.InvoiceIdForPreviewField;
             }
             set {
-                if ((object.ReferenceEquals(this.InvoiceIdForPreviewField, value) != true)) {
+                if ((this.InvoiceIdForPreviewField.Equals(value) != true)) {
                     this.InvoiceIdForPreviewField = value;
                     this.RaisePropertyChanged("InvoiceIdForPreview");
                 }
@@ -404,12 +404,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string InvoiceTypeDeleteAllowed {
+        public System.Nullable<bool> InvoiceTypeDeleteAllowed {
             get {
                 return this.InvoiceTypeDeleteAllowedField;
             }
             set {
-                if ((object.ReferenceEquals(this.InvoiceTypeDeleteAllowedField, value) != true)) {
+                if ((this.InvoiceTypeDeleteAllowedField.Equals(value) != true)) {
                     this.InvoiceTypeDeleteAllowedField = value;
                     this.RaisePropertyChanged("InvoiceTypeDeleteAllowed");
                 }
@@ -456,12 +456,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string MinuttesWorked {
+        public int MinuttesWorked {
             get {
                 return this.MinuttesWorkedField;
             }
             set {
-                if ((object.ReferenceEquals(this.MinuttesWorkedField, value) != true)) {
+                if ((this.MinuttesWorkedField.Equals(value) != true)) {
                     this.MinuttesWorkedField = value;
                     this.RaisePropertyChanged("MinuttesWorked");
                 }
