@@ -11,19 +11,13 @@ using GarroRa.BusinessLogic.Workflows.Communication;
 using GarroRa.Win.UI.GlobalResources;
 using GarroRa.GlobalResources.Messages;
 using GarroRa.Common;
-using Zentezo.Server.Communication.Data.Logic.Contracts;
-using Zentezo.Server.Communication.Data.Utils.DataFilters;
 using Zentezo.Server.Communication.Data.Contracts;
 using GarroRa.Common.Extensions;
 using GarroRa.Common.Helper;
-using Zentezo.Reporting.Reports;
 
 using System.Windows.Forms;
 using GarroRa.BusinessLogic.Database;
 using GarroRa.BusinessLogic.Document;
-using Zentezo.Reporting.ReportManager;
-using Zentezo.Reporting.DataProviders.DataProviders;
-using Zentezo.Reporting.DataProviders;
 
 using GarroRa.Win.UI.GlobalResources.Global;
 using GarroRa.Modules.Reservations.Details.GroupReservation;

@@ -8,7 +8,6 @@ using GarroRa.Common.XmlMappings;
 using GarroRa.Workflow;
 using GarroRa.Common.Helper;
 
-using Zentezo.Server.Communication.Data.Utils.DataFilters;
 using Zentezo.Server.Communication.Data.Contracts;
 
 using System.Runtime.Serialization.Formatters.Binary;
@@ -27,11 +26,9 @@ using PdfSharp.Drawing;
 using GarroRa.BusinessLogic;
 using NorraVelsla.Transactions;
 
-using Zentezo.Reporting.DataProviders;
 using GarroRa.BusinessLogic.Tagging;
 
 using GarroRa.Common.Formatter;
-using Zentezo.Reporting.DataProviders.DataProviders;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.Common.Helper;
 using SystemColor = System.Drawing.Color;
@@ -40,7 +37,6 @@ using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Workflows.Communication;
 using GarroRa.Win.UI.GlobalResources.Global;
 using GarroRa.BusinessLogic.Database;
-using Zentezo.Reporting.ReportManager;
 
 
 using PdfSharp.Pdf.IO;

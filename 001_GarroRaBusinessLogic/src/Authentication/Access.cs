@@ -5,7 +5,6 @@ using Zentezo.Server.Communication.Data.Contracts.Case;
 using GarroRa.BusinessLogic.Controls;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.BusinessLogic.Contexts;
-using CalteTix.Helpers;
 using CalteTix.Adapters;
 using GarroRa.BusinessLogic.Properties;
 

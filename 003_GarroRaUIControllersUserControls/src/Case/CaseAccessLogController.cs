@@ -2,6 +2,7 @@ using GarroRa.UI.Interfaces.UserControls.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.HourManagement;
 using CalteTix.Adapters;
 using CalteTix.Adapters.DataChangeListner;
+using Zentezo.Server.Communication.Data.Contracts;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using System.Collections.Generic;

@@ -20,7 +20,6 @@ using GarroRa.UI.Interfaces.Controllers.UserControls.Case;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case;
 using Infragistics.Win.UltraWinEditors;
 using Zentezo.Server.Communication.Data.Contracts;
-using Zentezo.Server.Communication.Data.Contracts.Account;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.Contact;

@@ -7,7 +7,6 @@ using RalriTia.WinForm.Forms;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Zentezo.Contracts;
 using System.ServiceModel;
 using GarroRa.WinUI.Helpers;
 using RalriTia.WinForm.Factories;

@@ -36,7 +36,6 @@ using Zentezo.Server.Communication.Data.Contracts.User;
 using RalriTia.Enums;
 using GarroRa.BusinessLogic.Contexts;
 using Outlook = Microsoft.Office.Interop.Outlook;
-using Zentezo.Server.Communication.Data.Contracts.Financial;
 using CalteTix.Adapters.Base;
 using Infragistics.Win.UltraWinGrid;
 using GarroRa.UI.Controllers.UserControls.Contact;

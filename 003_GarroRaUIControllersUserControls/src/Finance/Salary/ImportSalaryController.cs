@@ -15,6 +15,7 @@ using GarroRa.WinUI.Forms.Financial.Remittance;
 using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
 using Zentezo.Server.Communication.Data.Contracts;
+using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 
 namespace GarroRa.UI.Controllers.UserControls.Finance.Salary;

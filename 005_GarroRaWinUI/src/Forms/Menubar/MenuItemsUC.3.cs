@@ -7,9 +7,6 @@ namespace GarroRa.WinUI.Forms.Menubar
 
 	using CefSharp;
 
-	using Zentezo.Server.Authentication.Service.NetTCP.Contracts;
-	using CalteTix.Proxies.Search;
-	using Zentezo.Server.WorkflowService.Service.Wcf.Clients;
 
 	using Infragistics.Win;
 	using Infragistics.Win.UltraWinEditors;
@@ -24,11 +21,6 @@ namespace GarroRa.WinUI.Forms.Menubar
 	using GarroRa.WinUI.Factories;
 	using GarroRa.WinUI.UserControls;
 	using GarroRa.WinUI.UserControls.WebsitePanel;
-	using Zentezo.Server.Communication.Data.Contracts.FileArchive;
-	using Zentezo.Server.Communication.Data.Contracts.Search;
-	using Zentezo.Server.Communication.Search.Contracts.Search;
-	using Zentezo.Server.Communication.Workspace.Search.Contracts.Search;
-	using Zentezo.Server.Communication.Search.Contracts.SearchResult;
 	using RalriTia.Enums;
 	using RalriTia.WinForm.Forms;
 

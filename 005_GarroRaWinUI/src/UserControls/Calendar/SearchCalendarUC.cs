@@ -16,7 +16,6 @@ using GarroRa.BusinessLogic.Contexts;
 using Zentezo.Server.Communication.Data.Contracts.User;
 using GarroRa.WinUI.UserControls.Base;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Calendar;
-using Zentezo.Server.Communication.Data.DataContracts.User;
 
 using CalteTix.DataIdentificators;
 using System.Collections.Generic;

@@ -14,7 +14,6 @@ using GarroRa.UI.Interfaces.UserControls.Contracts.Customer;
 using NorraVel.WinUI.Components.Search;
 using GarroRa.WinUI.Forms.Customer;
 using GarroRa.WinUI.UserControls.Base;
-using Zentezo.Server.Communication.Data.Contracts.Customer;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using RalriTia.Enums;
 using RalriTia.WinForm.Components;

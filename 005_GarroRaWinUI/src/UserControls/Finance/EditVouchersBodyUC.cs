@@ -16,7 +16,6 @@ using GarroRa.WinUI.UserControls.Base;
 using GarroRa.WinUI.Utils;
 using GarroRa.WinUI.Factories;
 using Zentezo.Server.Communication.Data.Contracts.Common;
-using Zentezo.Server.Communication.Data.Contracts.Contacts;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using RalriTia.Enums;
 using RalriTia.WinForm.Components;

@@ -9,7 +9,6 @@ using GarroRa.WinUI.UserControls.Base;
 using RalriTia.WinForm.Core.Services;
 using RalriTia.WinForm.Forms;
 using GarroRa.WinUI.Components;
-using CalteTix.DataAccess.Data.Contracts;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;

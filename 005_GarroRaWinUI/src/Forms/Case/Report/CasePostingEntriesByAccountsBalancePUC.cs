@@ -11,8 +11,6 @@ using GarroRa.WinUI.Forms.Financial.Reports.General;
 using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.Reports.Case.Financial;
 using GarroRa.WinUI.Reports.Utilities;
-using Zentezo.Common.Entities.Real;
-using Zentezo.Common.Entities.Real.Sorting;
 using RalriTia.WinForm.Components;
 using RalriTia.WinForm.UI;
 

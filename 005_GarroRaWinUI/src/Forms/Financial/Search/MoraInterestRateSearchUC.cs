@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
-using CalteTix.Services;
 using RalriTia.WinForm;
 using GarroRa.UI.Interfaces.Forms.Base;
 using GarroRa.WinUI.Files.Resources.Images;
@@ -19,8 +18,6 @@ using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.WinUI.Forms.Enums;
 using GarroRa.WinUI.Forms;
-using Zentezo.Server.Communication.Data.Base.CustomAttributes;
-using Zentezo.Server.Communication.Data.Base.Exceptions;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 

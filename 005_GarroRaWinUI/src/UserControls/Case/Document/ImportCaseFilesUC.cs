@@ -14,7 +14,6 @@ using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.Utilities;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
-using Zentezo.Server.Communication.Data.Contracts.Document;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.Misc;

@@ -1,4 +1,3 @@
-using Zentezo.CModule.Client.Common;
 
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document;
@@ -23,7 +22,6 @@ using NorraVel.WinUI.Windows.Misc;
 using NorraVel.WinUI.Windows.UI.Case;
 using NorraVel.WinUI.Windows.UI.Document;
 using CalteTix.DataIdentificators;
-using CalteTix.RelationTable.PremisionTable;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -48,20 +46,15 @@ using RalriTia.WPF.Common.Converters;
 using CefSharp.WinForms;
 using CefSharp;
 using GarroRa.WinUI.Common.DocumentFileProvider;
-using Zentezo.Server.Communication.Data.Contracts.Cases.Mailbox;
-using Zentezo.CModule.Client.UI.xchange;
-using Zentezo.CModule.Client.Data;
 
 using ClsClient_HttpProxy.BLL;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Server_Request = Zentezo.Server.Communication.Data.Contracts.Requests;
-using Zentezo.Server.Communication.Data.Contracts.Document;
 
 using Infragistics.Documents.Excel;
 
 using GarroRa.WinUI.Windows.Base;
 
-using CalteTix.DataIdentificators.Queries;
 
 namespace GarroRa.WinUI.UserControls.Case.Document
 {

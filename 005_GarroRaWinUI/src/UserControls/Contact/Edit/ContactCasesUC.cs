@@ -9,7 +9,6 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
     using GarroRa.WinUI.Properties;
     using GarroRa.WinUI.UserControls.Base;
     using Zentezo.Server.Communication.Data.Contracts.Case;
-    using Zentezo.Server.Communication.Data.Contracts.MasterData;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinToolbars;
     using RalriTia.WinForm.Components;

@@ -14,9 +14,7 @@ using Infragistics.Win.UltraWinToolTip;
 
 using GarroRa.BLL.Repositories.BLLBaseClass;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
-using Zentezo.Server.Communication.Data.RepositoryParams;
 using GarroRa.WinUI.Classes;
-using Zentezo.Server.Communication.Data.Contracts.Globalization;
 using GarroRa.WinUI.DLUtil;
 using GarroRa.WinUI.ReportForms.Documents.Frames.FinancialManagement;
 using GarroRa.UI.Interfaces.ReportForms.Documents.Frames;
@@ -34,18 +32,12 @@ using System.Security.Permissions;
 using GarroRa.WinUI.UserControls.Grid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 
-using Zentezo.Server.DataAccess.DBManagement;
 using GarroRa.WinInterop;
 using GarroRa.WinUI.WinService;
 using GarroRa.WinUI.Controls.Buttons;
 using GarroRa.WinUI.Controls.Forms;
 using GarroRa.WinUI.UserControls.Finance.VoucherRegister;
 using GarroRa.WinUI.UserControls.Finance.Customer;
-using Zentezo.Server.Communication.Data.Contracts.Base;
-using Zentezo.Server.Communication.Data.Contracts.DataCollection;
-using Zentezo.Server.Communication.Data.Contracts.SupportManagement;
-using Zentezo.Server.Communication.Business.Contracts.BusinessRule.Finance;
-using Zentezo.Server.Communication.Data.RepositoryParams.Finance;
 using GarroRa.WinUI.UserControls.FrameControls;
 using GarroRa.WinUI.UserControls.Documents.IncomingDocuments;
 #endregion

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Zentezo.Server.Communication.Data.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using GarroRa.WinUI.UserControls.Base;
 using GarroRa.UI.Controllers.Common;

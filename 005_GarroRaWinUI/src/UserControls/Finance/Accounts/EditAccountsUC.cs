@@ -17,15 +17,10 @@ using RalriTia.Core.Cache;
 using RalriTia.WinForm.Components;
 using GarroRa.WinUI.Utils.Extensions.Helpers;
 using GarroRa.WinUI.Properties;
-using CalteTix.Services.Reporting;
 using LogicNP.ShellObjects.Services;
 using System.Security.AccessControl;
-using CalteTix.Communication.Services.Reporting;
 using GarroRa.BusinessLogic.DataProxies._Financial._Accounts;
-using Zentezo.ServerProxy.CustomDataStructures._Financial._Accounts;
 using GarroRa.BusinessLogic.DataProxies._Backoffice._Common;
-using Zentezo.ServerProxy.CustomDataStructures._Backoffice;
-using CalteTix.DataIdentificators.Variations.Handlers;
 using GarroRa.WinUI.Controls.Invoice.InvoiceEHF;
 using GarroRa.WinUI.UserControls.Base;
 

@@ -5,7 +5,6 @@ using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Registers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Registers;
 using GarroRa.WinUI.UserControls.Base;
-using Zentezo.Server.Communication.Data.Contracts.SalesTicket;
 using RalriTia.Enums;
 using RalriTia.WinForm.Validation;
 using CalteTix.DataIdentificators;

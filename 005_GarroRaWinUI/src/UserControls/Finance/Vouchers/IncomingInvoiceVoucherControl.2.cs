@@ -18,7 +18,6 @@ using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.UserControls.Base;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
-using CalteTix.FaultContracts;
 using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Financial.Vouchers;
 using CalteTix.DataIdentificators;

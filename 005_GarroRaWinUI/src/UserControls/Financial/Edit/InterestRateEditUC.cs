@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using CalteTix.ServiceHelpers;
 using CalteTix.Adapters;
 using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.WinUI.Forms.Edit.Base;

@@ -9,7 +9,6 @@ using GarroRa.WinUI.Models;
 using GarroRa.WinUI.Properties;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
-using Zentezo.Server.Communication.Data.Contracts.General;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;

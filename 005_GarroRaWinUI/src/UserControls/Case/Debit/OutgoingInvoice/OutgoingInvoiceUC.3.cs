@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using NorraVel.BusinessLogic;
 using CalteTix;
 using CalteTix.DataIdentificators;
-using Zentezo.Common.Resources.Case;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.OutgoingInvoice;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Debit.OutgoingInvoice;
 using GarroRa.WinUI.Factories;
