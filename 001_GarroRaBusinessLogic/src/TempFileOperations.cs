@@ -966,7 +966,7 @@ namespace GarroRa.BusinessLogic
 
             using (CaseSA caseSA = new CaseSA(ServiceInfo.ActiveConnection))
             {
-                Server.Communication.Data.Contracts.Case.CaseBE caseBE = caseSA.Get(document.CaseId.Value, false);
+                Zentezo.Server.Communication.Data.Contracts.Case.CaseBE caseBE = caseSA.Get(document.CaseId.Value, false);
                 caseNumber = caseBE != null ? caseBE.Number : 0;
             }
 

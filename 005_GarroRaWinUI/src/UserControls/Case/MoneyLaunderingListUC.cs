@@ -172,7 +172,7 @@ namespace GarroRa.WinUI.UserControls.Case
         {
           // Each export writes to a new unique file in a random folder, so an earlier export still
           // open in Excel is never overwritten.
-          Server.Communication.Data.Contracts.Utilities.TempFileBE tempFile = BusinessLogic.TempFileOperations.CreateUniqueTempFile(BusinessLogic.TempFileOperations.CreateRandomTempFolderUnderZentezo(@"ExportToExcel"), "ExportToExcelTemp", ".xlsx");
+          Zentezo.Server.Communication.Data.Contracts.Utilities.TempFileBE tempFile = BusinessLogic.TempFileOperations.CreateUniqueTempFile(BusinessLogic.TempFileOperations.CreateRandomTempFolderUnderZentezo(@"ExportToExcel"), "ExportToExcelTemp", ".xlsx");
           geExporter.Export(gridReport, tempFile.FullPath, WorkbookFormat.Excel2007);
           BusinessLogic.Contexts.NorraVelontext.OpenDocument(tempFile.FullPath, true);
         }

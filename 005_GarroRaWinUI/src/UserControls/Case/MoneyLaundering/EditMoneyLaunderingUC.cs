@@ -175,14 +175,14 @@ namespace GarroRa.WinUI.UserControls.Case.MoneyLaundering
             return _resources.GetString(resourceName);
         }
         
-        public void SetDatasource(List<Server.Communication.Data.Contracts.Case.MoneyLaunderingListItemBE> moneyLaunderingList)
+        public void SetDatasource(List<Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingListItemBE> moneyLaunderingList)
         {
             //Binding the original object as datasource (not a copy of it)
             moneyLaunderingListItemBEBindingSource.DataSource = moneyLaunderingList;
             moneyLaunderingListItemBEBindingSource.ResetBindings(false);
         }
         
-        public void SetTypeDatasource(List<Server.Communication.Data.Contracts.Case.MoneyLaunderingTypeBE> moneyLaunderingTypes)
+        public void SetTypeDatasource(List<Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingTypeBE> moneyLaunderingTypes)
         {
             cboMoneyLaunderingType.DataSource = moneyLaunderingTypes;
             cboMoneyLaunderingType.DisplayMember = "Name";
