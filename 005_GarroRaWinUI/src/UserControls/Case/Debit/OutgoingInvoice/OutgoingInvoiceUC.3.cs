@@ -216,7 +216,7 @@ namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice
 
             try
             {
-                var year = Controller.AccountsYears.Find(o => o.AccountsYear == cboAccountsYear.Value.ToString());
+                var year = Controller.AccountsYears.Find(o => o.OpenYear.ToString() == cboAccountsYear.Value.ToString());
                 if (year != null)
                 {
                     var period = cboAccountsPeriod?.Value?.ToString() ?? "";
