@@ -36,7 +36,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private string TitleField;
 
-        private System.Guid? UserIdField;
+        private System.Guid UserIdField;
 
         private string UsernameField;
 
@@ -262,7 +262,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public System.Guid? UserId
+        public System.Guid UserId
         {
             get
             {
