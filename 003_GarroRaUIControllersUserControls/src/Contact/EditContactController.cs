@@ -230,7 +230,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 			_addressTlfController = new AddressTlfController(_iContract.AddressTlfUC, CurrentElementCopy);
 			_addressTlfController.SetDataSources(CurrentElementCopy);
 
-			_contactLedgerController = new Client.UI.Controllers.UserControls.Case.EditCaseLedgerController(_iContract.ContactLedgerContract, this);
+			_contactLedgerController = new GarroRa.UI.Controllers.UserControls.Case.EditCaseLedgerController(_iContract.ContactLedgerContract, this);
 			_IncomingInvoiceController = new EditIncomingInvoiceLedgerController(_iContract.IncomingInvoiceContract, CurrentElement.Id);
 
 

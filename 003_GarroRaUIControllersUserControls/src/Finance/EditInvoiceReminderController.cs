@@ -25,7 +25,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
         public List<OutgoingInvoiceOpenPostsHeaderBE> Invoices { get; set; }
         public OutgoingInvoiceOpenPostsHeaderBE SelectedOutgoingInvoiceHeader { get; set; }
         public OutgoingInvoiceOpenPostsBE SelectedOutgoingInvoice { get; set; }
-        public Server.Communication.Data.Contracts.Contact.ContactLimitedBE SelectedSrchContact { get; set; }
+        public Zentezo.Server.Communication.Data.Contracts.Contact.ContactLimitedBE SelectedSrchContact { get; set; }
 
         private InvoiceUserInfoBE _invoiceUserInfo;
 

@@ -1911,21 +1911,21 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
         {
             CurrentAccounts = NorraVelontext.Accounts;
 
-            _voucherSeriesSA = new VoucherSeriesSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _accountsSA = new AccountsSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _accountsEntrySA = new AccountsEntrySA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _accountsAccountSA = new AccountsAccountSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _valueAddedTaxTypeSA = new ValueAddedTaxTypeSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _costRegistrationTypeSA = new CostRegistrationTypeSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _departmentSA = new DepartmentSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _profitCenterSA = new ProfitCenterSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _currencyCodeSA = new CurrencyCodeSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _postingTextSA = new PostingTextSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _outgoingInvoiceSA = new OutgoingInvoiceSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _incommingInvoiceSA = new IncommingInvoiceSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _caseSA = new CaseSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _contactSA = new ContactSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
-            _userSA = new UserSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _voucherSeriesSA = new VoucherSeriesSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _accountsSA = new AccountsSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _accountsEntrySA = new AccountsEntrySA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _accountsAccountSA = new AccountsAccountSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _valueAddedTaxTypeSA = new ValueAddedTaxTypeSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _costRegistrationTypeSA = new CostRegistrationTypeSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _departmentSA = new DepartmentSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _profitCenterSA = new ProfitCenterSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _currencyCodeSA = new CurrencyCodeSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _postingTextSA = new PostingTextSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _outgoingInvoiceSA = new OutgoingInvoiceSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _incommingInvoiceSA = new IncommingInvoiceSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _caseSA = new CaseSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _contactSA = new ContactSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
+            _userSA = new UserSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection);
 
             _voucherSeriesSA.StartListeningForChanges(this);
 
@@ -2132,9 +2132,9 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
             try
             {
                 GenericBE genericBE = null;
-                using (GenericSA genericSA = new GenericSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection))
+                using (GenericSA genericSA = new GenericSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection))
                 {
-                    var r = genericSA.Find("VoucherPath", Client.BusinessLogic.Contexts.NorraVelontext.User.Id.ToString().ToUpper());
+                    var r = genericSA.Find("VoucherPath", GarroRa.BusinessLogic.Contexts.NorraVelontext.User.Id.ToString().ToUpper());
                     if (r != null && r.Count > 0)
                         genericBE = r[0];
                 }
@@ -2152,7 +2152,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
                 if (openFileDialog.ShowDialog() != DialogResult.OK)
                     return;
 
-                using (GenericSA genericSA = new GenericSA(Client.BusinessLogic.Settings.ServiceInfo.ActiveConnection))
+                using (GenericSA genericSA = new GenericSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection))
                 {
                     if (genericBE != null)
                         genericBE.ValueS1 = Path.GetDirectoryName(openFileDialog.FileName);
@@ -2160,7 +2160,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
                     {
                         genericBE = genericSA.New();
                         genericBE.Type = "VoucherPath";
-                        genericBE.Code = Client.BusinessLogic.Contexts.NorraVelontext.User.Id.ToString().ToUpper();
+                        genericBE.Code = GarroRa.BusinessLogic.Contexts.NorraVelontext.User.Id.ToString().ToUpper();
                         genericBE.ValueS1 = Path.GetDirectoryName(openFileDialog.FileName);
                     }
                     genericSA.Save(genericBE);

@@ -26,8 +26,8 @@ namespace GarroRa.UI.Controllers.UserControls.User
     using GarroRa.UI.Controllers.Dialogs;
     using GarroRa.UI.Interfaces.UserControls.Controllers.User;
     using CalteTix.Adapters.DataChangeListner;
-    using Server.Communication.Data.Contracts.Contact;
-    using Server.Communication.Data.Contracts.Utilities;
+    using Zentezo.Server.Communication.Data.Contracts.Contact;
+    using Zentezo.Server.Communication.Data.Contracts.Utilities;
     using System;
 
     /// <summary>

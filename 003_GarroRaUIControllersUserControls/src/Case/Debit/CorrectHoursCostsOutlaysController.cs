@@ -3,16 +3,16 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using Client.BusinessLogic.Cache;
-    using Client.BusinessLogic.Contexts;
-    using Client.BusinessLogic.Settings;
+    using GarroRa.BusinessLogic.Cache;
+    using GarroRa.BusinessLogic.Contexts;
+    using GarroRa.BusinessLogic.Settings;
     using CalteTix.Adapters;
     using CalteTix.DataIdentificators;
     using Factories;
-    using Server.Communication.Data.Contracts.Case;
-    using Server.Communication.Data.Contracts.Contact;
-    using Server.Communication.Data.Contracts.FinancialManagement;
-    using Server.Communication.Data.Contracts.HourManagement;
+    using Zentezo.Server.Communication.Data.Contracts.Case;
+    using Zentezo.Server.Communication.Data.Contracts.Contact;
+    using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
+    using Zentezo.Server.Communication.Data.Contracts.HourManagement;
     using Interfaces.UserControls.Contracts.Case.Debit;
 
     using BusinessLogic;

@@ -28,7 +28,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
     /// Controller for the VAT return screen. It registers with the VAT adapter as a change listener
     /// for its whole lifetime.
     /// </summary>
-    public class EditVATSalesTaskController : Interfaces.Controllers.UserControls.Financial.IEditVATSalesTaskController, IDisposable, CalteTix.Adapters.DataChangeListner.IServiceDataChangeListner<VATSalesTaskSA, Server.Communication.Data.Contracts.FinancialManagement.VATSalesTaskBE>
+    public class EditVATSalesTaskController : Interfaces.Controllers.UserControls.Financial.IEditVATSalesTaskController, IDisposable, CalteTix.Adapters.DataChangeListner.IServiceDataChangeListner<VATSalesTaskSA, Zentezo.Server.Communication.Data.Contracts.FinancialManagement.VATSalesTaskBE>
     {
         Interfaces.Contracts.UserControls.Finance.IEditVATSalesTaskContract _Contract;
         VATSalesTaskSA _ServiceAdapter;
@@ -73,7 +73,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
             _Contract.Loading = false;
 
         }
-        public void AccountsYearValueChanged(Server.Communication.Data.Contracts.AccountsYearsBE be)
+        public void AccountsYearValueChanged(Zentezo.Server.Communication.Data.Contracts.AccountsYearsBE be)
         {
             _Contract.SetSalesTaskPeriodDataSource(GetActiveSalesTaskPeriod(be));
         }

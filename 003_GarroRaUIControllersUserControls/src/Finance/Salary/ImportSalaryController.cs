@@ -441,7 +441,7 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
                     "Filen ble ikke lest inn.");
                 return false;
             }
-            Server.Communication.Data.Contracts.Case.CaseLimitedBE caseItem = null;
+            Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE caseItem = null;
             // A case, contact, department or VAT number of zero or less means none, and the lookup
             // is skipped.
             if (salary.CaseNumber > 0)
@@ -454,7 +454,7 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
                     return false;
                 }
             }
-            Server.Communication.Data.Contracts.Contact.ContactLimitedBE contact = null;
+            Zentezo.Server.Communication.Data.Contracts.Contact.ContactLimitedBE contact = null;
             if (salary.ContactNumber > 0)
             {
                 contact = contactAdapter.GetLimitedByNumberOrInitials(salary.ContactNumber.ToString());
@@ -465,7 +465,7 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
                     return false;
                 }
             }
-            Server.Communication.Data.Contracts.Common.DepartmentBE dept = null;
+            Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE dept = null;
             if (salary.DepartmentNumber > 0)
             {
                 // Departments are matched on Code equal to the number as text, so a code stored

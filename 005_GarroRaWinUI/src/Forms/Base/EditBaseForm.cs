@@ -343,11 +343,11 @@ namespace GarroRa.WinUI.Forms.Base
 		{
 			if (editControl == null)
 			{
-				throw new InvalidOperationException(Client.WinUI.Properties.Resources.NoUserControlProviededExceptionText);
+				throw new InvalidOperationException(GarroRa.WinUI.Properties.Resources.NoUserControlProviededExceptionText);
 			}
 			else
 			{
-				this.Icon = Client.WinUI.Properties.Resources.zentezoIcon;
+				this.Icon = GarroRa.WinUI.Properties.Resources.zentezoIcon;
 			}
 
 			this.KeyPreview = true;
@@ -668,19 +668,19 @@ namespace GarroRa.WinUI.Forms.Base
 			switch (messageIcon)
 			{
 				case MessageIcons.Success:
-					MessagebarImage = Client.WinUI.Properties.Resources.ok_16;
+					MessagebarImage = GarroRa.WinUI.Properties.Resources.ok_16;
 					break;
 
 				case MessageIcons.Error:
-					MessagebarImage = Client.WinUI.Properties.Resources.error_16;
+					MessagebarImage = GarroRa.WinUI.Properties.Resources.error_16;
 					break;
 
 				case MessageIcons.Information:
-					MessagebarImage = Client.WinUI.Properties.Resources.info_16;
+					MessagebarImage = GarroRa.WinUI.Properties.Resources.info_16;
 					break;
 
 				case MessageIcons.Warning:
-					MessagebarImage = Client.WinUI.Properties.Resources.warning_161;
+					MessagebarImage = GarroRa.WinUI.Properties.Resources.warning_161;
 					break;
 			}
 
@@ -766,7 +766,7 @@ namespace GarroRa.WinUI.Forms.Base
 				// A failed result with no message still gets the generic validation warning.
 				if (validationResult.Message == null)
 				{
-					SetMessagebarText(Client.WinUI.Properties.Resources.ValidationFailed, MessageIcons.Warning);
+					SetMessagebarText(GarroRa.WinUI.Properties.Resources.ValidationFailed, MessageIcons.Warning);
 				}
 				else
 				{
@@ -1109,14 +1109,14 @@ namespace GarroRa.WinUI.Forms.Base
 			{
 				if (_isPlaying)
 				{
-					e.Panel.Appearance.Image = Client.WinUI.Properties.Resources.play_16;
+					e.Panel.Appearance.Image = GarroRa.WinUI.Properties.Resources.play_16;
 					_isPlaying = false;
 
 					EditControl.PauseTimer(true);
 				}
 				else
 				{
-					e.Panel.Appearance.Image = Client.WinUI.Properties.Resources.pause_16;
+					e.Panel.Appearance.Image = GarroRa.WinUI.Properties.Resources.pause_16;
 					_isPlaying = true;
 
 					EditControl.PauseTimer(false);

@@ -199,7 +199,7 @@ namespace GarroRa.WinUI.Forms.Menubar
         {
         }
 
-        public void ChangeDockStyle(UI.Interfaces.Misc.Enums.MenuDockStyle style)
+        public void ChangeDockStyle(GarroRa.UI.Interfaces.Misc.Enums.MenuDockStyle style)
         {
         }
 

@@ -42,7 +42,7 @@ namespace GarroRa.WinUI.UserControls.Base
         {
             // Looked up by the runtime type's short name, so each derived screen gets its own ID;
             // types sharing a name across namespaces share one.
-            get { return UI.Interfaces.UI.Help.FormIDs.GetInstance().GetID(GetType().Name); }
+            get { return GarroRa.UI.Interfaces.UI.Help.FormIDs.GetInstance().GetID(GetType().Name); }
         }
 
         /// <summary>

@@ -41,10 +41,10 @@ namespace GarroRa.WinUI.UserControls.Case
       toolbarManager.Visible = false;
       // The default cutoff is the date part of today one year ago.
       dateCaseStarted.DateTime = DateTime.Now.AddYears(-1).Date;
-      srchContact.SearchFilter = Client.UI.Interfaces.Enums.SearchFilter.EmployeesOnly;
+      srchContact.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.EmployeesOnly;
       // The responsible employee defaults to the logged-in user, and the search is limited to
       // employees.
-      srchContact.Id = Client.BusinessLogic.Contexts.NorraVelontext.User.ContactId;
+      srchContact.Id = GarroRa.BusinessLogic.Contexts.NorraVelontext.User.ContactId;
       cboAccounts.Visible = false;
       lblAccounts.Visible = false;
       srchContact.Enabled = true;

@@ -47,8 +47,8 @@ namespace GarroRa.WinUI.UserControls.Case
       dateCaseStartedFrom.DateTime = new DateTime(DateTime.Now.Year, 1, 1);
       dateCaseStartedTo.DateTime = DateTime.Now.Date;
 
-			srchClientResponsible.SearchFilter = Client.UI.Interfaces.Enums.SearchFilter.ONLY_ACTIVE;
-      srchCaseResponsible.SearchFilter = Client.UI.Interfaces.Enums.SearchFilter.ONLY_ACTIVE;
+			srchClientResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.ONLY_ACTIVE;
+      srchCaseResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.ONLY_ACTIVE;
 
       // Opens filtered on the logged-in user's own cases as responsible lawyer.
       srchCaseResponsible.Id = BusinessLogic.Contexts.NorraVelontext.User.ContactId;
@@ -172,7 +172,7 @@ namespace GarroRa.WinUI.UserControls.Case
         {
           // Each export writes to a new unique file in a random folder, so an earlier export still
           // open in Excel is never overwritten.
-          Server.Communication.Data.Contracts.Utilities.TempFileBE tempFile = BusinessLogic.TempFileOperations.CreateUniqueTempFile(BusinessLogic.TempFileOperations.CreateRandomTempFolderUnderZentezo(@"ExportToExcel"), "ExportToExcelTemp", ".xlsx");
+          Zentezo.Server.Communication.Data.Contracts.Utilities.TempFileBE tempFile = BusinessLogic.TempFileOperations.CreateUniqueTempFile(BusinessLogic.TempFileOperations.CreateRandomTempFolderUnderZentezo(@"ExportToExcel"), "ExportToExcelTemp", ".xlsx");
           geExporter.Export(gridReport, tempFile.FullPath, WorkbookFormat.Excel2007);
           BusinessLogic.Contexts.NorraVelontext.OpenDocument(tempFile.FullPath, true);
         }

@@ -70,7 +70,7 @@ namespace GarroRa.WinUI.UserControls.Case
          // replaced controller is no longer tracked.
          set
          {
-            UI.Interfaces.UserControls.Controllers.Case.ISearchArchiveListController _oldController = _controller;
+            GarroRa.UI.Interfaces.UserControls.Controllers.Case.ISearchArchiveListController _oldController = _controller;
 
             // Remove from custom disposer
             CustomDisposer.RemoveItem(_oldController);

@@ -62,7 +62,7 @@ namespace GarroRa.WinUI.UserControls.Common
         }
 
         #region ISearchUserControl Members
-        public void SetDatasource(List<Server.Communication.Data.Contracts.Common.TextsBE> datasource)
+        public void SetDatasource(List<Zentezo.Server.Communication.Data.Contracts.Common.TextsBE> datasource)
         {
             this.bsrcGrid.DataSource = datasource;
             // False tells the binding that the list shape is unchanged, so the columns laid out in
@@ -84,7 +84,7 @@ namespace GarroRa.WinUI.UserControls.Common
         public override void Initialize()
         {
             // The user's rights for this screen come from the Registre user area.
-            UserRight = Client.BusinessLogic.Authentication.Access.Request(DataIdentificator.UserArea.Registre);
+            UserRight = GarroRa.BusinessLogic.Authentication.Access.Request(DataIdentificator.UserArea.Registre);
 
             FormTitle = WindowTitle = CommonResource.SearchTextsUC_FormTitle;
             StatusbarText = string.Empty;
@@ -105,7 +105,7 @@ namespace GarroRa.WinUI.UserControls.Common
         {
             // ListObject is the TextsBE bound to the row. The "as" cast yields null if the row
             // holds anything else.
-            Controller.ActiveRow = grid.ActiveRow.ListObject as Server.Communication.Data.Contracts.Common.TextsBE;
+            Controller.ActiveRow = grid.ActiveRow.ListObject as Zentezo.Server.Communication.Data.Contracts.Common.TextsBE;
             Controller.OpenClicked();
         }
 

@@ -949,7 +949,7 @@ namespace GarroRa.WinUI.UserControls.Customer
         
         public bool IsLoaded { get; set; }
 
-        public UI.Interfaces.Controllers.UserControls.Customer.IEditUtilServerUpdateController Controller
+        public GarroRa.UI.Interfaces.Controllers.UserControls.Customer.IEditUtilServerUpdateController Controller
         {
             get
             {

@@ -409,7 +409,7 @@ namespace GarroRa.WinUI.UserControls.Customer
 
                 if (type.Equals("UtilTraceMessagesBE"))
                 {
-                    Client.UI.Controllers.Factories.Create.View.UtilTraceMessageDialog(((UtilTraceMessagesBE)listObject).Id);
+                    GarroRa.UI.Controllers.Factories.Create.View.UtilTraceMessageDialog(((UtilTraceMessagesBE)listObject).Id);
                 }
             }
         }

@@ -288,7 +288,7 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
             get { return _reportToShow; }
         }
 
-        public Client.UI.Interfaces.UserControls.Base.IBaseUserControl CurrentUserControl
+        public GarroRa.UI.Interfaces.UserControls.Base.IBaseUserControl CurrentUserControl
         {
             get { return this; }
         }
@@ -373,9 +373,9 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
             _dteInvoiceToDate.Value = null;
             // The search filter is set before the Id, so the worker lookup resolves within the
             // own-hours filter.
-            _srchContactWorker.SearchFilter = Client.UI.Interfaces.Enums.SearchFilter.EgneTimer2;
+            _srchContactWorker.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.EgneTimer2;
             _srchContactWorker.Id = NorraVelontext.User.ContactId;
-            _srchContactResponsible.SearchFilter = Client.UI.Interfaces.Enums.SearchFilter.EgneTimer2;
+            _srchContactResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.EgneTimer2;
             _srchContactResponsible.Value = null;
             _cboSortOrder.SelectedIndex = 3;
             cboGroupBy.SelectedIndex = 0;
@@ -1175,7 +1175,7 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
             this._srchContactResponsible.NullTextAppearance = appearance11;
             this._srchContactResponsible.ProSearchableUserControl = null;
             this._srchContactResponsible.SearchByCodeMethod = null;
-            this._srchContactResponsible.SearchFilter = Client.UI.Interfaces.Enums.SearchFilter.None;
+            this._srchContactResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.None;
             this._srchContactResponsible.SearchMode = RalriTia.WinForm.Components.ProSearchTextBox.ProSearchTextBoxModes.Search;
             this._srchContactResponsible.SelectedItem = null;
             this._srchContactResponsible.Size = new System.Drawing.Size(182, 21);
@@ -1369,7 +1369,7 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
             this._srchContact.NullTextAppearance = appearance25;
             this._srchContact.ProSearchableUserControl = null;
             this._srchContact.SearchByCodeMethod = null;
-            this._srchContact.SearchFilter = Client.UI.Interfaces.Enums.SearchFilter.None;
+            this._srchContact.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.None;
             this._srchContact.SearchMode = RalriTia.WinForm.Components.ProSearchTextBox.ProSearchTextBoxModes.Search;
             this._srchContact.SelectedItem = null;
             this._srchContact.Size = new System.Drawing.Size(182, 21);
@@ -1457,7 +1457,7 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
             this._srchContactWorker.NullTextAppearance = appearance32;
             this._srchContactWorker.ProSearchableUserControl = null;
             this._srchContactWorker.SearchByCodeMethod = null;
-            this._srchContactWorker.SearchFilter = Client.UI.Interfaces.Enums.SearchFilter.None;
+            this._srchContactWorker.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.None;
             this._srchContactWorker.SearchMode = RalriTia.WinForm.Components.ProSearchTextBox.ProSearchTextBoxModes.Search;
             this._srchContactWorker.SelectedItem = null;
             this._srchContactWorker.Size = new System.Drawing.Size(182, 21);

@@ -20,7 +20,7 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
 
         public HourReserveByCaseReportPUC()
         {
-            Client.BusinessLogic.Authentication.Access.Request(DataIdentificator.UserArea.Timerapporter);
+            GarroRa.BusinessLogic.Authentication.Access.Request(DataIdentificator.UserArea.Timerapporter);
             InitializeComponent();
 
             _reportToShow = HourReserveByCaseReport.CreateReport();

@@ -31,7 +31,7 @@ namespace GarroRa.WinUI.Forms.UI.Reports
     public class CaseReports
     {
       public static void ShowCaseChargeReport(
-        Server.Communication.Data.Contracts.Case.CaseBE caseToShow)
+        Zentezo.Server.Communication.Data.Contracts.Case.CaseBE caseToShow)
       {
         // Width is applied before Show so the window first appears at 1070 pixels wide.
         ReportViewForm caseReport = new ReportViewForm((IReportParameterControl) new CaseChargeReportPUC(caseToShow));
@@ -83,7 +83,7 @@ namespace GarroRa.WinUI.Forms.UI.Reports
       {
         // The Guid is passed as a nullable case id and the typed null CaseBE selects the
         // constructor overload that takes a case.
-        new ReportViewForm((IReportParameterControl) new BookkeepingSpecificationReportPUC(new Guid?(caseId), (Server.Communication.Data.Contracts.Case.CaseBE) null)).Show();
+        new ReportViewForm((IReportParameterControl) new BookkeepingSpecificationReportPUC(new Guid?(caseId), (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE) null)).Show();
       }
 
       public static void ShowCasePropertyAssignmentReport()
@@ -133,7 +133,7 @@ namespace GarroRa.WinUI.Forms.UI.Reports
       {
         // The typed null ContactBE selects the contact overload of the same control used for the
         // case bookkeeping specification.
-        new ReportViewForm((IReportParameterControl) new BookkeepingSpecificationReportPUC(new Guid?(contactId), (Server.Communication.Data.Contracts.Contact.ContactBE) null)).Show();
+        new ReportViewForm((IReportParameterControl) new BookkeepingSpecificationReportPUC(new Guid?(contactId), (Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE) null)).Show();
       }
 
       public static void ShowContactChargeReport(Guid contactID)

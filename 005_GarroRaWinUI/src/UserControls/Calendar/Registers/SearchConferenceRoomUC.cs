@@ -10,7 +10,7 @@ namespace GarroRa.WinUI.UserControls.Calendar.Registers
     using CalteTix.DataIdentificators;
     using Infragistics.Win.UltraWinGrid;
     using RalriTia.WinForm.Components;
-    using Server.Communication.Data.Contracts.Calendar;
+    using Zentezo.Server.Communication.Data.Contracts.Calendar;
 
     public class SearchConferenceRoomUC : SearchBaseUserControl, ISearchConferenceRoomContract
     {

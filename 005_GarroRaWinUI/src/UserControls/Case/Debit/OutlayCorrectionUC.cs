@@ -66,7 +66,7 @@ namespace GarroRa.WinUI.UserControls.Case.Debit
         {
         }
 
-        public void SetRegistrationDatasource(List<Server.Communication.Data.Contracts.FinancialManagement.OutlayBE> datasource)
+        public void SetRegistrationDatasource(List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE> datasource)
         {
 
             // ResetBindings(false) refreshes the rows only. The schema stays OutlayBE, so the

@@ -71,7 +71,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document
     /// Initializes the form and sets the startup conditions
     /// </summary>
     public override void Initialize() {
-      FormTitle = WindowTitle = Client.WinUI.Properties.Resources.TrashBinSearchFormTitle;
+      FormTitle = WindowTitle = GarroRa.WinUI.Properties.Resources.TrashBinSearchFormTitle;
 
       StatusbarText = string.Empty;
 
@@ -201,7 +201,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document
     /// "Viste" part appears only when filtering hides some rows.
     /// </summary>
     public void ShowRowCount() {
-      StatusbarText = String.Format(Client.WinUI.Properties.Resources.Hits, gridTrashBins.Rows.Count);
+      StatusbarText = String.Format(GarroRa.WinUI.Properties.Resources.Hits, gridTrashBins.Rows.Count);
       if (gridTrashBins.Rows.FilteredInRowCount != gridTrashBins.Rows.Count)
         StatusbarText = StatusbarText + ", Viste: " + gridTrashBins.Rows.FilteredInRowCount;
 

@@ -175,14 +175,14 @@ namespace GarroRa.WinUI.UserControls.Case.MoneyLaundering
             return _resources.GetString(resourceName);
         }
         
-        public void SetDatasource(List<Server.Communication.Data.Contracts.Case.MoneyLaunderingListItemBE> moneyLaunderingList)
+        public void SetDatasource(List<Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingListItemBE> moneyLaunderingList)
         {
             //Binding the original object as datasource (not a copy of it)
             moneyLaunderingListItemBEBindingSource.DataSource = moneyLaunderingList;
             moneyLaunderingListItemBEBindingSource.ResetBindings(false);
         }
         
-        public void SetTypeDatasource(List<Server.Communication.Data.Contracts.Case.MoneyLaunderingTypeBE> moneyLaunderingTypes)
+        public void SetTypeDatasource(List<Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingTypeBE> moneyLaunderingTypes)
         {
             cboMoneyLaunderingType.DataSource = moneyLaunderingTypes;
             cboMoneyLaunderingType.DisplayMember = "Name";
@@ -220,8 +220,8 @@ namespace GarroRa.WinUI.UserControls.Case.MoneyLaundering
             
             
             return proValidator.Validate().IsValid 
-                ? new UI.Interfaces.Common.Validation.ValidationResult(true, Client.WinUI.Properties.Resources.SaveSuccessfull, RalriTia.Enums.MessageIcons.Exclamation) 
-                : new UI.Interfaces.Common.Validation.ValidationResult(false, Client.WinUI.Properties.Resources.ValidationFailed, RalriTia.Enums.MessageIcons.Error);
+                ? new GarroRa.UI.Interfaces.Common.Validation.ValidationResult(true, GarroRa.WinUI.Properties.Resources.SaveSuccessfull, RalriTia.Enums.MessageIcons.Exclamation) 
+                : new GarroRa.UI.Interfaces.Common.Validation.ValidationResult(false, GarroRa.WinUI.Properties.Resources.ValidationFailed, RalriTia.Enums.MessageIcons.Error);
         }
 
         public override void Save()
@@ -613,7 +613,7 @@ namespace GarroRa.WinUI.UserControls.Case.MoneyLaundering
                     fieldName = fieldName.Substring(0, fieldName.IndexOf("("));
                 }
                 
-                var dialog = UI.Controllers.Factories.Create.View.DynamicDialog();
+                var dialog = GarroRa.UI.Controllers.Factories.Create.View.DynamicDialog();
                 dialog.Title = fieldName;
                 dialog.FormWidth = 600;
                 dialog.FormHeight = 350;

@@ -144,10 +144,10 @@ namespace GarroRa.WinUI.UserControls.Case.Registers
             // the result invalid and carries the failure message.
             if (proValidator.Validate().IsValid)
             {
-                return new ValidationResult(true, Client.WinUI.Properties.Resources.SaveSuccessfull, MessageIcons.None);
+                return new ValidationResult(true, GarroRa.WinUI.Properties.Resources.SaveSuccessfull, MessageIcons.None);
             }
 
-            return new ValidationResult(false, Client.WinUI.Properties.Resources.SaveFailed, MessageIcons.Error);
+            return new ValidationResult(false, GarroRa.WinUI.Properties.Resources.SaveFailed, MessageIcons.Error);
         }
 
 

@@ -82,10 +82,10 @@ namespace GarroRa.WinUI.UserControls.Contact.Registers
             // not while the user types.
             if (proValidator.Validate().IsValid)
             {
-                return new Client.UI.Interfaces.Common.Validation.ValidationResult(true, Resources.SaveSuccessfull,
+                return new GarroRa.UI.Interfaces.Common.Validation.ValidationResult(true, Resources.SaveSuccessfull,
                                                                                    MessageIcons.Information);
             }
-            return new Client.UI.Interfaces.Common.Validation.ValidationResult(false, Resources.SaveFailed,
+            return new GarroRa.UI.Interfaces.Common.Validation.ValidationResult(false, Resources.SaveFailed,
                                                                                MessageIcons.Warning);
         }
 

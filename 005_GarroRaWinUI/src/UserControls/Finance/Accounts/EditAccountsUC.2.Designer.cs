@@ -1,6 +1,6 @@
 namespace GarroRa.WinUI.UserControls.Finance.Accounts
 {
-	public partial class EditAccountsUC : Base.EditBaseUserControl, UI.Interfaces.UserControls.Contracts.Finance.Accounts.IEditAccountsContract
+	public partial class EditAccountsUC : Base.EditBaseUserControl, GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts.IEditAccountsContract
 	{
         private void InitializeComponentPart3()
         {

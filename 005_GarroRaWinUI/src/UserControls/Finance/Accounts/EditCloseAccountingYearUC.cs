@@ -17,7 +17,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Accounts
 {
     public partial class EditCloseAccountingYearUC : EditBaseUserControl, IEditCloseAccountingYearContract
     {
-        public UI.Interfaces.UserControls.Controllers.Financial.Accounts.IEditCloseAccountingYearController Controller { get; set; }
+        public GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Accounts.IEditCloseAccountingYearController Controller { get; set; }
 
         public EditCloseAccountingYearUC()
         {

@@ -30,7 +30,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Remittance
         #region Properties
 
         public IncommingInvoiceExtendedBE ActiveRow { get; set; }
-        public Client.UI.Interfaces.Controllers.UserControls.Financial.ISearchRemittanceController Controller { get; set; }
+        public GarroRa.UI.Interfaces.Controllers.UserControls.Financial.ISearchRemittanceController Controller { get; set; }
         public bool TestModeStatus { get; set; }
         public decimal? OriginalRemittanceValue { get; set; }
         public decimal? OriginalRemittanceCurrencyValue { get; set; }

@@ -341,7 +341,7 @@ namespace GarroRa.UI.Controllers.Dialogs
         /// </summary>
         private void CheckAutoExit()
         {
-            Server.Communication.Data.Contracts.Common.GenericBE autoExit = TempFileOperations.GetGenericByUserOrDefault("AutoExitZentezo");
+            Zentezo.Server.Communication.Data.Contracts.Common.GenericBE autoExit = TempFileOperations.GetGenericByUserOrDefault("AutoExitZentezo");
             if (autoExit != null)
             {
                 if (autoExit.ValueB1.GetValueOrDefault())
@@ -682,7 +682,7 @@ namespace GarroRa.UI.Controllers.Dialogs
                             }
 
                             // Check if 2F is activated
-                            Server.Communication.Data.Contracts.Common.GenericBE twoFactor = TempFileOperations.GetGenericByUserOrDefault("TwoFactorAuthentication");
+                            Zentezo.Server.Communication.Data.Contracts.Common.GenericBE twoFactor = TempFileOperations.GetGenericByUserOrDefault("TwoFactorAuthentication");
                             if (twoFactor != null)
                             {
                                 if (twoFactor.ValueB1.GetValueOrDefault())
@@ -922,10 +922,10 @@ namespace GarroRa.UI.Controllers.Dialogs
                         // Log/Update user statistics
                         if (customers != null && customers.Count > 0)
                         {
-                            Server.Communication.Data.Contracts.Utilities.UserInfoBE userInfo = userInfoSA.GetUserInfoByUserId(NorraVelontext.User.Id, customers[0].CustomerId);
+                            Zentezo.Server.Communication.Data.Contracts.Utilities.UserInfoBE userInfo = userInfoSA.GetUserInfoByUserId(NorraVelontext.User.Id, customers[0].CustomerId);
                             if (userInfo == null)
                             {
-                                userInfo = new Server.Communication.Data.Contracts.Utilities.UserInfoBE
+                                userInfo = new Zentezo.Server.Communication.Data.Contracts.Utilities.UserInfoBE
                                 {
                                     IsNew = true,
                                     UserId = NorraVelontext.User.Id,
@@ -960,7 +960,7 @@ namespace GarroRa.UI.Controllers.Dialogs
         /// <summary>
         /// SetVersions
         /// </summary>
-        private static void SetVersions(Server.Communication.Data.Contracts.Utilities.UserInfoBE userInfo)
+        private static void SetVersions(Zentezo.Server.Communication.Data.Contracts.Utilities.UserInfoBE userInfo)
         {
             string osVersion = null;
             string wordVersion = null;
@@ -1002,7 +1002,7 @@ namespace GarroRa.UI.Controllers.Dialogs
         }
         private void UpdateGarroRa(string serviceUri, CalteTix.Security.IZentezoServiceCredentials credentials
             , string faultExceptionErrorMessage
-            , Server.Communication.Data.Contracts.Common.GenericBE updateInfo
+            , Zentezo.Server.Communication.Data.Contracts.Common.GenericBE updateInfo
             , bool failAbort)
         {
             string url = null;
@@ -1026,9 +1026,9 @@ namespace GarroRa.UI.Controllers.Dialogs
                     zipContent = updateInfo.ValueS3;
                 }
 
-                Server.Communication.Data.Contracts.Utilities.TempFolderBE tidyFolder = TempFileOperations.CreateRandomTempFolderUnderZentezo("GarroRaUpdate");
-                Server.Communication.Data.Contracts.Utilities.TempFileBE tidyFile = TempFileOperations.CreateUniqueTempFile(tidyFolder, "GarroRaUpdate", ".zip");
-                Server.Communication.Data.Contracts.Utilities.TempFileBE tidyScriptFile = TempFileOperations.CreateUniqueTempFile(tidyFolder, "GarroRaUpdate", ".ps1");
+                Zentezo.Server.Communication.Data.Contracts.Utilities.TempFolderBE tidyFolder = TempFileOperations.CreateRandomTempFolderUnderZentezo("GarroRaUpdate");
+                Zentezo.Server.Communication.Data.Contracts.Utilities.TempFileBE tidyFile = TempFileOperations.CreateUniqueTempFile(tidyFolder, "GarroRaUpdate", ".zip");
+                Zentezo.Server.Communication.Data.Contracts.Utilities.TempFileBE tidyScriptFile = TempFileOperations.CreateUniqueTempFile(tidyFolder, "GarroRaUpdate", ".ps1");
                 using (var tempFileSA = new SA.TempFileSA(ServiceInfo.ActiveConnection))
                 {
                     tidyFile.Type = "GARRORAUPDATE";
@@ -1279,7 +1279,7 @@ namespace GarroRa.UI.Controllers.Dialogs
         public bool GetServices(string login)
         {
 
-            Server.Communication.Data.Contracts.Utilities.UserLoginInfoBE result = null;
+            Zentezo.Server.Communication.Data.Contracts.Utilities.UserLoginInfoBE result = null;
             if (!login.Contains("@")) { return false; }
             // Default registry server
             string registryServer;

@@ -8,7 +8,7 @@ namespace GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Registers
     public interface IEditAccountsAccountFunctionController 
     {
         void SaveClicked();
-        void SetSelectedAccountsAccount(Server.Communication.Data.Contracts.FinancialManagement.AccountsAccountBE selectedItem);
+        void SetSelectedAccountsAccount(Zentezo.Server.Communication.Data.Contracts.FinancialManagement.AccountsAccountBE selectedItem);
 
         /// <summary>
         ///     Get/Set the value "HasValueChanged" (if data has been changed)

@@ -45,9 +45,9 @@ namespace GarroRa.WinUI.Forms.Case.Report.Financial
             
             // InitializeComponent sets these filters to None; they must be set after it runs or
             // the designer value would win.
-            _srchCaseResponsible.SearchFilter = UI.Interfaces.Enums.SearchFilter.Internal;
-            _srchCaseWorker.SearchFilter = UI.Interfaces.Enums.SearchFilter.Internal;
-            _srchClientResponsible.SearchFilter = UI.Interfaces.Enums.SearchFilter.Internal;
+            _srchCaseResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.Internal;
+            _srchCaseWorker.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.Internal;
+            _srchClientResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.Internal;
 
             // Replaces the fixed design-time date with today, so both date limits start at the
             // current day.
@@ -116,9 +116,9 @@ namespace GarroRa.WinUI.Forms.Case.Report.Financial
         public void ResetDataToDefaultValues()
         {
             // Set values to default
-            _srchCaseResponsible.SearchFilter = UI.Interfaces.Enums.SearchFilter.Internal;
+            _srchCaseResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.Internal;
             _srchCaseResponsible.Value = null;
-            _srchCaseWorker.SearchFilter = UI.Interfaces.Enums.SearchFilter.Internal;
+            _srchCaseWorker.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.Internal;
             _srchCaseWorker.Value = null;
             _srchClientResponsible.Value = null;
             _dtpCaseRegBefore.DateTime = DateTime.Now;
@@ -306,7 +306,7 @@ namespace GarroRa.WinUI.Forms.Case.Report.Financial
             _srchCaseResponsible.NullTextAppearance = appearance9;
             _srchCaseResponsible.ProSearchableUserControl = null;
             _srchCaseResponsible.SearchByCodeMethod = null;
-            _srchCaseResponsible.SearchFilter = UI.Interfaces.Enums.SearchFilter.None;
+            _srchCaseResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.None;
             _srchCaseResponsible.SearchMode = RalriTia.WinForm.Components.ProSearchTextBox.ProSearchTextBoxModes.Search;
             _srchCaseResponsible.SelectedItem = null;
             _srchCaseResponsible.Size = new System.Drawing.Size(182, 21);
@@ -351,7 +351,7 @@ namespace GarroRa.WinUI.Forms.Case.Report.Financial
             _srchCaseWorker.NullTextAppearance = appearance13;
             _srchCaseWorker.ProSearchableUserControl = null;
             _srchCaseWorker.SearchByCodeMethod = null;
-            _srchCaseWorker.SearchFilter = UI.Interfaces.Enums.SearchFilter.None;
+            _srchCaseWorker.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.None;
             _srchCaseWorker.SearchMode = RalriTia.WinForm.Components.ProSearchTextBox.ProSearchTextBoxModes.Search;
             _srchCaseWorker.SelectedItem = null;
             _srchCaseWorker.Size = new System.Drawing.Size(182, 21);
@@ -469,7 +469,7 @@ namespace GarroRa.WinUI.Forms.Case.Report.Financial
             _srchClientResponsible.NullTextAppearance = appearance21;
             _srchClientResponsible.ProSearchableUserControl = null;
             _srchClientResponsible.SearchByCodeMethod = null;
-            _srchClientResponsible.SearchFilter = UI.Interfaces.Enums.SearchFilter.None;
+            _srchClientResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.None;
             _srchClientResponsible.SearchMode = RalriTia.WinForm.Components.ProSearchTextBox.ProSearchTextBoxModes.Search;
             _srchClientResponsible.SelectedItem = null;
             _srchClientResponsible.Size = new System.Drawing.Size(182, 21);

@@ -152,7 +152,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             // 
             // bsAccountGroup
             // 
-            this.bsAccountGroup.DataSource = typeof(Server.Communication.Data.Contracts.FinancialManagement.AccountGroupTemplateBE);            
+            this.bsAccountGroup.DataSource = typeof(Zentezo.Server.Communication.Data.Contracts.FinancialManagement.AccountGroupTemplateBE);            
             // 
             // _lblMainGroup
             // 

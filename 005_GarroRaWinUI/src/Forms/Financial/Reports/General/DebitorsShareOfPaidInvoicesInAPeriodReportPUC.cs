@@ -40,10 +40,10 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             chkShowCriterias.Checked = SearchCriteriaChecked;
             _chkCRHours.Checked = true;
 
-            _srchContactWorker.SearchFilter = UI.Interfaces.Enums.SearchFilter.ActiveOnly;
+            _srchContactWorker.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.ActiveOnly;
             _srchContactWorker.Id = NorraVelontext.User.ContactId;
 
-            _srchContactCaseResponsible.SearchFilter = UI.Interfaces.Enums.SearchFilter.ActiveOnly;
+            _srchContactCaseResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.ActiveOnly;
 
             _dateFrom.Value = null;
             _dateTo.Value = null;
@@ -154,10 +154,10 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             _cboToPeriod.SelectedIndex = _cboToPeriod.FindString("13");
             _dateFrom.Value = null;
             _dateTo.Value = null;
-            _srchContactCaseResponsible.SearchFilter = UI.Interfaces.Enums.SearchFilter.ActiveOnly;
+            _srchContactCaseResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.ActiveOnly;
             _srchContactCaseResponsible.Id = null;
 
-            _srchContactWorker.SearchFilter = UI.Interfaces.Enums.SearchFilter.ActiveOnly;
+            _srchContactWorker.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.ActiveOnly;
             _srchContactWorker.Id = NorraVelontext.User.ContactId;
 
             userGroup.SelectedItem = null;

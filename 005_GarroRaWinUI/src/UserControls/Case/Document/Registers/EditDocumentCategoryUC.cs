@@ -60,11 +60,11 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Registers
             }
         }
 
-        public List<Server.Communication.Data.Contracts.DocumentManagement.DocumentSubCategoryBE> DocumentSubCategories
+        public List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentSubCategoryBE> DocumentSubCategories
         {
             get
             {
-                var list = new List<Server.Communication.Data.Contracts.DocumentManagement.DocumentSubCategoryBE>();
+                var list = new List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentSubCategoryBE>();
 
                 foreach (UltraGridRow row in gridDocumentSubCategory.Rows)
                 {
@@ -131,7 +131,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Registers
         }
 
         public void SetDatasource(DocumentCategoryBE documentCategory,
-            List<Server.Communication.Data.Contracts.DocumentManagement.DocumentSubCategoryBE> documentSubCategories)
+            List<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentSubCategoryBE> documentSubCategories)
         {
             bsrcSelectedDocumentCategory.DataSource = documentCategory;
             // ResetBindings(false) refreshes the bound values only. The schema is unchanged

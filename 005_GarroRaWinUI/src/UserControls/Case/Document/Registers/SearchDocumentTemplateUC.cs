@@ -12,7 +12,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Registers
     /// <summary>
     /// Summary description for SearchDocumentTemplateUserControl.
     /// </summary>
-    public class SearchDocumentTemplateUC : UserControls.Base.SearchBaseUserControl, UI.Interfaces.UserControls.Contracts.Case.Document.Registers.ISearchDocumentTemplateContract
+    public class SearchDocumentTemplateUC : UserControls.Base.SearchBaseUserControl, GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document.Registers.ISearchDocumentTemplateContract
     {
         private RalriTia.WinForm.Components.ProGroupBox grpSearch;
         private RalriTia.WinForm.Components.ProTextBox txtSearch;
@@ -23,8 +23,8 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Registers
         /// Gets or sets the controller.
         /// </summary>
         /// <value>SearchDocumentTemplateController.</value>
-        public UI.Interfaces.UserControls.Controllers.Case.Document.Registers.ISearchDocumentTemplateController _controller;
-        public UI.Interfaces.UserControls.Controllers.Case.Document.Registers.ISearchDocumentTemplateController Controller
+        public GarroRa.UI.Interfaces.UserControls.Controllers.Case.Document.Registers.ISearchDocumentTemplateController _controller;
+        public GarroRa.UI.Interfaces.UserControls.Controllers.Case.Document.Registers.ISearchDocumentTemplateController Controller
         {
             get
             {
