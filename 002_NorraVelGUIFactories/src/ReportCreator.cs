@@ -1,7 +1,7 @@
 using System;
 using System.Drawing.Printing;
 
-using GarroRa.BusinessLogic.Settings.ServiceInfo;
+using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Interfaces.Creators;
 using GarroRa.UI.Interfaces.Managers;
 using GarroRa.WinUI.Forms.Reports;

@@ -2,7 +2,7 @@ using System;
 using System.Drawing.Printing;
 using System.Linq;
 
-using GarroRa.BusinessLogic.Settings.ServiceInfo;
+using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Interfaces.Creators;
 using GarroRa.WinUI.Reports.Case.Bankruptcy;
 using GarroRa.WinUI.Reports.Case.Financial.Invoice;

@@ -3,7 +3,7 @@ using GarroRa.BusinessLogic.Cache;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
-using GarroRa.UI.Controllers.Factories.Create;
+using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit;
 using GarroRa.BusinessLogic;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case;

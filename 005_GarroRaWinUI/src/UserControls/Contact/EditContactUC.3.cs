@@ -7,7 +7,7 @@ namespace GarroRa.WinUI.UserControls.Contact
     using GarroRa.UI.Interfaces.Controllers.UserControls.Contact;
     using GarroRa.UI.Interfaces.Contracts.UserControls.Contact;
     using GarroRa.WinUI.Factories;
-    using GarroRa.WinUI.Forms.UI.Reports.ReportController;
+    using static GarroRa.WinUI.Forms.UI.Reports.ReportController;
     using GarroRa.WinUI.UserControls.Base;
     using GarroRa.WinUI.UserControls.Person;
     using global::Infragistics.Win;

@@ -21,7 +21,7 @@ using RalriTia.WinForm.Components;
 using RalriTia.WinForm.Forms;
 
 using Infragistics.Win.UltraWinGrid;
-using GarroRa.UI.Controllers.Factories.Create;
+using static GarroRa.UI.Controllers.Factories.Create;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.WinUI.Properties;
 
