@@ -62,7 +62,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 
         public static bool IsSocialSecurityNrInUse(String socialSecurityNr, Guid contactId)
         {
-            using (ContactSA sa = new ContactSA(Settings.ServiceInfo.ActiveConnection))
+            using (ContactSA sa = new ContactSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection))
             {
                 var coContactlist = sa.GetLimitedByNationalId(socialSecurityNr);
                 // The contact's own Id is excluded so re-saving an existing contact is not a

@@ -377,7 +377,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Accounts
 
         private void SetDatasources()
         {
-            List<InvoiceLanguageBE> invoiceLanguages = Cache.NorraVelache.InvoiceLanguages;
+            List<InvoiceLanguageBE> invoiceLanguages = GarroRa.BusinessLogic.Cache.NorraVelache.InvoiceLanguages;
             InvoiceLanguageBE invoiceLanguage = invoiceLanguages.FirstOrDefault(l => l.Name == "Norsk");
             // Norsk is preferred, otherwise the first cached language is used. First throws if the
             // cache holds no languages.
@@ -385,7 +385,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Accounts
 
             // Sets the datasource.
             _iContract.SetDatasource(CurrentElement);
-            List<AccountsTypeBE> accountsTypeBEs = Cache.NorraVelache.AccountsTypes.ToList();
+            List<AccountsTypeBE> accountsTypeBEs = GarroRa.BusinessLogic.Cache.NorraVelache.AccountsTypes.ToList();
 
             // The Sak accounts type is not offered for the AndreRegnskap category.
             if (CurrentElement.AccountsCategoryId == DataIdentificator.AccountsCategory.AndreRegnskap)
@@ -393,8 +393,8 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Accounts
                 accountsTypeBEs.Remove(DataIdentificator.AccountsType.Sak);
             }
 
-            _iContract.SetTypeDatasource(GetVoucherSeries(), Cache.NorraVelache.AccountTypes, accountsTypeBEs,
-                _saDepartment.GetAll(), invoiceLanguages, _saCurrencyCode.GetAll(), GenerateYears(), Cache.NorraVelache.RemittanceTypes);
+            _iContract.SetTypeDatasource(GetVoucherSeries(), GarroRa.BusinessLogic.Cache.NorraVelache.AccountTypes, accountsTypeBEs,
+                _saDepartment.GetAll(), invoiceLanguages, _saCurrencyCode.GetAll(), GenerateYears(), GarroRa.BusinessLogic.Cache.NorraVelache.RemittanceTypes);
         }
 
         private void SetDatasourcesEHF()

@@ -223,7 +223,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
         /// </summary>
         public void SetDefaultPath(string path)
         {
-            using (GenericSA genericSa = new GenericSA(Settings.ServiceInfo.ActiveConnection))
+            using (GenericSA genericSa = new GenericSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection))
             {
                 //get the existing one
                 List<GenericBE> generics =
@@ -400,7 +400,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
         /// </summary>
         private bool CreateXML()
         {
-            using (GenericProcedureSA genericProcedure = new GenericProcedureSA(Settings.ServiceInfo.ActiveConnection))
+            using (GenericProcedureSA genericProcedure = new GenericProcedureSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection))
             {
                 String result = null;
                 try

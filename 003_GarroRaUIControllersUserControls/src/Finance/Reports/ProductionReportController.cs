@@ -62,7 +62,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
             // keeps its previous rows.
             if (_iContract.ValidateChoices())
             {
-                using (GenericProcedureSA sa = new GenericProcedureSA(Settings.ServiceInfo.ActiveConnection))
+                using (GenericProcedureSA sa = new GenericProcedureSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection))
                 {
                     List<ProductionReportBE> prodBE = sa.ProductionReport(_iContract.DateFrom, _iContract.DateTo, _iContract.DepartmentId,
                                                        _iContract.UserGroupId, _iContract.CompletedBy, _iContract.SpecifyOnDepartment,

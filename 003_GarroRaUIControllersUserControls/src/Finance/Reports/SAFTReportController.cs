@@ -51,7 +51,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
 
         public void SetDefaultPath(string path)
         {
-            using (var sa = new GenericSA(Settings.ServiceInfo.ActiveConnection))
+            using (var sa = new GenericSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection))
             {
                 // Stored under type "SAFTConfig" with the upper-cased user id as code. The first
                 // match is updated, otherwise a new record is created.
@@ -76,7 +76,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
             if (NorraVelontext.Accounts == null)
                 return;
 
-            using (var sa = new GenericProcedureSA(Settings.ServiceInfo.ActiveConnection))
+            using (var sa = new GenericProcedureSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection))
             {
                 // A missing folder aborts generation and opens the file dialog instead, and an
                 // existing file is overwritten only on Yes.
