@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using CalteTix.Security;
 using CalteTix.Context;
-using CalteTix.Cache.CacheObjects.SystemManagement.Login;
 using CalteTix.Settings;
 using CalteTix.Adapters;
 using CalteTix.Cache;

@@ -63,7 +63,7 @@ namespace CalteTix.Adapters
         {
             var resultBe = _contract.SaveDepartment(be);
             // Created or Updated comes from IsNew on the argument, not on the returned entity.
-            NotifyChange(be.IsNew ? ServiceDataChangeType.Created : ServiceDataChangeType.Updated, this, resultBe);
+            NotifyChange(be.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, resultBe);
             return resultBe;
         }
 

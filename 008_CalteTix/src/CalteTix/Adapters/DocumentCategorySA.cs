@@ -42,7 +42,7 @@ namespace CalteTix.Adapters
             // Reading back by Id gives the caller and listeners the stored record.
             resp = _contract.GetDocumentCategory(resp.Id);
             // If either server call throws, no notification is sent.
-            NotifyChange(be.IsNew ? CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.CreateType : CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.UpdateType, this, resp);
+            NotifyChange(be.IsNew ? CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.Create : CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.Update, this, resp);
             return resp;
         }
 

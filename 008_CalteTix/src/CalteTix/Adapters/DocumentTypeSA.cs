@@ -46,7 +46,7 @@ namespace CalteTix.Adapters
 
             // Insert or Update is chosen from the object sent, not from the response. Listeners
             // get the response.
-            NotifyChange(be.IsNew ? ServiceDataChangeType.Insert : ServiceDataChangeType.Update, this, responseBe);
+            NotifyChange(be.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, responseBe);
             return responseBe;
         }
 

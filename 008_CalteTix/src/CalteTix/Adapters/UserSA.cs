@@ -72,7 +72,7 @@ namespace CalteTix.Adapters
             var savedItem= _contract.SaveUser(be);
 
             // Added or Changed follows IsNew on the user passed in, as it was before saving.
-            NotifyChange(be.IsNew ? ServiceDataChangeType.Added : ServiceDataChangeType.Changed, this, savedItem);
+            NotifyChange(be.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, savedItem);
 
             return savedItem;
         }

@@ -46,7 +46,7 @@ namespace CalteTix.Adapters
 
             // Added or Changed follows IsNew on the entity passed in, not on the saved copy, so it
             // reflects the state before saving.
-            NotifyChange(entity.IsNew ? ServiceDataChangeType.Added : ServiceDataChangeType.Changed, this, savedItem);
+            NotifyChange(entity.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, savedItem);
 
             return savedItem;
         }
