@@ -315,14 +315,14 @@ namespace GarroRa.BusinessLogic
         /// Uses the application's own window handle, so the title search only runs if the handle
         /// maps to no process.
         /// </summary>
-        public static void SendExcelToForground(Excel.Application excelApp, Excel.Workbook workbook)
+        public static void SendExcelToForground(Excel::Application excelApp, Excel::Workbook workbook)
         {
             try
             {
-                ((Excel._Workbook)workbook).Activate();
-                ((Excel._Application)excelApp).ActiveWindow.Activate();
-                string fileAndEndter = ((Excel._Workbook)workbook).Name;
-                int hwnd = ((Excel._Application)excelApp).Hwnd;
+                ((Excel::_Workbook)workbook).Activate();
+                ((Excel::_Application)excelApp).ActiveWindow.Activate();
+                string fileAndEndter = ((Excel::_Workbook)workbook).Name;
+                int hwnd = ((Excel::_Application)excelApp).Hwnd;
                 GetWindowThreadProcessId(hwnd, out int pid);
                 if (pid != 0)
                 {

@@ -52,7 +52,6 @@ using Zentezo.Server.Communication.Data.Contracts.Cases.Mailbox;
 using Zentezo.CModule.Client.UI.xchange;
 using Zentezo.CModule.Client.Data;
 
-using ClsClient_HttpProxy.BLL;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Server_Request = Zentezo.Server.Communication.Data.Contracts.Requests;
 using Zentezo.Server.Communication.Data.Contracts.Document;
