@@ -1241,7 +1241,8 @@ namespace GarroRa.BusinessLogic
                             {
                                 copyright = string.Format("Sak: {0}, DokNr: {1}, Dato: {2}, Side {3}, Total side: {4}", caseNumber.ToString(), docInfo.DocumentNumber.ToString(), DateTime.Now, loopTempPageNumber++.ToString(), pageNumber++.ToString());
                             }
-                            XFont font = new XFont("Times New Roman", 10.0, XFontStyle.BoldItalic);
+                            PdfFontResolver.Register();
+                            XFont font = new XFont("Times New Roman", 10.0, XFontStyleEx.BoldItalic);
                             // Append mode draws over the existing page content instead of
                             // replacing it.
                             XGraphics gfx = XGraphics.FromPdfPage(page, XGraphicsPdfPageOptions.Append);
