@@ -124,9 +124,18 @@ namespace Microsoft.Office.Interop.Outlook
 
         public Inspector GetInspector => new Inspector();
 
+        /// <summary>
+        /// There is no window to show the mail in: a new mail is kept in its folder (Drafts unless
+        /// made there), as Outlook's AutoSave keeps an open draft; a mail opened from a file stays
+        /// outside the store.
+        /// </summary>
         public void Display(object modal = null)
         {
+            if (!FromFile && _folder == null)
+                Save();
         }
+
+        internal bool FromFile { get; set; }
 
         public void Save()
         {

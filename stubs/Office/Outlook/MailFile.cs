@@ -71,7 +71,8 @@ namespace Microsoft.Office.Interop.Outlook
                 HTMLBody = Get(doc, "HTMLBody"),
                 RTFBody = Get(doc, "RTFBody"),
                 BodyFormat = (OlBodyFormat)Enum.Parse(typeof(OlBodyFormat), Get(doc, "BodyFormat")),
-                Categories = Get(doc, "Categories")
+                Categories = Get(doc, "Categories"),
+                FromFile = true
             };
             mail.MarkReceived(Get(doc, "Sent") == "true", Date(doc, "SentOn"), Date(doc, "ReceivedTime"), Date(doc, "CreationTime"),
                 Get(doc, "ReceivedByName"), Get(doc, "SenderName"), Get(doc, "SenderEmailAddress"));
