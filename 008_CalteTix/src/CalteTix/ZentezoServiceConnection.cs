@@ -91,7 +91,9 @@ namespace CalteTix
             foreach (OperationDescription op in Client.Endpoint.Contract.Operations)
             {
                 DataContractSerializerOperationBehavior dataContractBehavior = op.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
-                dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue - 1;
+                // Mono's client description holds no such behavior.
+                if (dataContractBehavior != null)
+                    dataContractBehavior.MaxItemsInObjectGraph = int.MaxValue - 1;
             }
 
             // With null credentials, the user name and password stay null.

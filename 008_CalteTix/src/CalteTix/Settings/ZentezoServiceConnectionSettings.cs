@@ -1,3 +1,5 @@
+using System;
+using System.Configuration;
 using System.Xml;
 using System.ServiceModel;
 
@@ -31,12 +33,15 @@ namespace CalteTix.Settings
             // always on for every instance.
             ReliableSessionEnabled = true;
 
-            SecurityMode = SecurityMode.Message;
+            // The program's config file may choose other values for a host without message
+            // security or MTOM (appSettings "ZentezoService:SecurityMode" and
+            // "ZentezoService:MessageEncoding"); without them, Message and Mtom.
+            SecurityMode = (SecurityMode)Enum.Parse(typeof(SecurityMode), ConfigurationManager.AppSettings["ZentezoService:SecurityMode"] ?? "Message");
             // User-name credentials are carried inside the message, which matches the Message
             // security mode set above.
             ClientCredentialType = MessageCredentialType.UserName;
             // MTOM sends binary content as MIME parts instead of base64 text.
-            MessageEncoding = WSMessageEncoding.Mtom;
+            MessageEncoding = (WSMessageEncoding)Enum.Parse(typeof(WSMessageEncoding), ConfigurationManager.AppSettings["ZentezoService:MessageEncoding"] ?? "Mtom");
         }
 
         #endregion
