@@ -1,0 +1,91 @@
+// Stand-in for the application server (and its sign-in and licence services): the operations whose answer the client needs to go on.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+
+namespace ZentezoServer
+{
+    /// <summary>
+    /// One small handler per operation whose result the client needs to go on. As licence server
+    /// the stand-in always refuses: GetCustomersLocal answers the seed's one customer record, whose
+    /// tamper seal is no seal, so the client's activation check fails as written.
+    /// </summary>
+    internal static class Handlers
+    {
+        public static readonly Dictionary<string, Func<ContractStore, MethodInfo, object[], object>> All =
+            new Dictionary<string, Func<ContractStore, MethodInfo, object[], object>>
+            {
+                // With security None no user name arrives: every sign-in is the seed's user.
+                { "ValidateLogin", (store, op, args) => ContractStore.GetId(LoginUser(store)) },
+                { "UserHasAccountsAssigned", (store, op, args) => true },
+                { "GetSystemContext", (store, op, args) => SystemContext(store, op.ReturnType) },
+                { "GetCacheData", (store, op, args) => Cache(store, op.ReturnType) },
+                { "UpdateCacheData", (store, op, args) => Cache(store, op.ReturnType) },
+                { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
+                { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
+            };
+
+        private static object LoginUser(ContractStore store)
+        {
+            Type user;
+            object found = store.Types.TryGetValue("UserBE", out user)
+                ? store.Items(user).FirstOrDefault(u => string.Equals((string)u.GetType().GetProperty("Username").GetValue(u), store.LoginUser, StringComparison.OrdinalIgnoreCase))
+                : null;
+            if (found == null)
+                throw new FaultException("The seed data holds no user " + store.LoginUser);
+            return found;
+        }
+
+        /// <summary>
+        /// The signed-in user, the items the user points at (Contact by ContactId, ...) and the
+        /// first stored item of each other member.
+        /// </summary>
+        private static object SystemContext(ContractStore store, Type type)
+        {
+            object user = LoginUser(store);
+            object context = Activator.CreateInstance(type);
+            foreach (PropertyInfo property in type.GetProperties().Where(p => p.CanWrite && ContractStore.IsContract(p.PropertyType)))
+            {
+                if (property.PropertyType.IsInstanceOfType(user))
+                {
+                    property.SetValue(context, user);
+                    continue;
+                }
+                PropertyInfo reference = user.GetType().GetProperty(property.Name + "Id");
+                object id = reference == null ? null : reference.GetValue(user);
+                List<object> items = store.Items(property.PropertyType);
+                property.SetValue(context, id != null ? items.FirstOrDefault(i => Equals(ContractStore.GetId(i), id)) : items.FirstOrDefault());
+            }
+            return context;
+        }
+
+        /// <summary>
+        /// Every list of the cache holds the stored items of its element type; none is null.
+        /// </summary>
+        private static object Cache(ContractStore store, Type type)
+        {
+            object cache = Activator.CreateInstance(type);
+            foreach (PropertyInfo property in type.GetProperties().Where(p => p.CanWrite && ContractStore.ElementType(p.PropertyType) != null))
+            {
+                Type element = ContractStore.ElementType(property.PropertyType);
+                property.SetValue(cache, ContractStore.ToList(element, store.Items(element)));
+            }
+            return cache;
+        }
+
+        /// <summary>
+        /// Generics of the type whose Code is the search text exactly (the client asks for the
+        /// user's key, then "All"); an empty text gives all of the type.
+        /// </summary>
+        private static object FindGenerics(ContractStore store, Type result, string type, string code)
+        {
+            Type element = ContractStore.ElementType(result);
+            Func<object, string, string> text = (item, name) => (string)element.GetProperty(name).GetValue(item);
+            return ContractStore.ToList(element, store.Items(element).Where(g => string.Equals(text(g, "Type"), type, StringComparison.OrdinalIgnoreCase)
+                && (string.IsNullOrEmpty(code) || string.Equals(text(g, "Code"), code, StringComparison.OrdinalIgnoreCase))));
+        }
+    }
+}
