@@ -159,7 +159,8 @@ namespace ZentezoServer
         /// <summary>
         /// Each parameter that names a property (accountsId: AccountsId; countryCode on CountryBE:
         /// Code) keeps the items with that value; a string that names none is searched for in the
-        /// name-like properties. Null and empty values filter nothing.
+        /// name-like properties. Null and empty values filter nothing;
+        /// a list keeps the items whose value it holds.
         /// </summary>
         public List<object> Filter(Type type, MethodInfo op, object[] args)
         {
@@ -169,15 +170,16 @@ namespace ZentezoServer
             for (int n = 0; n < parameters.Length; n++)
             {
                 object value = args[n];
-                if (value == null || "".Equals(value))
+                IList values = value as IList;
+                if (value == null || "".Equals(value) || (values != null && values.Count == 0))
                     continue;
                 string parameter = parameters[n].Name;
                 PropertyInfo property = type.GetProperties().FirstOrDefault(p => string.Equals(p.Name, parameter, StringComparison.OrdinalIgnoreCase))
                     ?? type.GetProperties().FirstOrDefault(p => string.Equals(prefix + p.Name, parameter, StringComparison.OrdinalIgnoreCase));
                 if (property != null)
                 {
-                    if (value is IList)
-                        items = items.Where(i => ((IList)value).Contains(property.GetValue(i)));
+                    if (values != null)
+                        items = items.Where(i => values.Contains(property.GetValue(i)));
                     else
                         items = items.Where(i => Same(property.GetValue(i), value));
                 }

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
+using System.Text;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Threading.Tasks;
@@ -77,7 +78,17 @@ namespace ZentezoServer
 
             OperationContractAttribute attribute = op.GetCustomAttribute<OperationContractAttribute>();
             string replyAction = attribute != null && attribute.ReplyAction != null ? attribute.ReplyAction : action + "Response";
-            return Message.CreateMessage(m.Version, replyAction, new ResultWriter(name, op.ReturnType, result));
+            // Written here, not while the reply goes out, so that a result the serializer refuses
+            // reaches the client as a fault.
+            MemoryStream body = new MemoryStream();
+            using (XmlDictionaryWriter writer = XmlDictionaryWriter.CreateTextWriter(body, Encoding.UTF8, false))
+            {
+                writer.WriteStartElement(name + "Response", OperationNamespace);
+                if (op.ReturnType != typeof(void))
+                    new DataContractSerializer(op.ReturnType, name + "Result", OperationNamespace).WriteObject(writer, result);
+                writer.WriteEndElement();
+            }
+            return Message.CreateMessage(m.Version, replyAction, XmlDictionaryReader.CreateTextReader(body.ToArray(), XmlDictionaryReaderQuotas.Max));
         }
 
         /// <summary>
@@ -86,7 +97,7 @@ namespace ZentezoServer
         private static object[] ReadParameters(Message m, MethodInfo op)
         {
             ParameterInfo[] parameters = op.GetParameters();
-            object[] args = parameters.Select(p => ContractStore.Default(p.ParameterType)).ToArray();
+            object[] args = parameters.Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
             if (m.IsEmpty)
                 return args;
 
@@ -106,31 +117,6 @@ namespace ZentezoServer
                 args[index] = new DataContractSerializer(type, reader.LocalName, reader.NamespaceURI).ReadObject(reader, false);
             }
             return args;
-        }
-
-        /// <summary>
-        /// Writes &lt;OpResponse&gt;&lt;OpResult&gt;...&lt;/OpResult&gt;&lt;/OpResponse&gt;.
-        /// </summary>
-        private class ResultWriter : BodyWriter
-        {
-            private readonly string _name;
-            private readonly Type _type;
-            private readonly object _result;
-
-            public ResultWriter(string name, Type type, object result) : base(true)
-            {
-                _name = name;
-                _type = type;
-                _result = result;
-            }
-
-            protected override void OnWriteBodyContents(XmlDictionaryWriter writer)
-            {
-                writer.WriteStartElement(_name + "Response", OperationNamespace);
-                if (_type != typeof(void))
-                    new DataContractSerializer(_type, _name + "Result", OperationNamespace).WriteObject(writer, _result);
-                writer.WriteEndElement();
-            }
         }
     }
 }
