@@ -46,7 +46,7 @@ namespace CalteTix.Adapters
             // receive the object the service returned. If SaveBudget throws, no notification is
             // sent.
             BudgetBE tmp = _contract.SaveBudget(be);
-            NotifyChange(be.IsNew ? DataChangeListner.ServiceDataChangeType.Insert : DataChangeListner.ServiceDataChangeType.Update, this, tmp);
+            NotifyChange(be.IsNew ? DataChangeListner.ServiceDataChangeType.Create : DataChangeListner.ServiceDataChangeType.Update, this, tmp);
             return tmp;
         }
 

@@ -206,7 +206,7 @@ namespace CalteTix.Adapters
         {
             var responseBe = _contract.SaveDocumentTemplate(be);
 
-            NotifyChange(be.IsNew ? ServiceDataChangeType.Insert : ServiceDataChangeType.Update, this, responseBe);
+            NotifyChange(be.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, responseBe);
 
             return responseBe;
         }

@@ -38,7 +38,7 @@ namespace CalteTix.Adapters
         {
             // Announces a change without saving anything. Created or Changed follows be.IsNew, so
             // the caller must pass the object in its current state.
-            NotifyChange(be.IsNew ? DataChangeListner.ServiceDataChangeType.Created : DataChangeListner.ServiceDataChangeType.Changed, this, be);
+            NotifyChange(be.IsNew ? DataChangeListner.ServiceDataChangeType.Create : DataChangeListner.ServiceDataChangeType.Update, this, be);
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace CalteTix.Adapters
             // still returned to the caller.
             try
             {
-                NotifyChange(be.IsNew ? DataChangeListner.ServiceDataChangeType.Created : DataChangeListner.ServiceDataChangeType.Changed, this, result);
+                NotifyChange(be.IsNew ? DataChangeListner.ServiceDataChangeType.Create : DataChangeListner.ServiceDataChangeType.Update, this, result);
             }
             catch { }
             return result;

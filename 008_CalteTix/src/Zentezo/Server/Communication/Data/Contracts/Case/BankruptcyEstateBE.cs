@@ -18,7 +18,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private System.DateTime? ClaimDueDateField;
 
-        private System.Guid? IdField;
+        private System.Guid IdField;
 
         private string ProviderIdField;
 
@@ -91,7 +91,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public System.Guid? Id
+        public System.Guid Id
         {
             get
             {

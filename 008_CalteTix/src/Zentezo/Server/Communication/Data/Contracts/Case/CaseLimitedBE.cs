@@ -48,7 +48,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private string DisplayMemberField;
 
-        private System.Guid? IdField;
+        private System.Guid IdField;
 
         private bool IsPhysicalDocumentsDeletedField;
 
@@ -388,7 +388,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public System.Guid? Id
+        public System.Guid Id
         {
             get
             {

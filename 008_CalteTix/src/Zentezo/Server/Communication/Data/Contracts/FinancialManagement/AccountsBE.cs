@@ -8,8 +8,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     public class AccountsBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
         private System.Nullable<System.Guid> AccountTypeIdField;
+
+        private System.Nullable<System.Guid> ArchiveCounterFunctionIdField;
+
+        private System.Nullable<System.Guid> CaseCounterFunctionIdField;
         
-        private System.Nullable<System.Guid> AccountsCategoryIdField;
+        private System.Guid AccountsCategoryIdField;
         
         private Zentezo.Server.Communication.Data.Contracts.Contact.ContactLimitedBE AccountsOwnerField;
         
@@ -79,11 +83,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string NameField;
         
-        private decimal NoticeOfDeptChargesField;
+        private System.Nullable<decimal> NoticeOfDeptChargesField;
         
         private int NumberField;
         
-        private decimal ReminderChargesField;
+        private System.Nullable<decimal> ReminderChargesField;
         
         private Zentezo.Server.Communication.Data.Contracts.FinancialManagement.RemittanceSettingsBE RemittanceSettingsField;
         
@@ -134,7 +138,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsCategoryId {
+        public System.Guid AccountsCategoryId {
             get {
                 return this.AccountsCategoryIdField;
             }
@@ -142,6 +146,32 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((this.AccountsCategoryIdField.Equals(value) != true)) {
                     this.AccountsCategoryIdField = value;
                     this.RaisePropertyChanged("AccountsCategoryId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> ArchiveCounterFunctionId {
+            get {
+                return this.ArchiveCounterFunctionIdField;
+            }
+            set {
+                if ((this.ArchiveCounterFunctionIdField.Equals(value) != true)) {
+                    this.ArchiveCounterFunctionIdField = value;
+                    this.RaisePropertyChanged("ArchiveCounterFunctionId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> CaseCounterFunctionId {
+            get {
+                return this.CaseCounterFunctionIdField;
+            }
+            set {
+                if ((this.CaseCounterFunctionIdField.Equals(value) != true)) {
+                    this.CaseCounterFunctionIdField = value;
+                    this.RaisePropertyChanged("CaseCounterFunctionId");
                 }
             }
         }
@@ -589,7 +619,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal NoticeOfDeptCharges {
+        public System.Nullable<decimal> NoticeOfDeptCharges {
             get {
                 return this.NoticeOfDeptChargesField;
             }
@@ -615,7 +645,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public decimal ReminderCharges {
+        public System.Nullable<decimal> ReminderCharges {
             get {
                 return this.ReminderChargesField;
             }

@@ -28,7 +28,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
 
         private decimal HourlyRateField;
 
-        private System.Guid? IdField;
+        private System.Guid IdField;
 
         private string LastLoginField;
 
@@ -200,7 +200,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
         }
 
         [DataMemberAttribute()]
-        public System.Guid? Id
+        public System.Guid Id
         {
             get
             {

@@ -52,7 +52,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private System.DateTime? LastActivationDateField;
 
-        private string MasterField;
+        private bool? MasterField;
 
         private int? MaxUsersField;
 
@@ -424,7 +424,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public string Master
+        public bool? Master
         {
             get
             {
@@ -432,7 +432,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
             }
             set
             {
-                if ((object.ReferenceEquals(this.MasterField, value) != true))
+                if ((this.MasterField.Equals(value) != true))
                 {
                     this.MasterField = value;
                     this.RaisePropertyChanged("Master");

@@ -20,7 +20,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private string NameField;
 
-        private int ProgressField;
+        private int? ProgressField;
 
         private int? RecordsAffectedField;
 
@@ -112,7 +112,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public int Progress
+        public int? Progress
         {
             get
             {

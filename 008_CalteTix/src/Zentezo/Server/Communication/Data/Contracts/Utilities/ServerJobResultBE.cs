@@ -12,7 +12,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
     {
         private string NameField;
 
-        private int NumberField;
+        private int? NumberField;
 
         private string ReturnValueField;
 
@@ -36,7 +36,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public int Number
+        public int? Number
         {
             get
             {
