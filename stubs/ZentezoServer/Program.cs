@@ -12,7 +12,7 @@ namespace ZentezoServer
         {
             int port = args.Length > 0 ? int.Parse(args[0]) : 8889;
             string dataFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml");
-            Type contract = Type.GetType("CalteTix.INorraVelontract, GarroRa.Win.Startup", true);
+            Type contract = typeof(CalteTix.INorraVelontract);
 
             ServiceHost host = ZentezoService.Start(port, contract, dataFile, Console.Out);
             Console.WriteLine("ZentezoServer stand-in listening on http://127.0.0.1:{0}/ZentezoServer", port);
