@@ -9,7 +9,7 @@ using System.Runtime.Serialization;
 namespace ZentezoServer
 {
     /// <summary>
-    /// Answers an operation from its name: New*, Save*, Delete*, Get*/GetAll*/Find*/Search*, and a
+    /// Answers an operation from its name: New*, Save*, Delete*, Get*/GetAll*/Find*/Search*/Lookup*, and a
     /// few operations the client needs to go on (Handlers); all others answer the default of their
     /// return type.
     /// </summary>
@@ -59,7 +59,7 @@ namespace ZentezoServer
                 Delete(args);
                 return Default(result);
             }
-            if (name.StartsWith("Get") || name.StartsWith("Find") || name.StartsWith("Search"))
+            if (name.StartsWith("Get") || name.StartsWith("Find") || name.StartsWith("Search") || name.StartsWith("Lookup"))
             {
                 Type element = ElementType(result);
                 if (element != null && IsContract(element))
@@ -159,7 +159,7 @@ namespace ZentezoServer
         /// <summary>
         /// Each parameter that names a property (accountsId: AccountsId; countryCode on CountryBE:
         /// Code) keeps the items with that value; a string that names none is searched for in the
-        /// name-like properties. Null and empty values filter nothing;
+        /// text properties (names, codes, post offices ...). Null and empty values filter nothing;
         /// a list keeps the items whose value it holds.
         /// </summary>
         public List<object> Filter(Type type, MethodInfo op, object[] args)
@@ -186,8 +186,7 @@ namespace ZentezoServer
                 else if (value is string)
                 {
                     string text = (string)value;
-                    PropertyInfo[] names = type.GetProperties().Where(p => p.PropertyType == typeof(string)
-                        && new[] { "Name", "Code", "Description", "Text", "Title" }.Any(p.Name.Contains)).ToArray();
+                    PropertyInfo[] names = type.GetProperties().Where(p => p.PropertyType == typeof(string)).ToArray();
                     items = items.Where(i => names.Any(p => ((string)p.GetValue(i) ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0));
                 }
             }
