@@ -11,7 +11,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<int> CaseNumberField;
         
-        private System.DateTime ChangedDateField;
+        private System.Nullable<System.DateTime> ChangedDateField;
         
         private System.Nullable<System.Guid> CompletedByField;
         
@@ -21,7 +21,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.DateTime CompletedDateField;
         
-        private System.DateTime CreatedDateField;
+        private System.Nullable<System.DateTime> CreatedDateField;
         
         private string DescriptionField;
         
@@ -51,7 +51,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<System.DateTime> InvoiceDateField;
         
-        private System.Guid InvoiceIdField;
+        private System.Nullable<System.Guid> InvoiceIdField;
         
         private System.Nullable<System.Guid> InvoiceIdForPreviewField;
         
@@ -59,7 +59,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private string InvoiceTypeDescriptionField;
         
-        private System.Guid InvoiceTypeIdField;
+        private System.Nullable<System.Guid> InvoiceTypeIdField;
         
         private string InvoiceTypeNameField;
         
@@ -69,7 +69,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<decimal> RateField;
         
-        private string TimeField;
+        private System.Nullable<System.DateTime> TimeField;
         
         private byte[] TimestampField;
         
@@ -118,7 +118,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime ChangedDate {
+        public System.Nullable<System.DateTime> ChangedDate {
             get {
                 return this.ChangedDateField;
             }
@@ -183,7 +183,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.DateTime CreatedDate {
+        public System.Nullable<System.DateTime> CreatedDate {
             get {
                 return this.CreatedDateField;
             }
@@ -378,7 +378,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid InvoiceId {
+        public System.Nullable<System.Guid> InvoiceId {
             get {
                 return this.InvoiceIdField;
             }
@@ -430,7 +430,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Guid InvoiceTypeId {
+        public System.Nullable<System.Guid> InvoiceTypeId {
             get {
                 return this.InvoiceTypeIdField;
             }
@@ -495,12 +495,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Time {
+        public System.Nullable<System.DateTime> Time {
             get {
                 return this.TimeField;
             }
             set {
-                if ((object.ReferenceEquals(this.TimeField, value) != true)) {
+                if ((this.TimeField.Equals(value) != true)) {
                     this.TimeField = value;
                     this.RaisePropertyChanged("Time");
                 }
