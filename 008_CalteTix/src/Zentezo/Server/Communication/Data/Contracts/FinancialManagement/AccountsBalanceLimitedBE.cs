@@ -7,7 +7,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="AccountsBalanceLimitedBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
     public class AccountsBalanceLimitedBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private System.Nullable<System.Guid> AccountsAccountIdField;
+        private System.Guid AccountsAccountIdField;
         
         private System.Nullable<System.Guid> AccountsIdField;
         
@@ -37,7 +37,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string ChangesInPeriod13Field;
         
-        private string ClosingBallanceField;
+        private decimal ClosingBallanceField;
         
         private System.Nullable<System.Guid> DepartmentIdField;
         
@@ -47,10 +47,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<decimal> TotalField;
         
-        private System.Nullable<int> YearField;
+        private short YearField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsAccountId {
+        public System.Guid AccountsAccountId {
             get {
                 return this.AccountsAccountIdField;
             }
@@ -245,12 +245,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string ClosingBallance {
+        public decimal ClosingBallance {
             get {
                 return this.ClosingBallanceField;
             }
             set {
-                if ((object.ReferenceEquals(this.ClosingBallanceField, value) != true)) {
+                if ((this.ClosingBallanceField.Equals(value) != true)) {
                     this.ClosingBallanceField = value;
                     this.RaisePropertyChanged("ClosingBallance");
                 }
@@ -310,7 +310,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Year {
+        public short Year {
             get {
                 return this.YearField;
             }

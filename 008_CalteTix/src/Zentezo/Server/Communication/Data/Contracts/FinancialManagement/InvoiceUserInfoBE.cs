@@ -39,7 +39,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private byte[] TimestampField;
         
-        private System.Nullable<System.Guid> UserIdField;
+        private System.Guid UserIdField;
         
         private string WithGiroPrinterNameField;
         
@@ -262,7 +262,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> UserId {
+        public System.Guid UserId {
             get {
                 return this.UserIdField;
             }

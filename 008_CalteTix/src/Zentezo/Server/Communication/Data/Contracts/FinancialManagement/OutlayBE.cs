@@ -9,9 +9,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<System.Guid> AccountEntryHeaderIdField;
         
-        private System.Nullable<System.Guid> AccountsAccountIdField;
+        private System.Guid AccountsAccountIdField;
         
-        private string AccountsAccountNumberField;
+        private int AccountsAccountNumberField;
         
         private decimal AmountField;
         
@@ -41,13 +41,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string InvoiceTypeNameField;
         
-        private System.Nullable<int> NumberField;
+        private int NumberField;
         
         private System.Nullable<System.Guid> OutgoingInvoiceIdField;
         
         private byte[] TimestampField;
         
-        private System.Nullable<System.DateTime> VoucherDateField;
+        private System.DateTime VoucherDateField;
         
         private System.Nullable<int> VoucherNumberField;
         
@@ -69,7 +69,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> AccountsAccountId {
+        public System.Guid AccountsAccountId {
             get {
                 return this.AccountsAccountIdField;
             }
@@ -82,12 +82,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AccountsAccountNumber {
+        public int AccountsAccountNumber {
             get {
                 return this.AccountsAccountNumberField;
             }
             set {
-                if ((object.ReferenceEquals(this.AccountsAccountNumberField, value) != true)) {
+                if ((this.AccountsAccountNumberField.Equals(value) != true)) {
                     this.AccountsAccountNumberField = value;
                     this.RaisePropertyChanged("AccountsAccountNumber");
                 }
@@ -277,7 +277,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Number {
+        public int Number {
             get {
                 return this.NumberField;
             }
@@ -316,7 +316,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> VoucherDate {
+        public System.DateTime VoucherDate {
             get {
                 return this.VoucherDateField;
             }
