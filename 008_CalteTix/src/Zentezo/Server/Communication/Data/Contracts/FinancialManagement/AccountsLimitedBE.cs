@@ -17,7 +17,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private Zentezo.Server.Communication.Data.Contracts.FinancialManagement.AccountsTypeBE AccountsTypeField;
         
-        private Zentezo.Server.Communication.Data.Contracts.AccountsYearsBE AccountsYearsField;
+        private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.AccountsYearsBE> AccountsYearsField;
         
         private bool ActiveField;
         
@@ -107,7 +107,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Zentezo.Server.Communication.Data.Contracts.AccountsYearsBE AccountsYears {
+        public System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.AccountsYearsBE> AccountsYears {
             get {
                 return this.AccountsYearsField;
             }
