@@ -47,8 +47,8 @@ namespace GarroRa.WinUI.UserControls.Case
       dateCaseStartedFrom.DateTime = new DateTime(DateTime.Now.Year, 1, 1);
       dateCaseStartedTo.DateTime = DateTime.Now.Date;
 
-			srchClientResponsible.SearchFilter = Client.UI.Interfaces.Enums.SearchFilter.ONLY_ACTIVE;
-      srchCaseResponsible.SearchFilter = Client.UI.Interfaces.Enums.SearchFilter.ONLY_ACTIVE;
+			srchClientResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.ONLY_ACTIVE;
+      srchCaseResponsible.SearchFilter = GarroRa.UI.Interfaces.Enums.SearchFilter.ONLY_ACTIVE;
 
       // Opens filtered on the logged-in user's own cases as responsible lawyer.
       srchCaseResponsible.Id = BusinessLogic.Contexts.NorraVelontext.User.ContactId;

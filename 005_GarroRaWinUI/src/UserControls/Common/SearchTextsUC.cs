@@ -84,7 +84,7 @@ namespace GarroRa.WinUI.UserControls.Common
         public override void Initialize()
         {
             // The user's rights for this screen come from the Registre user area.
-            UserRight = Client.BusinessLogic.Authentication.Access.Request(DataIdentificator.UserArea.Registre);
+            UserRight = GarroRa.BusinessLogic.Authentication.Access.Request(DataIdentificator.UserArea.Registre);
 
             FormTitle = WindowTitle = CommonResource.SearchTextsUC_FormTitle;
             StatusbarText = string.Empty;

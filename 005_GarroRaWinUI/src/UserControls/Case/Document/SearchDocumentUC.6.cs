@@ -47,7 +47,6 @@ using CefSharp.WinForms;
 using CefSharp;
 using GarroRa.WinUI.Common.DocumentFileProvider;
 
-using ClsClient_HttpProxy.BLL;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Server_Request = Zentezo.Server.Communication.Data.Contracts.Requests;
 
