@@ -329,7 +329,7 @@ namespace Infragistics.Win.Misc
             Control = control;
         }
 
-        public UltraValidator Validator { get; private set; }
+        internal UltraValidator Validator { get; private set; }
 
         public Control Control { get; internal set; }
 
@@ -427,7 +427,7 @@ namespace Infragistics.Win.Misc
 
         public ValidationSettings ValidationSettings { get; private set; }
 
-        public object Value { get; private set; }
+        internal object Value { get; private set; }
 
         /// <summary>The check's outcome; a handler may change it.</summary>
         public bool IsValid { get; set; }
@@ -448,7 +448,7 @@ namespace Infragistics.Win.Misc
 
         public ValidationSettings ValidationSettings { get; private set; }
 
-        public object Value { get; private set; }
+        internal object Value { get; private set; }
 
         public NotificationSettings NotificationSettings { get { return ValidationSettings.NotificationSettings; } }
     }

@@ -1,0 +1,102 @@
+// Stand-in for the Infragistics control library, written from this program's calls.
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.Misc
+{
+    /// <summary>A group box whose look is set by view and border styles and appearances.</summary>
+    public class UltraGroupBox : GroupBox, ISupportInitialize
+    {
+        private readonly AppearanceHolder appearance;
+        private readonly AppearanceHolder contentAreaAppearance;
+        private AppearanceBase headerAppearance;
+        private GroupBoxViewStyle viewStyle;
+
+        public UltraGroupBox()
+        {
+            appearance = new AppearanceHolder(this);
+            contentAreaAppearance = new AppearanceHolder(this);
+        }
+
+        public AppearanceBase Appearance
+        {
+            get { return appearance.Appearance; }
+            set { appearance.Appearance = value; }
+        }
+
+        /// <summary>The look of the area inside the border; its colours are given to the box.</summary>
+        public AppearanceBase ContentAreaAppearance
+        {
+            get { return contentAreaAppearance.Appearance; }
+            set { contentAreaAppearance.Appearance = value; }
+        }
+
+        public AppearanceBase HeaderAppearance
+        {
+            get { return headerAppearance ?? (headerAppearance = new Appearance()); }
+            set { headerAppearance = value; }
+        }
+
+        public new GroupBoxBorderStyle BorderStyle { get; set; }
+
+        public virtual GroupBoxViewStyle ViewStyle
+        {
+            get { return viewStyle; }
+            set { viewStyle = value; }
+        }
+
+        public GroupBoxHeaderPosition HeaderPosition { get; set; }
+
+        public UIElementBorderStyle HeaderBorderStyle { get; set; }
+
+        public GroupBoxCaptionAlignment CaptionAlignment { get; set; }
+
+        public bool UseAppStyling { get; set; } = true;
+
+        /// <summary>This stand-in paints through WinForms and defers nothing.</summary>
+        public void BeginUpdate()
+        {
+        }
+
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+        }
+    }
+
+    /// <summary>A group box that holds one panel with its contents.</summary>
+    public class UltraExpandableGroupBox : UltraGroupBox
+    {
+    }
+
+    /// <summary>The contents panel of an expandable group box.</summary>
+    public class UltraExpandableGroupBoxPanel : Panel
+    {
+    }
+
+    /// <summary>A panel whose child controls live in its ClientArea.</summary>
+    public class UltraPanel : Panel
+    {
+        private readonly AppearanceHolder appearance;
+        private readonly Panel clientArea;
+
+        public UltraPanel()
+        {
+            appearance = new AppearanceHolder(this);
+            clientArea = new Panel { Dock = DockStyle.Fill, BackColor = Color.Transparent };
+            Controls.Add(clientArea);
+        }
+
+        public Panel ClientArea { get { return clientArea; } }
+
+        public AppearanceBase Appearance
+        {
+            get { return appearance.Appearance; }
+            set { appearance.Appearance = value; }
+        }
+    }
+}
