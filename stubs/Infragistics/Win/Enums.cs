@@ -313,4 +313,9 @@ namespace Infragistics.Win
         Info,
         Warning
     }
+
+    public enum AutoSuggestFilterMode
+    {
+        Contains
+    }
 }

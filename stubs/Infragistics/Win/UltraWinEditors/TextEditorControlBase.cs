@@ -1,0 +1,240 @@
+// Stand-in for the Infragistics control library, written from this program's calls.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    /// <summary>
+    /// What the text-based editors share: a WinForms text box with an Appearance, editor buttons at
+    /// its edges (a click raises EditorButtonClick), a Value with ValueChanged, and the exit-edit events.
+    /// </summary>
+    public abstract class TextEditorControlBase : TextBox, ISupportInitialize
+    {
+        private readonly AppearanceHolder appearance;
+        private AppearanceBase nullTextAppearance;
+        private readonly EditorButtonsCollection buttonsRight = new EditorButtonsCollection();
+        private readonly EditorButtonsCollection buttonsLeft = new EditorButtonsCollection();
+        private readonly UIElement element;
+        private bool initializing;
+        private string lastText = string.Empty;
+
+        protected TextEditorControlBase()
+        {
+            appearance = new AppearanceHolder(this);
+            element = new UIElement(null, this, Rectangle.Empty, this);
+            buttonsRight.Changed += (s, e) => LayoutButtons();
+            buttonsLeft.Changed += (s, e) => LayoutButtons();
+        }
+
+        public event EventHandler ValueChanged;
+
+        public event EditorButtonEventHandler EditorButtonClick;
+
+        public event Infragistics.Win.PropertyChangedEventHandler PropertyChanged;
+
+        public event UIElementEventHandler MouseEnterElement;
+
+        public event UIElementEventHandler MouseLeaveElement;
+
+        public event BeforeExitEditModeEventHandler BeforeExitEditMode;
+
+        public event EventHandler AfterExitEditMode;
+
+        /// <summary>The edited value; the text itself for a plain text editor.</summary>
+        public virtual object Value
+        {
+            get { return Text; }
+            set { Text = value == null || value is DBNull ? string.Empty : Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture); }
+        }
+
+        public AppearanceBase Appearance
+        {
+            get { return appearance.Appearance; }
+            set { appearance.Appearance = value; }
+        }
+
+        public AppearanceBase NullTextAppearance
+        {
+            get { return nullTextAppearance ?? (nullTextAppearance = new Appearance()); }
+            set { nullTextAppearance = value; }
+        }
+
+        /// <summary>The text meant to show while the editor is empty.</summary>
+        public string NullText { get; set; }
+
+        public bool Nullable { get; set; } = true;
+
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+
+        public bool AlwaysInEditMode { get; set; }
+
+        public bool ShowOverflowIndicator { get; set; }
+
+        public DefaultableBoolean UseFlatMode { get; set; }
+
+        public DefaultableBoolean UseOsThemes { get; set; }
+
+        public bool UseAppStyling { get; set; } = true;
+
+        public new UIElementBorderStyle BorderStyle
+        {
+            get { return borderStyle; }
+            set
+            {
+                borderStyle = value;
+                base.BorderStyle = value == UIElementBorderStyle.None ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.Fixed3D;
+            }
+        }
+
+        private UIElementBorderStyle borderStyle = UIElementBorderStyle.Solid;
+
+        public ScrollBars Scrollbars
+        {
+            get { return ScrollBars; }
+            set { ScrollBars = value; }
+        }
+
+        public EditorButtonsCollection ButtonsRight { get { return buttonsRight; } }
+
+        public EditorButtonsCollection ButtonsLeft { get { return buttonsLeft; } }
+
+        void ISupportInitialize.BeginInit()
+        {
+            initializing = true;
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+            initializing = false;
+            LayoutButtons();
+        }
+
+        protected virtual void OnEditorButtonClick(EditorButtonEventArgs e)
+        {
+            EditorButtonClick?.Invoke(this, e);
+        }
+
+        protected virtual void OnValueChanged(EventArgs e)
+        {
+            ValueChanged?.Invoke(this, e);
+            PropertyChanged?.Invoke(this, new Infragistics.Win.PropertyChangedEventArgs("Value"));
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (Text != lastText)
+            {
+                lastText = Text;
+                OnTextEdited();
+            }
+        }
+
+        /// <summary>Called when the text changed; editors with a typed Value raise ValueChanged only when it changes.</summary>
+        internal virtual void OnTextEdited()
+        {
+            OnValueChanged(EventArgs.Empty);
+        }
+
+        protected override void OnMouseEnter(EventArgs e)
+        {
+            base.OnMouseEnter(e);
+            element.Rect = ClientRectangle;
+            MouseEnterElement?.Invoke(this, new UIElementEventArgs(element));
+        }
+
+        protected override void OnMouseLeave(EventArgs e)
+        {
+            base.OnMouseLeave(e);
+            MouseLeaveElement?.Invoke(this, new UIElementEventArgs(element));
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            BeforeExitEditModeEventArgs before = new BeforeExitEditModeEventArgs();
+            BeforeExitEditMode?.Invoke(this, before);
+            if (before.Cancel)
+            {
+                e.Cancel = true;
+                return;
+            }
+            base.OnValidating(e);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            base.OnLeave(e);
+            AfterExitEditMode?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Shows the editor buttons as child buttons docked at the edges.</summary>
+        private void LayoutButtons()
+        {
+            if (initializing)
+                return;
+            SuspendLayout();
+            try
+            {
+                for (int i = Controls.Count - 1; i >= 0; i--)
+                    if (Controls[i].Tag is EditorButtonBase)
+                    {
+                        Control old = Controls[i];
+                        Controls.RemoveAt(i);
+                        old.Dispose();
+                    }
+                foreach (EditorButtonBase button in buttonsRight)
+                    AddButton(button, DockStyle.Right);
+                foreach (EditorButtonBase button in buttonsLeft)
+                    AddButton(button, DockStyle.Left);
+            }
+            finally
+            {
+                ResumeLayout();
+            }
+        }
+
+        private void AddButton(EditorButtonBase button, DockStyle dock)
+        {
+            EditorButton editorButton = button as EditorButton;
+            if (editorButton != null && !editorButton.Visible)
+                return;
+            Button shown = new Button
+            {
+                Tag = button,
+                Dock = dock,
+                Enabled = button.Enabled && Enabled,
+                Cursor = Cursors.Default,
+                TabStop = false,
+                FlatStyle = FlatStyle.Flat,
+                Width = editorButton != null && editorButton.Width > 0 ? editorButton.Width : 20
+            };
+            shown.FlatAppearance.BorderSize = 0;
+            if (editorButton != null)
+            {
+                shown.Text = editorButton.Text ?? string.Empty;
+                Image image = editorButton.Appearance.GetImage(null);
+                if (image != null)
+                {
+                    shown.Image = image;
+                    if (editorButton.Width <= 0 && string.IsNullOrEmpty(shown.Text))
+                        shown.Width = Math.Max(20, image.Width + 6);
+                }
+            }
+            shown.Click += (s, e) => OnEditorButtonClick(new EditorButtonEventArgs(button));
+            Controls.Add(shown);
+        }
+
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            foreach (Control child in Controls)
+            {
+                EditorButtonBase button = child.Tag as EditorButtonBase;
+                if (button != null)
+                    child.Enabled = button.Enabled && Enabled;
+            }
+        }
+    }
+}

@@ -1,0 +1,354 @@
+// Stand-in for the Infragistics control library, written from this program's calls.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinEditors
+{
+    /// <summary>
+    /// A combo box over value list items: filled through Items or from a DataSource (with
+    /// DisplayMember and ValueMember); Value is the selected item's DataValue.
+    /// </summary>
+    public class UltraComboEditor : ComboBox, ISupportInitialize
+    {
+        private readonly ValueListItemsCollection items = new ValueListItemsCollection();
+        private readonly AppearanceHolder appearance;
+        private readonly AppearancesCollection appearances = new AppearancesCollection();
+        private readonly EditorButtonsCollection buttonsRight = new EditorButtonsCollection();
+        private AppearanceBase nullTextAppearance;
+        private object dataSource;
+        private string dataMember = string.Empty;
+        private string displayMember = string.Empty;
+        private string valueMember = string.Empty;
+        private IBindingList boundList;
+        private DropDownStyle dropDownStyle = Infragistics.Win.DropDownStyle.Default;
+        private ValueListSortStyle sortStyle;
+        private bool initializing;
+        private bool syncing;
+        private object lastValue;
+        private object valueOnEnter;
+
+        public UltraComboEditor()
+        {
+            appearance = new AppearanceHolder(this);
+            items.Changed += (s, e) => SyncItems();
+        }
+
+        public event EventHandler ValueChanged;
+
+        public event EventHandler SelectionChanged;
+
+        public event CancelEventHandler BeforeDropDown;
+
+        public event EventHandler AfterCloseUp;
+
+        public new ValueListItemsCollection Items { get { return items; } }
+
+        /// <summary>The selected item, or null.</summary>
+        public new ValueListItem SelectedItem
+        {
+            get { return base.SelectedItem as ValueListItem; }
+            set { base.SelectedItem = value; }
+        }
+
+        /// <summary>The selected item's DataValue; with a typed text that matches no item, the text.</summary>
+        public object Value
+        {
+            get
+            {
+                ValueListItem item = SelectedItem;
+                if (item != null)
+                    return item.DataValue;
+                if (base.DropDownStyle != ComboBoxStyle.DropDownList && !string.IsNullOrEmpty(Text))
+                    return Text;
+                return null;
+            }
+            set
+            {
+                ValueListItem item = value == null || value is DBNull ? null : items.FindByDataValue(value);
+                if (item != null)
+                    base.SelectedItem = item;
+                else
+                {
+                    SelectedIndex = -1;
+                    if (value != null && !(value is DBNull) && base.DropDownStyle != ComboBoxStyle.DropDownList)
+                        Text = value.ToString();
+                    else
+                        Text = string.Empty;
+                }
+                RaiseValueChangedIfChanged();
+            }
+        }
+
+        /// <summary>A list (or IListSource) whose rows become the items.</summary>
+        public new object DataSource
+        {
+            get { return dataSource; }
+            set { dataSource = value; Bind(); }
+        }
+
+        public string DataMember
+        {
+            get { return dataMember; }
+            set { dataMember = value ?? string.Empty; Bind(); }
+        }
+
+        public new string DisplayMember
+        {
+            get { return displayMember; }
+            set { displayMember = value ?? string.Empty; Bind(); }
+        }
+
+        public new string ValueMember
+        {
+            get { return valueMember; }
+            set { valueMember = value ?? string.Empty; Bind(); }
+        }
+
+        public new DropDownStyle DropDownStyle
+        {
+            get { return dropDownStyle; }
+            set
+            {
+                dropDownStyle = value;
+                base.DropDownStyle = value == Infragistics.Win.DropDownStyle.DropDownList ? ComboBoxStyle.DropDownList : ComboBoxStyle.DropDown;
+            }
+        }
+
+        public ValueListSortStyle SortStyle
+        {
+            get { return sortStyle; }
+            set { sortStyle = value; SyncItems(); }
+        }
+
+        public new AutoCompleteMode AutoCompleteMode { get; set; }
+
+        public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
+
+        /// <summary>With a typed text, only a text that is one of the items is kept when focus leaves.</summary>
+        public bool LimitToList { get; set; }
+
+        /// <summary>Read-only keeps the selection: typing and dropping down are refused.</summary>
+        public bool ReadOnly { get; set; }
+
+        public bool Nullable { get; set; } = true;
+
+        public string NullText { get; set; }
+
+        public bool AlwaysInEditMode { get; set; }
+
+        public bool HideSelection { get; set; } = true;
+
+        public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
+
+        public int DropDownListWidth
+        {
+            get { return DropDownWidth; }
+            set { if (value > 0) DropDownWidth = value; }
+        }
+
+        public AppearanceBase Appearance
+        {
+            get { return appearance.Appearance; }
+            set { appearance.Appearance = value; }
+        }
+
+        public AppearanceBase NullTextAppearance
+        {
+            get { return nullTextAppearance ?? (nullTextAppearance = new Appearance()); }
+            set { nullTextAppearance = value; }
+        }
+
+        public AppearancesCollection Appearances { get { return appearances; } }
+
+        public EditorButtonsCollection ButtonsRight { get { return buttonsRight; } }
+
+        /// <summary>Clears the selection and the text.</summary>
+        public void Clear()
+        {
+            SelectedIndex = -1;
+            Text = string.Empty;
+            RaiseValueChangedIfChanged();
+        }
+
+        /// <summary>Puts back the value the editor had when it got focus.</summary>
+        public void Undo()
+        {
+            Value = valueOnEnter;
+        }
+
+        void ISupportInitialize.BeginInit()
+        {
+            initializing = true;
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+            initializing = false;
+            Bind();
+        }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            valueOnEnter = Value;
+            base.OnEnter(e);
+        }
+
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            if (syncing)
+                return;
+            SelectionChanged?.Invoke(this, EventArgs.Empty);
+            RaiseValueChangedIfChanged();
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            if (!syncing && base.DropDownStyle != ComboBoxStyle.DropDownList)
+                RaiseValueChangedIfChanged();
+        }
+
+        protected override void OnDropDown(EventArgs e)
+        {
+            CancelEventArgs args = new CancelEventArgs(ReadOnly);
+            BeforeDropDown?.Invoke(this, args);
+            base.OnDropDown(e);
+            if (args.Cancel)
+                BeginInvoke((MethodInvoker)(() => DroppedDown = false));
+        }
+
+        protected override void OnDropDownClosed(EventArgs e)
+        {
+            base.OnDropDownClosed(e);
+            AfterCloseUp?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (ReadOnly)
+                e.Handled = true;
+            base.OnKeyPress(e);
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            if (ReadOnly && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back || e.KeyCode == Keys.F4))
+                e.Handled = e.SuppressKeyPress = true;
+            base.OnKeyDown(e);
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            if (LimitToList && base.DropDownStyle != ComboBoxStyle.DropDownList && SelectedIndex < 0 && !string.IsNullOrEmpty(Text))
+            {
+                int index = FindStringExact(Text);
+                if (index >= 0)
+                    SelectedIndex = index;
+                else
+                    Text = string.Empty;
+            }
+            base.OnValidating(e);
+        }
+
+        protected virtual void OnValueChanged(EventArgs e)
+        {
+            ValueChanged?.Invoke(this, e);
+        }
+
+        private void RaiseValueChangedIfChanged()
+        {
+            object value = Value;
+            if (Equals(value, lastValue))
+                return;
+            lastValue = value;
+            OnValueChanged(EventArgs.Empty);
+        }
+
+        /// <summary>Shows the items (sorted when asked) in the combo, keeping the selected value.</summary>
+        private void SyncItems()
+        {
+            object selected = Value;
+            syncing = true;
+            try
+            {
+                BeginUpdate();
+                base.Items.Clear();
+                List<ValueListItem> shown = new List<ValueListItem>(items);
+                if (sortStyle == ValueListSortStyle.Ascending)
+                    shown.Sort((a, b) => string.Compare(a.DisplayText, b.DisplayText, StringComparison.CurrentCulture));
+                else if (sortStyle == ValueListSortStyle.Descending)
+                    shown.Sort((a, b) => string.Compare(b.DisplayText, a.DisplayText, StringComparison.CurrentCulture));
+                base.Items.AddRange(shown.ToArray());
+                ValueListItem item = selected == null ? null : items.FindByDataValue(selected);
+                if (item != null)
+                    base.SelectedItem = item;
+            }
+            finally
+            {
+                EndUpdate();
+                syncing = false;
+            }
+            RaiseValueChangedIfChanged();
+        }
+
+        /// <summary>Makes one item per row of the data source.</summary>
+        private void Bind()
+        {
+            if (initializing)
+                return;
+            if (boundList != null)
+            {
+                boundList.ListChanged -= OnBoundListChanged;
+                boundList = null;
+            }
+            if (dataSource == null)
+                return;
+            IList list = ListBindingHelper.GetList(dataSource, dataMember) as IList;
+            if (list == null)
+            {
+                IEnumerable enumerable = ListBindingHelper.GetList(dataSource, dataMember) as IEnumerable;
+                list = new ArrayList();
+                if (enumerable != null)
+                    foreach (object row in enumerable)
+                        list.Add(row);
+            }
+            boundList = list as IBindingList;
+            if (boundList != null)
+                boundList.ListChanged += OnBoundListChanged;
+            PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(dataSource, dataMember, null);
+            PropertyDescriptor display = string.IsNullOrEmpty(displayMember) ? null : properties.Find(displayMember, true);
+            PropertyDescriptor value = string.IsNullOrEmpty(valueMember) ? null : properties.Find(valueMember, true);
+            List<ValueListItem> made = new List<ValueListItem>();
+            foreach (object row in list)
+            {
+                object dataValue = value == null ? row : value.GetValue(row);
+                object shownValue = display == null ? row : display.GetValue(row);
+                ValueListItem item = new ValueListItem(dataValue, shownValue == null ? string.Empty : shownValue.ToString());
+                item.ListObject = row;
+                made.Add(item);
+            }
+            items.Reset(made);
+        }
+
+        private void OnBoundListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.ItemChanged || e.PropertyDescriptor == null
+                || e.PropertyDescriptor.Name == displayMember || e.PropertyDescriptor.Name == valueMember)
+                Bind();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && boundList != null)
+            {
+                boundList.ListChanged -= OnBoundListChanged;
+                boundList = null;
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

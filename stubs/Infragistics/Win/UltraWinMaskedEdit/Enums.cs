@@ -1,0 +1,69 @@
+// Stand-in for the Infragistics control library, written from this program's calls.
+// Enum values are the ones this program uses.
+
+namespace Infragistics.Win.UltraWinMaskedEdit
+{
+    public enum EditAsType
+    {
+        Default,
+        AllowingNumerics,
+        AllowingPromptCharacters,
+        Character,
+        Currency,
+        Decimal,
+        DecimalNumber,
+        DefaultDataType,
+        Double,
+        Float,
+        Int32,
+        Integer,
+        Literal,
+        Number,
+        Numeric,
+        NumericSigned,
+        OverrideEditMask,
+        Percentage,
+        PositiveNumber,
+        SingleValue,
+        String,
+        Text,
+        UnsignedDouble,
+        UnsignedInteger,
+        UseSpecifiedMask
+    }
+
+    public enum MaskMode
+    {
+        IncludeBoth,
+        IncludeLiterals,
+        IncludeLiteralsWithPadding,
+        Raw
+    }
+
+    public enum AutoFillDate
+    {
+        None,
+        Always,
+        CurrentBias,
+        Month,
+        MonthAndYear,
+        OnFocusOrEditEnter,
+        OnLoseFocus,
+        OnValidating,
+        Today,
+        Year
+    }
+
+    public enum MaskSelectAllBehavior
+    {
+        AllTextSelected,
+        AlwaysOnFocus,
+        SelectEnteredCharacters
+    }
+
+    public enum AutoFillTime
+    {
+        CurrentTime,
+        Midnight
+    }
+}

@@ -1,0 +1,194 @@
+// Stand-in for the Infragistics control library, written from this program's calls.
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
+
+namespace Infragistics.Win.UltraWinMaskedEdit
+{
+    /// <summary>
+    /// A text editor that takes only what its InputMask allows; Value is the text read as the
+    /// EditAs type (a number for number masks and number types, else the text).
+    /// </summary>
+    public class UltraMaskedEdit : TextEditorControlBase
+    {
+        private string inputMask = string.Empty;
+        private MaskInfo mask = MaskInfo.Parse(string.Empty);
+        private EditAsType editAs;
+        private object lastValue;
+
+        public UltraMaskedEdit()
+        {
+        }
+
+        public string InputMask
+        {
+            get { return inputMask; }
+            set { inputMask = value ?? string.Empty; mask = MaskInfo.Parse(inputMask); }
+        }
+
+        public EditAsType EditAs
+        {
+            get { return editAs; }
+            set { editAs = value; }
+        }
+
+        public char PromptChar { get; set; } = '_';
+
+        public string FormatString { get; set; }
+
+        public MaskMode DataMode { get; set; }
+
+        public MaskMode DisplayMode { get; set; }
+
+        public MaskMode ClipMode { get; set; }
+
+        public MaskSelectAllBehavior SelectAllBehavior { get; set; }
+
+        public int NonAutoSizeHeight { get; set; }
+
+        public object MinValue { get; set; }
+
+        public object MaxValue { get; set; }
+
+        public bool AllowShiftingAcrossSections { get; set; }
+
+        public SpinButtonDisplayStyle SpinButtonDisplayStyle { get; set; }
+
+        public UIElementButtonStyle SpinButtonStyle { get; set; }
+
+        /// <summary>True when every position of the mask is filled.</summary>
+        public bool IsFullyInput
+        {
+            get { return mask.IsFullyInput(Text); }
+        }
+
+        private bool IsNumber
+        {
+            get
+            {
+                switch (editAs)
+                {
+                    case EditAsType.String:
+                    case EditAsType.Text:
+                    case EditAsType.Character:
+                    case EditAsType.Literal:
+                    case EditAsType.UseSpecifiedMask:
+                        return false;
+                    case EditAsType.Default:
+                    case EditAsType.DefaultDataType:
+                    case EditAsType.OverrideEditMask:
+                        return mask.IsNumeric;
+                    default:
+                        return true;
+                }
+            }
+        }
+
+        /// <summary>The number (int, double or decimal by EditAs), or the text; null when empty.</summary>
+        public override object Value
+        {
+            get
+            {
+                if (!IsNumber)
+                {
+                    string text = DataMode == MaskMode.Raw ? mask.Raw(Text) : Text;
+                    return text.Length == 0 ? null : text;
+                }
+                decimal? number = mask.ParseNumber(Text);
+                if (number == null)
+                    return null;
+                switch (editAs)
+                {
+                    case EditAsType.Integer:
+                    case EditAsType.Int32:
+                    case EditAsType.UnsignedInteger:
+                    case EditAsType.PositiveNumber:
+                        return number.Value >= int.MinValue && number.Value <= int.MaxValue ? (object)(int)decimal.Truncate(number.Value) : (long)decimal.Truncate(number.Value);
+                    case EditAsType.Double:
+                    case EditAsType.UnsignedDouble:
+                    case EditAsType.Float:
+                    case EditAsType.SingleValue:
+                        return (double)number.Value;
+                    case EditAsType.Default:
+                    case EditAsType.DefaultDataType:
+                    case EditAsType.OverrideEditMask:
+                        return mask.FractionDigits > 0 ? (object)number.Value : (int)decimal.Truncate(number.Value);
+                    default:
+                        return number.Value;
+                }
+            }
+            set
+            {
+                if (value == null || value is DBNull)
+                    Text = string.Empty;
+                else if (IsNumber && IsNumeric(value))
+                {
+                    decimal number = Convert.ToDecimal(value, CultureInfo.CurrentCulture);
+                    Text = !string.IsNullOrEmpty(FormatString) ? number.ToString(FormatString, CultureInfo.CurrentCulture)
+                        : mask.IsNumeric ? mask.FormatNumber(number) : number.ToString(CultureInfo.CurrentCulture);
+                }
+                else
+                    Text = Convert.ToString(value, CultureInfo.CurrentCulture);
+            }
+        }
+
+        /// <summary>The text with or without the mask's literals.</summary>
+        public string GetText(MaskMode maskMode)
+        {
+            return maskMode == MaskMode.Raw ? mask.Raw(Text) : Text;
+        }
+
+        public string GetText()
+        {
+            return GetText(DisplayMode);
+        }
+
+        internal override void OnTextEdited()
+        {
+            object value = Value;
+            if (Equals(value, lastValue))
+                return;
+            lastValue = value;
+            OnValueChanged(EventArgs.Empty);
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            base.OnKeyPress(e);
+            if (e.Handled || char.IsControl(e.KeyChar) || ReadOnly || inputMask.Length == 0)
+                return;
+            string text = SelectionLength > 0 ? Text.Remove(SelectionStart, SelectionLength) : Text;
+            string insert = mask.Accept(e.KeyChar, text, SelectionStart);
+            e.Handled = true;
+            if (insert == null)
+                return;
+            int caret = SelectionStart;
+            Text = text.Insert(Math.Min(caret, text.Length), insert);
+            SelectionStart = Math.Min(caret + insert.Length, Text.Length);
+        }
+
+        protected override void OnEnter(EventArgs e)
+        {
+            base.OnEnter(e);
+            if (SelectAllBehavior == MaskSelectAllBehavior.AlwaysOnFocus || SelectAllBehavior == MaskSelectAllBehavior.AllTextSelected)
+                BeginInvoke((MethodInvoker)SelectAll);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            if (IsNumber && mask.IsNumeric && Text.Length > 0)
+            {
+                object value = Value;
+                if (value != null)
+                    Value = value;
+            }
+            base.OnLeave(e);
+        }
+
+        private static bool IsNumeric(object value)
+        {
+            return value is int || value is long || value is short || value is decimal || value is double || value is float || value is byte || value is uint || value is ulong;
+        }
+    }
+}
