@@ -1,7 +1,0 @@
-// Stand-in for the Infragistics control library, written from this program's calls.
-namespace Infragistics.Win.UltraWinScrollBar
-{
-    internal static class NamespaceMarker
-    {
-    }
-}
