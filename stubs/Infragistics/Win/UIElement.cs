@@ -166,17 +166,12 @@ namespace Infragistics.Win
         }
     }
 
-    public class PropertyChangedEventArgs : EventArgs
-    {
-        public PropertyChangedEventArgs(string propertyName)
-        {
-            PropertyName = propertyName;
-        }
-
-        public string PropertyName { get; private set; }
-    }
-
-    public delegate void PropertyChangedEventHandler(object sender, PropertyChangedEventArgs e);
+    /// <summary>
+    /// The program names the event arguments of this delegate as Infragistics.Win.UltraWinEditors.PropertyChangedEventArgs
+    /// where it imports that namespace and as System.ComponentModel.PropertyChangedEventArgs elsewhere; the one type
+    /// derives from the other, so handlers written either way fit.
+    /// </summary>
+    public delegate void PropertyChangedEventHandler(object sender, UltraWinEditors.PropertyChangedEventArgs e);
 
     public class BeforeExitEditModeEventArgs : System.ComponentModel.CancelEventArgs
     {

@@ -79,11 +79,11 @@ namespace Infragistics.Win.Misc
             window.Show();
         }
 
-        void ISupportInitialize.BeginInit()
+        public void BeginInit()
         {
         }
 
-        void ISupportInitialize.EndInit()
+        public void EndInit()
         {
         }
 

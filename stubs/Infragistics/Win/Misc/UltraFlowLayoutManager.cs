@@ -73,12 +73,12 @@ namespace Infragistics.Win.Misc
             Arrange();
         }
 
-        void ISupportInitialize.BeginInit()
+        public void BeginInit()
         {
             initializing = true;
         }
 
-        void ISupportInitialize.EndInit()
+        public void EndInit()
         {
             initializing = false;
             Arrange();

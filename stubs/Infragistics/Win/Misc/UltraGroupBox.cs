@@ -59,11 +59,11 @@ namespace Infragistics.Win.Misc
         {
         }
 
-        void ISupportInitialize.BeginInit()
+        public void BeginInit()
         {
         }
 
-        void ISupportInitialize.EndInit()
+        public void EndInit()
         {
         }
     }

@@ -130,11 +130,11 @@ namespace Infragistics.Win.Misc
             return validation;
         }
 
-        void ISupportInitialize.BeginInit()
+        public void BeginInit()
         {
         }
 
-        void ISupportInitialize.EndInit()
+        public void EndInit()
         {
         }
 
@@ -396,6 +396,12 @@ namespace Infragistics.Win.Misc
         }
 
         public List<ValidationResult> Results { get { return results; } }
+
+        /// <summary>The results of the checks that failed.</summary>
+        public List<ValidationResult> Errors
+        {
+            get { return results.FindAll(r => !r.IsValid); }
+        }
     }
 
     public class ValidationResult

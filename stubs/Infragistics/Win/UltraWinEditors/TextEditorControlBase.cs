@@ -17,6 +17,7 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly EditorButtonsCollection buttonsRight = new EditorButtonsCollection();
         private readonly EditorButtonsCollection buttonsLeft = new EditorButtonsCollection();
         private readonly UIElement element;
+        private readonly EditorButtonsHost buttonsHost;
         private bool initializing;
         private string lastText = string.Empty;
 
@@ -24,6 +25,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             appearance = new AppearanceHolder(this);
             element = new UIElement(null, this, Rectangle.Empty, this);
+            buttonsHost = new EditorButtonsHost(this, button => OnEditorButtonClick(new EditorButtonEventArgs(button)));
             buttonsRight.Changed += (s, e) => LayoutButtons();
             buttonsLeft.Changed += (s, e) => LayoutButtons();
         }
@@ -100,12 +102,12 @@ namespace Infragistics.Win.UltraWinEditors
 
         public EditorButtonsCollection ButtonsLeft { get { return buttonsLeft; } }
 
-        void ISupportInitialize.BeginInit()
+        public void BeginInit()
         {
             initializing = true;
         }
 
-        void ISupportInitialize.EndInit()
+        public void EndInit()
         {
             initializing = false;
             LayoutButtons();
@@ -119,7 +121,7 @@ namespace Infragistics.Win.UltraWinEditors
         protected virtual void OnValueChanged(EventArgs e)
         {
             ValueChanged?.Invoke(this, e);
-            PropertyChanged?.Invoke(this, new Infragistics.Win.PropertyChangedEventArgs("Value"));
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Value"));
         }
 
         protected override void OnTextChanged(EventArgs e)
@@ -169,72 +171,10 @@ namespace Infragistics.Win.UltraWinEditors
             AfterExitEditMode?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>Shows the editor buttons as child buttons docked at the edges.</summary>
         private void LayoutButtons()
         {
-            if (initializing)
-                return;
-            SuspendLayout();
-            try
-            {
-                for (int i = Controls.Count - 1; i >= 0; i--)
-                    if (Controls[i].Tag is EditorButtonBase)
-                    {
-                        Control old = Controls[i];
-                        Controls.RemoveAt(i);
-                        old.Dispose();
-                    }
-                foreach (EditorButtonBase button in buttonsRight)
-                    AddButton(button, DockStyle.Right);
-                foreach (EditorButtonBase button in buttonsLeft)
-                    AddButton(button, DockStyle.Left);
-            }
-            finally
-            {
-                ResumeLayout();
-            }
-        }
-
-        private void AddButton(EditorButtonBase button, DockStyle dock)
-        {
-            EditorButton editorButton = button as EditorButton;
-            if (editorButton != null && !editorButton.Visible)
-                return;
-            Button shown = new Button
-            {
-                Tag = button,
-                Dock = dock,
-                Enabled = button.Enabled && Enabled,
-                Cursor = Cursors.Default,
-                TabStop = false,
-                FlatStyle = FlatStyle.Flat,
-                Width = editorButton != null && editorButton.Width > 0 ? editorButton.Width : 20
-            };
-            shown.FlatAppearance.BorderSize = 0;
-            if (editorButton != null)
-            {
-                shown.Text = editorButton.Text ?? string.Empty;
-                Image image = editorButton.Appearance.GetImage(null);
-                if (image != null)
-                {
-                    shown.Image = image;
-                    if (editorButton.Width <= 0 && string.IsNullOrEmpty(shown.Text))
-                        shown.Width = Math.Max(20, image.Width + 6);
-                }
-            }
-            shown.Click += (s, e) => OnEditorButtonClick(new EditorButtonEventArgs(button));
-            Controls.Add(shown);
-        }
-
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            base.OnEnabledChanged(e);
-            foreach (Control child in Controls)
-            {
-                EditorButtonBase button = child.Tag as EditorButtonBase;
-                if (button != null)
-                    child.Enabled = button.Enabled && Enabled;
-            }
+            if (!initializing)
+                buttonsHost.Show(buttonsRight, buttonsLeft);
         }
     }
 }

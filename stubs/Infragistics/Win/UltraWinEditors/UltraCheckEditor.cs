@@ -45,11 +45,11 @@ namespace Infragistics.Win.UltraWinEditors
             AfterCheckStateChanged?.Invoke(this, EventArgs.Empty);
         }
 
-        void ISupportInitialize.BeginInit()
+        public void BeginInit()
         {
         }
 
-        void ISupportInitialize.EndInit()
+        public void EndInit()
         {
         }
     }

@@ -17,6 +17,7 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly AppearanceHolder appearance;
         private readonly AppearancesCollection appearances = new AppearancesCollection();
         private readonly EditorButtonsCollection buttonsRight = new EditorButtonsCollection();
+        private readonly EditorButtonsHost buttonsHost;
         private AppearanceBase nullTextAppearance;
         private object dataSource;
         private string dataMember = string.Empty;
@@ -34,7 +35,12 @@ namespace Infragistics.Win.UltraWinEditors
         {
             appearance = new AppearanceHolder(this);
             items.Changed += (s, e) => SyncItems();
+            buttonsHost = new EditorButtonsHost(this, button => OnEditorButtonClick(new EditorButtonEventArgs(button)));
+            buttonsHost.RightInset = SystemInformation.VerticalScrollBarWidth + 2;
+            buttonsRight.Changed += (s, e) => ShowButtons();
         }
+
+        public event EditorButtonEventHandler EditorButtonClick;
 
         public event EventHandler ValueChanged;
 
@@ -179,16 +185,36 @@ namespace Infragistics.Win.UltraWinEditors
             Value = valueOnEnter;
         }
 
-        void ISupportInitialize.BeginInit()
+        public void BeginInit()
         {
             initializing = true;
         }
 
-        void ISupportInitialize.EndInit()
+        public void EndInit()
         {
             initializing = false;
-            Bind();
+            OnEndInit();
         }
+
+        /// <summary>Called when designer initialisation ends: binds the data source and shows the buttons.</summary>
+        protected virtual void OnEndInit()
+        {
+            Bind();
+            ShowButtons();
+        }
+
+        protected virtual void OnEditorButtonClick(EditorButtonEventArgs e)
+        {
+            EditorButtonClick?.Invoke(this, e);
+        }
+
+        private void ShowButtons()
+        {
+            if (!initializing)
+                buttonsHost.Show(buttonsRight, emptyButtons);
+        }
+
+        private readonly EditorButtonsCollection emptyButtons = new EditorButtonsCollection();
 
         protected override void OnEnter(EventArgs e)
         {

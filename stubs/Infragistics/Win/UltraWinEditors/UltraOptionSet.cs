@@ -107,12 +107,12 @@ namespace Infragistics.Win.UltraWinEditors
             set { itemOrigin = value; LayoutButtons(); }
         }
 
-        void ISupportInitialize.BeginInit()
+        public void BeginInit()
         {
             initializing = true;
         }
 
-        void ISupportInitialize.EndInit()
+        public void EndInit()
         {
             initializing = false;
             BuildButtons();

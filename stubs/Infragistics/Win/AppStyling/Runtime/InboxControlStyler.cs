@@ -6,11 +6,11 @@ namespace Infragistics.Win.AppStyling.Runtime
     /// <summary>Applies the loaded style to standard WinForms controls; with no style drawing here, it only takes part in initialisation.</summary>
     public class InboxControlStyler : Component, ISupportInitialize
     {
-        void ISupportInitialize.BeginInit()
+        public void BeginInit()
         {
         }
 
-        void ISupportInitialize.EndInit()
+        public void EndInit()
         {
         }
     }
