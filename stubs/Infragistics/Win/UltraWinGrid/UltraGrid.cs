@@ -1,0 +1,947 @@
+// Stand-in for the Infragistics control library, written from this program's calls:
+// the grid control. Its object model (bands, columns, rows, cells) is the truth; a WinForms
+// DataGridView in virtual mode shows it and passes the user's clicks, edits, sorting and selection
+// back as the grid's events.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class UltraGrid : UltraGridBase
+    {
+        private readonly GridView _view;
+        private List<UltraGridColumn> _viewColumns = new List<UltraGridColumn>();
+        private List<UltraGridRow> _viewRows = new List<UltraGridRow>();
+        private int _syncing;
+        private bool _layoutDirty = true;
+        private TextBox _editingTextBox;
+
+        public UltraGrid()
+        {
+            _view = new GridView(this);
+            _view.Dock = DockStyle.Fill;
+            Controls.Add(_view);
+        }
+
+        public event EventHandler AfterRowActivate;
+        public event CancelEventHandler BeforeRowDeactivate;
+        public event RowEventHandler BeforeRowActivate;
+        public event EventHandler AfterCellActivate;
+        public event DoubleClickRowEventHandler DoubleClickRow;
+        public event DoubleClickCellEventHandler DoubleClickCell;
+        public event ClickCellEventHandler ClickCell;
+        public event CellEventHandler ClickCellButton;
+        public event CellEventHandler CellChange;
+        public event CellEventHandler AfterCellUpdate;
+        public event CancelableCellEventHandler BeforeCellListDropDown;
+        public event AfterSelectChangeEventHandler AfterSelectChange;
+        public event BeforeSortChangeEventHandler BeforeSortChange;
+        public event BandEventHandler AfterSortChange;
+        public event BeforeRowFilterChangedEventHandler BeforeRowFilterChanged;
+        public event AfterRowFilterChangedEventHandler AfterRowFilterChanged;
+        public event BeforeRowsDeletedEventHandler BeforeRowsDeleted;
+        public event EventHandler AfterRowsDeleted;
+        public event RowEventHandler AfterRowInsert;
+        public event RowEventHandler AfterRowUpdate;
+        public event CancelEventHandler BeforeEnterEditMode;
+        public event BeforeExitEditModeEventHandler BeforeExitEditMode;
+        public event EventHandler AfterExitEditMode;
+        public event CancelEventHandler SelectionDrag;
+        public event BeforeRowEditTemplateDisplayedEventHandler BeforeRowEditTemplateDisplayed;
+        public event BeforeRowEditTemplateClosedEventHandler BeforeRowEditTemplateClosed;
+        public event AfterRowEditTemplateClosedEventHandler AfterRowEditTemplateClosed;
+
+        /// <summary>The column region showing the grid's visible column headers.</summary>
+        public ColScrollRegion ActiveColScrollRegion
+        {
+            get
+            {
+                ColScrollRegion region = new ColScrollRegion(Width);
+                region.VisibleHeaders.AddRange(DisplayLayout.Bands[0].Columns.VisibleInOrder().Select(c => c.Header));
+                return region;
+            }
+        }
+
+        public override bool AllowDrop
+        {
+            get { return base.AllowDrop; }
+            set
+            {
+                base.AllowDrop = value;
+                _view.AllowDrop = value;
+            }
+        }
+
+        public override ContextMenuStrip ContextMenuStrip
+        {
+            get { return base.ContextMenuStrip; }
+            set
+            {
+                base.ContextMenuStrip = value;
+                _view.ContextMenuStrip = value;
+            }
+        }
+
+        /// <summary>Runs a keyboard-like action on the grid.</summary>
+        public bool PerformAction(UltraGridAction action)
+        {
+            return PerformAction(action, false, false);
+        }
+
+        public bool PerformAction(UltraGridAction action, bool shift, bool control)
+        {
+            switch (action)
+            {
+                case UltraGridAction.EnterEditMode:
+                    SyncCurrentCell();
+                    return _view.CurrentCell != null && _view.BeginEdit(true);
+                case UltraGridAction.ExitEditMode:
+                    return _view.EndEdit();
+                case UltraGridAction.NextRow:
+                    return MoveActiveRow(1);
+                case UltraGridAction.NextRowPage:
+                    return MoveActiveRow(Math.Max(1, _view.DisplayedRowCount(false)));
+            }
+            return false;
+        }
+
+        private bool MoveActiveRow(int step)
+        {
+            if (_viewRows.Count == 0)
+            {
+                return false;
+            }
+            int index = ActiveRow != null ? _viewRows.IndexOf(ActiveRow) : -1;
+            int target = Math.Min(_viewRows.Count - 1, index + step);
+            if (target == index)
+            {
+                return false;
+            }
+            ActiveRow = _viewRows[Math.Max(0, target)];
+            return true;
+        }
+
+        /// <summary>Ends any edit in progress and writes it to the bound item.</summary>
+        public void UpdateData()
+        {
+            _view.EndEdit();
+            foreach (UltraGridRow row in Rows.List.Where(r => r.DataChanged).ToArray())
+            {
+                row.Update();
+            }
+        }
+
+        /// <summary>Lets the user show or hide columns in a small dialog.</summary>
+        public void ShowColumnChooser(string caption)
+        {
+            UltraGridBand band = DisplayLayout.Bands[0];
+            using (Form form = new Form())
+            using (CheckedListBox list = new CheckedListBox())
+            using (Button ok = new Button())
+            {
+                form.Text = caption;
+                form.StartPosition = FormStartPosition.CenterParent;
+                form.Size = new Size(260, 360);
+                form.FormBorderStyle = FormBorderStyle.SizableToolWindow;
+                list.Dock = DockStyle.Fill;
+                list.CheckOnClick = true;
+                ok.Text = "OK";
+                ok.Dock = DockStyle.Bottom;
+                ok.DialogResult = DialogResult.OK;
+                form.AcceptButton = ok;
+                form.Controls.Add(list);
+                form.Controls.Add(ok);
+                List<UltraGridColumn> columns = band.Columns.Where(c => c.ExcludeFromColumnChooser != ExcludeFromColumnChooser.True)
+                    .OrderBy(c => c.Header.VisiblePosition).ToList();
+                foreach (UltraGridColumn column in columns)
+                {
+                    list.Items.Add(column.Header.Caption, !column.Hidden);
+                }
+                if (form.ShowDialog(FindForm()) == DialogResult.OK)
+                {
+                    for (int i = 0; i < columns.Count; i++)
+                    {
+                        columns[i].Hidden = !list.GetItemChecked(i);
+                    }
+                }
+            }
+        }
+
+        internal override void OnBeforeRowDeactivate(CancelEventArgs e)
+        {
+            BeforeRowDeactivate?.Invoke(this, e);
+        }
+
+        internal override void OnBeforeRowActivate(CancelableRowEventArgs e)
+        {
+            BeforeRowActivate?.Invoke(this, new RowEventArgs(e.Row));
+        }
+
+        internal override void OnAfterRowActivate(EventArgs e)
+        {
+            AfterRowActivate?.Invoke(this, e);
+        }
+
+        internal override void OnAfterCellActivate(EventArgs e)
+        {
+            AfterCellActivate?.Invoke(this, e);
+        }
+
+        internal override void RaiseAfterCellUpdate(UltraGridCell cell)
+        {
+            AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
+            base.RaiseAfterCellUpdate(cell);
+        }
+
+        internal override void RaiseAfterRowUpdate(UltraGridRow row)
+        {
+            AfterRowUpdate?.Invoke(this, new RowEventArgs(row));
+        }
+
+        internal override void OnAfterRowInsert(RowEventArgs e)
+        {
+            AfterRowInsert?.Invoke(this, e);
+        }
+
+        internal override void OnBeforeRowsDeleted(BeforeRowsDeletedEventArgs e)
+        {
+            BeforeRowsDeleted?.Invoke(this, e);
+        }
+
+        internal override void OnAfterRowsDeleted(EventArgs e)
+        {
+            AfterRowsDeleted?.Invoke(this, e);
+        }
+
+        internal override void OnSelectionChanged()
+        {
+            SyncSelectionToView();
+            AfterSelectChange?.Invoke(this, new AfterSelectChangeEventArgs(typeof(UltraGridRow)));
+        }
+
+        internal override void OnActiveRowChanged()
+        {
+            SyncCurrentCell();
+        }
+
+        internal override void OnLayoutChanged()
+        {
+            _layoutDirty = true;
+            RefreshView();
+        }
+
+        internal override void OnRowsChanged()
+        {
+            RefreshView();
+        }
+
+        internal override bool IsCellInEditMode(UltraGridCell cell)
+        {
+            return _view.IsCurrentCellInEditMode && CellAt(_view.CurrentCell) == cell;
+        }
+
+        internal TextBox EditingTextBoxOf(UltraGridCell cell)
+        {
+            return IsCellInEditMode(cell) ? _editingTextBox : null;
+        }
+
+        internal bool ExitCellEdit(UltraGridCell cell, bool applyChanges)
+        {
+            if (!IsCellInEditMode(cell))
+            {
+                return true;
+            }
+            return applyChanges ? _view.EndEdit() : _view.CancelEdit() && _view.EndEdit();
+        }
+
+        internal override UIElement GetMainElement()
+        {
+            return new GridMainElement(this);
+        }
+
+        /// <summary>The grid's main element; a hit test gives the element of the cell under the point, whose parent is its row's.</summary>
+        private sealed class GridMainElement : UIElement
+        {
+            private readonly UltraGrid _grid;
+
+            public GridMainElement(UltraGrid grid) : base(null, grid, grid.ClientRectangle, grid)
+            {
+                _grid = grid;
+            }
+
+            public override UIElement ElementFromPoint(Point point)
+            {
+                if (!Rect.Contains(point))
+                {
+                    return null;
+                }
+                DataGridView.HitTestInfo hit = _grid._view.HitTest(point.X, point.Y);
+                UltraGridRow row = _grid.RowAt(hit.RowIndex);
+                if (row == null)
+                {
+                    return this;
+                }
+                UIElement rowElement = new UIElement(this, row, _grid._view.GetRowDisplayRectangle(hit.RowIndex, false), null);
+                UltraGridCell cell = _grid.CellAt(hit.RowIndex, hit.ColumnIndex);
+                return cell == null
+                    ? rowElement
+                    : new UIElement(rowElement, cell, _grid._view.GetCellDisplayRectangle(hit.ColumnIndex, hit.RowIndex, false), null);
+            }
+        }
+
+        /// <summary>The model cell shown in a view cell.</summary>
+        internal UltraGridCell CellAt(DataGridViewCell viewCell)
+        {
+            if (viewCell == null)
+            {
+                return null;
+            }
+            return CellAt(viewCell.RowIndex, viewCell.ColumnIndex);
+        }
+
+        internal UltraGridCell CellAt(int rowIndex, int columnIndex)
+        {
+            if (rowIndex < 0 || rowIndex >= _viewRows.Count || columnIndex < 0 || columnIndex >= _viewColumns.Count)
+            {
+                return null;
+            }
+            return _viewRows[rowIndex].Cells[_viewColumns[columnIndex]];
+        }
+
+        internal UltraGridRow RowAt(int rowIndex)
+        {
+            return rowIndex >= 0 && rowIndex < _viewRows.Count ? _viewRows[rowIndex] : null;
+        }
+
+        private void RefreshView()
+        {
+            if (IsInitializing || IsDisposed)
+            {
+                return;
+            }
+            _syncing++;
+            try
+            {
+                UltraGridBand band = DisplayLayout.Bands[0];
+                if (_layoutDirty)
+                {
+                    _layoutDirty = false;
+                    RebuildColumns(band);
+                }
+                _viewRows = Rows.List.Where(r => !r.IsFilteredOut && !r.Hidden).ToList();
+                if (_view.IsCurrentCellInEditMode)
+                {
+                    _view.CancelEdit();
+                }
+                _view.RowCount = 0;
+                _view.RowCount = _viewRows.Count;
+                _view.ColumnHeadersVisible = band.ColHeadersVisible;
+                _view.RowHeadersVisible = DisplayLayout.Override.RowSelectors == DefaultableBoolean.True;
+                SelectType selectType = band.Override.SelectTypeRowIfSet ?? DisplayLayout.Override.SelectTypeRow;
+                _view.MultiSelect = selectType == SelectType.Extended || selectType == SelectType.ExtendedAutoDrag;
+                SyncSelectionToView();
+                SyncCurrentCell();
+                _view.Invalidate();
+            }
+            finally
+            {
+                _syncing--;
+            }
+        }
+
+        private void RebuildColumns(UltraGridBand band)
+        {
+            _view.Columns.Clear();
+            _viewColumns = band.Columns.VisibleInOrder();
+            foreach (UltraGridColumn column in _viewColumns)
+            {
+                DataGridViewColumn viewColumn;
+                Type type = System.Nullable.GetUnderlyingType(column.DataType) ?? column.DataType;
+                if (column.Style == ColumnStyle.Button)
+                {
+                    viewColumn = new DataGridViewButtonColumn();
+                }
+                else if (type == typeof(bool) || column.Style == ColumnStyle.CheckBox)
+                {
+                    viewColumn = new DataGridViewCheckBoxColumn { ThreeState = type != column.DataType };
+                }
+                else
+                {
+                    viewColumn = new DataGridViewTextBoxColumn();
+                }
+                viewColumn.Name = column.Key;
+                viewColumn.HeaderText = column.Header.Caption;
+                viewColumn.ToolTipText = column.Header.ToolTipText ?? string.Empty;
+                viewColumn.MinimumWidth = Math.Max(2, column.MinWidth);
+                viewColumn.Width = Math.Max(viewColumn.MinimumWidth, column.MaxWidth > 0 ? Math.Min(column.Width, column.MaxWidth) : column.Width);
+                viewColumn.SortMode = DataGridViewColumnSortMode.Programmatic;
+                viewColumn.ReadOnly = !IsEditable(column);
+                viewColumn.DefaultCellStyle.Alignment = ToAlignment(column.CellAppearance.TextHAlign, column.DataType);
+                if (column.SortIndicator == SortIndicator.Ascending && band.SortedColumns.Contains(column))
+                {
+                    viewColumn.HeaderCell.SortGlyphDirection = SortOrder.Ascending;
+                }
+                else if (column.SortIndicator == SortIndicator.Descending && band.SortedColumns.Contains(column))
+                {
+                    viewColumn.HeaderCell.SortGlyphDirection = SortOrder.Descending;
+                }
+                _view.Columns.Add(viewColumn);
+            }
+            _view.AutoSizeColumnsMode = DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns
+                ? DataGridViewAutoSizeColumnsMode.Fill
+                : DataGridViewAutoSizeColumnsMode.None;
+        }
+
+        private static DataGridViewContentAlignment ToAlignment(HAlign align, Type type)
+        {
+            switch (align)
+            {
+                case HAlign.Right:
+                    return DataGridViewContentAlignment.MiddleRight;
+                case HAlign.Center:
+                    return DataGridViewContentAlignment.MiddleCenter;
+                case HAlign.Left:
+                    return DataGridViewContentAlignment.MiddleLeft;
+            }
+            return DataGridViewContentAlignment.MiddleLeft;
+        }
+
+        /// <summary>A column is edited in place unless the layout, the band or the column forbids it.</summary>
+        private bool IsEditable(UltraGridColumn column)
+        {
+            UltraGridBand band = column.Band;
+            if (DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False || (band != null && band.Override.AllowUpdate == DefaultableBoolean.False))
+            {
+                return false;
+            }
+            if (column.CellActivation != Activation.AllowEdit)
+            {
+                return false;
+            }
+            CellClickAction action = column.CellClickAction;
+            if (action == CellClickAction.RowSelect || action == CellClickAction.CellSelect)
+            {
+                return false;
+            }
+            return column.PropertyDescriptor == null || !column.PropertyDescriptor.IsReadOnly;
+        }
+
+        private void SyncSelectionToView()
+        {
+            _syncing++;
+            try
+            {
+                foreach (DataGridViewRow viewRow in _view.SelectedRows.Cast<DataGridViewRow>().ToArray())
+                {
+                    UltraGridRow row = RowAt(viewRow.Index);
+                    if (row == null || !row.Selected)
+                    {
+                        viewRow.Selected = false;
+                    }
+                }
+                foreach (UltraGridRow row in Selected.Rows)
+                {
+                    int index = _viewRows.IndexOf(row);
+                    if (index >= 0 && index < _view.RowCount)
+                    {
+                        _view.Rows[index].Selected = true;
+                    }
+                }
+            }
+            finally
+            {
+                _syncing--;
+            }
+        }
+
+        private void SyncCurrentCell()
+        {
+            _syncing++;
+            try
+            {
+                UltraGridRow row = ActiveRow;
+                int rowIndex = row != null ? _viewRows.IndexOf(row) : -1;
+                if (rowIndex < 0 || _view.ColumnCount == 0 || rowIndex >= _view.RowCount)
+                {
+                    if (_view.CurrentCell != null && row == null)
+                    {
+                        _view.CurrentCell = null;
+                    }
+                    return;
+                }
+                int columnIndex = ActiveCell != null ? _viewColumns.IndexOf(ActiveCell.Column) : -1;
+                if (columnIndex < 0)
+                {
+                    columnIndex = _view.CurrentCell != null ? _view.CurrentCell.ColumnIndex : 0;
+                }
+                DataGridViewCell target = _view.Rows[rowIndex].Cells[Math.Max(0, Math.Min(columnIndex, _view.ColumnCount - 1))];
+                if (_view.CurrentCell != target)
+                {
+                    _view.CurrentCell = target;
+                }
+            }
+            catch (InvalidOperationException)
+            {
+                // The view refuses to move its current cell while it commits an edit; it follows on the next refresh.
+            }
+            finally
+            {
+                _syncing--;
+            }
+        }
+
+        private void SortByHeader(UltraGridColumn column)
+        {
+            UltraGridBand band = column.Band;
+            HeaderClickAction action = band.Override.HeaderClickActionIfSet ?? DisplayLayout.Override.HeaderClickAction;
+            if (action != HeaderClickAction.SortMulti && action != HeaderClickAction.SortSingle)
+            {
+                return;
+            }
+            List<UltraGridColumn> current = band.SortedColumns.ToList();
+            Dictionary<UltraGridColumn, SortIndicator> directions = current.ToDictionary(c => c, c => c.SortIndicator);
+            bool multi = action == HeaderClickAction.SortMulti && (ModifierKeys & Keys.Control) == Keys.Control;
+            List<UltraGridColumn> next = multi ? new List<UltraGridColumn>(current) : new List<UltraGridColumn>();
+            SortIndicator direction = current.Contains(column) && column.SortIndicator == SortIndicator.Ascending
+                ? SortIndicator.Descending
+                : SortIndicator.Ascending;
+            if (!next.Contains(column))
+            {
+                next.Add(column);
+            }
+            SortedColumnsCollection proposed = new SortedColumnsCollection(band);
+            column.SortIndicator = direction;
+            proposed.SetFrom(next);
+            BeforeSortChangeEventArgs e = new BeforeSortChangeEventArgs(band, proposed);
+            BeforeSortChange?.Invoke(this, e);
+            if (e.Cancel)
+            {
+                foreach (KeyValuePair<UltraGridColumn, SortIndicator> pair in directions)
+                {
+                    pair.Key.SortIndicator = pair.Value;
+                }
+                if (!directions.ContainsKey(column))
+                {
+                    column.SortIndicator = SortIndicator.Disabled;
+                }
+                return;
+            }
+            foreach (UltraGridColumn old in current.Where(c => !proposed.Contains(c)))
+            {
+                old.SortIndicator = SortIndicator.Disabled;
+            }
+            band.SortedColumns.SetFrom(proposed);
+            _layoutDirty = true;
+            ApplySortAndFilter();
+            AfterSortChange?.Invoke(this, new BandEventArgs(band));
+        }
+
+        private void RaiseCellChange(UltraGridCell cell)
+        {
+            if (cell != null)
+            {
+                CellChange?.Invoke(this, new CellEventArgs(cell));
+            }
+        }
+
+        /// <summary>Shows the band's row edit template for a row in a dialog.</summary>
+        private void ShowRowEditTemplate(UltraGridRow row)
+        {
+            UltraGridRowEditTemplate template = row.Band.RowEditTemplate;
+            BeforeRowEditTemplateDisplayedEventArgs before = new BeforeRowEditTemplateDisplayedEventArgs(template);
+            BeforeRowEditTemplateDisplayed?.Invoke(this, before);
+            if (before.Cancel)
+            {
+                return;
+            }
+            template.ShowFor(this, row);
+        }
+
+        internal bool RaiseBeforeRowEditTemplateClosed(UltraGridRowEditTemplate template, bool forceClosing)
+        {
+            BeforeRowEditTemplateClosedEventArgs e = new BeforeRowEditTemplateClosedEventArgs(template, forceClosing);
+            BeforeRowEditTemplateClosed?.Invoke(this, e);
+            return !e.Cancel || forceClosing;
+        }
+
+        internal void RaiseAfterRowEditTemplateClosed(UltraGridRowEditTemplate template)
+        {
+            AfterRowEditTemplateClosed?.Invoke(this, new AfterRowEditTemplateClosedEventArgs(template));
+        }
+
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            _layoutDirty = true;
+            RefreshView();
+        }
+
+        /// <summary>The DataGridView that shows the grid's rows; it reads and writes cells through the grid's model.</summary>
+        private sealed class GridView : DataGridView
+        {
+            private readonly UltraGrid _grid;
+
+            public GridView(UltraGrid grid)
+            {
+                _grid = grid;
+                VirtualMode = true;
+                AllowUserToAddRows = false;
+                AllowUserToDeleteRows = false;
+                AllowUserToResizeRows = false;
+                AutoGenerateColumns = false;
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+                EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
+                RowHeadersVisible = false;
+                BackgroundColor = SystemColors.Window;
+                BorderStyle = System.Windows.Forms.BorderStyle.None;
+                StandardTab = true;
+                ShowCellToolTips = true;
+            }
+
+            protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
+            {
+                base.OnCellValueNeeded(e);
+                UltraGridCell cell = _grid.CellAt(e.RowIndex, e.ColumnIndex);
+                if (cell == null)
+                {
+                    return;
+                }
+                if (Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)
+                {
+                    object value = cell.Value;
+                    e.Value = value == null || value == DBNull.Value ? (object)null : Convert.ToBoolean(value);
+                }
+                else if (Columns[e.ColumnIndex] is DataGridViewButtonColumn)
+                {
+                    e.Value = cell.Text;
+                }
+                else
+                {
+                    e.Value = cell.Text;
+                }
+            }
+
+            protected override void OnCellValuePushed(DataGridViewCellValueEventArgs e)
+            {
+                base.OnCellValuePushed(e);
+                UltraGridCell cell = _grid.CellAt(e.RowIndex, e.ColumnIndex);
+                if (cell == null)
+                {
+                    return;
+                }
+                try
+                {
+                    cell.Value = e.Value;
+                }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException)
+                {
+                    // A text that does not convert to the column's type leaves the value as it was.
+                }
+            }
+
+            protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+            {
+                base.OnCellFormatting(e);
+                UltraGridCell cell = _grid.CellAt(e.RowIndex, e.ColumnIndex);
+                if (cell == null)
+                {
+                    return;
+                }
+                Color back = FirstColor(cell.Appearance.BackColor, cell.Row.Appearance.BackColor, cell.Row.CellAppearance.BackColor,
+                    cell.Column.CellAppearance.BackColor);
+                Color fore = FirstColor(cell.Appearance.ForeColor, cell.Row.Appearance.ForeColor, cell.Row.CellAppearance.ForeColor,
+                    cell.Column.CellAppearance.ForeColor);
+                if (!back.IsEmpty)
+                {
+                    e.CellStyle.BackColor = back;
+                }
+                if (!fore.IsEmpty)
+                {
+                    e.CellStyle.ForeColor = fore;
+                }
+                if (cell.Appearance.TextHAlign != HAlign.Default)
+                {
+                    e.CellStyle.Alignment = ToAlignment(cell.Appearance.TextHAlign, cell.Column.DataType);
+                }
+                if (!string.IsNullOrEmpty(cell.ToolTipText))
+                {
+                    Rows[e.RowIndex].Cells[e.ColumnIndex].ToolTipText = cell.ToolTipText;
+                }
+            }
+
+            private static Color FirstColor(params Color[] colors)
+            {
+                return colors.FirstOrDefault(c => !c.IsEmpty);
+            }
+
+            protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+            {
+                base.OnCellBeginEdit(e);
+                UltraGridCell cell = _grid.CellAt(e.RowIndex, e.ColumnIndex);
+                if (cell == null || cell.Activation != Activation.AllowEdit || cell.Row.Activation == Activation.NoEdit
+                    || cell.Row.Activation == Activation.Disabled)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+                CancelEventArgs before = new CancelEventArgs();
+                _grid.BeforeEnterEditMode?.Invoke(_grid, before);
+                e.Cancel = before.Cancel;
+            }
+
+            protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+            {
+                base.OnEditingControlShowing(e);
+                if (_grid._editingTextBox != null)
+                {
+                    _grid._editingTextBox.TextChanged -= EditingTextBox_TextChanged;
+                }
+                _grid._editingTextBox = e.Control as TextBox;
+                if (_grid._editingTextBox != null)
+                {
+                    _grid._editingTextBox.TextChanged += EditingTextBox_TextChanged;
+                }
+            }
+
+            private void EditingTextBox_TextChanged(object sender, EventArgs e)
+            {
+                if (IsCurrentCellInEditMode)
+                {
+                    _grid.RaiseCellChange(_grid.CellAt(CurrentCell));
+                }
+            }
+
+            protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
+            {
+                base.OnCurrentCellDirtyStateChanged(e);
+                if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell)
+                {
+                    CommitEdit(DataGridViewDataErrorContexts.Commit);
+                    _grid.RaiseCellChange(_grid.CellAt(CurrentCell));
+                }
+            }
+
+            protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
+            {
+                base.OnCellValidating(e);
+                if (IsCurrentCellInEditMode)
+                {
+                    BeforeExitEditModeEventArgs before = new BeforeExitEditModeEventArgs(false, false);
+                    _grid.BeforeExitEditMode?.Invoke(_grid, before);
+                    e.Cancel = before.Cancel;
+                }
+            }
+
+            protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+            {
+                base.OnCellEndEdit(e);
+                if (_grid._editingTextBox != null)
+                {
+                    _grid._editingTextBox.TextChanged -= EditingTextBox_TextChanged;
+                    _grid._editingTextBox = null;
+                }
+                _grid.AfterExitEditMode?.Invoke(_grid, EventArgs.Empty);
+            }
+
+            protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
+            {
+                e.ThrowException = false;
+            }
+
+            protected override void OnCurrentCellChanged(EventArgs e)
+            {
+                base.OnCurrentCellChanged(e);
+                if (_grid._syncing > 0 || CurrentCell == null)
+                {
+                    return;
+                }
+                UltraGridCell cell = _grid.CellAt(CurrentCell);
+                if (cell != null)
+                {
+                    _grid._syncing++;
+                    try
+                    {
+                        _grid.ActiveCell = cell;
+                    }
+                    finally
+                    {
+                        _grid._syncing--;
+                    }
+                }
+            }
+
+            protected override void OnSelectionChanged(EventArgs e)
+            {
+                base.OnSelectionChanged(e);
+                if (_grid._syncing > 0)
+                {
+                    return;
+                }
+                List<UltraGridRow> rows = SelectedRows.Cast<DataGridViewRow>().OrderBy(r => r.Index).Select(r => _grid.RowAt(r.Index))
+                    .Where(r => r != null).ToList();
+                _grid.Selected.Rows.SetFromView(rows);
+                _grid.AfterSelectChange?.Invoke(_grid, new AfterSelectChangeEventArgs(typeof(UltraGridRow)));
+            }
+
+            protected override void OnCellClick(DataGridViewCellEventArgs e)
+            {
+                base.OnCellClick(e);
+                UltraGridCell cell = _grid.CellAt(e.RowIndex, e.ColumnIndex);
+                if (cell == null)
+                {
+                    return;
+                }
+                _grid.ClickCell?.Invoke(_grid, new ClickCellEventArgs(cell));
+                if (Columns[e.ColumnIndex] is DataGridViewButtonColumn)
+                {
+                    _grid.ClickCellButton?.Invoke(_grid, new CellEventArgs(cell));
+                }
+                else if (!Columns[e.ColumnIndex].ReadOnly && (cell.Column.CellClickAction == CellClickAction.Edit
+                    || cell.Column.CellClickAction == CellClickAction.EditAndSelectText))
+                {
+                    BeginEdit(cell.Column.CellClickAction == CellClickAction.EditAndSelectText);
+                }
+            }
+
+            protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
+            {
+                base.OnCellDoubleClick(e);
+                UltraGridCell cell = _grid.CellAt(e.RowIndex, e.ColumnIndex);
+                if (cell == null)
+                {
+                    return;
+                }
+                _grid.DoubleClickCell?.Invoke(_grid, new DoubleClickCellEventArgs(cell));
+                _grid.DoubleClickRow?.Invoke(_grid, new DoubleClickRowEventArgs(cell.Row));
+                if (cell.Row.Band.RowEditTemplate != null)
+                {
+                    _grid.ShowRowEditTemplate(cell.Row);
+                }
+            }
+
+            protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e)
+            {
+                base.OnColumnHeaderMouseClick(e);
+                if (e.Button == MouseButtons.Left && e.ColumnIndex >= 0 && e.ColumnIndex < _grid._viewColumns.Count)
+                {
+                    _grid.SortByHeader(_grid._viewColumns[e.ColumnIndex]);
+                }
+            }
+
+            protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+            {
+                base.OnColumnWidthChanged(e);
+                if (_grid._syncing == 0 && e.Column.Index < _grid._viewColumns.Count)
+                {
+                    _grid._syncing++;
+                    try
+                    {
+                        _grid._viewColumns[e.Column.Index].Width = e.Column.Width;
+                    }
+                    finally
+                    {
+                        _grid._syncing--;
+                    }
+                }
+            }
+
+            protected override void OnKeyDown(KeyEventArgs e)
+            {
+                _grid.OnKeyDown(e);
+                if (e.Handled)
+                {
+                    return;
+                }
+                if (e.KeyCode == Keys.Delete && !IsCurrentCellInEditMode && _grid.DisplayLayout.Override.AllowDelete == DefaultableBoolean.True
+                    && _grid.Selected.Rows.Count > 0)
+                {
+                    _grid.DeleteRows(_grid.Selected.Rows.ToArray(), true);
+                    e.Handled = true;
+                    return;
+                }
+                base.OnKeyDown(e);
+            }
+
+            protected override void OnKeyPress(KeyPressEventArgs e)
+            {
+                _grid.OnKeyPress(e);
+                if (!e.Handled)
+                {
+                    base.OnKeyPress(e);
+                }
+            }
+
+            protected override void OnKeyUp(KeyEventArgs e)
+            {
+                _grid.OnKeyUp(e);
+                if (!e.Handled)
+                {
+                    base.OnKeyUp(e);
+                }
+            }
+
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                base.OnMouseDown(e);
+                _grid.OnMouseDown(e);
+            }
+
+            protected override void OnMouseUp(MouseEventArgs e)
+            {
+                base.OnMouseUp(e);
+                _grid.OnMouseUp(e);
+            }
+
+            protected override void OnMouseClick(MouseEventArgs e)
+            {
+                base.OnMouseClick(e);
+                _grid.OnMouseClick(e);
+            }
+
+            protected override void OnMouseMove(MouseEventArgs e)
+            {
+                base.OnMouseMove(e);
+                _grid.OnMouseMove(e);
+                if (e.Button == MouseButtons.Left && _grid.SelectionDrag != null && _grid.Selected.Rows.Count > 0 && HitTest(e.X, e.Y).RowIndex >= 0)
+                {
+                    CancelEventArgs drag = new CancelEventArgs();
+                    _grid.SelectionDrag(_grid, drag);
+                }
+            }
+
+            protected override void OnClick(EventArgs e)
+            {
+                base.OnClick(e);
+                _grid.OnClick(e);
+            }
+
+            protected override void OnDoubleClick(EventArgs e)
+            {
+                base.OnDoubleClick(e);
+                _grid.OnDoubleClick(e);
+            }
+
+            protected override void OnDragOver(DragEventArgs e)
+            {
+                base.OnDragOver(e);
+                _grid.OnDragOver(e);
+            }
+
+            protected override void OnDragEnter(DragEventArgs e)
+            {
+                base.OnDragEnter(e);
+                _grid.OnDragEnter(e);
+            }
+
+            protected override void OnDragDrop(DragEventArgs e)
+            {
+                base.OnDragDrop(e);
+                _grid.OnDragDrop(e);
+            }
+        }
+    }
+}

@@ -1,0 +1,515 @@
+// Stand-in for the Infragistics control library, written from this program's calls:
+// the common part of grid, combo and drop-down: binding to a data source, bands, rows, active row,
+// selection, sorting and filtering, and the InitializeLayout/InitializeRow events.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public abstract class UltraGridBase : Control, ISupportInitialize
+    {
+        private object _dataSource;
+        private string _dataMember = string.Empty;
+        private IBindingList _boundList;
+        private IEnumerable _list;
+        private UltraGridRow _activeRow;
+        private UltraGridCell _activeCell;
+        private int _initializing;
+        private bool _bindPending;
+        private bool _layoutInitialized;
+        private int _rebuilding;
+
+        protected UltraGridBase()
+        {
+            DisplayLayout = new UltraGridLayout(this);
+            Rows = new RowsCollection(this);
+            Selected = new Selected(this);
+        }
+
+        public UltraGridLayout DisplayLayout { get; private set; }
+        public RowsCollection Rows { get; private set; }
+        public Selected Selected { get; private set; }
+        public bool SyncWithCurrencyManager { get; set; } = true;
+        public bool UseAppStyling { get; set; }
+        public bool UseFlatMode { get; set; }
+        public bool UseOsThemes { get; set; }
+        public IUIElementDrawFilter DrawFilter { get; set; }
+
+        public event InitializeLayoutEventHandler InitializeLayout;
+        public event InitializeRowEventHandler InitializeRow;
+
+        public object DataSource
+        {
+            get { return _dataSource; }
+            set { SetDataBinding(value, _dataMember); }
+        }
+
+        public string DataMember
+        {
+            get { return _dataMember; }
+            set { SetDataBinding(_dataSource, value); }
+        }
+
+        public void SetDataBinding(object dataSource, string dataMember)
+        {
+            bool newSource = !ReferenceEquals(dataSource, _dataSource) || dataMember != _dataMember;
+            _dataSource = dataSource;
+            _dataMember = dataMember ?? string.Empty;
+            if (newSource)
+            {
+                _layoutInitialized = false;
+            }
+            Bind();
+        }
+
+        /// <summary>Reads the data source again: columns, InitializeLayout, rows.</summary>
+        public void DataBind()
+        {
+            _layoutInitialized = false;
+            Bind();
+        }
+
+        public void BeginInit()
+        {
+            _initializing++;
+        }
+
+        public void EndInit()
+        {
+            if (_initializing > 0)
+            {
+                _initializing--;
+            }
+            if (_initializing == 0)
+            {
+                if (_bindPending)
+                {
+                    Bind();
+                }
+                else
+                {
+                    OnLayoutChanged();
+                }
+            }
+        }
+
+        internal bool IsInitializing { get { return _initializing > 0 || _rebuilding > 0; } }
+
+        private void Bind()
+        {
+            if (_initializing > 0)
+            {
+                _bindPending = true;
+                return;
+            }
+            _bindPending = false;
+            if (_boundList != null)
+            {
+                _boundList.ListChanged -= BoundList_ListChanged;
+                _boundList = null;
+            }
+            _list = null;
+            UltraGridBand band = DisplayLayout.Bands[0];
+            foreach (UltraGridColumn column in band.Columns)
+            {
+                column.PropertyDescriptor = null;
+            }
+            if (_dataSource != null)
+            {
+                _list = ListBindingHelper.GetList(_dataSource, _dataMember) as IEnumerable;
+                PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(_dataSource, _dataMember, null);
+                band.BoundProperties = properties;
+                foreach (PropertyDescriptor property in properties)
+                {
+                    if (IsChildList(property.PropertyType))
+                    {
+                        continue;
+                    }
+                    UltraGridColumn column = band.Columns.Find(property.Name);
+                    if (column == null)
+                    {
+                        column = new UltraGridColumn(property.Name);
+                        column.Hidden = DisplayLayout.NewColumnLoadStyle == NewColumnLoadStyle.Hide;
+                        column.Header.VisiblePosition = band.Columns.Count;
+                        band.Columns.Add(column);
+                    }
+                    column.PropertyDescriptor = property;
+                }
+                _boundList = _list as IBindingList;
+                if (_boundList != null)
+                {
+                    _boundList.ListChanged += BoundList_ListChanged;
+                }
+            }
+            if (!_layoutInitialized)
+            {
+                _layoutInitialized = true;
+                OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
+            }
+            BuildRows();
+        }
+
+        private static bool IsChildList(Type type)
+        {
+            return type != typeof(string) && type != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(type);
+        }
+
+        private void BoundList_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged && e.NewIndex >= 0)
+            {
+                UltraGridRow row = Rows.List.FirstOrDefault(r => r.ListIndex == e.NewIndex);
+                if (row != null)
+                {
+                    RaiseInitializeRow(row, true);
+                    OnRowsChanged();
+                    return;
+                }
+            }
+            if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded
+                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged
+                || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted)
+            {
+                Bind();
+                return;
+            }
+            BuildRows();
+        }
+
+        /// <summary>Makes one row per item of the bound list, raising InitializeRow for each.</summary>
+        private void BuildRows()
+        {
+            _rebuilding++;
+            try
+            {
+                object activeObject = _activeRow != null ? _activeRow.ListObject : null;
+                HashSet<object> selectedObjects = new HashSet<object>(Selected.Rows.Select(r => r.ListObject).Where(o => o != null));
+                UltraGridBand band = DisplayLayout.Bands[0];
+                List<UltraGridRow> rows = Rows.List;
+                rows.Clear();
+                if (_list != null)
+                {
+                    int index = 0;
+                    foreach (object item in _list)
+                    {
+                        rows.Add(new UltraGridRow(band, item, index++));
+                    }
+                }
+                foreach (UltraGridRow row in rows.ToArray())
+                {
+                    RaiseInitializeRow(row, false);
+                }
+                SortAndFilter();
+                Selected.Rows.SetFromView(rows.Where(r => selectedObjects.Contains(r.ListObject)));
+                _activeCell = null;
+                _activeRow = activeObject != null ? rows.FirstOrDefault(r => Equals(r.ListObject, activeObject)) : null;
+            }
+            finally
+            {
+                _rebuilding--;
+            }
+            OnRowsRebuilt();
+            if (_activeRow == null && SyncWithCurrencyManager && _dataSource is BindingSource)
+            {
+                // Bound through a currency manager, the grid follows its current position (the first row).
+                UltraGridRow first = Rows.List.FirstOrDefault(r => !r.IsFilteredOut && !r.Hidden);
+                if (first != null)
+                {
+                    ActiveRow = first;
+                }
+            }
+        }
+
+        internal void RaiseInitializeRow(UltraGridRow row, bool reInitialize)
+        {
+            OnInitializeRow(new InitializeRowEventArgs(row, reInitialize));
+        }
+
+        protected virtual void OnInitializeLayout(InitializeLayoutEventArgs e)
+        {
+            InitializeLayout?.Invoke(this, e);
+        }
+
+        protected virtual void OnInitializeRow(InitializeRowEventArgs e)
+        {
+            InitializeRow?.Invoke(this, e);
+        }
+
+        /// <summary>Sorts the rows by the band's sorted columns and marks rows its column filters leave out.</summary>
+        internal void ApplySortAndFilter()
+        {
+            SortAndFilter();
+            OnRowsChanged();
+        }
+
+        private void SortAndFilter()
+        {
+            UltraGridBand band = DisplayLayout.Bands[0];
+            List<UltraGridRow> rows = Rows.List;
+            foreach (UltraGridRow row in rows)
+            {
+                row.IsFilteredOut = !band.ColumnFilters.MeetsCriteria(row);
+            }
+            List<UltraGridColumn> sorted = band.SortedColumns.ToList();
+            List<UltraGridRow> ordered = rows.OrderBy(r => r.ListIndex).ToList();
+            if (sorted.Count > 0)
+            {
+                ordered.Sort((a, b) =>
+                {
+                    foreach (UltraGridColumn column in sorted)
+                    {
+                        int result = CompareValues(a.Cells[column].Value, b.Cells[column].Value);
+                        if (result != 0)
+                        {
+                            return column.SortIndicator == SortIndicator.Descending ? -result : result;
+                        }
+                    }
+                    return a.ListIndex.CompareTo(b.ListIndex);
+                });
+            }
+            rows.Clear();
+            rows.AddRange(ordered);
+            Selected.Rows.RemoveMissing(Rows);
+        }
+
+        private static int CompareValues(object a, object b)
+        {
+            bool aNull = a == null || a == DBNull.Value;
+            bool bNull = b == null || b == DBNull.Value;
+            if (aNull || bNull)
+            {
+                return aNull == bNull ? 0 : (aNull ? -1 : 1);
+            }
+            if (a is IComparable comparable && a.GetType() == b.GetType())
+            {
+                return comparable.CompareTo(b);
+            }
+            return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCultureIgnoreCase);
+        }
+
+        public UltraGridRow ActiveRow
+        {
+            get { return _activeRow; }
+            set { SetActiveRow(value); }
+        }
+
+        private void SetActiveRow(UltraGridRow row)
+        {
+            if (ReferenceEquals(row, _activeRow))
+            {
+                return;
+            }
+            if (_activeRow != null)
+            {
+                CancelEventArgs deactivate = new CancelEventArgs();
+                OnBeforeRowDeactivate(deactivate);
+                if (deactivate.Cancel)
+                {
+                    return;
+                }
+            }
+            if (row != null)
+            {
+                CancelableRowEventArgs activate = new CancelableRowEventArgs(row);
+                OnBeforeRowActivate(activate);
+                if (activate.Cancel)
+                {
+                    return;
+                }
+            }
+            _activeRow = row;
+            if (_activeCell != null && _activeCell.Row != row)
+            {
+                _activeCell = null;
+            }
+            if (row != null && SyncWithCurrencyManager && _dataSource is BindingSource source && row.ListIndex >= 0 && row.ListIndex < source.Count)
+            {
+                source.Position = row.ListIndex;
+            }
+            OnActiveRowChanged();
+            OnAfterRowActivate(EventArgs.Empty);
+        }
+
+        public UltraGridCell ActiveCell
+        {
+            get { return _activeCell; }
+            set
+            {
+                if (ReferenceEquals(value, _activeCell))
+                {
+                    return;
+                }
+                if (value != null && value.Row != _activeRow)
+                {
+                    SetActiveRow(value.Row);
+                    if (_activeRow != value.Row)
+                    {
+                        return;
+                    }
+                }
+                _activeCell = value;
+                OnActiveRowChanged();
+                OnAfterCellActivate(EventArgs.Empty);
+            }
+        }
+
+        internal virtual void OnBeforeRowDeactivate(CancelEventArgs e)
+        {
+        }
+
+        internal virtual void OnBeforeRowActivate(CancelableRowEventArgs e)
+        {
+        }
+
+        internal virtual void OnAfterRowActivate(EventArgs e)
+        {
+        }
+
+        internal virtual void OnAfterCellActivate(EventArgs e)
+        {
+        }
+
+        internal virtual void RaiseAfterCellUpdate(UltraGridCell cell)
+        {
+            OnRowsChanged();
+        }
+
+        internal virtual void RaiseAfterRowUpdate(UltraGridRow row)
+        {
+        }
+
+        /// <summary>Selection changed through the Selected collections.</summary>
+        internal virtual void OnSelectionChanged()
+        {
+        }
+
+        /// <summary>Active row or cell changed; the view follows.</summary>
+        internal virtual void OnActiveRowChanged()
+        {
+        }
+
+        /// <summary>Rows were built anew from the data source.</summary>
+        internal virtual void OnRowsRebuilt()
+        {
+            OnRowsChanged();
+        }
+
+        /// <summary>Row order, visibility or values changed; the view repaints.</summary>
+        internal virtual void OnRowsChanged()
+        {
+        }
+
+        /// <summary>Bands or columns changed; the view rebuilds its columns.</summary>
+        internal virtual void OnLayoutChanged()
+        {
+        }
+
+        internal virtual bool IsCellInEditMode(UltraGridCell cell)
+        {
+            return false;
+        }
+
+        internal virtual UIElement GetMainElement()
+        {
+            return null;
+        }
+
+        /// <summary>Adds a new item to the bound list and activates its row.</summary>
+        internal UltraGridRow AddNewRow()
+        {
+            if (_list == null)
+            {
+                return null;
+            }
+            object item;
+            if (_list is IBindingList bindingList && bindingList.AllowNew)
+            {
+                item = bindingList.AddNew();
+                if (item is IEditableObject editable)
+                {
+                    editable.EndEdit();
+                }
+            }
+            else if (_list is IList list && !list.IsFixedSize && !list.IsReadOnly)
+            {
+                Type itemType = ListBindingHelper.GetListItemType(_list);
+                item = Activator.CreateInstance(itemType);
+                list.Add(item);
+            }
+            else
+            {
+                return null;
+            }
+            if (_boundList == null)
+            {
+                BuildRows();
+            }
+            UltraGridRow row = Rows.List.FirstOrDefault(r => ReferenceEquals(r.ListObject, item) || Equals(r.ListObject, item));
+            if (row != null)
+            {
+                OnAfterRowInsert(new RowEventArgs(row));
+                ActiveRow = row;
+            }
+            return row;
+        }
+
+        internal virtual void OnAfterRowInsert(RowEventArgs e)
+        {
+        }
+
+        /// <summary>Removes the rows' items from the bound list after BeforeRowsDeleted allowed it.</summary>
+        internal bool DeleteRows(UltraGridRow[] rows, bool displayPrompt)
+        {
+            BeforeRowsDeletedEventArgs e = new BeforeRowsDeletedEventArgs(rows, displayPrompt);
+            OnBeforeRowsDeleted(e);
+            if (e.Cancel)
+            {
+                return false;
+            }
+            if (e.DisplayPromptMsg && MessageBox.Show(this, "Delete " + rows.Length + " row(s)?", Text, MessageBoxButtons.YesNo,
+                    MessageBoxIcon.Question) != DialogResult.Yes)
+            {
+                return false;
+            }
+            foreach (UltraGridRow row in rows)
+            {
+                if (row.ListObject is System.Data.DataRowView view)
+                {
+                    view.Delete();
+                }
+                else if (_list is IList list && !list.IsFixedSize && !list.IsReadOnly)
+                {
+                    list.Remove(row.ListObject);
+                }
+            }
+            if (_boundList == null)
+            {
+                BuildRows();
+            }
+            OnAfterRowsDeleted(EventArgs.Empty);
+            return true;
+        }
+
+        internal virtual void OnBeforeRowsDeleted(BeforeRowsDeletedEventArgs e)
+        {
+        }
+
+        internal virtual void OnAfterRowsDeleted(EventArgs e)
+        {
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && _boundList != null)
+            {
+                _boundList.ListChanged -= BoundList_ListChanged;
+                _boundList = null;
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

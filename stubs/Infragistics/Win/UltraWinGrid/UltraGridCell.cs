@@ -1,0 +1,212 @@
+// Stand-in for the Infragistics control library, written from this program's calls:
+// a grid cell; its value is the bound property of the row's list item (or kept in the cell when unbound).
+using System;
+using System.ComponentModel;
+using System.Globalization;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class UltraGridCell
+    {
+        private object _unboundValue;
+        private object _originalValue;
+        private bool _hasOriginal;
+        private Activation? _activation;
+
+        internal UltraGridCell(UltraGridRow row, UltraGridColumn column)
+        {
+            Row = row;
+            Column = column;
+        }
+
+        public UltraGridRow Row { get; private set; }
+        public UltraGridColumn Column { get; private set; }
+        public UltraGridBand Band { get { return Row.Band; } }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance ButtonAppearance { get; set; } = new Appearance();
+        public string ToolTipText { get; set; }
+        public bool Hidden { get; set; }
+        public ColumnStyle Style { get; set; }
+        /// <summary>A ValueList, an UltraDropDown or another value list whose texts the cells show.</summary>
+        public object ValueList { get; set; }
+        public bool DataChanged { get; internal set; }
+        public bool IsDataCell { get { return Row.IsDataRow; } }
+        public int SelStart { get; set; }
+        public int SelLength { get; set; }
+
+        /// <summary>The cell's own activation, or the column's when none is set.</summary>
+        public Activation Activation
+        {
+            get { return _activation ?? (Row.Activation != Activation.AllowEdit ? Row.Activation : Column.CellActivation); }
+            set { _activation = value; }
+        }
+
+        public object OriginalValue { get { return _hasOriginal ? _originalValue : Value; } }
+
+        public object Value
+        {
+            get
+            {
+                PropertyDescriptor property = Column.PropertyDescriptor;
+                if (property != null && Row.ListObject != null)
+                {
+                    return property.GetValue(Row.ListObject);
+                }
+                return _unboundValue;
+            }
+            set { SetValue(value, true); }
+        }
+
+        /// <summary>Writes the value to the list item, converted to the column's type; raises AfterCellUpdate.</summary>
+        public bool SetValue(object value, bool storeInUndoStatck)
+        {
+            if (!_hasOriginal)
+            {
+                _originalValue = Value;
+                _hasOriginal = true;
+            }
+            PropertyDescriptor property = Column.PropertyDescriptor;
+            if (property != null && Row.ListObject != null)
+            {
+                if (property.IsReadOnly)
+                {
+                    return false;
+                }
+                property.SetValue(Row.ListObject, ConvertTo(value, property.PropertyType));
+            }
+            else
+            {
+                _unboundValue = value;
+            }
+            DataChanged = true;
+            Row.DataChanged = true;
+            UltraGridBase grid = Row.Grid;
+            if (grid != null)
+            {
+                grid.RaiseAfterCellUpdate(this);
+            }
+            return true;
+        }
+
+        internal static object ConvertTo(object value, Type type)
+        {
+            Type target = System.Nullable.GetUnderlyingType(type) ?? type;
+            if (value == null || value == DBNull.Value || (value is string s && s.Length == 0 && target != typeof(string)))
+            {
+                if (type == typeof(object) || !type.IsValueType || System.Nullable.GetUnderlyingType(type) != null)
+                {
+                    return type == typeof(object) || target == typeof(string) ? value : null;
+                }
+                return Activator.CreateInstance(type);
+            }
+            if (target.IsInstanceOfType(value))
+            {
+                return value;
+            }
+            if (target.IsEnum)
+            {
+                return value is string text ? Enum.Parse(target, text) : Enum.ToObject(target, value);
+            }
+            if (target == typeof(Guid))
+            {
+                return new Guid(value.ToString());
+            }
+            return Convert.ChangeType(value, target, CultureInfo.CurrentCulture);
+        }
+
+        /// <summary>The value as shown: the value list's text, or the value formatted with the column's format.</summary>
+        public string Text
+        {
+            get
+            {
+                object value = Value;
+                string listText = TextFromValueList(ValueList ?? Column.ValueList, value);
+                if (listText != null)
+                {
+                    return listText;
+                }
+                if (value == null || value == DBNull.Value)
+                {
+                    return Column.NullText ?? string.Empty;
+                }
+                if (!string.IsNullOrEmpty(Column.Format) && value is IFormattable formattable)
+                {
+                    return formattable.ToString(Column.Format, Column.FormatInfo ?? CultureInfo.CurrentCulture);
+                }
+                return Convert.ToString(value, CultureInfo.CurrentCulture);
+            }
+        }
+
+        private static string TextFromValueList(object list, object value)
+        {
+            if (list is ValueList valueList)
+            {
+                foreach (ValueListItem item in valueList.ValueListItems)
+                {
+                    if (Equals(item.DataValue, value) || (item.DataValue != null && value != null && item.DataValue.ToString() == value.ToString()))
+                    {
+                        return item.DisplayText;
+                    }
+                }
+                return null;
+            }
+            return list is UltraDropDown dropDown ? dropDown.TextFor(value) : null;
+        }
+
+        public bool Activated { get { return Row.Grid != null && Row.Grid.ActiveCell == this; } }
+
+        public bool IsInEditMode { get { return Row.Grid != null && Row.Grid.IsCellInEditMode(this); } }
+
+        /// <summary>The editor used while the cell is edited.</summary>
+        public UltraGridCellEditor EditorResolved
+        {
+            get { return Row.Grid is UltraGrid grid ? new UltraGridCellEditor(grid, this) : null; }
+        }
+
+        public bool Activate()
+        {
+            UltraGridBase grid = Row.Grid;
+            if (grid == null)
+            {
+                return false;
+            }
+            grid.ActiveCell = this;
+            return grid.ActiveCell == this;
+        }
+
+        /// <summary>Puts back the value the cell had before the current edit.</summary>
+        public void CancelUpdate()
+        {
+            if (_hasOriginal)
+            {
+                object original = _originalValue;
+                PropertyDescriptor property = Column.PropertyDescriptor;
+                if (property != null && Row.ListObject != null && !property.IsReadOnly)
+                {
+                    property.SetValue(Row.ListObject, original);
+                }
+                else
+                {
+                    _unboundValue = original;
+                }
+                _hasOriginal = false;
+            }
+            DataChanged = false;
+            if (Row.Grid != null)
+            {
+                Row.Grid.OnRowsChanged();
+            }
+        }
+
+        internal void AcceptChanges()
+        {
+            _hasOriginal = false;
+            DataChanged = false;
+        }
+
+        public override string ToString()
+        {
+            return Text;
+        }
+    }
+}

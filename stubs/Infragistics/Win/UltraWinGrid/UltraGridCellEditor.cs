@@ -1,0 +1,104 @@
+// Stand-in for the Infragistics control library, written from this program's calls:
+// the editor of a grid cell (a cell's EditorResolved): while the cell is edited it reads and
+// writes the text being typed, otherwise the cell's value.
+using System;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class UltraGridCellEditor : EmbeddableEditorBase
+    {
+        private readonly UltraGrid _grid;
+        private readonly UltraGridCell _cell;
+
+        internal UltraGridCellEditor(UltraGrid grid, UltraGridCell cell)
+        {
+            _grid = grid;
+            _cell = cell;
+        }
+
+        private TextBox EditBox { get { return _grid.EditingTextBoxOf(_cell); } }
+
+        /// <summary>The value being edited, converted to the column's type; the cell's value when it is not in edit mode.</summary>
+        public object Value
+        {
+            get
+            {
+                TextBox box = EditBox;
+                return box == null ? _cell.Value : UltraGridCell.ConvertTo(box.Text, _cell.Column.DataType);
+            }
+            set
+            {
+                TextBox box = EditBox;
+                if (box != null)
+                {
+                    box.Text = value == null ? string.Empty : value.ToString();
+                }
+                else
+                {
+                    _cell.Value = value;
+                }
+            }
+        }
+
+        /// <summary>Whether the text being edited converts to the column's type.</summary>
+        public bool IsValid
+        {
+            get
+            {
+                try
+                {
+                    object value = Value;
+                    return true;
+                }
+                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException)
+                {
+                    return false;
+                }
+            }
+        }
+
+        public string CurrentEditText
+        {
+            get
+            {
+                TextBox box = EditBox;
+                return box != null ? box.Text : _cell.Text;
+            }
+        }
+
+        public bool SupportsSelectableText { get { return true; } }
+
+        public int TextLength { get { return CurrentEditText.Length; } }
+
+        public int SelectionStart
+        {
+            get { return EditBox != null ? EditBox.SelectionStart : 0; }
+            set
+            {
+                if (EditBox != null)
+                {
+                    EditBox.SelectionStart = value;
+                }
+            }
+        }
+
+        public int SelectionLength
+        {
+            get { return EditBox != null ? EditBox.SelectionLength : 0; }
+            set
+            {
+                if (EditBox != null)
+                {
+                    EditBox.SelectionLength = value;
+                }
+            }
+        }
+
+        /// <summary>Ends editing the cell; with cancel the typed text is dropped.</summary>
+        public bool ExitEditMode(bool forceExit, bool applyChanges)
+        {
+            return _grid.ExitCellEdit(_cell, applyChanges);
+        }
+    }
+}

@@ -1,0 +1,78 @@
+// Stand-in for the Infragistics control library, written from this program's calls:
+// a print document that prints a grid's visible columns and rows as a table, scaled to fit the
+// page width.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public class UltraGridPrintDocument : PrintDocument
+    {
+        private int _nextRow;
+
+        public UltraGridPrintDocument()
+        {
+        }
+
+        public UltraGridPrintDocument(IContainer container) : this()
+        {
+            container.Add(this);
+        }
+
+        public UltraGrid Grid { get; set; }
+        public int FitWidthToPages { get; set; }
+
+        protected override void OnBeginPrint(PrintEventArgs e)
+        {
+            _nextRow = 0;
+            base.OnBeginPrint(e);
+        }
+
+        protected override void OnPrintPage(PrintPageEventArgs e)
+        {
+            base.OnPrintPage(e);
+            if (Grid == null)
+            {
+                e.HasMorePages = false;
+                return;
+            }
+            List<UltraGridColumn> columns = Grid.DisplayLayout.Bands[0].Columns.VisibleInOrder();
+            UltraGridRow[] rows = Grid.Rows.Where(r => !r.IsFilteredOut && !r.Hidden).ToArray();
+            Rectangle bounds = e.MarginBounds;
+            float totalWidth = Math.Max(1, columns.Sum(c => c.Width));
+            float scale = FitWidthToPages > 0 ? Math.Min(1f, bounds.Width / totalWidth) : 1f;
+            using (Font font = new Font(Grid.Font.FontFamily, Grid.Font.Size * Math.Max(scale, 0.5f)))
+            using (Font bold = new Font(font, FontStyle.Bold))
+            {
+                float lineHeight = font.GetHeight(e.Graphics) + 4;
+                float y = bounds.Top;
+                float x = bounds.Left;
+                foreach (UltraGridColumn column in columns)
+                {
+                    float width = column.Width * scale;
+                    e.Graphics.DrawString(column.Header.Caption, bold, Brushes.Black, new RectangleF(x, y, width, lineHeight));
+                    x += width;
+                }
+                y += lineHeight;
+                e.Graphics.DrawLine(Pens.Black, bounds.Left, y, bounds.Left + totalWidth * scale, y);
+                while (_nextRow < rows.Length && y + lineHeight <= bounds.Bottom)
+                {
+                    x = bounds.Left;
+                    foreach (UltraGridColumn column in columns)
+                    {
+                        float width = column.Width * scale;
+                        e.Graphics.DrawString(rows[_nextRow].Cells[column].Text, font, Brushes.Black, new RectangleF(x, y, width, lineHeight));
+                        x += width;
+                    }
+                    y += lineHeight;
+                    _nextRow++;
+                }
+            }
+            e.HasMorePages = _nextRow < rows.Length;
+        }
+    }
+}

@@ -1,0 +1,418 @@
+// Stand-in for the Infragistics control library, written from this program's calls:
+// a tab control. Its tabs (UltraTab) each name a page control (UltraTabPageControl); a row of
+// tab headers switches which page is shown, raising SelectedTabChanging/SelectedTabChanged.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinTabControl
+{
+    public class UltraTabControl : Control, ISupportInitialize
+    {
+        private readonly TabControl _header;
+        private UltraTab _selectedTab;
+        private int _syncing;
+        private int _initializing;
+
+        public UltraTabControl()
+        {
+            Tabs = new UltraTabsCollection(this);
+            _header = new TabControl();
+            _header.Dock = DockStyle.Top;
+            _header.Height = _header.ItemSize.Height + 4;
+            _header.SelectedIndexChanged += Header_SelectedIndexChanged;
+            _header.Selecting += Header_Selecting;
+            _header.ShowToolTips = true;
+            Controls.Add(_header);
+        }
+
+        public UltraTabsCollection Tabs { get; private set; }
+        public UltraTabSharedControlsPage SharedControlsPage { get; set; }
+        public UltraTabControlStyle Style { get; set; }
+        public ViewStyle ViewStyle { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public Appearance TabHeaderAreaAppearance { get; set; } = new Appearance();
+        public Appearance ClientAreaAppearance { get; set; } = new Appearance();
+        public bool UseAppStyling { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
+
+        public event SelectedTabChangingEventHandler SelectedTabChanging;
+        public event SelectedTabChangedEventHandler SelectedTabChanged;
+
+        /// <summary>The tab whose page is shown; setting it raises SelectedTabChanging (cancelable) and SelectedTabChanged.</summary>
+        public UltraTab SelectedTab
+        {
+            get { return _selectedTab; }
+            set { Select(value); }
+        }
+
+        public void BeginInit()
+        {
+            _initializing++;
+        }
+
+        public void EndInit()
+        {
+            if (_initializing > 0)
+            {
+                _initializing--;
+            }
+            if (_initializing == 0)
+            {
+                RefreshTabs();
+            }
+        }
+
+        internal bool Select(UltraTab tab)
+        {
+            if (tab == _selectedTab)
+            {
+                return true;
+            }
+            if (tab != null)
+            {
+                SelectedTabChangingEventArgs changing = new SelectedTabChangingEventArgs(tab);
+                SelectedTabChanging?.Invoke(this, changing);
+                if (changing.Cancel)
+                {
+                    SyncHeader();
+                    return false;
+                }
+            }
+            UltraTab previous = _selectedTab;
+            _selectedTab = tab;
+            ShowSelectedPage();
+            SyncHeader();
+            OnSelectedTabChanged(new SelectedTabChangedEventArgs(previous, tab));
+            return true;
+        }
+
+        protected virtual void OnSelectedTabChanged(SelectedTabChangedEventArgs e)
+        {
+            SelectedTabChanged?.Invoke(this, e);
+        }
+
+        private void ShowSelectedPage()
+        {
+            foreach (UltraTab tab in Tabs)
+            {
+                if (tab.TabPage != null)
+                {
+                    bool shown = tab == _selectedTab;
+                    tab.TabPage.Dock = DockStyle.Fill;
+                    tab.TabPage.Visible = shown;
+                    if (shown)
+                    {
+                        tab.TabPage.BringToFront();
+                    }
+                }
+            }
+            if (SharedControlsPage != null)
+            {
+                SharedControlsPage.Visible = false;
+            }
+        }
+
+        /// <summary>Builds the header again from the visible tabs.</summary>
+        internal void RefreshTabs()
+        {
+            if (_initializing > 0)
+            {
+                return;
+            }
+            _syncing++;
+            try
+            {
+                _header.TabPages.Clear();
+                foreach (UltraTab tab in Tabs.Where(t => t.Visible))
+                {
+                    TabPage page = new TabPage(tab.Text ?? string.Empty);
+                    page.Tag = tab;
+                    page.ToolTipText = tab.ToolTipText ?? string.Empty;
+                    _header.TabPages.Add(page);
+                }
+                if (_selectedTab == null || !_selectedTab.Visible)
+                {
+                    UltraTab first = Tabs.FirstOrDefault(t => t.Visible && t.Enabled);
+                    if (first != null)
+                    {
+                        _syncing--;
+                        try
+                        {
+                            Select(first);
+                        }
+                        finally
+                        {
+                            _syncing++;
+                        }
+                    }
+                }
+                ShowSelectedPage();
+                SyncHeader();
+            }
+            finally
+            {
+                _syncing--;
+            }
+        }
+
+        private void SyncHeader()
+        {
+            _syncing++;
+            try
+            {
+                for (int i = 0; i < _header.TabPages.Count; i++)
+                {
+                    if (_header.TabPages[i].Tag == _selectedTab && _header.SelectedIndex != i)
+                    {
+                        _header.SelectedIndex = i;
+                    }
+                }
+            }
+            finally
+            {
+                _syncing--;
+            }
+        }
+
+        private void Header_Selecting(object sender, TabControlCancelEventArgs e)
+        {
+            if (_syncing > 0 || e.TabPage == null)
+            {
+                return;
+            }
+            UltraTab tab = e.TabPage.Tag as UltraTab;
+            if (tab != null && !tab.Enabled)
+            {
+                e.Cancel = true;
+            }
+        }
+
+        private void Header_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (_syncing > 0 || _header.SelectedTab == null)
+            {
+                return;
+            }
+            Select(_header.SelectedTab.Tag as UltraTab);
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            if (e.Control is UltraTabPageControl || e.Control is UltraTabSharedControlsPage)
+            {
+                e.Control.Dock = DockStyle.Fill;
+                e.Control.Visible = _selectedTab != null && _selectedTab.TabPage == e.Control;
+            }
+        }
+    }
+
+    public class UltraTab
+    {
+        private string _text;
+        private bool _visible = true;
+        private bool _enabled = true;
+        private UltraTabPageControl _tabPage;
+
+        public UltraTab()
+        {
+        }
+
+        public UltraTab(bool createTabPage)
+        {
+            if (createTabPage)
+            {
+                TabPage = new UltraTabPageControl();
+            }
+        }
+
+        public string Key { get; set; }
+        public object Tag { get; set; }
+        public string ToolTipText { get; set; }
+        public Appearance Appearance { get; set; } = new Appearance();
+        public string ForceApplyResources { get; set; }
+        public UltraTabControl TabControl { get; internal set; }
+        public int Index { get { return TabControl != null ? TabControl.Tabs.IndexOf(this) : -1; } }
+
+        public UltraTabPageControl TabPage
+        {
+            get { return _tabPage; }
+            set
+            {
+                _tabPage = value;
+                if (value != null)
+                {
+                    value.Tab = this;
+                }
+            }
+        }
+
+        public string Text
+        {
+            get { return _text; }
+            set
+            {
+                _text = value;
+                Changed();
+            }
+        }
+
+        public bool Visible
+        {
+            get { return _visible; }
+            set
+            {
+                _visible = value;
+                Changed();
+            }
+        }
+
+        public bool Enabled
+        {
+            get { return _enabled; }
+            set
+            {
+                _enabled = value;
+                if (_tabPage != null)
+                {
+                    _tabPage.Enabled = value;
+                }
+            }
+        }
+
+        public bool Selected
+        {
+            get { return TabControl != null && TabControl.SelectedTab == this; }
+            set
+            {
+                if (value && TabControl != null)
+                {
+                    TabControl.SelectedTab = this;
+                }
+            }
+        }
+
+        private void Changed()
+        {
+            if (TabControl != null)
+            {
+                TabControl.RefreshTabs();
+            }
+        }
+
+        public override string ToString()
+        {
+            return Text ?? Key;
+        }
+    }
+
+    public class UltraTabsCollection : IEnumerable<UltraTab>
+    {
+        private readonly List<UltraTab> _tabs = new List<UltraTab>();
+        private readonly UltraTabControl _control;
+
+        internal UltraTabsCollection(UltraTabControl control)
+        {
+            _control = control;
+        }
+
+        public int Count { get { return _tabs.Count; } }
+
+        public UltraTab this[int index] { get { return _tabs[index]; } }
+
+        public UltraTab this[string key]
+        {
+            get
+            {
+                UltraTab tab = _tabs.Find(t => string.Equals(t.Key, key, StringComparison.OrdinalIgnoreCase));
+                if (tab == null)
+                {
+                    throw new ArgumentException("Key not found: " + key, "key");
+                }
+                return tab;
+            }
+        }
+
+        public bool Exists(string key)
+        {
+            return _tabs.Exists(t => string.Equals(t.Key, key, StringComparison.OrdinalIgnoreCase));
+        }
+
+        public int IndexOf(UltraTab tab)
+        {
+            return _tabs.IndexOf(tab);
+        }
+
+        public void AddRange(UltraTab[] tabs)
+        {
+            foreach (UltraTab tab in tabs)
+            {
+                tab.TabControl = _control;
+                _tabs.Add(tab);
+                if (tab.TabPage != null && tab.TabPage.Parent != _control)
+                {
+                    _control.Controls.Add(tab.TabPage);
+                }
+            }
+            _control.RefreshTabs();
+        }
+
+        public UltraTab Add(string key, string text)
+        {
+            UltraTab tab = new UltraTab(true) { Key = key, Text = text };
+            AddRange(new[] { tab });
+            return tab;
+        }
+
+        public IEnumerator<UltraTab> GetEnumerator()
+        {
+            return _tabs.GetEnumerator();
+        }
+
+        IEnumerator IEnumerable.GetEnumerator()
+        {
+            return _tabs.GetEnumerator();
+        }
+    }
+
+    /// <summary>The page of one tab; it holds that tab's controls.</summary>
+    public class UltraTabPageControl : Panel
+    {
+        public UltraTab Tab { get; internal set; }
+    }
+
+    /// <summary>The page whose controls every tab shows.</summary>
+    public class UltraTabSharedControlsPage : Panel
+    {
+    }
+
+    public class SelectedTabChangedEventArgs : EventArgs
+    {
+        public SelectedTabChangedEventArgs(UltraTab previousSelectedTab, UltraTab tab)
+        {
+            PreviousSelectedTab = previousSelectedTab;
+            Tab = tab;
+        }
+
+        public UltraTab PreviousSelectedTab { get; private set; }
+        public UltraTab Tab { get; private set; }
+    }
+
+    public delegate void SelectedTabChangedEventHandler(object sender, SelectedTabChangedEventArgs e);
+
+    public class SelectedTabChangingEventArgs : CancelEventArgs
+    {
+        public SelectedTabChangingEventArgs(UltraTab tab)
+        {
+            Tab = tab;
+        }
+
+        public UltraTab Tab { get; private set; }
+    }
+
+    public delegate void SelectedTabChangingEventHandler(object sender, SelectedTabChangingEventArgs e);
+}

@@ -1,0 +1,8 @@
+// Stand-in for the Infragistics control library, written from this program's calls:
+// this program imports the namespace but uses none of its types.
+namespace Infragistics.Win.UltraWinTool
+{
+    internal static class NamespaceMarker
+    {
+    }
+}

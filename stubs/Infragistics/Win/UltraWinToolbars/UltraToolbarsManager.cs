@@ -1,0 +1,570 @@
+// Stand-in for the Infragistics control library, written from this program's calls:
+// the toolbars manager. From its Tools and Toolbars it builds real WinForms menus and toolbars
+// (MenuStrip/ToolStrip in its dock areas, context menus for SetContextMenuUltra) whose clicks
+// raise ToolClick with the clicked tool.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public class UltraToolbarsManager : Component, ISupportInitialize
+    {
+        private readonly List<KeyValuePair<ToolBase, ToolStripItem>> _items = new List<KeyValuePair<ToolBase, ToolStripItem>>();
+        private readonly List<ToolStrip> _strips = new List<ToolStrip>();
+        private readonly List<UltraToolbarsDockArea> _dockAreas = new List<UltraToolbarsDockArea>();
+        private readonly Dictionary<Control, string> _contextMenus = new Dictionary<Control, string>();
+        private Control _dockWithinContainer;
+        private int _initializing;
+        private bool _dirty;
+        private bool _hideToolbars;
+        private bool _visible = true;
+
+        public UltraToolbarsManager()
+        {
+            Tools = new ToolsCollection(this);
+            Toolbars = new ToolbarsCollection(this);
+            MiniToolbar = new UltraToolbar("MiniToolbar");
+        }
+
+        public UltraToolbarsManager(IContainer container) : this()
+        {
+            container.Add(this);
+        }
+
+        public ToolsCollection Tools { get; private set; }
+        public ToolbarsCollection Toolbars { get; private set; }
+        public OptionSetsCollection OptionSets { get; } = new OptionSetsCollection();
+        public MenuSettings MenuSettings { get; } = new MenuSettings();
+        public ToolbarSettings ToolbarSettings { get; } = new ToolbarSettings();
+        public UltraToolbar MiniToolbar { get; private set; }
+        public int DesignerFlags { get; set; }
+        public Type DockWithinContainerBaseType { get; set; }
+        public FormDisplayStyle FormDisplayStyle { get; set; }
+        public bool IsGlassSupported { get; set; }
+        public bool LockToolbars { get; set; }
+        public bool AlwaysShowMenusExpanded { get; set; }
+        public bool MdiMergeable { get; set; }
+        public MenuAnimationStyle MenuAnimationStyle { get; set; }
+        public RuntimeCustomizationOptions RuntimeCustomizationOptions { get; set; }
+        public int ShowFullMenusDelay { get; set; }
+        public bool ShowMenuShadows { get; set; }
+        public bool ShowQuickCustomizeButton { get; set; }
+        public bool ShowShortcutsInToolTips { get; set; }
+        public bool ShowToolTips { get; set; } = true;
+        public ToolbarStyle Style { get; set; }
+        public bool UseOsThemes { get; set; }
+        public bool UseAppStyling { get; set; }
+        public Size ImageSizeSmall { get; set; }
+        public Size ImageSizeLarge { get; set; }
+        public object ImageListSmall { get; set; }
+        public object ImageListLarge { get; set; }
+        public bool Enabled { get; set; } = true;
+
+        public bool HideToolbars
+        {
+            get { return _hideToolbars; }
+            set
+            {
+                _hideToolbars = value;
+                RefreshItems();
+            }
+        }
+
+        public bool Visible
+        {
+            get { return _visible; }
+            set
+            {
+                _visible = value;
+                RefreshItems();
+            }
+        }
+
+        /// <summary>The form or control whose dock areas show this manager's toolbars.</summary>
+        public Control DockWithinContainer
+        {
+            get { return _dockWithinContainer; }
+            set
+            {
+                _dockWithinContainer = value;
+                Rebuild();
+            }
+        }
+
+        public event ToolClickEventHandler ToolClick;
+        public event BeforeToolDropdownEventHandler BeforeToolDropdown;
+        public event ToolDropdownEventHandler AfterToolDropdown;
+        public event BeforeToolbarListDropdownEventHandler BeforeToolbarListDropdown;
+        public event ToolKeyEventHandler ToolKeyDown;
+
+        protected virtual void OnToolClick(ToolClickEventArgs e)
+        {
+            ToolClick?.Invoke(this, e);
+        }
+
+        internal void RaiseToolClick(ToolBase tool)
+        {
+            if (Enabled)
+            {
+                OnToolClick(new ToolClickEventArgs(tool));
+            }
+        }
+
+        public void BeginInit()
+        {
+            _initializing++;
+        }
+
+        public void EndInit()
+        {
+            if (_initializing > 0)
+            {
+                _initializing--;
+            }
+            if (_initializing == 0 && _dirty)
+            {
+                Rebuild();
+            }
+        }
+
+        /// <summary>Shows the popup menu tool with this key as the control's context menu (null removes it).</summary>
+        public void SetContextMenuUltra(Control control, string popupMenuKey)
+        {
+            if (control == null)
+            {
+                return;
+            }
+            if (string.IsNullOrEmpty(popupMenuKey))
+            {
+                if (_contextMenus.Remove(control))
+                {
+                    control.ContextMenuStrip = null;
+                }
+                return;
+            }
+            _contextMenus[control] = popupMenuKey;
+            ContextMenuStrip menu = new ContextMenuStrip();
+            menu.Items.Add(new ToolStripSeparator());
+            menu.Opening += (sender, e) =>
+            {
+                string key;
+                PopupMenuTool tool = _contextMenus.TryGetValue(control, out key) ? Tools.Find(key) as PopupMenuTool : null;
+                if (tool == null)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+                BeforeToolDropdownEventArgs before = new BeforeToolDropdownEventArgs(tool);
+                BeforeToolDropdown?.Invoke(this, before);
+                if (before.Cancel)
+                {
+                    e.Cancel = true;
+                    return;
+                }
+                ClearItems(menu.Items);
+                FillMenu(menu.Items, tool);
+                e.Cancel = !menu.Items.Cast<ToolStripItem>().Any(i => i.Available);
+                if (!e.Cancel)
+                {
+                    tool.RaiseAfterToolDropdown();
+                    AfterToolDropdown?.Invoke(this, new ToolDropdownEventArgs(tool));
+                }
+            };
+            control.ContextMenuStrip = menu;
+        }
+
+        public string GetContextMenuUltra(Control control)
+        {
+            string key;
+            return control != null && _contextMenus.TryGetValue(control, out key) ? key : null;
+        }
+
+        internal void Attach(ToolBase tool)
+        {
+            tool.Manager = this;
+            if (tool is PopupMenuTool popup)
+            {
+                popup.Tools.AttachAll(this);
+            }
+        }
+
+        internal void RegisterDockArea(UltraToolbarsDockArea area)
+        {
+            if (!_dockAreas.Contains(area))
+            {
+                _dockAreas.Add(area);
+            }
+            Rebuild();
+        }
+
+        internal ToolStripItem ItemOf(ToolBase tool)
+        {
+            foreach (KeyValuePair<ToolBase, ToolStripItem> pair in _items)
+            {
+                if (pair.Key == tool)
+                {
+                    return pair.Value;
+                }
+            }
+            foreach (KeyValuePair<ToolBase, ToolStripItem> pair in _items)
+            {
+                if (string.Equals(pair.Key.Key, tool.Key, StringComparison.OrdinalIgnoreCase))
+                {
+                    return pair.Value;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>All tools with this key: the manager's tool and its instances on toolbars and menus.</summary>
+        internal ToolBase[] InstancesOf(string key)
+        {
+            List<ToolBase> result = new List<ToolBase>();
+            foreach (UltraToolbar toolbar in Toolbars)
+            {
+                result.AddRange(toolbar.Tools.Where(t => string.Equals(t.Key, key, StringComparison.OrdinalIgnoreCase)));
+            }
+            foreach (PopupMenuTool menu in Tools.OfType<PopupMenuTool>())
+            {
+                result.AddRange(menu.Tools.Where(t => string.Equals(t.Key, key, StringComparison.OrdinalIgnoreCase)));
+            }
+            ToolBase root = Tools.Find(key);
+            if (root != null)
+            {
+                result.Add(root);
+            }
+            return result.ToArray();
+        }
+
+        /// <summary>Builds the toolbars again from Toolbars and Tools.</summary>
+        internal void Rebuild()
+        {
+            if (_initializing > 0 || _dockWithinContainer == null)
+            {
+                _dirty = true;
+                return;
+            }
+            _dirty = false;
+            foreach (ToolStrip strip in _strips)
+            {
+                if (strip.Parent != null)
+                {
+                    strip.Parent.Controls.Remove(strip);
+                }
+                strip.Dispose();
+            }
+            _strips.Clear();
+            _items.Clear();
+            foreach (UltraToolbar toolbar in Toolbars.OrderByDescending(t => t.DockedRow).ThenByDescending(t => t.DockedColumn))
+            {
+                ToolStrip strip = toolbar.IsMainMenuBar ? new MenuStrip() : new ToolStrip();
+                strip.Tag = toolbar;
+                strip.Text = toolbar.Text;
+                strip.GripStyle = ToolStripGripStyle.Hidden;
+                strip.ShowItemToolTips = ShowToolTips;
+                foreach (ToolBase tool in toolbar.Tools)
+                {
+                    if (tool.InstanceProps.IsFirstInGroup && strip.Items.Count > 0)
+                    {
+                        strip.Items.Add(new ToolStripSeparator());
+                    }
+                    strip.Items.Add(CreateItem(tool, toolbar.IsMainMenuBar));
+                }
+                Control host = _dockAreas.FirstOrDefault(a => a.DockedPosition == toolbar.DockedPosition && !a.IsDisposed) ?? _dockWithinContainer;
+                strip.Dock = DockStyleOf(toolbar.DockedPosition);
+                host.Controls.Add(strip);
+                _strips.Add(strip);
+                if (toolbar.IsMainMenuBar && _dockWithinContainer is Form form && form.MainMenuStrip == null)
+                {
+                    form.MainMenuStrip = (MenuStrip)strip;
+                }
+            }
+            RefreshItems();
+        }
+
+        private static DockStyle DockStyleOf(DockedPosition position)
+        {
+            switch (position)
+            {
+                case DockedPosition.Bottom:
+                    return DockStyle.Bottom;
+                case DockedPosition.Left:
+                    return DockStyle.Left;
+                case DockedPosition.Right:
+                    return DockStyle.Right;
+            }
+            return DockStyle.Top;
+        }
+
+        /// <summary>Adds the entries of a popup menu (the manager's tool's entries for an instance).</summary>
+        internal void FillMenu(ToolStripItemCollection items, PopupMenuTool menu)
+        {
+            foreach (ToolBase tool in menu.EffectiveTools)
+            {
+                if (tool.InstanceProps.IsFirstInGroup && items.Count > 0)
+                {
+                    items.Add(new ToolStripSeparator());
+                }
+                ToolStripItem item = CreateItem(tool, true);
+                items.Add(item);
+                ApplyProps(tool, item);
+            }
+        }
+
+        private void ClearItems(ToolStripItemCollection items)
+        {
+            foreach (ToolStripItem item in items.Cast<ToolStripItem>().ToArray())
+            {
+                _items.RemoveAll(p => p.Value == item);
+                items.Remove(item);
+            }
+        }
+
+        private ToolStripItem CreateItem(ToolBase tool, bool onMenu)
+        {
+            ToolStripItem item;
+            if (tool is PopupMenuTool popup)
+            {
+                ToolStripDropDownItem dropDown = onMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+                dropDown.DropDownItems.Add(new ToolStripSeparator());
+                dropDown.DropDownOpening += (sender, e) =>
+                {
+                    BeforeToolDropdownEventArgs before = new BeforeToolDropdownEventArgs(popup.RootTool ?? popup);
+                    BeforeToolDropdown?.Invoke(this, before);
+                    ClearItems(dropDown.DropDownItems);
+                    if (!before.Cancel)
+                    {
+                        FillMenu(dropDown.DropDownItems, popup);
+                        popup.RaiseAfterToolDropdown();
+                        AfterToolDropdown?.Invoke(this, new ToolDropdownEventArgs(popup.RootTool ?? popup));
+                    }
+                };
+                item = dropDown;
+            }
+            else if (tool is LabelTool)
+            {
+                item = new ToolStripLabel();
+            }
+            else if (tool is TextBoxTool textTool)
+            {
+                ToolStripTextBox box = new ToolStripTextBox();
+                box.Text = textTool.Text;
+                box.TextChanged += (sender, e) => textTool.SetTextFromItem(box.Text);
+                box.KeyDown += (sender, e) => ToolKeyDown?.Invoke(this, new ToolKeyEventArgs(textTool.RootTool ?? textTool, e.KeyData));
+                item = box;
+            }
+            else if (tool is ComboBoxTool)
+            {
+                item = new ToolStripComboBox();
+            }
+            else if (tool is ControlContainerTool container)
+            {
+                Control control = container.Control ?? FindControl(container.ControlName);
+                item = control != null ? (ToolStripItem)new ToolStripControlHost(control) : new ToolStripLabel();
+            }
+            else if (tool is PopupControlContainerTool popupContainer)
+            {
+                ToolStripDropDownButton button = new ToolStripDropDownButton();
+                Control control = popupContainer.PopupControl ?? FindControl(popupContainer.ControlName);
+                if (control != null)
+                {
+                    ToolStripDropDown dropDown = new ToolStripDropDown();
+                    dropDown.Items.Add(new ToolStripControlHost(control));
+                    button.DropDown = dropDown;
+                }
+                item = button;
+            }
+            else if (onMenu)
+            {
+                item = new ToolStripMenuItem();
+                item.Click += (sender, e) => tool.OnClick();
+            }
+            else
+            {
+                item = new ToolStripButton();
+                item.Click += (sender, e) => tool.OnClick();
+            }
+            if (tool.InstanceProps.Width > 0 && !(item is ToolStripMenuItem))
+            {
+                item.AutoSize = false;
+                item.Width = tool.InstanceProps.Width;
+            }
+            _items.Add(new KeyValuePair<ToolBase, ToolStripItem>(tool, item));
+            return item;
+        }
+
+        private Control FindControl(string name)
+        {
+            if (string.IsNullOrEmpty(name) || _dockWithinContainer == null)
+            {
+                return null;
+            }
+            Control[] found = _dockWithinContainer.Controls.Find(name, true);
+            return found.Length > 0 ? found[0] : null;
+        }
+
+        /// <summary>Puts the shared properties (caption, visibility, state, image) on every shown item.</summary>
+        internal void RefreshItems()
+        {
+            foreach (KeyValuePair<ToolBase, ToolStripItem> pair in _items.ToArray())
+            {
+                ApplyProps(pair.Key, pair.Value);
+            }
+            foreach (ToolStrip strip in _strips)
+            {
+                UltraToolbar toolbar = strip.Tag as UltraToolbar;
+                strip.Visible = IsShown(toolbar);
+            }
+            foreach (UltraToolbarsDockArea area in _dockAreas)
+            {
+                area.FitToStrips();
+            }
+        }
+
+        internal bool IsShown(UltraToolbar toolbar)
+        {
+            return _visible && !_hideToolbars && (toolbar == null || toolbar.Visible);
+        }
+
+        private void ApplyProps(ToolBase tool, ToolStripItem item)
+        {
+            SharedProps props = tool.SharedProps;
+            item.Text = tool.InstanceProps.Caption ?? props.Caption;
+            item.ToolTipText = props.ToolTipText;
+            item.Available = props.Visible && tool.InstanceProps.Visible;
+            item.Enabled = props.Enabled;
+            Image image = props.AppearancesSmall.Appearance.Image as Image;
+            if (!(item is ToolStripControlHost))
+            {
+                item.Image = image;
+                ToolDisplayStyle style = props.DisplayStyle;
+                item.DisplayStyle = style == ToolDisplayStyle.TextOnlyAlways || image == null
+                    ? ToolStripItemDisplayStyle.Text
+                    : style == ToolDisplayStyle.Image || style == ToolDisplayStyle.ImageOnlyOnToolbars ? ToolStripItemDisplayStyle.Image
+                    : ToolStripItemDisplayStyle.ImageAndText;
+            }
+            if (item is ToolStripMenuItem menuItem)
+            {
+                if (tool is StateButtonTool stateTool)
+                {
+                    menuItem.Checked = stateTool.Checked;
+                }
+                Keys keys = (Keys)props.Shortcut;
+                if (ToolStripManager.IsValidShortcut(keys))
+                {
+                    menuItem.ShortcutKeys = keys;
+                }
+            }
+            else if (item is ToolStripButton button && tool is StateButtonTool state)
+            {
+                button.Checked = state.Checked;
+            }
+            else if (item is ToolStripTextBox box && tool is TextBoxTool textTool && box.Text != textTool.Text)
+            {
+                box.Text = textTool.Text;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                foreach (ToolStrip strip in _strips)
+                {
+                    strip.Dispose();
+                }
+                _strips.Clear();
+                _items.Clear();
+            }
+            base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>An edge area of a form that holds the toolbars docked there and sizes itself to them.</summary>
+    public class UltraToolbarsDockArea : Control
+    {
+        private UltraToolbarsManager _toolbarsManager;
+        private DockedPosition _dockedPosition;
+
+        public UltraToolbarsDockArea()
+        {
+            Dock = DockStyle.Top;
+        }
+
+        public int InitialResizeAreaExtent { get; set; }
+
+        public DockedPosition DockedPosition
+        {
+            get { return _dockedPosition; }
+            set
+            {
+                _dockedPosition = value;
+                switch (value)
+                {
+                    case DockedPosition.Bottom:
+                        Dock = DockStyle.Bottom;
+                        break;
+                    case DockedPosition.Left:
+                        Dock = DockStyle.Left;
+                        break;
+                    case DockedPosition.Right:
+                        Dock = DockStyle.Right;
+                        break;
+                    default:
+                        Dock = DockStyle.Top;
+                        break;
+                }
+            }
+        }
+
+        public UltraToolbarsManager ToolbarsManager
+        {
+            get { return _toolbarsManager; }
+            set
+            {
+                _toolbarsManager = value;
+                if (value != null)
+                {
+                    value.RegisterDockArea(this);
+                }
+            }
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            e.Control.SizeChanged += (sender, args) => FitToStrips();
+            FitToStrips();
+        }
+
+        protected override void OnControlRemoved(ControlEventArgs e)
+        {
+            base.OnControlRemoved(e);
+            FitToStrips();
+        }
+
+        internal void FitToStrips()
+        {
+            int extent = 0;
+            foreach (Control control in Controls)
+            {
+                if (_toolbarsManager == null || _toolbarsManager.IsShown(control.Tag as UltraToolbar))
+                {
+                    extent += Dock == DockStyle.Left || Dock == DockStyle.Right ? control.Width : control.Height;
+                }
+            }
+            if (Dock == DockStyle.Left || Dock == DockStyle.Right)
+            {
+                Width = extent;
+            }
+            else
+            {
+                Height = extent;
+            }
+        }
+    }
+}
