@@ -109,6 +109,12 @@ namespace Infragistics.Win
             OnChanged();
         }
 
+        /// <summary>Removes the item at <paramref name="index"/>.</summary>
+        public void Remove(int index)
+        {
+            RemoveAt(index);
+        }
+
         public void Clear()
         {
             items.Clear();

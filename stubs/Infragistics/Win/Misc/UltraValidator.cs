@@ -174,7 +174,7 @@ namespace Infragistics.Win.Misc
             ValidationTrigger trigger = TriggerOf(controlSettings);
             if (trigger != ValidationTrigger.OnValidating)
                 return;
-            ValidationResult result = Check(controlSettings, true);
+            ValidationResultEntry result = Check(controlSettings, true);
             if (!result.IsValid)
                 Notify(controlSettings, e);
         }
@@ -188,7 +188,7 @@ namespace Infragistics.Win.Misc
             ValidationTrigger trigger = TriggerOf(controlSettings);
             if (trigger != ValidationTrigger.LostFocus && trigger != ValidationTrigger.OnLostFocus && trigger != ValidationTrigger.LeaveControl)
                 return;
-            ValidationResult result = Check(controlSettings, true);
+            ValidationResultEntry result = Check(controlSettings, true);
             if (!result.IsValid)
                 Notify(controlSettings, null);
         }
@@ -215,7 +215,7 @@ namespace Infragistics.Win.Misc
         }
 
         /// <summary>Checks one control, raises Validating (and ValidationError when it fails) and shows or clears its error icon.</summary>
-        private ValidationResult Check(ValidationSettings controlSettings, bool showErrorImage)
+        private ValidationResultEntry Check(ValidationSettings controlSettings, bool showErrorImage)
         {
             Control control = controlSettings.Control;
             object value = ReadValue(control, controlSettings.ValidationPropertyName);
@@ -235,7 +235,7 @@ namespace Infragistics.Win.Misc
                 errorProvider.SetIconPadding(control, Math.Max(0, ErrorImagePadding));
                 errorProvider.SetError(control, isValid ? string.Empty : (controlSettings.NotificationSettings.Text ?? CaptionOf(controlSettings)));
             }
-            return new ValidationResult(controlSettings, isValid ? ValidationStatus.Valid : ValidationStatus.Invalid);
+            return new ValidationResultEntry(controlSettings, isValid ? ValidationStatus.Valid : ValidationStatus.Invalid);
         }
 
         private static bool IsValid(ValidationSettings controlSettings, object value)
@@ -305,7 +305,7 @@ namespace Infragistics.Win.Misc
         private void ShowMessage(Validation validation)
         {
             StringBuilder text = new StringBuilder(Resources.Customizer.GetCustomizedString("Validate_ErrorNotificationMessageHeader") ?? string.Empty);
-            foreach (ValidationResult result in validation.Results)
+            foreach (ValidationResultEntry result in validation.Results)
             {
                 if (result.IsValid)
                     continue;
@@ -388,25 +388,26 @@ namespace Infragistics.Win.Misc
     /// <summary>The outcome of a Validate call.</summary>
     public class Validation
     {
-        private readonly List<ValidationResult> results = new List<ValidationResult>();
+        private readonly List<ValidationResultEntry> results = new List<ValidationResultEntry>();
 
         public bool IsValid
         {
             get { return results.TrueForAll(r => r.IsValid); }
         }
 
-        public List<ValidationResult> Results { get { return results; } }
+        public List<ValidationResultEntry> Results { get { return results; } }
 
         /// <summary>The results of the checks that failed.</summary>
-        public List<ValidationResult> Errors
+        public List<ValidationResultEntry> Errors
         {
             get { return results.FindAll(r => !r.IsValid); }
         }
     }
 
-    public class ValidationResult
+    /// <summary>The outcome for one control (named so as not to clash with the program's own ValidationResult).</summary>
+    public class ValidationResultEntry
     {
-        internal ValidationResult(ValidationSettings validationSettings, ValidationStatus status)
+        internal ValidationResultEntry(ValidationSettings validationSettings, ValidationStatus status)
         {
             ValidationSettings = validationSettings;
             Status = status;
@@ -461,9 +462,27 @@ namespace Infragistics.Win.Misc
 
     public delegate void ValidationErrorHandler(object sender, ValidationErrorEventArgs e);
 
-    /// <summary>The display strings of this library's Misc controls, customisable by name.</summary>
-    public static class Resources
+}
+
+namespace Infragistics.Win.Misc.Resources
+{
+    /// <summary>
+    /// The display strings of the Misc controls, customisable by name. The program reaches it as
+    /// Infragistics.Win.Misc.Resources.Customizer; a namespace (not a class named Resources) keeps
+    /// files that import Infragistics.Win.Misc free of a second "Resources" type.
+    /// </summary>
+    public static class Customizer
     {
-        public static readonly Infragistics.Shared.ResourceCustomizer Customizer = new Infragistics.Shared.ResourceCustomizer();
+        private static readonly Infragistics.Shared.ResourceCustomizer strings = new Infragistics.Shared.ResourceCustomizer();
+
+        public static void SetCustomizedString(string name, string customizedString)
+        {
+            strings.SetCustomizedString(name, customizedString);
+        }
+
+        internal static string GetCustomizedString(string name)
+        {
+            return strings.GetCustomizedString(name);
+        }
     }
 }
