@@ -35,6 +35,9 @@ namespace Infragistics.Win.UltraWinForm
                     owner.Form.Text = value;
             }
         }
+
+        /// <summary>The frame style asked for; the stand-in keeps the WinForms frame.</summary>
+        public Infragistics.Win.UltraWinToolbars.FormDisplayStyle FormDisplayStyle { get; set; }
     }
 
     /// <summary>Draws a form's frame and caption; this stand-in keeps the WinForms frame and sets the caption.</summary>
