@@ -333,19 +333,11 @@ namespace Infragistics.Win.UltraWinEditors
             }
             if (dataSource == null)
                 return;
-            IList list = ListBindingHelper.GetList(dataSource, dataMember) as IList;
-            if (list == null)
-            {
-                IEnumerable enumerable = ListBindingHelper.GetList(dataSource, dataMember) as IEnumerable;
-                list = new ArrayList();
-                if (enumerable != null)
-                    foreach (object row in enumerable)
-                        list.Add(row);
-            }
+            IList list = ListRows.GetList(dataSource, dataMember);
             boundList = list as IBindingList;
             if (boundList != null)
                 boundList.ListChanged += OnBoundListChanged;
-            PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(dataSource, dataMember, null);
+            PropertyDescriptorCollection properties = ListRows.GetProperties(list, null);
             PropertyDescriptor display = string.IsNullOrEmpty(displayMember) ? null : properties.Find(displayMember, true);
             PropertyDescriptor value = string.IsNullOrEmpty(valueMember) ? null : properties.Find(valueMember, true);
             List<ValueListItem> made = new List<ValueListItem>();
