@@ -35,6 +35,7 @@ namespace Infragistics.Win.Misc
                 if (containerControl != null)
                 {
                     containerControl.Layout -= OnContainerLayout;
+                    containerControl.VisibleChanged -= OnContainerVisibleChanged;
                     containerControl.ControlAdded -= OnContainerChanged;
                     containerControl.ControlRemoved -= OnContainerChanged;
                 }
@@ -42,6 +43,7 @@ namespace Infragistics.Win.Misc
                 if (containerControl != null)
                 {
                     containerControl.Layout += OnContainerLayout;
+                    containerControl.VisibleChanged += OnContainerVisibleChanged;
                     containerControl.ControlAdded += OnContainerChanged;
                     containerControl.ControlRemoved += OnContainerChanged;
                     Arrange();
@@ -96,6 +98,11 @@ namespace Infragistics.Win.Misc
             Arrange();
         }
 
+        private void OnContainerVisibleChanged(object sender, EventArgs e)
+        {
+            Arrange();
+        }
+
         private void OnContainerChanged(object sender, ControlEventArgs e)
         {
             Arrange();
@@ -128,7 +135,9 @@ namespace Infragistics.Win.Misc
                 int limit = horizontal ? area.Width : area.Height;
                 foreach (Control child in containerControl.Controls)
                 {
-                    if (!child.Visible)
+                    // A hidden container reports every child as hidden; its children are placed anyway
+                    // and placed again when it is shown.
+                    if (containerControl.Visible && !child.Visible)
                         continue;
                     Size size = SizeOf(child);
                     int extent = horizontal ? size.Width : size.Height;
