@@ -318,4 +318,19 @@ namespace Infragistics.Win
     {
         Contains
     }
+
+    public enum EditorWithComboValueSource
+    {
+        CheckedItems
+    }
+
+    public enum ItemCheckArea
+    {
+        Item
+    }
+
+    /// <summary>Where a popup opens next to its exclusion rectangle; the program only passes it on and names no value.</summary>
+    public enum DropDownPosition
+    {
+    }
 }
