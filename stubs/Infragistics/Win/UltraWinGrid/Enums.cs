@@ -62,6 +62,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum CellClickAction
     {
+        Default,
         CellSelect,
         Edit,
         EditAndSelectText,
@@ -436,6 +437,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum ShowExpansionIndicator
     {
+        Default,
         CheckOnExpand
     }
 

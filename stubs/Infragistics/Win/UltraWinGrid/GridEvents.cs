@@ -1,6 +1,7 @@
 // Stand-in for the Infragistics control library, written from this program's calls:
 // the event arguments and handler types of the grid events this program handles.
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 
 namespace Infragistics.Win.UltraWinGrid
@@ -251,4 +252,27 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     public delegate void AfterRowEditTemplateClosedEventHandler(object sender, AfterRowEditTemplateClosedEventArgs e);
+
+    /// <summary>Enables and disables grid events by id; all are enabled at first.</summary>
+    public class GridEventManager
+    {
+        private readonly HashSet<GridEventIds> _disabled = new HashSet<GridEventIds>();
+
+        public void SetEnabled(GridEventIds eventId, bool enabled)
+        {
+            if (enabled)
+            {
+                _disabled.Remove(eventId);
+            }
+            else
+            {
+                _disabled.Add(eventId);
+            }
+        }
+
+        public bool IsEnabled(GridEventIds eventId)
+        {
+            return !_disabled.Contains(eventId);
+        }
+    }
 }

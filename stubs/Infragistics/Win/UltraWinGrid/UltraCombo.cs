@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 
 namespace Infragistics.Win.UltraWinGrid
 {
@@ -33,6 +34,20 @@ namespace Infragistics.Win.UltraWinGrid
             _box.KeyUp += (sender, e) => OnKeyUp(e);
             Controls.Add(_box);
             Height = _box.PreferredHeight;
+            _buttonsHost = new EditorButtonsHost(this, button => OnEditorButtonClick(new EditorButtonEventArgs(button)));
+            _buttonsHost.RightInset = SystemInformation.VerticalScrollBarWidth + 2;
+            ButtonsRight.Changed += (sender, e) => _buttonsHost.Show(ButtonsRight, new EditorButtonsCollection());
+        }
+
+        private readonly EditorButtonsHost _buttonsHost;
+
+        public EditorButtonsCollection ButtonsRight { get; } = new EditorButtonsCollection();
+
+        public event EditorButtonEventHandler EditorButtonClick;
+
+        protected virtual void OnEditorButtonClick(EditorButtonEventArgs e)
+        {
+            EditorButtonClick?.Invoke(this, e);
         }
 
         public event EventHandler ValueChanged;

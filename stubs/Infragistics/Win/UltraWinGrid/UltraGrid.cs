@@ -183,7 +183,20 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override void OnAfterRowActivate(EventArgs e)
         {
-            AfterRowActivate?.Invoke(this, e);
+            if (EventManager.IsEnabled(GridEventIds.AfterRowActivate))
+            {
+                AfterRowActivate?.Invoke(this, e);
+            }
+        }
+
+        /// <summary>Switches single grid events off and on.</summary>
+        public GridEventManager EventManager { get; } = new GridEventManager();
+
+        internal override IEnumerable<UltraGridRow> GetRowsOnScreen()
+        {
+            int first = Math.Max(0, _view.FirstDisplayedScrollingRowIndex);
+            int count = _view.DisplayedRowCount(true);
+            return _viewRows.Skip(first).Take(Math.Max(count, 0)).ToList();
         }
 
         internal override void OnAfterCellActivate(EventArgs e)

@@ -413,6 +413,12 @@ namespace Infragistics.Win.UltraWinGrid
             return false;
         }
 
+        /// <summary>The rows now shown on screen, top first.</summary>
+        internal virtual IEnumerable<UltraGridRow> GetRowsOnScreen()
+        {
+            return Rows.List.Where(r => !r.IsFilteredOut && !r.Hidden);
+        }
+
         internal virtual UIElement GetMainElement()
         {
             return null;

@@ -107,12 +107,12 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
-                if (_cellClickAction.HasValue)
+                if (_cellClickAction.HasValue && _cellClickAction.Value != CellClickAction.Default)
                 {
                     return _cellClickAction.Value;
                 }
                 UltraGridBand band = Band;
-                if (band != null && band.Override.CellClickActionIfSet.HasValue)
+                if (band != null && band.Override.CellClickActionIfSet.HasValue && band.Override.CellClickActionIfSet.Value != CellClickAction.Default)
                 {
                     return band.Override.CellClickActionIfSet.Value;
                 }

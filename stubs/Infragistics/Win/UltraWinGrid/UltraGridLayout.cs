@@ -3,6 +3,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 
 namespace Infragistics.Win.UltraWinGrid
 {
@@ -32,7 +33,21 @@ namespace Infragistics.Win.UltraWinGrid
         public GroupByBox GroupByBox { get; } = new GroupByBox();
         public EmptyRowSettings EmptyRowSettings { get; } = new EmptyRowSettings();
         public ColScrollRegionsCollection ColScrollRegions { get; } = new ColScrollRegionsCollection();
-        public RowScrollRegionsCollection RowScrollRegions { get; } = new RowScrollRegionsCollection();
+        /// <summary>The row region of the grid, with the rows now on screen.</summary>
+        public RowScrollRegionsCollection RowScrollRegions
+        {
+            get
+            {
+                RowScrollRegionsCollection regions = new RowScrollRegionsCollection();
+                RowScrollRegion region = new RowScrollRegion();
+                if (Grid != null)
+                {
+                    region.VisibleRows.AddRange(Grid.GetRowsOnScreen().Select(r => new VisibleRow(r)));
+                }
+                regions.Add(region);
+                return regions;
+            }
+        }
         public ValueListsCollection ValueLists { get; } = new ValueListsCollection();
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance CaptionAppearance { get; set; } = new Appearance();
@@ -137,7 +152,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public CellClickAction CellClickAction
         {
-            get { return _cellClickAction ?? CellClickAction.Edit; }
+            get { return _cellClickAction.HasValue && _cellClickAction.Value != CellClickAction.Default ? _cellClickAction.Value : CellClickAction.Edit; }
             set { _cellClickAction = value; }
         }
 
@@ -254,6 +269,9 @@ namespace Infragistics.Win.UltraWinGrid
     public class RowScrollRegion
     {
         public VisibleRowsCollection VisibleRows { get; } = new VisibleRowsCollection();
+
+        /// <summary>The first row on screen.</summary>
+        public UltraGridRow FirstRow { get { return VisibleRows.Count > 0 ? VisibleRows[0].Row : null; } }
     }
 
     public class RowScrollRegionsCollection : List<RowScrollRegion>

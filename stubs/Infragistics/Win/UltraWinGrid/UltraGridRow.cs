@@ -270,6 +270,9 @@ namespace Infragistics.Win.UltraWinGrid
 
         public ColumnFiltersCollection ColumnFilters { get { return Band.ColumnFilters; } }
 
+        /// <summary>All rows as an array (of UltraGridRow).</summary>
+        public object[] All { get { return _rows.ToArray(); } }
+
         public UltraGridRow[] GetFilteredInNonGroupByRows()
         {
             return _rows.Where(r => !r.IsFilteredOut).ToArray();

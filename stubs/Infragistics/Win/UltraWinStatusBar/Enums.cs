@@ -19,6 +19,7 @@ namespace Infragistics.Win.UltraWinStatusBar
 
     public enum ViewStyle
     {
-        Office2007
+        Office2007,
+        ScaleToFit
     }
 }

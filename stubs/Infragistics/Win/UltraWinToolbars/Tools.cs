@@ -112,6 +112,11 @@ namespace Infragistics.Win.UltraWinToolbars
         {
         }
 
+        public StateButtonTool(string key, string optionSetKey) : base(key)
+        {
+            OptionSetKey = string.IsNullOrEmpty(optionSetKey) ? null : optionSetKey;
+        }
+
         public string OptionSetKey { get; set; }
 
         /// <summary>Checked state, shared by all instances; in an option set checking one unchecks the others.</summary>
