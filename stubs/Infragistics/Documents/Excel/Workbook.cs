@@ -89,7 +89,17 @@ namespace Infragistics.Documents.Excel
 
     public class PrintOptions
     {
-        public ScalingType ScalingType { get; set; }
+        private ScalingType? _scalingType;
+
+        public ScalingType ScalingType
+        {
+            get { return _scalingType ?? ScalingType.FitToSpecifiedNumberOfPages; }
+            set { _scalingType = value; }
+        }
+
+        /// <summary>Whether the print is scaled to a number of pages (the caller set a scaling type).</summary>
+        internal bool FitsToPages { get { return _scalingType == ScalingType.FitToSpecifiedNumberOfPages; } }
+
         public int MaxPagesHorizontally { get; set; }
         public int MaxPagesVertically { get; set; }
         public string Header { get; set; }

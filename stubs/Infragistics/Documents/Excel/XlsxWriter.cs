@@ -50,7 +50,7 @@ namespace Infragistics.Documents.Excel
         {
             X.Worksheet worksheet = new X.Worksheet();
             List<WorksheetColumn> widthColumns = sheet.Columns.Where(c => c.Width > 0).ToList();
-            if (sheet.PrintOptions.ScalingType == ScalingType.FitToSpecifiedNumberOfPages)
+            if (sheet.PrintOptions.FitsToPages)
             {
                 worksheet.Append(new X.SheetProperties(new X.PageSetupProperties { FitToPage = true }));
             }
@@ -79,7 +79,7 @@ namespace Infragistics.Documents.Excel
                 data.Append(xRow);
             }
             worksheet.Append(data);
-            if (sheet.PrintOptions.ScalingType == ScalingType.FitToSpecifiedNumberOfPages)
+            if (sheet.PrintOptions.FitsToPages)
             {
                 worksheet.Append(new X.PageSetup
                 {

@@ -120,8 +120,8 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (_dataSource != null)
             {
-                _list = ListBindingHelper.GetList(_dataSource, _dataMember) as IEnumerable;
-                PropertyDescriptorCollection properties = ListBindingHelper.GetListItemProperties(_dataSource, _dataMember, null);
+                _list = ResolveList(_dataSource, _dataMember);
+                PropertyDescriptorCollection properties = ItemProperties(_list);
                 band.BoundProperties = properties;
                 foreach (PropertyDescriptor property in properties)
                 {
@@ -151,6 +151,71 @@ namespace Infragistics.Win.UltraWinGrid
                 OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
             }
             BuildRows();
+        }
+
+        /// <summary>The list a data source and member stand for (a table's view, a list source's list, a list property).</summary>
+        private static IEnumerable ResolveList(object dataSource, string dataMember)
+        {
+            object source = dataSource;
+            if (source is System.Data.DataSet dataSet)
+            {
+                return !string.IsNullOrEmpty(dataMember) && dataSet.Tables.Contains(dataMember)
+                    ? dataSet.Tables[dataMember].DefaultView
+                    : (dataSet.Tables.Count > 0 ? dataSet.Tables[0].DefaultView : null);
+            }
+            if (source is IListSource listSource && !(source is BindingSource))
+            {
+                source = listSource.GetList();
+            }
+            if (!string.IsNullOrEmpty(dataMember))
+            {
+                PropertyDescriptor member = ItemProperties(source as IEnumerable).Find(dataMember, true)
+                    ?? TypeDescriptor.GetProperties(source).Find(dataMember, true);
+                object first = source is IList list && list.Count > 0 ? list[0] : source;
+                source = member != null && first != null ? member.GetValue(first) : null;
+            }
+            return source as IEnumerable;
+        }
+
+        /// <summary>The properties of the list's items: the typed list's own, those of the item type, or of the first item.</summary>
+        private static PropertyDescriptorCollection ItemProperties(IEnumerable list)
+        {
+            if (list == null)
+            {
+                return new PropertyDescriptorCollection(new PropertyDescriptor[0]);
+            }
+            if (list is ITypedList typed)
+            {
+                return typed.GetItemProperties(null);
+            }
+            Type itemType = ItemType(list);
+            if (itemType != null && itemType != typeof(object))
+            {
+                return TypeDescriptor.GetProperties(itemType);
+            }
+            foreach (object item in list)
+            {
+                return TypeDescriptor.GetProperties(item);
+            }
+            return new PropertyDescriptorCollection(new PropertyDescriptor[0]);
+        }
+
+        private static Type ItemType(IEnumerable list)
+        {
+            Type type = list.GetType();
+            if (type.IsArray)
+            {
+                return type.GetElementType();
+            }
+            foreach (Type face in type.GetInterfaces())
+            {
+                if (face.IsGenericType && face.GetGenericTypeDefinition() == typeof(IList<>))
+                {
+                    return face.GetGenericArguments()[0];
+                }
+            }
+            System.Reflection.PropertyInfo indexer = type.GetProperty("Item", new[] { typeof(int) });
+            return indexer != null ? indexer.PropertyType : null;
         }
 
         private static bool IsChildList(Type type)
@@ -442,7 +507,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             else if (_list is IList list && !list.IsFixedSize && !list.IsReadOnly)
             {
-                Type itemType = ListBindingHelper.GetListItemType(_list);
+                Type itemType = ItemType(_list);
                 item = Activator.CreateInstance(itemType);
                 list.Add(item);
             }
