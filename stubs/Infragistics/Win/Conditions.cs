@@ -84,13 +84,13 @@ namespace Infragistics.Win
             ValueType = valueType;
         }
 
-        public ConditionOperator Operator { get; private set; }
+        private ConditionOperator Operator { get; set; }
 
-        public object CompareValue { get; private set; }
+        private object CompareValue { get; set; }
 
-        public bool CaseSensitive { get; private set; }
+        private bool CaseSensitive { get; set; }
 
-        public Type ValueType { get; private set; }
+        private Type ValueType { get; set; }
 
         public event EventHandler PropertyChanged;
 
@@ -127,11 +127,11 @@ namespace Infragistics.Win
             ValueType = valueType;
         }
 
-        public object MinimumValue { get; private set; }
+        private object MinimumValue { get; set; }
 
-        public object MaximumValue { get; private set; }
+        private object MaximumValue { get; set; }
 
-        public Type ValueType { get; private set; }
+        private Type ValueType { get; set; }
 
         public event EventHandler PropertyChanged;
 

@@ -28,7 +28,7 @@ namespace Infragistics.Win
         public DefaultableBoolean Bold { get { return bold; } set { bold = value; Changed(); } }
         public DefaultableBoolean Italic { get { return italic; } set { italic = value; Changed(); } }
         public DefaultableBoolean Underline { get { return underline; } set { underline = value; Changed(); } }
-        public DefaultableBoolean Strikeout { get { return strikeout; } set { strikeout = value; Changed(); } }
+        internal DefaultableBoolean Strikeout { get { return strikeout; } set { strikeout = value; Changed(); } }
 
         public string BoldAsString { get { return Bold.ToString(); } set { Bold = AppearanceBase.ParseEnum(value, DefaultableBoolean.Default); } }
         public string ItalicAsString { get { return Italic.ToString(); } set { Italic = AppearanceBase.ParseEnum(value, DefaultableBoolean.Default); } }

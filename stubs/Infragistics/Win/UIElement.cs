@@ -91,9 +91,9 @@ namespace Infragistics.Win
             Description = description;
         }
 
-        public Bitmap Image { get; private set; }
+        internal Bitmap Image { get; private set; }
 
-        public string Description { get; private set; }
+        internal string Description { get; private set; }
     }
 
     public class CheckBoxImageGlyphInfo : GlyphInfoBase
@@ -128,9 +128,9 @@ namespace Infragistics.Win
             FlowDirection = flowDirection;
         }
 
-        public int Degrees { get; private set; }
+        internal int Degrees { get; private set; }
 
-        public TextFlowDirection FlowDirection { get; private set; }
+        internal TextFlowDirection FlowDirection { get; private set; }
     }
 
     /// <summary>A tool tip shown for one control on demand.</summary>

@@ -30,6 +30,7 @@ namespace Infragistics.Win.UltraWinEditors
         private bool syncing;
         private object lastValue;
         private object valueOnEnter;
+        private object pendingValue;
 
         public UltraComboEditor()
         {
@@ -74,6 +75,8 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 ValueListItem item = value == null || value is DBNull ? null : items.FindByDataValue(value);
+                // A value given before the items arrive (a binding often comes first) is selected when they do.
+                pendingValue = item == null && value != null && !(value is DBNull) ? value : null;
                 if (item != null)
                     base.SelectedItem = item;
                 else
@@ -227,6 +230,7 @@ namespace Infragistics.Win.UltraWinEditors
             base.OnSelectedIndexChanged(e);
             if (syncing)
                 return;
+            pendingValue = null;
             SelectionChanged?.Invoke(this, EventArgs.Empty);
             RaiseValueChangedIfChanged();
         }
@@ -297,7 +301,7 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>Shows the items (sorted when asked) in the combo, keeping the selected value.</summary>
         private void SyncItems()
         {
-            object selected = Value;
+            object selected = pendingValue ?? Value;
             syncing = true;
             try
             {
@@ -311,7 +315,10 @@ namespace Infragistics.Win.UltraWinEditors
                 base.Items.AddRange(shown.ToArray());
                 ValueListItem item = selected == null ? null : items.FindByDataValue(selected);
                 if (item != null)
+                {
                     base.SelectedItem = item;
+                    pendingValue = null;
+                }
             }
             finally
             {
