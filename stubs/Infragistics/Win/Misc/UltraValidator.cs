@@ -281,16 +281,13 @@ namespace Infragistics.Win.Misc
         /// <summary>The named property of the control; without a name its Value (where it has one) or its Text.</summary>
         private static object ReadValue(Control control, string propertyName)
         {
-            PropertyInfo property = null;
-            if (!string.IsNullOrEmpty(propertyName))
-                property = control.GetType().GetProperty(propertyName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.FlattenHierarchy);
-            if (property == null && string.IsNullOrEmpty(propertyName))
-                property = FindProperty(control.GetType(), "Value");
+            PropertyInfo property = FindProperty(control.GetType(), string.IsNullOrEmpty(propertyName) ? "Value" : propertyName);
             if (property == null)
                 return control.Text;
             return property.GetValue(control, null);
         }
 
+        /// <summary>The most derived public property <paramref name="name"/> (a property hidden with new is not ambiguous here).</summary>
         private static PropertyInfo FindProperty(Type type, string name)
         {
             for (; type != null; type = type.BaseType)
