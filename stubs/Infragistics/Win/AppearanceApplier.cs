@@ -54,8 +54,17 @@ namespace Infragistics.Win
         {
             if (appearance == null)
                 return;
-            if (!appearance.BackColor.IsEmpty && appearance.BackColor != Color.Transparent)
-                control.BackColor = appearance.BackColor;
+            if (!appearance.BackColor.IsEmpty)
+            {
+                try
+                {
+                    control.BackColor = appearance.BackColor;
+                }
+                catch (ArgumentException)
+                {
+                    // The control cannot show a transparent background; it keeps its own.
+                }
+            }
             if (!appearance.ForeColor.IsEmpty)
                 control.ForeColor = appearance.ForeColor;
             if (appearance.HasFontData && appearance.FontData.IsSet)
