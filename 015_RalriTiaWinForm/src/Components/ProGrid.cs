@@ -9,6 +9,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using resourceCustomizer = Infragistics.Win.UltraWinGrid.Resources.Customizer;
 
 namespace RalriTia.WinForm.Components
 {
@@ -503,8 +504,6 @@ namespace RalriTia.WinForm.Components
             // Resources.Customizer is static, so these strings apply to every UltraGrid in the
             // process, not only this one. They are set again each time any ProGrid raises
             // InitializeLayout.
-            ResourceCustomizer resourceCustomizer = Infragistics.Win.UltraWinGrid.Resources.Customizer;
-
             resourceCustomizer.SetCustomizedString("RowFilterDropDownAllItem", Properties.Resources.RowFilterDropDownAllItem);
             resourceCustomizer.SetCustomizedString("RowFilterDropDownBlanksItem", Properties.Resources.RowFilterDropDownBlanksItem);
             resourceCustomizer.SetCustomizedString("RowFilterDropDownNonBlanksItem", Properties.Resources.RowFilterDropDownNonBlanksItem);

@@ -6,7 +6,11 @@ namespace Infragistics.Win.UltraWinGrid
     /// <summary>Only ever set by a numeric cast in this program.</summary>
     public enum GroupByMode
     {
-        Default
+    }
+
+    /// <summary>Only ever set by a numeric cast in this program.</summary>
+    public enum FilterOperandDropDownItems
+    {
     }
 
     public enum RefreshRow

@@ -1,13 +1,22 @@
 // Stand-in for the Infragistics control library, written from this program's calls:
-// the grid's display texts, which the program replaces through one shared customizer.
-using Infragistics.Shared;
-
-namespace Infragistics.Win.UltraWinGrid
+// the grid's display texts, which the program replaces by name. They are reached as
+// Infragistics.Win.UltraWinGrid.Resources.Customizer; Resources is a namespace here, not a class,
+// so files that import Infragistics.Win.UltraWinGrid see no second "Resources" type beside the
+// program's own.
+namespace Infragistics.Win.UltraWinGrid.Resources
 {
-    public static class Resources
+    public static class Customizer
     {
-        private static readonly ResourceCustomizer _customizer = new ResourceCustomizer();
+        private static readonly Infragistics.Shared.ResourceCustomizer Strings = new Infragistics.Shared.ResourceCustomizer();
 
-        public static ResourceCustomizer Customizer { get { return _customizer; } }
+        public static void SetCustomizedString(string name, string customizedString)
+        {
+            Strings.SetCustomizedString(name, customizedString);
+        }
+
+        internal static string GetCustomizedString(string name)
+        {
+            return Strings.GetCustomizedString(name);
+        }
     }
 }

@@ -8,7 +8,7 @@ using System.Linq;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGridColumn
+    public class UltraGridColumn : Infragistics.Shared.KeyedSubObjectBase
     {
         private int _width = 100;
         private bool _hidden;
@@ -47,7 +47,6 @@ namespace Infragistics.Win.UltraWinGrid
             SortIndicator = sortIndicator;
         }
 
-        public string Key { get; set; }
         public UltraGridBand Band { get; internal set; }
         public int Index { get { return Band != null ? Band.Columns.IndexOf(this) : -1; } }
         public ColumnHeader Header { get; private set; }
@@ -145,12 +144,11 @@ namespace Infragistics.Win.UltraWinGrid
         public FilterOperandStyle FilterOperandStyle { get; set; }
         public FilterOperatorDefaultValue FilterOperatorDefaultValue { get; set; }
         public FilterOperatorDropDownItems FilterOperatorDropDownItems { get; set; }
-        public FilterOperatorDropDownItems FilterOperandDropDownItems { get; set; }
+        public FilterOperandDropDownItems FilterOperandDropDownItems { get; set; }
         public FilterOperatorLocation FilterOperatorLocation { get; set; }
         public GroupByMode GroupByMode { get; set; }
         public MergedCellStyle MergedCellStyle { get; set; }
         public bool VertScrollBar { get; set; }
-        public string ForceApplyResources { get; set; }
         public RowLayoutColumnInfo RowLayoutColumnInfo { get; } = new RowLayoutColumnInfo();
 
         /// <summary>Sort direction; setting it on a column puts the column in its band's sorted list.</summary>

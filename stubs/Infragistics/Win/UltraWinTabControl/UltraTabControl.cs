@@ -211,7 +211,7 @@ namespace Infragistics.Win.UltraWinTabControl
         }
     }
 
-    public class UltraTab
+    public class UltraTab : Infragistics.Shared.KeyedSubObjectBase
     {
         private string _text;
         private bool _visible = true;
@@ -230,11 +230,9 @@ namespace Infragistics.Win.UltraWinTabControl
             }
         }
 
-        public string Key { get; set; }
         public object Tag { get; set; }
         public string ToolTipText { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
-        public string ForceApplyResources { get; set; }
         public UltraTabControl TabControl { get; internal set; }
         public int Index { get { return TabControl != null ? TabControl.Tabs.IndexOf(this) : -1; } }
 

@@ -10,7 +10,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public abstract class ToolBase : IDisposable
+    public abstract class ToolBase : Infragistics.Shared.KeyedSubObjectBase, IDisposable
     {
         private readonly SharedProps _sharedPropsInternal;
 
@@ -21,8 +21,6 @@ namespace Infragistics.Win.UltraWinToolbars
             InstanceProps = new InstanceProps(this);
         }
 
-        public string Key { get; set; }
-        public string ForceApplyResources { get; set; }
         public InstanceProps InstanceProps { get; private set; }
         public object Tag { get; set; }
 
@@ -91,10 +89,6 @@ namespace Infragistics.Win.UltraWinToolbars
             Manager = null;
         }
 
-        public override string ToString()
-        {
-            return Key;
-        }
     }
 
     public class ButtonTool : ToolBase
@@ -347,8 +341,14 @@ namespace Infragistics.Win.UltraWinToolbars
         public string Caption { get; set; }
     }
 
+    /// <summary>The caption part of a tool's properties.</summary>
+    public abstract class ToolPropsBase
+    {
+        public abstract string Caption { get; set; }
+    }
+
     /// <summary>Properties shared by a tool and all its instances on toolbars and menus.</summary>
-    public class SharedProps
+    public class SharedProps : ToolPropsBase
     {
         private readonly ToolBase _tool;
         private bool _visible = true;
@@ -382,7 +382,7 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
-        public string Caption
+        public override string Caption
         {
             get { return _caption ?? string.Empty; }
             set
