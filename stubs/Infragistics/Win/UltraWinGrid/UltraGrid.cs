@@ -19,6 +19,7 @@ namespace Infragistics.Win.UltraWinGrid
         private int _syncing;
         private bool _layoutDirty = true;
         private TextBox _editingTextBox;
+        private bool _refreshPending;
 
         public UltraGrid()
         {
@@ -244,12 +245,36 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void OnLayoutChanged()
         {
             _layoutDirty = true;
-            RefreshView();
+            RequestRefresh();
         }
 
         internal override void OnRowsChanged()
         {
-            RefreshView();
+            RequestRefresh();
+        }
+
+        /// <summary>Refreshes the view once, after the current burst of model changes (when the handle is made, if it is missing).</summary>
+        private void RequestRefresh()
+        {
+            if (!IsHandleCreated || IsInitializing)
+            {
+                return;
+            }
+            if (!_refreshPending)
+            {
+                _refreshPending = true;
+                BeginInvoke(new MethodInvoker(() =>
+                {
+                    _refreshPending = false;
+                    RefreshView();
+                }));
+            }
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            _view.Focus();
         }
 
         internal override bool IsCellInEditMode(UltraGridCell cell)

@@ -148,7 +148,16 @@ namespace Infragistics.Win.UltraWinGrid
             if (!_layoutInitialized)
             {
                 _layoutInitialized = true;
-                OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
+                _rebuilding++;
+                try
+                {
+                    OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
+                }
+                finally
+                {
+                    _rebuilding--;
+                }
+                OnLayoutChanged();
             }
             BuildRows();
         }
