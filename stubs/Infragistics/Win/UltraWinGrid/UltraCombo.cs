@@ -341,8 +341,8 @@ namespace Infragistics.Win.UltraWinGrid
     public class CheckedListSettings
     {
         public string CheckStateMember { get; set; }
-        //IGCORE public EditorWithComboValueSource EditorValueSource { get; set; }
-        //IGCORE public ItemCheckArea ItemCheckArea { get; set; }
+        public EditorWithComboValueSource EditorValueSource { get; set; }
+        public ItemCheckArea ItemCheckArea { get; set; }
         public string ListSeparator { get; set; } = ", ";
     }
 

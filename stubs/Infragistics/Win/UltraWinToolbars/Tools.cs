@@ -291,10 +291,10 @@ namespace Infragistics.Win.UltraWinToolbars
             ShowPopup(Cursor.Position, null);
         }
 
-        //IGCORE public void ShowPopup(Point location, Rectangle exclusionRect, DropDownPosition position, Control owner)
-        //IGCORE {
-        //IGCORE     ShowPopup(location, owner);
-        //IGCORE }
+        public void ShowPopup(Point location, Rectangle exclusionRect, DropDownPosition position, Control owner)
+        {
+            ShowPopup(location, owner);
+        }
 
         private void ShowPopup(Point screenLocation, Control owner)
         {
