@@ -15,6 +15,8 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly ValueListItemsCollection items = new ValueListItemsCollection();
         private readonly AppearanceHolder appearance;
         private int checkedIndex = -1;
+        private int? pendingIndex;
+        private object pendingValue;
         private bool initializing;
         private Point itemOrigin;
         private int itemSpacingHorizontal = 8;
@@ -36,6 +38,9 @@ namespace Infragistics.Win.UltraWinEditors
             get { return checkedIndex; }
             set
             {
+                // The designer sets the index before it adds the items; it is applied when they arrive.
+                pendingIndex = value >= items.Count ? value : (int?)null;
+                pendingValue = null;
                 int index = value < -1 || value >= items.Count ? -1 : value;
                 if (index == checkedIndex)
                     return;
@@ -59,6 +64,7 @@ namespace Infragistics.Win.UltraWinEditors
             {
                 ValueListItem item = value == null || value is DBNull ? null : items.FindByDataValue(value);
                 CheckedIndex = item == null ? -1 : items.IndexOf(item);
+                pendingValue = item == null && value != null && !(value is DBNull) ? value : null;
             }
         }
 
@@ -167,6 +173,20 @@ namespace Infragistics.Win.UltraWinEditors
             finally
             {
                 ResumeLayout();
+            }
+            ApplyPending();
+        }
+
+        /// <summary>Checks the item asked for before the items were there.</summary>
+        private void ApplyPending()
+        {
+            if (pendingIndex.HasValue && pendingIndex.Value < items.Count)
+                CheckedIndex = pendingIndex.Value;
+            else if (pendingValue != null)
+            {
+                ValueListItem item = items.FindByDataValue(pendingValue);
+                if (item != null)
+                    Value = pendingValue;
             }
         }
 
