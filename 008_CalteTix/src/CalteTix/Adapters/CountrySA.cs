@@ -40,7 +40,7 @@ namespace CalteTix.Adapters
         {
             // The change type is read before the save call, so it reflects the entity as the
             // caller passed it.
-            var serviceDataChangeType = be.IsNew ? ServiceDataChangeType.Created : ServiceDataChangeType.Updated;
+            var serviceDataChangeType = be.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update;
             var result = _contract.SaveCountry(be);
             NotifyChange(serviceDataChangeType, this, result);
             return result;

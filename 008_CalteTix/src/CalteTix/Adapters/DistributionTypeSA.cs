@@ -33,7 +33,7 @@ namespace CalteTix.Adapters
         {
             var be = _contract.SaveDistributionType(entity);
             // The change type is taken from IsNew on the argument, not from the returned entity.
-            NotifyChange(entity.IsNew ? ServiceDataChangeType.Created : ServiceDataChangeType.Updated, this, be);
+            NotifyChange(entity.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, be);
             return be;
         }
 

@@ -83,7 +83,7 @@ namespace CalteTix.Adapters
 
             // Added or Changed follows IsNew on the object passed in, so it reflects the state
             // before saving, not the saved copy.
-            NotifyChange(postalAddress.IsNew ? ServiceDataChangeType.Added : ServiceDataChangeType.Changed, this, savedItem);
+            NotifyChange(postalAddress.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, savedItem);
 
             return savedItem;
         }

@@ -62,7 +62,7 @@ namespace CalteTix.Adapters
             TextsBE resp = _contract.SaveText(text);
 
             // IsNew is read from the argument, so a text made by New is reported as created.
-            NotifyChange(text.IsNew ? CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.CreateType : CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.UpdateType, this, resp);
+            NotifyChange(text.IsNew ? CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.Create : CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.Update, this, resp);
 
             return resp;
         }

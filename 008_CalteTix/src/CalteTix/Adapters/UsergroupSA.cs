@@ -63,7 +63,7 @@ namespace CalteTix.Adapters
 
             // Added or Changed follows IsNew on the usergroup passed in, not on the saved copy, so
             // it reflects the state before saving.
-            NotifyChange(usergroup.IsNew ? ServiceDataChangeType.Added : ServiceDataChangeType.Changed, this, savedItem);
+            NotifyChange(usergroup.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, savedItem);
 
             return savedItem;
         }

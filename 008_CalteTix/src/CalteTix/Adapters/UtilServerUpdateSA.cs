@@ -64,7 +64,7 @@ namespace CalteTix.Adapters
             Zentezo.Server.Communication.Data.Contracts.Utilities.UtilServerUpdateBE result = _contract.SaveUtilServerUpdate(be);
             // The change type comes from be.IsNew, and the payload sent to listeners is the
             // server's result.
-            NotifyChange(be.IsNew ? DataChangeListner.ServiceDataChangeType.Created : DataChangeListner.ServiceDataChangeType.Changed, this, result);
+            NotifyChange(be.IsNew ? DataChangeListner.ServiceDataChangeType.Create : DataChangeListner.ServiceDataChangeType.Update, this, result);
 
             return result;
         }
