@@ -6,43 +6,20 @@ using System.Text;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
 
-using GarroRa.Win.UI.Shell.MenuHandling;
-using GarroRa.BusinessLogic.Workflows.Communication;
-using GarroRa.Win.UI.GlobalResources;
-using GarroRa.GlobalResources.Messages;
-using GarroRa.Common;
-using Zentezo.Server.Communication.Data.Logic.Contracts;
-using Zentezo.Server.Communication.Data.Utils.DataFilters;
 using Zentezo.Server.Communication.Data.Contracts;
-using GarroRa.Common.Extensions;
-using GarroRa.Common.Helper;
-using Zentezo.Reporting.Reports;
 
 using System.Windows.Forms;
-using GarroRa.BusinessLogic.Database;
-using GarroRa.BusinessLogic.Document;
-using Zentezo.Reporting.ReportManager;
-using Zentezo.Reporting.DataProviders.DataProviders;
-using Zentezo.Reporting.DataProviders;
 
-using GarroRa.Win.UI.GlobalResources.Global;
-using GarroRa.Modules.Reservations.Details.GroupReservation;
-using GarroRa.Common.Formatter;
 using GarroRa.BusinessLogic.Settings;
-using GarroRa.BusinessLogic.Plugin;
-using GarroRa.BusinessLogic.Services;
-using GarroRa.BusinessLogic.CheckIn;
 using GarroRa.BusinessLogic.Contexts;
 using CalteTix.Adapters;
 
 
 
 using Outlook = Microsoft.Office.Interop.Outlook;
-using Excel = Microsoft.Office.Interop.Excel;
+using MicrosoftExcel = Microsoft.Office.Interop.Excel;
 using Word = Microsoft.Office.Interop.Word;
 using PowerPoint = Microsoft.Office.Interop.PowerPoint;
-using GarroRa.BusinessLogic.Print;
-using RalriTia.PrintManagement;
 
 
 namespace GarroRa.BusinessLogic
@@ -315,14 +292,14 @@ namespace GarroRa.BusinessLogic
         /// Uses the application's own window handle, so the title search only runs if the handle
         /// maps to no process.
         /// </summary>
-        public static void SendExcelToForground(Excel.Application excelApp, Excel.Workbook workbook)
+        public static void SendExcelToForground(MicrosoftExcel.Application excelApp, MicrosoftExcel.Workbook workbook)
         {
             try
             {
-                ((Excel._Workbook)workbook).Activate();
-                ((Excel._Application)excelApp).ActiveWindow.Activate();
-                string fileAndEndter = ((Excel._Workbook)workbook).Name;
-                int hwnd = ((Excel._Application)excelApp).Hwnd;
+                ((MicrosoftExcel._Workbook)workbook).Activate();
+                ((MicrosoftExcel._Application)excelApp).ActiveWindow.Activate();
+                string fileAndEndter = ((MicrosoftExcel._Workbook)workbook).Name;
+                int hwnd = ((MicrosoftExcel._Application)excelApp).Hwnd;
                 GetWindowThreadProcessId(hwnd, out int pid);
                 if (pid != 0)
                 {

@@ -2,13 +2,7 @@ using System.IO;
 using System.Linq;
 
 using CalteTix.Adapters;
-using GarroRa.Common.Extensions;
-using GarroRa.Common;
-using GarroRa.Common.XmlMappings;
-using GarroRa.Workflow;
-using GarroRa.Common.Helper;
 
-using Zentezo.Server.Communication.Data.Utils.DataFilters;
 using Zentezo.Server.Communication.Data.Contracts;
 
 using System.Runtime.Serialization.Formatters.Binary;
@@ -25,22 +19,12 @@ using PdfSharp.Pdf.IO;
 using PdfSharp.Drawing;
 
 using GarroRa.BusinessLogic;
-using NorraVelsla.Transactions;
 
-using Zentezo.Reporting.DataProviders;
-using GarroRa.BusinessLogic.Tagging;
 
-using GarroRa.Common.Formatter;
-using Zentezo.Reporting.DataProviders.DataProviders;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.Common.Helper;
 using SystemColor = System.Drawing.Color;
 using System.IO;
 using GarroRa.BusinessLogic;
-using GarroRa.BusinessLogic.Workflows.Communication;
-using GarroRa.Win.UI.GlobalResources.Global;
-using GarroRa.BusinessLogic.Database;
-using Zentezo.Reporting.ReportManager;
 
 
 using PdfSharp.Pdf.IO;

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.BusinessLogic.Contexts;
 using System.Data.SqlTypes;
-using GarroRa.BusinessLogic.Procedures;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Microsoft.VisualBasic.FileIO;
 

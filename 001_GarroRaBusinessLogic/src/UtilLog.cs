@@ -1,11 +1,7 @@
 using CalteTix.Adapters;
-using GarroRa.Common.Helper;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.GlobalResources.Messages;
-using GarroRa.GlobalResources.Messages.Enums;
 using GarroRa.BusinessLogic.Settings;
-using GarroRa.BusinessLogic.Global;
 using System.Collections.Generic;
 using System.Net;
 using System;

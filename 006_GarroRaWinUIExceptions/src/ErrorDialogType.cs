@@ -2,8 +2,6 @@ using System.Windows.Forms;
 
 using GarroRa.WinUI.Exceptions.Dialogs;
 using GarroRa.WinUI.Exceptions.ErrorFeedbackService;
-using RalriTia.DotNet;
-using RalriTia.DotNet.BusinessLogic;
 using RalriTia.WinForm.Factories;
 using RalriTia.WinForm.Forms;
 

@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -43,8 +44,19 @@ namespace NorraVel.WindowsInterop
             // there would fail to bind.
             if (Global.RunningVistaOrLater())
             {
-                // A flags value of 0 sets none of the restart exclusions.
-                RegisterApplicationRestart(restartCommandLine, 0);
+                // A flags value of 0 sets none of the restart exclusions. Hosts without the
+                // Windows kernel32 export (Mono on Linux) have no restart registration; the
+                // program goes on without it.
+                try
+                {
+                    RegisterApplicationRestart(restartCommandLine, 0);
+                }
+                catch (EntryPointNotFoundException)
+                {
+                }
+                catch (DllNotFoundException)
+                {
+                }
             }
         }
     }

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Zentezo.Server.Communication.Data.Contracts.Case;
-using GarroRa.BusinessLogic.Controls;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.BusinessLogic.Contexts;
-using CalteTix.Helpers;
 using CalteTix.Adapters;
 using GarroRa.BusinessLogic.Properties;
 

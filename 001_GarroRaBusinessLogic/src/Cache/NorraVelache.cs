@@ -5,7 +5,6 @@ using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.User;
 using Zentezo.Server.Communication.Data.Contracts.Calendar;
 using Zentezo.Server.Communication.Data.Contracts.Case;
-using Zentezo.Server.Communication.Data.Contracts.Document;
 using CalteTix;
 using CalteTix.Cache;
 using GarroRa.BusinessLogic.Settings;

@@ -60,6 +60,16 @@ namespace GarroRa.BusinessLogic.Settings
             _initialized = true;
         }
 
+        /// <summary>
+        /// Inits the server creator for a server reached without a sub id (the login registry)
+        /// </summary>
+        /// <param name="credentials">Logon information for the server</param>
+        /// <param name="uri">The location of the application server</param>
+        public static void Initalize(IZentezoServiceCredentials credentials, string uri)
+        {
+            Initalize(credentials, uri, null);
+        }
+
         public static void RemoveConnection(string serviceUri, IZentezoServiceCredentials credentials)
         {
             ZentezoServiceFactory.RemoveOpenServerConnection(serviceUri, credentials);
