@@ -17,7 +17,7 @@ using CalteTix.Adapters;
 
 
 using Outlook = Microsoft.Office.Interop.Outlook;
-using MicrosoftExcel = Microsoft.Office.Interop.Excel;
+using Excel = Microsoft.Office.Interop.Excel;
 using Word = Microsoft.Office.Interop.Word;
 using PowerPoint = Microsoft.Office.Interop.PowerPoint;
 
@@ -292,14 +292,14 @@ namespace GarroRa.BusinessLogic
         /// Uses the application's own window handle, so the title search only runs if the handle
         /// maps to no process.
         /// </summary>
-        public static void SendExcelToForground(MicrosoftExcel.Application excelApp, MicrosoftExcel.Workbook workbook)
+        public static void SendExcelToForground(Excel::Application excelApp, Excel::Workbook workbook)
         {
             try
             {
-                ((MicrosoftExcel._Workbook)workbook).Activate();
-                ((MicrosoftExcel._Application)excelApp).ActiveWindow.Activate();
-                string fileAndEndter = ((MicrosoftExcel._Workbook)workbook).Name;
-                int hwnd = ((MicrosoftExcel._Application)excelApp).Hwnd;
+                ((Excel::_Workbook)workbook).Activate();
+                ((Excel::_Application)excelApp).ActiveWindow.Activate();
+                string fileAndEndter = ((Excel::_Workbook)workbook).Name;
+                int hwnd = ((Excel::_Application)excelApp).Hwnd;
                 GetWindowThreadProcessId(hwnd, out int pid);
                 if (pid != 0)
                 {
