@@ -1,0 +1,16 @@
+using System;
+
+namespace RalriTia.Extensions
+{
+    public static class DateTimeExtensions
+    {
+        /// <summary>
+        /// The last tick of the value's day, so a date range that ends on this day includes all of
+        /// it.
+        /// </summary>
+        public static DateTime EndOfDay(this DateTime value)
+        {
+            return value.Date.AddDays(1).AddTicks(-1);
+        }
+    }
+}
