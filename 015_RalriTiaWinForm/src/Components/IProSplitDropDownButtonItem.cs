@@ -1,4 +1,3 @@
-using CalteTix.Data;
 using RalriTia.WinForm.Forms;
 
 namespace RalriTia.WinForm.Components

@@ -1,7 +1,6 @@
 using System;
 using System.Windows;
 using Infragistics.Win.Misc;
-using RalriTia.Framework.Debugging.Logging;
 using RalriTia.WinForm.Interfaces.Components;
 using RalriTia.WinForm.Misc;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.AppStyling;
-using RalriTia.Framework.Debugging.Logging;
 using RalriTia.WinForm.Interfaces.Components;
 using RalriTia.WinForm.Misc;
 using Keys = System.Windows.Forms.Keys;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using RalriTia.Shared.Extensions;
 using RalriTia.WinForm;
 using RalriTia.WinForm.Interfaces.Components;
 using RalriTia.WinForm.Misc;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using RalriTia.Framework.Debugging.Logging;
 using RalriTia.WinForm.Interfaces.Components;
 using RalriTia.WinForm.Misc;
 using Keys = System.Windows.Forms.Keys;

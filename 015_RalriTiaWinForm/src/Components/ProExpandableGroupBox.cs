@@ -1,6 +1,5 @@
 using System.Windows;
 using Infragistics.Win.Misc;
-using RalriTia.Framework.Debugging.Logging;
 using RalriTia.WinForm.Interfaces.Components;
 using RalriTia.WinForm.Misc;
 

@@ -1,5 +1,4 @@
 using Infragistics.Win.Misc;
-using RalriTia.Framework.Debugging.Logging;
 using RalriTia.WinForm.Interfaces.Components;
 using RalriTia.WinForm.Misc;
 

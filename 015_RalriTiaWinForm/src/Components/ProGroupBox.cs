@@ -3,11 +3,13 @@ using System.Threading;
 
 using RalriTia.WinForm.Interfaces.Components;
 
-using Misc = Infragistics.Win.Misc;
 using Size = System.Drawing.Size;
 
 namespace RalriTia.WinForm.Components
 {
+    // Inside the namespace, so the namespace RalriTia.WinForm.Misc does not hide the alias.
+    using Misc = Infragistics.Win.Misc;
+
     /// <summary>
     /// Stellt eine Gruppe mit dem Aussehen und den Eigenschaften 
     /// von RalriTia dar.

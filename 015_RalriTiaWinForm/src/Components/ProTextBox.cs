@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
-using RalriTia.Domain.Entities;
 using RalriTia.WinForm.Interfaces.Components;
 using RalriTia.WinForm.Misc;
 

@@ -12,6 +12,9 @@ using Resources = RalriTia.WinForm.Properties.Resources;
 
 namespace RalriTia.WinForm.Components
 {
+    // Inside the namespace, so the namespace RalriTia.WinForm.Validation does not hide the type.
+    using Validation = Infragistics.Win.Misc.Validation;
+
     /// <summary>
     /// Validator that replaces the built-in error box with one dialog listing every failed rule's
     /// notification text.
