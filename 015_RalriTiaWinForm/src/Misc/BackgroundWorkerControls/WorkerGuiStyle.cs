@@ -8,6 +8,12 @@ namespace RalriTia.WinForm.Misc.BackgroundWorkerControls
         Spinner,
         SpinnerWithLabel,
         Progressbar,
-        ProgressbarContinuous
+        ProgressbarContinuous,
+        // Styles set by callers that show no spinner of their own.
+        None,
+        Detailed,
+        Dialog,
+        Html,
+        SplashScreen
     }
 }
