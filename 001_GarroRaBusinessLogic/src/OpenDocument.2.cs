@@ -1,8 +1,5 @@
 using System;
-using System.IO;
 using System.Runtime.InteropServices;
-using System.Windows.Forms;
-using RalriTia.Enums;
 using GarroRa.BusinessLogic.Contexts;
 using MicrosoftWord = Microsoft.Office.Interop.Word;
 using MicrosoftExcel = Microsoft.Office.Interop.Excel;
@@ -15,6 +12,7 @@ namespace GarroRa.BusinessLogic
   /// <summary>
   /// Opening in the Office programs: each EditIn method returns false when the program is not
   /// there or cannot open the file, so Open falls back to the program associated with the file.
+  /// Changes reach the server through the file watcher that Open sets up for editable documents.
   /// </summary>
   public partial class OpenDocument
   {
@@ -41,9 +39,6 @@ namespace GarroRa.BusinessLogic
 
       try
       {
-        _wordApp.DocumentBeforeSave += DocumentBeforeSave;
-        _wordApp.DocumentBeforeClose += DocumentBeforeClose;
-
         // The third argument is ReadOnly and the twelfth Visible; the rest keep Word's defaults.
         MicrosoftWord.Document document = _wordApp.Documents.Open(documentPath, Type.Missing, readOnly, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, true, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
         _wordApp.Visible = true;
@@ -57,30 +52,6 @@ namespace GarroRa.BusinessLogic
         SaveErrorMessage("EditInWord", "Message: " + ex.Message + "\nSource: " + ex.Source + "\nStacktrace: " + ex.StackTrace);
         return false;
       }
-    }
-
-    private void DocumentBeforeClose(MicrosoftWord.Document document, ref bool cancel)
-    {
-      if (document == null)
-        return;
-
-      string fullName = document.FullName;
-
-      if (!fullName.Equals(_documentPath, StringComparison.CurrentCultureIgnoreCase))
-        return;
-
-      // Word asks about unsaved changes itself, and its save is uploaded by DocumentBeforeSave.
-      WaitForSaving();
-
-      // Read-only documents never took a lock, so none is released.
-      if (!_readOnly)
-        ReleaseLock(Path.GetDirectoryName(fullName));
-
-      _wordApp.DocumentBeforeSave -= DocumentBeforeSave;
-      _wordApp.DocumentBeforeClose -= DocumentBeforeClose;
-
-      OnClosed();
-      TempFileCleanup(Path.GetDirectoryName(fullName));
     }
 
     #endregion Word
@@ -101,8 +72,6 @@ namespace GarroRa.BusinessLogic
 
       try
       {
-        _excelApp.WorkbookBeforeClose += WorkbookBeforeClose;
-
         // The third argument is ReadOnly; the rest keep Excel's defaults.
         MicrosoftExcel.Workbook workbook = _excelApp.Workbooks.Open(documentPath, Type.Missing, readOnly, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
         _excelApp.Visible = true;
@@ -116,44 +85,6 @@ namespace GarroRa.BusinessLogic
         SaveErrorMessage("EditInExcel", "Message: " + ex.Message + "\nSource: " + ex.Source + "\nStacktrace: " + ex.StackTrace);
         return false;
       }
-    }
-
-    private void WorkbookBeforeClose(MicrosoftExcel.Workbook workbook, ref bool cancel)
-    {
-      if (workbook == null)
-        return;
-
-      string fullName = workbook.FullName;
-
-      if (!fullName.Equals(_documentPath, StringComparison.CurrentCultureIgnoreCase))
-        return;
-
-      if (!_readOnly && !workbook.Saved)
-      {
-        UserResponse response = ShowSaveMessage(null, Path.GetFileName(fullName));
-
-        if (response == UserResponse.Cancel)
-        {
-          cancel = true;
-          return;
-        }
-
-        if (response == UserResponse.Yes)
-          workbook.Save();
-
-        workbook.Saved = true;
-      }
-
-      WaitForSaving();
-
-      // Uploads what was saved and releases the lock in one go.
-      if (!_readOnly)
-        SaveDocument(true);
-
-      _excelApp.WorkbookBeforeClose -= WorkbookBeforeClose;
-
-      OnClosed();
-      TempFileCleanup(Path.GetDirectoryName(fullName));
     }
 
     #endregion Excel
@@ -174,9 +105,7 @@ namespace GarroRa.BusinessLogic
 
       try
       {
-        _powerpointApp.PresentationSave += PresentationSave;
-        _powerpointApp.PresentationCloseFinal += PresentationCloseFinal;
-
+        // Opened with a window (the fourth argument), read-only when asked.
         MicrosoftPowerPoint.Presentation presentation = _powerpointApp.Presentations.Open(documentPath, readOnly ? MicrosoftOffice.MsoTriState.msoTrue : MicrosoftOffice.MsoTriState.msoFalse, MicrosoftOffice.MsoTriState.msoFalse, MicrosoftOffice.MsoTriState.msoTrue);
 
         ForeGround.SendPowerPointToForground(_powerpointApp, presentation);
@@ -195,11 +124,8 @@ namespace GarroRa.BusinessLogic
       if (_powerpointApp == null)
         return;
 
-      _powerpointApp.PresentationSave -= PresentationSave;
-      _powerpointApp.PresentationCloseFinal -= PresentationCloseFinal;
-
       // PowerPoint is quit only when this was its last presentation; the closing one is still
-      // counted while this event runs.
+      // counted while its close event runs.
       if (_powerpointApp.Presentations.Count <= 1)
         _powerpointApp.Quit();
 
@@ -227,7 +153,6 @@ namespace GarroRa.BusinessLogic
 
         _mailItem.Display(false);
         _mailItem_Inspector = _mailItem.GetInspector;
-        ((MicrosoftOutlook.ItemEvents_10_Event)_mailItem).Close += MailItem_Close;
 
         ForeGround.SendOutlookToForground(_mailItem.Subject);
 
@@ -239,27 +164,6 @@ namespace GarroRa.BusinessLogic
         _mailItem = null;
         return false;
       }
-    }
-
-    private void MailItem_Close(ref bool cancel)
-    {
-      ((MicrosoftOutlook.ItemEvents_10_Event)_mailItem).Close -= MailItem_Close;
-
-      // Changes made in the mail window are written back to the .msg copy before it is
-      // uploaded.
-      if (!_readOnly && !_mailItem.Saved)
-        _mailItem.SaveAs(_documentPath, MicrosoftOutlook.OlSaveAsType.olMSG);
-
-      WaitForSaving();
-
-      // Uploads the mail and releases the lock in one go.
-      if (!_readOnly)
-        SaveDocument(true);
-
-      _mailItem_Inspector = null;
-
-      OnClosed();
-      TempFileCleanup(Path.GetDirectoryName(_documentPath));
     }
 
     #endregion Outlook
