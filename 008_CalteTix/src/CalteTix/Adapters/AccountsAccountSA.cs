@@ -60,7 +60,7 @@ namespace CalteTix.Adapters
         {
             AccountsAccountBE resp = _contract.SaveAccountsAccount(entity);
             // Create or update follows IsNew on the argument.
-            NotifyChange(entity.IsNew ? CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.CreateType : CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.UpdateType, this, resp);
+            NotifyChange(entity.IsNew ? CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.Create : CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.Update, this, resp);
             return resp;
         }
 

@@ -111,7 +111,7 @@ namespace CalteTix.Adapters
             var resultBe = _contract.SaveCostRegistrationType(be);
             // Created or Updated is decided by IsNew on the entity passed in, not on the one the
             // service returns.
-            NotifyChange(be.IsNew ? DataChangeListner.ServiceDataChangeType.Created : DataChangeListner.ServiceDataChangeType.Updated, this, resultBe);
+            NotifyChange(be.IsNew ? DataChangeListner.ServiceDataChangeType.Create : DataChangeListner.ServiceDataChangeType.Update, this, resultBe);
             return resultBe;
         }
 

@@ -59,8 +59,8 @@ namespace CalteTix.Adapters
         public void Save(CurrencyCodeBE entity)
         {
             var serviceDataChangeType = entity.IsNew
-                ? ServiceDataChangeType.Created
-                : ServiceDataChangeType.Updated;
+                ? ServiceDataChangeType.Create
+                : ServiceDataChangeType.Update;
 
             // The save contract works on lists, so the entity is wrapped. FirstOrDefault yields
             // null if the service returns an empty list.

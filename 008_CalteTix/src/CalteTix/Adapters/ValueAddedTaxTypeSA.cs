@@ -80,7 +80,7 @@ namespace CalteTix.Adapters
             var savedItem= _contract.SaveValueAddedTaxType(entity);
 
             // Added or Changed follows IsNew on the entity passed in, as it was before saving.
-            NotifyChange(entity.IsNew ? ServiceDataChangeType.Added : ServiceDataChangeType.Changed, this, savedItem);
+            NotifyChange(entity.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, savedItem);
 
             return savedItem;
         }
