@@ -965,8 +965,8 @@ namespace GarroRa.BusinessLogic
 
             using (CaseSA caseSA = new CaseSA(ServiceInfo.ActiveConnection))
             {
-                Server.Communication.Data.Contracts.Case.CaseBE caseBE = caseSA.Get(document.CaseId.Value, false);
-                caseNumber = caseBE != null ? caseBE.Number : 0;
+                Zentezo.Server.Communication.Data.Contracts.Case.CaseBE caseBE = caseSA.Get(document.CaseId.Value, false);
+                caseNumber = caseBE?.Number ?? 0;
             }
 
 

@@ -58,7 +58,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string EmailAddressField;
 
-        private System.Guid? EntryIdField;
+        private string EntryIdField;
 
         private string FaxField;
 
@@ -569,7 +569,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public System.Guid? EntryId
+        public string EntryId
         {
             get
             {
@@ -577,7 +577,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
             set
             {
-                if ((this.EntryIdField.Equals(value) != true))
+                if ((object.ReferenceEquals(this.EntryIdField, value) != true))
                 {
                     this.EntryIdField = value;
                     this.RaisePropertyChanged("EntryId");

@@ -12,7 +12,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
     {
         private System.Guid? ContactIdField;
 
-        private System.Guid? EntryIdField;
+        private string EntryIdField;
 
         private System.DateTime? LastModificationTimeField;
 
@@ -36,7 +36,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public System.Guid? EntryId
+        public string EntryId
         {
             get
             {
@@ -44,7 +44,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
             set
             {
-                if ((this.EntryIdField.Equals(value) != true))
+                if ((object.ReferenceEquals(this.EntryIdField, value) != true))
                 {
                     this.EntryIdField = value;
                     this.RaisePropertyChanged("EntryId");

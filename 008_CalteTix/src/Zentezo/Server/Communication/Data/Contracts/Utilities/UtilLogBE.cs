@@ -26,9 +26,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private string LogEventField;
 
-        private decimal NewValueField;
+        private string NewValueField;
 
-        private decimal OldValueField;
+        private string OldValueField;
 
         private System.Guid? SourceIdField;
 
@@ -171,7 +171,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public decimal NewValue
+        public string NewValue
         {
             get
             {
@@ -179,7 +179,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
             }
             set
             {
-                if ((this.NewValueField.Equals(value) != true))
+                if ((object.ReferenceEquals(this.NewValueField, value) != true))
                 {
                     this.NewValueField = value;
                     this.RaisePropertyChanged("NewValue");
@@ -188,7 +188,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public decimal OldValue
+        public string OldValue
         {
             get
             {
@@ -196,7 +196,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
             }
             set
             {
-                if ((this.OldValueField.Equals(value) != true))
+                if ((object.ReferenceEquals(this.OldValueField, value) != true))
                 {
                     this.OldValueField = value;
                     this.RaisePropertyChanged("OldValue");
