@@ -17,7 +17,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         
         private string NameLanguageField;
         
-        private System.Nullable<int> OrderField;
+        private int OrderField;
         
         private int PosColumnField;
         
@@ -97,7 +97,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Order {
+        public int Order {
             get {
                 return this.OrderField;
             }
