@@ -39,7 +39,7 @@ namespace CalteTix.Adapters
             // Read back by the returned Id so the caller and listeners get the stored record.
             resp = _contract.GetDocumentSubCategory(resp.Id);
             // Create or update follows IsNew on the argument, not on the response.
-            NotifyChange(be.IsNew ? CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.CreateType : CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.UpdateType, this, resp);
+            NotifyChange(be.IsNew ? CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.Create : CalteTix.Adapters.DataChangeListner.ServiceDataChangeType.Update, this, resp);
             return resp;
         }
 

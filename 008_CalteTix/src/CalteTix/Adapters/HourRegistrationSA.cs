@@ -139,7 +139,7 @@ namespace CalteTix.Adapters
             var responseBe = _contract.SaveHourRegistration(be);
             // Insert or Update follows IsNew on the object sent, and listeners get the server
             // response. A save that throws raises nothing.
-            NotifyChange(be.IsNew ? ServiceDataChangeType.Insert : ServiceDataChangeType.Update, this, responseBe);
+            NotifyChange(be.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, responseBe);
             return responseBe;
         }
 

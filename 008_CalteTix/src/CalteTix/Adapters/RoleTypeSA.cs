@@ -137,7 +137,7 @@ namespace CalteTix.Adapters
             var savedItem= _contract.SaveRoleType(be);
 
             // Added or Changed follows IsNew on the object passed in, as it was before saving.
-            NotifyChange(be.IsNew ? ServiceDataChangeType.Added : ServiceDataChangeType.Changed, this, savedItem);
+            NotifyChange(be.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, savedItem);
 
             return savedItem;
         }

@@ -16,7 +16,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private int? ApprovedAmountField;
 
-        private System.Guid? BankruptcyEstateIdField;
+        private System.Guid BankruptcyEstateIdField;
 
         private string CAddressField;
 
@@ -168,7 +168,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public System.Guid? BankruptcyEstateId
+        public System.Guid BankruptcyEstateId
         {
             get
             {

@@ -18,7 +18,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Common
 
         private System.Data.SqlDbType SqlDbTypeField;
 
-        private bool ValueField;
+        private object ValueField;
 
         [DataMemberAttribute()]
         public System.Data.ParameterDirection Direction
@@ -89,7 +89,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Common
         }
 
         [DataMemberAttribute()]
-        public bool Value
+        public object Value
         {
             get
             {
@@ -97,7 +97,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Common
             }
             set
             {
-                if ((this.ValueField.Equals(value) != true))
+                if ((object.ReferenceEquals(this.ValueField, value) != true))
                 {
                     this.ValueField = value;
                     this.RaisePropertyChanged("Value");

@@ -16,7 +16,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string DisplayMemberField;
 
-        private System.Guid? IdField;
+        private System.Guid IdField;
 
         private string KeyField;
 
@@ -93,7 +93,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public System.Guid? Id
+        public System.Guid Id
         {
             get
             {

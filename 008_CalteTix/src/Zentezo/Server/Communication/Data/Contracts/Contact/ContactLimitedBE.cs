@@ -64,7 +64,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string IBANSwiftClearingCodeField;
 
-        private System.Guid? IdField;
+        private System.Guid IdField;
 
         private string InvoiceMergeField;
 
@@ -586,7 +586,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public System.Guid? Id
+        public System.Guid Id
         {
             get
             {

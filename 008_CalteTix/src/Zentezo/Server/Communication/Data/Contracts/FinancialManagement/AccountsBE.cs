@@ -8,6 +8,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     public class AccountsBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
         private System.Nullable<System.Guid> AccountTypeIdField;
+
+        private System.Nullable<System.Guid> ArchiveCounterFunctionIdField;
+
+        private System.Nullable<System.Guid> CaseCounterFunctionIdField;
         
         private System.Nullable<System.Guid> AccountsCategoryIdField;
         
@@ -142,6 +146,32 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((this.AccountsCategoryIdField.Equals(value) != true)) {
                     this.AccountsCategoryIdField = value;
                     this.RaisePropertyChanged("AccountsCategoryId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> ArchiveCounterFunctionId {
+            get {
+                return this.ArchiveCounterFunctionIdField;
+            }
+            set {
+                if ((this.ArchiveCounterFunctionIdField.Equals(value) != true)) {
+                    this.ArchiveCounterFunctionIdField = value;
+                    this.RaisePropertyChanged("ArchiveCounterFunctionId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> CaseCounterFunctionId {
+            get {
+                return this.CaseCounterFunctionIdField;
+            }
+            set {
+                if ((this.CaseCounterFunctionIdField.Equals(value) != true)) {
+                    this.CaseCounterFunctionIdField = value;
+                    this.RaisePropertyChanged("CaseCounterFunctionId");
                 }
             }
         }

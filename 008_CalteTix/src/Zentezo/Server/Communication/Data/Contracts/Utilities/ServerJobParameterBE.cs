@@ -12,13 +12,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
     {
         private string NameField;
 
-        private int NumberField;
+        private int? NumberField;
 
         private System.Guid? ServerJobIdField;
 
         private System.Guid? UtilFileIdField;
 
-        private decimal ValueField;
+        private string ValueField;
 
         [DataMemberAttribute()]
         public string Name
@@ -38,7 +38,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public int Number
+        public int? Number
         {
             get
             {
@@ -89,7 +89,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public decimal Value
+        public string Value
         {
             get
             {
@@ -97,7 +97,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
             }
             set
             {
-                if ((this.ValueField.Equals(value) != true))
+                if ((object.ReferenceEquals(this.ValueField, value) != true))
                 {
                     this.ValueField = value;
                     this.RaisePropertyChanged("Value");

@@ -14,7 +14,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private string FolderPathField;
 
-        private System.Guid? IdField;
+        private System.Guid IdField;
 
         private System.Guid? TempFolderIdField;
 
@@ -53,7 +53,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public System.Guid? Id
+        public System.Guid Id
         {
             get
             {

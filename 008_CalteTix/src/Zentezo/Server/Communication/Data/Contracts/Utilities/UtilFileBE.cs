@@ -16,7 +16,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private string FilenameField;
 
-        private System.Guid? IdField;
+        private System.Guid IdField;
 
         private string NameField;
 
@@ -74,7 +74,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public System.Guid? Id
+        public System.Guid Id
         {
             get
             {

@@ -14,7 +14,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private System.Guid IdField;
 
-        private int? NumberField;
+        private int NumberField;
 
         private string TamperControlField;
 
@@ -55,7 +55,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public int? Number
+        public int Number
         {
             get
             {

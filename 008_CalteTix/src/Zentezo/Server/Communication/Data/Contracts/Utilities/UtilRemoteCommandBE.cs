@@ -22,7 +22,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private string DescriptionField;
 
-        private bool? DoneField;
+        private System.DateTime? DoneField;
 
         private string FullNameField;
 
@@ -149,7 +149,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public bool? Done
+        public System.DateTime? Done
         {
             get
             {
