@@ -5,6 +5,7 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 using GarroRa.BusinessLogic.Settings;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using CalteTix.Adapters;
@@ -54,17 +55,17 @@ namespace GarroRa.BusinessLogic
                 // error falls through to the generic dialog.
                 if (e.Message.ToUpper(CultureInfo.InvariantCulture).Contains("because it is being used by another process".ToUpper(CultureInfo.InvariantCulture)))
                 {
-                    ProMessageBoxDialogFactory.ShowDialog("Filen " + filename + " er i bruk. Vennligst lukk filen og prøv på nytt.", "Fil i bruk", ProMessageBoxIcon.Information);
+                    ProMessageBoxDialogFactory.ShowDialog("Filen " + filename + " er i bruk. Vennligst lukk filen og prøv på nytt.", "Fil i bruk", MessageBoxButtons.OK, ProMessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
                 else if (e.Message.ToUpper(CultureInfo.InvariantCulture).Contains("The file cannot be accessed by the system".ToUpper(CultureInfo.InvariantCulture)))
                 {
                     ProMessageBoxDialogFactory.ShowDialog("Filen " + filename + " er ikke tilgjengelig, sjekk at filen er lagret lokalt og at du har tilgang til den.", "Fil ikke tilgjengelig",
-                                              ProMessageBoxIcon.Information);
+                                              MessageBoxButtons.OK, ProMessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
                 else
                 {
                     ProMessageBoxDialogFactory.ShowDialog("Lesing av filen " + filename + " feilet.\\n" + e.Message, "Lesing av fil feilet",
-                                              ProMessageBoxIcon.Information);
+                                              MessageBoxButtons.OK, ProMessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
             // Reached only after an IOException was caught and reported.

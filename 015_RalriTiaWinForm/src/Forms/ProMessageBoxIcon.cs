@@ -51,6 +51,21 @@ namespace RalriTia.WinForm.Forms
         /// <summary>
         /// Displays System.Windows.Forms.SystemIcons.Information.
         /// </summary>
-        Info
+        Info,
+
+        /// <summary>
+        /// The name most callers use for Info.
+        /// </summary>
+        Information = Info,
+
+        /// <summary>
+        /// Same as Error, as System.Windows.Forms.MessageBoxIcon.Stop is.
+        /// </summary>
+        Stop = Error,
+
+        /// <summary>
+        /// A finished job is reported with the Info image.
+        /// </summary>
+        Success = Info
     }
 }
