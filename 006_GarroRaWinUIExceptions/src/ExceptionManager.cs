@@ -29,7 +29,9 @@ namespace GarroRa.WinUI.Exceptions {
             if (exception is FaultException && TryGetErrorMessage((FaultException)exception, out faultMessage))
                 Show(ErrorDialogType.Warning, faultMessage, exception);
             else
-                Show(ErrorDialogType.Error, message, exception);
+                // The heading is followed by the exception's own message, as ProMessageBox does;
+                // the full text stays under details.
+                Show(ErrorDialogType.Error, exception != null ? message + Environment.NewLine + exception.Message : message, exception);
         }
 
         /// <summary>

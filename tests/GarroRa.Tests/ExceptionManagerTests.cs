@@ -1,5 +1,8 @@
+using System;
 using System.ServiceModel;
+using System.Windows.Forms;
 using GarroRa.WinUI.Exceptions;
+using GarroRa.WinUI.Exceptions.Dialogs;
 using Zentezo.Server.ExceptionManagers.Faults;
 using Xunit;
 
@@ -32,6 +35,42 @@ namespace GarroRa.Tests
         {
             Assert.False(ExceptionManager.TryGetErrorMessage(new FaultException("boom"), out string message));
             Assert.Null(message);
+        }
+
+        // Program installs Handle for unhandled exceptions: it must bring up the error dialog with
+        // the heading and the exception's message, and return once the user closes it.
+        [Fact]
+        public void UnhandledExceptionIsShownInTheErrorDialog()
+        {
+            string shown = null;
+            var timer = new Timer { Interval = 500 };
+            timer.Tick += (sender, e) =>
+            {
+                timer.Stop();
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form is ProException)
+                    {
+                        shown = Texts(form);
+                        form.Close();
+                        break;
+                    }
+                }
+            };
+            timer.Start();
+
+            ExceptionManager.Handle(new InvalidOperationException("Saken finnes ikke"), "En ukjent feil oppstod");
+
+            Assert.NotNull(shown);
+            Assert.Contains("En ukjent feil oppstod" + Environment.NewLine + "Saken finnes ikke", shown);
+        }
+
+        private static string Texts(Control parent)
+        {
+            string texts = "";
+            foreach (Control control in parent.Controls)
+                texts += control.Text + "|" + Texts(control);
+            return texts;
         }
     }
 }
