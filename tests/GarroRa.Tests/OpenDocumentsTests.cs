@@ -1,0 +1,68 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using CalteTix;
+using CalteTix.Security;
+using GarroRa.BusinessLogic;
+using GarroRa.BusinessLogic.Contexts;
+using GarroRa.BusinessLogic.Settings;
+using Xunit;
+using ZentezoServer;
+
+namespace GarroRa.Tests
+{
+    // The session's list of documents open for editing, which logout and the scheduler's save
+    // check go through: one entry per document, open until closed, emptied at logout.
+    public class OpenDocumentsTests
+    {
+        [Fact]
+        public void DocumentIsListedOnceWhileOpenAndLeavesWhenClosed()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+
+            ServiceHost host = ZentezoService.Start(port, typeof(INorraVelontract), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml"));
+            string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            try
+            {
+                ServiceInfo.Initalize(ZentezoServiceCredentialFactory.CreateServerCredentials("clerk", "secret"),
+                    string.Format("http://127.0.0.1:{0}/ZentezoServer", port), null);
+
+                string path = Path.Combine(folder, "Avtale.docx");
+                File.WriteAllText(path, "Avtale");
+
+                // Opened twice, the second time under the name in other letter case.
+                NorraVelontext.OpenDocument(path, true);
+                NorraVelontext.OpenDocument(Path.Combine(folder, "AVTALE.DOCX"), true);
+
+                Assert.Single(NorraVelontext.OpenDocuments);
+                Assert.True(NorraVelontext.IsAnyDocumentOpen());
+
+                // A document still open in its program stays; one that is done with goes.
+                NorraVelontext.RemoveAllClosedDocuments();
+                Assert.Single(NorraVelontext.OpenDocuments);
+
+                NorraVelontext.OpenDocuments[0].Dispose();
+                Assert.False(NorraVelontext.IsAnyDocumentOpen());
+                NorraVelontext.RemoveAllClosedDocuments();
+                Assert.Empty(NorraVelontext.OpenDocuments);
+
+                NorraVelontext.OpenDocument(path, true);
+                NorraVelontext.RemoveAllDocuments();
+                Assert.Empty(NorraVelontext.OpenDocuments);
+            }
+            finally
+            {
+                NorraVelontext.RemoveAllDocuments();
+                ServiceInfo.CloseConnection();
+                host.Close();
+                Directory.Delete(folder, true);
+            }
+        }
+    }
+}
