@@ -360,8 +360,8 @@ namespace GarroRa.BusinessLogic.Contexts
         }
 
         /// <summary>
-        /// Folder paths the mail sync skips, stored separated by semicolons in ValueS1 of the
-        /// "OutlookIntegrationSettings" generic (the user's row, else the default row).
+        /// Folder paths the mail sync skips, stored separated by semicolons in ValueS2 of the
+        /// user's "OutlookIntegration" generic, the row whose ValueS1 holds the excluded accounts.
         /// </summary>
         public static List<string> OutlookFoldersExcluded
         {
@@ -369,11 +369,11 @@ namespace GarroRa.BusinessLogic.Contexts
             {
                 List<string> folders = new List<string>();
 
-                GenericBE generic = TempFileOperations.GetGenericByUserOrDefault("OutlookIntegrationSettings");
+                GenericBE generic = TempFileOperations.GetGenericByUser("OutlookIntegration");
 
-                if (!string.IsNullOrEmpty(generic?.ValueS1))
+                if (!string.IsNullOrEmpty(generic?.ValueS2))
                 {
-                    foreach (string folder in generic.ValueS1.Split(';'))
+                    foreach (string folder in generic.ValueS2.Split(';'))
                     {
                         if (!string.IsNullOrWhiteSpace(folder))
                             folders.Add(folder.Trim());
