@@ -2,6 +2,7 @@ using GarroRa.UI.Interfaces.UserControls.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.HourManagement;
 using CalteTix.Adapters;
 using CalteTix.Adapters.DataChangeListner;
+using Zentezo.Server.Communication.Data.Contracts;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using System.Collections.Generic;
@@ -342,7 +343,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case
                         CaseAccessLogExtendedBE logItem = _caseAccessLogList.Find(item => item.CaseId == entity.CaseId);
                         if (logItem != null)
                         { 
-                            if (changeType == ServiceDataChangeType.Insert)
+                            if (changeType == ServiceDataChangeType.Create)
                             {
                                 // An insert is added on top of the row's running totals without a
                                 // round trip to the server.

@@ -11,11 +11,6 @@ using System.Data;
 using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
-using CalteTix.Enums;
-using Zentezo.Server.Communication.Data.Contracts.CommonEventHandler;
-using Zentezo.Server.Communication.Data.Contracts.Tools.BrregBE;
-using Zentezo.Server.Communication.Data.Contracts.Tools.ElmaBE;
-using Zentezo.Server.Communication.Data.Contracts.UIState.Case;
 using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Cache;
 using GarroRa.BusinessLogic.Communication;
@@ -35,7 +30,6 @@ using GarroRa.UI.Interfaces.UserControls.Controllers.Case;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Contact.Edit;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Contact.Registers;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
-using Zentezo.Server.Communication.Data.Contracts.DataIdentificator;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using GarroRa.BusinessLogic.Authentication;
 using GarroRa.UI.Controllers.UserControls.Case;
@@ -230,7 +224,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 			_addressTlfController = new AddressTlfController(_iContract.AddressTlfUC, CurrentElementCopy);
 			_addressTlfController.SetDataSources(CurrentElementCopy);
 
-			_contactLedgerController = new Client.UI.Controllers.UserControls.Case.EditCaseLedgerController(_iContract.ContactLedgerContract, this);
+			_contactLedgerController = new GarroRa.UI.Controllers.UserControls.Case.EditCaseLedgerController(_iContract.ContactLedgerContract, this);
 			_IncomingInvoiceController = new EditIncomingInvoiceLedgerController(_iContract.IncomingInvoiceContract, CurrentElement.Id);
 
 
@@ -915,11 +909,11 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 					{
 						switch (changeType)
 						{
-							case ServiceDataChangeType.Added:
+							case ServiceDataChangeType.Create:
 								_businessSectorCollection.Add(entity);
 								_iContract.SetDataSourceBusinessSector(_businessSectorCollection);
 								break;
-							case ServiceDataChangeType.Changed:
+							case ServiceDataChangeType.Update:
 								_businessSectorCollection = _businessSectorSA.GetAllActive(CurrentElementCopy.BusinessSectorId);
 								_iContract.SetDataSourceBusinessSector(_businessSectorCollection);
 								break;

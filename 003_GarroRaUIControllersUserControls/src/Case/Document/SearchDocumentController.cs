@@ -36,7 +36,6 @@ using Zentezo.Server.Communication.Data.Contracts.User;
 using RalriTia.Enums;
 using GarroRa.BusinessLogic.Contexts;
 using Outlook = Microsoft.Office.Interop.Outlook;
-using Zentezo.Server.Communication.Data.Contracts.Financial;
 using CalteTix.Adapters.Base;
 using Infragistics.Win.UltraWinGrid;
 using GarroRa.UI.Controllers.UserControls.Contact;
@@ -2309,7 +2308,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
 
             switch (changeType)
             {
-                case ServiceDataChangeType.Added:
+                case ServiceDataChangeType.Create:
                     // Documents outside the view's scope are ignored on add.
                     if (!thisList) return;
 
@@ -2394,7 +2393,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                     // is loaded.
                     this.UpdateDocumentTabCounter();
                     break;
-                case ServiceDataChangeType.Changed:
+                case ServiceDataChangeType.Update:
                     if (this._searchCollection != null && this._iContract.DocumentsIsLoaded && thisList)
                     {
                         // SingleOrDefault throws if an id occurs twice, so _searchCollection must

@@ -14,14 +14,13 @@ using GarroRa.UI.Interfaces.UserControls.Contracts.Customer;
 using NorraVel.WinUI.Components.Search;
 using GarroRa.WinUI.Forms.Customer;
 using GarroRa.WinUI.UserControls.Base;
-using Zentezo.Server.Communication.Data.Contracts.Customer;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using RalriTia.Enums;
 using RalriTia.WinForm.Components;
 using RalriTia.WinForm.Forms;
 
 using Infragistics.Win.UltraWinGrid;
-using GarroRa.UI.Controllers.Factories.Create;
+using static GarroRa.UI.Controllers.Factories.Create;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.WinUI.Properties;
 
