@@ -673,7 +673,7 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 try
                 {
-                    cell.Value = e.Value;
+                    cell.Value = cell.ValueFromText(e.Value);
                 }
                 catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException)
                 {

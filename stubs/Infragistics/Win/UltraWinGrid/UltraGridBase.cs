@@ -145,7 +145,7 @@ namespace Infragistics.Win.UltraWinGrid
                     _boundList.ListChanged += BoundList_ListChanged;
                 }
             }
-            if (!_layoutInitialized)
+            if (!_layoutInitialized && _dataSource != null)
             {
                 _layoutInitialized = true;
                 _rebuilding++;

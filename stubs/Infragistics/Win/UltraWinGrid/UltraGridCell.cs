@@ -57,6 +57,23 @@ namespace Infragistics.Win.UltraWinGrid
             set { SetValue(value, true); }
         }
 
+        /// <summary>The data value whose value list text is the given text; the text itself when no item shows it.</summary>
+        internal object ValueFromText(object text)
+        {
+            object list = ValueList ?? Column.ValueList;
+            if (list is ValueList valueList && text != null)
+            {
+                foreach (ValueListItem item in valueList.ValueListItems)
+                {
+                    if (string.Equals(item.DisplayText, text.ToString(), StringComparison.CurrentCultureIgnoreCase))
+                    {
+                        return item.DataValue;
+                    }
+                }
+            }
+            return text;
+        }
+
         /// <summary>Writes the value to the list item, converted to the column's type; raises AfterCellUpdate.</summary>
         public bool SetValue(object value, bool storeInUndoStatck)
         {

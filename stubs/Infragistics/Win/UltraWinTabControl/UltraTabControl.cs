@@ -16,6 +16,7 @@ namespace Infragistics.Win.UltraWinTabControl
         private UltraTab _selectedTab;
         private int _syncing;
         private int _initializing;
+        private readonly List<Control> _sharedControls = new List<Control>();
 
         public UltraTabControl()
         {
@@ -112,6 +113,17 @@ namespace Infragistics.Win.UltraWinTabControl
             }
             if (SharedControlsPage != null)
             {
+                // The shared page's controls are shown on whichever page is selected.
+                _sharedControls.AddRange(SharedControlsPage.Controls.Cast<Control>().Where(c => !_sharedControls.Contains(c)));
+                UltraTabPageControl page = _selectedTab != null ? _selectedTab.TabPage : null;
+                if (page != null)
+                {
+                    foreach (Control control in _sharedControls.Where(c => c.Parent != page))
+                    {
+                        page.Controls.Add(control);
+                        control.BringToFront();
+                    }
+                }
                 SharedControlsPage.Visible = false;
             }
         }

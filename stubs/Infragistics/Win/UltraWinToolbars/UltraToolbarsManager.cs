@@ -22,6 +22,7 @@ namespace Infragistics.Win.UltraWinToolbars
         private bool _dirty;
         private bool _hideToolbars;
         private bool _visible = true;
+        private Form _keyForm;
 
         public UltraToolbarsManager()
         {
@@ -249,6 +250,17 @@ namespace Infragistics.Win.UltraWinToolbars
                 return;
             }
             _dirty = false;
+            if (_dockWithinContainer is Form keyForm && _keyForm != keyForm)
+            {
+                // Tools' shortcut keys work anywhere on the form, as menu shortcuts do.
+                if (_keyForm != null)
+                {
+                    _keyForm.KeyDown -= Form_KeyDown;
+                }
+                _keyForm = keyForm;
+                keyForm.KeyPreview = true;
+                keyForm.KeyDown += Form_KeyDown;
+            }
             foreach (ToolStrip strip in _strips)
             {
                 if (strip.Parent != null)
@@ -284,6 +296,25 @@ namespace Infragistics.Win.UltraWinToolbars
                 }
             }
             RefreshItems();
+        }
+
+        private void Form_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Handled || !Enabled || e.KeyData == Keys.None)
+            {
+                return;
+            }
+            foreach (ToolBase tool in Tools)
+            {
+                SharedProps props = tool.SharedPropsInternal;
+                if (props.Shortcut != Shortcut.None && (Keys)props.Shortcut == e.KeyData && props.Enabled && props.Visible)
+                {
+                    e.Handled = true;
+                    e.SuppressKeyPress = true;
+                    tool.OnClick();
+                    return;
+                }
+            }
         }
 
         private static DockStyle DockStyleOf(DockedPosition position)
@@ -357,9 +388,24 @@ namespace Infragistics.Win.UltraWinToolbars
                 box.KeyDown += (sender, e) => ToolKeyDown?.Invoke(this, new ToolKeyEventArgs(textTool.RootTool ?? textTool, e.KeyData));
                 item = box;
             }
-            else if (tool is ComboBoxTool)
+            else if (tool is ComboBoxTool comboTool)
             {
-                item = new ToolStripComboBox();
+                ToolStripComboBox box = new ToolStripComboBox();
+                ComboBoxTool root = comboTool.RootTool as ComboBoxTool ?? comboTool;
+                List<ValueListItem> entries = root.ValueList.ValueListItems.Cast<ValueListItem>().ToList();
+                foreach (ValueListItem entry in entries)
+                {
+                    box.Items.Add(entry.DisplayText ?? string.Empty);
+                }
+                box.SelectedIndexChanged += (sender, e) =>
+                {
+                    if (box.SelectedIndex >= 0 && box.SelectedIndex < entries.Count)
+                    {
+                        root.Value = entries[box.SelectedIndex].DataValue;
+                        root.Text = box.Text;
+                    }
+                };
+                item = box;
             }
             else if (tool is ControlContainerTool container)
             {
@@ -473,6 +519,11 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             if (disposing)
             {
+                if (_keyForm != null)
+                {
+                    _keyForm.KeyDown -= Form_KeyDown;
+                    _keyForm = null;
+                }
                 foreach (ToolStrip strip in _strips)
                 {
                     strip.Dispose();
