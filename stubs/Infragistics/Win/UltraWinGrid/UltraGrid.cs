@@ -21,11 +21,17 @@ namespace Infragistics.Win.UltraWinGrid
         private TextBox _editingTextBox;
         private bool _refreshPending;
 
+        private readonly Panel _filterPanel;
+        private int _filterSyncing;
+
         public UltraGrid()
         {
             _view = new GridView(this);
             _view.Dock = DockStyle.Fill;
+            _filterPanel = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
             Controls.Add(_view);
+            Controls.Add(_filterPanel);
+            _view.Scroll += (sender, e) => PlaceFilterBoxes();
         }
 
         public event EventHandler AfterRowActivate;
@@ -383,6 +389,8 @@ namespace Infragistics.Win.UltraWinGrid
                 _view.MultiSelect = selectType == SelectType.Extended || selectType == SelectType.ExtendedAutoDrag;
                 SyncSelectionToView();
                 SyncCurrentCell();
+                SyncFilterBoxes();
+                PlaceFilterBoxes();
                 _view.Invalidate();
             }
             finally
@@ -432,6 +440,133 @@ namespace Infragistics.Win.UltraWinGrid
             _view.AutoSizeColumnsMode = DisplayLayout.AutoFitStyle == AutoFitStyle.ResizeAllColumns
                 ? DataGridViewAutoSizeColumnsMode.Fill
                 : DataGridViewAutoSizeColumnsMode.None;
+            RebuildFilterBoxes(band);
+        }
+
+        /// <summary>The filter row: one text box over each column; typing filters the rows by that column.</summary>
+        private void RebuildFilterBoxes(UltraGridBand band)
+        {
+            foreach (Control box in _filterPanel.Controls.Cast<Control>().ToArray())
+            {
+                box.Dispose();
+            }
+            _filterPanel.Controls.Clear();
+            bool shown = (band.Override.FilterUIType == FilterUIType.FilterRow || DisplayLayout.Override.FilterUIType == FilterUIType.FilterRow)
+                && band.Override.AllowRowFiltering != DefaultableBoolean.False && DisplayLayout.Override.AllowRowFiltering != DefaultableBoolean.False;
+            _filterPanel.Visible = shown;
+            if (!shown)
+            {
+                return;
+            }
+            foreach (UltraGridColumn column in _viewColumns)
+            {
+                TextBox box = new TextBox { Tag = column, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+                box.Enabled = column.AllowRowFiltering != DefaultableBoolean.False;
+                box.TextChanged += FilterBox_TextChanged;
+                _filterPanel.Controls.Add(box);
+            }
+            SyncFilterBoxes();
+            PlaceFilterBoxes();
+        }
+
+        private void PlaceFilterBoxes()
+        {
+            if (!_filterPanel.Visible)
+            {
+                return;
+            }
+            int x = (_view.RowHeadersVisible ? _view.RowHeadersWidth : 0) - _view.HorizontalScrollingOffset;
+            int i = 0;
+            foreach (TextBox box in _filterPanel.Controls.OfType<TextBox>())
+            {
+                int width = i < _view.Columns.Count ? _view.Columns[i].Width : 0;
+                box.SetBounds(x, 0, width, _filterPanel.Height);
+                x += width;
+                i++;
+            }
+        }
+
+        /// <summary>Shows each column's filter text (the compare value of its first condition).</summary>
+        private void SyncFilterBoxes()
+        {
+            _filterSyncing++;
+            try
+            {
+                foreach (TextBox box in _filterPanel.Controls.OfType<TextBox>())
+                {
+                    UltraGridColumn column = (UltraGridColumn)box.Tag;
+                    ColumnFilter filter = column.Band.ColumnFilters[column];
+                    string text = filter.FilterConditions.Count > 0 && filter.FilterConditions[0].CompareValue != null
+                        ? filter.FilterConditions[0].CompareValue.ToString()
+                        : string.Empty;
+                    if (box.Text != text && !box.Focused)
+                    {
+                        box.Text = text;
+                    }
+                }
+            }
+            finally
+            {
+                _filterSyncing--;
+            }
+        }
+
+        private void FilterBox_TextChanged(object sender, EventArgs e)
+        {
+            if (_filterSyncing > 0)
+            {
+                return;
+            }
+            TextBox box = (TextBox)sender;
+            UltraGridColumn column = (UltraGridColumn)box.Tag;
+            ColumnFilter filter = column.Band.ColumnFilters[column];
+            List<FilterCondition> previous = filter.FilterConditions.List.ToList();
+            filter.Suspended = true;
+            try
+            {
+                filter.FilterConditions.List.Clear();
+                if (box.Text.Length > 0)
+                {
+                    filter.FilterConditions.List.Add(new FilterCondition(column, OperatorOf(column), box.Text));
+                }
+                BeforeRowFilterChangedEventArgs before = new BeforeRowFilterChangedEventArgs(filter);
+                BeforeRowFilterChanged?.Invoke(this, before);
+                if (before.Cancel)
+                {
+                    filter.FilterConditions.List.Clear();
+                    filter.FilterConditions.List.AddRange(previous);
+                    return;
+                }
+            }
+            finally
+            {
+                filter.Suspended = false;
+            }
+            ApplySortAndFilter();
+            AfterRowFilterChanged?.Invoke(this, new AfterRowFilterChangedEventArgs(column, filter));
+        }
+
+        /// <summary>The comparison a typed filter text makes: the column's default operator, else the layout's, else Contains.</summary>
+        private FilterComparisionOperator OperatorOf(UltraGridColumn column)
+        {
+            FilterOperatorDefaultValue value = column.FilterOperatorDefaultValue;
+            if (value == FilterOperatorDefaultValue.Default || value == FilterOperatorDefaultValue.UseDefaultSpecifiedInColumn)
+            {
+                value = column.Band.Override.FilterOperatorDefaultValue;
+            }
+            if (value == FilterOperatorDefaultValue.Default || value == FilterOperatorDefaultValue.UseDefaultSpecifiedInColumn)
+            {
+                value = DisplayLayout.Override.FilterOperatorDefaultValue;
+            }
+            switch (value)
+            {
+                case FilterOperatorDefaultValue.StartsWith:
+                    return FilterComparisionOperator.StartsWith;
+                case FilterOperatorDefaultValue.Equals:
+                    return FilterComparisionOperator.Equals;
+                default:
+                    return FilterComparisionOperator.Contains;
+            }
         }
 
         private static DataGridViewContentAlignment ToAlignment(HAlign align, Type type)
@@ -873,6 +1008,7 @@ namespace Infragistics.Win.UltraWinGrid
             protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
             {
                 base.OnColumnWidthChanged(e);
+                _grid.PlaceFilterBoxes();
                 if (_grid._syncing == 0 && e.Column.Index < _grid._viewColumns.Count)
                 {
                     _grid._syncing++;
