@@ -230,7 +230,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 			_addressTlfController = new AddressTlfController(_iContract.AddressTlfUC, CurrentElementCopy);
 			_addressTlfController.SetDataSources(CurrentElementCopy);
 
-			_contactLedgerController = new Client.UI.Controllers.UserControls.Case.EditCaseLedgerController(_iContract.ContactLedgerContract, this);
+			_contactLedgerController = new GarroRa.UI.Controllers.UserControls.Case.EditCaseLedgerController(_iContract.ContactLedgerContract, this);
 			_IncomingInvoiceController = new EditIncomingInvoiceLedgerController(_iContract.IncomingInvoiceContract, CurrentElement.Id);
 
 
@@ -915,11 +915,11 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 					{
 						switch (changeType)
 						{
-							case ServiceDataChangeType.Added:
+							case ServiceDataChangeType.Create:
 								_businessSectorCollection.Add(entity);
 								_iContract.SetDataSourceBusinessSector(_businessSectorCollection);
 								break;
-							case ServiceDataChangeType.Changed:
+							case ServiceDataChangeType.Update:
 								_businessSectorCollection = _businessSectorSA.GetAllActive(CurrentElementCopy.BusinessSectorId);
 								_iContract.SetDataSourceBusinessSector(_businessSectorCollection);
 								break;

@@ -26,8 +26,8 @@ namespace GarroRa.UI.Controllers.UserControls.User
     using GarroRa.UI.Controllers.Dialogs;
     using GarroRa.UI.Interfaces.UserControls.Controllers.User;
     using CalteTix.Adapters.DataChangeListner;
-    using Server.Communication.Data.Contracts.Contact;
-    using Server.Communication.Data.Contracts.Utilities;
+    using Zentezo.Server.Communication.Data.Contracts.Contact;
+    using Zentezo.Server.Communication.Data.Contracts.Utilities;
     using System;
 
     /// <summary>
@@ -799,7 +799,7 @@ namespace GarroRa.UI.Controllers.UserControls.User
         public void ItemChanged(ServiceDataChangeType changeType, DepartmentSA sender, DepartmentBE entity)
         {
             // Update dropdown lists
-            if (changeType == ServiceDataChangeType.Insert)
+            if (changeType == ServiceDataChangeType.Create)
             {
                 _iContract.SetDataSources(_saDepartment.GetAllWithBlank(), _saAccounts.GetAllLimitedMainAccounts(),
                     _saUsergroup.GetAll(), _saUser.GetCaseNumberTypes());

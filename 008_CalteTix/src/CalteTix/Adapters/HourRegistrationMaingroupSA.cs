@@ -93,7 +93,7 @@ namespace CalteTix.Adapters
             var responseBe = _contract.SaveHourRegistrationMaingroup(be);
             // Insert or Update follows IsNew on the object sent, and listeners receive the server
             // response.
-            NotifyChange(be.IsNew ? ServiceDataChangeType.Insert : ServiceDataChangeType.Update, this, responseBe);
+            NotifyChange(be.IsNew ? ServiceDataChangeType.Create : ServiceDataChangeType.Update, this, responseBe);
             return responseBe;
         }
 

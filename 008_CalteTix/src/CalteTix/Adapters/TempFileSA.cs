@@ -1,4 +1,3 @@
-using Zentezo.Server.Communication.WCF.Client;
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters.Base;

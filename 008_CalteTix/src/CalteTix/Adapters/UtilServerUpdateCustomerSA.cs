@@ -90,7 +90,7 @@ namespace CalteTix.Adapters
             {
                 // Created or Changed is decided from be.IsNew, the object the caller passed in,
                 // while listeners receive result.
-                NotifyChange(be.IsNew ? DataChangeListner.ServiceDataChangeType.Created : DataChangeListner.ServiceDataChangeType.Changed, this, result);
+                NotifyChange(be.IsNew ? DataChangeListner.ServiceDataChangeType.Create : DataChangeListner.ServiceDataChangeType.Update, this, result);
             }
 
             return result;

@@ -25,7 +25,7 @@ namespace CalteTix.Adapters.Base
                 }
 
                 Ping.ServicePinger pinger = Ping.ServicePinger.GetCurrentServicePinger();
-                if (pinger != null && pinger._lastKnownState != ServicePinger.CommunicationState.Online)
+                if (pinger != null && pinger._lastKnownState != ServerState.Online)
                 {
                     // then something is wrong, don't try and connect
                     throw new ServiceOfflineException();

@@ -5,26 +5,10 @@ namespace CalteTix
     using System.Threading.Tasks;
     using System.ServiceModel;
     using Zentezo.Server.Communication.Data.Contracts;
-    using Zentezo.Server.Communication.Data.Contracts.Document;
-    using Zentezo.Server.Communication.Data.Contracts.Export.Bidata;
-    using Zentezo.Server.Communication.Data.Contracts.Import.BankFile;
-    using Zentezo.Server.Communication.Data.Contracts.Reporting;
-    using Zentezo.Server.Communication.Data.Contracts.Reporting.Project;
-    using Zentezo.Server.Communication.Data.Contracts.Reporting.Project.Importer;
-    using Zentezo.Server.Communication.Data.Contracts.Settings;
-    using Zentezo.Server.Communication.Data.Contracts.SourceRegister;
-    using Zentezo.Server.Communication.Data.Contracts.Toolbox;
-    using Zentezo.Server.Communication.Data.Contracts.Translations;
-    using Zentezo.Server.Communication.Data.Messages.Others;
-    using Zentezo.Server.Communication.Data.Messages.Toolbox;
-    using Zentezo.Server.Communication.Data.Contracts.BankFiles;
 
     using Zentezo.Server.Communication.Data.Contracts.Case;
     using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
-    using Zentezo.Server.Communication.Data.Contracts.FinancialManagement.VATDeclaration;
     using Zentezo.Server.Communication.Data.Contracts.HourManagement;
-    using Zentezo.Server.Communication.Data.Contracts.Null;
-    using Zentezo.Server.Communication.Data.Contracts.Timing;
     using Zentezo.Server.Communication.Data.Contracts.User;
     using System.Resources;
     using System.Data.SqlTypes;
