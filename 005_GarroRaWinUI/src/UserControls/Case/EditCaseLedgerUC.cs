@@ -349,7 +349,7 @@ namespace GarroRa.WinUI.UserControls.Case
       }
     }
 
-    private void gridOpenPosts_BeforeExitEditMode(object sender, BeforeExitEditModeEventArgs e)
+    private void gridOpenPosts_BeforeExitEditMode(object sender, Infragistics.Win.UltraWinGrid.BeforeExitEditModeEventArgs e)
     {
       if (gridOpenPosts.ActiveCell != null && gridOpenPosts.ActiveCell.DataChanged )
       {

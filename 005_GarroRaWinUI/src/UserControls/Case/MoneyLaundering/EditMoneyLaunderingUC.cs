@@ -489,7 +489,7 @@ namespace GarroRa.WinUI.UserControls.Case.MoneyLaundering
                         row.Cells["Data"].Value = (row.Cells["Data_string"].Value)?.ToString();
                         return;
                     case "DateTime":
-                        row.Cells["Data"].Style = ColumnStyle.Date;
+                        row.Cells["Data"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.Date;
                         row.Cells["Data"].Value = row.Cells["Data_Date"].Value;
                         return;
                     case "Guid":
@@ -497,7 +497,7 @@ namespace GarroRa.WinUI.UserControls.Case.MoneyLaundering
                         // Guid rows keep their null Data and default style.
                         if (row.Cells["Key"].Value.ToString().StartsWith("CountryId"))
                         {
-                            row.Cells["Data"].Style = ColumnStyle.DropDownList;
+                            row.Cells["Data"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
                             row.Cells["Data"].ValueList = (IValueList)(Controller.Countries);
                             row.Cells["Data"].Value = (row.Cells["Data_Guid"].Value)?.ToString();
                         }
@@ -505,7 +505,7 @@ namespace GarroRa.WinUI.UserControls.Case.MoneyLaundering
                     case "bool":
                         if (row.Cells["Key"].Value.ToString().Equals("Gender"))
                         {
-                            row.Cells["Data"].Style = ColumnStyle.DropDownList;
+                            row.Cells["Data"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
                             row.Cells["Data"].ValueList = _genders;
                             // The gender list's values are the bools true and false, but the
                             // string form is assigned here. The drop-down is expected to match it
@@ -515,7 +515,7 @@ namespace GarroRa.WinUI.UserControls.Case.MoneyLaundering
                         else
                         {
 
-                            row.Cells["Data"].Style = ColumnStyle.CheckBox;
+                            row.Cells["Data"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.CheckBox;
                             row.Cells["Data"].Value = row.Cells["Data_bool"].Value;
                         }
                         break;

@@ -1004,14 +1004,14 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
             docDate.Hidden = true;
             docDate.MaxWidth = 100;
             docDate.MinWidth = 65;
-            docDate.Style = (ColumnStyle)11;
+            docDate.Style = (Infragistics.Win.UltraWinGrid.ColumnStyle)11;
             docDate.Width = 65;
             resources.ApplyResources(docDate.Header, "ultraGridColumn55.Header");
             docDate.ForceApplyResources = "Header";
             docDateChanged.Header.VisiblePosition = 7;
             docDateChanged.MaxWidth = 100;
             docDateChanged.MinWidth = 65;
-            docDateChanged.Style = (ColumnStyle)14;
+            docDateChanged.Style = (Infragistics.Win.UltraWinGrid.ColumnStyle)14;
             docDateChanged.Width = 100;
             resources.ApplyResources(docDateChanged.Header, "ultraGridColumn56.Header");
             docDateChanged.ForceApplyResources = "Header";
@@ -1144,7 +1144,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
             docExtension.Header.VisiblePosition = 0;
             docExtension.MaxWidth = 20;
             docExtension.MinWidth = 20;
-            docExtension.Style = (ColumnStyle)27;
+            docExtension.Style = (Infragistics.Win.UltraWinGrid.ColumnStyle)27;
             docExtension.Width = 20;
             resources.ApplyResources(docExtension.Header, "ultraGridColumn80.Header");
             docExtension.ForceApplyResources = "Header";
@@ -1156,7 +1156,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
             docAttachment.Header.VisiblePosition = 1;
             docAttachment.MaxWidth = 18;
             docAttachment.MinWidth = 18;
-            docAttachment.Style = (ColumnStyle)27;
+            docAttachment.Style = (Infragistics.Win.UltraWinGrid.ColumnStyle)27;
             docAttachment.Width = 18;
             resources.ApplyResources(docAttachment.Header, "ultraGridColumn81.Header");
             docAttachment.ForceApplyResources = "Header";
@@ -1385,7 +1385,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
             attDateChanged.Header.VisiblePosition = 7;
             attDateChanged.MaxWidth = 100;
             attDateChanged.MinWidth = 65;
-            attDateChanged.Style = (ColumnStyle)14;
+            attDateChanged.Style = (Infragistics.Win.UltraWinGrid.ColumnStyle)14;
             attDateChanged.Width = 100;
             resources.ApplyResources(attDateChanged.Header, "ultraGridColumn94.Header");
             attDateChanged.ForceApplyResources = "Header";
@@ -1415,7 +1415,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
             attAttachment.Header.VisiblePosition = 1;
             attAttachment.MaxWidth = 18;
             attAttachment.MinWidth = 18;
-            attAttachment.Style = (ColumnStyle)27;
+            attAttachment.Style = (Infragistics.Win.UltraWinGrid.ColumnStyle)27;
             attAttachment.Width = 18;
             resources.ApplyResources(attAttachment.Header, "ultraGridColumn108.Header");
             attAttachment.ForceApplyResources = "Header";
@@ -1423,7 +1423,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
             attExtension.Header.VisiblePosition = 0;
             attExtension.MaxWidth = 39;
             attExtension.MinWidth = 39;
-            attExtension.Style = (ColumnStyle)27;
+            attExtension.Style = (Infragistics.Win.UltraWinGrid.ColumnStyle)27;
             attExtension.Width = 39;
             resources.ApplyResources(attExtension.Header, "ultraGridColumn109.Header");
             attExtension.ForceApplyResources = "Header";
