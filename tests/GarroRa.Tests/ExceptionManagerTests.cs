@@ -10,9 +10,6 @@ namespace GarroRa.Tests
 {
     // Delete and save screens show the server's rule message and let every other fault go on to the
     // error dialog.
-    // In one collection with the other tests that use the static session (ServiceInfo), so they
-    // do not run at the same time.
-    [Collection("Session")]
     public class ExceptionManagerTests
     {
         [Fact]

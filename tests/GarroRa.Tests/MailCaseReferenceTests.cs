@@ -14,9 +14,6 @@ namespace GarroRa.Tests
 {
     // The mail sync files a mail on the case whose reference "(Zentezo ref: ABC-1234)" its subject
     // carries, but only when ABC is the short form of that case's responsible lawyer.
-    // In one collection with the other tests that use the static session (ServiceInfo), so they
-    // do not run at the same time.
-    [Collection("Session")]
     public class MailCaseReferenceTests
     {
         [Fact]

@@ -15,9 +15,6 @@ namespace GarroRa.Tests
 {
     // The session's list of documents open for editing, which logout and the scheduler's save
     // check go through: one entry per document, open until closed, emptied at logout.
-    // In one collection with the other tests that use the static session (ServiceInfo), so they
-    // do not run at the same time.
-    [Collection("Session")]
     public class OpenDocumentsTests
     {
         [Fact]
