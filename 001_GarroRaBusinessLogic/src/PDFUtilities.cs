@@ -2,11 +2,6 @@ using System.IO;
 using System.Linq;
 
 using CalteTix.Adapters;
-using GarroRa.Common.Extensions;
-using GarroRa.Common;
-using GarroRa.Common.XmlMappings;
-using GarroRa.Workflow;
-using GarroRa.Common.Helper;
 
 using Zentezo.Server.Communication.Data.Contracts;
 
@@ -24,19 +19,12 @@ using PdfSharp.Pdf.IO;
 using PdfSharp.Drawing;
 
 using GarroRa.BusinessLogic;
-using NorraVelsla.Transactions;
 
-using GarroRa.BusinessLogic.Tagging;
 
-using GarroRa.Common.Formatter;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.Common.Helper;
 using SystemColor = System.Drawing.Color;
 using System.IO;
 using GarroRa.BusinessLogic;
-using GarroRa.BusinessLogic.Workflows.Communication;
-using GarroRa.Win.UI.GlobalResources.Global;
-using GarroRa.BusinessLogic.Database;
 
 
 using PdfSharp.Pdf.IO;

@@ -1,5 +1,4 @@
 using System;
-using GarroRa.BusinessLogic.Filters;
 using GarroRa.BusinessLogic.Settings;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Contact;

@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.BusinessLogic.Contexts;
 using System.Data.SqlTypes;
-using GarroRa.BusinessLogic.Procedures;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Microsoft.VisualBasic.FileIO;
 
@@ -967,7 +966,7 @@ namespace GarroRa.BusinessLogic
             using (CaseSA caseSA = new CaseSA(ServiceInfo.ActiveConnection))
             {
                 Zentezo.Server.Communication.Data.Contracts.Case.CaseBE caseBE = caseSA.Get(document.CaseId.Value, false);
-                caseNumber = caseBE != null ? caseBE.Number : 0;
+                caseNumber = caseBE?.Number ?? 0;
             }
 
 

@@ -56,7 +56,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string EmailAddressField;
 
-        private System.Guid? EntryIdField;
+        private string EntryIdField;
 
         private string FaxField;
 
@@ -551,7 +551,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public System.Guid? EntryId
+        public string EntryId
         {
             get
             {
@@ -559,7 +559,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
             }
             set
             {
-                if ((this.EntryIdField.Equals(value) != true))
+                if ((object.ReferenceEquals(this.EntryIdField, value) != true))
                 {
                     this.EntryIdField = value;
                     this.RaisePropertyChanged("EntryId");
