@@ -15,6 +15,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private string DocumentTemplateFieldsField;
         
+        private System.Nullable<System.Guid> DocumentTypeIdField;
+        
         private Zentezo.Server.Communication.Data.Contracts.DocumentManagement.FileBE FileField;
         
         private System.Nullable<System.Guid> FileIdField;
@@ -69,6 +71,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
                 if ((object.ReferenceEquals(this.DocumentTemplateFieldsField, value) != true)) {
                     this.DocumentTemplateFieldsField = value;
                     this.RaisePropertyChanged("DocumentTemplateFields");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.Guid> DocumentTypeId {
+            get {
+                return this.DocumentTypeIdField;
+            }
+            set {
+                if ((this.DocumentTypeIdField.Equals(value) != true)) {
+                    this.DocumentTypeIdField = value;
+                    this.RaisePropertyChanged("DocumentTypeId");
                 }
             }
         }
