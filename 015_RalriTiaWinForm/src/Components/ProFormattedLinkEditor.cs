@@ -169,7 +169,7 @@ namespace RalriTia.WinForm.Components
 
 
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
-            this._disposer = new RalriTia.WinForm.Misc.ProDisposer(this.components);
+            this._disposer = new RalriTia.WinForm.Components.ProDisposer(this.components);
 
             this.SuspendLayout();
 
