@@ -19,5 +19,13 @@ namespace RalriTia.Extensions
         {
             return !value.HasValue || value.Value == Guid.Empty;
         }
+
+        /// <summary>
+        /// For ids that are not nullable: true when the id is Guid.Empty.
+        /// </summary>
+        public static bool IsNullOrDefault(this Guid value)
+        {
+            return value == Guid.Empty;
+        }
     }
 }
