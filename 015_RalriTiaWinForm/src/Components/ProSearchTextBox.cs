@@ -170,7 +170,7 @@ namespace RalriTia.WinForm.Components
         /// Null while nothing is chosen, whatever the text; setting null clears the choice.
         /// </summary>
         [Browsable(false)]
-        public new object Value
+        public override object Value
         {
             get { return _selectedItem == null ? null : base.Value; }
             set
