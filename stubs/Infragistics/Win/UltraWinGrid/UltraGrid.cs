@@ -19,6 +19,7 @@ namespace Infragistics.Win.UltraWinGrid
         private int _syncing;
         private bool _layoutDirty = true;
         private TextBox _editingTextBox;
+        private bool _refreshPending;
 
         public UltraGrid()
         {
@@ -183,7 +184,20 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override void OnAfterRowActivate(EventArgs e)
         {
-            AfterRowActivate?.Invoke(this, e);
+            if (EventManager.IsEnabled(GridEventIds.AfterRowActivate))
+            {
+                AfterRowActivate?.Invoke(this, e);
+            }
+        }
+
+        /// <summary>Switches single grid events off and on.</summary>
+        public GridEventManager EventManager { get; } = new GridEventManager();
+
+        internal override IEnumerable<UltraGridRow> GetRowsOnScreen()
+        {
+            int first = Math.Max(0, _view.FirstDisplayedScrollingRowIndex);
+            int count = _view.DisplayedRowCount(true);
+            return _viewRows.Skip(first).Take(Math.Max(count, 0)).ToList();
         }
 
         internal override void OnAfterCellActivate(EventArgs e)
@@ -231,12 +245,36 @@ namespace Infragistics.Win.UltraWinGrid
         internal override void OnLayoutChanged()
         {
             _layoutDirty = true;
-            RefreshView();
+            RequestRefresh();
         }
 
         internal override void OnRowsChanged()
         {
-            RefreshView();
+            RequestRefresh();
+        }
+
+        /// <summary>Refreshes the view once, after the current burst of model changes (when the handle is made, if it is missing).</summary>
+        private void RequestRefresh()
+        {
+            if (!IsHandleCreated || IsInitializing)
+            {
+                return;
+            }
+            if (!_refreshPending)
+            {
+                _refreshPending = true;
+                BeginInvoke(new MethodInvoker(() =>
+                {
+                    _refreshPending = false;
+                    RefreshView();
+                }));
+            }
+        }
+
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            _view.Focus();
         }
 
         internal override bool IsCellInEditMode(UltraGridCell cell)
