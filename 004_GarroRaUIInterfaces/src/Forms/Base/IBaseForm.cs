@@ -1,5 +1,4 @@
 using System;
-using RalriTia.Components;
 using RalriTia.WinForm.Components;
 using System.Windows.Forms;
 using RalriTia.WinForm.Misc;

@@ -69,11 +69,6 @@ namespace GarroRa.UI.Interfaces.UserControls.Base
         void ShowFormAsDialog(IBaseForm form);
 
         /// <summary>
-        /// Post Initializer for User Control
-        /// </summary>
-        void Initialize();
-
-        /// <summary>
         /// Shows Error Dialog in Client
         /// </summary>
         /// <param name="message"> The Message to Display </param>

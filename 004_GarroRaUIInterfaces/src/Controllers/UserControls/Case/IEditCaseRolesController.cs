@@ -4,7 +4,6 @@ using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
 using System;
 using System.Collections.Generic;
-using RalriTia.Services;
 
 namespace GarroRa.UI.Interfaces.Controllers.UserControls.Case
 {

@@ -1,7 +1,6 @@
 using GarroRa.UI.Interfaces.Contracts.UserControls.Calendar;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Calendar;
 using Zentezo.Server.Communication.Data.Contracts.Calendar;
-using RalriTia.Contracts.Helpers;
 using RalriTia.Enums;
 using System;
 using System.Collections.Generic;

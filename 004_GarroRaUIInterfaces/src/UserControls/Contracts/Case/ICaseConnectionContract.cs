@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GarroRa.UI.Interfaces.Contracts.UserControls.Documents;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 

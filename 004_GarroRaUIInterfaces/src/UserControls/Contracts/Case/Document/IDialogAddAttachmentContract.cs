@@ -4,7 +4,6 @@ using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Document;
 using GarroRa.UI.Interfaces.Misc;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using Infragistics.Win.UltraWinGrid;
-using GarroRa.UI.Interfaces.Contracts.UserControls.Documents;
 using RalriTia.Enums;
 
 namespace GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document
