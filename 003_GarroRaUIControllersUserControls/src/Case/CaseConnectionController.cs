@@ -3,7 +3,6 @@ using CalteTix.Adapters;
 using System;
 using System.Collections.Generic;
 using Zentezo.Server.Communication.Data.Contracts.Case;
-using GarroRa.BusinessLogic.EventHandling.Arguments;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case;
 

@@ -6,25 +6,17 @@ using GarroRa.UI.Interfaces.UserControls.Contracts.Case;
 
 using CalteTix.Adapters;
 using CalteTix.Adapters.DataChangeListner;
-using CalteTix.Reports;
 
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic.Contexts;
-using CalteTix.Reports.Viewers.Interfaces;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
-using Zentezo.WinControls;
-using Zentezo.WinControls.MessageBoxes;
-using NorraVel.WinUI.Reports.Utils;
 
 using NorraVel;
-using NorraVel.UI.Interfaces;
-using NorraVel.Utils;
 using Zentezo;
-using Zentezo.Server.Communication.Data.Contracts.Resources;
 using GarroRa.UI.Interfaces;
 
 namespace GarroRa.UI.Controllers.UserControls.Case

@@ -11,7 +11,6 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
 
     using GarroRa.BusinessLogic;
     using GarroRa.BusinessLogic.Contexts;
-    using GarroRa.UI.Exceptions;
     using GarroRa.UI.Interfaces.UserControls;
     using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document;
     using Zentezo.Server.Communication.Data.Contracts.Case;

@@ -1,12 +1,9 @@
 using GarroRa.BusinessLogic.Authentication;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.BusinessLogic.Exceptions;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Controllers.UserControls.Case.Document.Email;
 using GarroRa.UI.Controllers.UserControls.Contact;
-using GarroRa.UI.Interfaces.Contracts.Misc;
-using GarroRa.UI.Interfaces.Contracts.Misc.EventlogEntry;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Contact;

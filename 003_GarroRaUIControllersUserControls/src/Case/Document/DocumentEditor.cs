@@ -11,7 +11,6 @@ using System.IO;
 using GarroRa.BusinessLogic.Contexts;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
-using Zentezo.Server.Communication.Data.Contracts.Base;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using GarroRa.BusinessLogic;

@@ -11,7 +11,6 @@ using System.Text.Json;
 using System.Windows.Forms;
 
 using GarroRa.UI.Controllers.Factories;
-using GarroRa.UI.Controllers.Reports;
 using GarroRa.UI.Controllers.UserControls.Case.Document.Email;
 using GarroRa.UI.Controllers.UserControls.Case;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Document;
@@ -36,7 +35,6 @@ using Zentezo.Server.Communication.Data.Contracts.User;
 using RalriTia.Enums;
 using GarroRa.BusinessLogic.Contexts;
 using Outlook = Microsoft.Office.Interop.Outlook;
-using Zentezo.Server.Communication.Data.Contracts.Financial;
 using CalteTix.Adapters.Base;
 using Infragistics.Win.UltraWinGrid;
 using GarroRa.UI.Controllers.UserControls.Contact;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using GarroRa.BusinessLogic.Enumerations;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Contact.Registers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Contact.Registers;
 using GarroRa.UI.Controllers.Factories;

@@ -14,7 +14,6 @@ using CalteTix.DataIdentificators;
 using RalriTia.WinForm.Interfaces.Components;
 using GarroRa.BusinessLogic.Authentication;
 using GarroRa.BusinessLogic;
-using GarroRa.BusinessLogic.Enumerations;
 
 namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
 {

@@ -6,7 +6,6 @@ using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Controllers.UserControls.Contact;
-using GarroRa.UI.Controllers.UserControls.Warehouse;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using GarroRa.BusinessLogic.Cache;

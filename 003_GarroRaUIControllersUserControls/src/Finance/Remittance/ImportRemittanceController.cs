@@ -12,17 +12,12 @@ using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using Zentezo.Server.ExceptionManagers.Faults;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Finance;
-using GarroRa.UI.Interfaces.Contracts.UserControls.Utilities;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Financial;
 using GarroRa.UI.Controllers.Factories;
-using GarroRa.UI.Controllers.EventArguments;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Settings;
-using GarroRa.BusinessLogic.Reports;
 using GarroRa.WinUI.Forms.Financial.Remittance;
-using Resource = GarroRa.UI.Controllers.Resources.GarroRa_BLL.ResourceController;
-using GarroRa.BusinessLogic.Options;
 
 namespace GarroRa.UI.Controllers.UserControls.Finance.Remittance
 {

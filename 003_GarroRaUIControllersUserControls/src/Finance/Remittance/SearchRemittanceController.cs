@@ -20,7 +20,6 @@ using System.ServiceModel;
 using System.Text;
 using CalteTix.Adapters;
 using CalteTix.Adapters.DataChangeListner;
-using CalteTix.Data.Contracts.FinancialManagement;
 using CalteTix.DataIdentificators;
 
 namespace GarroRa.UI.Controllers.UserControls.Finance.Remittance

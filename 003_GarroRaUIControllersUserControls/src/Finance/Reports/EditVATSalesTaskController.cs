@@ -18,8 +18,6 @@ using System.Drawing;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Interfaces.Dialogs;
 
-using NorraVel.UI.Interfaces.ExceptionHandling;
-using NorraVel.UI.Controllers.ExceptionHandling;
 using System.ServiceModel;
 
 namespace GarroRa.UI.Controllers.UserControls.Finance.Reports

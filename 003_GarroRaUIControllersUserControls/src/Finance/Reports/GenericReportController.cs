@@ -11,7 +11,6 @@ using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Cache;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
-using GarroRa.Enums;
 using GarroRa.UI.Controllers.UserControls.Case;
 using GarroRa.UI.Controllers.UserControls.Contact;
 using GarroRa.UI.Controllers.UserControls.User;

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using GarroRa.BusinessLogic.Contexts.Interfaces.Financial.Vouchers;
 using GarroRa.BusinessLogic.Settings;
-using GarroRa.BusinessLogic.Utils;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Vouchers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Vouchers;

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
-using GarroRa.UI.Support.Controller;
 
 namespace GarroRa.UI.Controllers.UserControls.Finance.Vouchers
 {

@@ -1,0 +1,21 @@
+namespace GarroRa.UI.Controllers.UserControls
+{
+    /// <summary>
+    /// How a search controller was opened: Open shows the list in a tab, Select and InModal pick a
+    /// row for the caller, SingleMatch returns at once when one row fits, and the entry list modes
+    /// say which filter loads the rows.
+    /// </summary>
+    public enum SearchMode
+    {
+        Open,
+        OpenEditForm,
+        Select,
+        InModal,
+        AsPopUp,
+        Search,
+        SingleMatch,
+        ShowAll,
+        CollectByAccountsIdAndAccountsAccountId,
+        Id
+    }
+}
