@@ -6,9 +6,7 @@ using System.ServiceModel;
 using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Authentication;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.BusinessLogic.Files.Client;
 using GarroRa.BusinessLogic.Settings;
-using GarroRa.UI.Controllers.Assembler;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Controllers.Properties;
 using GarroRa.UI.Controllers.Tools;
@@ -26,8 +24,8 @@ namespace GarroRa.UI.Controllers.UserControls.User
     using GarroRa.UI.Controllers.Dialogs;
     using GarroRa.UI.Interfaces.UserControls.Controllers.User;
     using CalteTix.Adapters.DataChangeListner;
-    using Server.Communication.Data.Contracts.Contact;
-    using Server.Communication.Data.Contracts.Utilities;
+    using Zentezo.Server.Communication.Data.Contracts.Contact;
+    using Zentezo.Server.Communication.Data.Contracts.Utilities;
     using System;
 
     /// <summary>

@@ -18,8 +18,6 @@ using System.Drawing;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Interfaces.Dialogs;
 
-using NorraVel.UI.Interfaces.ExceptionHandling;
-using NorraVel.UI.Controllers.ExceptionHandling;
 using System.ServiceModel;
 
 namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
@@ -28,7 +26,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
     /// Controller for the VAT return screen. It registers with the VAT adapter as a change listener
     /// for its whole lifetime.
     /// </summary>
-    public class EditVATSalesTaskController : Interfaces.Controllers.UserControls.Financial.IEditVATSalesTaskController, IDisposable, CalteTix.Adapters.DataChangeListner.IServiceDataChangeListner<VATSalesTaskSA, Server.Communication.Data.Contracts.FinancialManagement.VATSalesTaskBE>
+    public class EditVATSalesTaskController : Interfaces.Controllers.UserControls.Financial.IEditVATSalesTaskController, IDisposable, CalteTix.Adapters.DataChangeListner.IServiceDataChangeListner<VATSalesTaskSA, Zentezo.Server.Communication.Data.Contracts.FinancialManagement.VATSalesTaskBE>
     {
         Interfaces.Contracts.UserControls.Finance.IEditVATSalesTaskContract _Contract;
         VATSalesTaskSA _ServiceAdapter;
@@ -73,7 +71,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
             _Contract.Loading = false;
 
         }
-        public void AccountsYearValueChanged(Server.Communication.Data.Contracts.AccountsYearsBE be)
+        public void AccountsYearValueChanged(Zentezo.Server.Communication.Data.Contracts.AccountsYearsBE be)
         {
             _Contract.SetSalesTaskPeriodDataSource(GetActiveSalesTaskPeriod(be));
         }
@@ -223,7 +221,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
         /// </summary>
         public void SetDefaultPath(string path)
         {
-            using (GenericSA genericSa = new GenericSA(Settings.ServiceInfo.ActiveConnection))
+            using (GenericSA genericSa = new GenericSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection))
             {
                 //get the existing one
                 List<GenericBE> generics =
@@ -400,7 +398,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
         /// </summary>
         private bool CreateXML()
         {
-            using (GenericProcedureSA genericProcedure = new GenericProcedureSA(Settings.ServiceInfo.ActiveConnection))
+            using (GenericProcedureSA genericProcedure = new GenericProcedureSA(GarroRa.BusinessLogic.Settings.ServiceInfo.ActiveConnection))
             {
                 String result = null;
                 try
