@@ -216,6 +216,64 @@ namespace RalriTia.WinForm.Components
         }
 
         /// <summary>
+        /// Searches the current text: a single match first, then the list.
+        /// </summary>
+        public bool TrySearch()
+        {
+            return ExecuteSearch();
+        }
+
+        /// <summary>
+        /// Searches the current text for a single match only; the list is not shown.
+        /// </summary>
+        public bool TrySingleSearch()
+        {
+            bool singleOnly = TrySingleSearchOnly;
+            TrySingleSearchOnly = true;
+            try
+            {
+                return ExecuteSearch();
+            }
+            finally
+            {
+                TrySingleSearchOnly = singleOnly;
+            }
+        }
+
+        /// <summary>
+        /// Looks a text from a grid cell up for a single match and takes the result, null when
+        /// there is none, as the choice.
+        /// </summary>
+        public void TrySingleSearchForGrid(string text)
+        {
+            OnBeforeSearchExecute(EventArgs.Empty);
+
+            object item = null;
+            text = text != null ? text.Trim() : string.Empty;
+            if (text.Length > 0)
+            {
+                if (SearchByCodeMethod != null)
+                    item = SearchByCodeMethod(text);
+                IProSearchable searcher = ProSearchableUserControl ?? this as IProSearchable;
+                if (item == null && searcher != null)
+                    item = searcher.ExecuteTrySingleSearch(text);
+            }
+            SelectedItem = item;
+        }
+
+        /// <summary>
+        /// For text set by code: drops the choice when the text no longer shows it.
+        /// </summary>
+        public void TextValueChanged()
+        {
+            if (_selectedItem != null && Text != GetDisplayText(_selectedItem))
+            {
+                _selectedItem = null;
+                OnAfterItemChanged(EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
         /// Lets the user pick one of the items in a list; returns null when the list is empty or
         /// the user cancels. A single item is returned without asking.
         /// </summary>
