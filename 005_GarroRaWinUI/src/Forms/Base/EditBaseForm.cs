@@ -12,7 +12,6 @@ using GarroRa.WinUI.Factories;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.UI.Controllers.UserControls.Case.Registers;
 using RalriTia.Enums;
-using RalriTia.WinForm.Components.Enumerations;
 using GarroRa.UI.Controllers.UserControls.Library.Registers;
 using GarroRa.UI.Controllers.UserControls.Calendar;
 using GarroRa.UI.Controllers.UserControls.Finance.Registers;

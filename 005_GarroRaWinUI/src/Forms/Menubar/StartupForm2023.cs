@@ -7,7 +7,6 @@ using GarroRa.WinUI.Forms.Navigation;
 using GarroRa.WinUI.Misc;
 using GarroRa.WinUI.Properties;
 using GarroRa.WinUI.Services;
-using NorraVel.WinUI.Forms.Utilities;
 using Infragistics.Win;
 using Infragistics.Win.AppStyling;
 using Infragistics.Win.UltraWinToolbars;

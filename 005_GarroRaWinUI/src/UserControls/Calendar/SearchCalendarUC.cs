@@ -22,7 +22,6 @@ using CalteTix.DataIdentificators;
 using System.Collections.Generic;
 using GarroRa.UI.Core.Searchables.Calendar;
 using Infragistics.Win.UltraWinGrid;
-using RalriTia.Client.Entities.DataLogic.UserControls.Toolbars;
 using GarroRa.Classes;
 using CalteTix.DataIdentificators;
 

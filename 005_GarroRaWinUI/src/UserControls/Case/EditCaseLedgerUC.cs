@@ -9,7 +9,6 @@ using GarroRa.UI.Interfaces.UserControls.Controllers.Case;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using GarroRa.WinUI.UserControls.Base;
-using RalriTia.Static;
 using Infragistics.Win;
 
 using Infragistics.Win.UltraWinGrid;

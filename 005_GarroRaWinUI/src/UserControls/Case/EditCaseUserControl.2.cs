@@ -32,7 +32,6 @@ using Zentezo.Server.Communication.Data.Contracts.AddressBook;
 using System.Text;
 using GarroRa.WinUI.UserControls.PaymentPlanLedgerReconciliation;
 using GarroRa.UI.Interfaces.Structs.Reconciliations;
-using RalriTia.DateTimeConversion.Helper;
 
 namespace GarroRa.WinUI.UserControls.Case
 {

@@ -14,9 +14,6 @@ using GarroRa.WinUI.Utility;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using RalriTia.Enums;
-using RalriTia.WinForm.Controls;
-using RalriTia.WinForm.Controls.Interfaces;
-using RalriTia.WinForm.Utility;
 
 #endregion
 

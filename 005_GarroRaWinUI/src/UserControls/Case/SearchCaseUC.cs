@@ -1,4 +1,3 @@
-using NorraVel.WinUI.Exceptions;
 using GarroRa.BusinessLogic.Authentication;
 using GarroRa.UI.Interfaces.WinFormContractImplementers;
 using GarroRa.WinUI.Factories;
@@ -15,7 +14,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Extensions;
 using RalriTia.WinForm.Forms;
 using System;
 using System.Collections.Generic;

@@ -16,7 +16,6 @@ using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using RalriTia.Enums;
 using RalriTia.WinForm.Components;
 using GarroRa.WinUI.UserControls.Common;
-using RalriTia.WinForm.Communication.ModalBaseComponents;
 using GarroRa.WinUI.Properties;
 using GarroRa.UI.Interfaces.Common;
 using GarroRa.WinUI.ParameterModels;

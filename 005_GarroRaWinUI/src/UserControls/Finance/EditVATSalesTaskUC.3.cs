@@ -8,7 +8,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Microsoft.Office.Interop.Excel;
-using RalriTia.WinForm.Communication.WinFormsData;
 using System;
 using System.ComponentModel;
 using System.Drawing;

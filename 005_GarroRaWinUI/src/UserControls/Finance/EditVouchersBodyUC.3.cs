@@ -17,7 +17,6 @@ using Infragistics.Win.UltraWinMaskedEdit;
 using RalriTia.Enums;
 using RalriTia.Extensions;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Structs;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

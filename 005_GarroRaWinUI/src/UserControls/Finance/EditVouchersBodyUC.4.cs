@@ -11,7 +11,6 @@ using GarroRa.UI.Controllers.FormControllers.Finance;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using RalriTia.Enums;
-using RalriTia.Misc;
 using GarroRa.UI.Interfaces.Components;
 using GarroRa.UI.Interfaces.UserControls.Contracts;
 using GarroRa.UI.Interfaces.Misc.Values.Finance;

@@ -1,5 +1,4 @@
 using GarroRa.BusinessLogic.Cache;
-using NorraVel.WinUI.Components.Common.Error;
 using GarroRa.WinUI.Utility;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.User;

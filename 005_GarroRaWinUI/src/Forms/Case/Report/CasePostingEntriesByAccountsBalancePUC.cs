@@ -14,7 +14,6 @@ using GarroRa.WinUI.Reports.Utilities;
 using Zentezo.Common.Entities.Real;
 using Zentezo.Common.Entities.Real.Sorting;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.UI;
 
 namespace GarroRa.WinUI.Forms.Case.Report
 {

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using GarroRa.Resource;
 using GarroRa.WinUI.UserControls.Case.Debit.ViewModel;
 using GarroRa.WinUI.UserControls.Case.Debit.ViewModel.Contracts;
-using RalriTia.InterfaceSecurity;
 using RalriTia.WinForm;
 using RalriTia.WinForm.Interfaces;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Debit;

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using NorraVel.WinUI.Components.Search;
-using NorraVel.WinUI.Exceptions;
-using NorraVel.WinUI.Forms;
 using CalteTix.DataIdentificators;
 using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Document;

@@ -11,17 +11,7 @@ using GarroRa.WinUI.Common.Providers;
 using GarroRa.WinUI.Components;
 using GarroRa.WinUI.Controls;
 
-using NorraVel.BusinessLogic.Case;
-using NorraVel.BusinessLogic.CustomerRelation;
-using NorraVel.BusinessLogic.Document;
-using NorraVel.UI.Controllers.Case;
 using NorraVel.WinUI.Components;
-using NorraVel.WinUI.Controls;
-using NorraVel.WinUI.UserControls.Case.Document;
-using NorraVel.WinUI.Windows.Case;
-using NorraVel.WinUI.Windows.Misc;
-using NorraVel.WinUI.Windows.UI.Case;
-using NorraVel.WinUI.Windows.UI.Document;
 using CalteTix.DataIdentificators;
 using CalteTix.RelationTable.PremisionTable;
 
@@ -32,7 +22,6 @@ using Infragistics.Win.UltraWinTool;
 
 using Microsoft.Office.Interop.Outlook;
 
-using RalriTia.Common;
 
 using System;
 using System.Linq;
@@ -40,11 +29,9 @@ using System.Windows.Forms;
 using ToolVisibility = GarroRa.WinUI.Common.ToolVisibility;
 using System.IO.Packaging;
 using System.Security.Principal;
-using NorraVel.UI.Controllers.Customer;
 using GarroRa;
 using GarroRa.WinUI.UserControls.Base;
 using LogicNP.ShellObjects;
-using RalriTia.WPF.Common.Converters;
 using CefSharp.WinForms;
 using CefSharp;
 using GarroRa.WinUI.Common.DocumentFileProvider;

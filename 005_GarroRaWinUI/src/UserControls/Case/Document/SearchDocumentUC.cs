@@ -12,7 +12,6 @@ namespace GarroRa.WinUI.UserControls.Case.Document
 	using System.Collections.Generic;
 	using System.Drawing;
 
-	using RalriTia.WinForm.Model;
 
 	using Infragistics.Win.UltraWinGrid.ExcelExport;
 	

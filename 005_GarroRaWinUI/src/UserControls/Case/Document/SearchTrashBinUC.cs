@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinToolTip;
 using RalriTia.Enums;
 using RalriTia.WinForm.Components;
 using RalriTia.WinForm.Interfaces.Components;
-using RalriTia.WinForm.Types;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using System.Windows.Forms;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Document;

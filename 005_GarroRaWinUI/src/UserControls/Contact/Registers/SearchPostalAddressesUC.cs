@@ -9,7 +9,6 @@ using GarroRa.WinUI.Properties;
 
 using RalriTia.WinForm.Components;
 using RalriTia.WinForm.Interfaces.Components;
-using RalriTia.WinForm.Structures;
 using RalriTia.Enums;
 
 using Infragistics.Win.UltraWinGrid;
@@ -36,7 +35,6 @@ using GarroRa.BusinessLogic.Authentication;
 using System.Text.RegularExpressions;
 
 using GarroRa.Icons;
-using RalriTia.Extensions.Linq;
 using GarroRa.UI.Interfaces.Utils.Search;
 #endregion
 

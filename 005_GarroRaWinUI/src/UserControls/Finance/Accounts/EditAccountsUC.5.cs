@@ -7,7 +7,6 @@ using GarroRa.WinUI.UserControls.Base;
 using P = GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
 using Zentezo.Server.Communication.Data.Contracts.Finance;
-using RalriTia.Controls;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.Common;

@@ -18,8 +18,6 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 
 using GarroRa.UI.Interfaces.UserControls.Editors.Finance.Accounts;
-using RalriTia.WinForm.Classes.Common;
-using RalriTia.WinForm.CustomForms;
 using GarroRa.WinUI.UserControls.Common.Settings.GeneralSettings;
 using System.ServiceModel;
 

@@ -6,8 +6,6 @@ using Zentezo.Server.Communication.Data.Contracts;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using RalriTia.Enums;
-using RalriTia.WinForm.EntityAttributes;
-using RalriTia.WinForm.Entityfields;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.DocumentExport;
 using RalriTia.Enums;
-using RalriTia.Interfaces;
 using RalriTia.WinForm.Forms;
 using System;
 using System.Collections.Generic;

@@ -21,10 +21,8 @@ using RalriTia.WinForm.Forms;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Finance.Exports;
 using GarroRa.Components.UserControls.Finance.Exports;
 using GarroRa.CustomExports.Diverse_Export;
-using RalriTia.WinForm.Managers;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Service;
 using System.Collections.Generic;
-using RalriTia.WinForm.Controllers;
 using GarroRa.WinUI.Factories;
 
 namespace GarroRa.WinUI.UserControls.Finance.Reports

@@ -1,5 +1,4 @@
 using System;
-using RalriTia.Utilities;
 using GarroRa.WinUI.Components;
 using GarroRa.WinUI.Reports.Financial.General;
 using GarroRa.BusinessLogic.Settings;

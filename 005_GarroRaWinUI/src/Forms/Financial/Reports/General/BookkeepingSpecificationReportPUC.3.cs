@@ -15,7 +15,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinToolbars;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Utilities;
 using System;
 using System.ComponentModel;
 using System.Drawing;

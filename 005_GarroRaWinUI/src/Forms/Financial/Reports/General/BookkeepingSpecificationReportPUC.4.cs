@@ -13,7 +13,6 @@ using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Utils;
 using GarroRa.UI.Interfaces.Enums;
 using GarroRa.WinUI.Forms.Interfaces;
 

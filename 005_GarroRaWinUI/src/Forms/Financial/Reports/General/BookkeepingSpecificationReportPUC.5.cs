@@ -11,7 +11,6 @@ using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement.VAT;
 using Zentezo.Server.Communication.Data.Requests.FinancialManagement;
 using Zentezo.Server.Communication.Data.Requests.FinancialManagement.GeneralLedger;
-using NorraVel.UI.Interfaces.Exchange.Common;
 using Zentezo.Common.Library.DataExchange.BusinessEntities.FinancialManagement;
 using GarroRa.WinUI.Forms.Financial.BaseClasses;
 using GarroRa.WinUI.Forms.Financial.PopupUserControls.GeneralLedger;

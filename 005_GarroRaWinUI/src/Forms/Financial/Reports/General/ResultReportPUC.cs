@@ -20,9 +20,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Enums;
 using RalriTia.WinForm.Forms;
-using RalriTia.WinMessageBox;
 using GarroRa.UI.Interfaces.UserControls.Base;
 using CalteTix.ZentezoService;
 

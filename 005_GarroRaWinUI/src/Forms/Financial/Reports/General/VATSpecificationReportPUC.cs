@@ -5,7 +5,6 @@ using GarroRa.BusinessLogic.Contexts;
 using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.Reports.Finance.General;
 using GarroRa.WinUI.Reports.Utilities;
-using RalriTia.WinForm.Components.Bar;
 using CalteTix.Adapters;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Interfaces.UserControls.Base;

@@ -10,7 +10,6 @@ using Infragistics.Win.Misc;
 using GarroRa.WinUI.Factories;
 using RalriTia.Enums;
 using RalriTia.Extensions;
-using RalriTia.Messages;
 using CalteTix.DataIdentificators;
 using RalriTia.WinForm.Forms;
 using GarroRa.WinUI.UserControls.Base;
@@ -19,7 +18,6 @@ using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using GarroRa.WinUI.UserControls.Common;
 using Infragistics.Win.UltraWinEditors;
-using RalriTia.Interfaces.Core.Encryption;
 using System.Linq;
 
 namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Linq;
 using System.ServiceModel;
 using System.Windows.Forms;
-using NorraVel.BusinessLogic;
 using CalteTix;
 using CalteTix.DataIdentificators;
 using Zentezo.Common.Resources.Case;
