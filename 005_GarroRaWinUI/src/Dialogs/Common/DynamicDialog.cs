@@ -21,7 +21,6 @@ using GarroRa.UI.Interfaces;
 using NorraVel.WinUI.Components.Search;
 using NorraVel.WinUI.Components;
 using CalteTix.DLXPOSService;
-using PPF = NorraVel.UI.Controllers.PNR.ProfileFacade;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
 using Zentezo.Server.Communication.Data.Contracts.Mail;
 using GarroRa.UI.Interfaces.Enums;

@@ -22,7 +22,6 @@ using GarroRa.UI.Controllers.UserControls.Case.Debit.Registers;
 using GarroRa.UI.Controllers.UserControls.User.Registers;
 using GarroRa.UI.Controllers.UserControls;
 using CalteTix.DataIdentificators;
-using UserControl = RalriTia.WinForm.UserControls.Base.UserControl;
 using GarroRa.UI.Controllers.UserControls.User;
 
 namespace GarroRa.WinUI.Forms.Base

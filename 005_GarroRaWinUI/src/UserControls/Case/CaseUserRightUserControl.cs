@@ -10,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using RalriTia.Enums;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case;
-using CustomDisposer = NorraVel.WindowsInterop.CustomDisposer;
 
 #pragma warning disable IDE1006 // Naming Styles
 namespace GarroRa.WinUI.UserControls.Case
