@@ -55,7 +55,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                                 if (Guid.TryParse(row.Cells["AccountsId"].Value.ToString(), out rowAccountsId))
                                 {
                                     GetCompelloInvoiceURL(rowAccountsId);
-                                    Process.Start(NorraVel.Common.CompelloController.CreateCompelloInvoiceURL((Guid)IExternalId));
+                                    Process.Start(CreateCompelloInvoiceURL((Guid)IExternalId));
                                 }
                             }
                         }
