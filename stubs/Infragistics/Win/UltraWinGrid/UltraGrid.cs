@@ -1058,9 +1058,15 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
 
+            private Rectangle _dragBox = Rectangle.Empty;
+
             protected override void OnMouseDown(MouseEventArgs e)
             {
                 base.OnMouseDown(e);
+                Size drag = SystemInformation.DragSize;
+                _dragBox = e.Button == MouseButtons.Left && HitTest(e.X, e.Y).RowIndex >= 0
+                    ? new Rectangle(e.X - drag.Width / 2, e.Y - drag.Height / 2, drag.Width, drag.Height)
+                    : Rectangle.Empty;
                 _grid.OnMouseDown(e);
             }
 
@@ -1080,10 +1086,11 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 base.OnMouseMove(e);
                 _grid.OnMouseMove(e);
-                if (e.Button == MouseButtons.Left && _grid.SelectionDrag != null && _grid.Selected.Rows.Count > 0 && HitTest(e.X, e.Y).RowIndex >= 0)
+                // A drag of the selected rows starts once the mouse leaves the drag box around where it was pressed.
+                if (e.Button == MouseButtons.Left && !_dragBox.IsEmpty && !_dragBox.Contains(e.Location) && _grid.Selected.Rows.Count > 0)
                 {
-                    CancelEventArgs drag = new CancelEventArgs();
-                    _grid.SelectionDrag(_grid, drag);
+                    _dragBox = Rectangle.Empty;
+                    _grid.SelectionDrag?.Invoke(_grid, new CancelEventArgs());
                 }
             }
 

@@ -379,6 +379,11 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (_activeRow != null)
             {
+                if (_activeRow.DataChanged)
+                {
+                    // Leaving a row commits its edits, as the grid does when the user moves to another row.
+                    _activeRow.Update();
+                }
                 CancelEventArgs deactivate = new CancelEventArgs();
                 OnBeforeRowDeactivate(deactivate);
                 if (deactivate.Cancel)
