@@ -53,7 +53,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         /// <summary>The bound property this column reads and writes; null for an unbound column.</summary>
         internal PropertyDescriptor PropertyDescriptor { get; set; }
-        public bool IsBound { get { return PropertyDescriptor != null; } }
 
         public Type DataType
         {
@@ -340,11 +339,6 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 Remove(column);
             }
-        }
-
-        public void ClearUnbound()
-        {
-            _columns.RemoveAll(c => !c.IsBound);
         }
 
         public ColumnEnumerator GetEnumerator()

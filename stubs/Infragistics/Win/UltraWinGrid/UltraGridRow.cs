@@ -25,7 +25,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         /// <summary>The item of the bound list this row shows (a DataRowView for a table).</summary>
         public object ListObject { get; private set; }
-        public int ListIndex { get; private set; }
+        internal int ListIndex { get; private set; }
 
         /// <summary>Position of the row in the grid's rows as sorted.</summary>
         public int Index { get { return Grid != null ? Grid.Rows.IndexOf(this) : ListIndex; } }
@@ -141,15 +141,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public void Delete()
-        {
-            Delete(true);
-        }
-
-        public bool Delete(bool displayPrompt)
-        {
-            return Grid != null && Grid.DeleteRows(new[] { this }, displayPrompt);
-        }
     }
 
     /// <summary>The filter row of a grid: its cells hold the operands typed by the user.</summary>

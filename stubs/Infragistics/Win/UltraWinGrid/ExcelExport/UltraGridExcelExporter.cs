@@ -156,12 +156,10 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
         {
             Column = column;
             ExcelFormatStr = excelFormatStr;
-            FrameworkFormatStr = column.Format;
         }
 
         public UltraGridColumn Column { get; private set; }
         public string ExcelFormatStr { get; set; }
-        public string FrameworkFormatStr { get; private set; }
     }
 
     public delegate void InitializeColumnEventHandler(object sender, InitializeColumnEventArgs e);
