@@ -14,11 +14,8 @@ using GarroRa.BusinessLogic.Contexts;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
-using NorraVel.WinUI.Reports.Utils;
 
 using NorraVel;
-using NorraVel.UI.Interfaces;
-using NorraVel.Utils;
 using Zentezo;
 using GarroRa.UI.Interfaces;
 

@@ -170,7 +170,7 @@ namespace RalriTia.WinForm.Components
         /// Null while nothing is chosen, whatever the text; setting null clears the choice.
         /// </summary>
         [Browsable(false)]
-        public new object Value
+        public override object Value
         {
             get { return _selectedItem == null ? null : base.Value; }
             set
@@ -213,6 +213,64 @@ namespace RalriTia.WinForm.Components
             if (item != null)
                 SelectedItem = item;
             return _selectedItem != null;
+        }
+
+        /// <summary>
+        /// Searches the current text: a single match first, then the list.
+        /// </summary>
+        public bool TrySearch()
+        {
+            return ExecuteSearch();
+        }
+
+        /// <summary>
+        /// Searches the current text for a single match only; the list is not shown.
+        /// </summary>
+        public bool TrySingleSearch()
+        {
+            bool singleOnly = TrySingleSearchOnly;
+            TrySingleSearchOnly = true;
+            try
+            {
+                return ExecuteSearch();
+            }
+            finally
+            {
+                TrySingleSearchOnly = singleOnly;
+            }
+        }
+
+        /// <summary>
+        /// Looks a text from a grid cell up for a single match and takes the result, null when
+        /// there is none, as the choice.
+        /// </summary>
+        public void TrySingleSearchForGrid(string text)
+        {
+            OnBeforeSearchExecute(EventArgs.Empty);
+
+            object item = null;
+            text = text != null ? text.Trim() : string.Empty;
+            if (text.Length > 0)
+            {
+                if (SearchByCodeMethod != null)
+                    item = SearchByCodeMethod(text);
+                IProSearchable searcher = ProSearchableUserControl ?? this as IProSearchable;
+                if (item == null && searcher != null)
+                    item = searcher.ExecuteTrySingleSearch(text);
+            }
+            SelectedItem = item;
+        }
+
+        /// <summary>
+        /// For text set by code: drops the choice when the text no longer shows it.
+        /// </summary>
+        public void TextValueChanged()
+        {
+            if (_selectedItem != null && Text != GetDisplayText(_selectedItem))
+            {
+                _selectedItem = null;
+                OnAfterItemChanged(EventArgs.Empty);
+            }
         }
 
         /// <summary>

@@ -11,7 +11,6 @@ using System.Text.Json;
 using System.Windows.Forms;
 
 using GarroRa.UI.Controllers.Factories;
-using GarroRa.UI.Controllers.Reports;
 using GarroRa.UI.Controllers.UserControls.Case.Document.Email;
 using GarroRa.UI.Controllers.UserControls.Case;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Document;

@@ -17,7 +17,6 @@ using GarroRa.UI.Interfaces.Dialogs;
 using GarroRa.UI.Interfaces;
 using NorraVel.WinUI.Components.Search;
 using NorraVel.WinUI.Components;
-using PPF = NorraVel.UI.Controllers.PNR.ProfileFacade;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
 using GarroRa.UI.Interfaces.Enums;
 using GarroRa.UI.Interfaces.Model.CR;

@@ -12,7 +12,6 @@ using GarroRa.WinUI.Factories;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.UI.Controllers.UserControls.Case.Registers;
 using RalriTia.Enums;
-using RalriTia.WinForm.Components.Enumerations;
 using GarroRa.UI.Controllers.UserControls.Library.Registers;
 using GarroRa.UI.Controllers.UserControls.Calendar;
 using GarroRa.UI.Controllers.UserControls.Finance.Registers;
@@ -23,7 +22,6 @@ using GarroRa.UI.Controllers.UserControls.Case.Debit.Registers;
 using GarroRa.UI.Controllers.UserControls.User.Registers;
 using GarroRa.UI.Controllers.UserControls;
 using CalteTix.DataIdentificators;
-using UserControl = RalriTia.WinForm.UserControls.Base.UserControl;
 using GarroRa.UI.Controllers.UserControls.User;
 
 namespace GarroRa.WinUI.Forms.Base

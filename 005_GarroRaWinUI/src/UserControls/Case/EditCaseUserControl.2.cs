@@ -23,7 +23,6 @@ using GarroRa.WinUI.Forms.Work;
 using System.Text;
 using GarroRa.WinUI.UserControls.PaymentPlanLedgerReconciliation;
 using GarroRa.UI.Interfaces.Structs.Reconciliations;
-using RalriTia.DateTimeConversion.Helper;
 
 namespace GarroRa.WinUI.UserControls.Case
 {

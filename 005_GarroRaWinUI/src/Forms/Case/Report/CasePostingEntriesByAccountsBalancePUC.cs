@@ -12,7 +12,6 @@ using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.Reports.Case.Financial;
 using GarroRa.WinUI.Reports.Utilities;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.UI;
 
 namespace GarroRa.WinUI.Forms.Case.Report
 {

@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinToolbars;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Utilities;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -55,7 +54,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                                 if (Guid.TryParse(row.Cells["AccountsId"].Value.ToString(), out rowAccountsId))
                                 {
                                     GetCompelloInvoiceURL(rowAccountsId);
-                                    Process.Start(NorraVel.Common.CompelloController.CreateCompelloInvoiceURL((Guid)IExternalId));
+                                    Process.Start(CreateCompelloInvoiceURL((Guid)IExternalId));
                                 }
                             }
                         }
