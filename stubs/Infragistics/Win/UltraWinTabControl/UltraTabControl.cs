@@ -23,7 +23,7 @@ namespace Infragistics.Win.UltraWinTabControl
             Tabs = new UltraTabsCollection(this);
             _header = new TabControl();
             _header.Dock = DockStyle.Top;
-            _header.Height = _header.ItemSize.Height + 4;
+            _header.Height = Font.Height + 10;
             _header.SelectedIndexChanged += Header_SelectedIndexChanged;
             _header.Selecting += Header_Selecting;
             _header.ShowToolTips = true;
@@ -217,6 +217,8 @@ namespace Infragistics.Win.UltraWinTabControl
             base.OnControlAdded(e);
             if (e.Control is UltraTabPageControl || e.Control is UltraTabSharedControlsPage)
             {
+                // The header docks first (last in the z-order), so the pages fill the space below it.
+                _header.SendToBack();
                 e.Control.Dock = DockStyle.Fill;
                 e.Control.Visible = _selectedTab != null && _selectedTab.TabPage == e.Control;
             }
