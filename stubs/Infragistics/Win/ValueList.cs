@@ -175,9 +175,14 @@ namespace Infragistics.Win
         void ICollection.CopyTo(Array array, int index) { ((ICollection)items).CopyTo(array, index); }
     }
 
+    /// <summary>What a grid cell or column can take as its list of choices.</summary>
+    public interface IValueList
+    {
+    }
+
     /// <summary>A named list of value/text pairs, e.g. the choices of a grid column.</summary>
     [Serializable]
-    public class ValueList : KeyedSubObjectBase
+    public class ValueList : KeyedSubObjectBase, IValueList
     {
         private readonly ValueListItemsCollection valueListItems = new ValueListItemsCollection();
 

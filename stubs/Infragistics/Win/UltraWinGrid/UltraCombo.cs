@@ -347,7 +347,7 @@ namespace Infragistics.Win.UltraWinGrid
     }
 
     /// <summary>A hidden grid whose rows serve as the value list of a grid column.</summary>
-    public class UltraDropDown : UltraGridBase
+    public class UltraDropDown : UltraGridBase, Infragistics.Win.IValueList
     {
         private string _displayMember = string.Empty;
         private string _valueMember = string.Empty;
