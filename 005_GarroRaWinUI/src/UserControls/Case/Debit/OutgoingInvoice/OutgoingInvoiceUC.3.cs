@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using NorraVel.BusinessLogic;
 using CalteTix;
 using CalteTix.DataIdentificators;
-using Zentezo.Common.Resources.Case;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.OutgoingInvoice;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Debit.OutgoingInvoice;
 using GarroRa.WinUI.Factories;
@@ -217,7 +216,7 @@ namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice
 
             try
             {
-                var year = Controller.AccountsYears.Find(o => o.AccountsYear == cboAccountsYear.Value.ToString());
+                var year = Controller.AccountsYears.Find(o => o.OpenYear.ToString() == cboAccountsYear.Value.ToString());
                 if (year != null)
                 {
                     var period = cboAccountsPeriod?.Value?.ToString() ?? "";
