@@ -12,7 +12,6 @@ using System.Windows.Forms;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.BusinessLogic.Contexts;
 using System.Data.SqlTypes;
-using GarroRa.BusinessLogic.Procedures;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Microsoft.VisualBasic.FileIO;
 
@@ -966,8 +965,8 @@ namespace GarroRa.BusinessLogic
 
             using (CaseSA caseSA = new CaseSA(ServiceInfo.ActiveConnection))
             {
-                Server.Communication.Data.Contracts.Case.CaseBE caseBE = caseSA.Get(document.CaseId.Value, false);
-                caseNumber = caseBE != null ? caseBE.Number : 0;
+                Zentezo.Server.Communication.Data.Contracts.Case.CaseBE caseBE = caseSA.Get(document.CaseId.Value, false);
+                caseNumber = caseBE?.Number ?? 0;
             }
 
 
