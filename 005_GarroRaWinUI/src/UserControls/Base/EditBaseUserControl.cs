@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using GarroRa.WinUI.Common.Extensions;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.WinUI.Forms.Base;
 using GarroRa.UI.Interfaces.Forms.Base;

@@ -6,13 +6,11 @@ namespace GarroRa.WinUI.UserControls.Base
 	using CefSharp;
 	using GarroRa.BusinessLogic;
 	using GarroRa.BusinessLogic.Contexts;
-	using GarroRa.BusinessLogic.Enums;
 	using GarroRa.UI.Controllers.Factories;
 	using GarroRa.UI.Interfaces.Forms.Base;
 	using GarroRa.UI.Interfaces.UserControls.Base;
 	using ZenteZo.Client.WinUI.Common.Callbacks;
 	using GarroRa.WinUI.Forms.Base;
-	using GarroRa.WinUI.UserControls.Components;
 	using CalteTix.DataIdentificators;
 	using Infragistics.Documents.Excel;
 	using Infragistics.Win.UltraWinGrid.ExcelExport;

@@ -15,10 +15,8 @@ using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinDataSource;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Components.Grid;
 using Infragistics.Win.AppStyling;
 using RalriTia.WinForm.Interfaces.Components;
-using NorraVel.WinUI.Components.Grid;
 
 namespace GarroRa.WinUI.UserControls.Calendar
 {

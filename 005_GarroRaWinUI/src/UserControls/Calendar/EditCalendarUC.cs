@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Calendar;
-using ZentezoException;
 using CalteTix.DataIdentificators;
 using RalriTia.Enums;
 using RalriTia.Extensions;

@@ -9,21 +9,16 @@ using System.Windows.Forms;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Calendar;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Calendar;
 using Zentezo.Server.Communication.Data.Contracts.Calendar;
-using GarroRa.UserControls.Calendar;
 using RalriTia.WinForm.Components;
 
 using GarroRa.BusinessLogic.Contexts;
 using Zentezo.Server.Communication.Data.Contracts.User;
 using GarroRa.WinUI.UserControls.Base;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Calendar;
-using Zentezo.Server.Communication.Data.DataContracts.User;
 
 using CalteTix.DataIdentificators;
 using System.Collections.Generic;
-using GarroRa.UI.Core.Searchables.Calendar;
 using Infragistics.Win.UltraWinGrid;
-using RalriTia.Client.Entities.DataLogic.UserControls.Toolbars;
-using GarroRa.Classes;
 using CalteTix.DataIdentificators;
 
 using GarroRa.WinUI.Factories;

@@ -530,6 +530,15 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Sak.
+        /// </summary>
+        internal static string EditCaseUserControl_FormTitle {
+            get {
+                return ResourceManager.GetString("EditCaseUserControl_FormTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Endre Kostnad registration maingroup Tittel.
         /// </summary>
         internal static string EditCostRegistrationMaingroupUC_FormTitle {
@@ -869,6 +878,15 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Slett.
+        /// </summary>
+        internal static string GridDeleteButtonText {
+            get {
+                return ResourceManager.GetString("GridDeleteButtonText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Time registration Tittel: {0} {1}.
         /// </summary>
         internal static string HourRegistrationUC_FormTitle {
@@ -1148,6 +1166,24 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Sak.
+        /// </summary>
+        internal static string MessageCaseNotFoundCaption {
+            get {
+                return ResourceManager.GetString("MessageCaseNotFoundCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Saken ble ikke funnet..
+        /// </summary>
+        internal static string MessageCaseNotFoundText {
+            get {
+                return ResourceManager.GetString("MessageCaseNotFoundText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Melding Sak ikke lagret Overskrift.
         /// </summary>
         internal static string MessageCaseNotSavedCaption {
@@ -1162,6 +1198,42 @@ namespace GarroRa.WinUI.UserControls.Case {
         internal static string MessageCaseNotSavedText {
             get {
                 return ResourceManager.GetString("MessageCaseNotSavedText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Saksnummer.
+        /// </summary>
+        internal static string MessageCaseNumberInUseCaption {
+            get {
+                return ResourceManager.GetString("MessageCaseNumberInUseCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Saksnummeret er i bruk..
+        /// </summary>
+        internal static string MessageCaseNumberInUseText {
+            get {
+                return ResourceManager.GetString("MessageCaseNumberInUseText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Saksnummer.
+        /// </summary>
+        internal static string MessageCaseNumberRequiredCaption {
+            get {
+                return ResourceManager.GetString("MessageCaseNumberRequiredCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Saksnummer må fylles ut og kan ikke være 0..
+        /// </summary>
+        internal static string MessageCaseNumberRequiredText {
+            get {
+                return ResourceManager.GetString("MessageCaseNumberRequiredText", resourceCulture);
             }
         }
         
@@ -1337,6 +1409,24 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Feil.
+        /// </summary>
+        internal static string MessageCreateCaseErrorCaption {
+            get {
+                return ResourceManager.GetString("MessageCreateCaseErrorCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Saken kunne ikke opprettes: {0}.
+        /// </summary>
+        internal static string MessageCreateCaseErrorText {
+            get {
+                return ResourceManager.GetString("MessageCreateCaseErrorText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Melding Kunde Forfall diligence check ikke signedfull Overskrift.
         /// </summary>
         internal static string MessageCustomerDueDiligenceCheckNotSignedfullCaption {
@@ -1423,6 +1513,24 @@ namespace GarroRa.WinUI.UserControls.Case {
         internal static string MessageDateBeforeCaseRegDateText {
             get {
                 return ResourceManager.GetString("MessageDateBeforeCaseRegDateText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Dato.
+        /// </summary>
+        internal static string MessageDateMissmatchCaption {
+            get {
+                return ResourceManager.GetString("MessageDateMissmatchCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sluttdato kan ikke være før startdato..
+        /// </summary>
+        internal static string MessageDateMissmatchText {
+            get {
+                return ResourceManager.GetString("MessageDateMissmatchText", resourceCulture);
             }
         }
         
@@ -1522,6 +1630,24 @@ namespace GarroRa.WinUI.UserControls.Case {
         internal static string MessageDueDateText {
             get {
                 return ResourceManager.GetString("MessageDueDateText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Fagområde finnes.
+        /// </summary>
+        internal static string MessageDuplicateDisciplineCaption {
+            get {
+                return ResourceManager.GetString("MessageDuplicateDisciplineCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Fagområdet er allerede lagt til saken..
+        /// </summary>
+        internal static string MessageDuplicateDisciplineText {
+            get {
+                return ResourceManager.GetString("MessageDuplicateDisciplineText", resourceCulture);
             }
         }
         
@@ -1711,6 +1837,42 @@ namespace GarroRa.WinUI.UserControls.Case {
         internal static string MessageHourRegistrationUC_LeaveText {
             get {
                 return ResourceManager.GetString("MessageHourRegistrationUC_LeaveText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Timer og kostnader.
+        /// </summary>
+        internal static string MessageHoursAndCostsResetCaption {
+            get {
+                return ResourceManager.GetString("MessageHoursAndCostsResetCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Timer og kostnader som ikke er fakturert får ny fakturatype. Vil du fortsette?.
+        /// </summary>
+        internal static string MessageHoursAndCostsResetText {
+            get {
+                return ResourceManager.GetString("MessageHoursAndCostsResetText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Intern sak.
+        /// </summary>
+        internal static string MessageInternalNotAllowedCaption {
+            get {
+                return ResourceManager.GetString("MessageInternalNotAllowedCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Saken har kontakter som ikke er ansatte og kan ikke være intern..
+        /// </summary>
+        internal static string MessageInternalNotAllowedText {
+            get {
+                return ResourceManager.GetString("MessageInternalNotAllowedText", resourceCulture);
             }
         }
         
@@ -1994,6 +2156,24 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Oppdragsbekreftelse.
+        /// </summary>
+        internal static string MessageOrderConfirmationCaption {
+            get {
+                return ResourceManager.GetString("MessageOrderConfirmationCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Vil du lage oppdragsbekreftelse nå?.
+        /// </summary>
+        internal static string MessageOrderConfirmationText {
+            get {
+                return ResourceManager.GetString("MessageOrderConfirmationText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Melding Betaling letter Rapport Overskrift.
         /// </summary>
         internal static string MessagePaymentLetterReportCaption {
@@ -2026,6 +2206,24 @@ namespace GarroRa.WinUI.UserControls.Case {
         internal static string MessagePrinterSettingsText {
             get {
                 return ResourceManager.GetString("MessagePrinterSettingsText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Endret av andre.
+        /// </summary>
+        internal static string MessageRecordChangedCaption {
+            get {
+                return ResourceManager.GetString("MessageRecordChangedCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Saken er endret av en annen bruker. Lukk og åpne saken på nytt..
+        /// </summary>
+        internal static string MessageRecordChangedText {
+            get {
+                return ResourceManager.GetString("MessageRecordChangedText", resourceCulture);
             }
         }
         
@@ -2251,6 +2449,24 @@ namespace GarroRa.WinUI.UserControls.Case {
         internal static string MessageShowSameCaseText {
             get {
                 return ResourceManager.GetString("MessageShowSameCaseText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Status.
+        /// </summary>
+        internal static string MessageStatusChangeNotPossibleCaption {
+            get {
+                return ResourceManager.GetString("MessageStatusChangeNotPossibleCaption", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Statusen kan ikke endres for denne saken..
+        /// </summary>
+        internal static string MessageStatusChangeNotPossibleText {
+            get {
+                return ResourceManager.GetString("MessageStatusChangeNotPossibleText", resourceCulture);
             }
         }
         
@@ -2620,6 +2836,24 @@ namespace GarroRa.WinUI.UserControls.Case {
         internal static string SearchRoleTypeUC_FormTitle {
             get {
                 return ResourceManager.GetString("SearchRoleTypeUC_FormTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sett aktiv.
+        /// </summary>
+        internal static string SecondAccountsSetActive {
+            get {
+                return ResourceManager.GetString("SecondAccountsSetActive", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Sett standard regnskap aktiv.
+        /// </summary>
+        internal static string SecondAccountsSetDefaultActive {
+            get {
+                return ResourceManager.GetString("SecondAccountsSetDefaultActive", resourceCulture);
             }
         }
         

@@ -1,6 +1,5 @@
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic;
-using GarroRa.BusinessLogic.Clients.DataClient;
 using GarroRa.WinUI.Factories;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ using GarroRa.UI.Interfaces.UserControls.Controllers.Case;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using GarroRa.WinUI.UserControls.Base;
-using RalriTia.Static;
 using Infragistics.Win;
 
 using Infragistics.Win.UltraWinGrid;

@@ -4,35 +4,19 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GarroRa.BusinessLogic;
-using GarroRa.UI.Controllers.Base;
 using GarroRa.UI.Controllers.UserControls.Case;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case;
 using GarroRa.UI.Interfaces.Enums;
-using GarroRa.WinUI.Base;
-using GarroRa.WinUI.Forms.SecondAccounts;
 using GarroRa.WinUI.UserControls.Base;
-using Zentezo.Server.Communication.Data.Contracts.BankruptcyEstate;
-using Zentezo.Server.Communication.Data.Contracts.BaseRegister.Administration;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Common;
-using Zentezo.Server.Communication.Data.Contracts.First;
-using Zentezo.Server.Communication.Data.Contracts.Persons;
-using Zentezo.Server.Communication.Data.Contracts.PrivateCase;
-using Zentezo.Server.Communication.Data.Results;
-using Zentezo.Server.Communication.Data.Results.First;
 
-using Zentezo.Server.Communication.ServiceContracts.ServerEnums;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Zentezo.Server.Communication.Data.Contracts;
-using GarroRa.WinUI.Forms.Work;
-using Zentezo.Server.Communication.Data.Contracts.AddressBook;
 using System.Text;
-using GarroRa.WinUI.UserControls.PaymentPlanLedgerReconciliation;
-using GarroRa.UI.Interfaces.Structs.Reconciliations;
-using RalriTia.DateTimeConversion.Helper;
 
 namespace GarroRa.WinUI.UserControls.Case
 {

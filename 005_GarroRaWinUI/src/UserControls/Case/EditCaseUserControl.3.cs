@@ -1,12 +1,8 @@
 using GarroRa.BusinessLogic;
 using GarroRa.UI.Interfaces;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case;
-using GarroRa.UI.Search;
 using GarroRa.WinUI.UserControls.Base;
-using Zentezo.Server.Communication.Data.Contracts.BasicProject;
 using Zentezo.Server.Communication.Data.Contracts.Case;
-using Zentezo.Server.Communication.Data.Contracts.Documents;
-using Zentezo.Server.Communication.Data.Contracts.MainData;
 using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -17,14 +13,10 @@ using Infragistics.Win.Misc;
 using Microsoft.Office.Interop.Excel;
 using Microsoft.Office.Interop.Outlook;
 using Microsoft.Vbe.Interop;
-using RalriTia.BusinessFacadeServiceReference;
 using RalriTia.Enums;
 using NorraVel.WindowsInterop;
 using LogicNP.ShellObjects.Windows;
 using Microsoft.VisualBasic;
-using RalriTia.Utils;
-using RalriTia.WinForm.Grid;
-using RalriTia.WinForm.MessageBox;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -32,16 +24,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using CefSharp;
 using CefSharp.WinForms;
-using GarroRa.BusinessLogic.Cases;
 using System.Collections.Concurrent;
 using CefSharp.DevTools.DOMStorage;
-using Zentezo.Server.Communication.Data.Contracts.Interfacing;
 using Microsoft.Win32;
 using System.Text.Json;
 using System.ServiceModel;
-using Zentezo.Server.BusinessFacadeServiceReference;
 using System.Data.SqlTypes;
-using GarroRa.WinUI.UserControls.Search;
 namespace GarroRa.WinUI.UserControls.Case
 {
     public partial class EditCaseUserControl : EditBaseUserControl, IEditCaseContract

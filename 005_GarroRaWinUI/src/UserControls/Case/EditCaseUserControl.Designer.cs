@@ -1,6 +1,5 @@
 namespace GarroRa.WinUI.UserControls.Case
 {
-    using GarroRa.WinUI.Controls.UserControls;
     
     public partial class EditCaseUserControl : GarroRa.WinUI.UserControls.Base.EditBaseUserControl, GarroRa.UI.Interfaces.Contracts.UserControls.Case.IEditCaseContract
     {

@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinToolbars;
 using GarroRa.WinUI.UserControls.Base;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.BusinessLogic.Authorisation;
 
 namespace GarroRa.WinUI.UserControls.Case
 {

@@ -10,13 +10,9 @@ using System.Windows.Forms;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.Utility;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using RalriTia.Enums;
-using RalriTia.WinForm.Controls;
-using RalriTia.WinForm.Controls.Interfaces;
-using RalriTia.WinForm.Utility;
 
 #endregion
 

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using Infragistics.Win;
-using GarroRa.UI.Interfaces.Common.Menu;
 using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Common;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Common;

@@ -3,13 +3,11 @@ namespace GarroRa.WinUI.UserControls.Contact
 {
     using System;
     using System.Linq;
-    using GarroRa.UI.Interfaces.Controllers.UserControls.Base;
     using GarroRa.UI.Interfaces.Controllers.UserControls.Contact;
     using GarroRa.UI.Interfaces.Contracts.UserControls.Contact;
     using GarroRa.WinUI.Factories;
     using static GarroRa.WinUI.Forms.UI.Reports.ReportController;
     using GarroRa.WinUI.UserControls.Base;
-    using GarroRa.WinUI.UserControls.Person;
     using global::Infragistics.Win;
     using global::Infragistics.Win.UltraWinTabControl;
     using global::Infragistics.Win.UltraWinToolbars;

@@ -5,16 +5,11 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using GarroRa.BusinessLogic;
-using GarroRa.BusinessLogic.Common;
-using GarroRa.CommonBase.Forms.Base;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Customer;
 using GarroRa.UI.Interfaces.Enums;
-using GarroRa.UI.Interfaces.Forms.Desktop;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Customer;
 using NorraVel.WinUI.Components.Search;
-using GarroRa.WinUI.Forms.Customer;
 using GarroRa.WinUI.UserControls.Base;
-using Zentezo.Server.Communication.Data.Contracts.Customer;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using RalriTia.Enums;
 using RalriTia.WinForm.Components;

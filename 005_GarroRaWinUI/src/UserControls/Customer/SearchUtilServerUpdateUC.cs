@@ -16,7 +16,6 @@ using Infragistics.Win.UltraWinToolTip;
 using RalriTia.Enums;
 using RalriTia.WinForm;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Components.Base;
 
 namespace GarroRa.WinUI.UserControls.Customer
 {

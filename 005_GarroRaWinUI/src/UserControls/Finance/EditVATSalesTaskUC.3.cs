@@ -1,4 +1,3 @@
-using GarroRa.UI.Interfaces.Common.ListViewColumnDescription;
 using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Finance;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Financial;
@@ -8,7 +7,6 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Microsoft.Office.Interop.Excel;
-using RalriTia.WinForm.Communication.WinFormsData;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -5,7 +5,6 @@ using GarroRa.UI.Interfaces.UserControls;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using GarroRa.UI.Interfaces;
-using GarroRa.WinUI.Handler;
 using Appearance = Infragistics.Win.Appearance;
 
 namespace GarroRa.WinUI.UserControls.Finance

@@ -1,4 +1,3 @@
-using GarroRa.BusinessLogic.DataFunctions;
 using GarroRa.BusinessLogic.Contexts;
 
 namespace GarroRa.WinUI.UserControls.Finance

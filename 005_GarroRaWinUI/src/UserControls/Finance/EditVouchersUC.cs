@@ -4,10 +4,6 @@ using System.Windows.Forms;
 using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.UserControls.Base;
 
-using GarroRa.UI.Interfaces.UserControls.Contracts.Factory;
-using GarroRa.UI.Interfaces.UserControls.Contracts.Base;
-using GarroRa.UI.Interfaces.UserControls.Contracts.MainRegisters;
-using GarroRa.UI.Interfaces.UserControls.Contracts.Forms;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial;
 using GarroRa.UI.Interfaces.Common.Validation;

@@ -15,7 +15,6 @@ using Infragistics.Win.UltraWinToolbars;
 
 using RalriTia.WinForm.Forms;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.BaseUserControls;
 using GarroRa.WinUI.Factories;
 
 using GarroRa.UI.Interfaces.UserControls.Contracts.Library;

@@ -6,7 +6,6 @@ using GarroRa.UI.Interfaces.UserControls.Contracts.User;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.User;
 using Infragistics.Shared;
-using GarroRa.WinUI.Toolbars;
 using RalriTia.Enums;
 using RalriTia.WinForm.Components;
 using System.ComponentModel;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.Resources.User;
 using Zentezo.Server.Communication.Data.Contracts.User;
 using GarroRa.UI.Interfaces.UserControls.Contracts.User;
 using GarroRa.UI.Interfaces.UserControls.Controllers.User;

@@ -1,10 +1,7 @@
 using GarroRa.BusinessLogic.Cache;
-using NorraVel.WinUI.Components.Common.Error;
-using GarroRa.WinUI.Utility;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.User;
 using CalteTix.DataIdentificators;
-using Zentezo.ServerCommunication.ConversionHelpers;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using System;

@@ -9,22 +9,13 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinGrid;
 
-using NorraVel.WinUI.Reports;
-using GarroRa.UI.Interfaces.Invokers.Case.Bankruptcy;
-using GarroRa.UI.Interfaces.Result.Case.Bankruptcy;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Bankruptcy;
-using GarroRa.UI.Interfaces.UserControls.Controllers.Base;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Common;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Bankruptcy;
-using NorraVel.UI.Interfaces.Invokers.Common;
-using NorraVel.UI.Interfaces.Result.Common;
 using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.UserControls.Base;
 using RalriTia.WinForm.Components ;
-using NorraVel.WinUI.Common;
-using NorraVel.WinUI.Factories;
 using NorraVel.WinUI.Components;
-using NorraVel.WinUI.Components.Validation;
 
 #endregion Using Directives
 

@@ -1,5 +1,4 @@
 using CalteTix.DataIdentificators;
-using RalriTia.Proreport;
 using RalriTia.WinForm;
 using RalriTia.WinForm.Components;
 using System;

@@ -17,8 +17,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using System.IO;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.Models;
-using GarroRa.WinUI.Factories.DataHolders;
 
 namespace GarroRa.WinUI.UserControls.Case.Document
 {

@@ -4,16 +4,12 @@ using System.Linq;
 using System.Windows.Forms;
 using GarroRa.WinUI.Factories;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Events;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using RalriTia.Enums;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
-using GarroRa.WinUI.Components.Constants;
-using GarroRa.WinUI.Utilities;
 using Infragistics.Win;
 using RalriTia.WinForm.Misc.BackgroundWorkerControls;
-using RalriTia.WinForm.Controls;
 using System.IO;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document;
@@ -21,8 +17,6 @@ using GarroRa.WinUI.UserControls.Base;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Document;
 using CalteTix.DataIdentificators;
-using GarroRa.WinUI.Defines;
-using GarroRa.WinUI.UserControls.Case.PDFViewerControl;
 
 namespace GarroRa.WinUI.UserControls.Case.Document
 {

@@ -1,29 +1,11 @@
-using Zentezo.CModule.Client.Common;
 
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document;
 
-using GarroRa.WinUI.Commands.Case;
 using GarroRa.WinUI.Common;
-using GarroRa.WinUI.Common.CustomEventArgs;
-using GarroRa.WinUI.Common.IconFactories;
-using GarroRa.WinUI.Common.Providers;
-using GarroRa.WinUI.Components;
-using GarroRa.WinUI.Controls;
 
-using NorraVel.BusinessLogic.Case;
-using NorraVel.BusinessLogic.CustomerRelation;
-using NorraVel.BusinessLogic.Document;
-using NorraVel.UI.Controllers.Case;
 using NorraVel.WinUI.Components;
-using NorraVel.WinUI.Controls;
-using NorraVel.WinUI.UserControls.Case.Document;
-using NorraVel.WinUI.Windows.Case;
-using NorraVel.WinUI.Windows.Misc;
-using NorraVel.WinUI.Windows.UI.Case;
-using NorraVel.WinUI.Windows.UI.Document;
 using CalteTix.DataIdentificators;
-using CalteTix.RelationTable.PremisionTable;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
@@ -32,7 +14,6 @@ using Infragistics.Win.UltraWinTool;
 
 using Microsoft.Office.Interop.Outlook;
 
-using RalriTia.Common;
 
 using System;
 using System.Linq;
@@ -40,27 +21,18 @@ using System.Windows.Forms;
 using ToolVisibility = GarroRa.WinUI.Common.ToolVisibility;
 using System.IO.Packaging;
 using System.Security.Principal;
-using NorraVel.UI.Controllers.Customer;
 using GarroRa;
 using GarroRa.WinUI.UserControls.Base;
 using LogicNP.ShellObjects;
-using RalriTia.WPF.Common.Converters;
 using CefSharp.WinForms;
 using CefSharp;
-using GarroRa.WinUI.Common.DocumentFileProvider;
-using Zentezo.Server.Communication.Data.Contracts.Cases.Mailbox;
-using Zentezo.CModule.Client.UI.xchange;
-using Zentezo.CModule.Client.Data;
 
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Server_Request = Zentezo.Server.Communication.Data.Contracts.Requests;
-using Zentezo.Server.Communication.Data.Contracts.Document;
 
 using Infragistics.Documents.Excel;
 
-using GarroRa.WinUI.Windows.Base;
 
-using CalteTix.DataIdentificators.Queries;
 
 namespace GarroRa.WinUI.UserControls.Case.Document
 {

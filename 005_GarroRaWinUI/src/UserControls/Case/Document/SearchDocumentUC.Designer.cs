@@ -14,7 +14,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
-using Zentezo.Server.Communication.Data.Contracts.HAF;
 using Infragistics.Win.UltraWinGrid.DocumentExport;
 
 namespace GarroRa.WinUI.UserControls.Case.Document

@@ -3,8 +3,6 @@ namespace GarroRa.WinUI.UserControls.Case.Document
 	using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 	using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Document;
 	using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document;
-	using GarroRa.UI.Interfaces.UserControls.Controls.Search;
-	using GarroRa.WinUI.Base;
 
 	using System;
 	using System.Linq;
@@ -12,7 +10,6 @@ namespace GarroRa.WinUI.UserControls.Case.Document
 	using System.Collections.Generic;
 	using System.Drawing;
 
-	using RalriTia.WinForm.Model;
 
 	using Infragistics.Win.UltraWinGrid.ExcelExport;
 	
@@ -20,13 +17,10 @@ namespace GarroRa.WinUI.UserControls.Case.Document
 	using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 	using RalriTia.WinForm;
 	using RalriTia.WinForm.Components;
-	using GarroRa.WinUI.Utilities.Model;
 	using System.Security.Cryptography;
 	using Infragistics.Win.UltraWinGrid;
 	using Infragistics.Win.UltraWinToolbars;
 	
-    using GarroRa.UI.Interfaces.Contracts.Dialogs.Case;
-    using GarroRa.WinUI.UI.Dialogs.Case;
 	using GarroRa.WinUI.UserControls.Base;
 
 	public partial class SearchDocumentUC : SearchBaseUserControl, ISearchDocumentContract, IDocumentEditorContract

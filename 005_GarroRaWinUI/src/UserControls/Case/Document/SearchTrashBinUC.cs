@@ -10,16 +10,12 @@ using Infragistics.Win.UltraWinToolTip;
 using RalriTia.Enums;
 using RalriTia.WinForm.Components;
 using RalriTia.WinForm.Interfaces.Components;
-using RalriTia.WinForm.Types;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using System.Windows.Forms;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Document;
-using GarroRa.UI.Interfaces.Statics;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document;
-using GarroRa.UI.Interfaces.Views.UserControls.Case.Document;
 using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.Utilities;
 
 #endregion
 

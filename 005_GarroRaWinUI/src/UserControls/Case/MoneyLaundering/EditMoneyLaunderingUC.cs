@@ -11,7 +11,6 @@ using GarroRa.UI.Controllers;
 using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.MoneyLaundering;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.MoneyLaundering;
-using GarroRa.WinUI.Base.Forms;
 using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;

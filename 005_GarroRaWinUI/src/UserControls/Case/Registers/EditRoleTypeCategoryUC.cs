@@ -4,7 +4,6 @@ using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.Forms.Base;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Registers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Registers;
-using GarroRa.UI.Interfaces.UserControls.FormSpecifications;
 using GarroRa.WinUI.UserControls.Base;
 using RalriTia.WinForm.Forms;
 using System.Windows.Forms;

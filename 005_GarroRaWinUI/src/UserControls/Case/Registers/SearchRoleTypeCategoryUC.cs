@@ -4,8 +4,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using Infragistics.Win.UltraWinGrid;
-using GarroRa.WinUI.ClientComponents.Commands;
-using GarroRa.WinUI.Components;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Registers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Registers;

@@ -4,9 +4,7 @@ using Infragistics.Win.Misc;
 using GarroRa.BusinessLogic.Authentication;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.WinUI.UserControls.Base;
-using Zentezo.Server.Communication.Common.Exceptions;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
-using NorraVel.WinUI.Util;
 using CalteTix.DataIdentificators;
 
 namespace GarroRa.WinUI.UserControls.Contact.Edit

@@ -4,12 +4,10 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
 
     using GarroRa.UI.Interfaces.Controllers.UserControls.Contact.Edit;
     using GarroRa.UI.Interfaces.Contracts.UserControls.Contact.Edit;
-    using GarroRa.UI.Interfaces.Presenters.UserControls.Contact.Edit;
     using GarroRa.WinUI;
     using GarroRa.WinUI.Properties;
     using GarroRa.WinUI.UserControls.Base;
     using Zentezo.Server.Communication.Data.Contracts.Case;
-    using Zentezo.Server.Communication.Data.Contracts.MasterData;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win.UltraWinToolbars;
     using RalriTia.WinForm.Components;

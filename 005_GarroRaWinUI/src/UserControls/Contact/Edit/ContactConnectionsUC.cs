@@ -14,7 +14,6 @@ using RalriTia.WinForm.Components;
 using RalriTia.WinForm.Forms;
 using RalriTia.Enums;
 using CalteTix.DataIdentificators;
-using CalteTix.Contracts;
 
 namespace GarroRa.WinUI.UserControls.Contact.Edit
 {

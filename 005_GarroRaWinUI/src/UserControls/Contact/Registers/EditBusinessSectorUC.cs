@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Contact.Registers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Contact.Registers;
-using GarroRa.WinUI.Components.Toolbar;
 using GarroRa.WinUI.ExceptionUtility.Dialogs;
 using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.Properties;

@@ -6,10 +6,8 @@ using Zentezo.Server.Communication.Data.Contracts.Contact;
 using GarroRa.WinUI.ExceptionUtility.Dialogs;
 using RalriTia.WinForm.Components;
 using System.Windows.Forms;
-using GarroRa.WinUI.Helpers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Contact.Registers;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Contact.Registers;
-using GarroRa.UI.Interfaces.UserControls.Helpers;
 
 namespace GarroRa.WinUI.UserControls.Contact.Registers
 {

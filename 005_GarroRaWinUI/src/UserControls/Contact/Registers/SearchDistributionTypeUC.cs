@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using GarroRa.BusinessLogic.Authentication;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Contact.Registers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Contact.Registers;
-using GarroRa.WinUI.GarroRa.WinUI;
 using GarroRa.WinUI.Forms;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.Contact;

@@ -9,11 +9,9 @@ using GarroRa.WinUI.Properties;
 
 using RalriTia.WinForm.Components;
 using RalriTia.WinForm.Interfaces.Components;
-using RalriTia.WinForm.Structures;
 using RalriTia.Enums;
 
 using Infragistics.Win.UltraWinGrid;
-using GarroRa.Controllers.Contact.Registers;
 
 using CalteTix.DataIdentificators;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
@@ -22,7 +20,6 @@ using GarroRa.UI.Interfaces.UserControls.Controllers.Contact.Registers;
 
 using GarroRa.UI.Interfaces.UserControls.Contracts.Contact.Registers;
 
-using TorteBex.WindowsInterop.UserControls.Base;
 using GarroRa.WinUI.UserControls.Base;
 
 using Infragistics.Win;
@@ -35,9 +32,6 @@ using GarroRa.BusinessLogic.Authentication;
 
 using System.Text.RegularExpressions;
 
-using GarroRa.Icons;
-using RalriTia.Extensions.Linq;
-using GarroRa.UI.Interfaces.Utils.Search;
 #endregion
 
 namespace GarroRa.WinUI.UserControls.Contact.Registers

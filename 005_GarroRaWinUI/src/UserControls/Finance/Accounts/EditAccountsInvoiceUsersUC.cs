@@ -7,8 +7,6 @@ using GarroRa.WinUI.UserControls.Finance.Accounts;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Accounts;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts; 
 
-using Zentezo.Server.Communication.SDK;
-using Zentezo.Server.Communication.SDK.CommunicationFactories;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.User;
 using CalteTix.DataIdentificators;

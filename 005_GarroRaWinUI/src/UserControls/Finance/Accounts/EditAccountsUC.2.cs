@@ -20,11 +20,8 @@ using GarroRa.WinUI.Factories;
 using CalteTix.DataIdentificators;
 using GarroRa.WinUI.UserControls.Base;
 using GarroRa.UI.Interfaces.Common.Validation;
-using GarroRa.UI.Interfaces.Common.Loggers;
-using GarroRa.UI.Interfaces.DataNavigation;
 using GarroRa.UI.Interfaces.UserControls.Contracts;
 using GarroRa.UI.Interfaces.UserControls.Controllers;
-using GarroRa.UI.Interfaces.UserControls.Contracts.Utilities.Attachments;
 
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;

@@ -1,17 +1,13 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using GarroRa.BusinessLogic.Interfaces;
 using GarroRa.BusinessLogic;
 using GarroRa.WinUI.UserControls.Base;
 using P = GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
-using Zentezo.Server.Communication.Data.Contracts.Finance;
-using RalriTia.Controls;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.Common;
-using GarroRa.Common;
 
 namespace GarroRa.WinUI.UserControls.Finance.Accounts
 {

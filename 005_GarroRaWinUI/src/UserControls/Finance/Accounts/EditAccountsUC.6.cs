@@ -12,42 +12,18 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolTip;
 
-using GarroRa.BLL.Repositories.BLLBaseClass;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
-using Zentezo.Server.Communication.Data.RepositoryParams;
-using GarroRa.WinUI.Classes;
-using Zentezo.Server.Communication.Data.Contracts.Globalization;
-using GarroRa.WinUI.DLUtil;
-using GarroRa.WinUI.ReportForms.Documents.Frames.FinancialManagement;
-using GarroRa.UI.Interfaces.ReportForms.Documents.Frames;
-using GarroRa.BLL.Repositories;
 using GarroRa.UI.Interfaces;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinGrid.DocumentExport;
-using GarroRa.WinUI.Controls.Reports;
 using System.ServiceModel;
 
 using System.Security.Permissions;
-using GarroRa.WinUI.UserControls.Grid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 
-using Zentezo.Server.DataAccess.DBManagement;
-using GarroRa.WinInterop;
-using GarroRa.WinUI.WinService;
-using GarroRa.WinUI.Controls.Buttons;
-using GarroRa.WinUI.Controls.Forms;
-using GarroRa.WinUI.UserControls.Finance.VoucherRegister;
-using GarroRa.WinUI.UserControls.Finance.Customer;
-using Zentezo.Server.Communication.Data.Contracts.Base;
-using Zentezo.Server.Communication.Data.Contracts.DataCollection;
-using Zentezo.Server.Communication.Data.Contracts.SupportManagement;
-using Zentezo.Server.Communication.Business.Contracts.BusinessRule.Finance;
-using Zentezo.Server.Communication.Data.RepositoryParams.Finance;
-using GarroRa.WinUI.UserControls.FrameControls;
-using GarroRa.WinUI.UserControls.Documents.IncomingDocuments;
 #endregion
 
 namespace GarroRa.WinUI.UserControls.Finance.Accounts

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Zentezo.Server.Communication.Data.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.UI.Controllers.Common;
 using GarroRa.UI.Controllers.UserControls.Finance.Accounts;
-using GarroRa.UI.Controllers.UserControls.Permission;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
 
 using Infragistics.Win;
@@ -17,10 +14,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 
-using GarroRa.UI.Interfaces.UserControls.Editors.Finance.Accounts;
-using RalriTia.WinForm.Classes.Common;
-using RalriTia.WinForm.CustomForms;
-using GarroRa.WinUI.UserControls.Common.Settings.GeneralSettings;
 using System.ServiceModel;
 
 namespace GarroRa.WinUI.UserControls.Finance.Accounts

@@ -6,27 +6,14 @@ using GarroRa.BusinessLogic.Authentication;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Accounts;
 using NorraVel.WinUI.Components.Search;
-using NorraVel.WinUI.Forms.Logging;
-using NorraVel.WinUI.Reports;
 using CalteTix.DataIdentificators;
-using NorraVel.BusinessLogic._Financials;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
 using LogicNP.ShellObjects;
-using RalriTia.Core.Cache;
 using RalriTia.WinForm.Components;
-using GarroRa.WinUI.Utils.Extensions.Helpers;
 using GarroRa.WinUI.Properties;
-using CalteTix.Services.Reporting;
 using LogicNP.ShellObjects.Services;
 using System.Security.AccessControl;
-using CalteTix.Communication.Services.Reporting;
-using GarroRa.BusinessLogic.DataProxies._Financial._Accounts;
-using Zentezo.ServerProxy.CustomDataStructures._Financial._Accounts;
-using GarroRa.BusinessLogic.DataProxies._Backoffice._Common;
-using Zentezo.ServerProxy.CustomDataStructures._Backoffice;
-using CalteTix.DataIdentificators.Variations.Handlers;
-using GarroRa.WinUI.Controls.Invoice.InvoiceEHF;
 using GarroRa.WinUI.UserControls.Base;
 
 namespace GarroRa.WinUI.UserControls.Finance.Accounts

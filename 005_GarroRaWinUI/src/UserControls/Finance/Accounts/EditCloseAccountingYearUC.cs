@@ -1,13 +1,10 @@
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
-using GarroRa.WinUI.AttributeClasses;
 using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using RalriTia.Enums;
-using RalriTia.WinForm.EntityAttributes;
-using RalriTia.WinForm.Entityfields;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

@@ -13,7 +13,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using GarroRa.BusinessLogic.Authentication;
 using GarroRa.WinUI.Factories;
-using GarroRa.WinUI.Utilities;
 using GarroRa.WinUI.UserControls.Base;
 
 namespace GarroRa.WinUI.UserControls.Finance.Registers

@@ -12,8 +12,6 @@ using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Contexts;
 using Zentezo.Server.Communication.Data.Contracts;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
-using Zentezo.Server.Communication.Data.Contracts.Accounts;
-using Zentezo.Server.Communication.Data.Contracts.Economy;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Label = RalriTia.WinForm.Components.ProLabel;
 

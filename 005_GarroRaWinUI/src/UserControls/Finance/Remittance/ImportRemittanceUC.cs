@@ -6,7 +6,6 @@ using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using RalriTia.Enums;
 using RalriTia.Extensions;
-using RalriTia.WinForm.Enums;
 using Infragistics.Win.UltraWinToolbars;
 using System;
 using System.Collections.Generic;

@@ -11,9 +11,6 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
     using NorraVel.WinUI.Components.Search;
     using GarroRa.BusinessLogic;
     using GarroRa.BusinessLogic.Contexts;
-    using GarroRa.BusinessLogic.Sections;
-    using GarroRa.BusinessLogic.Utils;
-    using GarroRa.UI.Controllers.UserControls.Customer;
     using GarroRa.UI.Controllers.UserControls.Finance.Reports;
     using GarroRa.UI.Interfaces.Contracts.UserControls.Finance.Reports;
     using GarroRa.UI.Interfaces.Controllers.UserControls.Financial.Reports;

@@ -14,17 +14,10 @@ using Zentezo.Server.Communication.Data.Contracts.Reports.Financial;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.BusinessLogic.Contracts.UILogic.WinUI.Operations;
 using GarroRa.UI.Controllers.UserControls.Finance.Reports;
 using RalriTia.WinForm.Components;
 using RalriTia.WinForm.Forms;
-using GarroRa.UI.Interfaces.Controllers.UserControls.Finance.Exports;
-using GarroRa.Components.UserControls.Finance.Exports;
-using GarroRa.CustomExports.Diverse_Export;
-using RalriTia.WinForm.Managers;
-using GarroRa.UI.Interfaces.Controllers.UserControls.Service;
 using System.Collections.Generic;
-using RalriTia.WinForm.Controllers;
 using GarroRa.WinUI.Factories;
 
 namespace GarroRa.WinUI.UserControls.Finance.Reports

@@ -3,18 +3,15 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.ServiceModel;
 using System.Windows.Forms;
-using GarroRa.UI.Controllers.UserControls.Financial;
 using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Finance;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Financial;
 using GarroRa.WinUI.Forms.Financial.Remittance;
 using GarroRa.WinUI.Properties;
-using GarroRa.WinUI.Services;
 using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.UserControls.Base;
 using Infragistics.Win.UltraWinGrid;
 using RalriTia.WinForm.Forms;
-using GarroRa.WinUI.Forms.Global;
 using InfraEditors = Infragistics.Win.UltraWinEditors;
 
 namespace GarroRa.WinUI.UserControls.Finance.Salary

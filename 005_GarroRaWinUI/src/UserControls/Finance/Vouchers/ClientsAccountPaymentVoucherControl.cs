@@ -1,5 +1,4 @@
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.UI.Interfaces.UserControls.Contracts.Base;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Vouchers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Vouchers;

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
-using GarroRa.ClassHelpers.MultiLanguage;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Vouchers;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.UserControls.Finance.Vouchers.VoucherService;
 
 namespace GarroRa.WinUI.UserControls.Finance.Vouchers
 {

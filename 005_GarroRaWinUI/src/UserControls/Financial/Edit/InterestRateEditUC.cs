@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
-using CalteTix.ServiceHelpers;
 using CalteTix.Adapters;
 using GarroRa.UI.Interfaces.Common.Validation;
-using GarroRa.WinUI.Forms.Edit.Base;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.Common;

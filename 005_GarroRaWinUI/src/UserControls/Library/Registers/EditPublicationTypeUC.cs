@@ -9,7 +9,6 @@ using GarroRa.UI.Interfaces.UserControls.Controllers.Library.Registers;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Infragistics.Win;
-using GarroRa.WinUI.Classes;
 using GarroRa.WinUI.Properties;
 using RalriTia.WinForm.Components;
 

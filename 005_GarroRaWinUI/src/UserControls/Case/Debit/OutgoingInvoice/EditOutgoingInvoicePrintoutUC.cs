@@ -6,8 +6,6 @@ using RalriTia.WinForm.Components.DoubleTextBox;
 using GarroRa.BusinessLogic.Financial;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Debit.OutgoingInvoice;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.OutgoingInvoice;
-using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.OutgoingInvoice.Notifications;
-using Zentezo.DataObjects.DataStore.OutgoingPaymentOrderInvoice;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using System.Windows.Forms;

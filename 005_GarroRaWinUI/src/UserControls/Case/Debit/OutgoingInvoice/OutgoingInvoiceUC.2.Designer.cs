@@ -1,6 +1,5 @@
 namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice
 {
-    using GarroRa.WinUI.Exceptions.BusinessLogic;
     using System;
 
     public partial class OutgoingInvoiceUC : GarroRa.WinUI.UserControls.Base.EditBaseUserControl, GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.OutgoingInvoice.IOutgoingInvoiceContract

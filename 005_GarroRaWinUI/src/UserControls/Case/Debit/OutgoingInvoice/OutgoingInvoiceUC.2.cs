@@ -4,22 +4,18 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using GarroRa.UI.Interfaces.Misc.Enums;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.OutgoingInvoice;
-using GarroRa.WinUI.Components.UltraReportViewer;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Misc;
 using GarroRa.WinUI.Factories;
 using RalriTia.Enums;
 using RalriTia.Extensions;
-using RalriTia.Messages;
 using CalteTix.DataIdentificators;
 using RalriTia.WinForm.Forms;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.Factories.PDF;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using GarroRa.WinUI.UserControls.Common;
 using Infragistics.Win.UltraWinEditors;
-using RalriTia.Interfaces.Core.Encryption;
 using System.Linq;
 
 namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice

@@ -13,23 +13,12 @@ using GarroRa.UI.Controllers;
 using GarroRa.WinUI.UserControls.Base;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.OutgoingInvoice;
 using GarroRa.UI.Interfaces.Forms;
-using Zentezo.Common.Entities.Data.Case;
-using Zentezo.Common.Entities.Exceptions;
 using GarroRa.UI.Interfaces.Forms.Base;
-using Zentezo.Common.Entities;
-using Zentezo.Common.Entities.Application;
 using Infragistics.Win.UltraWinGrid;
-using Zentezo.Common.Entities.DataEntities;
 using Infragistics.Documents.Report.Table;
-using GarroRa.UI.Interfaces.MVC;
-using Zentezo.Common.Entities.DataEntities.Outgoing;
-using Zentezo.Common.Entities.Data.Outgoing;
 using Infragistics.Win.UltraWinStatusBar;
-using GarroRa.WinUI.Common.Converters;
 using GarroRa.WinUI.Forms;
-using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.Invoice;
 using static GarroRa.UI.Controllers.ActionController;
-using GarroRa.WinUI.Common.Converters.Debit;
 using Globals = Zentezo.Common.Entities.Globals;
 
 namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice

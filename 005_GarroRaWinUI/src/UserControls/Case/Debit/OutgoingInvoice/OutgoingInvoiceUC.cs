@@ -1,7 +1,6 @@
 using GarroRa.UI.Interfaces.Misc.Enums;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.OutgoingInvoice;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Debit.OutgoingInvoice;
-using GarroRa.WinUI.Misc;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Common;

@@ -11,7 +11,6 @@ using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Debit.Registers;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.HourManagement;
 using CalteTix.DataIdentificators;
-using GarroRa.WinUI.Framework.Resources;
 
 namespace GarroRa.WinUI.UserControls.Case.Debit.Registers
 {

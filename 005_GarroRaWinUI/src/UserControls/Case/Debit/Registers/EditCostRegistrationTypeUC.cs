@@ -7,7 +7,6 @@ using GarroRa.BusinessLogic.Authentication;
 using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Debit.Registers;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Debit.Registers;
-using GarroRa.WinUI.Components.Search;
 using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.Forms;
 using GarroRa.WinUI.Properties;

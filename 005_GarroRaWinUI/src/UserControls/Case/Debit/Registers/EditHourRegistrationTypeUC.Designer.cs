@@ -1,12 +1,8 @@
 namespace GarroRa.WinUI.UserControls.Case.Debit.Registers
 {
 	using Infragistics.Documents.Excel;
-	using GarroRa.WinUI.Components.Forms;
-	using NorraVel.WinUI.Components.Lists;
 	using NorraVel.WinUI.Components.Search;
 	using RalriTia.WinForm.Components;
-	using RalriTia.WinForm.Enums;
-	using NorraVel.WinUI.Components.Accounting;
 	using System.Collections.Generic;
 	using System.Windows.Forms;
 	using System;

@@ -3,7 +3,6 @@ using Zentezo.Server.Communication.Data.Contracts.HourManagement;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Debit.Registers;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Debit.Registers;
 using GarroRa.WinUI.UserControls.Base;
-using CalteTix.DataContracts;
 using CalteTix.DataIdentificators;
 using Infragistics.Win.UltraWinGrid;
 using RalriTia.WinForm.Components;

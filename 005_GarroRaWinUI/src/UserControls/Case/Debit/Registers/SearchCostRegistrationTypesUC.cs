@@ -12,7 +12,6 @@ using Zentezo.Server.Communication.Data.Contracts.HourManagement;
 using Infragistics.Win.UltraWinGrid;
 using GarroRa.WinUI.UserControls.Base;
 using GarroRa.BusinessLogic.Authentication;
-using GarroRa.BusinessLogic.Gateway;
 using CalteTix.DataIdentificators;
 
 namespace GarroRa.WinUI.UserControls.Case.Debit.Registers

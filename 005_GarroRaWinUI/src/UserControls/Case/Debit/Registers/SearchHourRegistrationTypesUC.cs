@@ -1,15 +1,12 @@
 using GarroRa.WinUI.UserControls.Base;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.Registers;
-using RalriTia.Classes;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using RalriTia.WinForm;
-using RalriTia.WinForm.Classes;
 using RalriTia.WinForm.Components;
 using Infragistics.Win.UltraWinGrid;
-using GarroRa.Resources.Lib.localization;
 using Infragistics.Win;
 using CalteTix.DataIdentificators;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Debit.Registers;

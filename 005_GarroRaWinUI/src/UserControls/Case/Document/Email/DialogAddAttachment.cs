@@ -14,7 +14,6 @@ using GarroRa.WinUI.Properties;
 using RalriTia.Enums;
 using RalriTia.WinForm.Components;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
-using Zentezo.Server.Communication.Enums;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using Activation=Infragistics.Win.UltraWinGrid.Activation;

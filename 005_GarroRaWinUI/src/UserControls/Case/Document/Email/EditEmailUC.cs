@@ -13,7 +13,6 @@ using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using Infragistics.Win.UltraWinGrid;
 using Microsoft.Office.Interop.Outlook;
 using RalriTia.WinForm.Forms;
-using RalriTia.WinForm.Generics;
 using RalriTia.Enums;
 using RalriTiaWinFormResources = RalriTia.WinForm.Properties.Resources;
 using UWResources = GarroRa.WinUI.Properties.Resources;

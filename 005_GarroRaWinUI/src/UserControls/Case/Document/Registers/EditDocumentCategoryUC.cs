@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using GarroRa.UI.Interfaces.Common.Base;
 using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document.Registers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Document.Registers;

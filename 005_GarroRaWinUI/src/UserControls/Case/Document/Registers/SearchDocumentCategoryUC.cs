@@ -7,7 +7,6 @@ using GarroRa.UI.Interfaces.UserControls;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document.Registers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Document.Registers;
 using GarroRa.WinUI.Exceptions;
-using GarroRa.WinUI.Extensions;
 using GarroRa.WinUI.Reports;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts;
@@ -15,7 +14,6 @@ using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using RalriTia.WinForm.Components;
-using GarroRa.WinUI.Components;
 
 namespace GarroRa.WinUI.UserControls.Case.Document.Registers
 {

@@ -12,7 +12,6 @@ using GarroRa.WinUI.UserControls.Base;
 using Infragistics.Win.Misc;
 using Infragistics.Win;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Vouchers.Invoice;
-using GarroRa.WinUI.UserControls.Contracts;
 
 namespace GarroRa.WinUI.UserControls.Finance.Vouchers.Invoice
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GarroRa.UI.Interfaces.Controls;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Vouchers.Invoice;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Vouchers.Invoice;
 using GarroRa.WinUI.UserControls.Base;
