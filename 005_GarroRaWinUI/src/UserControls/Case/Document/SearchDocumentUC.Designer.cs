@@ -1589,6 +1589,41 @@ namespace GarroRa.WinUI.UserControls.Case.Document
 
 		}
 
+        private System.ComponentModel.IContainer components;
+        private RalriTia.WinForm.Components.ProCombo cboCategoryChoose;
+        private RalriTia.WinForm.Components.ProCombo cboSubCategoryChoose;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
+        private NorraVel.WinUI.Components.Search.CaseSearchTextBox searchCaseNumber;
+        private RalriTia.WinForm.Components.ProButton btnCancel;
+        private RalriTia.WinForm.Components.ProButton btnOK;
+        private RalriTia.WinForm.Components.ProRadioButton radioFunction;
+        private RalriTia.WinForm.Components.ProLabel lblToCase;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
+        private RalriTia.WinForm.Components.ProCheckBox chkCaseCategoriesOnly;
+        private RalriTia.WinForm.Components.ProButton btnEditCaseCategories;
+        private RalriTia.WinForm.Components.ProButton btnCategoryOK;
+        private RalriTia.WinForm.Components.ProLabel lblSubCategory;
+        private RalriTia.WinForm.Components.ProLabel lblCategory;
+        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
+        private RalriTia.WinForm.Components.ProCheckBox chkSaveAsSubFolder;
+        private RalriTia.WinForm.Components.ProButton btnDoSaveAs;
+        private RalriTia.WinForm.Components.ProCheckBox chkSaveAsSelected;
+        private RalriTia.WinForm.Components.ProLabel lblFolderSaveAs;
+        private RalriTia.WinForm.Components.ProTextBox txtFolderSaveAs;
+        private System.Windows.Forms.Panel DocumentBrowserUserControl_Fill_Panel;
+        private RalriTia.WinForm.Components.ProLabel lblDocumentMngmtDisabled;
+        private RalriTia.WinForm.Components.ProGrid gridDocuments;
+        private System.Windows.Forms.BindingSource bsrcCaseDocuments;
+        private RalriTia.WinForm.Components.ProTabs tabsTop;
+        private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage2;
+        private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
+        private RalriTia.WinForm.Components.ProToolbarsManager toolBar;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _DocumentBrowserUserControl_Toolbars_Dock_Area_Right;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _DocumentBrowserUserControl_Toolbars_Dock_Area_Left;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _DocumentBrowserUserControl_Toolbars_Dock_Area_Bottom;
+        private Infragistics.Win.UltraWinToolbars.UltraToolbarsDockArea _DocumentBrowserUserControl_Toolbars_Dock_Area_Top;
+        private System.Windows.Forms.FolderBrowserDialog folderDialog;
+
       
 	
 	}

@@ -10,7 +10,6 @@ namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice
     public partial class OutgoingInvoiceUC
     {
 
-        private ProCombo cboAccountsYear;
 
         private bool IsSelectedAccountsYear(AccountsYearsBE ay)
         {
