@@ -530,6 +530,15 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Konkurskrav.
+        /// </summary>
+        internal static string EditBankruptcyClaimUC_FormTitle {
+            get {
+                return ResourceManager.GetString("EditBankruptcyClaimUC_FormTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Sak.
         /// </summary>
         internal static string EditCaseUserControl_FormTitle {
@@ -760,6 +769,15 @@ namespace GarroRa.WinUI.UserControls.Case {
         internal static string EditRoleTypeCategoryUC_WindowTitle {
             get {
                 return ResourceManager.GetString("EditRoleTypeCategoryUC_WindowTitle", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Rolletype.
+        /// </summary>
+        internal static string EditRoleTypeUC_FormTitle {
+            get {
+                return ResourceManager.GetString("EditRoleTypeUC_FormTitle", resourceCulture);
             }
         }
         
@@ -2939,11 +2957,29 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Kategori er obligatorisk.
+        /// </summary>
+        internal static string ValidationCategoryIsRequired {
+            get {
+                return ResourceManager.GetString("ValidationCategoryIsRequired", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Validering Klient Regnskap er påkrevd Tekst.
         /// </summary>
         internal static string ValidationClientAccountsIsRequiredText {
             get {
                 return ResourceManager.GetString("ValidationClientAccountsIsRequiredText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Kode er obligatorisk.
+        /// </summary>
+        internal static string ValidationCodeIsRequired {
+            get {
+                return ResourceManager.GetString("ValidationCodeIsRequired", resourceCulture);
             }
         }
         
@@ -3106,6 +3142,15 @@ namespace GarroRa.WinUI.UserControls.Case {
         internal static string ValidationMinDividendAmountText {
             get {
                 return ResourceManager.GetString("ValidationMinDividendAmountText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Navn er obligatorisk.
+        /// </summary>
+        internal static string ValidationNameIsRequired {
+            get {
+                return ResourceManager.GetString("ValidationNameIsRequired", resourceCulture);
             }
         }
         

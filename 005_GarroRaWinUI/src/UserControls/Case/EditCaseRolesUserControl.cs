@@ -122,6 +122,14 @@ namespace GarroRa.WinUI.UserControls.Case {
 			gridCaseContacts.Tag = CaseResource.gridCaseContacts_Tag;
 		}
 
+		/// <summary>
+		/// The grid menu's open and delete entries act on the active role through the controller.
+		/// </summary>
+		public void SetGridMethods() {
+			gridCaseContacts.AssignOpenSelectedMethod(Controller.OpenSelectedContact);
+			gridCaseContacts.AssignDeleteSelectedMethod(Controller.DeleteSelectedContactClicked);
+		}
+
 		public void CreateSignantCDDContextMenuItem() {
 			gridCaseContacts.CreateNewButton("btnSignantCDDCreateRequest", RalriTia.WinForm.Properties.Resources.GridMenuSignantCDDBtn, "", SignantCDDCreateRequest, Properties.Resources.distribution_16);
 		}

@@ -584,6 +584,96 @@ namespace GarroRa.WinUI.UserControls.Contact
                 SearchResultCount = searchResults.Count;
         }
 
+        public void FocusGridRow()
+        {
+            // With no rows nothing is focused, so the search field keeps the focus.
+            if (gridContacts.Rows != null && gridContacts.Rows.Count > 0)
+            {
+                gridContacts.Focus();
+                gridContacts.Rows[0].Activate();
+            }
+        }
+
+        public void FoucsSearchField()
+        {
+            txtContactName.Focus();
+        }
+
+        public void SetRoleTypeCategoryDS(List<RoleTypeCategoryBE> roleTypeCategories)
+        {
+            bsrcRoleTypeCategory.DataSource = roleTypeCategories;
+        }
+
+        public void SetRoleTypeDS(List<RoleTypeBE> roleTypes)
+        {
+            bsrcRoleType.DataSource = roleTypes;
+        }
+
+        public void SetBusinessSectorDS(List<BusinessSectorBE> businessSectors)
+        {
+            bsrcBusinessSector.DataSource = businessSectors;
+        }
+
+        public void SetDistributionTypeDS(List<DistributionTypeBE> distributionTypes)
+        {
+            bsrcDistributionType.DataSource = distributionTypes;
+        }
+
+        public void SetDisciplineDS(List<DisciplineBE> disciplines)
+        {
+            bsrcDiscipline.DataSource = disciplines;
+        }
+
+        /// <summary>
+        /// The selected rows; with none selected, the active row alone.
+        /// </summary>
+        public List<ContactExtendedBE> GetSelectedContacts()
+        {
+            var contacts = new List<ContactExtendedBE>();
+            if (gridContacts.Selected != null && gridContacts.Selected.Rows != null && gridContacts.Selected.Rows.Count > 0)
+            {
+                foreach (UltraGridRow row in gridContacts.Selected.Rows)
+                {
+                    if (row.ListObject is ContactExtendedBE contact)
+                    {
+                        contacts.Add(contact);
+                    }
+                }
+            }
+            else if (gridContacts.ActiveRow != null && gridContacts.ActiveRow.ListObject is ContactExtendedBE active)
+            {
+                contacts.Add(active);
+            }
+            return contacts;
+        }
+
+        public void ClearData()
+        {
+            bsrcContacts.DataSource = new List<ContactExtendedBE>();
+            bsrcContacts.ResetBindings(false);
+            SearchResultCount = 0;
+        }
+
+        public void ShowView()
+        {
+            ShowForm();
+        }
+
+        public DialogResult ShowViewAndWaitForClose()
+        {
+            return ShowFormAsDialog();
+        }
+
+        public void SetViewResult(bool value)
+        {
+            DialogResult = value ? DialogResult.OK : DialogResult.Cancel;
+        }
+
+        public void CloseSearch()
+        {
+            Close();
+        }
+
         public void SetSearchableProperties()
         {
             FormTitle = WindowTitle = Resources.ContactSearchFormTitle;

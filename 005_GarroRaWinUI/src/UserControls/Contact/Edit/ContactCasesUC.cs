@@ -12,6 +12,7 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
     using Infragistics.Win.UltraWinToolbars;
     using RalriTia.WinForm.Components;
     using System;
+    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Windows.Forms;
     #endregion Using Directives
@@ -166,6 +167,15 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
             // The cast uses "as", so a row whose list object is not a CaseLimitedBE sets
             // SelectedCase to null rather than throwing.
             this.Controller.SelectedCase = this.gridContactCases.ActiveRow.ListObject as CaseLimitedBE;
+        }
+
+        /// <summary>
+        /// Binds the contact's cases to the grid.
+        /// </summary>
+        public void SetCurrentElementDatasource(List<CaseLimitedBE> contactCases)
+        {
+            this.bsrcContactCases.DataSource = contactCases;
+            this.bsrcContactCases.ResetBindings(false);
         }
 
         /// <summary>
