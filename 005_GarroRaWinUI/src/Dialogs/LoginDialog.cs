@@ -1,15 +1,12 @@
 using GarroRa.UI.Interfaces.Controller.Dialogs;
 using GarroRa.UI.Interfaces.Dialogs;
 using GarroRa.WinUI.Common;
-using GarroRa.WinUI.Controllers;
 using GarroRa.WinUI.Properties;
 using RalriTia.WinForm.Forms;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Zentezo.Contracts;
 using System.ServiceModel;
-using GarroRa.WinUI.Helpers;
 using RalriTia.WinForm.Factories;
 using RalriTia.Enums;
 

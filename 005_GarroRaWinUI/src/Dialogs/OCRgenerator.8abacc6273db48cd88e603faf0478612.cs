@@ -8,7 +8,6 @@ namespace GarroRa.WinUI.Dialogs {
     using CalteTix.Adapters;
     using CalteTix.Adapters.Base;
     using CalteTix.DataIdentificators;
-    using Zentezo.Server.Communication.Data.Contracts.Services;
     using GarroRa.WinUI.Factories;
     using System.Text;
     using RalriTia.WinForm.Forms;

@@ -1,5 +1,3 @@
-using RalriTia.WinForm.Exceptions;
-using NorraVel.LogMgr;
 using RoboHelpAPI;
 
 namespace RoboHelpAPI

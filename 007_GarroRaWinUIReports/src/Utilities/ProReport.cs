@@ -4,7 +4,7 @@ using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.IO;
 using System.Net;
-using ServiceSettings = GarroRa.BusinessLogic.Settings.ServiceInfo.Settings;
+using GarroRa.BusinessLogic.Settings;
 using GarroRa.WinUI.Reports.ReportExecutionWS;
 using GarroRa.WinUI.Reports.ReportServiceWS;
 using GarroRa.BusinessLogic.Contexts;
@@ -111,7 +111,7 @@ namespace GarroRa.WinUI.Reports.Utilities
             if (hwr?.Host == null)
                 return false;
 
-            if (!(hwr != null && (hwr.RequestUri?.AbsoluteUri != null && (hwr.Host.Equals(certificate.Subject.Substring(3), StringComparison.CurrentCultureIgnoreCase) && hwr.RequestUri.AbsoluteUri.ToLower().StartsWith(ServiceSettings.ReportServiceInformation.ReportServiceURI.ToLower())))))
+            if (!(hwr != null && (hwr.RequestUri?.AbsoluteUri != null && (hwr.Host.Equals(certificate.Subject.Substring(3), StringComparison.CurrentCultureIgnoreCase) && hwr.RequestUri.AbsoluteUri.ToLower().StartsWith(ServiceInfo.Settings.ReportServiceInformation.ReportServiceURI.ToLower())))))
                 return false;
 
             return true;
@@ -121,12 +121,12 @@ namespace GarroRa.WinUI.Reports.Utilities
         {
             var credentials = new NetworkCredential
             {
-                Domain = ServiceSettings.ReportServiceInformation.ReportServiceDomain,
-                UserName = ServiceSettings.ReportServiceInformation.ReportServiceUserName,
-                Password = ServiceSettings.ReportServiceInformation.ReportServiceUserPassword
+                Domain = ServiceInfo.Settings.ReportServiceInformation.ReportServiceDomain,
+                UserName = ServiceInfo.Settings.ReportServiceInformation.ReportServiceUserName,
+                Password = ServiceInfo.Settings.ReportServiceInformation.ReportServiceUserPassword
             };
 
-            string uri = ServiceSettings.ReportServiceInformation.ReportServiceURI;
+            string uri = ServiceInfo.Settings.ReportServiceInformation.ReportServiceURI;
             string database = NorraVelontext.Settings.InitialCatalog;
             string version = NorraVelontext.Settings.CurrentDBVersion.ToString();
 

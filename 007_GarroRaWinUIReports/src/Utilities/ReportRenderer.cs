@@ -2,6 +2,8 @@ using System;
 using GarroRa.WinUI.Reports.ReportServiceWS;
 using GarroRa.WinUI.Reports.ReportExecutionWS;
 using System.Net;
+using ParameterValue = GarroRa.WinUI.Reports.ReportExecutionWS.ParameterValue;
+using DataSourceCredentials = GarroRa.WinUI.Reports.ReportExecutionWS.DataSourceCredentials;
 
 
 namespace GarroRa.WinUI.Reports.Utilities

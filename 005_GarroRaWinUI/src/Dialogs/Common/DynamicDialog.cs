@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GarroRa.WinUI.Controls;
 using System.IO;
 using RalriTia.WinForm.Forms;
 using RalriTia.WinForm.Components;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
-using CalteTix.DLXAgency;
-using Zentezo.DocumentMngtService;
-using Zentezo.Wordcreator;
 using Infragistics.Win;
 using System.Globalization;
 using Infragistics.Win.CalcEngine;
@@ -20,12 +16,9 @@ using GarroRa.UI.Interfaces.Dialogs;
 using GarroRa.UI.Interfaces;
 using NorraVel.WinUI.Components.Search;
 using NorraVel.WinUI.Components;
-using CalteTix.DLXPOSService;
 using PPF = NorraVel.UI.Controllers.PNR.ProfileFacade;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
-using Zentezo.Server.Communication.Data.Contracts.Mail;
 using GarroRa.UI.Interfaces.Enums;
-using GarroRa.UI.Interfaces.Model.CR;
 using CW = GarroRa.UI.Controllers.ClientWorkbench.WorkbenchController;
 
 namespace GarroRa.WinUI.Dialogs.Common

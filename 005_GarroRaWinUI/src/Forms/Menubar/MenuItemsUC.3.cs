@@ -7,9 +7,6 @@ namespace GarroRa.WinUI.Forms.Menubar
 
 	using CefSharp;
 
-	using Zentezo.Server.Authentication.Service.NetTCP.Contracts;
-	using CalteTix.Proxies.Search;
-	using Zentezo.Server.WorkflowService.Service.Wcf.Clients;
 
 	using Infragistics.Win;
 	using Infragistics.Win.UltraWinEditors;
@@ -17,18 +14,10 @@ namespace GarroRa.WinUI.Forms.Menubar
 
 	using GarroRa.BusinessLogic;
 	using GarroRa.BusinessLogic.Contexts;
-	using GarroRa.BusinessLogic.Dto;
-	using GarroRa.BusinessLogic.Helpers;
 	using GarroRa.UI.Interfaces.Forms.Contracts.Main;
 	using GarroRa.UI.Interfaces.Forms.Controllers.Main;
 	using GarroRa.WinUI.Factories;
 	using GarroRa.WinUI.UserControls;
-	using GarroRa.WinUI.UserControls.WebsitePanel;
-	using Zentezo.Server.Communication.Data.Contracts.FileArchive;
-	using Zentezo.Server.Communication.Data.Contracts.Search;
-	using Zentezo.Server.Communication.Search.Contracts.Search;
-	using Zentezo.Server.Communication.Workspace.Search.Contracts.Search;
-	using Zentezo.Server.Communication.Search.Contracts.SearchResult;
 	using RalriTia.Enums;
 	using RalriTia.WinForm.Forms;
 

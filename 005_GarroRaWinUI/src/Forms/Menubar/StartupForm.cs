@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using GarroRa.UI.Interfaces.Enums;
 using GarroRa.UI.Interfaces.Forms.Contracts.Main;
 using GarroRa.UI.Interfaces.Forms.Controllers.Main;
-using GarroRa.UI.Interfaces.Interfaces;
 using GarroRa.UI.Interfaces.Misc.Enums;
 using GarroRa.WinUI.Properties;
 using NorraVel.WindowsInterop;

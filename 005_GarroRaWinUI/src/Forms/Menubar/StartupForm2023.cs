@@ -1,13 +1,6 @@
 using System;
-using GarroRa.Objects.DataTransferObjects.Data;
-using GarroRa.UI.Forms.Controllers;
-using GarroRa.UI.Forms.Controllers.Main;
 using GarroRa.UI.Interfaces.Misc;
-using GarroRa.WinUI.Forms.Navigation;
-using GarroRa.WinUI.Misc;
 using GarroRa.WinUI.Properties;
-using GarroRa.WinUI.Services;
-using NorraVel.WinUI.Forms.Utilities;
 using Infragistics.Win;
 using Infragistics.Win.AppStyling;
 using Infragistics.Win.UltraWinToolbars;

@@ -1,5 +1,4 @@
 using Infragistics.Win;
-using GarroRa.Support;
 using System.Drawing;
 using System.Windows.Forms;
 using System;

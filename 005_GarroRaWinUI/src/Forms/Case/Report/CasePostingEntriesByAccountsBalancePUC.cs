@@ -4,17 +4,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using GarroRa.UI.Interfaces.UserControls.Base;
-using GarroRa.UI.Interfaces.UserControls.Grid;
-using GarroRa.UI.Interfaces.UserControls.Result;
 using GarroRa.WinUI.Common;
 using GarroRa.WinUI.Forms.Financial.Reports.General;
 using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.Reports.Case.Financial;
 using GarroRa.WinUI.Reports.Utilities;
-using Zentezo.Common.Entities.Real;
-using Zentezo.Common.Entities.Real.Sorting;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.UI;
 
 namespace GarroRa.WinUI.Forms.Case.Report
 {

@@ -12,11 +12,6 @@ using NorraVel.WinUI.Components.Search;
 using GarroRa.UI.Controllers.UserControls.Contact;
 using GarroRa.UI.Interfaces.Misc.Enums;
 using GarroRa.UI.Interfaces.Enums;
-using GarroRa.UI.Interfaces.Controllers.Contact;
-using GarroRa.UI.Interfaces.Controllers.Finance;
-using GarroRa.UI.Interfaces.UserControls.CommandHandling.Commands;
-using GarroRa.UI.Interfaces.UserControls.Controllers.LinkToOtherControllers;
-using GarroRa.UI.Interfaces.Views.Base;
 
 namespace GarroRa.WinUI.Forms.Financial.Edit
 {

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using GarroRa.UI.Interfaces.UserControls.Base;
 using GarroRa.WinUI.Reports.Utilities;
-using GarroRa.BusinessLogic.Services.Security;
 using CalteTix.DataIdentificators;
 using Zentezo.Server.Communication.Data.Contracts.User;
 using GarroRa.WinUI.Forms.Reports;

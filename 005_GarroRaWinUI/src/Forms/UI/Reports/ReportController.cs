@@ -8,7 +8,6 @@ using GarroRa.WinUI.Forms.Financial.Reports;
 using GarroRa.WinUI.Forms.Financial.Reports.General;
 using GarroRa.WinUI.Forms.Hourregistration.Report;
 using GarroRa.WinUI.Forms.Reports;
-using GarroRa.WinUI.Forms.UI.Custom;
 using GarroRa.WinUI.Reports.Case.General;
 using GarroRa.WinUI.Reports.Contact.General;
 using GarroRa.WinUI.Reports.Utilities;

@@ -3,9 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using NorraVel.WinUI.Reports;
-using NorraVel.WinUI.Reports.Case.General;
-using NorraVel.WinUI.Reports.Utilities;
 using CalteTix.Adapters;
 using GarroRa.BusinessLogic.Cache;
 using GarroRa.BusinessLogic.Contexts;

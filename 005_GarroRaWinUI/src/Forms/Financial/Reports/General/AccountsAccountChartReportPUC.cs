@@ -1,4 +1,3 @@
-using GarroRa.BusinessLogic.Utilities;
 using GarroRa.UI.Interfaces.UserControls.Base;
 using GarroRa.WinUI.Reports.Financial.General;
 using GarroRa.WinUI.Reports.Utilities;
@@ -6,7 +5,6 @@ using GarroRa.WinUI.Forms.Reports;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
-using GarroRa.BusinessLogic.Services.FinancialManagement;
 using Infragistics.Win.UltraWinGrid;
 using GarroRa.BusinessLogic.Contexts;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;

@@ -1,10 +1,6 @@
 using System;
-using RalriTia.Utilities;
-using GarroRa.WinUI.Components;
 using GarroRa.WinUI.Reports.Financial.General;
 using GarroRa.BusinessLogic.Settings;
-using GarroRa.BusinessLogic.Controllers.Financial.General;
-using GarroRa.BusinessLogic.ApplicationLogic.Financial;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.UI.Interfaces.UserControls.Base;
 using GarroRa.WinUI.Reports.Utilities;

@@ -1,21 +1,14 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CompelloProject.Shell.Client.Desktop.Properties;
-using CompelloProject.Shell.Client.UserControls;
 using GarroRa.BusinessLogic;
-using GarroRa.Entities;
-using GarroRa.UI.Interfaces.Data;
 using GarroRa.WinUI.Forms.Reports;
-using GarroRa.WinUI.Utility;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Infragistics.Documents.Excel;
 using Infragistics.Win.UltraWinGrid;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Utils;
 using GarroRa.UI.Interfaces.Enums;
-using GarroRa.WinUI.Forms.Interfaces;
 
 namespace GarroRa.WinUI.Forms.Financial.Reports.General
 {

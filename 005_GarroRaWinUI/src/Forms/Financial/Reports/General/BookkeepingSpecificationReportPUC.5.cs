@@ -2,21 +2,11 @@
 
 using GarroRa.UI.Interfaces.UserControls.Base;
 using GarroRa.WinUI.Exceptions;
-using GarroRa.WinUI.Forms.Common;
 using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.Reports.Financial.General;
 using GarroRa.WinUI.Reports.Utilities;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
-using Zentezo.Server.Communication.Data.Contracts.FinancialManagement.VAT;
-using Zentezo.Server.Communication.Data.Requests.FinancialManagement;
-using Zentezo.Server.Communication.Data.Requests.FinancialManagement.GeneralLedger;
-using NorraVel.UI.Interfaces.Exchange.Common;
-using Zentezo.Common.Library.DataExchange.BusinessEntities.FinancialManagement;
-using GarroRa.WinUI.Forms.Financial.BaseClasses;
-using GarroRa.WinUI.Forms.Financial.PopupUserControls.GeneralLedger;
-using GarroRa.WinUI.Forms.Financial.PopupUserControls.MainLedger;
-using Zentezo.Common.Support;
 
 #endregion
 

@@ -10,7 +10,6 @@ using GarroRa.WinUI.Reports.Utilities;
 using CalteTix.DataIdentificators;
 using CalteTix.Adapters;
 
-using GarroRa.WinUI.Util;
 using GarroRa.WinUI.Forms.Reports;
 using GarroRa.UI.Interfaces.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;

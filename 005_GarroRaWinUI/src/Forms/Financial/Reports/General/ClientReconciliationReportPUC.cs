@@ -1,12 +1,10 @@
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.BusinessLogic.Utilities;
 using GarroRa.UI.Interfaces.UserControls.Base;
 using GarroRa.WinUI.Reports.Financial.General;
 using GarroRa.WinUI.Reports.Utilities;
 using GarroRa.WinUI.Forms.Reports;
 using System;
 using System.Collections.Generic;
-using GarroRa.UI.Interfaces.Application;
 
 namespace GarroRa.WinUI.Forms.Financial.Reports.General
 {

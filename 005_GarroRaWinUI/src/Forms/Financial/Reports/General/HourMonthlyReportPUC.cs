@@ -7,7 +7,6 @@ using GarroRa.BusinessLogic.Authentication;
 using GarroRa.WinUI.Reports.Utilities;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
-using Zentezo.Server.Communication.Data.Contracts.Enums.FinancialManagement;
 using Infragistics.Win.UltraWinGrid;
 using CalteTix.Adapters;
 using GarroRa.WinUI.Reports.Financial.HourRegistration;

@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.UI.Helpers;
 using GarroRa.UI.Interfaces.UserControls.Base;
-using GarroRa.WinUI.Common.BusinessLogic.Exceptions;
 using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.Reports.Financial.HourRegistration;
 using GarroRa.WinUI.Reports.Utilities;

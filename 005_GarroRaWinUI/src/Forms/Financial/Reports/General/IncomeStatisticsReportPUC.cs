@@ -1,6 +1,5 @@
 using System;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.WinUI.Forms.Base.Specialized;
 using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.Reports.Financial.General;
 using GarroRa.WinUI.Reports.Utilities;

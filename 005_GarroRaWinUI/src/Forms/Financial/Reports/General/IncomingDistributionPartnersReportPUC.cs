@@ -2,7 +2,6 @@ using GarroRa.UI.Interfaces.UserControls.Base;
 using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.Reports.Financial.General;
 using GarroRa.WinUI.Reports.Utilities;
-using GarroRa.WinUI.Utilities;
 using System.Collections.Generic;
 using System.Windows.Forms;
 

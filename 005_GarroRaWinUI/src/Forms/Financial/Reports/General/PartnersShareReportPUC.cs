@@ -1,5 +1,4 @@
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.WinUI.Reports.Base;
 using GarroRa.WinUI.Reports.Financial.General;
 using RalriTia.WinForm.Components;
 using System;

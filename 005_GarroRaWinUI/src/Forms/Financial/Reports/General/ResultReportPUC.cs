@@ -13,18 +13,14 @@ using GarroRa.WinUI.Reports.Utilities;
 using CalteTix.Adapters;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
-using Zentezo.Server.Communication.Data.Contracts.Sales;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using Infragistics.Documents.Excel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Enums;
 using RalriTia.WinForm.Forms;
-using RalriTia.WinMessageBox;
 using GarroRa.UI.Interfaces.UserControls.Base;
-using CalteTix.ZentezoService;
 
 namespace GarroRa.WinUI.Forms.Financial.Reports.General
 {

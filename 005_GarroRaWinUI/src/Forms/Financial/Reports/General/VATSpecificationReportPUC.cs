@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel;
-using GarroRa.BusinessLogic.Common.Utilities;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.Reports.Finance.General;
 using GarroRa.WinUI.Reports.Utilities;
-using RalriTia.WinForm.Components.Bar;
 using CalteTix.Adapters;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Interfaces.UserControls.Base;

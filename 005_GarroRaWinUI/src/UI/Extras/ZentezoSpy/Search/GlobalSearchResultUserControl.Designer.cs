@@ -4,8 +4,6 @@ using RalriTia.WinForm.Components;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Zentezo.Server.Communication.Data.Contracts.Bookings;
-using Zentezo.Server.Communication.Data.Contracts.Booking;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 
 

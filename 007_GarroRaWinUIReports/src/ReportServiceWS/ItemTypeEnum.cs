@@ -1,0 +1,24 @@
+namespace GarroRa.WinUI.Reports.ReportServiceWS {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3062.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/2005/06/30/reporting/reportingservices")]
+    public enum ItemTypeEnum {
+        
+        Unknown,
+        
+        Folder,
+        
+        Report,
+        
+        Resource,
+        
+        LinkedReport,
+        
+        DataSource,
+        
+        Model,
+    }
+}
