@@ -16,10 +16,8 @@ using GarroRa.UI.Interfaces.Dialogs;
 using GarroRa.UI.Interfaces;
 using NorraVel.WinUI.Components.Search;
 using NorraVel.WinUI.Components;
-using PPF = NorraVel.UI.Controllers.PNR.ProfileFacade;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
 using GarroRa.UI.Interfaces.Enums;
-using CW = GarroRa.UI.Controllers.ClientWorkbench.WorkbenchController;
 
 namespace GarroRa.WinUI.Dialogs.Common
 {

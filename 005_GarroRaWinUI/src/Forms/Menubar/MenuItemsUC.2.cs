@@ -618,6 +618,15 @@ namespace GarroRa.WinUI.Forms.Menubar
                         break;
                     }
 
+                default:
+                    {
+                        // The buttons CreateGenericReportMenus adds are keyed by the report id.
+                        Guid genericReportId;
+                        if (Guid.TryParse(e.Tool.Key, out genericReportId))
+                            this.Controller.GenericReportClicked(genericReportId);
+                        break;
+                    }
+
                 case "btnBalanceQueryReport":
                     {
                         ReportController.FinancialReports.ShowBalanceQueryReport();

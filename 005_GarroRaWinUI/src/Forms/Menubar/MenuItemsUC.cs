@@ -4,7 +4,9 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
 using RalriTia.WinForm.Components;
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
+using Zentezo.Server.Communication.Data.Contracts.Reports.Financial;
 using System.Windows.Forms;
 namespace GarroRa.WinUI.Forms.Menubar
 {
@@ -378,6 +380,66 @@ namespace GarroRa.WinUI.Forms.Menubar
             }
 
             return null;
+        }
+
+        /// <summary>
+        /// Adds one button per generic report to the popup its Menu names (the accounting reports
+        /// when none is named or found), after a button that opens the generic report list. The
+        /// button key is the report id, which the tool click hands to the controller.
+        /// </summary>
+        public void CreateGenericReportMenus(List<GenericReportBE> genericReports)
+        {
+            AddMenuButton("pmRepports", "btnGenericReport", "Generelle rapporter");
+            if (genericReports == null)
+                return;
+
+            foreach (GenericReportBE report in genericReports)
+            {
+                string menuKey = !string.IsNullOrEmpty(report.Menu) && proToolbarsManager.Tools.Exists(report.Menu) && proToolbarsManager.Tools[report.Menu] is PopupMenuTool
+                                     ? report.Menu
+                                     : "pmRepports";
+                AddMenuButton(menuKey, report.Id.ToString(), report.Name);
+            }
+        }
+
+        /// <summary>
+        /// Remembers the web application's address and login, and adds the button that opens it to
+        /// the main menu.
+        /// </summary>
+        public void CreateWebAppMenuEntry(string webAppURL, string webAppUsername)
+        {
+            _webAppURL = webAppURL;
+            _WebAppUsername = webAppUsername;
+            if (!string.IsNullOrEmpty(webAppURL))
+                AddMenuButton("puZentezoMainMenu", "btnWebApp", "Zentezo Web");
+        }
+
+        /// <summary>
+        /// Adds the list of logins on the server to the user menu.
+        /// </summary>
+        public void CreateDebugMenuItem()
+        {
+            AddMenuButton("UserMenu", "btnListServerLogins", "Innlogginger på server");
+        }
+
+        /// <summary>
+        /// Registers a button with the toolbars manager (once) and adds it to the popup menu.
+        /// </summary>
+        private void AddMenuButton(string popupKey, string key, string caption)
+        {
+            if (!proToolbarsManager.Tools.Exists(popupKey))
+                return;
+
+            if (!proToolbarsManager.Tools.Exists(key))
+            {
+                ButtonTool button = new ButtonTool(key);
+                button.SharedProps.Caption = caption;
+                proToolbarsManager.Tools.Add(button);
+            }
+
+            PopupMenuTool popup = (PopupMenuTool)proToolbarsManager.Tools[popupKey];
+            if (!popup.Tools.Exists(key))
+                popup.Tools.AddTool(key);
         }
     }
 }

@@ -1,6 +1,6 @@
 namespace GarroRa.WinUI.Forms.Financial.Reports.General
 {
-    partial class FinancialPeriodReportPUC: GarroRa.WinUI.Forms.Reports.BaseReportPUC, GarroRa.WinUI.Forms.Reports.IReportParameterControl
+    partial class FinancialPeriodReportPUC: BaseReportPUC, GarroRa.WinUI.Forms.Reports.IReportParameterControl
     {
         /// <summary> 
         /// Required designer variable.

@@ -11,7 +11,7 @@ using Zentezo.Server.Communication.Data.Contracts.Common;
 
 namespace GarroRa.WinUI.Forms.Financial.Reports.General
 {
-    public partial class FinancialPeriodReportPUC : GarroRa.WinUI.Forms.Reports.BaseReportPUC, GarroRa.WinUI.Forms.Reports.IReportParameterControl
+    public partial class FinancialPeriodReportPUC : BaseReportPUC, GarroRa.WinUI.Forms.Reports.IReportParameterControl
     {
 
         #region OBJECTS
