@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Calendar;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Calendar;
 using Zentezo.Server.Communication.Data.Contracts.Calendar;
-using GarroRa.UserControls.Calendar;
 using RalriTia.WinForm.Components;
 
 using GarroRa.BusinessLogic.Contexts;
@@ -19,10 +18,7 @@ using GarroRa.UI.Interfaces.UserControls.Controllers.Calendar;
 
 using CalteTix.DataIdentificators;
 using System.Collections.Generic;
-using GarroRa.UI.Core.Searchables.Calendar;
 using Infragistics.Win.UltraWinGrid;
-using RalriTia.Client.Entities.DataLogic.UserControls.Toolbars;
-using GarroRa.Classes;
 using CalteTix.DataIdentificators;
 
 using GarroRa.WinUI.Factories;

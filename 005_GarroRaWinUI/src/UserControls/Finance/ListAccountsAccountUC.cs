@@ -6,18 +6,14 @@ using System.Windows.Forms;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Registers;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance;
 using GarroRa.WinUI.UserControls.Base;
-using RalriTia.WinForm.Core.Services;
 using RalriTia.WinForm.Forms;
-using GarroRa.WinUI.Components;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using RalriTia;
-using RalriTia.Core.UI;
 using RalriTia.Enums;
 using RalriTia.WinForm;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Utilities;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using CalteTix.DataIdentificators;
 

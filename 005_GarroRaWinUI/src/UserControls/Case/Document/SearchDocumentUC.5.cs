@@ -5,15 +5,9 @@ using GarroRa.UI;
 using System.Windows.Forms;
 using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
-using RalriTia.Interfaces.Component;
 using RalriTia.WinForm.Forms;
-using RalriTia.WinForm.Utils;
-using RalriTia.Utils;
 using GarroRa.WinUI;
-using GarroRa.UI.Models;
-using GarroRa.UI.Helpers;
 using RalriTia.Enums;
-using RalriTia.Interfaces.Controllers;
 using Infragistics.Win.UltraWinToolbars;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
@@ -24,8 +18,6 @@ using GarroRa.UI.Controllers.Tools;
 using System.Collections.Generic;
 using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.BusinessLogic.Services.Interfaces;
-using GarroRa.BusinessLogic.Services;
 
 
 namespace GarroRa.WinUI.UserControls.Case.Document

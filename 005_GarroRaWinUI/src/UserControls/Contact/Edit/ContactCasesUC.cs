@@ -4,7 +4,6 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
 
     using GarroRa.UI.Interfaces.Controllers.UserControls.Contact.Edit;
     using GarroRa.UI.Interfaces.Contracts.UserControls.Contact.Edit;
-    using GarroRa.UI.Interfaces.Presenters.UserControls.Contact.Edit;
     using GarroRa.WinUI;
     using GarroRa.WinUI.Properties;
     using GarroRa.WinUI.UserControls.Base;

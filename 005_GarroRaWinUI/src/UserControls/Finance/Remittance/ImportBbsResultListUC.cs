@@ -1,6 +1,5 @@
 using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.WinUI.Controls;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
@@ -11,7 +10,6 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.DocumentExport;
 using RalriTia.Enums;
-using RalriTia.Interfaces;
 using RalriTia.WinForm.Forms;
 using System;
 using System.Collections.Generic;
