@@ -19,7 +19,6 @@ using GarroRa.UI.Controllers.UserControls.Contact.Registers;
 using GarroRa.UI.Controllers.UserControls.Case.Document.Registers;
 using GarroRa.UI.Controllers.UserControls;
 using CalteTix.DataIdentificators;
-using UserControl = RalriTia.WinForm.UserControls.Base.UserControl;
 using GarroRa.UI.Controllers.UserControls.User;
 
 namespace GarroRa.WinUI.Forms.Base
