@@ -2,12 +2,17 @@ namespace GarroRa.WinUI.Reports.ReportExecutionWS {
     using System.Xml.Serialization;
     
     
+    /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.3062.0")]
     [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.microsoft.com/sqlserver/2005/06/30/reporting/reportingservices")]
     public partial class ParameterValue {
         
         private string nameField;
+        private string valueField;
+        private string labelField;
         
         /// <remarks/>
         public string Name {
@@ -19,8 +24,6 @@ namespace GarroRa.WinUI.Reports.ReportExecutionWS {
             }
         }
         
-        private string valueField;
-        
         /// <remarks/>
         public string Value {
             get {
@@ -30,8 +33,6 @@ namespace GarroRa.WinUI.Reports.ReportExecutionWS {
                 this.valueField = value;
             }
         }
-        
-        private string labelField;
         
         /// <remarks/>
         public string Label {

@@ -12,18 +12,13 @@ using GarroRa.WinUI.Factories;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.UI.Controllers.UserControls.Case.Registers;
 using RalriTia.Enums;
-using RalriTia.WinForm.Components.Enumerations;
 using GarroRa.UI.Controllers.UserControls.Library.Registers;
 using GarroRa.UI.Controllers.UserControls.Calendar;
-using GarroRa.UI.Controllers.UserControls.Finance.Registers;
 using RalriTia.WinForm.Interfaces.Components;
 using GarroRa.UI.Controllers.UserControls.Contact.Registers;
 using GarroRa.UI.Controllers.UserControls.Case.Document.Registers;
-using GarroRa.UI.Controllers.UserControls.Case.Debit.Registers;
-using GarroRa.UI.Controllers.UserControls.User.Registers;
 using GarroRa.UI.Controllers.UserControls;
 using CalteTix.DataIdentificators;
-using UserControl = RalriTia.WinForm.UserControls.Base.UserControl;
 using GarroRa.UI.Controllers.UserControls.User;
 
 namespace GarroRa.WinUI.Forms.Base

@@ -1,11 +1,7 @@
 using GarroRa.UI.Controllers.UserControls;
 using GarroRa.UI.Controllers.UserControls.Case.Document;
 using GarroRa.UI.Controllers.UserControls.Finance;
-using GarroRa.WinUI.Base.Framework.ExportBase;
-using GarroRa.WinUI.Components;
-using GarroRa.WinUI.Controllers.Forms.Finance.Reports.General;
 using GarroRa.WinUI.Forms.Reports;
-using GarroRa.WinUI.Models;
 using GarroRa.WinUI.Properties;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
@@ -14,7 +10,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinGrid.ExcelExport;
 using Infragistics.Win.UltraWinToolbars;
 using RalriTia.WinForm.Components;
-using RalriTia.WinForm.Utilities;
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -55,7 +50,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                                 if (Guid.TryParse(row.Cells["AccountsId"].Value.ToString(), out rowAccountsId))
                                 {
                                     GetCompelloInvoiceURL(rowAccountsId);
-                                    Process.Start(NorraVel.Common.CompelloController.CreateCompelloInvoiceURL((Guid)IExternalId));
+                                    Process.Start(CreateCompelloInvoiceURL((Guid)IExternalId));
                                 }
                             }
                         }
