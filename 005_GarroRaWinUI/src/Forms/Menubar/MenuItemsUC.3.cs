@@ -14,13 +14,10 @@ namespace GarroRa.WinUI.Forms.Menubar
 
 	using GarroRa.BusinessLogic;
 	using GarroRa.BusinessLogic.Contexts;
-	using GarroRa.BusinessLogic.Dto;
-	using GarroRa.BusinessLogic.Helpers;
 	using GarroRa.UI.Interfaces.Forms.Contracts.Main;
 	using GarroRa.UI.Interfaces.Forms.Controllers.Main;
 	using GarroRa.WinUI.Factories;
 	using GarroRa.WinUI.UserControls;
-	using GarroRa.WinUI.UserControls.WebsitePanel;
 	using RalriTia.Enums;
 	using RalriTia.WinForm.Forms;
 

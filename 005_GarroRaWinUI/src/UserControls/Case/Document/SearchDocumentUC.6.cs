@@ -2,25 +2,9 @@
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document;
 
-using GarroRa.WinUI.Commands.Case;
 using GarroRa.WinUI.Common;
-using GarroRa.WinUI.Common.CustomEventArgs;
-using GarroRa.WinUI.Common.IconFactories;
-using GarroRa.WinUI.Common.Providers;
-using GarroRa.WinUI.Components;
-using GarroRa.WinUI.Controls;
 
-using NorraVel.BusinessLogic.Case;
-using NorraVel.BusinessLogic.CustomerRelation;
-using NorraVel.BusinessLogic.Document;
-using NorraVel.UI.Controllers.Case;
 using NorraVel.WinUI.Components;
-using NorraVel.WinUI.Controls;
-using NorraVel.WinUI.UserControls.Case.Document;
-using NorraVel.WinUI.Windows.Case;
-using NorraVel.WinUI.Windows.Misc;
-using NorraVel.WinUI.Windows.UI.Case;
-using NorraVel.WinUI.Windows.UI.Document;
 using CalteTix.DataIdentificators;
 
 using Infragistics.Win;
@@ -30,7 +14,6 @@ using Infragistics.Win.UltraWinTool;
 
 using Microsoft.Office.Interop.Outlook;
 
-using RalriTia.Common;
 
 using System;
 using System.Linq;
@@ -38,21 +21,17 @@ using System.Windows.Forms;
 using ToolVisibility = GarroRa.WinUI.Common.ToolVisibility;
 using System.IO.Packaging;
 using System.Security.Principal;
-using NorraVel.UI.Controllers.Customer;
 using GarroRa;
 using GarroRa.WinUI.UserControls.Base;
 using LogicNP.ShellObjects;
-using RalriTia.WPF.Common.Converters;
 using CefSharp.WinForms;
 using CefSharp;
-using GarroRa.WinUI.Common.DocumentFileProvider;
 
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Server_Request = Zentezo.Server.Communication.Data.Contracts.Requests;
 
 using Infragistics.Documents.Excel;
 
-using GarroRa.WinUI.Windows.Base;
 
 
 namespace GarroRa.WinUI.UserControls.Case.Document

@@ -9,7 +9,6 @@ using RalriTia.Enums;
 using RalriTia.WinForm.Validation;
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic.Authentication;
-using GarroRa.WinUI.UserControls.Common.Validation;
 using Infragistics.Win.Misc;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using GarroRa.WinUI.Properties;

@@ -16,13 +16,9 @@ using GarroRa.UI.Interfaces.Forms;
 using GarroRa.UI.Interfaces.Forms.Base;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Documents.Report.Table;
-using GarroRa.UI.Interfaces.MVC;
 using Infragistics.Win.UltraWinStatusBar;
-using GarroRa.WinUI.Common.Converters;
 using GarroRa.WinUI.Forms;
-using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.Invoice;
 using static GarroRa.UI.Controllers.ActionController;
-using GarroRa.WinUI.Common.Converters.Debit;
 using Globals = Zentezo.Common.Entities.Globals;
 
 namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice
