@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using Microsoft.Win32;
 
 namespace GarroRa.UI.Controllers.Tools
@@ -66,6 +67,27 @@ namespace GarroRa.UI.Controllers.Tools
             if (throwOnError)
                 throw new FormatException("Not a version: " + versionText);
             return new Version(0, 0);
+        }
+
+        /// <summary>
+        /// The lowest version of a Zentezo part ("Server", "Database") this program needs, as the
+        /// program's assembly declares it ([assembly: AssemblyMetadata("Server", "21.10.0.4")]);
+        /// null when it declares none.
+        /// </summary>
+        public static string GetCustomAssemblyZentezoVersion(string part)
+        {
+            Assembly assembly = Assembly.GetEntryAssembly() ?? typeof(VersionFinder).Assembly;
+            foreach (AssemblyMetadataAttribute metadata in assembly.GetCustomAttributes(typeof(AssemblyMetadataAttribute), false))
+            {
+                if (string.Equals(metadata.Key, part, StringComparison.OrdinalIgnoreCase))
+                    return metadata.Value;
+            }
+            return null;
+        }
+
+        public static Version Max(Version first, Version second)
+        {
+            return first >= second ? first : second;
         }
 
         /// <summary>

@@ -36,7 +36,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private string CreatedByField;
 
-        private System.DateTime? CreatedDateField;
+        private System.DateTime CreatedDateField;
 
         private System.Guid? CustomerIdField;
 
@@ -288,7 +288,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public System.DateTime? CreatedDate
+        public System.DateTime CreatedDate
         {
             get
             {

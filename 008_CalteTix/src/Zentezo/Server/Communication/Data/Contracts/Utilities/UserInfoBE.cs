@@ -30,9 +30,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private string EmailAddressField;
 
-        private string EmployedFromField;
+        private System.DateTime? EmployedFromField;
 
-        private string EmployedToField;
+        private System.DateTime? EmployedToField;
 
         private System.Guid IdField;
 
@@ -225,7 +225,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public string EmployedFrom
+        public System.DateTime? EmployedFrom
         {
             get
             {
@@ -233,7 +233,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
             }
             set
             {
-                if ((object.ReferenceEquals(this.EmployedFromField, value) != true))
+                if ((this.EmployedFromField.Equals(value) != true))
                 {
                     this.EmployedFromField = value;
                     this.RaisePropertyChanged("EmployedFrom");
@@ -242,7 +242,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public string EmployedTo
+        public System.DateTime? EmployedTo
         {
             get
             {
@@ -250,7 +250,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
             }
             set
             {
-                if ((object.ReferenceEquals(this.EmployedToField, value) != true))
+                if ((this.EmployedToField.Equals(value) != true))
                 {
                     this.EmployedToField = value;
                     this.RaisePropertyChanged("EmployedTo");

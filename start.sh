@@ -1,0 +1,21 @@
+#!/usr/bin/env bash
+# Starts the application-server stand-in on port 8889 and the program against it, under Xvfb.
+# Builds GarroRa.sln first when the program or the stand-in is not built yet.
+set -euo pipefail
+cd "$(dirname "$0")"
+export MONO_IOMAP=all
+exe=010_GarroRaWinStartup/bin/Debug/net48/GarroRa.Win.Startup.exe
+server=stubs/ZentezoServer/bin/Debug/net48/ZentezoServer.exe
+if [ ! -f "$exe" ] || [ ! -f "$server" ]; then
+    dotnet build GarroRa.sln -nologo -v q -clp:NoSummary
+fi
+# The stand-in runs on Mono, which has no message security and no MTOM: the built program's
+# config gets security None and Text encoding (the App.config in the repository keeps the defaults).
+for setting in 'ZentezoService:SecurityMode" value="None' 'ZentezoService:MessageEncoding" value="Text'; do
+    grep -q "${setting%%\"*}" "$exe.config" || sed -i "s|<appSettings>|<appSettings>\n    <add key=\"$setting\" />|" "$exe.config"
+done
+mono "$server" 8889 &
+server_pid=$!
+trap 'kill $server_pid' EXIT
+sleep 3
+xvfb-run -a ${XVFB_ARGS:+-s "$XVFB_ARGS"} mono "$exe" -server http://127.0.0.1 -port 8889 "$@"
