@@ -5,9 +5,7 @@ namespace GarroRa.UI.Controllers.Factories
     using GarroRa.UI.Interfaces.UserControls;
     using GarroRa.UI.Controllers.UserControls.Case;
     using GarroRa.UI.Controllers.UserControls.Case.Document;
-    using GarroRa.UI.Controllers.UserControls.Common;
     using GarroRa.UI.Controllers.UserControls.Contact;
-    using GarroRa.UI.Controllers.UserControls.User;
     using GarroRa.UI.Interfaces.Creators;
 
     /// <summary>
