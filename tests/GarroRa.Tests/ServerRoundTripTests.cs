@@ -15,6 +15,7 @@ namespace GarroRa.Tests
     // A register entry saved and found again through the program's own connection and adapter,
     // against the application-server stand-in. The binding's security and encoding come from
     // App.config, as for the program.
+    [Collection("Session")]
     public class ServerRoundTripTests
     {
         [Fact]

@@ -1,0 +1,63 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using CalteTix;
+using CalteTix.Security;
+using GarroRa.BusinessLogic.Settings;
+using GarroRa.UI.Controllers.Factories;
+using GarroRa.UI.Controllers.UserControls.Finance.Registers;
+using GarroRa.UI.Interfaces.Managers;
+using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Registers;
+using Moq;
+using Xunit;
+using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
+using ZentezoServer;
+
+namespace GarroRa.Tests
+{
+    // The currency register's edit screen checks a code before it is saved: short form and name
+    // are required and two rates may not start on the same day. The view is a mock; the adapter
+    // talks to the application-server stand-in.
+    [Collection("Session")]
+    public class EditCurrencyCodeControllerTests
+    {
+        [Fact]
+        public void ValidateRejectsMissingNameAndTwoRatesFromTheSameDay()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+
+            ServiceHost host = ZentezoService.Start(port, typeof(INorraVelontract), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml"));
+            try
+            {
+                ServiceInfo.Initalize(ZentezoServiceCredentialFactory.CreateServerCredentials("clerk", "secret"),
+                    string.Format("http://127.0.0.1:{0}/ZentezoServer", port), null);
+                var view = new Mock<IViewCreator>();
+                view.Setup(v => v.EditCurrencyCode()).Returns(new Mock<IEditCurrencyCodeContract>().Object);
+                Create.View = view.Object;
+
+                var controller = new EditCurrencyCodeController(new CurrencyCodeBE { Id = Guid.NewGuid(), ShortForm = "SEK" });
+                Assert.False(controller.Validate().Ok);
+
+                controller.CurrentElement.Name = "Svenske kroner";
+                controller.AddRate(1.02m, new DateTime(2026, 1, 1, 9, 0, 0));
+                Assert.True(controller.Validate().Ok);
+                Assert.True(controller.HasValueChanged);
+
+                controller.AddRate(1.03m, new DateTime(2026, 1, 1, 15, 0, 0));
+                Assert.False(controller.Validate().Ok);
+
+                controller.DeleteRate(controller.CurrentElement.Rates[1]);
+                Assert.True(controller.Validate().Ok);
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
+    }
+}
