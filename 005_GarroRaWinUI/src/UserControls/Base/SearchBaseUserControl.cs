@@ -546,7 +546,7 @@ namespace GarroRa.WinUI.UserControls.Base
 			}
 		}
 
-		private void geExporter_CellExported(object sender, CellExportedEventArgs e)
+		protected void geExporter_CellExported(object sender, CellExportedEventArgs e)
 		{
 			// Only the CaseStatusTypeId column is rewritten, replacing the stored identifier with
 			// a readable status name from the resources.

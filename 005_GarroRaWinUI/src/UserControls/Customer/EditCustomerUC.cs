@@ -488,7 +488,7 @@ namespace GarroRa.WinUI.UserControls.Customer
                 var listObjectType = lob.GetType().Name;
                 if (lob.GetType().Name.Equals("UtilTraceMessagesBE"))
                 {
-                    View.UtilTraceMessageDialog(((UtilTraceMessagesBE)lob).Id);
+                    GarroRa.UI.Controllers.Factories.Create.View.UtilTraceMessageDialog(((UtilTraceMessagesBE)lob).Id);
                 }
             }
         }

@@ -21,7 +21,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorraVel.WinUI.Components.Search;
-using _Interface = GarroRa.UI.Interfaces.Services.StartUp._Interface;
 using Zentezo.Server.Communication.Data.Contracts.HourManagement;
 
 

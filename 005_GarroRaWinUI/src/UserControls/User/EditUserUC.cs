@@ -1333,8 +1333,8 @@ namespace GarroRa.WinUI.UserControls.User
             this.txtLastName.ShowOverflowIndicator = true;
             this.txtLastName.UseEnterAsTab = false;
             this.proValidator.GetValidationSettings(this.txtLastName).IsRequired = true;
-            this.proValidator.GetValidationSettings(this.txtLastName).NotificationSettings.Caption = GarroRa.WinUI.Properties.UserResource.Validation;
-            this.proValidator.GetValidationSettings(this.txtLastName).NotificationSettings.Text = GarroRa.WinUI.Properties.UserResource.ValidationLastNameIsRequired;
+            this.proValidator.GetValidationSettings(this.txtLastName).NotificationSettings.Caption = UserResource.Validation;
+            this.proValidator.GetValidationSettings(this.txtLastName).NotificationSettings.Text = UserResource.ValidationLastNameIsRequired;
             this.txtLastName.Leave += new System.EventHandler(this.txtLastName_Leave);
             // 
             // bsrcUserContact
@@ -1404,8 +1404,8 @@ namespace GarroRa.WinUI.UserControls.User
             this.txtFirstName.ShowOverflowIndicator = true;
             this.txtFirstName.UseEnterAsTab = false;
             this.proValidator.GetValidationSettings(this.txtFirstName).IsRequired = true;
-            this.proValidator.GetValidationSettings(this.txtFirstName).NotificationSettings.Caption = GarroRa.WinUI.Properties.UserResource.Validation;
-            this.proValidator.GetValidationSettings(this.txtFirstName).NotificationSettings.Text = GarroRa.WinUI.Properties.UserResource.ValidationFirstNameIsRequired;
+            this.proValidator.GetValidationSettings(this.txtFirstName).NotificationSettings.Caption = UserResource.Validation;
+            this.proValidator.GetValidationSettings(this.txtFirstName).NotificationSettings.Text = UserResource.ValidationFirstNameIsRequired;
             this.txtFirstName.Leave += new System.EventHandler(this.txtFirstName_Leave);
             // 
             // lblTitle
@@ -1447,8 +1447,8 @@ namespace GarroRa.WinUI.UserControls.User
             this.txtInitials.ShowOverflowIndicator = true;
             this.txtInitials.UseEnterAsTab = false;
             this.proValidator.GetValidationSettings(this.txtInitials).IsRequired = true;
-            this.proValidator.GetValidationSettings(this.txtInitials).NotificationSettings.Caption = GarroRa.WinUI.Properties.UserResource.Validation;
-            this.proValidator.GetValidationSettings(this.txtInitials).NotificationSettings.Text = GarroRa.WinUI.Properties.UserResource.ValidationInitialsIsRequired;
+            this.proValidator.GetValidationSettings(this.txtInitials).NotificationSettings.Caption = UserResource.Validation;
+            this.proValidator.GetValidationSettings(this.txtInitials).NotificationSettings.Text = UserResource.ValidationInitialsIsRequired;
             // 
             // proLabel3
             // 
@@ -1492,8 +1492,8 @@ namespace GarroRa.WinUI.UserControls.User
             this.cboUserGroup.Name = "cboUserGroup";
             this.cboUserGroup.UseEnterAsTab = false;
             this.proValidator.GetValidationSettings(this.cboUserGroup).IsRequired = true;
-            this.proValidator.GetValidationSettings(this.cboUserGroup).NotificationSettings.Caption = GarroRa.WinUI.Properties.UserResource.Validation;
-            this.proValidator.GetValidationSettings(this.cboUserGroup).NotificationSettings.Text = GarroRa.WinUI.Properties.UserResource.ValidationUserGroupIsRequired;
+            this.proValidator.GetValidationSettings(this.cboUserGroup).NotificationSettings.Caption = UserResource.Validation;
+            this.proValidator.GetValidationSettings(this.cboUserGroup).NotificationSettings.Text = UserResource.ValidationUserGroupIsRequired;
             this.cboUserGroup.ValueMember = "Id";
             this.cboUserGroup.ValueChanged += new System.EventHandler(this.cboUserGroup_ValueChanged);
             this.cboUserGroup.BeforeDropDown += new System.ComponentModel.CancelEventHandler(this.cboUserGroup_BeforeDropDown);
@@ -1528,8 +1528,8 @@ namespace GarroRa.WinUI.UserControls.User
             this.txtOldPassword.NullTextAppearance = appearance12;
             this.txtOldPassword.PasswordChar = '*';
             this.txtOldPassword.UseEnterAsTab = false;
-            this.proValidator.GetValidationSettings(this.txtOldPassword).NotificationSettings.Caption = GarroRa.WinUI.Properties.UserResource.Validation;
-            this.proValidator.GetValidationSettings(this.txtOldPassword).NotificationSettings.Text = GarroRa.WinUI.Properties.UserResource.ValidationOldPasswordIsRequired;
+            this.proValidator.GetValidationSettings(this.txtOldPassword).NotificationSettings.Caption = UserResource.Validation;
+            this.proValidator.GetValidationSettings(this.txtOldPassword).NotificationSettings.Text = UserResource.ValidationOldPasswordIsRequired;
             // 
             // lblOldPassword
             // 
@@ -1585,8 +1585,8 @@ namespace GarroRa.WinUI.UserControls.User
             this.txtNewPassword.NullTextAppearance = appearance16;
             this.txtNewPassword.PasswordChar = '*';
             this.txtNewPassword.UseEnterAsTab = false;
-            this.proValidator.GetValidationSettings(this.txtNewPassword).NotificationSettings.Caption = GarroRa.WinUI.Properties.UserResource.Validation;
-            this.proValidator.GetValidationSettings(this.txtNewPassword).NotificationSettings.Text = GarroRa.WinUI.Properties.UserResource.ValidationNewPasswordIsRequired;
+            this.proValidator.GetValidationSettings(this.txtNewPassword).NotificationSettings.Caption = UserResource.Validation;
+            this.proValidator.GetValidationSettings(this.txtNewPassword).NotificationSettings.Text = UserResource.ValidationNewPasswordIsRequired;
             this.txtNewPassword.Validating += new System.ComponentModel.CancelEventHandler(this.txtNewPassword_Validating);
             // 
             // lblNewPassword
@@ -1615,8 +1615,8 @@ namespace GarroRa.WinUI.UserControls.User
             this.txtUsername.NullTextAppearance = appearance18;
             this.txtUsername.UseEnterAsTab = false;
             this.proValidator.GetValidationSettings(this.txtUsername).IsRequired = true;
-            this.proValidator.GetValidationSettings(this.txtUsername).NotificationSettings.Caption = GarroRa.WinUI.Properties.UserResource.Validation;
-            this.proValidator.GetValidationSettings(this.txtUsername).NotificationSettings.Text = GarroRa.WinUI.Properties.UserResource.ValidationUserNameIsRequired;
+            this.proValidator.GetValidationSettings(this.txtUsername).NotificationSettings.Caption = UserResource.Validation;
+            this.proValidator.GetValidationSettings(this.txtUsername).NotificationSettings.Text = UserResource.ValidationUserNameIsRequired;
             // 
             // lblUsername
             // 
@@ -1749,8 +1749,8 @@ namespace GarroRa.WinUI.UserControls.User
             this.cboAccounts.Name = "cboAccounts";
             this.cboAccounts.UseEnterAsTab = false;
             this.proValidator.GetValidationSettings(this.cboAccounts).IsRequired = true;
-            this.proValidator.GetValidationSettings(this.cboAccounts).NotificationSettings.Caption = GarroRa.WinUI.Properties.UserResource.Validation;
-            this.proValidator.GetValidationSettings(this.cboAccounts).NotificationSettings.Text = GarroRa.WinUI.Properties.UserResource.ValidationAccountsIsRequired;
+            this.proValidator.GetValidationSettings(this.cboAccounts).NotificationSettings.Caption = UserResource.Validation;
+            this.proValidator.GetValidationSettings(this.cboAccounts).NotificationSettings.Text = UserResource.ValidationAccountsIsRequired;
             this.cboAccounts.ValueMember = "Id";
             // 
             // bsrcCboAccounts

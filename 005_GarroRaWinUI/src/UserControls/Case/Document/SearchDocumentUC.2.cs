@@ -28,7 +28,6 @@ using System.Drawing.Printing;
 using Infragistics.Win;
 using GarroRa.WinUI.Reports;
 using Infragistics.Documents.Excel;
-using LogLevel = GarroRa.Core.Logging.LogLevel;
 
 namespace GarroRa.WinUI.UserControls.Case.Document
 {

@@ -18,7 +18,6 @@ using Microsoft.Office.Interop.Outlook;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using ToolVisibility = GarroRa.WinUI.Common.ToolVisibility;
 using System.IO.Packaging;
 using System.Security.Principal;
 using GarroRa;
@@ -28,7 +27,6 @@ using CefSharp.WinForms;
 using CefSharp;
 
 using Zentezo.Server.Communication.Data.Contracts.Case;
-using Server_Request = Zentezo.Server.Communication.Data.Contracts.Requests;
 
 using Infragistics.Documents.Excel;
 

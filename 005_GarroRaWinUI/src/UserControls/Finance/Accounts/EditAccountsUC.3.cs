@@ -14,11 +14,11 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using RalriTia.WinForm.Components;
 using RalriTia.WinForm.Factories;
 using RalriTia.WinForm.Forms;
-using SearchTextBox = GarroRa.WinUI.Components.Search.SearchTextBox;
 
 namespace GarroRa.WinUI.UserControls.Finance.Accounts
 {

@@ -19,9 +19,6 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using GarroRa.UI.Interfaces.Common.Validation;
 using CalteTix.DataIdentificators;
-using Company = GarroRa.UI.Interfaces.UserControls.Helpers.Company;
-using IBANSearchResult = GarroRa.UI.Interfaces.UserControls.Helpers.IBANSearchResult;
-using ResponseMessageFa = GarroRa.UI.Interfaces.UserControls.Helpers.ResponseMessageFa;
 using GarroRa.UI.Interfaces.Common;
 
 namespace GarroRa.WinUI.UserControls.Finance.Vouchers

@@ -61,10 +61,10 @@ namespace GarroRa.WinUI.UserControls.Library.Registers
 				// The previous controller is unregistered from CustomDisposer before the new one
 				// is added, so each controller is registered at most once. Assigning null only
 				// unregisters the old one.
-				GarroRa.WinUI.UserControls.Base.CustomDisposer.RemoveItem(this._controller);
+				CustomDisposer.RemoveItem(this._controller);
 				if (value != null)
 				{
-					GarroRa.WinUI.UserControls.Base.CustomDisposer.AddItem(value);
+					CustomDisposer.AddItem(value);
 				}
 				this._controller = value;
 			}

@@ -170,6 +170,18 @@ namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice
         }
 
         /// <summary>
+        /// Puts the selected date's accounting year in the year combo and selects it with the
+        /// date's month as period.
+        /// </summary>
+        private void FillAccountYearCombo(DateTime selectedDate)
+        {
+            cboAccountsYear.Items.Clear();
+            cboAccountsYear.Items.Add(selectedDate.Year, selectedDate.Year.ToString());
+            SetAccountsYear(selectedDate.Year);
+            SetAccountsPeriod(selectedDate.Month);
+        }
+
+        /// <summary>
         /// Generates years for accounts from selected date
         /// </summary>
         /// <param name="selectedDate"> 

@@ -18,8 +18,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Documents.Report.Table;
 using Infragistics.Win.UltraWinStatusBar;
 using GarroRa.WinUI.Forms;
-using static GarroRa.UI.Controllers.ActionController;
-using Globals = Zentezo.Common.Entities.Globals;
 
 namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice
 {

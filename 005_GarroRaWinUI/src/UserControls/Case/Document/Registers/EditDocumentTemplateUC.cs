@@ -19,7 +19,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic;
-using CustomDisposer = GarroRa.WinUI.Misc.CustomDisposer;
 using CalteTix.DataIdentificators;
 using RalriTia.WinForm.Forms;
 using RalriTia.Enums;
