@@ -272,6 +272,9 @@ namespace RalriTia.WinForm.Forms
                 case ProMessageBoxIcon.Authentication:
                     this._picPicture.Image = Resources.security_lock_48;
                     break;
+                case ProMessageBoxIcon.None:
+                    this._picPicture.Image = null;
+                    break;
                 default:
                     this._picPicture.Image = SystemIcons.Error.ToBitmap();
                     break;

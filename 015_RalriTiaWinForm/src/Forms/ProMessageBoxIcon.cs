@@ -54,6 +54,11 @@ namespace RalriTia.WinForm.Forms
         Info,
 
         /// <summary>
+        /// Shows no image.
+        /// </summary>
+        None,
+
+        /// <summary>
         /// The name most callers use for Info.
         /// </summary>
         Information = Info,
@@ -66,6 +71,11 @@ namespace RalriTia.WinForm.Forms
         /// <summary>
         /// A finished job is reported with the Info image.
         /// </summary>
-        Success = Info
+        Success = Info,
+
+        /// <summary>
+        /// A failed job is reported with the Error image.
+        /// </summary>
+        Failure = Error
     }
 }

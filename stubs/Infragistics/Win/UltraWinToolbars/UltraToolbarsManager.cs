@@ -57,7 +57,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool ShowShortcutsInToolTips { get; set; }
         public bool ShowToolTips { get; set; } = true;
         public ToolbarStyle Style { get; set; }
-        public bool UseOsThemes { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public bool UseAppStyling { get; set; }
         public Size ImageSizeSmall { get; set; }
         public Size ImageSizeLarge { get; set; }

@@ -41,7 +41,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutgoingInvoiceDataBE> InvoiceDataField;
         
-        private System.Nullable<System.DateTime> InvoiceDateField;
+        private System.DateTime InvoiceDateField;
         
         private System.Nullable<System.Guid> InvoiceDocumentIdField;
         
@@ -289,7 +289,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> InvoiceDate {
+        public System.DateTime InvoiceDate {
             get {
                 return this.InvoiceDateField;
             }
