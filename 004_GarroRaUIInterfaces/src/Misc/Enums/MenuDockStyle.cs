@@ -7,6 +7,7 @@ namespace GarroRa.UI.Interfaces.Misc.Enums
     {
         Top,
         Left,
-        Right
+        Right,
+        Bottom
     }
 }

@@ -423,6 +423,14 @@ namespace GarroRa.WinUI.Forms.Menubar
         }
 
         /// <summary>
+        /// Opening the user menu refreshes the count of unread messages shown in it.
+        /// </summary>
+        private void UserMenu_DroppingDown(object sender, ToolDropdownEventArgs e)
+        {
+            this.UpdateMessageCount(false);
+        }
+
+        /// <summary>
         /// Registers a button with the toolbars manager (once) and adds it to the popup menu.
         /// </summary>
         private void AddMenuButton(string popupKey, string key, string caption)

@@ -47,12 +47,12 @@ namespace Infragistics.Win.UltraWinToolbars
         public FormDisplayStyle FormDisplayStyle { get; set; }
         public bool IsGlassSupported { get; set; }
         public bool LockToolbars { get; set; }
-        public bool AlwaysShowMenusExpanded { get; set; }
+        public DefaultableBoolean AlwaysShowMenusExpanded { get; set; }
         public bool MdiMergeable { get; set; }
         public MenuAnimationStyle MenuAnimationStyle { get; set; }
         public RuntimeCustomizationOptions RuntimeCustomizationOptions { get; set; }
         public int ShowFullMenusDelay { get; set; }
-        public bool ShowMenuShadows { get; set; }
+        public DefaultableBoolean ShowMenuShadows { get; set; }
         public bool ShowQuickCustomizeButton { get; set; }
         public bool ShowShortcutsInToolTips { get; set; }
         public bool ShowToolTips { get; set; } = true;

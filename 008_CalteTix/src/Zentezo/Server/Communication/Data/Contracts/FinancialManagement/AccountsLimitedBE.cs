@@ -15,11 +15,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string AccountsOwnerNameField;
         
-        private Zentezo.Server.Communication.Data.Contracts.FinancialManagement.AccountsTypeBE AccountsTypeField;
+        private string AccountsTypeField;
         
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.AccountsYearsBE> AccountsYearsField;
         
-        private bool ActiveField;
+        private System.Nullable<bool> ActiveField;
         
         private System.Nullable<decimal> CentRoundoffCostsField;
         
@@ -94,7 +94,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Zentezo.Server.Communication.Data.Contracts.FinancialManagement.AccountsTypeBE AccountsType {
+        public string AccountsType {
             get {
                 return this.AccountsTypeField;
             }
@@ -120,7 +120,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool Active {
+        public System.Nullable<bool> Active {
             get {
                 return this.ActiveField;
             }
