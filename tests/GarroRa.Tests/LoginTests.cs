@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using CalteTix;
+using GarroRa.BusinessLogic.Contexts;
+using GarroRa.UI.Controllers.Dialogs;
+using Xunit;
+using ZentezoServer;
+
+namespace GarroRa.Tests
+{
+    // The login of the start window, through the program's LoginController, against the
+    // application-server stand-in. The stand-in is also the licence server and always refuses, so a
+    // plain user ends in the client's own activation refusal; the support account is exempt from it.
+    public class LoginTests
+    {
+        [Fact]
+        public void PlainUserIsRefusedByTheActivationCheck()
+        {
+            LoginController login = Login("clerk", out bool loggedIn);
+
+            Assert.False(loggedIn);
+            Assert.Equal("Aktivering", login.ErrorTitle);
+            Assert.Equal("Aktiveringen er ugyldig. 2", login.ErrorMessage);
+        }
+
+        [Fact]
+        public void SupportAccountLogsIn()
+        {
+            LoginController login = Login("dladmin", out bool loggedIn);
+
+            Assert.True(loggedIn, login.ErrorMessage);
+            Assert.Equal("clerk", NorraVelontext.User.Username);
+        }
+
+        private static LoginController Login(string user, out bool loggedIn)
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+
+            ServiceHost host = ZentezoService.Start(port, typeof(INorraVelontract), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml"));
+            try
+            {
+                LoginController login = new LoginController { Login = user };
+                loggedIn = login.TryLogin(user, "secret", "http://127.0.0.1", port.ToString(), false);
+                return login;
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
+    }
+}
