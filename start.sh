@@ -12,7 +12,7 @@ fi
 # The stand-in runs on Mono, which has no message security and no MTOM: the built program's
 # config gets security None and Text encoding (the App.config in the repository keeps the defaults).
 for setting in 'ZentezoService:SecurityMode" value="None' 'ZentezoService:MessageEncoding" value="Text'; do
-    grep -q "${setting%%\"*}" "$exe.config" || sed -i "s|<appSettings>|<appSettings>\n    <add key=\"$setting\" />|" "$exe.config"
+    grep -q "key=\"${setting%%\"*}\"" "$exe.config" || sed -i "s|<appSettings>|<appSettings>\n    <add key=\"$setting\" />|" "$exe.config"
 done
 mono "$server" 8889 &
 server_pid=$!
