@@ -663,6 +663,11 @@ namespace GarroRa.WinUI.UserControls.Finance
             ((IEditVouchersFooterController)Controller).UpdateAccountsEntryInfo(GetInfoFromRegistrationHeader());
         }
 
+        private void txtAmount_Leave(object sender, EventArgs e)
+        {
+            ((IEditVouchersFooterController)Controller).UpdateAccountsEntryInfo(GetInfoFromRegistrationHeader());
+        }
+
         private void txtCurrencyRate_Leave(object sender, EventArgs e)
         {
             ((IEditVouchersFooterController)Controller).UpdateAccountsEntryInfo(GetInfoFromRegistrationHeader());

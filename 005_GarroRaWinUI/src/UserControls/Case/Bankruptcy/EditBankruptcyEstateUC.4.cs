@@ -59,7 +59,7 @@ namespace GarroRa.WinUI.UserControls.Case.Bankruptcy
          /// </summary>
          private void EnableTabView(TabView viewType)
          {
-             if (viewType == TabView.Estate)
+             if (viewType == TabView.Summary)
              {
                  ((ButtonTool)this.toolbarBo.Tools["btnNewClaim"]).SharedProps.Visible = false;
                  ((ButtonTool)this.toolbarBo.Tools["btnDeleteClaim"]).SharedProps.Visible = false;
