@@ -1,7 +1,7 @@
 namespace GarroRa.UI.Interfaces.Misc.Enums
 {
     /// <summary>
-    /// Toolbar docking sides; there is no Bottom or Fill member.
+    /// Toolbar docking sides.
     /// </summary>
     public enum MenuDockStyle
     {

@@ -135,6 +135,19 @@ namespace GarroRa.WinUI.Forms.UI.Reports
         new ReportViewForm((IReportParameterControl) new BookkeepingSpecificationReportPUC(new Guid?(contactId), (Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE) null)).Show();
       }
 
+      /// <summary>
+      /// Saves the client merge list as a CSV file where the user chooses; nothing is written when
+      /// the dialog is cancelled.
+      /// </summary>
+      public static void SaveClientMergeFileReport()
+      {
+        using (SaveFileDialog dialog = new SaveFileDialog { Filter = "CSV (*.csv)|*.csv", FileName = "Flettefil.csv" })
+        {
+          if (dialog.ShowDialog() == DialogResult.OK)
+            System.IO.File.WriteAllBytes(dialog.FileName, GarroRa.UI.Controllers.Factories.Create.Report.Cvs.ContactMergeFile());
+        }
+      }
+
       public static void ShowContactChargeReport(Guid contactID)
       {
         new ReportViewForm((IReportParameterControl) new ContactChargeReportPUC(contactID)).Show();

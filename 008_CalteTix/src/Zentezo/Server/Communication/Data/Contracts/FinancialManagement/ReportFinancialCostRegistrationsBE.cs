@@ -17,7 +17,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string CostRegistrationTypeCodeField;
         
-        private System.Nullable<System.DateTime> DateCompletedField;
+        private System.DateTime DateCompletedField;
         
         private string DescriptionField;
         
@@ -101,7 +101,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> DateCompleted {
+        public System.DateTime DateCompleted {
             get {
                 return this.DateCompletedField;
             }

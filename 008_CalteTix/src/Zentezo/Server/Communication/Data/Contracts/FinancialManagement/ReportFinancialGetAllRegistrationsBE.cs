@@ -15,7 +15,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<System.DateTime> CreatedDateField;
         
-        private System.Nullable<System.DateTime> DateCompletedField;
+        private System.DateTime DateCompletedField;
         
         private string DescriptionField;
         
@@ -106,7 +106,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> DateCompleted {
+        public System.DateTime DateCompleted {
             get {
                 return this.DateCompletedField;
             }
