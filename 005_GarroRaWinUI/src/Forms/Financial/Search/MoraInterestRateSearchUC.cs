@@ -82,7 +82,7 @@ namespace GarroRa.WinUI.Forms.Financial.Search
                 ActiveFrom = System.DateTime.Now,
             };
 
-            BaseEditForm baseEditForm = FormFactory.CreateBaseEditForm(new MoraInterestRateEditUC(moraInterestRateBE));
+            IBaseEditForm baseEditForm = FormFactory.CreateBaseEditForm(new MoraInterestRateEditUC(moraInterestRateBE));
             // Show is modeless, so this list does not reload when the edit form saves; the user
             // must refresh.
             baseEditForm.Show();

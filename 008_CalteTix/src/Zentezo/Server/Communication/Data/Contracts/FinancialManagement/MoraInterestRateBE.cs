@@ -11,6 +11,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.DateTime ActiveFromField;
         
+        private decimal RateField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.Guid> AccountsId {
             get {
@@ -33,6 +35,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((this.ActiveFromField.Equals(value) != true)) {
                     this.ActiveFromField = value;
                     this.RaisePropertyChanged("ActiveFrom");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Rate {
+            get {
+                return this.RateField;
+            }
+            set {
+                if ((this.RateField.Equals(value) != true)) {
+                    this.RateField = value;
+                    this.RaisePropertyChanged("Rate");
                 }
             }
         }
