@@ -57,7 +57,7 @@ namespace Infragistics.Win.UltraWinGrid
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public DropDownResizeHandleStyle DropDownResizeHandleStyle { get; set; }
         public CheckedListSettings CheckedListSettings { get; } = new CheckedListSettings();
-        public bool AllowNull { get; set; } = true;
+        public DefaultableBoolean AllowNull { get; set; } = DefaultableBoolean.Default;
         public bool AlwaysInEditMode { get; set; }
         public AutoCompleteMode AutoCompleteMode { get; set; }
         public bool AutoSize { get; set; }

@@ -156,8 +156,14 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>Sizes the column to its header and the texts of the rows.</summary>
         public void PerformAutoResize(PerformAutoSizeType type = PerformAutoSizeType.VisibleRows)
         {
+            PerformAutoResize(type, true);
+        }
+
+        /// <summary>Sizes the column to the texts of the rows, and of its header when includeHeader is set.</summary>
+        public void PerformAutoResize(PerformAutoSizeType type, bool includeHeader)
+        {
             UltraGridBase grid = Band != null ? Band.Grid : null;
-            int chars = (Header.Caption ?? Key ?? string.Empty).Length;
+            int chars = includeHeader ? (Header.Caption ?? Key ?? string.Empty).Length : 0;
             if (grid != null)
             {
                 foreach (UltraGridRow row in grid.Rows)

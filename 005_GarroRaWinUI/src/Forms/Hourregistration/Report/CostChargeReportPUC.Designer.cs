@@ -138,9 +138,9 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
             this._cboSortOrder.BeginInit();
             this._srchContactResponsible.BeginInit();
             this._cboDepartment.BeginInit();
-            this.bsDepartment.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsDepartment)).BeginInit();
             this._cboInvoiceType.BeginInit();
-            this.bsInvoiceType.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsInvoiceType)).BeginInit();
             this._srchContact.BeginInit();
             this._srchCase.BeginInit();
             this._srchContactWorker.BeginInit();
@@ -149,7 +149,7 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
             this.proPanel1.SuspendLayout();
             this.pnlGrid.SuspendLayout();
             this.gridReport.BeginInit();
-            this.bsReportFinancialCostRegistrations.BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsReportFinancialCostRegistrations)).BeginInit();
             this.proValidator.BeginInit();
             this.SuspendLayout();
             // 
@@ -790,9 +790,9 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
             this._cboSortOrder.EndInit();
             this._srchContactResponsible.EndInit();
             this._cboDepartment.EndInit();
-            this.bsDepartment.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsDepartment)).EndInit();
             this._cboInvoiceType.EndInit();
-            this.bsInvoiceType.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsInvoiceType)).EndInit();
             this._srchContact.EndInit();
             this._srchCase.EndInit();
             this._srchContactWorker.EndInit();
@@ -801,7 +801,7 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
             this.proPanel1.ResumeLayout(false);
             this.pnlGrid.ResumeLayout(false);
             this.gridReport.EndInit();
-            this.bsReportFinancialCostRegistrations.EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsReportFinancialCostRegistrations)).EndInit();
             this.proValidator.EndInit();
             this.ResumeLayout(false);
 

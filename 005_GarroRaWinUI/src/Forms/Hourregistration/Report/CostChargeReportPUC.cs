@@ -64,7 +64,7 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
 
         private void TestInputData()
         {
-            ValidationErrorInfo validationErrorInfo = proValidator.Validate(true, true);
+            Infragistics.Win.Misc.Validation validationErrorInfo = proValidator.Validate(true, true);
             if (!validationErrorInfo.IsValid)
                 throw new Exception("Validation error");
         }

@@ -415,7 +415,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             {
                 // Each export writes to a new randomly named folder and file, so repeated exports
                 // never overwrite an open workbook.
-                string tempFolder = GarroRa.BusinessLogic.TempFileOperations.CreateRandomTempFolderUnderZentezo("ExportToExcel");
+                TempFolderBE tempFolder = GarroRa.BusinessLogic.TempFileOperations.CreateRandomTempFolderUnderZentezo("ExportToExcel");
                 TempFileBE tempFileEntity = GarroRa.BusinessLogic.TempFileOperations.CreateUniqueTempFile(tempFolder, "ExportToExcelTemp", ".xlsx");
 
                 this.geExporter.Export(gridReport, tempFileEntity.FullPath, WorkbookFormat.Excel2007);
