@@ -1,12 +1,13 @@
 namespace GarroRa.UI.Interfaces.Misc.Enums
 {
     /// <summary>
-    /// Toolbar docking sides; there is no Bottom or Fill member.
+    /// Toolbar docking sides.
     /// </summary>
     public enum MenuDockStyle
     {
         Top,
         Left,
-        Right
+        Right,
+        Bottom
     }
 }

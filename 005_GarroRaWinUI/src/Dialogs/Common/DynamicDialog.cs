@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using GarroRa.WinUI.Controls;
 using System.IO;
 using RalriTia.WinForm.Forms;
 using RalriTia.WinForm.Components;
@@ -19,8 +18,6 @@ using NorraVel.WinUI.Components.Search;
 using NorraVel.WinUI.Components;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
 using GarroRa.UI.Interfaces.Enums;
-using GarroRa.UI.Interfaces.Model.CR;
-using CW = GarroRa.UI.Controllers.ClientWorkbench.WorkbenchController;
 
 namespace GarroRa.WinUI.Dialogs.Common
 {

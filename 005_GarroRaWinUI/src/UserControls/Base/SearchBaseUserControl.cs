@@ -6,13 +6,11 @@ namespace GarroRa.WinUI.UserControls.Base
 	using CefSharp;
 	using GarroRa.BusinessLogic;
 	using GarroRa.BusinessLogic.Contexts;
-	using GarroRa.BusinessLogic.Enums;
 	using GarroRa.UI.Controllers.Factories;
 	using GarroRa.UI.Interfaces.Forms.Base;
 	using GarroRa.UI.Interfaces.UserControls.Base;
 	using ZenteZo.Client.WinUI.Common.Callbacks;
 	using GarroRa.WinUI.Forms.Base;
-	using GarroRa.WinUI.UserControls.Components;
 	using CalteTix.DataIdentificators;
 	using Infragistics.Documents.Excel;
 	using Infragistics.Win.UltraWinGrid.ExcelExport;
@@ -548,7 +546,7 @@ namespace GarroRa.WinUI.UserControls.Base
 			}
 		}
 
-		private void geExporter_CellExported(object sender, CellExportedEventArgs e)
+		protected void geExporter_CellExported(object sender, CellExportedEventArgs e)
 		{
 			// Only the CaseStatusTypeId column is rewritten, replacing the stored identifier with
 			// a readable status name from the resources.

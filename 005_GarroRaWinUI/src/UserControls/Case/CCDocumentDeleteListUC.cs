@@ -1,11 +1,8 @@
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.BusinessLogic.Security;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case;
 using GarroRa.UI.Interfaces.Enums;
-using GarroRa.UI.Interfaces.Static;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.UserControls.Case.Views;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using RalriTia.Extensions;
 using System;

@@ -1,6 +1,5 @@
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic;
-using GarroRa.BusinessLogic.Clients.DataClient;
 using GarroRa.WinUI.Factories;
 using System;
 using System.Collections.Generic;

@@ -4,12 +4,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GarroRa.BusinessLogic;
-using GarroRa.UI.Controllers.Base;
 using GarroRa.UI.Controllers.UserControls.Case;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case;
 using GarroRa.UI.Interfaces.Enums;
-using GarroRa.WinUI.Base;
-using GarroRa.WinUI.Forms.SecondAccounts;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Common;
@@ -19,10 +16,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Zentezo.Server.Communication.Data.Contracts;
-using GarroRa.WinUI.Forms.Work;
 using System.Text;
-using GarroRa.WinUI.UserControls.PaymentPlanLedgerReconciliation;
-using GarroRa.UI.Interfaces.Structs.Reconciliations;
 
 namespace GarroRa.WinUI.UserControls.Case
 {

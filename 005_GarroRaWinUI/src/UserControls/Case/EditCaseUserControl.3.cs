@@ -1,7 +1,6 @@
 using GarroRa.BusinessLogic;
 using GarroRa.UI.Interfaces;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case;
-using GarroRa.UI.Search;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Infragistics.Documents.Excel;
@@ -25,14 +24,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using CefSharp;
 using CefSharp.WinForms;
-using GarroRa.BusinessLogic.Cases;
 using System.Collections.Concurrent;
 using CefSharp.DevTools.DOMStorage;
 using Microsoft.Win32;
 using System.Text.Json;
 using System.ServiceModel;
 using System.Data.SqlTypes;
-using GarroRa.WinUI.UserControls.Search;
 namespace GarroRa.WinUI.UserControls.Case
 {
     public partial class EditCaseUserControl : EditBaseUserControl, IEditCaseContract

@@ -1,12 +1,8 @@
 using GarroRa.BusinessLogic.Authentication;
-using GarroRa.UI.Interfaces.WinFormContractImplementers;
 using GarroRa.WinUI.Factories;
-using GarroRa.WinUI.Interfaces.WinFormContractImplementers.Base;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case;
-using GarroRa.WinUI.Tools;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.UserControls.Controllers.Case;
 using Zentezo.Server.Communication.Data.Contracts;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Infragistics.Win;

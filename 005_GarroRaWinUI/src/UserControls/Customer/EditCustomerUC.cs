@@ -5,14 +5,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using GarroRa.BusinessLogic;
-using GarroRa.BusinessLogic.Common;
-using GarroRa.CommonBase.Forms.Base;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Customer;
 using GarroRa.UI.Interfaces.Enums;
-using GarroRa.UI.Interfaces.Forms.Desktop;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Customer;
 using NorraVel.WinUI.Components.Search;
-using GarroRa.WinUI.Forms.Customer;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using RalriTia.Enums;
@@ -38,76 +34,6 @@ namespace GarroRa.WinUI.UserControls.Customer
         #region +++++ Controls +++++
 
         private System.ComponentModel.IContainer components;
-        private ProPanel panelTop;
-        private ProGroupBox grpCustomer;
-        private ProTabs tabCustomer;
-        private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage1;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl1;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl2;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl3;
-        private ProGrid gridMessages;
-        private System.Windows.Forms.BindingSource bsrcUtilTraceMessages;
-        private System.Windows.Forms.BindingSource bsrcSelectedCustomer;
-        private System.Windows.Forms.BindingSource bsrcUserInfo;
-        private System.Windows.Forms.BindingSource bsrcUtilRemoteCommand;
-        private ProLabel lblEndDate;
-        private ProTextBox txtMaxUsers;
-        private ProLabel lblMaxUsers;
-        private ProTextBox txtName;
-        private ProLabel lblName;
-        private ProButton btnSave;
-        private ProDate dateEndDate;
-        private ProGrid gridUserInfo;
-        private ProGrid gridRemoteCommands;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl4;
-        private ProTextBox txtCountCases;
-        private ProLabel lblCountCases;
-        private ProGridExcelExporter geExporter;
-        private ProButton btnExcel;
-        private ProButton btnPrint;
-        private ProTextBox txtCountPropertyAssignments;
-        private ProLabel lblCountPropertyAssignments;
-        private ProTextBox txtCountBankruptcyEstate;
-        private ProLabel lblCountBankruptcyEstate;
-        private ProTextBox txtCountOtherAccounts;
-        private ProLabel lblCountOtherAccounts;
-        private ProTextBox txtCountMainAccounts;
-        private ProLabel lblCountMainAccounts;
-        private ProTextBox txtCountDocuments;
-        private ProLabel lblCountDocuments;
-        private ProTextBox txtCountActiveUsers;
-        private ProLabel lblCountActiveUsers;
-        private ProLabel lblCountUsers;
-        private ProTextBox txtCountContacts;
-        private ProLabel lblCountContacts;
-        private ProTextBox txtCountUsers;
-        private ProButton btnNew;
-        private ProButton btnRefresh;
-        private ProTextBox txtLastActivationDate;
-        private ProLabel lblLastActivationDate;
-        private ProLabel lblCount;
-        private Infragistics.Win.UltraWinTabControl.UltraTabPageControl ultraTabPageControl5;
-        private ProGrid gridFileCopy;
-        private System.Windows.Forms.BindingSource bsrcUtilFileTransfer;
-        private ProLabel lblCase;
-        private CaseSearchTextBox caseSearchbox;
-        private ProButton btnOpenCase;
-        private ProTextBox txtShortName;
-        private ProLabel lblShortName;
-        private ProTextBox txtZentezoWebURL;
-        private ProTextBox txtZentezoServiceURL;
-        private ProLabel lblZentezoWebURL;
-        private ProLabel lblZentezoServiceURL;
-        private ProTextBox txtWebAppURL;
-        private ProLabel lblWebAppURL;
-        private ProTextBox txtLicensedUsers;
-        private ProLabel lblLicensedUsers;
-        private ProTextBox txtFreeAccountants;
-        private ProTextBox txtFreeUsers;
-        private ProTextBox txtLincensedAccountants;
-        private ProLabel lblFreeAccountants;
-        private ProLabel lblFreeUsers;
-        private ProLabel lblLincensedAccountants;
 
         #endregion
 
@@ -562,7 +488,7 @@ namespace GarroRa.WinUI.UserControls.Customer
                 var listObjectType = lob.GetType().Name;
                 if (lob.GetType().Name.Equals("UtilTraceMessagesBE"))
                 {
-                    View.UtilTraceMessageDialog(((UtilTraceMessagesBE)lob).Id);
+                    GarroRa.UI.Controllers.Factories.Create.View.UtilTraceMessageDialog(((UtilTraceMessagesBE)lob).Id);
                 }
             }
         }

@@ -1,4 +1,3 @@
-using GarroRa.UI.Interfaces.Common.ListViewColumnDescription;
 using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Finance;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Financial;

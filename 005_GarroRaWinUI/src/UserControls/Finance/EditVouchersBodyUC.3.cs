@@ -1,13 +1,9 @@
 using GarroRa.BusinessLogic;
-using GarroRa.ExceptionHandling;
 using GarroRa.UI.Interfaces.Misc.Enums;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial;
-using GarroRa.WinUI.Controllers.Financial;
 using GarroRa.WinUI.Factories;
-using GarroRa.WinUI.Helpers;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.UserControls.Finance.ResourceWrapper;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using CalteTix;
 using CalteTix.DataIdentificators;
@@ -663,6 +659,11 @@ namespace GarroRa.WinUI.UserControls.Finance
         }
 
         private void txtPostingText_Leave(object sender, EventArgs e)
+        {
+            ((IEditVouchersFooterController)Controller).UpdateAccountsEntryInfo(GetInfoFromRegistrationHeader());
+        }
+
+        private void txtAmount_Leave(object sender, EventArgs e)
         {
             ((IEditVouchersFooterController)Controller).UpdateAccountsEntryInfo(GetInfoFromRegistrationHeader());
         }

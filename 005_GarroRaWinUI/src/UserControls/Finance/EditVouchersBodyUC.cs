@@ -8,12 +8,7 @@ using GarroRa.UI.Interfaces.Misc.Enums;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Vouchers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial;
-using GarroRa.UI.Interfaces.UserControls.Mediators.Company;
-using GarroRa.UI.Interfaces.UserControls.Mediators.Contacts;
-using GarroRa.UI.Interfaces.UserControls.Mediators.Financial;
-using GarroRa.WinUI.Common.Extensions;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.Utils;
 using GarroRa.WinUI.Factories;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
@@ -26,7 +21,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Infragistics.Win.Misc;
 using NorraVel.WinUI.Components.Search;
-using _Interface = GarroRa.UI.Interfaces.Services.StartUp._Interface;
 using Zentezo.Server.Communication.Data.Contracts.HourManagement;
 
 

@@ -7,7 +7,6 @@ using GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Registers;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance;
 using GarroRa.WinUI.UserControls.Base;
 using RalriTia.WinForm.Forms;
-using GarroRa.WinUI.Components;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinMaskedEdit;

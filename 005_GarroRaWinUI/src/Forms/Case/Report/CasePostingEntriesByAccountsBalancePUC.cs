@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using GarroRa.UI.Interfaces.UserControls.Base;
-using GarroRa.UI.Interfaces.UserControls.Grid;
-using GarroRa.UI.Interfaces.UserControls.Result;
 using GarroRa.WinUI.Common;
 using GarroRa.WinUI.Forms.Financial.Reports.General;
 using GarroRa.WinUI.Forms.Reports;

@@ -7,16 +7,12 @@ using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
 using RalriTia.WinForm;
 using GarroRa.UI.Interfaces.Forms.Base;
-using GarroRa.WinUI.Files.Resources.Images;
 using GarroRa.WinUI.Forms.Base;
 using GarroRa.WinUI.Forms.Factories;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.UserControls.Financial.Edit;
-using GarroRa.UI.Interfaces.Extensions;
 using GarroRa.BusinessLogic.Authentication;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
-using GarroRa.WinUI.Forms.Enums;
 using GarroRa.WinUI.Forms;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
@@ -86,7 +82,7 @@ namespace GarroRa.WinUI.Forms.Financial.Search
                 ActiveFrom = System.DateTime.Now,
             };
 
-            BaseEditForm baseEditForm = FormFactory.CreateBaseEditForm(new MoraInterestRateEditUC(moraInterestRateBE));
+            IBaseEditForm baseEditForm = FormFactory.CreateBaseEditForm(new MoraInterestRateEditUC(moraInterestRateBE));
             // Show is modeless, so this list does not reload when the edit form saves; the user
             // must refresh.
             baseEditForm.Show();

@@ -8,7 +8,6 @@ using GarroRa.WinUI.Forms.Financial.Reports;
 using GarroRa.WinUI.Forms.Financial.Reports.General;
 using GarroRa.WinUI.Forms.Hourregistration.Report;
 using GarroRa.WinUI.Forms.Reports;
-using GarroRa.WinUI.Forms.UI.Custom;
 using GarroRa.WinUI.Reports.Case.General;
 using GarroRa.WinUI.Reports.Contact.General;
 using GarroRa.WinUI.Reports.Utilities;
@@ -134,6 +133,19 @@ namespace GarroRa.WinUI.Forms.UI.Reports
         // The typed null ContactBE selects the contact overload of the same control used for the
         // case bookkeeping specification.
         new ReportViewForm((IReportParameterControl) new BookkeepingSpecificationReportPUC(new Guid?(contactId), (Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE) null)).Show();
+      }
+
+      /// <summary>
+      /// Saves the client merge list as a CSV file where the user chooses; nothing is written when
+      /// the dialog is cancelled.
+      /// </summary>
+      public static void SaveClientMergeFileReport()
+      {
+        using (SaveFileDialog dialog = new SaveFileDialog { Filter = "CSV (*.csv)|*.csv", FileName = "Flettefil.csv" })
+        {
+          if (dialog.ShowDialog() == DialogResult.OK)
+            System.IO.File.WriteAllBytes(dialog.FileName, GarroRa.UI.Controllers.Factories.Create.Report.Cvs.ContactMergeFile());
+        }
       }
 
       public static void ShowContactChargeReport(Guid contactID)

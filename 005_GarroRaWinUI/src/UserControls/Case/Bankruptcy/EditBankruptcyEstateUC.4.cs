@@ -9,10 +9,7 @@ using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinGrid;
 
-using GarroRa.UI.Interfaces.Invokers.Case.Bankruptcy;
-using GarroRa.UI.Interfaces.Result.Case.Bankruptcy;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Bankruptcy;
-using GarroRa.UI.Interfaces.UserControls.Controllers.Base;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Common;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Bankruptcy;
 using GarroRa.WinUI.Factories;
@@ -62,7 +59,7 @@ namespace GarroRa.WinUI.UserControls.Case.Bankruptcy
          /// </summary>
          private void EnableTabView(TabView viewType)
          {
-             if (viewType == TabView.Estate)
+             if (viewType == TabView.Summary)
              {
                  ((ButtonTool)this.toolbarBo.Tools["btnNewClaim"]).SharedProps.Visible = false;
                  ((ButtonTool)this.toolbarBo.Tools["btnDeleteClaim"]).SharedProps.Visible = false;

@@ -9,7 +9,6 @@ using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document;
 using GarroRa.WinUI.Factories;
-using GarroRa.WinUI.Functionality;
 using GarroRa.WinUI.UserControls.Base;
 using RalriTia.Enums;
 using RalriTia.WinForm.Interfaces.Components;

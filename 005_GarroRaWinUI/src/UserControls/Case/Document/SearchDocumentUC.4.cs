@@ -8,8 +8,6 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using RalriTia.Enums;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
-using GarroRa.WinUI.Components.Constants;
-using GarroRa.WinUI.Utilities;
 using Infragistics.Win;
 using RalriTia.WinForm.Misc.BackgroundWorkerControls;
 using System.IO;
@@ -19,8 +17,6 @@ using GarroRa.WinUI.UserControls.Base;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Document;
 using CalteTix.DataIdentificators;
-using GarroRa.WinUI.Defines;
-using GarroRa.WinUI.UserControls.Case.PDFViewerControl;
 
 namespace GarroRa.WinUI.UserControls.Case.Document
 {

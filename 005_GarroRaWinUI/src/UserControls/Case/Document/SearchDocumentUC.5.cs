@@ -7,8 +7,6 @@ using System.ComponentModel;
 using Infragistics.Win.UltraWinGrid;
 using RalriTia.WinForm.Forms;
 using GarroRa.WinUI;
-using GarroRa.UI.Models;
-using GarroRa.UI.Helpers;
 using RalriTia.Enums;
 using Infragistics.Win.UltraWinToolbars;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
@@ -20,8 +18,6 @@ using GarroRa.UI.Controllers.Tools;
 using System.Collections.Generic;
 using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.BusinessLogic.Services.Interfaces;
-using GarroRa.BusinessLogic.Services;
 
 
 namespace GarroRa.WinUI.UserControls.Case.Document

@@ -2,13 +2,7 @@
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document;
 
-using GarroRa.WinUI.Commands.Case;
 using GarroRa.WinUI.Common;
-using GarroRa.WinUI.Common.CustomEventArgs;
-using GarroRa.WinUI.Common.IconFactories;
-using GarroRa.WinUI.Common.Providers;
-using GarroRa.WinUI.Components;
-using GarroRa.WinUI.Controls;
 
 using NorraVel.WinUI.Components;
 using CalteTix.DataIdentificators;
@@ -24,7 +18,6 @@ using Microsoft.Office.Interop.Outlook;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using ToolVisibility = GarroRa.WinUI.Common.ToolVisibility;
 using System.IO.Packaging;
 using System.Security.Principal;
 using GarroRa;
@@ -32,14 +25,11 @@ using GarroRa.WinUI.UserControls.Base;
 using LogicNP.ShellObjects;
 using CefSharp.WinForms;
 using CefSharp;
-using GarroRa.WinUI.Common.DocumentFileProvider;
 
 using Zentezo.Server.Communication.Data.Contracts.Case;
-using Server_Request = Zentezo.Server.Communication.Data.Contracts.Requests;
 
 using Infragistics.Documents.Excel;
 
-using GarroRa.WinUI.Windows.Base;
 
 
 namespace GarroRa.WinUI.UserControls.Case.Document

@@ -13,12 +13,9 @@ using RalriTia.WinForm.Interfaces.Components;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using System.Windows.Forms;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Document;
-using GarroRa.UI.Interfaces.Statics;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document;
-using GarroRa.UI.Interfaces.Views.UserControls.Case.Document;
 using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.Utilities;
 
 #endregion
 

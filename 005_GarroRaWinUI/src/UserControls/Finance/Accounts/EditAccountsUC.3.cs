@@ -7,21 +7,18 @@ using System.Linq;
 using System.Windows.Forms;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Accounts;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
-using GarroRa.WinUI.Components.Search;
-using GarroRa.WinUI.Components.Search.ExtensionMethods;
 using GarroRa.WinUI.Factories;
-using GarroRa.WinUI.Frames.Base.LookUpFrames.FinanceSetup;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
+using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinToolTip;
 using RalriTia.WinForm.Components;
 using RalriTia.WinForm.Factories;
 using RalriTia.WinForm.Forms;
-using SearchTextBox = GarroRa.WinUI.Components.Search.SearchTextBox;
 
 namespace GarroRa.WinUI.UserControls.Finance.Accounts
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
-using GarroRa.BusinessLogic.Interfaces;
 using GarroRa.BusinessLogic;
 using GarroRa.WinUI.UserControls.Base;
 using P = GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
@@ -9,7 +8,6 @@ using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.Common;
-using GarroRa.Common;
 
 namespace GarroRa.WinUI.UserControls.Finance.Accounts
 {

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.UI.Controllers.Common;
 using GarroRa.UI.Controllers.UserControls.Finance.Accounts;
-using GarroRa.UI.Controllers.UserControls.Permission;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
 
 using Infragistics.Win;
@@ -16,8 +14,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinEditors;
 
-using GarroRa.UI.Interfaces.UserControls.Editors.Finance.Accounts;
-using GarroRa.WinUI.UserControls.Common.Settings.GeneralSettings;
 using System.ServiceModel;
 
 namespace GarroRa.WinUI.UserControls.Finance.Accounts

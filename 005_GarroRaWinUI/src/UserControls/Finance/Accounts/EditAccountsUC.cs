@@ -11,13 +11,9 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinToolTip;
 using LogicNP.ShellObjects;
 using RalriTia.WinForm.Components;
-using GarroRa.WinUI.Utils.Extensions.Helpers;
 using GarroRa.WinUI.Properties;
 using LogicNP.ShellObjects.Services;
 using System.Security.AccessControl;
-using GarroRa.BusinessLogic.DataProxies._Financial._Accounts;
-using GarroRa.BusinessLogic.DataProxies._Backoffice._Common;
-using GarroRa.WinUI.Controls.Invoice.InvoiceEHF;
 using GarroRa.WinUI.UserControls.Base;
 
 namespace GarroRa.WinUI.UserControls.Finance.Accounts

@@ -1,5 +1,4 @@
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
-using GarroRa.WinUI.AttributeClasses;
 using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.UserControls.Base;
 using Zentezo.Server.Communication.Data.Contracts;

@@ -14,14 +14,9 @@ using Zentezo.Server.Communication.Data.Contracts.Reports.Financial;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Contexts;
-using GarroRa.BusinessLogic.Contracts.UILogic.WinUI.Operations;
 using GarroRa.UI.Controllers.UserControls.Finance.Reports;
 using RalriTia.WinForm.Components;
 using RalriTia.WinForm.Forms;
-using GarroRa.UI.Interfaces.Controllers.UserControls.Finance.Exports;
-using GarroRa.Components.UserControls.Finance.Exports;
-using GarroRa.CustomExports.Diverse_Export;
-using GarroRa.UI.Interfaces.Controllers.UserControls.Service;
 using System.Collections.Generic;
 using GarroRa.WinUI.Factories;
 

@@ -7,7 +7,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using GarroRa.WinUI.Properties;
-using GarroRa.UI.Enums;
 using Zentezo.Server.Communication.Data.Contracts;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
@@ -19,11 +18,7 @@ using GarroRa.WinUI.UserControls.Base;
 using Infragistics.Win;
 using Infragistics.Win.Misc;
 using GarroRa.UI.Interfaces.Common.Validation;
-using GarroRa.UI.Interfaces.UserControls.Contracts.Financial.Vouchers;
 using CalteTix.DataIdentificators;
-using Company = GarroRa.UI.Interfaces.UserControls.Helpers.Company;
-using IBANSearchResult = GarroRa.UI.Interfaces.UserControls.Helpers.IBANSearchResult;
-using ResponseMessageFa = GarroRa.UI.Interfaces.UserControls.Helpers.ResponseMessageFa;
 using GarroRa.UI.Interfaces.Common;
 
 namespace GarroRa.WinUI.UserControls.Finance.Vouchers

@@ -1,11 +1,7 @@
 using GarroRa.UI.Controllers.UserControls;
 using GarroRa.UI.Controllers.UserControls.Case.Document;
 using GarroRa.UI.Controllers.UserControls.Finance;
-using GarroRa.WinUI.Base.Framework.ExportBase;
-using GarroRa.WinUI.Components;
-using GarroRa.WinUI.Controllers.Forms.Finance.Reports.General;
 using GarroRa.WinUI.Forms.Reports;
-using GarroRa.WinUI.Models;
 using GarroRa.WinUI.Properties;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using GarroRa.BusinessLogic.Common.Utilities;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.Reports.Finance.General;

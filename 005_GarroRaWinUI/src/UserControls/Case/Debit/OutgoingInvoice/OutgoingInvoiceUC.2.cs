@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using GarroRa.UI.Interfaces.Misc.Enums;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.OutgoingInvoice;
-using GarroRa.WinUI.Components.UltraReportViewer;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.Misc;
 using GarroRa.WinUI.Factories;
@@ -13,7 +12,6 @@ using RalriTia.Extensions;
 using CalteTix.DataIdentificators;
 using RalriTia.WinForm.Forms;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.Factories.PDF;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using GarroRa.WinUI.UserControls.Common;
@@ -169,6 +167,18 @@ namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice
             {
                 throw new InvalidOperationException(CaseResource.MessageChangeInvoiceSelectionErrorText);
             }
+        }
+
+        /// <summary>
+        /// Puts the selected date's accounting year in the year combo and selects it with the
+        /// date's month as period.
+        /// </summary>
+        private void FillAccountYearCombo(DateTime selectedDate)
+        {
+            cboAccountsYear.Items.Clear();
+            cboAccountsYear.Items.Add(selectedDate.Year, selectedDate.Year.ToString());
+            SetAccountsYear(selectedDate.Year);
+            SetAccountsPeriod(selectedDate.Month);
         }
 
         /// <summary>

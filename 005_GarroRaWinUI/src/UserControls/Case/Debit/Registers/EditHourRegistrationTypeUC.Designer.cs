@@ -1,7 +1,6 @@
 namespace GarroRa.WinUI.UserControls.Case.Debit.Registers
 {
 	using Infragistics.Documents.Excel;
-	using GarroRa.WinUI.Components.Forms;
 	using NorraVel.WinUI.Components.Search;
 	using RalriTia.WinForm.Components;
 	using System.Collections.Generic;

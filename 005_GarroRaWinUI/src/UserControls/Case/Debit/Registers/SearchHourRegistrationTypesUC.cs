@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using RalriTia.WinForm;
 using RalriTia.WinForm.Components;
 using Infragistics.Win.UltraWinGrid;
-using GarroRa.Resources.Lib.localization;
 using Infragistics.Win;
 using CalteTix.DataIdentificators;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Debit.Registers;
