@@ -188,7 +188,7 @@ namespace GarroRa.WinUI.UserControls.Base
             ZentezoDialogFactory.ShowCustomMessageDialog(Resources.Header, message, MessageBoxButtons.OK, ProMessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
         }
 
-        public UserResponse ShowCustomMessageDialog(string dialogTitle, string message, MessageBoxButtons buttons, ProMessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
+        public UserResponse ShowCustomMessageDialog(string dialogTitle, string message, MessageBoxButtons buttons, ProMessageBoxIcon icon, MessageBoxDefaultButton defaultButton = MessageBoxDefaultButton.Button1)
         {
             return ZentezoDialogFactory.ShowCustomMessageDialog(dialogTitle, message, buttons, icon, defaultButton);
         }
