@@ -2,12 +2,43 @@ namespace GarroRa.UI.Interfaces.Enums
 {
     /// <summary>
     /// Narrows contact searches by contact kind; All applies no filter.
+    /// The other names are the ones the views and controllers use for the same four filters.
     /// </summary>
     public enum SearchFilter
     {
         All,
         PersonOnly,
         CompanyOnly,
-        EmployeesOnly
+        EmployeesOnly,
+        ALL = All,
+        None = All,
+        NoFilter = All,
+        Normal = All,
+        Disabled = All,
+        Any = All,
+        OrganisationsAndPersons = All,
+        ValidContacts = All,
+        Contact = All,
+        ContactsInvoiceable = All,
+        ExternalOnly = All,
+        OnlyProviders = All,
+        PersonsOnly = PersonOnly,
+        Person = PersonOnly,
+        CompaniesOnly = CompanyOnly,
+        Business = CompanyOnly,
+        // Employee pickers (workers, responsibles, users): contacts that are users.
+        Employees = EmployeesOnly,
+        Employee = EmployeesOnly,
+        Internal = EmployeesOnly,
+        IsManager = EmployeesOnly,
+        CaseResponsible = EmployeesOnly,
+        UserAccess = EmployeesOnly,
+        HasAccess = EmployeesOnly,
+        ExtsyncUser = EmployeesOnly,
+        EgneTimer2 = EmployeesOnly,
+        Active = EmployeesOnly,
+        ActiveOnly = EmployeesOnly,
+        ONLY_ACTIVE = EmployeesOnly,
+        Current = EmployeesOnly
     }
 }

@@ -19,6 +19,13 @@ namespace GarroRa.UI.Interfaces.Common.Validation
         }
 
         /// <summary>
+        /// A message with the outcome: Success when ok, Error otherwise.
+        /// </summary>
+        public ValidationResult(bool ok, string message) : this(ok, message, ok ? MessageIcons.Success : MessageIcons.Error)
+        {
+        }
+
+        /// <summary>
         /// The message is null and the icon is Error even when ok is true, so callers must test Ok
         /// before showing Icon.
         /// </summary>

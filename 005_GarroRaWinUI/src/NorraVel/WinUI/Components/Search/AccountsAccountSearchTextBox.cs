@@ -51,7 +51,7 @@ namespace NorraVel.WinUI.Components.Search
 
         /// <summary>
         /// Narrows the accounts offered: by number or name (filterValue), to balance accounts
-        /// (below 3000) or to result accounts (3000 and up). Other modes offer all accounts.
+        /// (below 3000) or to result accounts (3000 and up), or by group/function name (ByGroup). Other modes offer all accounts.
         /// </summary>
         public void ApplyFilter(FilterMode mode, string filterValue)
         {
@@ -119,6 +119,10 @@ namespace NorraVel.WinUI.Components.Search
                     return account.AccountNumber < 3000;
                 case FilterMode.ResultAccounts:
                     return account.AccountNumber >= 3000;
+                case FilterMode.ByGroup:
+                    return string.IsNullOrEmpty(_filterValue)
+                        || (account.GroupingCategory ?? string.Empty).IndexOf(_filterValue, StringComparison.CurrentCultureIgnoreCase) >= 0
+                        || (account.AccountsAccountFunctionName ?? string.Empty).IndexOf(_filterValue, StringComparison.CurrentCultureIgnoreCase) >= 0;
                 default:
                     return true;
             }

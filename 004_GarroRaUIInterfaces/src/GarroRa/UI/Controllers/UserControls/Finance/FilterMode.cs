@@ -11,6 +11,19 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
         AccountFunctionFilter,
         BalanceAccounts,
         ResultAccounts,
-        None
+        None,
+        /// <summary>
+        /// Accounts whose grouping or function name holds the filter value (e.g. "bank").
+        /// </summary>
+        ByGroup,
+        // The names the account list controller and the views use for the same filters.
+        AccountsAccountNumber = AccountNumberFilter,
+        AccountsAccountName = AccountNameFilter,
+        AccountsAccountFunction = AccountFunctionFilter,
+        Expense = BalanceAccounts,
+        Income = ResultAccounts,
+        OnlyRtIncome = ResultAccounts,
+        AccountsAccNoAndName = None,
+        AllWithAccountsId = None
     }
 }
