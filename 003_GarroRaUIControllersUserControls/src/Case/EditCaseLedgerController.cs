@@ -102,6 +102,29 @@ namespace GarroRa.UI.Controllers.UserControls.Case
         {
         }
 
+        /// <summary>
+        /// Makes the selected invoice's documents again on the server, after the user confirms;
+        /// the EHF question decides whether it is sent as an EHF invoice. The list is reloaded.
+        /// </summary>
+        public void RecreateInvoice()
+        {
+            OutgoingInvoiceOpenPostsBE selected = _iContract.GetSelectedInvoice();
+            if (selected == null)
+            {
+                _iContract.ShowRecreateInvoiceChooseFirstMessage();
+                return;
+            }
+            if (_iContract.ShowRecreateInvoiceMessage() != RalriTia.Enums.UserResponse.Yes)
+                return;
+
+            OutgoingInvoiceBE invoice = _outgoingInvoiceSA.GetOutgoingInvoice(selected.Id);
+            if (invoice == null)
+                return;
+            bool ehfInvoice = _iContract.ShowRecreateEHFInvoiceMessage() == RalriTia.Enums.UserResponse.Yes;
+            _outgoingInvoiceSA.Create(invoice, ehfInvoice, true, false);
+            GetInvoices(_iContract.ShowAllInvoices);
+        }
+
         #endregion
 
         #region Latepayment charges

@@ -220,6 +220,50 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Bankruptcy
             _iContract.SetDataSource(CurrentElementCopy);
             _hasValueChanged = false;
         }
+        /// <summary>
+        /// Makes the receipt that fits the claim status (registered, approved, rejected or not
+        /// approved), stores it as a letter on the estate's case, marks it sent and saves the
+        /// claim. Other statuses have no receipt.
+        /// </summary>
+        public void SendRecepitClicked(Guid claimStatusId, string freeText)
+        {
+            if (CurrentElementCopy == null || _iBankruptcyEstateController == null)
+                return;
+
+            byte[] pdf;
+            string title;
+            if (claimStatusId == DataIdentificator.BankruptcyStatus.Registrert)
+            {
+                pdf = Create.Report.Pdf.Bankruptcy_RegisteredReceiptReport(CurrentElementCopy.Id, freeText);
+                title = "Kvittering for registrert krav";
+                CurrentElementCopy.SendtRegisteredReceipt = true;
+            }
+            else if (claimStatusId == DataIdentificator.BankruptcyStatus.Godkjent)
+            {
+                pdf = Create.Report.Pdf.Bankruptcy_ApprovedReceiptReport(CurrentElementCopy.Id, freeText);
+                title = "Kvittering for godkjent krav";
+                CurrentElementCopy.SendtApprovedReceipt = true;
+            }
+            else if (claimStatusId == DataIdentificator.BankruptcyStatus.Avvist)
+            {
+                pdf = Create.Report.Pdf.Bankruptcy_RejectedReceiptReport(CurrentElementCopy.Id, freeText);
+                title = "Kvittering for avvist krav";
+                CurrentElementCopy.SendtRejectedReceipt = true;
+            }
+            else if (claimStatusId == DataIdentificator.BankruptcyStatus.IkkeGodkjent)
+            {
+                pdf = Create.Report.Pdf.Bankruptcy_NotApprovedReceiptReport(CurrentElementCopy.Id, freeText);
+                title = "Kvittering for ikke godkjent krav";
+                CurrentElementCopy.SentNotApprovedReceipt = true;
+            }
+            else
+                return;
+
+            _iBankruptcyEstateController.CreateDocument(pdf, title);
+            SaveClicked();
+            _iContract.SendRecepitEnabled = false;
+        }
+
         public void DeleteClicked()
         {
             // A new claim has never been stored, so there is nothing to delete on the server.

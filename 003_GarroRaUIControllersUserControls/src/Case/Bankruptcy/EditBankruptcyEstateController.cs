@@ -182,6 +182,43 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Bankruptcy
             _saDocument.SaveWithNoFileDataReturn(null, 0, 100, documentBe, true);
         }
 
+        #region Reports
+
+        /// <summary>
+        /// The payment letter is stored as a letter on the case; with printReport it is printed
+        /// as well.
+        /// </summary>
+        public void GeneratePaymentLetterReport(bool printReport)
+        {
+            if (CurrentElement == null) return;
+            CreateDocument(Create.Report.Pdf.Bankruptcy_PaymentLetterReport(CurrentElement.Id), "Utbetalingsbrev");
+            if (printReport)
+                Create.Report.Print.PrintBankruptcyPaymentLetterReport(CurrentElement.Id);
+        }
+
+        /// <summary>
+        /// The view shows the report; these store it as a document on the case.
+        /// </summary>
+        public void GenerateBalanceListReport()
+        {
+            if (CurrentElement == null) return;
+            CreateDocument(Create.Report.Pdf.Bankruptcy_BalanceListReport(CurrentElement.Id), "Balanseliste");
+        }
+
+        public void GenerateListOverFinalSettlementsReport()
+        {
+            if (CurrentElement == null) return;
+            CreateDocument(Create.Report.Pdf.Bankruptcy_ListOverFinalSettlementsReport(CurrentElement.Id), "Liste over endelige utlodninger");
+        }
+
+        public void GenerateInnstillingFraBostyretReport()
+        {
+            if (CurrentElement == null) return;
+            CreateDocument(Create.Report.Pdf.Bankruptcy_InnstillingFraBostyretReport(CurrentElement.Id), "Innstilling fra bostyret");
+        }
+
+        #endregion
+
         /// <summary>
         /// Both choices set the status to Godkjent and recalculate the unprioritised part before
         /// saving. A missing source amount approves 0. The saved claim replaces SelectedClaim.

@@ -5,7 +5,6 @@ using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using CalteTix.Adapters;
 using CalteTix.Adapters.DataChangeListner;
 using CalteTix.DataIdentificators;
-using ZentezoWinForms.Forms;
 using RalriTia.WinForm.Forms;
 using System;
 using System.Collections.Generic;
