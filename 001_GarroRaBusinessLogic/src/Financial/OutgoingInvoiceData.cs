@@ -8,7 +8,7 @@ namespace GarroRa.BusinessLogic.Financial
 {
     public static class OutgoingInvoiceData
     {
-	    public static DateTime GetMinimumPeriod(List<OutgoingInvoiceDataBE> items)
+	    public static DateTime GetMinimumPeriod(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    var minimumCompletedDate = DateTime.MaxValue;
 
@@ -32,7 +32,7 @@ namespace GarroRa.BusinessLogic.Financial
 			return minimumCompletedDate;
 	    }
 
-		public static DateTime GetMaximumPeriod(List<OutgoingInvoiceDataBE> items)
+		public static DateTime GetMaximumPeriod(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    var maximumCompletedDate = DateTime.MinValue;
 
@@ -56,29 +56,29 @@ namespace GarroRa.BusinessLogic.Financial
 		    return maximumCompletedDate;
 	    }
 
-	    public static bool ContainsPrepaidAmount(List<OutgoingInvoiceDataBE> items)
+	    public static bool ContainsPrepaidAmount(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    return items.Find(item => item.Type == "F") != null;
 	    }
 
-	    public static bool ContainsHourRegistrations(List<OutgoingInvoiceDataBE> items)
+	    public static bool ContainsHourRegistrations(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    // Throws if any "T" line has null HourRegistrations, unlike GetMinimumPeriod, which
 		    // skips such lines. Lines whose only registrations are "EAF" do not count as hours.
 		    return items.FindAll(item => item.Type == "T").SelectMany(hour => hour.HourRegistrations).Any(hourRegistrationBe => hourRegistrationBe.HourRegistrationTypeCode != "EAF");
 	    }
 
-		public static bool ContainsCostRegistrations(List<OutgoingInvoiceDataBE> items)
+		public static bool ContainsCostRegistrations(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    return items.Find(item => item.Type == "O") != null;
 	    }
 
-	    public static bool ContainsValueAddedTax(List<OutgoingInvoiceDataBE> items)
+	    public static bool ContainsValueAddedTax(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    return items.Find(item => item.Type == "M") != null;
 	    }
 
-	    public static bool ContainsOutlays(List<OutgoingInvoiceDataBE> items)
+	    public static bool ContainsOutlays(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    // Only the first "U" line is checked, so a zero first outlay hides later non-zero
 		    // ones.
@@ -87,7 +87,7 @@ namespace GarroRa.BusinessLogic.Financial
 		    return outlay != null && outlay.PostingAmount != 0;
 	    }
 
-	    public static bool ContainsMarkUp(List<OutgoingInvoiceDataBE> items)
+	    public static bool ContainsMarkUp(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    // Only the first "P" line is checked, as with outlays.
 		    var markUp = items.Find(item => item.Type == "P");
@@ -95,7 +95,7 @@ namespace GarroRa.BusinessLogic.Financial
 		    return markUp != null && markUp.PostingAmount != 0;
 	    }
 
-	    public static bool ContainsDeductible(List<OutgoingInvoiceDataBE> items)
+	    public static bool ContainsDeductible(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    // Only "T" lines with one of the two VAT types count; an "EAF" registration under any
 		    // other VAT type is not a deductible here.
@@ -104,7 +104,7 @@ namespace GarroRa.BusinessLogic.Financial
 			          .Any(hourRegistrationBe => hourRegistrationBe.HourRegistrationTypeCode == "EAF");
 	    }
 
-	    public static bool SpesifyOutlays(List<OutgoingInvoiceDataBE> items)
+	    public static bool SpesifyOutlays(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    if (ContainsOutlays(items))
 			    return items.Find(item => item.Type == "U").SpecifyOutlays;
@@ -112,12 +112,12 @@ namespace GarroRa.BusinessLogic.Financial
 		    return false;
 	    }
 
-	    public static decimal GetHourRegistrationTotalAmount(List<OutgoingInvoiceDataBE> items)
+	    public static decimal GetHourRegistrationTotalAmount(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    return items.FindAll(item => item.Type == "T").Sum(be => be.Amount);
 	    }
 
-	    public static decimal GetHourRegistrationTotalPostingAmount(List<OutgoingInvoiceDataBE> items)
+	    public static decimal GetHourRegistrationTotalPostingAmount(this List<OutgoingInvoiceDataBE> items)
 	    {
 			var hourRegistrations = items.FindAll(item => item.Type == "T");
 
@@ -133,7 +133,7 @@ namespace GarroRa.BusinessLogic.Financial
 			return totalAmount - (deductibleAmount * -1);
 	    }
 
-		public static decimal GetDeductiblePostingAmount(List<OutgoingInvoiceDataBE> items)
+		public static decimal GetDeductiblePostingAmount(this List<OutgoingInvoiceDataBE> items)
 		{
 			// Uses the same filter as ContainsDeductible, so a true result there means this sums
 			// at least one matching registration, although the Fee may be null and add nothing.
@@ -142,27 +142,27 @@ namespace GarroRa.BusinessLogic.Financial
 					        .Where(c => c.hourRegistrationBe.HourRegistrationTypeCode == "EAF" && c.hourRegistrationBe.Fee != null).Sum(c => (decimal)c.hourRegistrationBe.Fee);
 	    }
 
-	    public static decimal GetPrepaidAmount(List<OutgoingInvoiceDataBE> items)
+	    public static decimal GetPrepaidAmount(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    return items.FindAll(item => item.Type == "F").Sum(be => be.Amount);
 	    }
 
-	    public static decimal GetCostRegistrationTotalAmount(List<OutgoingInvoiceDataBE> items)
+	    public static decimal GetCostRegistrationTotalAmount(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    return items.FindAll(item => item.Type == "O").Sum(be => be.Amount);
 	    }
 
-	    public static decimal GetCostRegistrationTotalPostingAmount(List<OutgoingInvoiceDataBE> items)
+	    public static decimal GetCostRegistrationTotalPostingAmount(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    return items.FindAll(item => item.Type == "O").Sum(be => be.PostingAmount);
 	    }
 
-	    public static decimal GetMarkUpTotalPostingAmount(List<OutgoingInvoiceDataBE> items)
+	    public static decimal GetMarkUpTotalPostingAmount(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    return items.FindAll(item => item.Type == "P").Sum(be => be.PostingAmount);
 	    }
 
-		public static decimal GetValueAddedTaxAmount(List<OutgoingInvoiceDataBE> items)
+		public static decimal GetValueAddedTaxAmount(this List<OutgoingInvoiceDataBE> items)
 		{
 			var valueAddedTax = GetValueAddedTax(items);
 
@@ -170,14 +170,14 @@ namespace GarroRa.BusinessLogic.Financial
 			return valueAddedTax != null ? valueAddedTax.Amount : 0;
 		}
 
-		public static decimal GetValueAddedTaxPostingAmount(List<OutgoingInvoiceDataBE> items)
+		public static decimal GetValueAddedTaxPostingAmount(this List<OutgoingInvoiceDataBE> items)
 		{
 			var valueAddedTax = GetValueAddedTax(items);
 
 			return valueAddedTax != null ? valueAddedTax.PostingAmount : 0;
 		}
 
-		public static decimal GetOutlayTotalAmount(List<OutgoingInvoiceDataBE> items)
+		public static decimal GetOutlayTotalAmount(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    var outlays = items.FindAll(item => item.Type == "U");
 		    decimal amount = default(decimal);
@@ -190,7 +190,7 @@ namespace GarroRa.BusinessLogic.Financial
 		    return amount;
 	    }
 
-	    public static decimal GetOutlayTotalPostingAmount(List<OutgoingInvoiceDataBE> items)
+	    public static decimal GetOutlayTotalPostingAmount(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    var outlays = items.FindAll(item => item.Type == "U");
 		    decimal amount = default(decimal);
@@ -203,7 +203,7 @@ namespace GarroRa.BusinessLogic.Financial
 		    return amount;
 	    }
 
-	    public static decimal GetTotalPostingAmount(List<OutgoingInvoiceDataBE> items)
+	    public static decimal GetTotalPostingAmount(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    decimal amount = default(decimal);
 
@@ -227,7 +227,7 @@ namespace GarroRa.BusinessLogic.Financial
 		    return amount;
 	    }
 
-		public static decimal GetTotalAmount(List<OutgoingInvoiceDataBE> items)
+		public static decimal GetTotalAmount(this List<OutgoingInvoiceDataBE> items)
 		{
 			var outgoingInovoiceBe = items.Find(item => item.Type == "S");
 
@@ -244,7 +244,7 @@ namespace GarroRa.BusinessLogic.Financial
 			return default(decimal);
 		}
 
-	    public static OutgoingInvoiceDataBE GetValueAddedTax(List<OutgoingInvoiceDataBE> items)
+	    public static OutgoingInvoiceDataBE GetValueAddedTax(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    var valueAddedTax = items.Find(item => item.Type == "M");
 
@@ -254,7 +254,7 @@ namespace GarroRa.BusinessLogic.Financial
 		    return null;
 	    }
 
-	    public static decimal GetClientFundsAmount(List<OutgoingInvoiceDataBE> items)
+	    public static decimal GetClientFundsAmount(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    var clientFunds = items.FindAll(item => item.Type == "K");
 		    decimal amount = default(decimal);
@@ -267,7 +267,7 @@ namespace GarroRa.BusinessLogic.Financial
 		    return amount;
 	    }
 
-	    public static List<OutgoingInvoiceDataBE> GetOutlays(List<OutgoingInvoiceDataBE> items)
+	    public static List<OutgoingInvoiceDataBE> GetOutlays(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    var outlaysWithNames = new List<OutgoingInvoiceDataBE>();
 
@@ -306,7 +306,7 @@ namespace GarroRa.BusinessLogic.Financial
 
 		    return outlaysWithNames;
 	    }
-		public static List<OutlayBE> GetOutlaysCore(List<OutgoingInvoiceDataBE> items)
+		public static List<OutlayBE> GetOutlaysCore(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    var outlays = items.FindAll(item => item.Type == "U");
 		    var outlaysBe = new List<OutlayBE>();
@@ -324,7 +324,7 @@ namespace GarroRa.BusinessLogic.Financial
 	    /// Returns 0 when there are no outlays; measures AccountName, which GetOutlays fills from
 	    /// the account number.
 	    /// </summary>
-	    public static int GetOutlaysNamesMaxLength(List<OutgoingInvoiceDataBE> items)
+	    public static int GetOutlaysNamesMaxLength(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    var outlays = GetOutlays(items);
 		    int maxNameLenght = 0;
@@ -338,7 +338,7 @@ namespace GarroRa.BusinessLogic.Financial
 		    return maxNameLenght;
 	    }
 
-	    public static string GetMarkUpPostingTitleText(List<OutgoingInvoiceDataBE> items)
+	    public static string GetMarkUpPostingTitleText(this List<OutgoingInvoiceDataBE> items)
 	    {
 		    // Throws NullReferenceException when no "P" line exists; check ContainsMarkUp first.
 		    return items.Find(item => item.Type == "P").AccountName;

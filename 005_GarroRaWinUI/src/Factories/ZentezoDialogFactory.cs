@@ -65,9 +65,10 @@ namespace GarroRa.WinUI.Factories
 
         /// <summary>
         /// Same call as the first ShowCustomDialog overload; both exist with identical behaviour,
-        /// only the name differs.
+        /// only the name differs. Callers that give fewer arguments get an OK button, no image and
+        /// the first button as default.
         /// </summary>
-        public static UserResponse ShowCustomMessageDialog(string dialogTitle, string message, MessageBoxButtons buttons, ProMessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
+        public static UserResponse ShowCustomMessageDialog(string dialogTitle, string message, MessageBoxButtons buttons = MessageBoxButtons.OK, ProMessageBoxIcon icon = ProMessageBoxIcon.None, MessageBoxDefaultButton defaultButton = MessageBoxDefaultButton.Button1)
         {
             return ProMessageBoxDialogFactory.ShowDialog(message, dialogTitle, buttons, icon, defaultButton);
         }
@@ -81,7 +82,7 @@ namespace GarroRa.WinUI.Factories
             ProMessageBoxDialogFactory.ShowAutoCloseMessage(dialogTitle, message, icon, milliseconds, exitOnClose);
         }
 
-        public static UserResponse ShowCustomDialog(string dialogTitle, string message, MessageBoxButtons buttons, ProMessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
+        public static UserResponse ShowCustomDialog(string dialogTitle, string message, MessageBoxButtons buttons, ProMessageBoxIcon icon, MessageBoxDefaultButton defaultButton = MessageBoxDefaultButton.Button1)
         {
             return ProMessageBoxDialogFactory.ShowDialog(message, dialogTitle, buttons, icon, defaultButton);
         }

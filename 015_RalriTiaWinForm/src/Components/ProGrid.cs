@@ -301,7 +301,7 @@ namespace RalriTia.WinForm.Components
         /// lists: the button at index i runs the delegate at index i, so both lists must always
         /// grow and shrink together.
         /// </summary>
-        public void CreateNewButton(string key, string caption, string tooltiptext, Action procedure, object icon, int? pos = null)
+        public void CreateNewButton(string key, string caption, string tooltiptext, Action procedure, object icon = null, int? pos = null)
         {
             if (_genericButtons == null)
             {

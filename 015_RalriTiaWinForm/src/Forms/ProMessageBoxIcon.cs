@@ -76,6 +76,42 @@ namespace RalriTia.WinForm.Forms
         /// <summary>
         /// A failed job is reported with the Error image.
         /// </summary>
-        Failure = Error
+        Failure = Error,
+
+        /// <summary>
+        /// The upper-case names some callers use.
+        /// </summary>
+        ERROR = Error,
+        WARNING = Warning,
+        INFORMATION = Info,
+
+        /// <summary>
+        /// Same as Question.
+        /// </summary>
+        QuestionMark = Question,
+
+        /// <summary>
+        /// The Uac Shield image, which Error shows (see Error).
+        /// </summary>
+        Shield = Error,
+
+        /// <summary>
+        /// A failed validation is reported with the Exclamation image.
+        /// </summary>
+        Alert = Exclamation,
+
+        /// <summary>
+        /// Unsaved changes are reported with the Warning image.
+        /// </summary>
+        Unsaved = Warning,
+
+        /// <summary>
+        /// A done or plain message is reported with the Info image.
+        /// </summary>
+        Check = Info,
+        OK = Info,
+        SmallIcon = Info,
+        FormInformation = Info,
+        ZentezoInformation = Info
     }
 }

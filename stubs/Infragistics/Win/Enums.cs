@@ -275,9 +275,11 @@ namespace Infragistics.Win
         Picture
     }
 
+    /// <summary>Whether an editor shows its drop-down button; Always is what an editor starts with.</summary>
     public enum ButtonDisplayStyle
     {
-        Never
+        Never,
+        Always
     }
 
     public enum SpinButtonDisplayStyle

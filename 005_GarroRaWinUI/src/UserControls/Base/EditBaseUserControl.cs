@@ -22,7 +22,7 @@ namespace GarroRa.WinUI.UserControls.Base
 		/// <summary>
 		/// Required designer variable.
 		/// </summary>
-		private System.ComponentModel.IContainer components;
+		protected System.ComponentModel.IContainer components;
 
 		/// <summary>
 		/// Public so derived panels can print grids. It is owned by the components container and is
@@ -832,7 +832,7 @@ namespace GarroRa.WinUI.UserControls.Base
 		/// <param name="button"></param>
 		/// <param name="text"></param>
 		/// <param name="image"></param>
-		public void SetButtonText(string button, string text, Image image)
+		public void SetButtonText(string button, string text, Image image = null)
 		{
 			// The button is identified by a string key, which the hosting window interprets. The
 			// panel passes it through unchecked, and the call does nothing without a window.

@@ -12,6 +12,18 @@ namespace RalriTia.WinForm.Components.DoubleTextBox
         Mva,
         Sum,
         Klientmidler,
-        Paasalg
+        Paasalg,
+
+        /// <summary>
+        /// The English names the printout's callers use for the members above.
+        /// </summary>
+        TextOnly = Blank,
+        ClientTimeLine = Timer,
+        CostGroups = Omkostninger,
+        Outlays = Utlegg,
+        ValueAddedTax = Mva,
+        InvoiceTotalSum = Sum,
+        ClientFunds = Klientmidler,
+        ClientTimeMarkUpLine = Paasalg
     }
 }

@@ -12,6 +12,18 @@ namespace RalriTia.WinForm.Misc.BackgroundWorkerControls
         GreenSpinner2,
         BlueSpinner,
         OrangeSpinner,
-        GraySpinner
+        GraySpinner,
+
+        /// <summary>
+        /// The blue circle is the BlueSpinner image.
+        /// </summary>
+        BlueCircleO = BlueSpinner,
+
+        /// <summary>
+        /// The plain round spinners show the standard load_spinner image of GreenSpinner.
+        /// </summary>
+        Round = GreenSpinner,
+        CircularIndeterminate = GreenSpinner,
+        Windows10 = GreenSpinner
     }
 }

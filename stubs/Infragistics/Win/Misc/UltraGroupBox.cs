@@ -12,6 +12,7 @@ namespace Infragistics.Win.Misc
         private readonly AppearanceHolder contentAreaAppearance;
         private AppearanceBase headerAppearance;
         private GroupBoxViewStyle viewStyle;
+        private GroupBoxContentPadding contentPadding;
 
         public UltraGroupBox()
         {
@@ -54,6 +55,12 @@ namespace Infragistics.Win.Misc
 
         public bool UseAppStyling { get; set; } = true;
 
+        /// <summary>The room kept free inside the border; each side set is given to the box's Padding.</summary>
+        public GroupBoxContentPadding ContentPadding
+        {
+            get { return contentPadding ?? (contentPadding = new GroupBoxContentPadding(this)); }
+        }
+
         /// <summary>This stand-in paints through WinForms and defers nothing.</summary>
         public void BeginUpdate()
         {
@@ -65,6 +72,41 @@ namespace Infragistics.Win.Misc
 
         public void EndInit()
         {
+        }
+    }
+
+    /// <summary>The sides of a group box's content padding; each set side changes the box's Padding.</summary>
+    public class GroupBoxContentPadding
+    {
+        private readonly Control owner;
+
+        public GroupBoxContentPadding(Control owner)
+        {
+            this.owner = owner;
+        }
+
+        public int Left
+        {
+            get { return owner.Padding.Left; }
+            set { Padding p = owner.Padding; p.Left = value; owner.Padding = p; }
+        }
+
+        public int Top
+        {
+            get { return owner.Padding.Top; }
+            set { Padding p = owner.Padding; p.Top = value; owner.Padding = p; }
+        }
+
+        public int Right
+        {
+            get { return owner.Padding.Right; }
+            set { Padding p = owner.Padding; p.Right = value; owner.Padding = p; }
+        }
+
+        public int Bottom
+        {
+            get { return owner.Padding.Bottom; }
+            set { Padding p = owner.Padding; p.Bottom = value; owner.Padding = p; }
         }
     }
 

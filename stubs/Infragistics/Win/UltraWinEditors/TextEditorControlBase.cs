@@ -74,6 +74,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         public bool ShowOverflowIndicator { get; set; }
 
+        public Color ImageTransparentColor { get; set; }
+
         public DefaultableBoolean UseFlatMode { get; set; }
 
         public DefaultableBoolean UseOsThemes { get; set; }

@@ -116,6 +116,9 @@ namespace Infragistics.Win.UltraWinEditors
             set { valueMember = value ?? string.Empty; Bind(); }
         }
 
+        /// <summary>Whether the drop-down button is shown; the WinForms combo box always draws it.</summary>
+        public ButtonDisplayStyle DropDownButtonDisplayStyle { get; set; } = ButtonDisplayStyle.Always;
+
         public new DropDownStyle DropDownStyle
         {
             get { return dropDownStyle; }

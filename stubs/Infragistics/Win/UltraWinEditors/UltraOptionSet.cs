@@ -82,6 +82,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         public GlyphInfoBase GlyphInfo { get; set; }
 
+        public DefaultableBoolean UseOsThemes { get; set; }
+
         public new UIElementBorderStyle BorderStyle
         {
             get { return borderStyle; }

@@ -32,6 +32,7 @@ namespace Infragistics.Win.UltraWinGrid
             _box.KeyDown += (sender, e) => OnKeyDown(e);
             _box.KeyPress += (sender, e) => OnKeyPress(e);
             _box.KeyUp += (sender, e) => OnKeyUp(e);
+            _box.DropDown += Box_DropDown;
             Controls.Add(_box);
             Height = _box.PreferredHeight;
             _buttonsHost = new EditorButtonsHost(this, button => OnEditorButtonClick(new EditorButtonEventArgs(button)));
@@ -52,6 +53,18 @@ namespace Infragistics.Win.UltraWinGrid
 
         public event EventHandler ValueChanged;
         public event RowSelectedEventHandler RowSelected;
+        public event CancelEventHandler BeforeDropDown;
+
+        /// <summary>Raises BeforeDropDown as the list opens; a cancel closes it again.</summary>
+        private void Box_DropDown(object sender, EventArgs e)
+        {
+            CancelEventArgs args = new CancelEventArgs();
+            BeforeDropDown?.Invoke(this, args);
+            if (args.Cancel)
+            {
+                BeginInvoke((MethodInvoker)(() => _box.DroppedDown = false));
+            }
+        }
 
         public Appearance Appearance { get; set; } = new Appearance();
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }

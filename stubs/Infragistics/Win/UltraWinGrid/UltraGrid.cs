@@ -57,6 +57,7 @@ namespace Infragistics.Win.UltraWinGrid
         public event CancelEventHandler BeforeEnterEditMode;
         public event BeforeExitEditModeEventHandler BeforeExitEditMode;
         public event EventHandler AfterExitEditMode;
+        public event EventHandler AfterEnterEditMode;
         public event CancelEventHandler SelectionDrag;
         public event BeforeRowEditTemplateDisplayedEventHandler BeforeRowEditTemplateDisplayed;
         public event BeforeRowEditTemplateClosedEventHandler BeforeRowEditTemplateClosed;
@@ -864,6 +865,10 @@ namespace Infragistics.Win.UltraWinGrid
                 CancelEventArgs before = new CancelEventArgs();
                 _grid.BeforeEnterEditMode?.Invoke(_grid, before);
                 e.Cancel = before.Cancel;
+                if (!e.Cancel)
+                {
+                    _grid.AfterEnterEditMode?.Invoke(_grid, EventArgs.Empty);
+                }
             }
 
             protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)

@@ -35,8 +35,8 @@ namespace Infragistics.Win.UltraWinGrid
         public Selected Selected { get; private set; }
         public bool SyncWithCurrencyManager { get; set; } = true;
         public bool UseAppStyling { get; set; }
-        public bool UseFlatMode { get; set; }
-        public bool UseOsThemes { get; set; }
+        public DefaultableBoolean UseFlatMode { get; set; }
+        public DefaultableBoolean UseOsThemes { get; set; }
         public IUIElementDrawFilter DrawFilter { get; set; }
 
         public event InitializeLayoutEventHandler InitializeLayout;

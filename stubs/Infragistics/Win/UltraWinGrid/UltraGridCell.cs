@@ -170,9 +170,47 @@ namespace Infragistics.Win.UltraWinGrid
             return list is UltraDropDown dropDown ? dropDown.TextFor(value) : null;
         }
 
-        public bool Activated { get { return Row.Grid != null && Row.Grid.ActiveCell == this; } }
+        /// <summary>Setting true makes this the grid's active cell; false leaves no cell active.</summary>
+        public bool Activated
+        {
+            get { return Row.Grid != null && Row.Grid.ActiveCell == this; }
+            set
+            {
+                if (Row.Grid == null)
+                    return;
+                if (value)
+                    Row.Grid.ActiveCell = this;
+                else if (Row.Grid.ActiveCell == this)
+                    Row.Grid.ActiveCell = null;
+            }
+        }
 
-        public bool IsInEditMode { get { return Row.Grid != null && Row.Grid.IsCellInEditMode(this); } }
+        /// <summary>Setting true activates the cell and starts editing it; false ends the edit, keeping the typed value.</summary>
+        public bool IsInEditMode
+        {
+            get { return Row.Grid != null && Row.Grid.IsCellInEditMode(this); }
+            set
+            {
+                UltraGrid grid = Row.Grid as UltraGrid;
+                if (grid == null || value == IsInEditMode)
+                    return;
+                if (value)
+                {
+                    Activated = true;
+                    grid.PerformAction(UltraGridAction.EnterEditMode);
+                }
+                else
+                {
+                    grid.ExitCellEdit(this, true);
+                }
+            }
+        }
+
+        /// <summary>Whether the cell may be edited: the same rule the grid applies when an edit begins.</summary>
+        public bool CanEnterEditMode
+        {
+            get { return Activation == Activation.AllowEdit && Row.Activation != Activation.NoEdit && Row.Activation != Activation.Disabled; }
+        }
 
         /// <summary>The editor used while the cell is edited.</summary>
         public UltraGridCellEditor EditorResolved

@@ -138,7 +138,7 @@ namespace Infragistics.Win.UltraWinGrid
         public ExcludeFromColumnChooser ExcludeFromColumnChooser { get; set; }
         public DefaultableBoolean AllowGroupBy { get; set; }
         public DefaultableBoolean AllowRowFiltering { get; set; }
-        public bool FilterClearButtonVisible { get; set; }
+        public DefaultableBoolean FilterClearButtonVisible { get; set; }
         public FilterComparisonType FilterComparisonType { get; set; }
         public FilterOperandStyle FilterOperandStyle { get; set; }
         public FilterOperatorDefaultValue FilterOperatorDefaultValue { get; set; }

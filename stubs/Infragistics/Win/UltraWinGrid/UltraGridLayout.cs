@@ -31,6 +31,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal RowsCollection ExportRows { get; set; }
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public GroupByBox GroupByBox { get; } = new GroupByBox();
+        public AddNewBox AddNewBox { get; } = new AddNewBox();
         public EmptyRowSettings EmptyRowSettings { get; } = new EmptyRowSettings();
         public ColScrollRegionsCollection ColScrollRegions { get; } = new ColScrollRegionsCollection();
         /// <summary>The row region of the grid, with the rows now on screen.</summary>
@@ -65,6 +66,11 @@ namespace Infragistics.Win.UltraWinGrid
         public ViewStyle ViewStyle { get; set; }
         public ViewStyleBand ViewStyleBand { get; set; }
         public bool PriorityScrolling { get; set; }
+        public RowConnectorStyle RowConnectorStyle { get; set; }
+        public Image FixedHeaderOffImage { get; set; }
+        public Image FixedHeaderOnImage { get; set; }
+        public Image FixedRowOffImage { get; set; }
+        public Image FixedRowOnImage { get; set; }
 
         /// <summary>The grid's main element; hit tests go to the grid control.</summary>
         public UIElement UIElement { get { return Grid != null ? Grid.GetMainElement() : null; } }
@@ -226,6 +232,16 @@ namespace Infragistics.Win.UltraWinGrid
         public string TemplateAddRowPrompt { get; set; }
         public Appearance TemplateAddRowPromptAppearance { get; set; } = new Appearance();
         public TipStyle TipStyleCell { get; set; }
+    }
+
+    /// <summary>The look of the box above the grid with one add button per band; only set here.</summary>
+    public class AddNewBox
+    {
+        public Appearance Appearance { get; set; } = new Appearance();
+        public UIElementBorderStyle BorderStyle { get; set; }
+        public Appearance ButtonAppearance { get; set; } = new Appearance();
+        public Color ButtonConnectorColor { get; set; }
+        public UIElementButtonStyle ButtonStyle { get; set; }
     }
 
     public class GroupByBox

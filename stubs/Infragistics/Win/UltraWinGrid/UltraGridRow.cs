@@ -87,7 +87,20 @@ namespace Infragistics.Win.UltraWinGrid
             _selected = value;
         }
 
-        public bool Activated { get { return Grid != null && Grid.ActiveRow == this; } }
+        /// <summary>Setting true makes this the grid's active row; false leaves no row active.</summary>
+        public bool Activated
+        {
+            get { return Grid != null && Grid.ActiveRow == this; }
+            set
+            {
+                if (Grid == null)
+                    return;
+                if (value)
+                    Grid.ActiveRow = this;
+                else if (Grid.ActiveRow == this)
+                    Grid.ActiveRow = null;
+            }
+        }
 
         /// <summary>Makes this row the grid's active row; returns false when a handler cancelled it.</summary>
         public bool Activate()
@@ -247,6 +260,8 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridRow this[int index] { get { return _rows[index]; } }
 
         public int FilteredInRowCount { get { return _rows.Count(r => !r.IsFilteredOut); } }
+
+        public int FilteredInNonGroupByRowCount { get { return GetFilteredInNonGroupByRows().Length; } }
 
         public int VisibleRowCount { get { return _rows.Count(r => !r.IsFilteredOut && !r.Hidden); } }
 

@@ -27,7 +27,15 @@ namespace Infragistics.Win.UltraWinTabControl
             _header.SelectedIndexChanged += Header_SelectedIndexChanged;
             _header.Selecting += Header_Selecting;
             _header.ShowToolTips = true;
+            _header.MouseEnter += (s, e) => MouseEnterElement?.Invoke(this, new UIElementEventArgs(HeaderElement()));
+            _header.MouseLeave += (s, e) => MouseLeaveElement?.Invoke(this, new UIElementEventArgs(HeaderElement()));
             Controls.Add(_header);
+        }
+
+        /// <summary>The element of the tab header row, whose context is this control.</summary>
+        private UIElement HeaderElement()
+        {
+            return new UIElement(null, this, _header.Bounds, this);
         }
 
         public UltraTabsCollection Tabs { get; private set; }
@@ -39,8 +47,14 @@ namespace Infragistics.Win.UltraWinTabControl
         public Appearance ClientAreaAppearance { get; set; } = new Appearance();
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
+        public bool AllowTabClosing { get; set; }
+        public Infragistics.Win.UltraWinTabs.TabCloseButtonLocation CloseButtonLocation { get; set; }
+        public int MaxVisibleTabRows { get; set; }
+        public int MinTabWidth { get; set; }
 
         public event SelectedTabChangingEventHandler SelectedTabChanging;
+        public event UIElementEventHandler MouseEnterElement;
+        public event UIElementEventHandler MouseLeaveElement;
         public event SelectedTabChangedEventHandler SelectedTabChanged;
 
         /// <summary>The tab whose page is shown; setting it raises SelectedTabChanging (cancelable) and SelectedTabChanged.</summary>

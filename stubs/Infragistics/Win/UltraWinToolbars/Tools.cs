@@ -521,6 +521,20 @@ namespace Infragistics.Win.UltraWinToolbars
             return Add(instance);
         }
 
+        /// <summary>Inserts, at the index, an instance of the manager's tool with this key.</summary>
+        public ToolBase InsertTool(int index, string key)
+        {
+            UltraToolbarsManager manager = Manager;
+            ToolBase root = manager != null ? manager.Tools.Find(key) : null;
+            if (root == null)
+            {
+                throw new ArgumentException("No tool with key " + key, "key");
+            }
+            ToolBase instance = CreateInstance(root);
+            Insert(index, instance);
+            return instance;
+        }
+
         private static ToolBase CreateInstance(ToolBase root)
         {
             if (root is PopupMenuTool)

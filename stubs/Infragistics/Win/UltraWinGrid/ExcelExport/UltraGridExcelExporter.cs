@@ -164,24 +164,34 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
 
     public delegate void InitializeColumnEventHandler(object sender, InitializeColumnEventArgs e);
 
-    public class CellExportedEventArgs : EventArgs
+    /// <summary>Where in the workbook an export event happens: the sheet and the row and column written.</summary>
+    public class ExcelExportEventArgs : EventArgs
     {
-        public CellExportedEventArgs(Workbook workbook, Worksheet currentWorksheet, int currentRowIndex, int currentColumnIndex,
-            UltraGridRow gridRow, UltraGridColumn gridColumn, object value)
+        public ExcelExportEventArgs(Workbook workbook, Worksheet currentWorksheet, int currentRowIndex, int currentColumnIndex)
         {
             Workbook = workbook;
             CurrentWorksheet = currentWorksheet;
             CurrentRowIndex = currentRowIndex;
             CurrentColumnIndex = currentColumnIndex;
-            GridRow = gridRow;
-            GridColumn = gridColumn;
-            Value = value;
         }
 
         public Workbook Workbook { get; private set; }
         public Worksheet CurrentWorksheet { get; private set; }
         public int CurrentRowIndex { get; private set; }
         public int CurrentColumnIndex { get; private set; }
+    }
+
+    public class CellExportedEventArgs : ExcelExportEventArgs
+    {
+        public CellExportedEventArgs(Workbook workbook, Worksheet currentWorksheet, int currentRowIndex, int currentColumnIndex,
+            UltraGridRow gridRow, UltraGridColumn gridColumn, object value)
+            : base(workbook, currentWorksheet, currentRowIndex, currentColumnIndex)
+        {
+            GridRow = gridRow;
+            GridColumn = gridColumn;
+            Value = value;
+        }
+
         public UltraGridRow GridRow { get; private set; }
         public UltraGridColumn GridColumn { get; private set; }
         public object Value { get; private set; }

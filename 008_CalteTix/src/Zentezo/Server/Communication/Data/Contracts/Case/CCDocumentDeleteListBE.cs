@@ -32,7 +32,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private string DocumentCategoryNameField;
 
-        private System.Guid? DocumentIdField;
+        private System.Guid DocumentIdField;
 
         private int DocumentNrField;
 
@@ -234,7 +234,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public System.Guid? DocumentId
+        public System.Guid DocumentId
         {
             get
             {

@@ -18,7 +18,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private bool? CaseCategoriesOnlyField;
 
-        private string CaseCategoriesOnlyLockedField;
+        private bool? CaseCategoriesOnlyLockedField;
 
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE> CaseContactsField;
 
@@ -147,7 +147,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public string CaseCategoriesOnlyLocked
+        public bool? CaseCategoriesOnlyLocked
         {
             get
             {
@@ -155,7 +155,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
             set
             {
-                if ((object.ReferenceEquals(this.CaseCategoriesOnlyLockedField, value) != true))
+                if ((this.CaseCategoriesOnlyLockedField.Equals(value) != true))
                 {
                     this.CaseCategoriesOnlyLockedField = value;
                     this.RaisePropertyChanged("CaseCategoriesOnlyLocked");

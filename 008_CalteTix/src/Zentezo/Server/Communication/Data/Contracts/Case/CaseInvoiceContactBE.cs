@@ -30,7 +30,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private System.Guid RoleTypeIdField;
 
-        private string VatObligatedField;
+        private bool? VatObligatedField;
 
         private bool eInvoiceContactField;
 
@@ -173,7 +173,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public string VatObligated
+        public bool? VatObligated
         {
             get
             {
@@ -181,7 +181,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
             set
             {
-                if ((object.ReferenceEquals(this.VatObligatedField, value) != true))
+                if ((this.VatObligatedField.Equals(value) != true))
                 {
                     this.VatObligatedField = value;
                     this.RaisePropertyChanged("VatObligated");

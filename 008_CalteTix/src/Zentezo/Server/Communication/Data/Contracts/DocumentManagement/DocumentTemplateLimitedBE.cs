@@ -25,11 +25,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private string FilenameField;
         
-        private bool HasAddresseeField;
+        private System.Nullable<bool> HasAddresseeField;
         
-        private bool HasAttentionField;
+        private System.Nullable<bool> HasAttentionField;
         
-        private bool HasCopyField;
+        private System.Nullable<bool> HasCopyField;
         
         private System.Guid IdField;
         
@@ -157,7 +157,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasAddressee {
+        public System.Nullable<bool> HasAddressee {
             get {
                 return this.HasAddresseeField;
             }
@@ -170,7 +170,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasAttention {
+        public System.Nullable<bool> HasAttention {
             get {
                 return this.HasAttentionField;
             }
@@ -183,7 +183,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool HasCopy {
+        public System.Nullable<bool> HasCopy {
             get {
                 return this.HasCopyField;
             }

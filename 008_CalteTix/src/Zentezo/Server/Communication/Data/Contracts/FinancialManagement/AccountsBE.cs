@@ -33,6 +33,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<int> ArchiveCounterNumberField;
         
+        private string BankRecordsFolderField;
+        
         private string BankruptcyClaimApprovedReceiptTextField;
         
         private string BankruptcyClaimNotApprovedReceiptTextField;
@@ -50,6 +52,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         private bool CentRoundoffCostsField;
         
         private bool CentRoundoffHoursField;
+        
+        private System.Nullable<bool> CompelloInvoiceApprovalEnabledField;
         
         private string ContentField;
         
@@ -127,7 +131,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string TitleField;
         
-        private bool UseGiroAsDefaultField;
+        private System.Nullable<bool> UseGiroAsDefaultField;
         
         private bool UseInvoiceMarkUpField;
         
@@ -324,6 +328,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public string BankRecordsFolder {
+            get {
+                return this.BankRecordsFolderField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.BankRecordsFolderField, value) != true)) {
+                    this.BankRecordsFolderField = value;
+                    this.RaisePropertyChanged("BankRecordsFolder");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string BankruptcyClaimApprovedReceiptText {
             get {
                 return this.BankruptcyClaimApprovedReceiptTextField;
@@ -436,6 +453,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((this.CentRoundoffHoursField.Equals(value) != true)) {
                     this.CentRoundoffHoursField = value;
                     this.RaisePropertyChanged("CentRoundoffHours");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<bool> CompelloInvoiceApprovalEnabled {
+            get {
+                return this.CompelloInvoiceApprovalEnabledField;
+            }
+            set {
+                if ((this.CompelloInvoiceApprovalEnabledField.Equals(value) != true)) {
+                    this.CompelloInvoiceApprovalEnabledField = value;
+                    this.RaisePropertyChanged("CompelloInvoiceApprovalEnabled");
                 }
             }
         }
@@ -935,7 +965,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public bool UseGiroAsDefault {
+        public System.Nullable<bool> UseGiroAsDefault {
             get {
                 return this.UseGiroAsDefaultField;
             }

@@ -13,6 +13,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<System.Guid> InvoiceLanguageIdField;
         
+        private string TitleField;
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.Guid> AccountsId {
             get {
@@ -48,6 +50,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((this.InvoiceLanguageIdField.Equals(value) != true)) {
                     this.InvoiceLanguageIdField = value;
                     this.RaisePropertyChanged("InvoiceLanguageId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Title {
+            get {
+                return this.TitleField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.TitleField, value) != true)) {
+                    this.TitleField = value;
+                    this.RaisePropertyChanged("Title");
                 }
             }
         }

@@ -11,6 +11,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private string CodeField;
         
+        private System.Nullable<bool> DeleteAllowedField;
+        
         private System.Guid IdField;
         
         private string NameField;
@@ -47,6 +49,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
                 if ((object.ReferenceEquals(this.CodeField, value) != true)) {
                     this.CodeField = value;
                     this.RaisePropertyChanged("Code");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public new System.Nullable<bool> DeleteAllowed {
+            get {
+                return this.DeleteAllowedField;
+            }
+            set {
+                if ((this.DeleteAllowedField.Equals(value) != true)) {
+                    this.DeleteAllowedField = value;
+                    this.RaisePropertyChanged("DeleteAllowed");
                 }
             }
         }

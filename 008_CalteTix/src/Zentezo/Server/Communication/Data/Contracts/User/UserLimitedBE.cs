@@ -18,7 +18,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
 
         private string EmployedFromField;
 
-        private string EmployedToField;
+        private System.DateTime? EmployedToField;
 
         private string FullNameField;
 
@@ -115,7 +115,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
         }
 
         [DataMemberAttribute()]
-        public string EmployedTo
+        public System.DateTime? EmployedTo
         {
             get
             {
@@ -123,7 +123,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
             }
             set
             {
-                if ((object.ReferenceEquals(this.EmployedToField, value) != true))
+                if ((this.EmployedToField.Equals(value) != true))
                 {
                     this.EmployedToField = value;
                     this.RaisePropertyChanged("EmployedTo");

@@ -20,7 +20,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private System.Guid? MortageClaimCoverageTypeIdField;
 
-        private int RoundedOfInEstateField;
+        private decimal RoundedOfInEstateField;
 
         private System.Guid? SecondPriClaimCoverageTypeIdField;
 
@@ -112,7 +112,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public int RoundedOfInEstate
+        public decimal RoundedOfInEstate
         {
             get
             {

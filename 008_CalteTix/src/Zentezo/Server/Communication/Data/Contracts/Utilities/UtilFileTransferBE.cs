@@ -14,7 +14,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private System.DateTime? DoneField;
 
-        private bool ExportOverWriteField;
+        private bool? ExportOverWriteField;
 
         private string ExportPathField;
 
@@ -81,7 +81,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public bool ExportOverWrite
+        public bool? ExportOverWrite
         {
             get
             {

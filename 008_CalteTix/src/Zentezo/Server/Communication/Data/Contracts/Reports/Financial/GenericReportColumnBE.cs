@@ -17,11 +17,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         
         private bool GridSumField;
         
-        private string HiddenField;
+        private bool HiddenField;
         
-        private string MaxWidthField;
+        private int MaxWidthField;
         
-        private string MinWidthField;
+        private int MinWidthField;
         
         private string NameField;
         
@@ -33,7 +33,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         
         private bool UniqueField;
         
-        private System.Nullable<int> WidthField;
+        private int WidthField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Align {
@@ -101,12 +101,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Hidden {
+        public bool Hidden {
             get {
                 return this.HiddenField;
             }
             set {
-                if ((object.ReferenceEquals(this.HiddenField, value) != true)) {
+                if ((this.HiddenField.Equals(value) != true)) {
                     this.HiddenField = value;
                     this.RaisePropertyChanged("Hidden");
                 }
@@ -114,12 +114,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string MaxWidth {
+        public int MaxWidth {
             get {
                 return this.MaxWidthField;
             }
             set {
-                if ((object.ReferenceEquals(this.MaxWidthField, value) != true)) {
+                if ((this.MaxWidthField.Equals(value) != true)) {
                     this.MaxWidthField = value;
                     this.RaisePropertyChanged("MaxWidth");
                 }
@@ -127,12 +127,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string MinWidth {
+        public int MinWidth {
             get {
                 return this.MinWidthField;
             }
             set {
-                if ((object.ReferenceEquals(this.MinWidthField, value) != true)) {
+                if ((this.MinWidthField.Equals(value) != true)) {
                     this.MinWidthField = value;
                     this.RaisePropertyChanged("MinWidth");
                 }
@@ -205,7 +205,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Reports.Financial {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> Width {
+        public int Width {
             get {
                 return this.WidthField;
             }
