@@ -40,7 +40,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.Registers
         /// preSelectedMainGroupId only affects the initial selection in Select mode and the code
         /// lookup; Open mode ignores it for the initial selection.
         /// </summary>
-        public SearchHourRegistrationTypesController(SearchMode mode, Guid? preSelectedMainGroupId)
+        public SearchHourRegistrationTypesController(SearchMode mode, Guid? preSelectedMainGroupId = null)
         {
             Mode = mode;
 

@@ -146,7 +146,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
 
         private void MakeReadyForLogin(string server, string port, string user, string login)
         {
-            _iStartupContract.SetSelectedView(AppBarTab.StartupTab);
+            _iStartupContract.SetSelectedView(AppBarTab.Login);
             LoadUserData(server, port, user, login);
         }
 
@@ -623,7 +623,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
 
             _iMenuItemsContract.UserFullName = NorraVelontext.Contact.Name;
             _iMenuItemsContract.SetRBBmenu();
-            _iStartupContract.SetSelectedView(AppBarTab.MenuTab);
+            _iStartupContract.SetSelectedView(AppBarTab.MainMenu);
 
             // The password is cleared from the login view once the login has succeeded.
             _iLoginItemsContract.Password = string.Empty;
@@ -1865,7 +1865,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
             // Settings are saved only after the login controller has logged out, so the cultures
             // captured in LogoutClicked are the ones written.
             SaveUserSettings();
-            _iStartupContract.SetSelectedView(AppBarTab.StartupTab);
+            _iStartupContract.SetSelectedView(AppBarTab.Login);
         }
 
         public void CloseClicked(bool force)
