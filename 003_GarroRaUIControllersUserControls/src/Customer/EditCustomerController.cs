@@ -67,7 +67,7 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
 
         private void LoadData()
         {
-            CurrentElementCopy = (CustomerBE)_saCustomer.GetCustomerById(_customerId).Clone();
+            CurrentElementCopy = (CustomerBE)_saCustomer.GetCustomerByIdWithStat(_customerId).Clone();
             CustomerInfo = _saCustomer.GetCustomerInfoByCustomerId(_customerId);
             _iContract.SetCurrentElementDatasource(CurrentElementCopy);
             _iContract.SetDataSources(
