@@ -3,6 +3,11 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
     partial class AccountsBookSpecificationContactReportPUC
     {
         /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
         /// Clean up any resources being used.
         /// </summary>
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>

@@ -1,6 +1,7 @@
 using GarroRa.UI.Controllers.UserControls;
 using GarroRa.UI.Controllers.UserControls.Case.Document;
 using GarroRa.UI.Controllers.UserControls.Finance;
+using GarroRa.WinUI.Common.Enums;
 using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.Properties;
 using Zentezo.Server.Communication.Data.Contracts.Common;
@@ -233,7 +234,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                             int voucherNumber = int.Parse(arr[4]);
                             Guid accountsId = Guid.Parse(arr[5]);
 
-                            var controller = new ShowAccountsEntryController(Common.Enums.SearchMode.Id, accountsId, voucherNumber, voucherSeriesId, financialYear);
+                            var controller = new ShowAccountsEntryController(SearchMode.Id, accountsId, voucherNumber, voucherSeriesId, financialYear);
                         }
                         break;
                     default:
