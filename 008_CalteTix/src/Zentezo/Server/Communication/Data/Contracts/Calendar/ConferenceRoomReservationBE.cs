@@ -16,7 +16,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
 
         private System.Guid? ConferenceRoomIdField;
 
-        private System.DateTime? DateField;
+        private System.DateTime DateField;
 
         private System.DateTime? TimeFromField;
 
@@ -59,7 +59,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Calendar
         }
 
         [DataMemberAttribute()]
-        public System.DateTime? Date
+        public System.DateTime Date
         {
             get
             {

@@ -5,7 +5,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="OutgoingInvoiceBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
-    public class OutgoingInvoiceBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
+    public class OutgoingInvoiceBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState, Zentezo.Server.Communication.Data.Contracts.FinancialManagement.IInvoiceBE {
         
         private System.Nullable<System.Guid> AccountsIdField;
         
@@ -64,6 +64,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         private System.Nullable<System.Guid> PaymentAccountsAccountIdField;
         
         private string ReferenceField;
+        
+        private System.Nullable<decimal> RemainingAmountField;
         
         private bool WithGiroField;
         
@@ -440,6 +442,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((object.ReferenceEquals(this.ReferenceField, value) != true)) {
                     this.ReferenceField = value;
                     this.RaisePropertyChanged("Reference");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> RemainingAmount {
+            get {
+                return this.RemainingAmountField;
+            }
+            set {
+                if ((this.RemainingAmountField.Equals(value) != true)) {
+                    this.RemainingAmountField = value;
+                    this.RaisePropertyChanged("RemainingAmount");
                 }
             }
         }
