@@ -178,7 +178,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       Guid? profitCenterId)
     {
       this._entries = this._dataAdapter.GetAccountEntriesLimitedSearch(accountsId, accountsAccountId, financialYearFrom, financialYearTo, financialPeriodFrom, financialPeriodTo, contactId, caseId, outgoingInvoiceId, incommingInvoiceId, departmentId, profitCenterId);
-      this._contract.SetDatasource((object) this._entries);
+      this._contract.SetDatasource(this._entries);
       // Zero means the account was not found. StatusbarTextAdd then gets null and the Konto entry
       // is left out.
       int num = 0;
@@ -290,7 +290,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
     public void LoadData(Guid accountsId, int financialYear, Guid voucherSeriesId, int voucherNumber)
     {
       this._entries = this._dataAdapter.GetAccountEntriesLimitedVoucher(accountsId, financialYear, voucherSeriesId, voucherNumber);
-      this._contract.SetDatasource((object) this._entries);
+      this._contract.SetDatasource(this._entries);
       this._contract.StatusbarText = "Antall linjer=" + this._entries.Count.ToString();
     }
 

@@ -381,8 +381,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                         sentOn = outlookEmail.SentOn;
                         categories = outlookEmail.Categories;
                         var t = GarroRa.BusinessLogic.OutlookIntegration.GetCaseAndCaseResponsibleFromText(RefMatch, subject);
-                        caseId = t.CaseId;
-                        caseNo = t.CaseNumber;
+                        caseId = t.caseId;
+                        caseNo = t.caseNumber;
                         System.Windows.Forms.Application.DoEvents();
                     }
                 }

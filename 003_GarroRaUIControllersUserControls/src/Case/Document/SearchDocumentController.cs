@@ -247,7 +247,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
         public bool HasDocuments => _searchCollection != null && _searchCollection.Count > 0;
         public bool SaveAsFromGlobalSearch => this._saveAsFromGlobalSearch;
 
-        public SearchDocumentController(string type, Guid? indexId, int? year, int? number)
+        public SearchDocumentController(string type, Guid? indexId = null, int? year = null, int? number = null)
         {
             this._type = type;
 

@@ -61,6 +61,13 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Edit
         public bool? Digipost
         {
             get { return _iContract.Digipost; }
+            set { _iContract.Digipost = value; }
+        }
+
+        public bool? EHFInvoice
+        {
+            get { return _iContract.EHFInvoice; }
+            set { _iContract.EHFInvoice = value; }
         }
 
         public bool? EmailInvoice
@@ -208,6 +215,16 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Edit
         public string ValidateAll()
         {
             return _iContract.ValidateAll();
+        }
+
+        public void DisablePhoneNumberEdit()
+        {
+            _iContract.DisablePhoneNumberEdit();
+        }
+
+        public void DisableEmailAddressEdit()
+        {
+            _iContract.DisableEmailAddressEdit();
         }
 
         #region Dispose

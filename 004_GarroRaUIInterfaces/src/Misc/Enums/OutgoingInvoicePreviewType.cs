@@ -7,5 +7,7 @@ namespace GarroRa.UI.Interfaces.Misc.Enums
     {
         InvoiceOnly,
         AttachmentsOnly,
+        Invoice = InvoiceOnly,
+        InvoiceAttachments = AttachmentsOnly,
     }
 }

@@ -1851,7 +1851,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
                     string EHFInvoiceType;
                     if (!String.IsNullOrEmpty(StripOrganizationNumber(contact.OrganizationNumber)))
                     {
-                        var EHFELMASearch = new EHFELMASearch(StripOrganizationNumber(contact.OrganizationNumber));
+                        var EHFELMASearch = new global::GarroRa.UI.Controllers.UserControls.Contact.EHFELMASearch(StripOrganizationNumber(contact.OrganizationNumber));
                         EHFELMASearch.Search();
                         // A failed lookup, or a contact without an organization number, counts as
                         // "no EHF" and clears the stored type.

@@ -173,8 +173,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
             }
         }
 
-        public EditEmailController(CaseBE currentCase, List<Guid> documentIds, string recipient, string cc,
-            string subject, string message) {
+        public EditEmailController(CaseBE currentCase, List<Guid> documentIds, string recipient, string cc = null,
+            string subject = null, string message = null) {
             IsReply = false;
             InitializeSA();
             InitializeController(currentCase);

@@ -22,7 +22,7 @@ namespace GarroRa.UI.Interfaces.UserControls.Contracts.Case
         /// <summary>
         /// The flag is nullable so the view can keep its current case scope when null is passed.
         /// </summary>
-        void SetDataSource(List<CaseAccessLogExtendedBE> list, Boolean? allActiveCases);
+        void SetDataSource(List<CaseAccessLogExtendedBE> list, Boolean? allActiveCases = null);
         UserResponse ShowAsDialog();
         /// <summary>
         /// Grid sorting is exchanged as a string so the controller can store and restore it.
