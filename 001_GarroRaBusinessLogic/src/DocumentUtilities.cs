@@ -1408,7 +1408,7 @@ namespace GarroRa.BusinessLogic
         /// user. It is dated by the PDF's last write time, and its title is the file name without
         /// extension.
         /// </summary>
-        private static void CreatePDFDocumentInZentezo(Action<int, string> progress, int progressMin, int progressMax, string documentPath, Guid? caseId, Guid? contactId, Guid? accountsId, Guid? voucherSeriesId, int? voucherNumber, int? financialYear, Guid? bankruptcyClaimId, Guid? bankruptcyEstateId)
+        private static void CreatePDFDocumentInZentezo(Action<int, string> progress, int progressMin, int progressMax, string documentPath, Guid? caseId, Guid? contactId, Guid? accountsId, Guid? voucherSeriesId, int? voucherNumber, int? financialYear, Guid? bankruptcyClaimId = null, Guid? bankruptcyEstateId = null)
         {
             using (var saDocument = new DocumentSA(ServiceInfo.ActiveConnection))
             {
@@ -1460,7 +1460,7 @@ namespace GarroRa.BusinessLogic
         /// current Outlook Explorer selection by subject, so each saved mail's EntryID can be used
         /// to tag the original in Outlook.
         /// </summary>
-        public static void CreateDocumentFromFile(Action<int, string> progress, List<Tuple<string, string>> files, Guid? caseId, Guid? contactId, Guid? accountsId, Guid? voucherSeriesId, int? voucherNumber, int? financialYear, Guid? bankruptcyClaimId, Guid? bankruptcyEstateId)
+        public static void CreateDocumentFromFile(Action<int, string> progress, List<Tuple<string, string>> files, Guid? caseId, Guid? contactId, Guid? accountsId, Guid? voucherSeriesId, int? voucherNumber, int? financialYear, Guid? bankruptcyClaimId = null, Guid? bankruptcyEstateId = null)
         {
             List<FileObj> fileItems = new List<FileObj>();
             List<MailObj> emailItems = new List<MailObj>();
@@ -1795,7 +1795,7 @@ namespace GarroRa.BusinessLogic
         /// current user. Filename is built as fileName + extension, so extension must include the
         /// dot.
         /// </summary>
-        public static void CreateDocument(byte[] fileData, string documentTitle, string fileName, string extension, Guid documentTypeId, Guid? caseId, Guid? contactId, Guid? accountsId, Guid? voucherSeriesId, int? voucherNumber, int? financialYear, Guid? bankruptcyClaimId, Guid? bankruptcyEstateId)
+        public static void CreateDocument(byte[] fileData, string documentTitle, string fileName, string extension, Guid documentTypeId, Guid? caseId, Guid? contactId, Guid? accountsId, Guid? voucherSeriesId, int? voucherNumber, int? financialYear, Guid? bankruptcyClaimId = null, Guid? bankruptcyEstateId = null)
         {
             using (var saDocument = new DocumentSA(ServiceInfo.ActiveConnection))
             {
@@ -1834,7 +1834,7 @@ namespace GarroRa.BusinessLogic
         /// <summary>
         /// This is the same as the byte overload, but it reads the file from path first.
         /// </summary>
-        public static void CreateDocument(string path, string documentTitle, string fileName, string extension, Guid documentTypeId, Guid? caseId, Guid? contactId, Guid? accountsId, Guid? voucherSeriesId, int? voucherNumber, int? financialYear, Guid? bankruptcyClaimId, Guid? bankruptcyEstateId)
+        public static void CreateDocument(string path, string documentTitle, string fileName, string extension, Guid documentTypeId, Guid? caseId, Guid? contactId, Guid? accountsId, Guid? voucherSeriesId, int? voucherNumber, int? financialYear, Guid? bankruptcyClaimId = null, Guid? bankruptcyEstateId = null)
         {
             using (var saDocument = new DocumentSA(ServiceInfo.ActiveConnection))
             {
