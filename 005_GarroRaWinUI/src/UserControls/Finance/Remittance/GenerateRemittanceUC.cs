@@ -2,7 +2,6 @@ using GarroRa.BusinessLogic.Contexts;
 using GarroRa.WinUI.Factories;
 using GarroRa.WinUI.Properties;
 using GarroRa.WinUI.UserControls.Base;
-using GarroRa.WinUI.xOLD.UserControls.Financial;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using CalteTix.DataIdentificators;
 using Infragistics.Win;

@@ -36,7 +36,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
 
       var validationSettings = new ValidationSettings(validator, control);
 
-      if (cboRemittanceType.Value == DataIdentificator.RemittanceType.Elektronisk)
+      if (Equals(cboRemittanceType.Value, DataIdentificator.RemittanceType.Elektronisk))
       {
         if (control.Text != string.Empty)
         {
@@ -259,7 +259,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
         // neither Person nor Medarbeider.
         if (Controller.SelectedContact.ContactSectorId != DataIdentificator.ContactSector.Person && Controller.SelectedContact.ContactSectorId != DataIdentificator.ContactSector.Medarbeider)
         {
-          vlblOurCustomerNumber.Text = Controller.SelectedContact.OurCustomerNumber;
+          vlblOurCustomerNumber.Text = Controller.SelectedContact.OurCustomerNumber.ToString();
 
           if (string.IsNullOrWhiteSpace(Controller.SelectedContact.OrganizationNumber))
           {
@@ -548,7 +548,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
       ValidationSettings validationSettings = new ValidationSettings(proValidator, control);
       // Payment date rules apply only when the remittance type is BetaltAllerede. For any other
       // type, empty settings are returned, which clears earlier errors on this control.
-      if (cboRemittanceType.Value == DataIdentificator.RemittanceType.BetaltAllerede)
+      if (Equals(cboRemittanceType.Value, DataIdentificator.RemittanceType.BetaltAllerede))
       {
         if (control.Value == null)
         {
@@ -575,7 +575,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
     private ValidationSettings CreatePaymentDateYearCondition(RalriTia.WinForm.Components.ProCombo control)
     {
       ValidationSettings validationSettings = new ValidationSettings(proValidator, control);
-      if (cboRemittanceType.Value == DataIdentificator.RemittanceType.BetaltAllerede)
+      if (Equals(cboRemittanceType.Value, DataIdentificator.RemittanceType.BetaltAllerede))
       {
         if (control.Value == null)
         {
@@ -596,7 +596,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
     private ValidationSettings CreatePaymentDatePeriodCondition(RalriTia.WinForm.Components.ProCombo control)
     {
       ValidationSettings validationSettings = new ValidationSettings(proValidator, control);
-      if (cboRemittanceType.Value == DataIdentificator.RemittanceType.BetaltAllerede)
+      if (Equals(cboRemittanceType.Value, DataIdentificator.RemittanceType.BetaltAllerede))
       {
         if (control.Value == null)
         {
