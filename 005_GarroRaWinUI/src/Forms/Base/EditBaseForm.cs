@@ -20,6 +20,9 @@ using GarroRa.UI.Controllers.UserControls.Case.Document.Registers;
 using GarroRa.UI.Controllers.UserControls;
 using CalteTix.DataIdentificators;
 using GarroRa.UI.Controllers.UserControls.User;
+using GarroRa.UI.Controllers.UserControls.User.Registers;
+using GarroRa.UI.Controllers.UserControls.Case.Debit.Registers;
+using GarroRa.UI.Controllers.UserControls.Finance.Registers;
 
 namespace GarroRa.WinUI.Forms.Base
 {
