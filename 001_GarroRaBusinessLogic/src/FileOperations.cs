@@ -395,7 +395,7 @@ namespace GarroRa.BusinessLogic
             return f.IsReadOnly;
         }
 
-        public static List<FileInfo> GetFilesFromFolder(string initDirectory, string fileExtenstions, bool searchSubfolders)
+        public static List<FileInfo> GetFilesFromFolder(string initDirectory, string fileExtenstions = "", bool searchSubfolders = false)
         {
             var filesInFolder = new List<FileInfo>();
             if (!string.IsNullOrEmpty(initDirectory))

@@ -44,6 +44,8 @@ namespace GarroRa.UI.Interfaces.Dialogs
         /// the dialog with that result.
         /// </summary>
         void AddButton(string caption, Point? point, int width, int height, EventHandler eh);
+        void AddButton(string caption, int size, int height, EventHandler action);
+        void AddButton(string caption, int size, int height, string action);
         void AddButton(string name, string caption, Point? point, int width, int height, EventHandler eh);
         void AddButton(string caption, Point? point, int width, int height, string result, int? tabIndex = null);
         void AddButtonLeft(string caption, Point? point, int width, int height, EventHandler eh);

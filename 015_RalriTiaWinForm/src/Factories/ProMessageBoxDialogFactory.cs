@@ -15,7 +15,7 @@ namespace RalriTia.WinForm.Factories
     /// </summary>
     public static class ProMessageBoxDialogFactory
     {
-        public static UserResponse ShowDialog(string error, string caption, MessageBoxButtons buttons, ProMessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
+        public static UserResponse ShowDialog(string error, string caption, MessageBoxButtons buttons, ProMessageBoxIcon icon = ProMessageBoxIcon.Question, MessageBoxDefaultButton defaultButton = MessageBoxDefaultButton.Button1)
         {
             using (ProMessageBoxDialog dialog = new ProMessageBoxDialog(buttons, icon, defaultButton))
             {

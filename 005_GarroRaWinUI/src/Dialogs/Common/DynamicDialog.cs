@@ -460,6 +460,20 @@ namespace GarroRa.WinUI.Dialogs.Common
             lowerPanel.Controls.Add(button);
             _lowerLineCount++;
         }
+        /// <summary>
+        /// A button placed like the other unpositioned buttons, size wide; action is the handler
+        /// to run, or the Result the dialog closes with.
+        /// </summary>
+        public void AddButton(string caption, int size, int height, EventHandler action)
+        {
+            AddButton(caption, (Point?)null, size, height, action);
+        }
+
+        public void AddButton(string caption, int size, int height, string action)
+        {
+            AddButton(caption, (Point?)null, size, height, action);
+        }
+
         public void AddButton(string caption, Point? point, int width, int height, EventHandler eh)
         {
             if (point == null)

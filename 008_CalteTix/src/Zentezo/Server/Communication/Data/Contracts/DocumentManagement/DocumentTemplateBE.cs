@@ -21,6 +21,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private System.Nullable<System.Guid> FileIdField;
         
+        private System.Guid IdField;
+        
         private string NameField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
@@ -110,6 +112,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
                 if ((this.FileIdField.Equals(value) != true)) {
                     this.FileIdField = value;
                     this.RaisePropertyChanged("FileId");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Guid Id {
+            get {
+                return this.IdField;
+            }
+            set {
+                if ((this.IdField.Equals(value) != true)) {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
                 }
             }
         }
