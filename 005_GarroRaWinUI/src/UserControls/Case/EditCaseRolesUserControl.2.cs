@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using GarroRa.UI.Controllers.UserControls.Contact;
+using GarroRa.UI.Controllers.UserControls.Case.MoneyLaundering;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case;
 using GarroRa.UI.Interfaces.Enums;
 using GarroRa.UI.Interfaces.Misc.Enums;

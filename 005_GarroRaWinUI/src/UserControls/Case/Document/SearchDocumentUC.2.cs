@@ -18,7 +18,6 @@ using CalteTix.DataIdentificators;
 using RalriTia.Enums;
 using GarroRa.UI.Interfaces.Enums;
 using GarroRa.WinUI.Forms;
-using GarroRa.WinUI.Forms.Case;
 using GarroRa.WinUI.UserControls.Common;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case;

@@ -364,7 +364,7 @@ public partial class OutgoingInvoiceUC : EditBaseUserControl, IOutgoingInvoiceCo
 		cboInvoiceMethod.ValueMember = "Id";
 		cboInvoiceMethod.DisplayMember = "Name";
 		bsrcInvoiceType.DataSource = source;
-		bsrcInvoiceType.ResetBindings(clear: false);
+		bsrcInvoiceType.ResetBindings(false);
 		cboInvoiceMethod.Value = DataIdentificator.InvoiceMethod.VanligFaktura;
 	}
 
@@ -373,7 +373,7 @@ public partial class OutgoingInvoiceUC : EditBaseUserControl, IOutgoingInvoiceCo
 		cboLanguage.ValueMember = "Id";
 		cboLanguage.DisplayMember = "Name";
 		bsrcInvoiceLanguage.DataSource = source;
-		bsrcInvoiceLanguage.ResetBindings(clear: false);
+		bsrcInvoiceLanguage.ResetBindings(false);
 		cboLanguage.Value = DataIdentificator.InvoiceLanguage.Norsk;
 	}
 
@@ -382,7 +382,7 @@ public partial class OutgoingInvoiceUC : EditBaseUserControl, IOutgoingInvoiceCo
 		cboInvoiceSpesification.ValueMember = "Id";
 		cboInvoiceSpesification.DisplayMember = "Name";
 		bsrcInvoiceSpesification.DataSource = source;
-		bsrcInvoiceSpesification.ResetBindings(clear: false);
+		bsrcInvoiceSpesification.ResetBindings(false);
 		cboInvoiceSpesification.Value = DataIdentificator.InvoiceSpesification.TekstTimerOgHonorar;
 	}
 
@@ -399,7 +399,7 @@ public partial class OutgoingInvoiceUC : EditBaseUserControl, IOutgoingInvoiceCo
 	public void SetDatasourceForClientAccounts(List<CaseClientAccountBE> source)
 	{
 		bsrcClientAccounts.DataSource = source;
-		bsrcClientAccounts.ResetBindings(clear: false);
+		bsrcClientAccounts.ResetBindings(false);
 	}
 
 	public void SetDatasourceForInvoiceAdressee(List<CaseInvoiceContactBE> source)
@@ -407,7 +407,7 @@ public partial class OutgoingInvoiceUC : EditBaseUserControl, IOutgoingInvoiceCo
 		cboInvoiceAdressee.ValueMember = "ContactId";
 		cboInvoiceAdressee.DisplayMember = "ContactName";
 		bsrcInvoiceAdressee.DataSource = source;
-		bsrcInvoiceAdressee.ResetBindings(clear: false);
+		bsrcInvoiceAdressee.ResetBindings(false);
 		// Applies the address condition again after each rebind of the addressee list.
 		CreateAddressCondition(cboInvoiceAdressee);
 	}
@@ -415,7 +415,7 @@ public partial class OutgoingInvoiceUC : EditBaseUserControl, IOutgoingInvoiceCo
 	public void SetDatasourceForInvoiceRecords(List<OutgoingInvoiceDataBE> records)
 	{
 		bsrcInvoiceRecords.DataSource = records;
-		bsrcInvoiceRecords.ResetBindings(clear: false);
+		bsrcInvoiceRecords.ResetBindings(false);
 	}
 
 	public void SetViewTitle(string viewTitle)
