@@ -15,7 +15,6 @@ namespace GarroRa.UI.Controllers.UserControls
         Search,
         SingleMatch,
         ShowAll,
-        CollectByAccountsIdAndAccountsAccountId,
-        Id
+        CollectByAccountsIdAndAccountsAccountId
     }
 }

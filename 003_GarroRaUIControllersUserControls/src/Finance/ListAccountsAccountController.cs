@@ -295,17 +295,17 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
 
             //// -- Account line
             contract.AddLabel("lblAccountNumber", "Konto nummer", 10, pos + 2, 100);
-            contract.AddTextBox(accountsAccount.AccountNumber.ToString("####"), 116, pos, 100, 21, (AnchorStyles.Top | AnchorStyles.Left), disableTextBox: true);
+            contract.AddTextBox(accountsAccount.AccountNumber.ToString("####"), 116, pos, 100, 21, (AnchorStyles.Top | AnchorStyles.Left), false, false);
             pos += 28;
 
             //// -- Account name line
             contract.AddLabel("lblDescription", "Konto navn", 10, pos + 2, 100);
-            contract.AddTextBox(accountsAccount.Name, 116, pos, 300, 21, (AnchorStyles.Top | AnchorStyles.Left), disableTextBox: true);
+            contract.AddTextBox(accountsAccount.Name, 116, pos, 300, 21, (AnchorStyles.Top | AnchorStyles.Left), false, false);
             pos += 28;
 
             //// -- Function line
             contract.AddLabel("lblFunction", "Konto funksjon", 10, pos + 2, 100);
-            contract.AddTextBox(accountsAccount.AccountsAccountFunctionName, 116, pos, 300, 21, anchors: (AnchorStyles.Top | AnchorStyles.Left), disableTextBox: true);
+            contract.AddTextBox(accountsAccount.AccountsAccountFunctionName, 116, pos, 300, 21, (AnchorStyles.Top | AnchorStyles.Left), false, false);
             pos += 28;
 
             //// -- Space
@@ -317,17 +317,17 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
 
             //// -- Category line
             contract.AddLabel("lblCategoryDescription", "Type", 10, pos + 2, 100);
-            contract.AddDropDown("ddCategoryDescription", GetCategoryDescriptions(), categoryDescription, 116, pos, 300, CategoryDescriptionChanged, noBlankOption: true, dropDownStyle: DropDownStyle.Default, tabIndex: 1);
+            contract.AddDropDown("ddCategoryDescription", GetCategoryDescriptions(), categoryDescription, 116, pos, 300, CategoryDescriptionChanged, nullable: false, dropDownStyle: DropDownStyle.Default, tabIndex: 1);
             pos += 28;
 
             //// -- Grouping category line
             contract.AddLabel("lblGroupingCategory", "Gruppe", 10, pos + 2, 100);
-            contract.AddDropDown("ddGroupingCategory", GetGroupingCategorys(categoryDescription), groupingCategory, 116, pos, 530, GroupingCategoryChanged, noBlankOption: true, dropDownStyle: DropDownStyle.Default, tabIndex: 2);
+            contract.AddDropDown("ddGroupingCategory", GetGroupingCategorys(categoryDescription), groupingCategory, 116, pos, 530, GroupingCategoryChanged, nullable: false, dropDownStyle: DropDownStyle.Default, tabIndex: 2);
             pos += 28;
 
             //// -- Grouping code line
             contract.AddLabel("lblGroupingCode", "Kode", 10, pos + 2, 100);
-            contract.AddDropDown("ddGroupingCode", GetGroupingCodes(categoryDescription, groupingCategory), mappingIdText, 116, pos, 530, GroupingCodeChanged, noBlankOption: true, dropDownStyle: DropDownStyle.Default, tabIndex: 3);
+            contract.AddDropDown("ddGroupingCode", GetGroupingCodes(categoryDescription, groupingCategory), mappingIdText, 116, pos, 530, GroupingCodeChanged, nullable: false, dropDownStyle: DropDownStyle.Default, tabIndex: 3);
             pos += 28;
 
             //// -- Space
@@ -339,12 +339,12 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
 
             //// -- GroupingCode line
             contract.AddLabel("lblGroupingCodeInUse", "Kode", 10, pos + 2, 100);
-            contract.AddTextBox(accountsAccount.GroupingCode, 116, pos, 150, 21, (AnchorStyles.Top | AnchorStyles.Left), disableTextBox: true);
+            contract.AddTextBox(accountsAccount.GroupingCode, 116, pos, 150, 21, (AnchorStyles.Top | AnchorStyles.Left), false, false);
             pos += 28;
 
             //// -- GroupingDescription line
             contract.AddLabel("lblGroupingDescriptionInUse", "Kode navn", 10, pos + 2, 100);
-            contract.AddTextBox(accountsAccount.CodeDescription, 116, pos, 530, 21, (AnchorStyles.Top | AnchorStyles.Left), disableTextBox: true);
+            contract.AddTextBox(accountsAccount.CodeDescription, 116, pos, 530, 21, (AnchorStyles.Top | AnchorStyles.Left), false, false);
             pos += 28;
 
             //// -- Buttons

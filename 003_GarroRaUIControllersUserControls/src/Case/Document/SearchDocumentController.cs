@@ -46,6 +46,7 @@ using GarroRa.UI.Interfaces.UserControls.Controllers.Case;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Contact;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document;
 using GarroRa.UI.Interfaces.Dialogs;
+using GarroRa.WinUI.Forms.UI.Reports;
 
 namespace GarroRa.UI.Controllers.UserControls.Case.Document
 {

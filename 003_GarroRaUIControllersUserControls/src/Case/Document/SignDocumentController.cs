@@ -1139,7 +1139,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
             dialogContract.FormHeight = 335;
             dialogContract.Title = "Status";
             dialogContract.AddTextBox(CurrentSendSecure.ProviderStatus);
-            dialogContract.AddButton("OK");
+            dialogContract.AddButton("OK", null, 100, 22, "OK");
             dialogContract.ShowDialog();
             dialogContract.Dispose();
         }
@@ -1168,7 +1168,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
             dialogContract.FormHeight = 450;
             dialogContract.Title = "Meldinger";
             dialogContract.AddTextBox(messageList);
-            dialogContract.AddButton("OK");
+            dialogContract.AddButton("OK", null, 100, 22, "OK");
             dialogContract.ShowDialog();
             dialogContract.Dispose();
         }

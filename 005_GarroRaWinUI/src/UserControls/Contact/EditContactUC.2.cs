@@ -129,7 +129,7 @@ namespace GarroRa.WinUI.UserControls.Contact
                 if (!Controller.CurrentElementCopy.IsNew)
                 {
                     searchDocumentUC.Enabled = true;
-                    searchDocumentUC.ResetSearchFilter(resulted: true);
+                    searchDocumentUC.ResetSearchFilter(force: true);
                     contactCaseListUserControl1.Enabled = true;
                     contactAccountsInformationUC.Enabled = true;
                     contactConnectionsUC.Enabled = true;
@@ -137,7 +137,7 @@ namespace GarroRa.WinUI.UserControls.Contact
                 else
                 {
                     // For a new contact only the document tab counter is refreshed.
-                    Controller.UpdateDocumentTabCounter();
+                    Controller.UpdateDocumentTabCounter(0);
                     searchDocumentUC.Enabled = false;
                     contactCaseListUserControl1.Enabled = false;
                     contactAccountsInformationUC.Enabled = false;
@@ -251,7 +251,7 @@ namespace GarroRa.WinUI.UserControls.Contact
         private void searchCurrencyCode_BeforeSearchExecute(object sender, EventArgs e)
         {
             // Each search gets a new search controller.
-            searchCurrencyCode.ProSearchableUserControl = new SearchCurrencyCodeController();
+            searchCurrencyCode.ProSearchableUserControl = new SearchCurrencyCodeController(GarroRa.UI.Controllers.UserControls.SearchMode.InModal);
         }
 
         private void searchNationality_AfterItemChanged(object sender, EventArgs e)

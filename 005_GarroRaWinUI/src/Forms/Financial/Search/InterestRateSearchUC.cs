@@ -4,6 +4,7 @@ using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Interfaces.Forms.Base;
 using GarroRa.WinUI.Forms.Factories;
 using GarroRa.WinUI.UserControls.Base;
+using GarroRa.WinUI.UserControls.Financial.Edit;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using CalteTix.Adapters;
 using CalteTix.DataIdentificators;

@@ -12,6 +12,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
     using GarroRa.BusinessLogic;
     using GarroRa.BusinessLogic.Contexts;
     using GarroRa.UI.Controllers.UserControls.Finance.Reports;
+    using GarroRa.UI.Controllers.UserControls.Customer;
     using GarroRa.UI.Interfaces.Contracts.UserControls.Finance.Reports;
     using GarroRa.UI.Interfaces.Controllers.UserControls.Financial.Reports;
     using GarroRa.UI.Interfaces.Enums;

@@ -234,7 +234,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                             int voucherNumber = int.Parse(arr[4]);
                             Guid accountsId = Guid.Parse(arr[5]);
 
-                            var controller = new ShowAccountsEntryController(SearchMode.Id, accountsId, voucherNumber, voucherSeriesId, financialYear);
+                            var controller = new ShowAccountsEntryController(SearchMode.Open, accountsId, financialYear, voucherSeriesId, voucherNumber, false, true);
                         }
                         break;
                     default:

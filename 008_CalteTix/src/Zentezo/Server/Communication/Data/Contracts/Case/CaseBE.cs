@@ -62,7 +62,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private string ReferenceField;
 
-        private string RoundCostRegistrationsField;
+        private bool? RoundCostRegistrationsField;
 
         private bool RoundHourRegistrationsField;
 
@@ -522,7 +522,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public string RoundCostRegistrations
+        public bool? RoundCostRegistrations
         {
             get
             {
@@ -530,7 +530,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
             set
             {
-                if ((object.ReferenceEquals(this.RoundCostRegistrationsField, value) != true))
+                if ((this.RoundCostRegistrationsField.Equals(value) != true))
                 {
                     this.RoundCostRegistrationsField = value;
                     this.RaisePropertyChanged("RoundCostRegistrations");

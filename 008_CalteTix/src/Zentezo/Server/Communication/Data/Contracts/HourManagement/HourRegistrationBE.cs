@@ -59,7 +59,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private string InvoiceTypeDescriptionField;
         
-        private System.Nullable<System.Guid> InvoiceTypeIdField;
+        private System.Guid InvoiceTypeIdField;
         
         private string InvoiceTypeNameField;
         
@@ -69,7 +69,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         
         private System.Nullable<decimal> RateField;
         
-        private System.Nullable<System.DateTime> TimeField;
+        private string TimeField;
         
         private byte[] TimestampField;
         
@@ -430,7 +430,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> InvoiceTypeId {
+        public System.Guid InvoiceTypeId {
             get {
                 return this.InvoiceTypeIdField;
             }
@@ -495,12 +495,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.DateTime> Time {
+        public string Time {
             get {
                 return this.TimeField;
             }
             set {
-                if ((this.TimeField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.TimeField, value) != true)) {
                     this.TimeField = value;
                     this.RaisePropertyChanged("Time");
                 }
