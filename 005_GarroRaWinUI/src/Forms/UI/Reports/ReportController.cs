@@ -1,5 +1,8 @@
 using System;
+using System.Drawing.Printing;
 using System.Windows.Forms;
+using GarroRa.BusinessLogic.Settings;
+using GarroRa.WinUI.Reports.Case.Documents;
 using GarroRa.BusinessLogic.Authentication;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.WinUI.Forms.Case.Report;
@@ -25,6 +28,20 @@ namespace GarroRa.WinUI.Forms.UI.Reports
   {
     public ReportController()
     {
+    }
+
+    /// <summary>
+    /// Prints the description (note) of a document that has no file, with no report window.
+    /// </summary>
+    public static void PrintCaseDocumentDescriptionReport(PrinterSettings settings, Guid documentId, int caseNumber)
+    {
+      ReportPrinter.PrintSilently(ServiceInfo.Settings.ReportServiceInformation.ReportServiceURI,
+        ServiceInfo.Settings.ReportServiceInformation.ReportServiceDomain,
+        ServiceInfo.Settings.ReportServiceInformation.ReportServiceUserName,
+        ServiceInfo.Settings.ReportServiceInformation.ReportServiceUserPassword,
+        ServiceInfo.Settings.Credentials.GetUsername(),
+        ServiceInfo.Settings.Credentials.GetPassword(9746341698713246574ul.ToString()), // cast from ulong to string
+        CaseDocumentDescriptionReport.CreateReport(documentId, caseNumber), settings);
     }
 
     public class CaseReports
