@@ -214,6 +214,39 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
             }
         }
 
+        /// <summary>
+        /// Renders the reminder, notice or payment demand of the invoice's level to PDF and stores
+        /// it as an outgoing invoice document on the invoice's case and contact. A post sent to
+        /// debt collection gets the payment demand. Other levels have no report and get no PDF.
+        /// </summary>
+        private void CreatePdf(OutgoingInvoiceOpenPostsBE invoice)
+        {
+            byte[] pdf;
+            string title;
+            if (invoice.InvoiceLevelId == DataIdentificator.InvoiceLevel.Betalingspaaminnelse)
+            {
+                pdf = Create.Report.Pdf.OutgoingInvoice_ReminderReport(invoice.Id, _invoiceUserInfo);
+                title = "Betalingspåminnelse";
+            }
+            else if (invoice.InvoiceLevelId == DataIdentificator.InvoiceLevel.Inkassovarsel)
+            {
+                pdf = Create.Report.Pdf.OutgoingInvoice_NoticeOfDeptReport(invoice.Id, _invoiceUserInfo);
+                title = "Inkassovarsel";
+            }
+            else if (invoice.InvoiceLevelId == DataIdentificator.InvoiceLevel.Betalingsoppfordring
+                     || invoice.InvoiceLevelId == DataIdentificator.InvoiceLevel.SendtInkasso)
+            {
+                pdf = Create.Report.Pdf.OutgoingInvoice_DeptCollectionReport(invoice.Id);
+                title = "Betalingsoppfordring";
+            }
+            else
+                return;
+
+            title = title + " faktura " + invoice.Number;
+            DocumentUtilities.CreateDocument(pdf, title, title, ".pdf", DataIdentificator.DocumentType.UtgaaendeFaktura,
+                invoice.CaseId, invoice.ContactId, invoice.AccountsId, invoice.VoucherSeriesId, invoice.VoucherNumber, invoice.FinancialYear);
+        }
+
         private void CheckIfPrinterIsOnline(InvoiceUserInfoBE invoiceUserInfo)
         {
             // All three printers must be named and online. One missing or offline printer marks

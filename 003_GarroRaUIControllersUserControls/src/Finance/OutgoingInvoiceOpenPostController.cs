@@ -355,6 +355,58 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
                 Factories.Create.Report.Print.PrintCaseOutgoingInvoiceDeptCollectionReport(invoice.Id, true, invoiceUserInfo);
         }
 
+        /// <summary>
+        /// Renders the reminder or notice of debt of the post's level to PDF and stores it as an
+        /// outgoing invoice document on the post's case and contact. The saved document is
+        /// returned, so it can be attached to the email. Levels without a report give null.
+        /// </summary>
+        private DocumentBE CreatePdf(OutgoingInvoiceOpenPostsBE invoice, InvoiceUserInfoBE invoiceUserInfo)
+        {
+            byte[] pdf;
+            string title;
+            if (invoice.InvoiceLevelId == DataIdentificator.InvoiceLevel.Betalingspaaminnelse)
+            {
+                pdf = Factories.Create.Report.Pdf.OutgoingInvoice_ReminderReport(invoice.Id, invoiceUserInfo);
+                title = "Betalingspåminnelse";
+            }
+            else if (invoice.InvoiceLevelId == DataIdentificator.InvoiceLevel.Inkassovarsel)
+            {
+                pdf = Factories.Create.Report.Pdf.OutgoingInvoice_NoticeOfDeptReport(invoice.Id, invoiceUserInfo);
+                title = "Inkassovarsel";
+            }
+            else if (invoice.InvoiceLevelId == DataIdentificator.InvoiceLevel.Betalingsoppfordring)
+            {
+                pdf = Factories.Create.Report.Pdf.OutgoingInvoice_DeptCollectionReport(invoice.Id);
+                title = "Betalingsoppfordring";
+            }
+            else
+                return null;
+
+            DocumentBE document = _documentSA.New();
+            document.IsNew = true;
+            document.AddedById = NorraVelontext.User.Id;
+            document.AuthorId = NorraVelontext.User.ContactId;
+            document.CaseId = invoice.CaseId;
+            document.ContactId = invoice.ContactId;
+            document.AccountsId = invoice.AccountsId;
+            document.VoucherSeriesId = invoice.VoucherSeriesId;
+            document.VoucherNumber = invoice.VoucherNumber;
+            document.FinancialYear = invoice.FinancialYear;
+            document.Date = DateTime.Now;
+            document.DocumentTypeId = DataIdentificator.DocumentType.UtgaaendeFaktura;
+            document.IsOut = true;
+            document.Title = title + " faktura " + invoice.Number;
+            document.File = new FileBE
+            {
+                FileData = pdf,
+                Filename = document.Title + ".pdf",
+                Extension = ".pdf",
+                IsNew = true
+            };
+
+            return _documentSA.SaveWithNoFileDataReturn(null, 0, 100, document, true);
+        }
+
         private enum SendMethod
         {
             Email,
