@@ -164,7 +164,8 @@ namespace GarroRa.WinUI.Forms.Menubar {
                         return;
                 }
 
-                var fgw = GetForegroundWindow();
+                var fgw = IntPtr.Zero;
+                try { fgw = GetForegroundWindow(); } catch (EntryPointNotFoundException) { } // no user32 under Mono
                 System.Diagnostics.Trace.WriteLine("fgw="+fgw.ToString() + " " + Parent.Handle.ToString() + " " + ParentForm.Handle.ToString());
 
                 if (fgw == this.Parent.Handle || fgw == this.ParentForm.Handle) {
