@@ -446,7 +446,9 @@ namespace NorraVel.GUI.Factories
 
         public IEditNewTemplateDocumentContract EditNewTemplateDocument()
         {
-            return new EditNewTemplateDocumentUC();
+            var userControl = new EditNewTemplateDocumentUC();
+            FormFactory.CreateBaseEditForm(userControl);
+            return userControl;
         }
 
         public ISignDocumentContract SignDocumentUC()
