@@ -382,7 +382,7 @@ namespace Infragistics.Win.UltraWinToolbars
             }
             else if (tool is TextBoxTool textTool)
             {
-                ToolStripTextBox box = new ToolStripTextBox();
+                ToolStripTextBox box = new ToolTextBox(textTool);
                 box.Text = textTool.Text;
                 box.TextChanged += (sender, e) => textTool.SetTextFromItem(box.Text);
                 box.KeyDown += (sender, e) => ToolKeyDown?.Invoke(this, new ToolKeyEventArgs(textTool.RootTool ?? textTool, e.KeyData));
@@ -434,13 +434,34 @@ namespace Infragistics.Win.UltraWinToolbars
                 item = new ToolStripButton();
                 item.Click += (sender, e) => tool.OnClick();
             }
-            if (tool.InstanceProps.Width > 0 && !(item is ToolStripMenuItem))
+            if (tool.InstanceProps.Width > 0 && !(item is ToolStripMenuItem) && !(item is ToolTextBox))
             {
                 item.AutoSize = false;
                 item.Width = tool.InstanceProps.Width;
             }
             _items.Add(new KeyValuePair<ToolBase, ToolStripItem>(tool, item));
             return item;
+        }
+
+        /// <summary>
+        /// A text box item as wide as its tool says, else 100 pixels (Mono sizes an empty
+        /// ToolStripTextBox to nothing).
+        /// </summary>
+        private class ToolTextBox : ToolStripTextBox
+        {
+            private readonly ToolBase _tool;
+
+            public ToolTextBox(ToolBase tool)
+            {
+                _tool = tool;
+            }
+
+            public override Size GetPreferredSize(Size constrainingSize)
+            {
+                int width = _tool.InstanceProps.Width > 0 ? _tool.InstanceProps.Width : (_tool.RootTool ?? _tool).SharedProps.Width;
+                TextBox.Width = width > 0 ? width : 100;
+                return new Size(TextBox.Width, base.GetPreferredSize(constrainingSize).Height);
+            }
         }
 
         private Control FindControl(string name)
