@@ -1,13 +1,16 @@
 using System;
+using System.Drawing.Printing;
 using System.Windows.Forms;
 using GarroRa.BusinessLogic.Authentication;
 using GarroRa.BusinessLogic.Contexts;
+using GarroRa.BusinessLogic.Settings;
 using GarroRa.WinUI.Forms.Case.Report;
 using GarroRa.WinUI.Forms.Case.Report.Financial;
 using GarroRa.WinUI.Forms.Financial.Reports;
 using GarroRa.WinUI.Forms.Financial.Reports.General;
 using GarroRa.WinUI.Forms.Hourregistration.Report;
 using GarroRa.WinUI.Forms.Reports;
+using GarroRa.WinUI.Reports.Case.Documents;
 using GarroRa.WinUI.Reports.Case.General;
 using GarroRa.WinUI.Reports.Contact.General;
 using GarroRa.WinUI.Reports.Utilities;
@@ -25,6 +28,20 @@ namespace GarroRa.WinUI.Forms.UI.Reports
   {
     public ReportController()
     {
+    }
+
+    /// <summary>
+    /// Prints a document's note report on the printer the settings name, with no preview.
+    /// </summary>
+    public static void PrintCaseDocumentDescriptionReport(PrinterSettings printerSettings, Guid documentId, int caseNumber)
+    {
+      ReportPrinter.PrintSilently(ServiceInfo.Settings.ReportServiceInformation.ReportServiceURI,
+          ServiceInfo.Settings.ReportServiceInformation.ReportServiceDomain,
+          ServiceInfo.Settings.ReportServiceInformation.ReportServiceUserName,
+          ServiceInfo.Settings.ReportServiceInformation.ReportServiceUserPassword,
+          ServiceInfo.Settings.Credentials.GetUsername(),
+          ServiceInfo.Settings.Credentials.GetPassword(9746341698713246574ul.ToString()), // cast from ulong to string
+          CaseDocumentDescriptionReport.CreateReport(documentId, caseNumber), printerSettings);
     }
 
     public class CaseReports
