@@ -11,6 +11,7 @@ using RalriTia.Enums;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Reflection;
 using System.Windows.Forms;
 using Factory = GarroRa.UI.Controllers.Factories.Create;
 
@@ -29,12 +30,14 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
         private DocumentCategorySA _documentCategorySA;
         private DocumentSubCategorySA _documentSubCategorySA;
         private DocumentBE _currentElement;
+        private DocumentBE _currentElementCopy;
         private readonly int? _caseNumber;
 
         public bool HasValueChanged { get; set; }
 
         /// <summary>
-        /// Edits of the document and of its file name mark the dialog as changed.
+        /// Edits of the document and of its file name mark the dialog as changed. A copy of the
+        /// document as loaded is kept to tell real edits from values written back unchanged.
         /// </summary>
         public DocumentBE CurrentElement
         {
@@ -50,6 +53,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                     }
                 }
                 _currentElement = value;
+                _currentElementCopy = value?.Copy();
                 HasValueChanged = false;
                 if (_currentElement != null)
                 {
@@ -342,9 +346,18 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
         #endregion
 
         #region PropertyChangedListner
+        /// <summary>
+        /// Bindings write back the values they were given, so only a value that differs from the
+        /// loaded document counts as an edit.
+        /// </summary>
         void this_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
-            HasValueChanged = true;
+            object loaded = sender == _currentElement ? (object)_currentElementCopy : _currentElementCopy?.File;
+            PropertyInfo property = sender.GetType().GetProperty(e.PropertyName);
+            if (loaded == null || property == null || !Equals(property.GetValue(sender, null), property.GetValue(loaded, null)))
+            {
+                HasValueChanged = true;
+            }
         }
         #endregion
     }
