@@ -2,8 +2,7 @@ using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Document;
-using GarroRa.WinUI.Reports.Case.Documents;
-using GarroRa.WinUI.Reports.Utilities;
+using GarroRa.WinUI.Forms.UI.Reports;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
@@ -270,13 +269,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 }
 
                 int caseNumber = CurrentElement.CaseNumber ?? _caseNumber ?? 0;
-                ReportPrinter.PrintSilently(ServiceInfo.Settings.ReportServiceInformation.ReportServiceURI,
-                    ServiceInfo.Settings.ReportServiceInformation.ReportServiceDomain,
-                    ServiceInfo.Settings.ReportServiceInformation.ReportServiceUserName,
-                    ServiceInfo.Settings.ReportServiceInformation.ReportServiceUserPassword,
-                    ServiceInfo.Settings.Credentials.GetUsername(),
-                    ServiceInfo.Settings.Credentials.GetPassword(9746341698713246574ul.ToString()), // cast from ulong to string
-                    CaseDocumentDescriptionReport.CreateReport(CurrentElement.Id, caseNumber), printDialog.PrinterSettings);
+                ReportController.PrintCaseDocumentDescriptionReport(printDialog.PrinterSettings, CurrentElement.Id, caseNumber);
             }
         }
 
