@@ -18,6 +18,11 @@ namespace GarroRa.Win.Startup
         [STAThread]
         private static void Main(string[] args)
         {
+            // Mono's WCF client now and then waits for ever when the calling thread holds the
+            // WinForms synchronization context, so under Mono the forms threads install none.
+            if (Type.GetType("Mono.Runtime") != null)
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+
             try
             {
                 CefSharp.CefRuntime.SubscribeAnyCpuAssemblyResolver(null);
@@ -73,6 +78,10 @@ namespace GarroRa.Win.Startup
             // the main thread initializes.
             splashThread = new Thread(new ThreadStart(StartSplash));
             splashThread.Start();
+            // libgdiplus under Mono crashes when two threads measure text at once, as two new
+            // forms do: the main thread goes on once the splash form is made.
+            while (Type.GetType("Mono.Runtime") != null && splash == null && splashThread.IsAlive)
+                Thread.Sleep(10);
 
             InitializeErrorHandling();
             InitializeApplicationSettings();
