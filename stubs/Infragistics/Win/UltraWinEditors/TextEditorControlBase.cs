@@ -30,6 +30,17 @@ namespace Infragistics.Win.UltraWinEditors
             buttonsLeft.Changed += (s, e) => LayoutButtons();
         }
 
+        /// <summary>A transparent colour keeps the box's own background: a WinForms text box has none.</summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set
+            {
+                if (value.A == 255 || value.IsEmpty)
+                    base.BackColor = value;
+            }
+        }
+
         public event EventHandler ValueChanged;
 
         public event EditorButtonEventHandler EditorButtonClick;

@@ -287,9 +287,26 @@ namespace Infragistics.Win.UltraWinGrid
                 _rebuilding--;
             }
             OnRowsRebuilt();
-            if (_activeRow == null && SyncWithCurrencyManager && _dataSource is BindingSource)
+            // As the grid draws its rows later, the row is activated after the caller's binding
+            // code has run.
+            if (IsHandleCreated)
             {
-                // Bound through a currency manager, the grid follows its current position (the first row).
+                BeginInvoke((Action)FollowCurrencyManager);
+            }
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            FollowCurrencyManager();
+        }
+
+        private void FollowCurrencyManager()
+        {
+            // Bound through a currency manager, a grid that is shown follows its current
+            // position (the first row); one not yet shown activates no row.
+            if (_activeRow == null && SyncWithCurrencyManager && _dataSource is BindingSource && Visible)
+            {
                 UltraGridRow first = Rows.List.FirstOrDefault(r => !r.IsFilteredOut && !r.Hidden);
                 if (first != null)
                 {

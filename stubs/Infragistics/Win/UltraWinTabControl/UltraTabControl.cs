@@ -226,6 +226,13 @@ namespace Infragistics.Win.UltraWinTabControl
             Select(_header.SelectedTab.Tag as UltraTab);
         }
 
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            // Sized while its layout was suspended, the control lays out its header and pages when shown.
+            PerformLayout();
+        }
+
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
