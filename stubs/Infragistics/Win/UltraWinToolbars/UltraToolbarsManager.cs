@@ -17,6 +17,7 @@ namespace Infragistics.Win.UltraWinToolbars
         private readonly List<ToolStrip> _strips = new List<ToolStrip>();
         private readonly List<UltraToolbarsDockArea> _dockAreas = new List<UltraToolbarsDockArea>();
         private readonly Dictionary<Control, string> _contextMenus = new Dictionary<Control, string>();
+        private readonly Dictionary<string, Control> _popupControls = new Dictionary<string, Control>();
         private Control _dockWithinContainer;
         private int _initializing;
         private bool _dirty;
@@ -250,6 +251,16 @@ namespace Infragistics.Win.UltraWinToolbars
                 return;
             }
             _dirty = false;
+            // A popup tool's control leaves its place on the form: it shows only in the drop-down.
+            foreach (PopupControlContainerTool popupTool in Tools.OfType<PopupControlContainerTool>())
+            {
+                Control popupControl = popupTool.PopupControl ?? FindControl(popupTool.ControlName);
+                if (popupControl?.Parent != null)
+                {
+                    popupControl.Parent.Controls.Remove(popupControl);
+                    _popupControls[popupControl.Name] = popupControl;
+                }
+            }
             if (_dockWithinContainer is Form keyForm && _keyForm != keyForm)
             {
                 // Tools' shortcut keys work anywhere on the form, as menu shortcuts do.
@@ -469,6 +480,10 @@ namespace Infragistics.Win.UltraWinToolbars
             if (string.IsNullOrEmpty(name) || _dockWithinContainer == null)
             {
                 return null;
+            }
+            if (_popupControls.ContainsKey(name))
+            {
+                return _popupControls[name];
             }
             Control[] found = _dockWithinContainer.Controls.Find(name, true);
             return found.Length > 0 ? found[0] : null;
