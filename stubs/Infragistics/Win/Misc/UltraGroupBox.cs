@@ -121,8 +121,16 @@ namespace Infragistics.Win.Misc
     }
 
     /// <summary>A panel whose child controls live in its ClientArea.</summary>
-    public class UltraPanel : Panel
+    public class UltraPanel : Panel, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly AppearanceHolder appearance;
         private readonly Panel clientArea;
 

@@ -8,7 +8,7 @@ using System.Data;
 
 namespace Infragistics.Win.UltraWinDataSource
 {
-    public class UltraDataSource : Component, IListSource
+    public class UltraDataSource : Component, IListSource, ISupportInitialize
     {
         private DataTable _table;
 
@@ -51,6 +51,14 @@ namespace Infragistics.Win.UltraWinDataSource
         internal void ColumnsChanged()
         {
             _table = null;
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 

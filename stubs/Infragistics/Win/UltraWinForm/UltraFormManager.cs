@@ -41,8 +41,16 @@ namespace Infragistics.Win.UltraWinForm
     }
 
     /// <summary>Draws a form's frame and caption; this stand-in keeps the WinForms frame and sets the caption.</summary>
-    public class UltraFormManager : Component
+    public class UltraFormManager : Component, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private readonly FormStyleSettings formStyleSettings;
         private Form form;
 

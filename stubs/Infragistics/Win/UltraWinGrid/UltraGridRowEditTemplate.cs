@@ -8,8 +8,16 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGridRowEditTemplate : Panel
+    public class UltraGridRowEditTemplate : Panel, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private Form _dialog;
         private UltraGrid _grid;
 

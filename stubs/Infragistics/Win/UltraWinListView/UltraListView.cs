@@ -1,5 +1,6 @@
 // Stand-in for the Infragistics control library, written from this program's calls:
 // a list view on a WinForms ListView whose items are found by key.
+using System.ComponentModel;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -8,8 +9,16 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinListView
 {
-    public class UltraListView : ListView
+    public class UltraListView : ListView, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         public UltraListView()
         {
             Items = new UltraListViewItemsCollection(this);

@@ -1,6 +1,7 @@
 // Stand-in for the Infragistics control library, written from this program's calls:
 // a tree on a WinForms TreeView; nodes have keys and per-node appearance, activation raises
 // AfterActivate and hovering a node's text raises MouseEnterElement with a node text element.
+using System.ComponentModel;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -9,8 +10,16 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinTree
 {
-    public class UltraTree : TreeView
+    public class UltraTree : TreeView, ISupportInitialize
     {
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
+
         private UltraTreeNode _hoverNode;
 
         public UltraTree()
