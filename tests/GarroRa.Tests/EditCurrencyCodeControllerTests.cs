@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -7,6 +8,7 @@ using CalteTix;
 using CalteTix.Security;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
+using GarroRa.UI.Controllers.UserControls;
 using GarroRa.UI.Controllers.UserControls.Finance.Registers;
 using GarroRa.UI.Interfaces.Managers;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Registers;
@@ -53,6 +55,44 @@ namespace GarroRa.Tests
 
                 controller.DeleteRate(controller.CurrentElement.Rates[1]);
                 Assert.True(controller.Validate().Ok);
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
+
+        // The register's search screen lists every code when it opens, and a search lists only
+        // the codes that match the search text, with the number of hits in the status bar.
+        [Fact]
+        public void SearchListsOnlyTheCodesThatMatch()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+
+            ServiceHost host = ZentezoService.Start(port, typeof(INorraVelontract), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml"));
+            try
+            {
+                ServiceInfo.Initalize(ZentezoServiceCredentialFactory.CreateServerCredentials("clerk", "secret"),
+                    string.Format("http://127.0.0.1:{0}/ZentezoServer", port), null);
+                var contract = new Mock<ISearchCurrencyCodeContract>();
+                contract.SetupProperty(c => c.StatusbarText);
+                contract.Setup(c => c.SearchText).Returns("EUR");
+                List<CurrencyCodeBE> shown = null;
+                contract.Setup(c => c.SetDatasource(It.IsAny<List<CurrencyCodeBE>>())).Callback<List<CurrencyCodeBE>>(list => shown = list);
+                var view = new Mock<IViewCreator>();
+                view.Setup(v => v.SearchCurrencyCode()).Returns(contract.Object);
+                Create.View = view.Object;
+
+                var controller = new SearchCurrencyCodeController(SearchMode.Open);
+                Assert.Contains(shown, c => c.ShortForm == "NOK");
+
+                controller.SearchClicked();
+                Assert.All(shown, c => Assert.Contains("EUR", c.ShortForm + " " + c.Name));
+                Assert.NotEmpty(shown);
+                Assert.Equal("Antall treff: " + shown.Count, contract.Object.StatusbarText);
             }
             finally
             {
