@@ -31,6 +31,15 @@ namespace Infragistics.Win.UltraWinEditors
             set { BackColor = value; }
         }
 
+        /// <summary>The checked state as a bindable value: true or false, and null/DBNull for unchecked.</summary>
+        public object CheckedValue
+        {
+            get { return Checked; }
+            set { Checked = value is bool && (bool)value; }
+        }
+
+        public event EventHandler CheckedValueChanged;
+
         public GlyphInfoBase GlyphInfo { get; set; }
 
         public DefaultableBoolean UseOsThemes { get; set; }
@@ -42,6 +51,7 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnCheckStateChanged(EventArgs e)
         {
             base.OnCheckStateChanged(e);
+            CheckedValueChanged?.Invoke(this, EventArgs.Empty);
             AfterCheckStateChanged?.Invoke(this, EventArgs.Empty);
         }
 

@@ -1,5 +1,6 @@
 // Stand-in for the Infragistics control library, written from this program's calls.
 using System;
+using System.Drawing;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -39,6 +40,17 @@ namespace Infragistics.Win.UltraWinEditors
             buttonsHost = new EditorButtonsHost(this, button => OnEditorButtonClick(new EditorButtonEventArgs(button)));
             buttonsHost.RightInset = SystemInformation.VerticalScrollBarWidth + 2;
             buttonsRight.Changed += (s, e) => ShowButtons();
+        }
+
+        /// <summary>A transparent colour keeps the box's own background: a WinForms combo box has none.</summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set
+            {
+                if (value.A == 255 || value.IsEmpty)
+                    base.BackColor = value;
+            }
         }
 
         public event EditorButtonEventHandler EditorButtonClick;

@@ -579,6 +579,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public UltraToolbarsDockArea()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Dock = DockStyle.Top;
         }
 
