@@ -7,7 +7,7 @@ namespace RalriTia.WinForm.Components
     /// Plain container panel. Screens that lock or unlock their controls walk through it to its
     /// children without changing the panel itself.
     /// </summary>
-    public class ProPanel : Panel
+    public class ProPanel : Panel, ISupportInitialize
     {
         private IContainer components;
 
@@ -32,6 +32,14 @@ namespace RalriTia.WinForm.Components
         private void InitializeComponent()
         {
             components = new Container();
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
     }
 }
