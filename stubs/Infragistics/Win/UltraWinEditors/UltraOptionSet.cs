@@ -28,6 +28,8 @@ namespace Infragistics.Win.UltraWinEditors
             items.Changed += (s, e) => BuildButtons();
         }
 
+        private bool applyingDesignerValues;
+
         public event EventHandler ValueChanged;
 
         public ValueListItemsCollection Items { get { return items; } }
@@ -123,11 +125,16 @@ namespace Infragistics.Win.UltraWinEditors
         public void EndInit()
         {
             initializing = false;
+            // The values the designer set arrive without a ValueChanged: the screen is still being built.
+            applyingDesignerValues = true;
             BuildButtons();
+            applyingDesignerValues = false;
         }
 
         protected virtual void OnValueChanged(EventArgs e)
         {
+            if (initializing || applyingDesignerValues)
+                return;
             ValueChanged?.Invoke(this, e);
         }
 
@@ -206,6 +213,8 @@ namespace Infragistics.Win.UltraWinEditors
                     rowHeight = 0;
                 }
                 button.Location = new Point(x, y);
+                // Mono keeps an auto-sized radio button at its default width, over its neighbour.
+                button.Size = size;
                 x += size.Width + itemSpacingHorizontal;
                 rowHeight = Math.Max(rowHeight, size.Height);
             }
