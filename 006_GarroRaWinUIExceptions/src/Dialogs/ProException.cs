@@ -191,10 +191,11 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
         private void ExpandDetails()
         {            
             // Must stay paired with HideDetails. txtDetails is anchored on all sides with a height
-            // of 1, so it takes exactly the 200 pixels added here.
+            // of 1, so it takes exactly the 200 pixels added here; it is shown first, as Mono
+            // does not resize a hidden anchored control.
+            txtDetails.Visible = true;
             Height += 200;
             _detailsStatus = true;
-            txtDetails.Visible = true;
             btnDetails.Appearance.Image = ImageList.hide;
         }
 
