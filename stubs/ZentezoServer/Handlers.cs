@@ -25,6 +25,8 @@ namespace ZentezoServer
                 { "GetCacheData", (store, op, args) => Cache(store, op.ReturnType) },
                 { "UpdateCacheData", (store, op, args) => Cache(store, op.ReturnType) },
                 { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
+                // The server builds a new user with its contact; the client sets the contact's sector.
+                { "NewUserBE", (store, op, args) => NewUser(store, op.ReturnType) },
                 { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
             };
 
@@ -37,6 +39,16 @@ namespace ZentezoServer
             if (found == null)
                 throw new FaultException("The seed data holds no user " + store.LoginUser);
             return found;
+        }
+
+        private static object NewUser(ContractStore store, Type type)
+        {
+            object user = store.NewItem(type);
+            PropertyInfo contact = type.GetProperty("UserContact");
+            contact.SetValue(user, store.NewItem(contact.PropertyType));
+            PropertyInfo rights = type.GetProperty("UserRights");
+            rights.SetValue(user, Activator.CreateInstance(rights.PropertyType));
+            return user;
         }
 
         /// <summary>

@@ -94,6 +94,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private System.Guid? ResponsibleUserIdField;
 
+        private string ShortformField;
+
+        private string TitleField;
+
         private bool? VatObligatedField;
 
         private string WebAddressField;
@@ -808,6 +812,40 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
                 {
                     this.ResponsibleUserIdField = value;
                     this.RaisePropertyChanged("ResponsibleUserId");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string Shortform
+        {
+            get
+            {
+                return this.ShortformField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ShortformField, value) != true))
+                {
+                    this.ShortformField = value;
+                    this.RaisePropertyChanged("Shortform");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string Title
+        {
+            get
+            {
+                return this.TitleField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.TitleField, value) != true))
+                {
+                    this.TitleField = value;
+                    this.RaisePropertyChanged("Title");
                 }
             }
         }

@@ -24,6 +24,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
 
         private string FullNameField;
 
+        private decimal HourlyCostField;
+
+        private decimal HourlyRateField;
+
         private System.Guid IdField;
 
         private string IpNumberField;
@@ -159,6 +163,40 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
                 {
                     this.FullNameField = value;
                     this.RaisePropertyChanged("FullName");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public decimal HourlyCost
+        {
+            get
+            {
+                return this.HourlyCostField;
+            }
+            set
+            {
+                if ((this.HourlyCostField.Equals(value) != true))
+                {
+                    this.HourlyCostField = value;
+                    this.RaisePropertyChanged("HourlyCost");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public decimal HourlyRate
+        {
+            get
+            {
+                return this.HourlyRateField;
+            }
+            set
+            {
+                if ((this.HourlyRateField.Equals(value) != true))
+                {
+                    this.HourlyRateField = value;
+                    this.RaisePropertyChanged("HourlyRate");
                 }
             }
         }
