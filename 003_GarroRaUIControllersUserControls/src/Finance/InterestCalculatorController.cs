@@ -23,6 +23,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       this._contract = Create.View.InterestCalculator();
       this._contract.Controller = (IInterestCalculatorController) this;
       this._contract.ShowForm();
+      this.SetDefaultValues();
     }
 
     public void Dispose()
