@@ -2102,7 +2102,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Ingen dokumenttype.
+        ///   Looks up a localized string similar to Melding Nr Dokument Type Overskrift.
         /// </summary>
         internal static string MessageNoDocumentTypeCaption {
             get {
@@ -2111,7 +2111,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Velg minst én dokumenttype for å søke.
+        ///   Looks up a localized string similar to Melding Nr Dokument Type Tekst.
         /// </summary>
         internal static string MessageNoDocumentTypeText {
             get {
@@ -2813,7 +2813,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Dokumentsøk.
+        ///   Looks up a localized string similar to Søk Dokument Tittel.
         /// </summary>
         internal static string SearchDocumentUC_FormTitle {
             get {
