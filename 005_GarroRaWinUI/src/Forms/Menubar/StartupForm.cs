@@ -106,8 +106,15 @@ namespace GarroRa.WinUI.Forms.Menubar
         }
 
 
+        private bool _closing;
+
         private void StartupForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // Mono's Application.Exit raises FormClosing again while this handler runs (.NET
+            // ignores the nested Exit), which would repeat without end.
+            if (_closing)
+                return;
+            _closing = true;
             Controller.OnApplicationExit();
         }
 
