@@ -10,6 +10,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
     [DataContractAttribute(Name = "BankruptcyEstateBE", Namespace = "http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.Case")]
     public class BankruptcyEstateBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags
     {
+        private string BankAccountNrField;
+
+        private System.DateTime? BankruptcyOpeningField;
+
         private string ClientFullNameField;
 
         private System.Guid? ClientIdField;
@@ -22,9 +26,40 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private System.DateTime? ClaimDueDateField;
 
+        private string CourtHouseField;
+
+        private string DescriptionField;
+
+        private decimal? DistributionAmountField;
+
+        private System.DateTime? DueDateField;
+
+        private System.DateTime? GeneralMeetingDateField;
+
         private System.Guid IdField;
 
+        private decimal? MinimumDividendAmountField;
+
         private string ProviderIdField;
+
+        private string RefrencenrField;
+
+        [DataMemberAttribute()]
+        public string BankAccountNr
+        {
+            get
+            {
+                return this.BankAccountNrField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.BankAccountNrField, value) != true))
+                {
+                    this.BankAccountNrField = value;
+                    this.RaisePropertyChanged("BankAccountNr");
+                }
+            }
+        }
 
         [DataMemberAttribute()]
         public Zentezo.Server.Communication.Data.Contracts.Utilities.BankruptcyClaimCoverageBE BankruptcyCoverage
@@ -56,6 +91,23 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
                 {
                     this.BankruptcyEstateClaimsField = value;
                     this.RaisePropertyChanged("BankruptcyEstateClaims");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public System.DateTime? BankruptcyOpening
+        {
+            get
+            {
+                return this.BankruptcyOpeningField;
+            }
+            set
+            {
+                if ((this.BankruptcyOpeningField.Equals(value) != true))
+                {
+                    this.BankruptcyOpeningField = value;
+                    this.RaisePropertyChanged("BankruptcyOpening");
                 }
             }
         }
@@ -95,6 +147,91 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
+        public string CourtHouse
+        {
+            get
+            {
+                return this.CourtHouseField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.CourtHouseField, value) != true))
+                {
+                    this.CourtHouseField = value;
+                    this.RaisePropertyChanged("CourtHouse");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string Description
+        {
+            get
+            {
+                return this.DescriptionField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true))
+                {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public decimal? DistributionAmount
+        {
+            get
+            {
+                return this.DistributionAmountField;
+            }
+            set
+            {
+                if ((this.DistributionAmountField.Equals(value) != true))
+                {
+                    this.DistributionAmountField = value;
+                    this.RaisePropertyChanged("DistributionAmount");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public System.DateTime? DueDate
+        {
+            get
+            {
+                return this.DueDateField;
+            }
+            set
+            {
+                if ((this.DueDateField.Equals(value) != true))
+                {
+                    this.DueDateField = value;
+                    this.RaisePropertyChanged("DueDate");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public System.DateTime? GeneralMeetingDate
+        {
+            get
+            {
+                return this.GeneralMeetingDateField;
+            }
+            set
+            {
+                if ((this.GeneralMeetingDateField.Equals(value) != true))
+                {
+                    this.GeneralMeetingDateField = value;
+                    this.RaisePropertyChanged("GeneralMeetingDate");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
         public System.Guid Id
         {
             get
@@ -107,6 +244,23 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
                 {
                     this.IdField = value;
                     this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public decimal? MinimumDividendAmount
+        {
+            get
+            {
+                return this.MinimumDividendAmountField;
+            }
+            set
+            {
+                if ((this.MinimumDividendAmountField.Equals(value) != true))
+                {
+                    this.MinimumDividendAmountField = value;
+                    this.RaisePropertyChanged("MinimumDividendAmount");
                 }
             }
         }
@@ -158,6 +312,23 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
                 {
                     this.ClientFullNameField = value;
                     this.RaisePropertyChanged("ClientFullName");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string Refrencenr
+        {
+            get
+            {
+                return this.RefrencenrField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.RefrencenrField, value) != true))
+                {
+                    this.RefrencenrField = value;
+                    this.RaisePropertyChanged("Refrencenr");
                 }
             }
         }

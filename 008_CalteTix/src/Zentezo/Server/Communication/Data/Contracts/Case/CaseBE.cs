@@ -12,6 +12,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
     {
         private System.Guid AccountIdField;
 
+        private string AccountNameField;
+
+        private string ArchiveNameField;
+
         private int? ArchiveNumberField;
 
         private Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE BankruptcyEstateItemField;
@@ -34,7 +38,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private System.DateTime ClosedDateField;
 
+        private System.DateTime? DeleteDateField;
+
         private System.Guid? DepartmentIdField;
+
+        private string DescriptionField;
 
         private System.Guid? HourRegistrationMaingroupIdField;
 
@@ -54,9 +62,15 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private bool IsPhysicalDocumentsDeletedField;
 
+        private bool IsPropertyAssignmentField;
+
+        private string KeywordsField;
+
         private bool MonthlyInvoiceField;
 
         private int NumberField;
+
+        private string PropertyAssignmentNumberField;
 
         private bool ReadyForInvoicingField;
 
@@ -91,6 +105,40 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
                 {
                     this.AccountIdField = value;
                     this.RaisePropertyChanged("AccountId");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string AccountName
+        {
+            get
+            {
+                return this.AccountNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.AccountNameField, value) != true))
+                {
+                    this.AccountNameField = value;
+                    this.RaisePropertyChanged("AccountName");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string ArchiveName
+        {
+            get
+            {
+                return this.ArchiveNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.ArchiveNameField, value) != true))
+                {
+                    this.ArchiveNameField = value;
+                    this.RaisePropertyChanged("ArchiveName");
                 }
             }
         }
@@ -283,6 +331,23 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
+        public System.DateTime? DeleteDate
+        {
+            get
+            {
+                return this.DeleteDateField;
+            }
+            set
+            {
+                if ((this.DeleteDateField.Equals(value) != true))
+                {
+                    this.DeleteDateField = value;
+                    this.RaisePropertyChanged("DeleteDate");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
         public System.Guid? DepartmentId
         {
             get
@@ -299,6 +364,23 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
         }
 
+
+        [DataMemberAttribute()]
+        public string Description
+        {
+            get
+            {
+                return this.DescriptionField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true))
+                {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
 
         [DataMemberAttribute()]
         public System.Guid? HourRegistrationMaingroupId
@@ -454,6 +536,40 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
+        public bool IsPropertyAssignment
+        {
+            get
+            {
+                return this.IsPropertyAssignmentField;
+            }
+            set
+            {
+                if ((this.IsPropertyAssignmentField.Equals(value) != true))
+                {
+                    this.IsPropertyAssignmentField = value;
+                    this.RaisePropertyChanged("IsPropertyAssignment");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string Keywords
+        {
+            get
+            {
+                return this.KeywordsField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.KeywordsField, value) != true))
+                {
+                    this.KeywordsField = value;
+                    this.RaisePropertyChanged("Keywords");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
         public bool MonthlyInvoice
         {
             get
@@ -483,6 +599,23 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
                 {
                     this.NumberField = value;
                     this.RaisePropertyChanged("Number");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string PropertyAssignmentNumber
+        {
+            get
+            {
+                return this.PropertyAssignmentNumberField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.PropertyAssignmentNumberField, value) != true))
+                {
+                    this.PropertyAssignmentNumberField = value;
+                    this.RaisePropertyChanged("PropertyAssignmentNumber");
                 }
             }
         }

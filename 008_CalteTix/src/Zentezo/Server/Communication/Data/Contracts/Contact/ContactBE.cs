@@ -34,6 +34,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private System.Guid? CurrencyCodeIdField;
 
+        private System.DateTime? DateOfBirthField;
+
         private bool DigipostField;
 
         private bool? DigipostInvoiceField;
@@ -41,6 +43,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         private bool? EHFInvoiceField;
 
         private string EHFInvoiceTypeField;
+
+        private bool eInvoiceContactField;
+
+        private string eInvoiceIdField;
 
         private string EmailAddressField;
 
@@ -84,17 +90,25 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private int NumberField;
 
+        private string OccupationField;
+
+        private System.Guid? OrganizationalStructureIdField;
+
         private string OrganizationNumberField;
 
         private int OurCustomerNumberField;
 
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.Contact.ContactPhoneBE> PhonesField;
 
+        private string PseudoNameField;
+
         private bool PublicCompanyField;
 
         private System.Guid? ResponsibleUserIdField;
 
         private string ShortformField;
+
+        private bool? SupplierField;
 
         private string TitleField;
 
@@ -307,6 +321,23 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
+        public System.DateTime? DateOfBirth
+        {
+            get
+            {
+                return this.DateOfBirthField;
+            }
+            set
+            {
+                if ((this.DateOfBirthField.Equals(value) != true))
+                {
+                    this.DateOfBirthField = value;
+                    this.RaisePropertyChanged("DateOfBirth");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
         public bool Digipost
         {
             get
@@ -370,6 +401,40 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
                 {
                     this.EHFInvoiceTypeField = value;
                     this.RaisePropertyChanged("EHFInvoiceType");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public bool eInvoiceContact
+        {
+            get
+            {
+                return this.eInvoiceContactField;
+            }
+            set
+            {
+                if ((this.eInvoiceContactField.Equals(value) != true))
+                {
+                    this.eInvoiceContactField = value;
+                    this.RaisePropertyChanged("eInvoiceContact");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string eInvoiceId
+        {
+            get
+            {
+                return this.eInvoiceIdField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.eInvoiceIdField, value) != true))
+                {
+                    this.eInvoiceIdField = value;
+                    this.RaisePropertyChanged("eInvoiceId");
                 }
             }
         }
@@ -732,6 +797,40 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
+        public string Occupation
+        {
+            get
+            {
+                return this.OccupationField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.OccupationField, value) != true))
+                {
+                    this.OccupationField = value;
+                    this.RaisePropertyChanged("Occupation");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public System.Guid? OrganizationalStructureId
+        {
+            get
+            {
+                return this.OrganizationalStructureIdField;
+            }
+            set
+            {
+                if ((this.OrganizationalStructureIdField.Equals(value) != true))
+                {
+                    this.OrganizationalStructureIdField = value;
+                    this.RaisePropertyChanged("OrganizationalStructureId");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
         public string OrganizationNumber
         {
             get
@@ -783,6 +882,23 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
+        public string PseudoName
+        {
+            get
+            {
+                return this.PseudoNameField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.PseudoNameField, value) != true))
+                {
+                    this.PseudoNameField = value;
+                    this.RaisePropertyChanged("PseudoName");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
         public bool PublicCompany
         {
             get
@@ -829,6 +945,23 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
                 {
                     this.ShortformField = value;
                     this.RaisePropertyChanged("Shortform");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public bool? Supplier
+        {
+            get
+            {
+                return this.SupplierField;
+            }
+            set
+            {
+                if ((this.SupplierField.Equals(value) != true))
+                {
+                    this.SupplierField = value;
+                    this.RaisePropertyChanged("Supplier");
                 }
             }
         }
