@@ -39,7 +39,7 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
             _saAppointmentLimited = new CalendarAppointmentLimitedSA(ServiceInfo.ActiveConnection);
             _iContract = Create.View.CalendarSearch();
             _iContract.Controller = this;
-            _iContract.SetDatasources(NorraVelache.CalendarAppointmentTypes, NorraVelache.CalendarPriorityTypes);
+            _iContract.SetDatasources(NorraVelache.CalendarAppointmentTypesWithEmpty, NorraVelache.CalendarPriorityTypes);
             switch (mode)
             {
                 case CalendarMode.Normal:
@@ -81,7 +81,7 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
             _saAppointmentLimited = new CalendarAppointmentLimitedSA(ServiceInfo.ActiveConnection);
             _iContract = contract;
             _iContract.Controller = this;
-            _iContract.SetDatasources(NorraVelache.CalendarAppointmentTypes, NorraVelache.CalendarPriorityTypes);
+            _iContract.SetDatasources(NorraVelache.CalendarAppointmentTypesWithEmpty, NorraVelache.CalendarPriorityTypes);
             _iContract.ShowSearchFields = false;
             _iContract.ShowCaseColumn = false;
             _iContract.ShowGetCaseButton = false;
