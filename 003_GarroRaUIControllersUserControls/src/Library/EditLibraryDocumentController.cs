@@ -45,7 +45,10 @@ namespace GarroRa.UI.Controllers.UserControls.Library
             SetDatasources();
             _iContract.ShowView();
             // The window exists only after ShowView; a document never saved has nothing to delete.
-            _iContract.ShowToolbarButtonDelete = !CurrentElementCopy.IsNew;
+            // A document already open in another window is not shown again: that window stays and
+            // this controller is disposed while showing, which leaves _iContract null.
+            if (_iContract != null)
+                _iContract.ShowToolbarButtonDelete = !CurrentElementCopy.IsNew;
         }
 
         private void SetDatasources()
