@@ -130,12 +130,16 @@ namespace Infragistics.Win.UltraWinDataSource
 
     public class UltraDataRow
     {
-        private object[] _values;
+        private readonly Dictionary<string, object> _values = new Dictionary<string, object>();
         private DataRow _dataRow;
 
+        /// <summary>The designer writes the cells as column key/value pairs.</summary>
         public UltraDataRow(object[] values)
         {
-            _values = values ?? new object[0];
+            for (int i = 0; values != null && i + 1 < values.Length; i += 2)
+            {
+                _values[(string)values[i]] = values[i + 1];
+            }
         }
 
         internal UltraDataSource Source { get; set; }
@@ -147,7 +151,8 @@ namespace Infragistics.Win.UltraWinDataSource
             {
                 throw new ArgumentException("No column " + key, "key");
             }
-            return index < _values.Length ? _values[index] : null;
+            object value;
+            return _values.TryGetValue(key, out value) ? value : null;
         }
 
         /// <summary>Sets the value; a bound table row follows.</summary>
@@ -158,11 +163,7 @@ namespace Infragistics.Win.UltraWinDataSource
             {
                 throw new ArgumentException("No column " + key, "key");
             }
-            if (index >= _values.Length)
-            {
-                Array.Resize(ref _values, index + 1);
-            }
-            _values[index] = value;
+            _values[key] = value;
             if (_dataRow != null && _dataRow.RowState != DataRowState.Detached && _dataRow.RowState != DataRowState.Deleted)
             {
                 _dataRow[index] = value ?? DBNull.Value;
@@ -172,9 +173,12 @@ namespace Infragistics.Win.UltraWinDataSource
         internal void Attach(DataTable table)
         {
             DataRow row = table.NewRow();
-            for (int i = 0; i < table.Columns.Count && i < _values.Length; i++)
+            foreach (KeyValuePair<string, object> cell in _values)
             {
-                row[i] = _values[i] ?? DBNull.Value;
+                if (table.Columns.Contains(cell.Key))
+                {
+                    row[cell.Key] = cell.Value ?? DBNull.Value;
+                }
             }
             table.Rows.Add(row);
             _dataRow = row;
