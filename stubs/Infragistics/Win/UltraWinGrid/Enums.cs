@@ -310,6 +310,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum NewColumnLoadStyle
     {
+        Show,
         Hide
     }
 

@@ -383,7 +383,8 @@ namespace Infragistics.Win.UltraWinGrid
                     _view.CancelEdit();
                 }
                 _view.RowCount = 0;
-                _view.RowCount = _viewRows.Count;
+                // Rows need a column to stand in (the view fails on rows without columns).
+                _view.RowCount = _view.ColumnCount > 0 ? _viewRows.Count : 0;
                 _view.ColumnHeadersVisible = band.ColHeadersVisible;
                 _view.RowHeadersVisible = DisplayLayout.Override.RowSelectors == DefaultableBoolean.True;
                 SelectType selectType = band.Override.SelectTypeRowIfSet ?? DisplayLayout.Override.SelectTypeRow;
