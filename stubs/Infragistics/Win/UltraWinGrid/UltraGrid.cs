@@ -453,8 +453,7 @@ namespace Infragistics.Win.UltraWinGrid
                 box.Dispose();
             }
             _filterPanel.Controls.Clear();
-            bool shown = (band.Override.FilterUIType == FilterUIType.FilterRow || DisplayLayout.Override.FilterUIType == FilterUIType.FilterRow)
-                && band.Override.AllowRowFiltering != DefaultableBoolean.False && DisplayLayout.Override.AllowRowFiltering != DefaultableBoolean.False;
+            bool shown = band.FilterRowShown;
             _filterPanel.Visible = shown;
             if (!shown)
             {

@@ -59,6 +59,17 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal UltraGridBase Grid { get { return Layout != null ? Layout.Grid : null; } }
 
+        /// <summary>Whether the band shows a filter row above its rows (the band's or the layout's override asks for it).</summary>
+        internal bool FilterRowShown
+        {
+            get
+            {
+                UltraGridOverride layoutOverride = Layout != null ? Layout.Override : new UltraGridOverride();
+                return (Override.FilterUIType == FilterUIType.FilterRow || layoutOverride.FilterUIType == FilterUIType.FilterRow)
+                    && Override.AllowRowFiltering != DefaultableBoolean.False && layoutOverride.AllowRowFiltering != DefaultableBoolean.False;
+            }
+        }
+
         internal void Changed()
         {
             UltraGridBase grid = Grid;

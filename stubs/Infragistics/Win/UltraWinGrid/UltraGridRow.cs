@@ -263,7 +263,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public int FilteredInNonGroupByRowCount { get { return GetFilteredInNonGroupByRows().Length; } }
 
-        public int VisibleRowCount { get { return _rows.Count(r => !r.IsFilteredOut && !r.Hidden); } }
+        /// <summary>The rows shown, the filter row included when the band shows one.</summary>
+        public int VisibleRowCount { get { return _rows.Count(r => !r.IsFilteredOut && !r.Hidden) + (Band.FilterRowShown ? 1 : 0); } }
 
         public SummaryValuesCollection SummaryValues { get; private set; }
 
