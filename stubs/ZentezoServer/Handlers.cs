@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
+using System.Xml.Linq;
 
 namespace ZentezoServer
 {
@@ -27,6 +28,7 @@ namespace ZentezoServer
                 { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
                 // The server builds a new user with its contact; the client sets the contact's sector.
                 { "NewUserBE", (store, op, args) => NewUser(store, op.ReturnType) },
+                { "SearchContacts", (store, op, args) => SearchContacts(store, op.ReturnType, (string)args[0], (Guid)args[1]) },
                 { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
             };
 
@@ -49,6 +51,34 @@ namespace ZentezoServer
             PropertyInfo rights = type.GetProperty("UserRights");
             rights.SetValue(user, Activator.CreateInstance(rights.PropertyType));
             return user;
+        }
+
+        /// <summary>
+        /// The search arrives as "XML:&lt;StandardSearch&gt;&lt;ContactName&gt;...": a contact is found when
+        /// each criterion with a text is in one of its texts or is its number; flags (True/False)
+        /// filter nothing, and an empty sector means all sectors. All names are the contact's names.
+        /// </summary>
+        private static object SearchContacts(ContractStore store, Type result, string searchText, Guid sector)
+        {
+            Type element = ContractStore.ElementType(result);
+            XElement search = XElement.Parse(searchText.Substring(searchText.IndexOf(':') + 1));
+            string[] criteria = search.Elements().Select(e => e.Value.Trim())
+                .Where(v => v.Length > 0 && v != bool.TrueString && v != bool.FalseString).ToArray();
+            PropertyInfo[] texts = element.GetProperties().Where(p => p.PropertyType == typeof(string)).ToArray();
+            PropertyInfo number = element.GetProperty("Number");
+            List<object> found = new List<object>();
+            foreach (object contact in store.Items(element))
+            {
+                PropertyInfo allNames = element.GetProperty("AllNames");
+                if (allNames != null && allNames.GetValue(contact) == null)
+                    allNames.SetValue(contact, string.Join(" ", new[] { "Name", "Name2" }.Select(n => (string)element.GetProperty(n)?.GetValue(contact)).Where(n => !string.IsNullOrEmpty(n))));
+                if (sector != Guid.Empty && !Equals(element.GetProperty("ContactSectorId")?.GetValue(contact), sector))
+                    continue;
+                if (criteria.All(c => texts.Any(t => ((string)t.GetValue(contact) ?? "").IndexOf(c, StringComparison.OrdinalIgnoreCase) >= 0)
+                        || (number != null && Convert.ToString(number.GetValue(contact)) == c)))
+                    found.Add(contact);
+            }
+            return ContractStore.ToList(element, found);
         }
 
         /// <summary>
