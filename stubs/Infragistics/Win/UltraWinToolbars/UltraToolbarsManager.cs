@@ -526,7 +526,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 ToolDisplayStyle style = props.DisplayStyle;
                 item.DisplayStyle = style == ToolDisplayStyle.TextOnlyAlways || image == null
                     ? ToolStripItemDisplayStyle.Text
-                    : style == ToolDisplayStyle.Image || style == ToolDisplayStyle.ImageOnlyOnToolbars ? ToolStripItemDisplayStyle.Image
+                    : (style == ToolDisplayStyle.Image || style == ToolDisplayStyle.ImageOnlyOnToolbars) && !(item is ToolStripMenuItem) ? ToolStripItemDisplayStyle.Image
                     : ToolStripItemDisplayStyle.ImageAndText;
             }
             if (item is ToolStripMenuItem menuItem)
