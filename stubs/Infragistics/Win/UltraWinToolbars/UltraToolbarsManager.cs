@@ -425,13 +425,17 @@ namespace Infragistics.Win.UltraWinToolbars
             }
             else if (tool is PopupControlContainerTool popupContainer)
             {
-                ToolStripDropDownButton button = new ToolStripDropDownButton();
-                Control control = popupContainer.PopupControl ?? FindControl(popupContainer.ControlName);
+                // On a menu it opens as a submenu; an instance names no control, its manager's tool does.
+                ToolStripDropDownItem button = onMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+                PopupControlContainerTool root = popupContainer.RootTool as PopupControlContainerTool ?? popupContainer;
+                Control control = popupContainer.PopupControl ?? root.PopupControl ?? FindControl(popupContainer.ControlName ?? root.ControlName);
                 if (control != null)
                 {
                     ToolStripDropDown dropDown = new ToolStripDropDown();
                     dropDown.Items.Add(new ToolStripControlHost(control));
                     button.DropDown = dropDown;
+                    // It drops down at the size its contents need, not at its placeholder size on the form.
+                    button.DropDownOpening += (sender, e) => control.Size = control.PreferredSize;
                 }
                 item = button;
             }
