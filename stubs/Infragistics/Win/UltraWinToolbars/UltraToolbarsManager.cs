@@ -521,7 +521,8 @@ namespace Infragistics.Win.UltraWinToolbars
             SharedProps props = tool.SharedProps;
             item.Text = tool.InstanceProps.Caption ?? props.Caption;
             item.ToolTipText = props.ToolTipText;
-            item.Available = props.Visible && tool.InstanceProps.Visible;
+            // Visible, not Available: under Mono only Visible also hides a hosted control (a combo box).
+            item.Visible = props.Visible && tool.InstanceProps.Visible;
             item.Enabled = props.Enabled;
             Image image = props.AppearancesSmall.Appearance.Image as Image;
             if (!(item is ToolStripControlHost))
