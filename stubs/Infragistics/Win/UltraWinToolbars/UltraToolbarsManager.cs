@@ -425,13 +425,17 @@ namespace Infragistics.Win.UltraWinToolbars
             }
             else if (tool is PopupControlContainerTool popupContainer)
             {
-                ToolStripDropDownButton button = new ToolStripDropDownButton();
-                Control control = popupContainer.PopupControl ?? FindControl(popupContainer.ControlName);
+                // On a menu it opens as a submenu; an instance names no control, its manager's tool does.
+                ToolStripDropDownItem button = onMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+                PopupControlContainerTool root = popupContainer.RootTool as PopupControlContainerTool ?? popupContainer;
+                Control control = popupContainer.PopupControl ?? root.PopupControl ?? FindControl(popupContainer.ControlName ?? root.ControlName);
                 if (control != null)
                 {
                     ToolStripDropDown dropDown = new ToolStripDropDown();
                     dropDown.Items.Add(new ToolStripControlHost(control));
                     button.DropDown = dropDown;
+                    // It drops down at the size its contents need, not at its placeholder size on the form.
+                    button.DropDownOpening += (sender, e) => control.Size = control.PreferredSize;
                 }
                 item = button;
             }
@@ -517,7 +521,8 @@ namespace Infragistics.Win.UltraWinToolbars
             SharedProps props = tool.SharedProps;
             item.Text = tool.InstanceProps.Caption ?? props.Caption;
             item.ToolTipText = props.ToolTipText;
-            item.Available = props.Visible && tool.InstanceProps.Visible;
+            // Visible, not Available: under Mono only Visible also hides a hosted control (a combo box).
+            item.Visible = props.Visible && tool.InstanceProps.Visible;
             item.Enabled = props.Enabled;
             Image image = props.AppearancesSmall.Appearance.Image as Image;
             if (!(item is ToolStripControlHost))
@@ -526,7 +531,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 ToolDisplayStyle style = props.DisplayStyle;
                 item.DisplayStyle = style == ToolDisplayStyle.TextOnlyAlways || image == null
                     ? ToolStripItemDisplayStyle.Text
-                    : style == ToolDisplayStyle.Image || style == ToolDisplayStyle.ImageOnlyOnToolbars ? ToolStripItemDisplayStyle.Image
+                    : (style == ToolDisplayStyle.Image || style == ToolDisplayStyle.ImageOnlyOnToolbars) && !(item is ToolStripMenuItem) ? ToolStripItemDisplayStyle.Image
                     : ToolStripItemDisplayStyle.ImageAndText;
             }
             if (item is ToolStripMenuItem menuItem)
