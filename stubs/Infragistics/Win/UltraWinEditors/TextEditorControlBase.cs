@@ -28,6 +28,27 @@ namespace Infragistics.Win.UltraWinEditors
             buttonsHost = new EditorButtonsHost(this, button => OnEditorButtonClick(new EditorButtonEventArgs(button)));
             buttonsRight.Changed += (s, e) => LayoutButtons();
             buttonsLeft.Changed += (s, e) => LayoutButtons();
+            DataBindings.CollectionChanged += (s, e) => ConvertLikeDotNet(e.Element as Binding);
+        }
+
+        /// <summary>
+        /// The value reaches the bound member as .NET's Binding hands it on, converted to the
+        /// member's type and an empty value as null: Mono's Binding passes DBNull and a value of
+        /// another type (a decimal for an int?) on as they are, and the member refuses them.
+        /// </summary>
+        private static void ConvertLikeDotNet(Binding binding)
+        {
+            if (binding == null)
+                return;
+            binding.DataSourceNullValue = null;
+            binding.Parse += (s, e) =>
+            {
+                Type type = System.Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
+                if (e.Value is DBNull && (!e.DesiredType.IsValueType || type != e.DesiredType))
+                    e.Value = null;
+                else if (e.Value is IConvertible && !(e.Value is string) && !type.IsInstanceOfType(e.Value) && typeof(IConvertible).IsAssignableFrom(type) && !type.IsEnum)
+                    e.Value = Convert.ChangeType(e.Value, type, System.Globalization.CultureInfo.CurrentCulture);
+            };
         }
 
         /// <summary>A transparent colour keeps the box's own background: a WinForms text box has none.</summary>
