@@ -27,6 +27,9 @@ namespace ZentezoServer
                 { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
                 // The server builds a new user with its contact; the client sets the contact's sector.
                 { "NewUserBE", (store, op, args) => NewUser(store, op.ReturnType) },
+                // The server closes the periods of the year up to the given one (or reopens from it) and answers the ledger.
+                { "LockAccountingPeriod", (store, op, args) => SetLastClosedPeriod(store, args[0], (int)args[2], (int)args[1]) },
+                { "UnLockAccountingPeriod", (store, op, args) => SetLastClosedPeriod(store, args[0], (int)args[2], (int)args[1] - 1) },
                 { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
             };
 
@@ -49,6 +52,19 @@ namespace ZentezoServer
             PropertyInfo rights = type.GetProperty("UserRights");
             rights.SetValue(user, Activator.CreateInstance(rights.PropertyType));
             return user;
+        }
+
+        /// <summary>
+        /// The ledger's accounts year of the given year gets the last closed period; the ledger is
+        /// stored and returned.
+        /// </summary>
+        private static object SetLastClosedPeriod(ContractStore store, object accounts, int year, int lastClosedPeriod)
+        {
+            foreach (object accountsYear in (IList)accounts.GetType().GetProperty("AccountsYears").GetValue(accounts))
+                if ((int)accountsYear.GetType().GetProperty("OpenYear").GetValue(accountsYear) == year)
+                    accountsYear.GetType().GetProperty("LastClosedPeriod").SetValue(accountsYear, lastClosedPeriod);
+            store.Add(accounts);
+            return accounts;
         }
 
         /// <summary>
