@@ -60,6 +60,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public enum ToolDisplayStyle
     {
+        Default,
         Image,
         ImageAndText,
         ImageAndTextOnRight,

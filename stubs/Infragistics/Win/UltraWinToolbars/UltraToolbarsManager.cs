@@ -528,10 +528,13 @@ namespace Infragistics.Win.UltraWinToolbars
             if (!(item is ToolStripControlHost))
             {
                 item.Image = image;
+                // A tool whose style is left at Default takes its toolbar's.
                 ToolDisplayStyle style = props.DisplayStyle;
+                if (style == ToolDisplayStyle.Default && item.Owner?.Tag is UltraToolbar toolbar)
+                    style = toolbar.Settings.ToolDisplayStyle;
                 item.DisplayStyle = style == ToolDisplayStyle.TextOnlyAlways || image == null
                     ? ToolStripItemDisplayStyle.Text
-                    : (style == ToolDisplayStyle.Image || style == ToolDisplayStyle.ImageOnlyOnToolbars) && !(item is ToolStripMenuItem) ? ToolStripItemDisplayStyle.Image
+                    : (style == ToolDisplayStyle.Default || style == ToolDisplayStyle.Image || style == ToolDisplayStyle.ImageOnlyOnToolbars) && !(item is ToolStripMenuItem) ? ToolStripItemDisplayStyle.Image
                     : ToolStripItemDisplayStyle.ImageAndText;
             }
             if (item is ToolStripMenuItem menuItem)

@@ -351,5 +351,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
                 }
             }
         }
+
+        public string DisplayMember
+        {
+            get
+            {
+                return string.Format("{0} {1}", this.Shortform, this.FullName);
+            }
+        }
     }
 }
