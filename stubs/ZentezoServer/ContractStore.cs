@@ -110,6 +110,9 @@ namespace ZentezoServer
             object item = Activator.CreateInstance(type);
             SetId(item, Guid.NewGuid());
             SetProperty(item, "IsNew", true);
+            // A new register item is active: the client edits an item only while it is active and
+            // offers to enable one only once it is stored.
+            SetProperty(item, "Active", true);
             return item;
         }
 
