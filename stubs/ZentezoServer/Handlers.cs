@@ -28,6 +28,10 @@ namespace ZentezoServer
                 { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
                 // The server builds a new user with its contact; the client sets the contact's sector.
                 { "NewUserBE", (store, op, args) => NewUser(store, op.ReturnType) },
+                // The server builds a new appointment's Outlook entry, (empty) room reservation and
+                // participants, and a new room's equipment; the client reads them without a check.
+                { "NewCalendarAppointment", (store, op, args) => NewWith(store, op.ReturnType, "OutlookEntry", "ConferenceRoomReservation", "InternalParticipantsCollection") },
+                { "NewConferenceRoom", (store, op, args) => NewWith(store, op.ReturnType, "Equipment") },
                 { "SearchContacts", (store, op, args) => SearchContacts(store, op.ReturnType, (string)args[0], (Guid)args[1]) },
                 // The server closes the periods of the year up to the given one (or reopens from it) and answers the ledger.
                 { "LockAccountingPeriod", (store, op, args) => SetLastClosedPeriod(store, args[0], (int)args[2], (int)args[1]) },
@@ -54,6 +58,18 @@ namespace ZentezoServer
             PropertyInfo rights = type.GetProperty("UserRights");
             rights.SetValue(user, Activator.CreateInstance(rights.PropertyType));
             return user;
+        }
+
+        /// <summary>
+        /// A new item with the named members built too: an empty contract (no id: nothing stored
+        /// yet) or an empty list.
+        /// </summary>
+        private static object NewWith(ContractStore store, Type type, params string[] members)
+        {
+            object item = store.NewItem(type);
+            foreach (PropertyInfo member in members.Select(type.GetProperty))
+                member.SetValue(item, Activator.CreateInstance(member.PropertyType));
+            return item;
         }
 
         /// <summary>
