@@ -32,6 +32,11 @@ namespace ZentezoServer
                 // participants, and a new room's equipment; the client reads them without a check.
                 { "NewCalendarAppointment", (store, op, args) => NewWith(store, op.ReturnType, "OutlookEntry", "ConferenceRoomReservation", "InternalParticipantsCollection") },
                 { "NewConferenceRoom", (store, op, args) => NewWith(store, op.ReturnType, "Equipment") },
+                // An hour or cost type has its VAT accounts per ledger and its descriptions, built with a new type.
+                { "NewHourRegistrationType", (store, op, args) => NewWith(store, op.ReturnType, "HourTypeVatItem", "HourRegistrationTypeDescriptions") },
+                { "NewCostRegistrationType", (store, op, args) => NewWith(store, op.ReturnType, "CostTypeVatItem", "CostRegistrationTypeDescriptions") },
+                { "GetHourRegistrationTypeVatItem", (store, op, args) => VatItem(store, op.ReturnType, "HourRegistrationTypeBE", "HourTypeVatItem", (Guid)args[0], (Guid)args[1]) },
+                { "GetCostRegistrationTypeVatItem", (store, op, args) => VatItem(store, op.ReturnType, "CostRegistrationTypeBE", "CostTypeVatItem", (Guid)args[0], (Guid)args[1]) },
                 { "SearchContacts", (store, op, args) => SearchContacts(store, op.ReturnType, (string)args[0], (Guid)args[1]) },
                 // The server closes the periods of the year up to the given one (or reopens from it) and answers the ledger.
                 { "LockAccountingPeriod", (store, op, args) => SetLastClosedPeriod(store, args[0], (int)args[2], (int)args[1]) },
@@ -70,6 +75,20 @@ namespace ZentezoServer
             foreach (PropertyInfo member in members.Select(type.GetProperty))
                 member.SetValue(item, Activator.CreateInstance(member.PropertyType));
             return item;
+        }
+
+        /// <summary>
+        /// The stored type's VAT accounts when they are for the given ledger, else new ones for it.
+        /// </summary>
+        private static object VatItem(ContractStore store, Type result, string typeName, string member, Guid typeId, Guid accountsId)
+        {
+            Type type = store.Types[typeName];
+            object stored = store.Items(type).Where(t => Equals(ContractStore.GetId(t), typeId)).Select(type.GetProperty(member).GetValue).FirstOrDefault();
+            if (stored != null && Equals(result.GetProperty("AccountsId").GetValue(stored), accountsId))
+                return stored;
+            object vat = Activator.CreateInstance(result);
+            ContractStore.SetProperty(vat, "AccountsId", accountsId);
+            return vat;
         }
 
         /// <summary>
