@@ -116,7 +116,7 @@ namespace ZentezoServer
             return item;
         }
 
-        private object Save(Type result, object[] args)
+        public object Save(Type result, object[] args)
         {
             object saved = args.FirstOrDefault(a => a != null && (IsContract(a.GetType()) || IsContractList(a.GetType())));
             if (saved == null)

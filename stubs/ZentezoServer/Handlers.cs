@@ -41,6 +41,8 @@ namespace ZentezoServer
                 // The server closes the periods of the year up to the given one (or reopens from it) and answers the ledger.
                 { "LockAccountingPeriod", (store, op, args) => SetLastClosedPeriod(store, args[0], (int)args[2], (int)args[1]) },
                 { "UnLockAccountingPeriod", (store, op, args) => SetLastClosedPeriod(store, args[0], (int)args[2], (int)args[1] - 1) },
+                // The server places a temp file in its folder: the folder's path and the full path.
+                { "SaveTempFile", (store, op, args) => SaveTempFile(store, op.ReturnType, args) },
                 { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
             };
 
@@ -89,6 +91,23 @@ namespace ZentezoServer
             object vat = Activator.CreateInstance(result);
             ContractStore.SetProperty(vat, "AccountsId", accountsId);
             return vat;
+        }
+
+        /// <summary>
+        /// A temp file lies in its stored temp folder: the folder's path and the full path are set
+        /// before it is stored.
+        /// </summary>
+        private static object SaveTempFile(ContractStore store, Type type, object[] args)
+        {
+            object file = args[0];
+            object folder = store.Items(store.Types["TempFolderBE"]).FirstOrDefault(f => Equals(ContractStore.GetId(f), type.GetProperty("TempFolderId").GetValue(file)));
+            if (folder != null)
+            {
+                string path = (string)folder.GetType().GetProperty("FolderPath").GetValue(folder);
+                type.GetProperty("FolderPath").SetValue(file, path);
+                type.GetProperty("FullPath").SetValue(file, System.IO.Path.Combine(path, (string)type.GetProperty("FileName").GetValue(file)));
+            }
+            return store.Save(type, args);
         }
 
         /// <summary>
