@@ -43,6 +43,9 @@ namespace ZentezoServer
                 { "UnLockAccountingPeriod", (store, op, args) => SetLastClosedPeriod(store, args[0], (int)args[2], (int)args[1] - 1) },
                 // The server places a temp file in its folder: the folder's path and the full path.
                 { "SaveTempFile", (store, op, args) => SaveTempFile(store, op.ReturnType, args) },
+                // Of the server's stored procedures, the report definition ([App_GP_GenericReport] by @Id)
+                // is answered from the stored reports; all others give no rows.
+                { "RunGenericProcedure", (store, op, args) => GenericProcedure(store, op.ReturnType, (string)args[0], (IList)args[1]) },
                 { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
             };
 
@@ -108,6 +111,28 @@ namespace ZentezoServer
                 type.GetProperty("FullPath").SetValue(file, System.IO.Path.Combine(path, (string)type.GetProperty("FileName").GetValue(file)));
             }
             return store.Save(type, args);
+        }
+
+        /// <summary>
+        /// One row per stored report with the given @Id: its plain members by name.
+        /// </summary>
+        private static object GenericProcedure(ContractStore store, Type result, string procedure, IList parameters)
+        {
+            Type element = ContractStore.ElementType(result);
+            IList rows = ContractStore.ToList(element, new object[0]);
+            if (procedure != "[App_GP_GenericReport]")
+                return rows;
+            Type report = store.Types["GenericReportBE"];
+            Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name).GetValue(item);
+            object id = parameters.Cast<object>().Where(p => (string)member(p, "ParameterName") == "@Id").Select(p => member(p, "Value")).FirstOrDefault();
+            foreach (object item in store.Items(report).Where(r => Equals(ContractStore.GetId(r), id)))
+            {
+                object row = Activator.CreateInstance(element);
+                element.GetProperty("DataSet").SetValue(row, report.GetProperties().Where(p => p.PropertyType.IsValueType || p.PropertyType == typeof(string))
+                    .ToDictionary(p => p.Name, p => p.GetValue(item)));
+                rows.Add(row);
+            }
+            return rows;
         }
 
         /// <summary>
