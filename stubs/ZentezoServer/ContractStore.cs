@@ -110,10 +110,13 @@ namespace ZentezoServer
             object item = Activator.CreateInstance(type);
             SetId(item, Guid.NewGuid());
             SetProperty(item, "IsNew", true);
+            // A new register item is active: the client edits an item only while it is active and
+            // offers to enable one only once it is stored.
+            SetProperty(item, "Active", true);
             return item;
         }
 
-        private object Save(Type result, object[] args)
+        public object Save(Type result, object[] args)
         {
             object saved = args.FirstOrDefault(a => a != null && (IsContract(a.GetType()) || IsContractList(a.GetType())));
             if (saved == null)

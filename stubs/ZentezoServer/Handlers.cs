@@ -28,10 +28,24 @@ namespace ZentezoServer
                 { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
                 // The server builds a new user with its contact; the client sets the contact's sector.
                 { "NewUserBE", (store, op, args) => NewUser(store, op.ReturnType) },
+                // The server builds a new appointment's Outlook entry, (empty) room reservation and
+                // participants, and a new room's equipment; the client reads them without a check.
+                { "NewCalendarAppointment", (store, op, args) => NewWith(store, op.ReturnType, "OutlookEntry", "ConferenceRoomReservation", "InternalParticipantsCollection") },
+                { "NewConferenceRoom", (store, op, args) => NewWith(store, op.ReturnType, "Equipment") },
+                // An hour or cost type has its VAT accounts per ledger and its descriptions, built with a new type.
+                { "NewHourRegistrationType", (store, op, args) => NewWith(store, op.ReturnType, "HourTypeVatItem", "HourRegistrationTypeDescriptions") },
+                { "NewCostRegistrationType", (store, op, args) => NewWith(store, op.ReturnType, "CostTypeVatItem", "CostRegistrationTypeDescriptions") },
+                { "GetHourRegistrationTypeVatItem", (store, op, args) => VatItem(store, op.ReturnType, "HourRegistrationTypeBE", "HourTypeVatItem", (Guid)args[0], (Guid)args[1]) },
+                { "GetCostRegistrationTypeVatItem", (store, op, args) => VatItem(store, op.ReturnType, "CostRegistrationTypeBE", "CostTypeVatItem", (Guid)args[0], (Guid)args[1]) },
                 { "SearchContacts", (store, op, args) => SearchContacts(store, op.ReturnType, (string)args[0], (Guid)args[1]) },
                 // The server closes the periods of the year up to the given one (or reopens from it) and answers the ledger.
                 { "LockAccountingPeriod", (store, op, args) => SetLastClosedPeriod(store, args[0], (int)args[2], (int)args[1]) },
                 { "UnLockAccountingPeriod", (store, op, args) => SetLastClosedPeriod(store, args[0], (int)args[2], (int)args[1] - 1) },
+                // The server places a temp file in its folder: the folder's path and the full path.
+                { "SaveTempFile", (store, op, args) => SaveTempFile(store, op.ReturnType, args) },
+                // Of the server's stored procedures, the report definition ([App_GP_GenericReport] by @Id)
+                // is answered from the stored reports; all others give no rows.
+                { "RunGenericProcedure", (store, op, args) => GenericProcedure(store, op.ReturnType, (string)args[0], (IList)args[1]) },
                 { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
             };
 
@@ -54,6 +68,71 @@ namespace ZentezoServer
             PropertyInfo rights = type.GetProperty("UserRights");
             rights.SetValue(user, Activator.CreateInstance(rights.PropertyType));
             return user;
+        }
+
+        /// <summary>
+        /// A new item with the named members built too: an empty contract (no id: nothing stored
+        /// yet) or an empty list.
+        /// </summary>
+        private static object NewWith(ContractStore store, Type type, params string[] members)
+        {
+            object item = store.NewItem(type);
+            foreach (PropertyInfo member in members.Select(type.GetProperty))
+                member.SetValue(item, Activator.CreateInstance(member.PropertyType));
+            return item;
+        }
+
+        /// <summary>
+        /// The stored type's VAT accounts when they are for the given ledger, else new ones for it.
+        /// </summary>
+        private static object VatItem(ContractStore store, Type result, string typeName, string member, Guid typeId, Guid accountsId)
+        {
+            Type type = store.Types[typeName];
+            object stored = store.Items(type).Where(t => Equals(ContractStore.GetId(t), typeId)).Select(type.GetProperty(member).GetValue).FirstOrDefault();
+            if (stored != null && Equals(result.GetProperty("AccountsId").GetValue(stored), accountsId))
+                return stored;
+            object vat = Activator.CreateInstance(result);
+            ContractStore.SetProperty(vat, "AccountsId", accountsId);
+            return vat;
+        }
+
+        /// <summary>
+        /// A temp file lies in its stored temp folder: the folder's path and the full path are set
+        /// before it is stored.
+        /// </summary>
+        private static object SaveTempFile(ContractStore store, Type type, object[] args)
+        {
+            object file = args[0];
+            object folder = store.Items(store.Types["TempFolderBE"]).FirstOrDefault(f => Equals(ContractStore.GetId(f), type.GetProperty("TempFolderId").GetValue(file)));
+            if (folder != null)
+            {
+                string path = (string)folder.GetType().GetProperty("FolderPath").GetValue(folder);
+                type.GetProperty("FolderPath").SetValue(file, path);
+                type.GetProperty("FullPath").SetValue(file, System.IO.Path.Combine(path, (string)type.GetProperty("FileName").GetValue(file)));
+            }
+            return store.Save(type, args);
+        }
+
+        /// <summary>
+        /// One row per stored report with the given @Id: its plain members by name.
+        /// </summary>
+        private static object GenericProcedure(ContractStore store, Type result, string procedure, IList parameters)
+        {
+            Type element = ContractStore.ElementType(result);
+            IList rows = ContractStore.ToList(element, new object[0]);
+            if (procedure != "[App_GP_GenericReport]")
+                return rows;
+            Type report = store.Types["GenericReportBE"];
+            Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name).GetValue(item);
+            object id = parameters.Cast<object>().Where(p => (string)member(p, "ParameterName") == "@Id").Select(p => member(p, "Value")).FirstOrDefault();
+            foreach (object item in store.Items(report).Where(r => Equals(ContractStore.GetId(r), id)))
+            {
+                object row = Activator.CreateInstance(element);
+                element.GetProperty("DataSet").SetValue(row, report.GetProperties().Where(p => p.PropertyType.IsValueType || p.PropertyType == typeof(string))
+                    .ToDictionary(p => p.Name, p => p.GetValue(item)));
+                rows.Add(row);
+            }
+            return rows;
         }
 
         /// <summary>
