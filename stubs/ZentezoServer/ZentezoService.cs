@@ -44,6 +44,7 @@ namespace ZentezoServer
             ServiceHost host = new ServiceHost(new ZentezoService(contract, store) { Log = log });
             host.AddServiceEndpoint(typeof(IUntypedContract), CreateBinding(), string.Format("http://127.0.0.1:{0}/ZentezoServer", port));
             host.Open();
+            ReportServer.Start(store, port, Path.Combine(Path.GetDirectoryName(dataFile), "ReportServerData.xml"), host, log);
             return host;
         }
 
