@@ -44,7 +44,8 @@ namespace ZentezoServer
             ServiceHost host = new ServiceHost(new ZentezoService(contract, store) { Log = log });
             host.AddServiceEndpoint(typeof(IUntypedContract), CreateBinding(), string.Format("http://127.0.0.1:{0}/ZentezoServer", port));
             host.Open();
-            ReportServer.Start(store, port, Path.Combine(Path.GetDirectoryName(dataFile), "ReportServerData.xml"), host, log);
+            // The report catalogue lies beside the stand-in's assembly, whichever seed file a run gives.
+            ReportServer.Start(store, port, Path.Combine(Path.GetDirectoryName(typeof(ReportServer).Assembly.Location), "ReportServerData.xml"), host, log);
             return host;
         }
 
