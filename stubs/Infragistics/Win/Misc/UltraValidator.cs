@@ -123,7 +123,7 @@ namespace Infragistics.Win.Misc
                 ValidationSettings controlSettings = settings[control];
                 if (!controlSettings.Enabled || control.IsDisposed)
                     continue;
-                validation.Results.Add(Check(controlSettings, showErrorImage));
+                validation.Add(Check(controlSettings, showErrorImage));
             }
             if (showMessageBox && !validation.IsValid)
                 ShowMessage(validation);
@@ -392,12 +392,24 @@ namespace Infragistics.Win.Misc
             get { return results.TrueForAll(r => r.IsValid); }
         }
 
-        public List<ValidationResultEntry> Results { get { return results; } }
+        /// <summary>
+        /// The results the program lists as errors: those of the checks that failed (its callers
+        /// list every result whose status is not Valid, or not Normalized).
+        /// </summary>
+        public List<ValidationResultEntry> Results
+        {
+            get { return results.FindAll(r => !r.IsValid); }
+        }
 
         /// <summary>The results of the checks that failed.</summary>
         public List<ValidationResultEntry> Errors
         {
-            get { return results.FindAll(r => !r.IsValid); }
+            get { return Results; }
+        }
+
+        internal void Add(ValidationResultEntry result)
+        {
+            results.Add(result);
         }
     }
 
