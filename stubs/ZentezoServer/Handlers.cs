@@ -27,7 +27,7 @@ namespace ZentezoServer
                 { "UpdateCacheData", (store, op, args) => Cache(store, op.ReturnType) },
                 { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
                 // The server builds a new user with its contact; the client sets the contact's sector.
-                { "NewUserBE", (store, op, args) => NewUser(store, op.ReturnType) },
+                { "NewUserBE", (store, op, args) => NewWith(store, op.ReturnType, "UserContact", "UserRights") },
                 // The server builds a new appointment's Outlook entry, (empty) room reservation and
                 // participants, and a new room's equipment; the client reads them without a check.
                 { "NewCalendarAppointment", (store, op, args) => NewWith(store, op.ReturnType, "OutlookEntry", "ConferenceRoomReservation", "InternalParticipantsCollection") },
@@ -58,16 +58,6 @@ namespace ZentezoServer
             if (found == null)
                 throw new FaultException("The seed data holds no user " + store.LoginUser);
             return found;
-        }
-
-        private static object NewUser(ContractStore store, Type type)
-        {
-            object user = store.NewItem(type);
-            PropertyInfo contact = type.GetProperty("UserContact");
-            contact.SetValue(user, store.NewItem(contact.PropertyType));
-            PropertyInfo rights = type.GetProperty("UserRights");
-            rights.SetValue(user, Activator.CreateInstance(rights.PropertyType));
-            return user;
         }
 
         /// <summary>
@@ -148,10 +138,10 @@ namespace ZentezoServer
                 .Where(v => v.Length > 0 && v != bool.TrueString && v != bool.FalseString).ToArray();
             PropertyInfo[] texts = element.GetProperties().Where(p => p.PropertyType == typeof(string)).ToArray();
             PropertyInfo number = element.GetProperty("Number");
+            PropertyInfo allNames = element.GetProperty("AllNames");
             List<object> found = new List<object>();
             foreach (object contact in store.Items(element))
             {
-                PropertyInfo allNames = element.GetProperty("AllNames");
                 if (allNames != null && allNames.GetValue(contact) == null)
                     allNames.SetValue(contact, string.Join(" ", new[] { "Name", "Name2" }.Select(n => (string)element.GetProperty(n)?.GetValue(contact)).Where(n => !string.IsNullOrEmpty(n))));
                 if (sector != Guid.Empty && !Equals(element.GetProperty("ContactSectorId")?.GetValue(contact), sector))

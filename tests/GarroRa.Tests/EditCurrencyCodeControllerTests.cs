@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using CalteTix;
 using CalteTix.Security;
@@ -15,7 +13,6 @@ using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Registers;
 using Moq;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
-using ZentezoServer;
 
 namespace GarroRa.Tests
 {
@@ -28,12 +25,7 @@ namespace GarroRa.Tests
         [Fact]
         public void ValidateRejectsMissingNameAndTwoRatesFromTheSameDay()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-
-            ServiceHost host = ZentezoService.Start(port, typeof(INorraVelontract), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml"));
+            ServiceHost host = StandIn.Start(out int port);
             try
             {
                 ServiceInfo.Initalize(ZentezoServiceCredentialFactory.CreateServerCredentials("clerk", "secret"),
@@ -67,12 +59,7 @@ namespace GarroRa.Tests
         [Fact]
         public void SearchListsOnlyTheCodesThatMatch()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-
-            ServiceHost host = ZentezoService.Start(port, typeof(INorraVelontract), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml"));
+            ServiceHost host = StandIn.Start(out int port);
             try
             {
                 ServiceInfo.Initalize(ZentezoServiceCredentialFactory.CreateServerCredentials("clerk", "secret"),

@@ -1,13 +1,10 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using CalteTix;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.UI.Controllers.Dialogs;
 using Xunit;
-using ZentezoServer;
 
 namespace GarroRa.Tests
 {
@@ -37,12 +34,7 @@ namespace GarroRa.Tests
 
         private static LoginController Login(string user, out bool loggedIn)
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-
-            ServiceHost host = ZentezoService.Start(port, typeof(INorraVelontract), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml"));
+            ServiceHost host = StandIn.Start(out int port);
             try
             {
                 LoginController login = new LoginController { Login = user };

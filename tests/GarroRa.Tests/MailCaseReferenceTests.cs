@@ -1,14 +1,11 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using CalteTix;
 using CalteTix.Security;
 using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Settings;
 using Xunit;
-using ZentezoServer;
 
 namespace GarroRa.Tests
 {
@@ -19,11 +16,6 @@ namespace GarroRa.Tests
         [Fact]
         public void SubjectReferenceFindsTheCaseOnlyWithItsResponsiblesShortForm()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-
             // The default seed data with one case and its responsible added.
             string data = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xml");
             string seed = File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml"));
@@ -33,7 +25,7 @@ namespace GarroRa.Tests
                 "<CaseResponsibleId>5eed0000-0000-0000-0099-000000000001</CaseResponsibleId></CaseLimitedBE>" +
                 "</ZentezoServerData>"));
 
-            ServiceHost host = ZentezoService.Start(port, typeof(INorraVelontract), data);
+            ServiceHost host = StandIn.Start(out int port, data);
             try
             {
                 ServiceInfo.Initalize(ZentezoServiceCredentialFactory.CreateServerCredentials("clerk", "secret"),

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using CalteTix;
 using CalteTix.Security;
@@ -9,7 +7,6 @@ using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
 using Xunit;
-using ZentezoServer;
 
 namespace GarroRa.Tests
 {
@@ -20,12 +17,7 @@ namespace GarroRa.Tests
         [Fact]
         public void DocumentIsListedOnceWhileOpenAndLeavesWhenClosed()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-
-            ServiceHost host = ZentezoService.Start(port, typeof(INorraVelontract), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml"));
+            ServiceHost host = StandIn.Start(out int port);
             string folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             try

@@ -1,14 +1,11 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using CalteTix;
 using CalteTix.Adapters;
 using CalteTix.Security;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
-using ZentezoServer;
 
 namespace GarroRa.Tests
 {
@@ -21,12 +18,7 @@ namespace GarroRa.Tests
         [Fact]
         public void CountrySavedThroughTheAdapterIsFoundAgain()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-
-            ServiceHost host = ZentezoService.Start(port, typeof(INorraVelontract), Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml"));
+            ServiceHost host = StandIn.Start(out int port);
             try
             {
                 using (IZentezoServiceConnection connection = ZentezoServiceFactory.GetConnection(

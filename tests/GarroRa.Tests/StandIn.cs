@@ -1,0 +1,24 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using CalteTix;
+using ZentezoServer;
+
+namespace GarroRa.Tests
+{
+    // The application-server stand-in on a free port of this machine, seeded from its default data
+    // file or from the given one.
+    internal static class StandIn
+    {
+        public static ServiceHost Start(out int port, string data = null)
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return ZentezoService.Start(port, typeof(INorraVelontract), data ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml"));
+        }
+    }
+}
