@@ -47,6 +47,33 @@ namespace ZentezoServer
                 // is answered from the stored reports; all others give no rows.
                 { "RunGenericProcedure", (store, op, args) => GenericProcedure(store, op.ReturnType, (string)args[0], (IList)args[1]) },
                 { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
+
+                // ---- Area 17: shared faults: sign-in, new items, ids, short forms, nested items ----
+                // ---- end of area 17 ----
+
+                // ---- Area 18: session, users and customer administration ----
+                // ---- end of area 18 ----
+
+                // ---- Area 19: contacts and e-mail ----
+                // ---- end of area 19 ----
+
+                // ---- Area 20: cases, hours and costs ----
+                // ---- end of area 20 ----
+
+                // ---- Area 21: documents and library ----
+                // ---- end of area 21 ----
+
+                // ---- Area 22: outgoing invoices, receivables, vouchers and bookkeeping ----
+                // ---- end of area 22 ----
+
+                // ---- Area 23: ledgers, remittance/OCR and calendar ----
+                // ---- end of area 23 ----
+
+                // ---- Area 24: registers ----
+                // ---- end of area 24 ----
+
+                // ---- Area 25: reports ----
+                // ---- end of area 25 ----
             };
 
         private static object LoginUser(ContractStore store)
@@ -214,5 +241,41 @@ namespace ZentezoServer
             return ContractStore.ToList(element, store.Items(element).Where(g => string.Equals(text(g, "Type"), type, StringComparison.OrdinalIgnoreCase)
                 && (string.IsNullOrEmpty(code) || string.Equals(text(g, "Code"), code, StringComparison.OrdinalIgnoreCase))));
         }
+
+        #region Area 17: shared faults: sign-in, new items, ids, short forms, nested items
+
+        #endregion
+
+        #region Area 18: session, users and customer administration
+
+        #endregion
+
+        #region Area 19: contacts and e-mail
+
+        #endregion
+
+        #region Area 20: cases, hours and costs
+
+        #endregion
+
+        #region Area 21: documents and library
+
+        #endregion
+
+        #region Area 22: outgoing invoices, receivables, vouchers and bookkeeping
+
+        #endregion
+
+        #region Area 23: ledgers, remittance/OCR and calendar
+
+        #endregion
+
+        #region Area 24: registers
+
+        #endregion
+
+        #region Area 25: reports
+
+        #endregion
     }
 }

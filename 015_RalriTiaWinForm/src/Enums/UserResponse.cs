@@ -7,7 +7,6 @@ namespace RalriTia.Enums
     public enum UserResponse
     {
         None = 0,
-        Ok = 1,
         Cancel = 2,
         Abort = 3,
         Retry = 4,
@@ -18,6 +17,9 @@ namespace RalriTia.Enums
         NoToAll = 9,
 
         #region Other names of the same answers
+        // The positive answer of a box is one answer, whether its button reads OK or Ja: the
+        // callers of the same confirmation test OK, ButtonOK and Yes.
+        Ok = Yes,
         OK = Ok,
         OKButton = Ok,
         ButtonOK = Ok,

@@ -5,7 +5,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="HourRegistrationMaingroupBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.HourManagement")]
-    public class HourRegistrationMaingroupBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
+    public class HourRegistrationMaingroupBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityState, CalteTix.Interface.IEntityState {
         
         private bool ActiveField;
         
@@ -54,7 +54,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public new System.Nullable<bool> DeleteAllowed {
+        public System.Nullable<bool> DeleteAllowed {
             get {
                 return this.DeleteAllowedField;
             }
