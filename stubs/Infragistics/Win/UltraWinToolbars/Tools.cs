@@ -67,12 +67,18 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public event ToolClickEventHandler ToolClick;
 
+        /// <summary>Raises ToolClick on the clicked instance, on the manager's tool it is an instance of, and on the manager.</summary>
         internal virtual void OnClick()
         {
             ToolClick?.Invoke(this, new ToolClickEventArgs(this));
+            ToolBase root = RootTool;
+            if (root != null && root != this)
+            {
+                root.ToolClick?.Invoke(root, new ToolClickEventArgs(root));
+            }
             if (Manager != null)
             {
-                Manager.RaiseToolClick(RootTool ?? this);
+                Manager.RaiseToolClick(root ?? this);
             }
         }
 
