@@ -16,6 +16,7 @@ namespace Infragistics.Win.UltraWinTabControl
         private UltraTab _selectedTab;
         private int _syncing;
         private int _initializing;
+        private bool _endingInit;
         private readonly List<Control> _sharedControls = new List<Control>();
 
         public UltraTabControl()
@@ -77,7 +78,17 @@ namespace Infragistics.Win.UltraWinTabControl
             }
             if (_initializing == 0)
             {
-                RefreshTabs();
+                // The first tab is selected as the screen is built, before its owner has wired
+                // what its handlers read: no SelectedTabChanging/SelectedTabChanged for it.
+                _endingInit = true;
+                try
+                {
+                    RefreshTabs();
+                }
+                finally
+                {
+                    _endingInit = false;
+                }
             }
         }
 
@@ -87,7 +98,7 @@ namespace Infragistics.Win.UltraWinTabControl
             {
                 return true;
             }
-            if (tab != null)
+            if (tab != null && !_endingInit)
             {
                 SelectedTabChangingEventArgs changing = new SelectedTabChangingEventArgs(tab);
                 SelectedTabChanging?.Invoke(this, changing);
@@ -101,7 +112,10 @@ namespace Infragistics.Win.UltraWinTabControl
             _selectedTab = tab;
             ShowSelectedPage();
             SyncHeader();
-            OnSelectedTabChanged(new SelectedTabChangedEventArgs(previous, tab));
+            if (!_endingInit)
+            {
+                OnSelectedTabChanged(new SelectedTabChangedEventArgs(previous, tab));
+            }
             return true;
         }
 
