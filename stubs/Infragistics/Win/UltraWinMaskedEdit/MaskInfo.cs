@@ -172,6 +172,30 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             return result.ToString();
         }
 
+        /// <summary>A value put into a position mask as it is shown: the mask's literals put back where a raw value lacks them.</summary>
+        internal string Format(string text)
+        {
+            text = text ?? string.Empty;
+            if (IsNumeric || !HasPositions)
+                return text;
+            StringBuilder shown = new StringBuilder();
+            int next = 0;
+            foreach (char position in positions)
+            {
+                if (next >= text.Length)
+                    break;
+                if (IsPlaceholder(position))
+                    shown.Append(upperCase ? char.ToUpper(text[next++], CultureInfo.CurrentCulture) : text[next++]);
+                else
+                {
+                    if (text[next] == position)
+                        next++;
+                    shown.Append(position);
+                }
+            }
+            return shown.Append(text.Substring(next)).ToString();
+        }
+
         /// <summary>True when every position of the mask has been typed (a number needs one digit).</summary>
         internal bool IsFullyInput(string text)
         {

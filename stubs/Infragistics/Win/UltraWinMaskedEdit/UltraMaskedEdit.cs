@@ -70,6 +70,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 switch (editAs)
                 {
                     case EditAsType.String:
+                    case EditAsType.AllowingPromptCharacters:
                     case EditAsType.Text:
                     case EditAsType.Character:
                     case EditAsType.Literal:
@@ -129,7 +130,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                         : mask.IsNumeric ? mask.FormatNumber(number) : number.ToString(CultureInfo.CurrentCulture);
                 }
                 else
-                    Text = Convert.ToString(value, CultureInfo.CurrentCulture);
+                    Text = mask.Format(Convert.ToString(value, CultureInfo.CurrentCulture));
             }
         }
 
