@@ -36,7 +36,7 @@ namespace Infragistics.Win.UltraWinEditors
         /// member's type and an empty value as null: Mono's Binding passes DBNull and a value of
         /// another type (a decimal for an int?) on as they are, and the member refuses them.
         /// </summary>
-        private static void ConvertLikeDotNet(Binding binding)
+        internal static void ConvertLikeDotNet(Binding binding)
         {
             if (binding == null)
                 return;

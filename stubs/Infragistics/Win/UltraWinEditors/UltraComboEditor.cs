@@ -32,6 +32,7 @@ namespace Infragistics.Win.UltraWinEditors
         private object lastValue;
         private object valueOnEnter;
         private object pendingValue;
+        private bool settingValue;
 
         public UltraComboEditor()
         {
@@ -40,6 +41,7 @@ namespace Infragistics.Win.UltraWinEditors
             buttonsHost = new EditorButtonsHost(this, button => OnEditorButtonClick(new EditorButtonEventArgs(button)));
             buttonsHost.RightInset = SystemInformation.VerticalScrollBarWidth + 2;
             buttonsRight.Changed += (s, e) => ShowButtons();
+            DataBindings.CollectionChanged += (s, e) => TextEditorControlBase.ConvertLikeDotNet(e.Element as Binding);
         }
 
         /// <summary>A transparent colour keeps the box's own background: a WinForms combo box has none.</summary>
@@ -72,7 +74,10 @@ namespace Infragistics.Win.UltraWinEditors
             set { base.SelectedItem = value; }
         }
 
-        /// <summary>The selected item's DataValue; with a typed text that matches no item, the text.</summary>
+        /// <summary>
+        /// The selected item's DataValue; a value given that matches no item (yet) while its text is
+        /// shown; with a typed text that matches no item, the text.
+        /// </summary>
         public object Value
         {
             get
@@ -80,6 +85,8 @@ namespace Infragistics.Win.UltraWinEditors
                 ValueListItem item = SelectedItem;
                 if (item != null)
                     return item.DataValue;
+                if (pendingValue != null)
+                    return pendingValue;
                 if (base.DropDownStyle != ComboBoxStyle.DropDownList && !string.IsNullOrEmpty(Text))
                     return Text;
                 return null;
@@ -87,18 +94,26 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 ValueListItem item = value == null || value is DBNull ? null : items.FindByDataValue(value);
+                settingValue = true;
+                try
+                {
+                    if (item != null)
+                        base.SelectedItem = item;
+                    else
+                    {
+                        SelectedIndex = -1;
+                        if (value != null && !(value is DBNull) && base.DropDownStyle != ComboBoxStyle.DropDownList)
+                            Text = value.ToString();
+                        else
+                            Text = string.Empty;
+                    }
+                }
+                finally
+                {
+                    settingValue = false;
+                }
                 // A value given before the items arrive (a binding often comes first) is selected when they do.
                 pendingValue = item == null && value != null && !(value is DBNull) ? value : null;
-                if (item != null)
-                    base.SelectedItem = item;
-                else
-                {
-                    SelectedIndex = -1;
-                    if (value != null && !(value is DBNull) && base.DropDownStyle != ComboBoxStyle.DropDownList)
-                        Text = value.ToString();
-                    else
-                        Text = string.Empty;
-                }
                 RaiseValueChangedIfChanged();
             }
         }
@@ -151,7 +166,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
 
-        /// <summary>With a typed text, only a text that is one of the items is kept when focus leaves.</summary>
+        /// <summary>With a typed text that is one of the items, that item is selected when focus leaves.</summary>
         public bool LimitToList { get; set; }
 
         /// <summary>Read-only keeps the selection: typing and dropping down are refused.</summary>
@@ -189,9 +204,17 @@ namespace Infragistics.Win.UltraWinEditors
 
         public EditorButtonsCollection ButtonsRight { get { return buttonsRight; } }
 
+        /// <summary>An index outside the items selects none, so Value is null.</summary>
+        public override int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set { base.SelectedIndex = value >= -1 && value < base.Items.Count ? value : -1; }
+        }
+
         /// <summary>Clears the selection and the text.</summary>
         public void Clear()
         {
+            pendingValue = null;
             SelectedIndex = -1;
             Text = string.Empty;
             RaiseValueChangedIfChanged();
@@ -245,7 +268,8 @@ namespace Infragistics.Win.UltraWinEditors
             base.OnSelectedIndexChanged(e);
             if (syncing)
                 return;
-            pendingValue = null;
+            if (!settingValue)
+                pendingValue = null;
             SelectionChanged?.Invoke(this, EventArgs.Empty);
             RaiseValueChangedIfChanged();
         }
@@ -253,7 +277,11 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (!syncing && base.DropDownStyle != ComboBoxStyle.DropDownList)
+            if (syncing || settingValue)
+                return;
+            if (SelectedIndex < 0)
+                pendingValue = null;
+            if (base.DropDownStyle != ComboBoxStyle.DropDownList)
                 RaiseValueChangedIfChanged();
         }
 
@@ -293,8 +321,6 @@ namespace Infragistics.Win.UltraWinEditors
                 int index = FindStringExact(Text);
                 if (index >= 0)
                     SelectedIndex = index;
-                else
-                    Text = string.Empty;
             }
             base.OnValidating(e);
         }
