@@ -29,6 +29,7 @@ namespace Infragistics.Win.UltraWinEditors
             buttonsRight.Changed += (s, e) => LayoutButtons();
             buttonsLeft.Changed += (s, e) => LayoutButtons();
             DataBindings.CollectionChanged += (s, e) => ConvertLikeDotNet(e.Element as Binding);
+            DataBindings.CollectionChanged += (s, e) => NestedMemberBinding.Hook(this, e.Element as Binding);
         }
 
         /// <summary>

@@ -14,6 +14,7 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraCheckEditor()
         {
             appearance = new AppearanceHolder(this);
+            DataBindings.CollectionChanged += (s, e) => NestedMemberBinding.Hook(this, e.Element as Binding);
         }
 
         public event ToggleEditorBase.AfterCheckStateChangedHandler AfterCheckStateChanged;

@@ -42,6 +42,7 @@ namespace Infragistics.Win.UltraWinEditors
             buttonsHost.RightInset = SystemInformation.VerticalScrollBarWidth + 2;
             buttonsRight.Changed += (s, e) => ShowButtons();
             DataBindings.CollectionChanged += (s, e) => TextEditorControlBase.ConvertLikeDotNet(e.Element as Binding);
+            DataBindings.CollectionChanged += (s, e) => NestedMemberBinding.Hook(this, e.Element as Binding);
         }
 
         /// <summary>A transparent colour keeps the box's own background: a WinForms combo box has none.</summary>
