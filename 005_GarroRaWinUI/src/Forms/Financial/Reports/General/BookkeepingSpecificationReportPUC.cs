@@ -110,7 +110,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             {
                 // Returns 0 when the year field is empty or not a number; TestInputData treats 0
                 // as "no year given".
-                if(int.TryParse(_mtxtAccountsYear.Value.ToString(), out int year))
+                if(int.TryParse(Convert.ToString(_mtxtAccountsYear.Value), out int year))
                 {
                     return year;
                 }
