@@ -73,6 +73,29 @@ namespace ZentezoServer
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
+                // The ledger's account of a number (sent as text) or of an account function.
+                { "GetByAccountsIdAndAccountsNumber", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Convert.ToString(a.GetType().GetProperty("AccountNumber").GetValue(a)) == (string)args[1]) },
+                { "GetByAccountsFunctionId", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Equals(a.GetType().GetProperty("AccountsAccountFunctionId").GetValue(a), args[1])) },
+                // ---- end of area 25 ----
+            };
+
+        /// <summary>
+        /// The server's stored procedures that RunGenericProcedure answers from the store, by name;
+        /// each gets the parameters by name (without '@') and gives its rows, column by column.
+        /// </summary>
+        private static readonly Dictionary<string, Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>>> Procedures =
+            new Dictionary<string, Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>>>
+            {
+                // ---- Procedures of area 21: documents and library ----
+                // ---- end of area 21 ----
+
+                // ---- Procedures of area 22: invoices, vouchers and bookkeeping ----
+                // ---- end of area 22 ----
+
+                // ---- Procedures of area 25: reports ----
+                { "[App_GP_GenericReportColumn]", (store, values) => GenericReportPart(store, values, "GenericReportColumns") },
+                { "[App_GP_GenericReportParameter]", (store, values) => GenericReportPart(store, values, "GenericReportParameters") },
+                { "[App_GP_ProductionReport]", ProductionReport },
                 // ---- end of area 25 ----
             };
 
@@ -131,16 +154,33 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// One row per stored report with the given @Id: its plain members by name.
+        /// A procedure of the Procedures table, or the procedure of a stored generic report (its run),
+        /// answers its rows from the store; [App_GP_GenericReport] answers one row per stored report
+        /// with the given @Id: its plain members by name. Other procedures give no rows.
         /// </summary>
         private static object GenericProcedure(ContractStore store, Type result, string procedure, IList parameters)
         {
             Type element = ContractStore.ElementType(result);
             IList rows = ContractStore.ToList(element, new object[0]);
-            if (procedure != "[App_GP_GenericReport]")
-                return rows;
             Type report = store.Types["GenericReportBE"];
             Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name).GetValue(item);
+            Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            foreach (object parameter in parameters)
+                values[((string)member(parameter, "ParameterName")).TrimStart('@')] = member(parameter, "Value");
+            Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>> answer;
+            object run = store.Items(report).FirstOrDefault(r => (string)member(r, "StoredProcedure") == procedure);
+            if (Procedures.TryGetValue(procedure, out answer) || run != null)
+            {
+                foreach (Dictionary<string, object> data in answer != null ? answer(store, values) : GenericReportRun(store, run, values))
+                {
+                    object row = Activator.CreateInstance(element);
+                    element.GetProperty("DataSet").SetValue(row, data);
+                    rows.Add(row);
+                }
+                return rows;
+            }
+            if (procedure != "[App_GP_GenericReport]")
+                return rows;
             object id = parameters.Cast<object>().Where(p => (string)member(p, "ParameterName") == "@Id").Select(p => member(p, "Value")).FirstOrDefault();
             foreach (object item in store.Items(report).Where(r => Equals(ContractStore.GetId(r), id)))
             {
@@ -275,6 +315,101 @@ namespace ZentezoServer
         #endregion
 
         #region Area 25: reports
+
+        private static object LedgerAccount(ContractStore store, Type type, Guid accountsId, Func<object, bool> match)
+        {
+            return store.Items(type).FirstOrDefault(a => Equals(type.GetProperty("AccountsId").GetValue(a), accountsId) && match(a));
+        }
+
+        /// <summary>
+        /// The columns or parameters of the stored generic report @GenericReportId: each item's plain
+        /// members by name.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> GenericReportPart(ContractStore store, Dictionary<string, object> values, string part)
+        {
+            object report = store.Items(store.Types["GenericReportBE"]).FirstOrDefault(r => Equals(ContractStore.GetId(r), values["GenericReportId"]));
+            IList items = report == null ? null : (IList)report.GetType().GetProperty(part).GetValue(report);
+            return (items ?? new object[0]).Cast<object>().Select(Members);
+        }
+
+        private static Dictionary<string, object> Members(object item)
+        {
+            return item.GetType().GetProperties().Where(p => p.PropertyType.IsValueType || p.PropertyType == typeof(string))
+                .ToDictionary(p => p.Name, p => p.GetValue(item));
+        }
+
+        /// <summary>
+        /// The run of a stored generic report lists the stored items of the contract its procedure
+        /// names ("[Rpt_CaseBE]" lists the cases), in the report's columns; a parameter that names a
+        /// member keeps the items whose value holds it. With Label the one row holds each column's
+        /// heading.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> GenericReportRun(ContractStore store, object report, Dictionary<string, object> values)
+        {
+            List<object> columns = ((IList)report.GetType().GetProperty("GenericReportColumns").GetValue(report) ?? new object[0]).Cast<object>().ToList();
+            Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name)?.GetValue(item);
+            object label;
+            if (values.TryGetValue("Label", out label) && true.Equals(label))
+                return new[] { columns.ToDictionary(c => (string)member(c, "Name"), c => member(c, "NameLanguage") ?? member(c, "Name")) };
+            string procedure = (string)member(report, "StoredProcedure");
+            Type type = store.Types[procedure.Substring(procedure.IndexOf('_') + 1).TrimEnd(']')];
+            IEnumerable<object> items = store.Items(type);
+            foreach (KeyValuePair<string, object> value in values.Where(v => v.Value != null && !"".Equals(v.Value) && type.GetProperty(v.Key) != null))
+                items = items.Where(i => Convert.ToString(member(i, value.Key) ?? "").IndexOf(Convert.ToString(value.Value), StringComparison.OrdinalIgnoreCase) >= 0);
+            return items.Select(i => columns.ToDictionary(c => (string)member(c, "Name"), c => member(i, (string)member(c, "Name")))).ToList();
+        }
+
+        /// <summary>
+        /// The production report: the hour registrations completed from @DateFrom to @DateTo, one row
+        /// per completer and month (or year when @GroupPeriod is 0): minutes and fees registered,
+        /// invoiceable (Skal faktureres / Alt fakturerbart), invoiced, not invoiceable and internal
+        /// (any other type), with the completer's name, initials, hourly cost and rate.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> ProductionReport(ContractStore store, Dictionary<string, object> values)
+        {
+            DateTime from = (DateTime)values["DateFrom"], to = (DateTime)values["DateTo"];
+            bool byMonth = !0.Equals(values["GroupPeriod"]);
+            Guid invoiceable = new Guid("5005116d-c470-4f91-818b-599da5a76b28"), all = new Guid("c9cbefc9-431a-4117-99fd-3b3a16f125a5");
+            Guid invoiced = new Guid("ebae6251-b6e3-4a76-915c-68cf490a769c"), notInvoiceable = new Guid("0ebf192a-ee1c-4879-b7dd-9af5e5a5714d");
+            Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name)?.GetValue(item);
+            List<object> users = store.Items(store.Types["UserBE"]);
+            var hours = store.Items(store.Types["HourRegistrationBE"])
+                .Where(h => ((DateTime)member(h, "CompletedDate")).Date >= from.Date && ((DateTime)member(h, "CompletedDate")).Date <= to.Date
+                    && (values["CompletedBy"] == null || Equals(member(h, "CompletedBy"), values["CompletedBy"])))
+                .Select(h => new
+                {
+                    User = (Guid?)member(h, "CompletedBy") ?? Guid.Empty,
+                    Date = (DateTime)member(h, "CompletedDate"),
+                    Minutes = (int)member(h, "HoursWorked") * 60 + (int)member(h, "MinuttesWorked"),
+                    Fee = (decimal?)member(h, "Fee") ?? 0,
+                    Type = member(h, "InvoiceId") != null ? invoiced : (Guid)member(h, "InvoiceTypeId")
+                });
+            foreach (var group in hours.GroupBy(h => new { h.User, h.Date.Year, Period = byMonth ? h.Date.Month : 0 }).OrderBy(g => g.Key.Year).ThenBy(g => g.Key.Period))
+            {
+                object user = users.FirstOrDefault(u => Equals(ContractStore.GetId(u), group.Key.User));
+                Func<Func<Guid, bool>, int> minutes = type => group.Where(h => type(h.Type)).Sum(h => h.Minutes);
+                Func<Func<Guid, bool>, decimal> fees = type => group.Where(h => type(h.Type)).Sum(h => h.Fee);
+                Func<Guid, bool> isInvoiceable = t => t == invoiceable || t == all, isInvoiced = t => t == invoiced,
+                    isNot = t => t == notInvoiceable, isInternal = t => !isInvoiceable(t) && !isInvoiced(t) && !isNot(t);
+                yield return new Dictionary<string, object>
+                {
+                    { "CompletedBy", group.Key.User },
+                    { "CompleterName", user == null ? null : member(user, "FullName") },
+                    { "CompleterINI", user == null ? null : member(user, "Initials") },
+                    { "UserCost", user == null ? 0m : (decimal?)member(user, "HourlyCost") ?? 0m },
+                    { "Year", group.Key.Year },
+                    { "Period", group.Key.Period },
+                    { "MinRegistered", group.Sum(h => h.Minutes) },
+                    { "MinInvoiceable", minutes(isInvoiceable) },
+                    { "MinInvoiced", minutes(isInvoiced) },
+                    { "MinNotInvoiceable", minutes(isNot) },
+                    { "MinInternal", minutes(isInternal) },
+                    { "FeeInvoiceable", fees(isInvoiceable) },
+                    { "FeeInvoiced", fees(isInvoiced) },
+                    { "FeeNotInvoiceable", fees(isNot) },
+                };
+            }
+        }
 
         #endregion
     }

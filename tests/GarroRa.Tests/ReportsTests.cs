@@ -1,12 +1,18 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
 using System.Threading;
+using CalteTix.Adapters;
+using GarroRa.BusinessLogic.Contexts;
+using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Dialogs;
 using GarroRa.UI.Controllers.Factories;
+using GarroRa.WinUI.Forms.Financial.Reports.General;
 using NorraVel.GUI.Factories;
 using Xunit;
+using Zentezo.Server.Communication.Data.Contracts.HourManagement;
 
 namespace GarroRa.Tests
 {
@@ -22,10 +28,15 @@ namespace GarroRa.Tests
 
             public Session()
             {
+                // As Program.Main does under Mono: no WinForms synchronization context for WCF to wait on.
+                System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
                 _host = StandIn.Start(out int port);
                 LoginController login = new LoginController { Login = "dladmin" };
                 Assert.True(login.TryLogin("dladmin", "secret", "http://127.0.0.1", port.ToString(), false), login.ErrorMessage);
                 Create.Report = new ReportCreator();
+                // The main window opens the user's ledger after the login.
+                using (var accounts = new AccountsSA(ServiceInfo.ActiveConnection))
+                    NorraVelontext.Accounts = accounts.Get(NorraVelontext.User.AccountsId.Value);
             }
 
             public void Dispose()
@@ -48,6 +59,66 @@ namespace GarroRa.Tests
                 Thread.Sleep(250);
             Assert.True(Directory.Exists(queue) && Directory.GetFiles(queue, "*.pdf").Length > before, "the printer queue wrote no page");
             Assert.True(Directory.GetFiles(queue, "*.pdf").Select(f => new FileInfo(f)).OrderBy(f => f.LastWriteTimeUtc).Last().Length > 1000);
+        }
+    
+
+        [Fact]
+        public void CustomerLedgerSpecificationOffersTheLedgersCustomerAccounts()
+        {
+            // R6/R49: the panel selects the first offered account as it opens.
+            using (var panel = new LedgerCustomerspesificationSpecifiedReportPUC())
+            {
+            }
+            using (var accounts = new AccountsAccountSA(ServiceInfo.ActiveConnection))
+            {
+                Assert.Equal("Kundefordringer", accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "1500").Name);
+                Assert.Null(accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "3000"));
+            }
+        }
+
+        [Fact]
+        public void GenericReportListsItsColumnsAndRowsFilteredByItsParameter()
+        {
+            using (var adapter = new GenericProcedureSA(ServiceInfo.ActiveConnection))
+            {
+                var report = adapter.GetGenericReport(new Guid("77aaee8b-9e94-4407-86f4-b5b08b602525"), "NO");
+                Assert.Equal(new[] { "Number", "Title", "StartedDate" }, report.GenericReportColumns.Select(c => c.Name));
+                Assert.Equal("Title", report.GenericReportParameters.Single().Name);
+
+                Func<bool, string, List<Dictionary<string, object>>> run = (label, title) => adapter.RunGenericReport(report.StoredProcedure,
+                    new[] { adapter.NewParameter("Label", "bit", null, label), adapter.NewParameter("Title", "varchar", 100, title) }.ToList()).Select(r => r.DataSet).ToList();
+                Assert.Equal("Saksnr.", run(true, null).Single()["Number"]);
+                Assert.Equal(1001, run(false, "hansen").Single()["Number"]);
+                Assert.Empty(run(false, "ingen slik sak"));
+            }
+        }
+
+        [Fact]
+        public void ProductionReportSumsTheRegisteredHoursPerCompleterAndMonth()
+        {
+            Guid user = NorraVelontext.User.Id;
+            using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
+            {
+                foreach (var minutes in new[] { 90, 30 })
+                {
+                    HourRegistrationBE hour = hours.New();
+                    hour.CaseId = SeedCase;
+                    hour.CompletedBy = user;
+                    hour.CompletedDate = new DateTime(2026, 3, 10);
+                    hour.HoursWorked = minutes / 60;
+                    hour.MinuttesWorked = minutes % 60;
+                    hour.Fee = minutes * 25m;
+                    hour.InvoiceTypeId = new Guid("5005116d-c470-4f91-818b-599da5a76b28");
+                    hours.Save(hour);
+                }
+            }
+            using (var adapter = new GenericProcedureSA(ServiceInfo.ActiveConnection))
+            {
+                var row = adapter.ProductionReport(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), null, null, user, false, false, true, 1, false).Single();
+                Assert.Equal(new[] { 2026, 3, 120, 120 }, new[] { row.Year, row.Period, row.MinRegistered, row.MinInvoiceable });
+                Assert.Equal(3000m, row.FeeInvoiceable);
+                Assert.Empty(adapter.ProductionReport(new DateTime(2026, 4, 1), new DateTime(2026, 4, 30), null, null, user, false, false, true, 1, false));
+            }
         }
     }
 }
