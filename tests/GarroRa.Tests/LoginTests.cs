@@ -29,7 +29,7 @@ namespace GarroRa.Tests
             LoginController login = Login("dladmin", out bool loggedIn);
 
             Assert.True(loggedIn, login.ErrorMessage);
-            Assert.Equal("clerk", NorraVelontext.User.Username);
+            Assert.Equal("dladmin", NorraVelontext.User.Username);
         }
 
         private static LoginController Login(string user, out bool loggedIn)
