@@ -72,13 +72,24 @@ namespace ZentezoServer
 
         #region Store
 
+        /// <summary>
+        /// Stores the item, and the items nested in it that have an id of their own (a ledger's
+        /// years, a user's rights), so that their own operations find them.
+        /// </summary>
         public void Add(object item)
+        {
+            foreach (object nested in Nested(item).Where(n => !IsEmptyId(GetId(n))))
+                Put(nested);
+            Put(item);
+        }
+
+        private void Put(object item)
         {
             List<object> list;
             if (!_items.TryGetValue(item.GetType(), out list))
                 _items[item.GetType()] = list = new List<object>();
             object id = GetId(item);
-            int index = id == null ? -1 : list.FindIndex(i => Equals(GetId(i), id));
+            int index = id == null ? -1 : list.FindIndex(i => SameId(GetId(i), id));
             if (index >= 0)
                 list[index] = item;
             else
@@ -86,33 +97,135 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The stored items of a type and of its subtypes; for an XLimitedBE or XExtendedBE with
-        /// none stored under its own id, the stored XBE items copied into it.
+        /// The contracts nested in an item, at any depth.
+        /// </summary>
+        private static List<object> Nested(object item, List<object> found = null)
+        {
+            found = found ?? new List<object>();
+            foreach (PropertyInfo property in item.GetType().GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0
+                && (IsContract(p.PropertyType) || IsContractList(p.PropertyType))))
+            {
+                object value = property.GetValue(item);
+                foreach (object nested in value is IList ? ((IList)value).Cast<object>() : new[] { value })
+                    if (nested != null && IsContract(nested.GetType()) && !found.Any(f => ReferenceEquals(f, nested)))
+                    {
+                        found.Add(nested);
+                        Nested(nested, found);
+                    }
+            }
+            return found;
+        }
+
+        /// <summary>
+        /// The stored items of a type and of its subtypes; for a short form (XLimitedBE,
+        /// XExtendedBE, XSearchResultBE) with none stored under its own id, the stored XBE items
+        /// made into it (ShortForm).
         /// </summary>
         public List<object> Items(Type type)
         {
             List<object> items = _items.Where(p => type.IsAssignableFrom(p.Key)).SelectMany(p => p.Value).ToList();
             string name = type.Name;
-            foreach (string part in new[] { "Limited", "Extended" })
+            foreach (string part in new[] { "Limited", "Extended", "SearchResult" })
             {
                 Type full;
                 if (!name.EndsWith(part + "BE") || !Types.TryGetValue(name.Substring(0, name.Length - part.Length - 2) + "BE", out full))
                     continue;
+                string key = type.GetProperty("Id") != null ? "Id" : full.Name.Substring(0, full.Name.Length - 2) + "Id";
                 foreach (object item in Items(full))
-                    if (!items.Any(i => Equals(GetId(i), GetId(item))))
-                        items.Add(Copy(item, type));
+                    if (!items.Any(i => SameId(type.GetProperty(key)?.GetValue(i), GetId(item))))
+                        items.Add(ShortForm(item, type));
             }
             return items;
         }
 
+        /// <summary>
+        /// Members of a short form named otherwise than in the full item.
+        /// </summary>
+        private static readonly Dictionary<string, string> ShortFormNames = new Dictionary<string, string>
+        {
+            { "CaseLimitedBE.CaseAccountsId", "AccountId" },
+            { "CaseLimitedBE.CloseDate", "ClosedDate" },
+        };
+
+        /// <summary>
+        /// The full item copied into its short form (Copy); each member left empty is then filled
+        /// as the server joins it: a named other member (ShortFormNames); the member without the
+        /// item's own name before it (CaseNumber: Number of a case); the same member of a nested
+        /// item (Filename: File.Filename) or, for PartQ, Q of the nested item whose name ends
+        /// with Part (ContactName: UserContact.Name); Q of the stored item that the member
+        /// ending with PartId points at (GroupName: the Name of UsergroupId's group), and the
+        /// same member of an item that the full item points at (Title: CaseId's case).
+        /// </summary>
+        public object ShortForm(object item, Type type)
+        {
+            object copy = Copy(item, type);
+            Type full = item.GetType();
+            string stem = full.Name.Substring(0, full.Name.Length - 2);
+            PropertyInfo[] members = full.GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0).ToArray();
+            Func<string, object> value = n => members.FirstOrDefault(p => string.Equals(p.Name, n, StringComparison.OrdinalIgnoreCase))?.GetValue(item);
+            foreach (PropertyInfo to in type.GetProperties().Where(p => p.CanWrite && IsEmptyValue(p.GetValue(copy))))
+            {
+                string other;
+                var found = new List<object>();
+                if (ShortFormNames.TryGetValue(type.Name + "." + to.Name, out other))
+                    found.Add(value(other));
+                if (to.Name.StartsWith(stem) && to.Name.Length > stem.Length)
+                    found.Add(value(to.Name.Substring(stem.Length)));
+                for (int cut = 0; cut < to.Name.Length; cut++)
+                {
+                    if (cut > 0 && !char.IsUpper(to.Name[cut]))
+                        continue;
+                    string part = to.Name.Substring(0, cut), rest = to.Name.Substring(cut);
+                    // Nested items first, then the items pointed at.
+                    foreach (PropertyInfo member in members.Where(m => m.Name.EndsWith(part, StringComparison.OrdinalIgnoreCase) || m.Name.EndsWith(part + "Id", StringComparison.OrdinalIgnoreCase))
+                        .OrderBy(m => IsContract(m.PropertyType) ? 0 : 1))
+                    {
+                        object target = IsContract(member.PropertyType) ? member.GetValue(item)
+                            : member.Name.EndsWith(part + "Id", StringComparison.OrdinalIgnoreCase) ? Find(member.GetValue(item)) : null;
+                        PropertyInfo from = target?.GetType().GetProperty(rest);
+                        if (from != null && member.Name != "Id")
+                            found.Add(from.GetValue(target));
+                    }
+                }
+                object fill = found.FirstOrDefault(f => !IsEmptyValue(f) && to.PropertyType.IsInstanceOfType(f));
+                if (fill != null)
+                    to.SetValue(copy, fill);
+            }
+            return copy;
+        }
+
+        /// <summary>
+        /// The stored item of any type with the given id.
+        /// </summary>
+        private object Find(object id)
+        {
+            return IsEmptyId(id) ? null : _items.Values.SelectMany(l => l).FirstOrDefault(i => SameId(GetId(i), id));
+        }
+
+        private static bool IsEmptyValue(object value)
+        {
+            return value == null || "".Equals(value) || Guid.Empty.Equals(value) || (value is int && (int)value == 0) || (value is DateTime && (DateTime)value == default(DateTime));
+        }
+
         public object NewItem(Type type)
         {
-            object item = Activator.CreateInstance(type);
+            object item = Blank(type);
             SetId(item, Guid.NewGuid());
             SetProperty(item, "IsNew", true);
             // A new register item is active: the client edits an item only while it is active and
             // offers to enable one only once it is stored.
             SetProperty(item, "Active", true);
+            return item;
+        }
+
+        /// <summary>
+        /// An item as the server builds it: every list member an empty list.
+        /// </summary>
+        public static object Blank(Type type)
+        {
+            object item = Activator.CreateInstance(type);
+            foreach (PropertyInfo list in type.GetProperties().Where(p => p.CanWrite && ElementType(p.PropertyType) != null && !p.PropertyType.IsInterface))
+                list.SetValue(item, Activator.CreateInstance(list.PropertyType));
             return item;
         }
 
@@ -125,10 +238,11 @@ namespace ZentezoServer
             {
                 if (item == null)
                     continue;
-                object id = GetId(item);
-                if (id == null || Guid.Empty.Equals(id))
+                if (IsEmptyId(GetId(item)))
                     SetId(item, Guid.NewGuid());
                 SetProperty(item, "IsNew", false);
+                foreach (object nested in Nested(item))
+                    SetProperty(nested, "IsNew", false);
                 Add(item);
             }
             return result.IsInstanceOfType(saved) ? saved : Default(result);
@@ -144,15 +258,15 @@ namespace ZentezoServer
                 foreach (object value in arg is IList ? ((IList)arg).Cast<object>() : new[] { arg })
                     ids.Add(value != null && IsContract(value.GetType()) ? GetId(value) : value);
             foreach (List<object> list in _items.Values)
-                list.RemoveAll(i => ids.Any(id => Equals(GetId(i), id)));
+                list.RemoveAll(i => ids.Any(id => SameId(GetId(i), id)));
         }
 
         private object GetOne(Type type, MethodInfo op, object[] args)
         {
             List<object> items = Items(type);
-            foreach (object arg in args.Where(a => a is Guid))
+            foreach (object arg in args.Where(a => a is Guid || a is string))
             {
-                object hit = items.FirstOrDefault(i => Equals(GetId(i), arg));
+                object hit = items.FirstOrDefault(i => SameId(GetId(i), arg));
                 if (hit != null)
                     return hit;
             }
@@ -162,8 +276,9 @@ namespace ZentezoServer
         /// <summary>
         /// Each parameter that names a property (accountsId: AccountsId; countryCode on CountryBE:
         /// Code) keeps the items with that value; a string that names none is searched for in the
-        /// text properties (names, codes, post offices ...). Null and empty values filter nothing;
-        /// a list keeps the items whose value it holds.
+        /// text properties (names, codes, post offices ...). Null and empty values (and Guid.Empty)
+        /// filter nothing; a list keeps the items whose value it holds; ids match whatever their
+        /// type; a from/to date keeps the items in its range.
         /// </summary>
         public List<object> Filter(Type type, MethodInfo op, object[] args)
         {
@@ -174,15 +289,27 @@ namespace ZentezoServer
             {
                 object value = args[n];
                 IList values = value as IList;
-                if (value == null || "".Equals(value) || (values != null && values.Count == 0))
+                if (value == null || "".Equals(value) || Guid.Empty.Equals(value) || (values != null && values.Count == 0))
                     continue;
                 string parameter = parameters[n].Name;
+                string bound = value is DateTime ? new[] { "From", "To" }.FirstOrDefault(b => parameter.EndsWith(b, StringComparison.OrdinalIgnoreCase)
+                    || (parameter.StartsWith(b, StringComparison.OrdinalIgnoreCase) && parameter.Length > b.Length && char.IsUpper(parameter[b.Length]))) : null;
+                if (bound != null)
+                {
+                    // A from/to date bounds the member the rest of its name names, whole days.
+                    DateTime day = ((DateTime)value).Date;
+                    string member = parameter.EndsWith(bound, StringComparison.OrdinalIgnoreCase) ? parameter.Substring(0, parameter.Length - bound.Length) : parameter.Substring(bound.Length);
+                    PropertyInfo date = type.GetProperties().FirstOrDefault(p => string.Equals(p.Name, member, StringComparison.OrdinalIgnoreCase) || string.Equals(prefix + p.Name, member, StringComparison.OrdinalIgnoreCase));
+                    if (date != null && day != DateTime.MinValue.Date && day != DateTime.MaxValue.Date)
+                        items = items.Where(i => date.GetValue(i) is DateTime && (bound == "From" ? (DateTime)date.GetValue(i) >= day : (DateTime)date.GetValue(i) < day.AddDays(1)));
+                    continue;
+                }
                 PropertyInfo property = type.GetProperties().FirstOrDefault(p => string.Equals(p.Name, parameter, StringComparison.OrdinalIgnoreCase))
                     ?? type.GetProperties().FirstOrDefault(p => string.Equals(prefix + p.Name, parameter, StringComparison.OrdinalIgnoreCase));
                 if (property != null)
                 {
                     if (values != null)
-                        items = items.Where(i => values.Contains(property.GetValue(i)));
+                        items = items.Where(i => values.Cast<object>().Any(v => Same(property.GetValue(i), v)));
                     else
                         items = items.Where(i => Same(property.GetValue(i), value));
                 }
@@ -200,7 +327,7 @@ namespace ZentezoServer
         {
             if (stored is string && value is string)
                 return string.Equals((string)stored, (string)value, StringComparison.OrdinalIgnoreCase);
-            if (Equals(stored, value))
+            if (Equals(stored, value) || ((stored is Guid || value is Guid) && SameId(stored, value)))
                 return true;
             return stored != null && IsNumber(stored) && IsNumber(value) && Convert.ToDecimal(stored) == Convert.ToDecimal(value);
         }
@@ -258,6 +385,19 @@ namespace ZentezoServer
             return null;
         }
 
+        /// <summary>
+        /// Ids of any type (a Guid, or a string such as CustomerBE's) match by their text.
+        /// </summary>
+        public static bool SameId(object a, object b)
+        {
+            return a != null && b != null && string.Equals(a.ToString(), b.ToString(), StringComparison.OrdinalIgnoreCase);
+        }
+
+        private static bool IsEmptyId(object id)
+        {
+            return id == null || Guid.Empty.Equals(id) || "".Equals(id);
+        }
+
         public static object GetId(object item)
         {
             PropertyInfo id = item.GetType().GetProperty("Id");
@@ -269,6 +409,8 @@ namespace ZentezoServer
             PropertyInfo property = item.GetType().GetProperty("Id");
             if (property != null && property.CanWrite && (property.PropertyType == typeof(Guid) || property.PropertyType == typeof(Guid?)))
                 property.SetValue(item, id);
+            else if (property != null && property.CanWrite && property.PropertyType == typeof(string))
+                property.SetValue(item, id.ToString());
         }
 
         public static void SetProperty(object item, string name, object value)

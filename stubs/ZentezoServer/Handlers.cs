@@ -49,6 +49,15 @@ namespace ZentezoServer
                 { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
 
                 // ---- Area 17: shared faults: sign-in, new items, ids, short forms, nested items ----
+                // The server builds a new item's nested members that its readers use without a check:
+                // a case's counters, a document's file, a ledger's remittance and OCR settings.
+                { "NewCase", (store, op, args) => NewWith(store, op.ReturnType, "CaseCounters") },
+                { "NewDocument", (store, op, args) => NewWith(store, op.ReturnType, "File") },
+                { "NewAccounts", (store, op, args) => NewWith(store, op.ReturnType, "RemittanceSettings", "BbsSettings") },
+                // A new template has no file yet: its FileId is the empty id, as its screen tests.
+                { "NewDocumentTemplate", (store, op, args) => With(NewWith(store, op.ReturnType), "FileId", Guid.Empty) },
+                // A new voucher series is for the ledger the user works in.
+                { "NewVoucherSeries", (store, op, args) => With(NewWith(store, op.ReturnType), "AccountsId", LoginUser(store).GetType().GetProperty("AccountsId").GetValue(LoginUser(store))) },
                 // ---- end of area 17 ----
 
                 // ---- Area 18: session, users and customer administration ----
@@ -95,7 +104,7 @@ namespace ZentezoServer
         {
             object item = store.NewItem(type);
             foreach (PropertyInfo member in members.Select(type.GetProperty))
-                member.SetValue(item, Activator.CreateInstance(member.PropertyType));
+                member.SetValue(item, ContractStore.Blank(member.PropertyType));
             return item;
         }
 
@@ -243,6 +252,15 @@ namespace ZentezoServer
         }
 
         #region Area 17: shared faults: sign-in, new items, ids, short forms, nested items
+
+        /// <summary>
+        /// The item with one member set.
+        /// </summary>
+        private static object With(object item, string member, object value)
+        {
+            item.GetType().GetProperty(member).SetValue(item, value);
+            return item;
+        }
 
         #endregion
 
