@@ -180,11 +180,10 @@ namespace ZentezoServer
                     foreach (PropertyInfo member in members.Where(m => m.Name.EndsWith(part, StringComparison.OrdinalIgnoreCase) || m.Name.EndsWith(part + "Id", StringComparison.OrdinalIgnoreCase))
                         .OrderBy(m => IsContract(m.PropertyType) ? 0 : 1))
                     {
-                        object target = IsContract(member.PropertyType) ? member.GetValue(item)
-                            : member.Name.EndsWith(part + "Id", StringComparison.OrdinalIgnoreCase) ? Find(member.GetValue(item)) : null;
-                        PropertyInfo from = target?.GetType().GetProperty(rest);
-                        if (from != null && member.Name != "Id")
-                            found.Add(from.GetValue(target));
+                        IEnumerable<object> targets = IsContract(member.PropertyType) ? new[] { member.GetValue(item) }
+                            : member.Name.EndsWith(part + "Id", StringComparison.OrdinalIgnoreCase) && member.Name != "Id" ? Find(member.GetValue(item)) : new object[0];
+                        foreach (object target in targets.Where(t => t != null && t.GetType().GetProperty(rest) != null))
+                            found.Add(target.GetType().GetProperty(rest).GetValue(target));
                     }
                 }
                 object fill = found.FirstOrDefault(f => !IsEmptyValue(f) && to.PropertyType.IsInstanceOfType(f));
@@ -195,11 +194,11 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The stored item of any type with the given id.
+        /// The stored items of any type with the given id.
         /// </summary>
-        private object Find(object id)
+        private IEnumerable<object> Find(object id)
         {
-            return IsEmptyId(id) ? null : _items.Values.SelectMany(l => l).FirstOrDefault(i => SameId(GetId(i), id));
+            return IsEmptyId(id) ? new object[0] : _items.Values.SelectMany(l => l).Where(i => SameId(GetId(i), id));
         }
 
         private static bool IsEmptyValue(object value)

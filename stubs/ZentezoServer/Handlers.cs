@@ -58,6 +58,8 @@ namespace ZentezoServer
                 { "NewDocumentTemplate", (store, op, args) => With(NewWith(store, op.ReturnType), "FileId", Guid.Empty) },
                 // A new voucher series is for the ledger the user works in.
                 { "NewVoucherSeries", (store, op, args) => With(NewWith(store, op.ReturnType), "AccountsId", LoginUser(store).GetType().GetProperty("AccountsId").GetValue(LoginUser(store))) },
+                // The server logs who opened a case and when: one row per user and case, as the access log lists it.
+                { "SaveCaseAccessLog", (store, op, args) => LogCaseAccess(store, args[0]) },
                 // ---- end of area 17 ----
 
                 // ---- Area 18: session, users and customer administration ----
@@ -252,6 +254,24 @@ namespace ZentezoServer
         }
 
         #region Area 17: shared faults: sign-in, new items, ids, short forms, nested items
+
+        /// <summary>
+        /// The case access log's row of the signed-in user for the case: the case's number and
+        /// title, the user and the time; a case opened again keeps its row.
+        /// </summary>
+        private static object LogCaseAccess(ContractStore store, object log)
+        {
+            Type type = store.Types["CaseAccessLogExtendedBE"];
+            object user = LoginUser(store), row = store.ShortForm(log, type);
+            Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name).GetValue(item);
+            object old = store.Items(type).FirstOrDefault(r => Equals(member(r, "CaseId"), member(row, "CaseId")) && Equals(member(r, "UserId"), ContractStore.GetId(user)));
+            With(row, "Id", old != null ? ContractStore.GetId(old) : Guid.NewGuid());
+            With(row, "UserId", ContractStore.GetId(user));
+            With(row, "Username", member(user, "Username"));
+            With(row, "Logged", DateTime.Now.ToString("dd.MM.yyyy HH:mm"));
+            store.Add(row);
+            return null;
+        }
 
         /// <summary>
         /// The item with one member set.

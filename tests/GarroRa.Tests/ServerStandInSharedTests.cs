@@ -87,14 +87,21 @@ namespace GarroRa.Tests
         }
 
         // A case's short form carries its ledger; a user's list row its contact's number,
-        // initials and title and its group's name.
+        // initials and title and its group's name; the access log the opened case's number and title.
         [Fact]
         public void ShortFormsAreFilledFromTheFullItem()
         {
-            Assert.Equal(SharedStandIn.Ledger, new CaseSA(_server.Connection).GetLimited(new Guid("5eed0000-0000-0000-0020-000000000001")).CaseAccountsId);
+            Guid caseId = new Guid("5eed0000-0000-0000-0020-000000000001");
+            Assert.Equal(SharedStandIn.Ledger, new CaseSA(_server.Connection).GetLimited(caseId).CaseAccountsId);
 
             var user = new UserSA(_server.Connection).FindLimited("dladmin").Single();
             Assert.Equal("3 DL Systemansvarlig Partner", user.Number + " " + user.Shortform + " " + user.Title + " " + user.GroupName);
+
+            CaseAccessLogSA log = new CaseAccessLogSA(_server.Connection);
+            log.Save(new CaseAccessLogBE { CaseId = caseId });
+            log.Save(new CaseAccessLogBE { CaseId = caseId });
+            var row = log.GetByUserAndDate2(user.Id, DateTime.Today, false).Single();
+            Assert.Equal("1001 Arv etter Hansen dladmin", row.Number + " " + row.Title + " " + row.Username);
         }
 
         // The ledger's years are found by their own operation; a case saved with a new party
