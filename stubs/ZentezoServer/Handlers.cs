@@ -81,6 +81,8 @@ namespace ZentezoServer
                 // ---- end of area 23 ----
 
                 // ---- Area 24: registers ----
+                // Both callers ask for the texts of a category (invoice texts): the server lists them by TextCategoryId.
+                { "GetTexts", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Where(t => ContractStore.SameId(t.GetType().GetProperty("TextCategoryId").GetValue(t), args[0]))) },
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
