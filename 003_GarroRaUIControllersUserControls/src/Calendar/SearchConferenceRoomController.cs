@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Calendar;
@@ -13,7 +14,8 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
     /// Lists the conference rooms; the view opens with its form, and open and new go to the
     /// room editor.
     /// </summary>
-    public class SearchConferenceRoomController : ISearchConferenceRoomController, IDisposable
+    public class SearchConferenceRoomController : ISearchConferenceRoomController, IDisposable,
+        IServiceDataChangeListner<ConferenceRoomSA, ConferenceRoomBE>
     {
         private ConferenceRoomSA _serviceAdapter;
         private ISearchConferenceRoomContract _iContract;
@@ -24,6 +26,8 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
             _iContract = Create.View.ConferanceRoomsSearch();
             _iContract.Controller = this;
             RefreshDataClicked();
+            // A save or delete in an edit window refreshes the list, as the other register lists do.
+            _serviceAdapter.StartListeningForChanges(this);
         }
 
         public void RefreshDataClicked()
@@ -44,6 +48,22 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
             new EditConferenceRoomController(_serviceAdapter.New());
         }
 
+        public void ItemChanged(ServiceDataChangeType changeType, ConferenceRoomSA sender, ConferenceRoomBE item)
+        {
+            if (_iContract != null && _serviceAdapter != null)
+            {
+                RefreshDataClicked();
+            }
+        }
+
+        public void ItemDeleted(ConferenceRoomSA sender, Guid id)
+        {
+            if (_iContract != null && _serviceAdapter != null)
+            {
+                RefreshDataClicked();
+            }
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -54,6 +74,7 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
         {
             if (_serviceAdapter != null)
             {
+                _serviceAdapter.EndListeningForChanges(this);
                 _serviceAdapter.Dispose();
                 _serviceAdapter = null;
             }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Calendar;
@@ -12,7 +13,8 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
     /// <summary>
     /// Lists the kinds of conference room equipment; open and new go to the equipment editor.
     /// </summary>
-    public class SearchConferenceRoomEquipmentController : ISearchConferenceRoomEquipmentController, IDisposable
+    public class SearchConferenceRoomEquipmentController : ISearchConferenceRoomEquipmentController, IDisposable,
+        IServiceDataChangeListner<ConferenceRoomEquipmentTypeSA, ConferenceRoomEquipmentTypeBE>
     {
         private ConferenceRoomEquipmentTypeSA _serviceAdapter;
         private ISearchConferenceRoomEquipmentContract _iContract;
@@ -23,6 +25,8 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
             _iContract = Create.View.ConferanceRoomEquipmentSearch();
             _iContract.Controller = this;
             RefreshDataClicked();
+            // A save or delete in an edit window refreshes the list, as the other register lists do.
+            _serviceAdapter.StartListeningForChanges(this);
         }
 
         public void RefreshDataClicked()
@@ -51,6 +55,22 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
             new EditConferenceRoomEquipmentController(_serviceAdapter.New());
         }
 
+        public void ItemChanged(ServiceDataChangeType changeType, ConferenceRoomEquipmentTypeSA sender, ConferenceRoomEquipmentTypeBE item)
+        {
+            if (_iContract != null && _serviceAdapter != null)
+            {
+                ModelChanged(sender);
+            }
+        }
+
+        public void ItemDeleted(ConferenceRoomEquipmentTypeSA sender, Guid id)
+        {
+            if (_iContract != null && _serviceAdapter != null)
+            {
+                ModelChanged(sender);
+            }
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -61,6 +81,7 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
         {
             if (_serviceAdapter != null)
             {
+                _serviceAdapter.EndListeningForChanges(this);
                 _serviceAdapter.Dispose();
                 _serviceAdapter = null;
             }
