@@ -35,7 +35,9 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>
         /// The value reaches the bound member as .NET's Binding hands it on, converted to the
         /// member's type and an empty value as null: Mono's Binding passes DBNull and a value of
-        /// another type (a decimal for an int?) on as they are, and the member refuses them.
+        /// another type (a decimal for an int?) on as they are, and the member refuses them. Mono's
+        /// Binding also writes back the value it has just shown; an equal value is handed on as
+        /// the member's own, so the item sees no change (its setters compare strings by reference).
         /// </summary>
         internal static void ConvertLikeDotNet(Binding binding)
         {
@@ -49,6 +51,11 @@ namespace Infragistics.Win.UltraWinEditors
                     e.Value = null;
                 else if (e.Value is IConvertible && !(e.Value is string) && !type.IsInstanceOfType(e.Value) && typeof(IConvertible).IsAssignableFrom(type) && !type.IsEnum)
                     e.Value = Convert.ChangeType(e.Value, type, System.Globalization.CultureInfo.CurrentCulture);
+                object item = binding.BindingManagerBase != null && binding.BindingManagerBase.Count > 0 ? binding.BindingManagerBase.Current : null;
+                PropertyDescriptor member = item != null && binding.BindingMemberInfo.BindingPath.Length == 0 ? TypeDescriptor.GetProperties(item).Find(binding.BindingMemberInfo.BindingField, true) : null;
+                object current = member != null ? member.GetValue(item) : null;
+                if (current != null && current.Equals(e.Value))
+                    e.Value = current;
             };
         }
 

@@ -172,7 +172,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         protected override void OnEnter(EventArgs e)
         {
             base.OnEnter(e);
-            if (SelectAllBehavior == MaskSelectAllBehavior.AlwaysOnFocus || SelectAllBehavior == MaskSelectAllBehavior.AllTextSelected)
+            if (IsHandleCreated && (SelectAllBehavior == MaskSelectAllBehavior.AlwaysOnFocus || SelectAllBehavior == MaskSelectAllBehavior.AllTextSelected))
                 BeginInvoke((MethodInvoker)SelectAll);
         }
 
