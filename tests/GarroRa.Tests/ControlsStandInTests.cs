@@ -32,7 +32,7 @@ namespace GarroRa.Tests
     // adds, a tab control built by the designer, masked, date and combo editors and bindings on a
     // member of a member, each shown in a form as the program shows them.
     [Collection("Session")]
-    public class ControlsStandInTests : IClassFixture<ControlsStandInTests.Server>
+    public class ControlsStandInTests : IDisposable, IClassFixture<ControlsStandInTests.Server>
     {
         public class Server : IDisposable
         {
@@ -49,6 +49,13 @@ namespace GarroRa.Tests
             {
                 _host.Close();
             }
+        }
+
+        // The screens' windows are closed after each test (left to the finalizer, libgdiplus fails).
+        public void Dispose()
+        {
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
         }
 
         private static T Shown<T>(Control screen, string name) where T : Control
