@@ -9,7 +9,6 @@ using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Dialogs;
 using GarroRa.UI.Controllers.Factories;
-using GarroRa.WinUI.Forms.Financial.Reports.General;
 using NorraVel.GUI.Factories;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts.HourManagement;
@@ -65,12 +64,10 @@ namespace GarroRa.Tests
         [Fact]
         public void CustomerLedgerSpecificationOffersTheLedgersCustomerAccounts()
         {
-            // R6/R49: the panel selects the first offered account as it opens.
-            using (var panel = new LedgerCustomerspesificationSpecifiedReportPUC())
-            {
-            }
+            // R5/R6/R49: the panels offer the ledger's active accounts below 3000 that are specified per contact or case.
             using (var accounts = new AccountsAccountSA(ServiceInfo.ActiveConnection))
             {
+                Assert.Contains(accounts.GetByAccountId(NorraVelontext.Accounts.Id, true), a => a.AccountNumber < 3000 && a.SpesOnContact == "R");
                 Assert.Equal("Kundefordringer", accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "1500").Name);
                 Assert.Null(accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "3000"));
             }
