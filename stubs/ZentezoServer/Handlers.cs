@@ -6,6 +6,11 @@ using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Xml.Linq;
+using Zentezo.Server.Communication.Data.Contracts.Calendar;
+using Zentezo.Server.Communication.Data.Contracts.Case;
+using Zentezo.Server.Communication.Data.Contracts.Contact;
+using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
+using Zentezo.Server.Communication.Data.Contracts.User;
 
 namespace ZentezoServer
 {
@@ -28,9 +33,8 @@ namespace ZentezoServer
                 { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
                 // The server builds a new user with its contact; the client sets the contact's sector.
                 { "NewUserBE", (store, op, args) => NewWith(store, op.ReturnType, "UserContact", "UserRights") },
-                // The server builds a new appointment's Outlook entry, (empty) room reservation and
-                // participants, and a new room's equipment; the client reads them without a check.
-                { "NewCalendarAppointment", (store, op, args) => NewWith(store, op.ReturnType, "OutlookEntry", "ConferenceRoomReservation", "InternalParticipantsCollection") },
+                // The server builds a new room's equipment; the client reads it without a check
+                // (a new appointment: area 23).
                 { "NewConferenceRoom", (store, op, args) => NewWith(store, op.ReturnType, "Equipment") },
                 // An hour or cost type has its VAT accounts per ledger and its descriptions, built with a new type.
                 { "NewHourRegistrationType", (store, op, args) => NewWith(store, op.ReturnType, "HourTypeVatItem", "HourRegistrationTypeDescriptions") },
@@ -67,6 +71,31 @@ namespace ZentezoServer
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
+                // The ledger list is made from the stored ledgers, their type's, template's and owner's names joined in.
+                { "GetAccountsLimiteds", (store, op, args) => AccountsLimited(store, null) },
+                { "GetAllMainAccountsLimited", (store, op, args) => AccountsLimited(store, (Guid)args[0]) },
+                // A ledger's remittance settings are kept in the ledger.
+                { "GetRemittanceSettings", (store, op, args) => RemittanceSettings(store, (Guid)args[0]) },
+                // The server copies one ledger's chart of accounts into another; numbers the target has stay as they are.
+                { "CopyAccountsAccount", (store, op, args) => CopyAccounts(store, (Guid)args[0], (Guid)args[1]) },
+                // A ledger's accounts; "active" true gives only the active ones, false or none all of them.
+                { "GetAccountsAccountsByAccountId", (store, op, args) => Of<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber).ToList() },
+                // The ledger's account that has the account function.
+                { "GetByAccountsFunctionId", (store, op, args) => Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
+                // An OCR (BBS) file is checked, then its payments are booked on the open invoices their KID names.
+                { "ImportBbsFileTest", (store, op, args) => OcrErrors(store, (string)args[0]) },
+                { "ImportBbsFile", (store, op, args) => ImportOcr(store, (string)args[0]) },
+                // The server builds a new appointment's Outlook entry, (empty) room reservation and participants,
+                // and gives it a type, a priority and today's date.
+                { "NewCalendarAppointment", (store, op, args) => NewAppointment(store, op.ReturnType) },
+                // Appointments as the calendar lists them: within the dates, of the type, owner and case asked for;
+                // at start-up and closing the owner's appointments that are not completed, up to today.
+                { "FindCalendarAppointments", (store, op, args) => FindAppointments(store, a =>
+                    (args[0] == null || a.DateFrom >= ((DateTime)args[0]).Date) && (args[1] == null || a.DateFrom < ((DateTime)args[1]).Date.AddDays(1))
+                    && (args[2] == null || a.CalendarAppointmentTypeId == (Guid)args[2]) && (args[3] == null || a.OwnerId == (Guid)args[3])
+                    && (args[4] == null || a.CaseId == (Guid)args[4]) && (args[5] == null || a.IsCompleted.GetValueOrDefault() == (bool)args[5])) },
+                { "FindCalendarAppointmentsForStartup", (store, op, args) => FindAppointments(store, a =>
+                    a.OwnerId == (Guid?)args[0] && !a.IsCompleted.GetValueOrDefault() && a.DateFrom < DateTime.Today.AddDays(1)) },
                 // ---- end of area 23 ----
 
                 // ---- Area 24: registers ----
@@ -267,6 +296,176 @@ namespace ZentezoServer
         #endregion
 
         #region Area 23: ledgers, remittance/OCR and calendar
+
+        private static IEnumerable<T> Of<T>(ContractStore store)
+        {
+            return store.Items(typeof(T)).Cast<T>();
+        }
+
+        private static AccountsBE Ledger(ContractStore store, Guid id)
+        {
+            return Of<AccountsBE>(store).FirstOrDefault(a => a.Id == id);
+        }
+
+        /// <summary>
+        /// Each stored ledger (of the category, when one is given) in its short form, by number.
+        /// </summary>
+        private static List<AccountsLimitedBE> AccountsLimited(ContractStore store, Guid? category)
+        {
+            List<AccountsLimitedBE> list = new List<AccountsLimitedBE>();
+            foreach (AccountsBE ledger in Of<AccountsBE>(store).Where(a => category == null || a.AccountsCategoryId == category).OrderBy(a => a.Number))
+            {
+                AccountsLimitedBE item = (AccountsLimitedBE)ContractStore.Copy(ledger, typeof(AccountsLimitedBE));
+                item.AccountsCategoryId = ledger.AccountsCategoryId.GetValueOrDefault();
+                item.AccountsType = Of<AccountsTypeBE>(store).Where(t => t.Id == ledger.AccountsTypeId).Select(t => t.Name).FirstOrDefault();
+                item.AccountTemplateType = Of<AccountTypeBE>(store).Where(t => t.Id == ledger.AccountTypeId).Select(t => t.Name).FirstOrDefault();
+                item.AccountsOwnerName = ledger.AccountsOwner != null ? ledger.AccountsOwner.Name : ledger.AccountsOwnerName;
+                item.CountryName = Of<CountryBE>(store).Where(c => c.Id == ledger.CountryId).Select(c => c.Name).FirstOrDefault();
+                list.Add(item);
+            }
+            return list;
+        }
+
+        private static RemittanceSettingsBE RemittanceSettings(ContractStore store, Guid accountsId)
+        {
+            AccountsBE ledger = Ledger(store, accountsId);
+            return ledger == null ? null : ledger.RemittanceSettings ?? new RemittanceSettingsBE { AccountsId = accountsId };
+        }
+
+        private static object CopyAccounts(ContractStore store, Guid from, Guid to)
+        {
+            AccountsBE target = Ledger(store, to);
+            List<int> numbers = Of<AccountsAccountBE>(store).Where(a => a.AccountsId == to).Select(a => a.AccountNumber).ToList();
+            foreach (AccountsAccountBE account in Of<AccountsAccountBE>(store).Where(a => a.AccountsId == from && !numbers.Contains(a.AccountNumber)).ToList())
+            {
+                AccountsAccountBE copy = (AccountsAccountBE)ContractStore.Copy(account, typeof(AccountsAccountBE));
+                copy.Id = Guid.NewGuid();
+                copy.AccountsId = to;
+                copy.AccountsCategoryId = target != null ? target.AccountsCategoryId.GetValueOrDefault() : account.AccountsCategoryId;
+                copy.LastPostingYear = null;
+                store.Add(copy);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The transactions of an OCR file: its amount records (record type 30, 80 characters:
+        /// date ddMMyy at 15, amount in øre at 32, KID right-aligned at 49), as the program's OCR
+        /// test file writes them.
+        /// </summary>
+        private static IEnumerable<Tuple<DateTime, decimal, string>> OcrPayments(string content)
+        {
+            foreach (string line in content.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (line.Length == 80 && line.StartsWith("NY09") && line.Substring(6, 2) == "30")
+                {
+                    DateTime date;
+                    if (!DateTime.TryParseExact(line.Substring(15, 6), "ddMMyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date))
+                        date = DateTime.Today;
+                    yield return Tuple.Create(date, long.Parse(line.Substring(32, 17)) / 100m, line.Substring(49, 25).Trim());
+                }
+            }
+        }
+
+        private static OutgoingInvoiceOpenPostsBE OpenPost(ContractStore store, string kid)
+        {
+            OutgoingInvoiceBE invoice = Of<OutgoingInvoiceBE>(store).FirstOrDefault(i => !string.IsNullOrEmpty(kid) && i.CustomerIdentificationNumber == kid);
+            return invoice == null ? null : Of<OutgoingInvoiceOpenPostsBE>(store).FirstOrDefault(p => p.Id == invoice.Id);
+        }
+
+        /// <summary>
+        /// Every line is an 80-character record starting "NY"; the file holds payments, and each
+        /// payment's KID names an open invoice.
+        /// </summary>
+        private static List<string> OcrErrors(ContractStore store, string content)
+        {
+            List<string> errors = new List<string>();
+            string[] lines = content.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            for (int n = 0; n < lines.Length; n++)
+                if (lines[n].Length != 80 || !lines[n].StartsWith("NY"))
+                    errors.Add(string.Format("Linje {0} er ikke en OCR-post (80 tegn som begynner med NY).", n + 1));
+            if (errors.Count == 0 && !OcrPayments(content).Any())
+                errors.Add("Filen har ingen innbetalinger.");
+            foreach (Tuple<DateTime, decimal, string> payment in OcrPayments(content).Where(p => OpenPost(store, p.Item3) == null))
+                errors.Add(string.Format("KID {0}: ingen åpen faktura.", payment.Item3));
+            return errors;
+        }
+
+        /// <summary>
+        /// Each payment is paid on its invoice's open post (and the invoice), in the series
+        /// "IE" (Innbetalinger, elektronisk) of the invoice's ledger, one voucher for the file
+        /// per ledger; the posts paid on are answered.
+        /// </summary>
+        private static List<OutgoingInvoiceOpenPostsBE> ImportOcr(ContractStore store, string content)
+        {
+            List<OutgoingInvoiceOpenPostsBE> paid = new List<OutgoingInvoiceOpenPostsBE>();
+            Dictionary<Guid, int> vouchers = new Dictionary<Guid, int>();
+            foreach (Tuple<DateTime, decimal, string> payment in OcrPayments(content))
+            {
+                OutgoingInvoiceOpenPostsBE post = OpenPost(store, payment.Item3);
+                if (post == null)
+                    continue;
+                VoucherSeriesBE series = Of<VoucherSeriesBE>(store).FirstOrDefault(v => v.AccountsId == post.AccountsId && v.Code == "IE");
+                if (!vouchers.ContainsKey(post.AccountsId))
+                    vouchers[post.AccountsId] = Of<OutgoingInvoiceOpenPostsBE>(store).Where(p => p.AccountsId == post.AccountsId && p.VoucherSeriesCode == "IE").Select(p => p.VoucherNumber.GetValueOrDefault()).DefaultIfEmpty().Max() + 1;
+                post.PaidAmount = post.PaidAmount.GetValueOrDefault() + payment.Item2;
+                post.RemainingAmount = post.RemainingAmount.GetValueOrDefault(post.Amount) - payment.Item2;
+                post.FinancialYear = payment.Item1.Year;
+                post.FinancialPeriod = payment.Item1.Month;
+                post.VoucherSeriesId = series != null ? series.Id : (Guid?)null;
+                post.VoucherSeriesCode = "IE";
+                post.VoucherNumber = vouchers[post.AccountsId];
+                Of<OutgoingInvoiceBE>(store).First(i => i.Id == post.Id).RemainingAmount = post.RemainingAmount;
+                paid.Add(post);
+            }
+            return paid;
+        }
+
+        private static CalendarAppointmentBE NewAppointment(ContractStore store, Type type)
+        {
+            CalendarAppointmentBE appointment = (CalendarAppointmentBE)NewWith(store, type, "OutlookEntry", "ConferenceRoomReservation", "InternalParticipantsCollection");
+            appointment.CalendarAppointmentTypeId = CalteTix.DataIdentificators.DataIdentificator.CalendarAppointmentType.Mote;
+            appointment.CalendarPriorityTypeId = CalteTix.DataIdentificators.DataIdentificator.CalendarPriorityType.Normal;
+            appointment.DateFrom = DateTime.Today;
+            appointment.DateTo = DateTime.Today;
+            return appointment;
+        }
+
+        /// <summary>
+        /// The stored appointments that match, in the short form the calendar lists (dates as
+        /// yyyy-MM-dd, hours as HH:mm), by date and hour.
+        /// </summary>
+        private static List<CalendarAppointmentLimitedBE> FindAppointments(ContractStore store, Func<CalendarAppointmentBE, bool> match)
+        {
+            List<CalendarAppointmentLimitedBE> list = new List<CalendarAppointmentLimitedBE>();
+            foreach (CalendarAppointmentBE a in Of<CalendarAppointmentBE>(store).Where(match).OrderBy(a => a.DateFrom).ThenBy(a => a.HoursFrom))
+            {
+                CaseBE lawCase = Of<CaseBE>(store).FirstOrDefault(c => c.Id == a.CaseId);
+                list.Add(new CalendarAppointmentLimitedBE
+                {
+                    Id = a.Id,
+                    Title = a.Title,
+                    CalendarAppointmentTypeId = a.CalendarAppointmentTypeId,
+                    AppointmentTypeName = Of<CalendarAppointmentTypeBE>(store).Where(t => t.Id == a.CalendarAppointmentTypeId).Select(t => t.Name).FirstOrDefault(),
+                    CalendarPriorityTypeId = a.CalendarPriorityTypeId,
+                    PriorityTypeName = Of<CalendarPriorityTypeBE>(store).Where(t => t.Id == a.CalendarPriorityTypeId).Select(t => t.Name).FirstOrDefault(),
+                    CaseId = a.CaseId,
+                    CaseNr = lawCase != null ? lawCase.Number : 0,
+                    CompletedDate = a.CompletedDate,
+                    DateFrom = a.DateFrom.HasValue ? a.DateFrom.Value.ToString("yyyy-MM-dd") : null,
+                    DateTo = a.DateTo.ToString("yyyy-MM-dd"),
+                    HoursFrom = a.HoursFrom.HasValue ? a.HoursFrom.Value.ToString("HH:mm") : null,
+                    HoursTo = a.HoursTo.HasValue ? a.HoursTo.Value.ToString("HH:mm") : null,
+                    IsCompleted = a.IsCompleted.GetValueOrDefault(),
+                    OutlookEntryId = a.OutlookEntry != null ? a.OutlookEntry.EntryId : null,
+                    IsSentToOutlook = a.OutlookEntry != null && !string.IsNullOrEmpty(a.OutlookEntry.EntryId),
+                    OwnerId = a.OwnerId,
+                    OwnerInitials = Of<UserLimitedBE>(store).Where(u => u.Id == a.OwnerId).Select(u => u.Shortform).FirstOrDefault(),
+                    ResourceUsage = a.ResourceUsage
+                });
+            }
+            return list;
+        }
 
         #endregion
 
