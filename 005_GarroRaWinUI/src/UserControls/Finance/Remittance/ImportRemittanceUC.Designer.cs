@@ -287,7 +287,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Remittance
             this.Controls.Add(this.btnImportFile);
             this.DoubleBuffered = true;
             this.Name = "ImportRemittanceUC";
-            this.Size = new System.Drawing.Size(361, 193);
+            this.Size = new System.Drawing.Size(506, 193);
             ((System.ComponentModel.ISupportInitialize)(this.txtFilePath)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridFiles)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.returnFileBEBindingSource)).EndInit();
