@@ -1,0 +1,231 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using CalteTix.Adapters;
+using CalteTix.DataIdentificators;
+using GarroRa.BusinessLogic.Contexts;
+using GarroRa.BusinessLogic.Settings;
+using GarroRa.UI.Controllers.Dialogs;
+using GarroRa.UI.Controllers.Factories;
+using GarroRa.UI.Controllers.UserControls.Calendar;
+using GarroRa.UI.Controllers.UserControls.Finance.Accounts;
+using GarroRa.UI.Controllers.UserControls.Finance.Registers;
+using GarroRa.UI.Controllers.UserControls.Finance.Remittance;
+using GarroRa.UI.Interfaces.Contracts.UserControls.Calendar;
+using GarroRa.UI.Interfaces.Contracts.UserControls.Finance;
+using GarroRa.UI.Interfaces.Contracts.UserControls.Finance.Registers;
+using GarroRa.UI.Interfaces.Managers;
+using GarroRa.UI.Interfaces.UserControls.Contracts.Calendar;
+using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
+using GarroRa.WinUI.UserControls.Finance.Remittance;
+using Moq;
+using Xunit;
+using Zentezo.Server.Communication.Data.Contracts.Calendar;
+using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
+
+namespace GarroRa.Tests
+{
+    // One signed-in session (dladmin, through the program's LoginController) against one
+    // server stand-in for the ledger, remittance/OCR and calendar jobs; the main ledger is the
+    // context ledger, as after the start.
+    public sealed class LedgerSession : IDisposable
+    {
+        public static readonly Guid Main = new Guid("5eed0000-0000-0000-0010-000000000001");
+        public static readonly Guid Client = new Guid("5eed0000-0000-0023-0010-000000000002");
+        private readonly ServiceHost _host;
+
+        public LedgerSession()
+        {
+            _host = StandIn.Start(out int port);
+            LoginController login = new LoginController { Login = "dladmin" };
+            Assert.True(login.TryLogin("dladmin", "secret", "http://127.0.0.1", port.ToString(), false), login.ErrorMessage);
+        }
+
+        public void Dispose()
+        {
+            _host.Close();
+        }
+    }
+
+    [Collection("Session")]
+    public class LedgersBankCalendarTests : IClassFixture<LedgerSession>
+    {
+        private readonly Mock<IViewCreator> _view = new Mock<IViewCreator>();
+
+        public LedgersBankCalendarTests(LedgerSession session)
+        {
+            Create.View = _view.Object;
+            NorraVelontext.Accounts = Accounts().Get(LedgerSession.Main);
+        }
+
+        private static AccountsSA Accounts()
+        {
+            return new AccountsSA(ServiceInfo.ActiveConnection);
+        }
+
+        // 9.1: the picker lists the stored ledgers of each category, with their type's name.
+        [Fact]
+        public void LedgerListHoldsTheStoredLedgersOfEachCategory()
+        {
+            List<AccountsLimitedBE> ledgers = Accounts().GetAllLimited();
+
+            Assert.Equal(DataIdentificator.AccountsCategory.Hovedregnskap, ledgers.Single(l => l.Id == LedgerSession.Main).AccountsCategoryId);
+            AccountsLimitedBE client = ledgers.Single(l => l.Id == LedgerSession.Client);
+            Assert.Equal(DataIdentificator.AccountsCategory.AndreRegnskap, client.AccountsCategoryId);
+            Assert.Equal("Andre", client.AccountsType);
+        }
+
+        // 9.3: a ledger deactivated as the picker's menu does it is listed as inactive.
+        [Fact]
+        public void DeactivatedLedgerIsListedInactive()
+        {
+            AccountsSA accounts = Accounts();
+            AccountsBE ledger = accounts.Get(LedgerSession.Main);
+            ledger.Active = false;
+            accounts.Save(ledger);
+            try
+            {
+                Assert.False(accounts.GetAllLimited().Single(l => l.Id == LedgerSession.Main).Active);
+            }
+            finally
+            {
+                ledger.Active = true;
+                accounts.Save(ledger);
+            }
+        }
+
+        // 9.4: the ledger card gets the ledger types and templates, and the ledger its type and owner.
+        [Fact]
+        public void LedgerCardOffersTheTypesTheLedgerHas()
+        {
+            var card = new Mock<IEditAccountsContract>();
+            List<AccountsTypeBE> types = null;
+            card.Setup(c => c.SetTypeDatasource(It.IsAny<List<VoucherSeriesBE>>(), It.IsAny<List<AccountTypeBE>>(), It.IsAny<List<AccountsTypeBE>>(),
+                    It.IsAny<List<Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE>>(), It.IsAny<List<InvoiceLanguageBE>>(),
+                    It.IsAny<List<CurrencyCodeBE>>(), It.IsAny<List<int>>(), It.IsAny<List<RemittanceTypeBE>>()))
+                .Callback<List<VoucherSeriesBE>, List<AccountTypeBE>, List<AccountsTypeBE>, List<Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE>, List<InvoiceLanguageBE>, List<CurrencyCodeBE>, List<int>, List<RemittanceTypeBE>>(
+                    (series, templates, accountsTypes, departments, languages, currencies, years, remittance) => types = accountsTypes);
+            _view.Setup(v => v.EditAccounts()).Returns(card.Object);
+
+            var controller = new EditAccountsController(NorraVelontext.Accounts, EditAccountsController.StartMode.Normal);
+
+            Assert.Contains(types, t => t.Id == controller.CurrentElement.AccountsTypeId);
+            Assert.NotEqual(Guid.Empty, controller.CurrentElement.AccountsOwnerId);
+            Assert.Equal(14, controller.CurrentElement.DaysNoticeOfDeptDue);
+        }
+
+        // 9.7: the chart of accounts is copied from the main ledger into the client ledger.
+        [Fact]
+        public void ChartOfAccountsIsCopiedIntoTheOtherLedger()
+        {
+            var copy = new Mock<ICopyAccountsAccountContract>();
+            copy.Setup(c => c.FromAccountsId).Returns(LedgerSession.Main);
+            copy.Setup(c => c.ToAccountsId).Returns(LedgerSession.Client);
+            _view.Setup(v => v.EditAccountsCopy()).Returns(copy.Object);
+
+            new CopyAccountsAccountController().SaveClicked();
+
+            List<AccountsAccountBE> copied = new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountId(LedgerSession.Client, false);
+            Assert.Contains(copied, a => a.AccountNumber == 1920 && a.Name == "Bank driftskonto");
+            Assert.Contains(copied, a => a.AccountNumber == 3000);
+        }
+
+        // 9.8: the account functions are listed with the accounts that carry them.
+        [Fact]
+        public void AccountFunctionsAreListed()
+        {
+            var list = new Mock<IListAccountsAccountFunctionContract>();
+            List<AccountsAccountFunctionBE> shown = null;
+            list.Setup(l => l.SetDataSource(It.IsAny<List<AccountsAccountFunctionBE>>())).Callback<List<AccountsAccountFunctionBE>>(l => shown = l);
+            _view.Setup(v => v.ListAccountsAccountFunctions()).Returns(list.Object);
+
+            new ListAccountsAccountFunctionController();
+
+            Assert.Contains(shown, f => f.Id == DataIdentificator.AccountsAccountFunction.BankDriftskonto && f.AccountNumber == 1920);
+        }
+
+        // 10.1 and 10.2: remittance settings saved in the ledger come back when the payment file
+        // screen asks for them, and its format follows the division.
+        [Fact]
+        public void SavedRemittanceSettingsChooseThePaymentFileFormat()
+        {
+            AccountsSA accounts = Accounts();
+            AccountsBE ledger = accounts.Get(LedgerSession.Main);
+            ledger.RemittanceSettings = new RemittanceSettingsBE { AccountsId = ledger.Id, Divizion = "ISO20022:1", OurOrganisationNumber = "987654321", FolderOut = "/tmp", FilenameOut = "pain.xml" };
+            accounts.Save(ledger);
+            var screen = new Mock<ISearchRemittanceContract>();
+            _view.Setup(v => v.Remittance()).Returns(screen.Object);
+
+            new SearchRemittanceController();
+
+            Assert.Equal("987654321", accounts.GetRemittanceSettings(LedgerSession.Main).OurOrganisationNumber);
+            screen.Verify(s => s.SetProtocolType("Filformat: ISO20022 Pain.001"));
+        }
+
+        // 10.3: the return file screen's "Les fil" lies inside its control.
+        [Fact]
+        public void ImportButtonLiesInsideTheReturnFileControl()
+        {
+            using (ImportRemittanceUC control = new ImportRemittanceUC())
+            {
+                System.Windows.Forms.Control button = control.Controls["btnImportFile"];
+                Assert.True(control.ClientRectangle.Contains(button.Bounds), button.Bounds + " outside " + control.ClientRectangle);
+            }
+        }
+
+        // 10.5: an OCR file in the program's own test file form pays the invoice its KID names;
+        // a KID without an open invoice is reported by the check.
+        [Fact]
+        public void OcrFilePaysTheInvoiceItsKidNames()
+        {
+            OutgoingInvoiceSA invoices = new OutgoingInvoiceSA(ServiceInfo.ActiveConnection);
+            // Start, assignment, one payment of 200,00 on 13.12.26, its second record, the ends.
+            Func<string, string> file = kid => string.Join("\r\n", new[] { "NY000010", "NY090020", "NY09123000000011312260113112345000000000000020000" + kid.PadLeft(25) + "000000",
+                "NY091231", "NY090088", "NY000089" }.Select(line => line.PadRight(80, '0')));
+
+            Assert.Contains("KID 999: ingen åpen faktura.", invoices.ImportBbsFileTest(file("999")));
+            Assert.Empty(invoices.ImportBbsFileTest(file("0000100017")));
+            OutgoingInvoiceOpenPostsBE paid = invoices.ImportBbsFile(file("0000100017"), LedgerSession.Main).Single();
+
+            Assert.Equal(200m, paid.PaidAmount);
+            Assert.Equal(paid.Amount - 200m, paid.RemainingAmount);
+            Assert.Equal("IE", paid.VoucherSeriesCode);
+            Assert.Equal(2026, paid.FinancialYear);
+        }
+
+        // 10.6: the OCR test file takes the ledger's operating bank account.
+        [Fact]
+        public void OcrTestFileFindsTheOperatingBankAccount()
+        {
+            AccountsAccountBE bank = new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountsFunctionId(LedgerSession.Main, DataIdentificator.AccountsAccountFunction.BankDriftskonto);
+
+            Assert.Equal(12345678903L, bank.BankAccountNumber);
+        }
+
+        // 11.4 and 11.3: a new appointment comes with its type and today's date, is saved by its
+        // owner and is then shown by the start-up reminder.
+        [Fact]
+        public void NewAppointmentIsSavedAndRemindedOfAtStartup()
+        {
+            var edit = new Mock<IEditCalendarContract>();
+            _view.Setup(v => v.CalendarEdit()).Returns(edit.Object);
+            CalendarAppointmentBE appointment = new CalendarAppointmentSA(ServiceInfo.ActiveConnection).New();
+            Assert.Equal(DataIdentificator.CalendarAppointmentType.Mote, appointment.CalendarAppointmentTypeId);
+            Assert.Equal(DateTime.Today, appointment.DateFrom);
+
+            var controller = new EditCalendarController(appointment, null, null);
+            controller.CurrentElementCopy.Title = "Styremøte";
+            controller.SaveClicked();
+
+            var reminder = new Mock<ISearchCalendarContract>();
+            _view.Setup(v => v.CalendarSearch()).Returns(reminder.Object);
+            var startup = new SearchCalendarController(CalendarMode.Startup);
+            Assert.False(startup.Empty);
+            CalendarAppointmentLimitedBE shown = startup.Collection.Single(a => a.Title == "Styremøte");
+            Assert.Equal("Møte", shown.AppointmentTypeName);
+            reminder.Verify(r => r.ShowView());
+        }
+    }
+}
