@@ -18,6 +18,7 @@ namespace Infragistics.Win.UltraWinToolbars
         private readonly List<UltraToolbarsDockArea> _dockAreas = new List<UltraToolbarsDockArea>();
         private readonly Dictionary<Control, string> _contextMenus = new Dictionary<Control, string>();
         private readonly Dictionary<string, Control> _popupControls = new Dictionary<string, Control>();
+        private readonly Dictionary<Control, Size> _popupSizes = new Dictionary<Control, Size>();
         private Control _dockWithinContainer;
         private int _initializing;
         private bool _dirty;
@@ -432,10 +433,18 @@ namespace Infragistics.Win.UltraWinToolbars
                 if (control != null)
                 {
                     ToolStripDropDown dropDown = new ToolStripDropDown();
-                    dropDown.Items.Add(new ToolStripControlHost(control));
+                    dropDown.Items.Add(new ToolStripControlHost(control) { ControlAlign = ContentAlignment.TopLeft });
                     button.DropDown = dropDown;
-                    // It drops down at the size its contents need, not at its placeholder size on the form.
-                    button.DropDownOpening += (sender, e) => control.Size = control.PreferredSize;
+                    // It drops down at the size its contents need, not at its placeholder size on the form:
+                    // measured once (its anchored contents grow with it) and kept at the top left.
+                    button.DropDownOpening += (sender, e) =>
+                    {
+                        if (!_popupSizes.ContainsKey(control))
+                        {
+                            _popupSizes[control] = control.PreferredSize;
+                        }
+                        control.Size = _popupSizes[control];
+                    };
                 }
                 item = button;
             }
