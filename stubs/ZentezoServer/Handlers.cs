@@ -113,9 +113,8 @@ namespace ZentezoServer
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
-                // The ledger's account of a number (sent as text) or of an account function.
+                // The ledger's account of a number (sent as text).
                 { "GetByAccountsIdAndAccountsNumber", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Convert.ToString(a.GetType().GetProperty("AccountNumber").GetValue(a)) == (string)args[1]) },
-                { "GetByAccountsFunctionId", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Equals(a.GetType().GetProperty("AccountsAccountFunctionId").GetValue(a), args[1])) },
                 // ---- end of area 25 ----
             };
 

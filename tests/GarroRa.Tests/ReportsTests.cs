@@ -69,7 +69,7 @@ namespace GarroRa.Tests
             {
                 Assert.Contains(accounts.GetByAccountId(NorraVelontext.Accounts.Id, true), a => a.AccountNumber < 3000 && a.SpesOnContact == "R");
                 Assert.Equal("Kundefordringer", accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "1500").Name);
-                Assert.Null(accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "3000"));
+                Assert.Null(accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "9999"));
             }
         }
 

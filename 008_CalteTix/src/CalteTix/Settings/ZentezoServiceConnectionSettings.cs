@@ -10,6 +10,13 @@ namespace CalteTix.Settings
     /// </summary>
     public class ZentezoServiceConnectionSettings : IZentezoServiceConnectionSettings
     {
+        // The program's config file may choose other values for a host without message security or
+        // MTOM (appSettings "ZentezoService:SecurityMode" and "ZentezoService:MessageEncoding");
+        // without them, Message and Mtom. Read once: under Mono, the report service client's first
+        // use (System.Web.Services) replaces the configuration system, and later reads miss them.
+        private static readonly SecurityMode ConfiguredSecurityMode = (SecurityMode)Enum.Parse(typeof(SecurityMode), ConfigurationManager.AppSettings["ZentezoService:SecurityMode"] ?? "Message");
+        private static readonly WSMessageEncoding ConfiguredMessageEncoding = (WSMessageEncoding)Enum.Parse(typeof(WSMessageEncoding), ConfigurationManager.AppSettings["ZentezoService:MessageEncoding"] ?? "Mtom");
+
         #region Constructors
 
         /// <summary>
@@ -33,15 +40,12 @@ namespace CalteTix.Settings
             // always on for every instance.
             ReliableSessionEnabled = true;
 
-            // The program's config file may choose other values for a host without message
-            // security or MTOM (appSettings "ZentezoService:SecurityMode" and
-            // "ZentezoService:MessageEncoding"); without them, Message and Mtom.
-            SecurityMode = (SecurityMode)Enum.Parse(typeof(SecurityMode), ConfigurationManager.AppSettings["ZentezoService:SecurityMode"] ?? "Message");
+            SecurityMode = ConfiguredSecurityMode;
             // User-name credentials are carried inside the message, which matches the Message
             // security mode set above.
             ClientCredentialType = MessageCredentialType.UserName;
             // MTOM sends binary content as MIME parts instead of base64 text.
-            MessageEncoding = (WSMessageEncoding)Enum.Parse(typeof(WSMessageEncoding), ConfigurationManager.AppSettings["ZentezoService:MessageEncoding"] ?? "Mtom");
+            MessageEncoding = ConfiguredMessageEncoding;
         }
 
         #endregion
