@@ -145,6 +145,8 @@ namespace ZentezoServer
         {
             { "CaseLimitedBE.CaseAccountsId", "AccountId" },
             { "CaseLimitedBE.CloseDate", "ClosedDate" },
+            { "CaseLimitedBE.Accounts", "AccountName" },
+            { "DocumentLimitedBE.DocumentName", "Title" },
         };
 
         /// <summary>
