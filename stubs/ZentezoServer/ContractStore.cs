@@ -74,13 +74,28 @@ namespace ZentezoServer
 
         /// <summary>
         /// Stores the item, and the items nested in it that have an id of their own (a ledger's
-        /// years, a user's rights), so that their own operations find them.
+        /// years, a user's rights), so that their own operations find them; a list member that
+        /// the stored item had and the new one has not is gone (a party taken off a case).
         /// </summary>
         public void Add(object item)
         {
+            List<object> list;
+            object old = _items.TryGetValue(item.GetType(), out list) && !IsEmptyId(GetId(item)) ? list.FirstOrDefault(i => SameId(GetId(i), GetId(item))) : null;
+            if (old != null)
+            {
+                List<object> kept = ListMembers(item);
+                foreach (object gone in ListMembers(old).Where(o => !kept.Any(k => SameId(GetId(k), GetId(o)))))
+                    _items[gone.GetType()].RemoveAll(i => SameId(GetId(i), GetId(gone)));
+            }
             foreach (object nested in Nested(item).Where(n => !IsEmptyId(GetId(n))))
                 Put(nested);
             Put(item);
+        }
+
+        private static List<object> ListMembers(object item)
+        {
+            return item.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0 && IsContractList(p.PropertyType))
+                .SelectMany(p => ((IList)p.GetValue(item) ?? new object[0]).Cast<object>()).Where(m => m != null && !IsEmptyId(GetId(m))).ToList();
         }
 
         private void Put(object item)

@@ -105,7 +105,7 @@ namespace GarroRa.Tests
         }
 
         // The ledger's years are found by their own operation; a case saved with a new party
-        // comes back with the party saved too.
+        // comes back with the party saved too, found by its own operation until taken off.
         [Fact]
         public void NestedItemsAreFoundAndSaved()
         {
@@ -114,9 +114,15 @@ namespace GarroRa.Tests
             CaseSA cases = new CaseSA(_server.Connection);
             CaseBE newCase = cases.New();
             newCase.Title = "Skifte";
-            newCase.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), IsNew = true });
+            newCase.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), CaseId = newCase.Id, IsNew = true });
             cases.Save(newCase);
             Assert.False(cases.Get(newCase.Id).CaseContacts.Single().IsNew);
+
+            CaseContactSA parties = new CaseContactSA(_server.Connection);
+            Assert.Single(parties.GetByCaseId(newCase.Id));
+            newCase.CaseContacts.Clear();
+            cases.Save(newCase);
+            Assert.Empty(parties.GetByCaseId(newCase.Id));
         }
 
         [Fact]
