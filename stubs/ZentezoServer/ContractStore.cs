@@ -171,7 +171,7 @@ namespace ZentezoServer
         /// item (Filename: File.Filename) or, for PartQ, Q of the nested item whose name ends
         /// with Part (ContactName: UserContact.Name); Q of the stored item that the member
         /// ending with PartId points at (GroupName: the Name of UsergroupId's group), and the
-        /// same member of an item that the full item points at (Title: CaseId's case).
+        /// same member of the item a short form XY... is of (Title of a CaseAccessLog: CaseId's case).
         /// </summary>
         public object ShortForm(object item, Type type)
         {
@@ -198,7 +198,8 @@ namespace ZentezoServer
                         .OrderBy(m => IsContract(m.PropertyType) ? 0 : 1))
                     {
                         IEnumerable<object> targets = IsContract(member.PropertyType) ? new[] { member.GetValue(item) }
-                            : member.Name.EndsWith(part + "Id", StringComparison.OrdinalIgnoreCase) && member.Name != "Id" ? Find(member.GetValue(item)) : new object[0];
+                            : member.Name.EndsWith(part + "Id", StringComparison.OrdinalIgnoreCase) && member.Name != "Id"
+                                && (part != "" || type.Name.StartsWith(member.Name.Substring(0, member.Name.Length - 2))) ? Find(member.GetValue(item)) : new object[0];
                         foreach (object target in targets.Where(t => t != null && t.GetType().GetProperty(rest) != null))
                             found.Add(target.GetType().GetProperty(rest).GetValue(target));
                     }

@@ -94,8 +94,10 @@ namespace GarroRa.Tests
             Guid caseId = new Guid("5eed0000-0000-0000-0020-000000000001");
             Assert.Equal(SharedStandIn.Ledger, new CaseSA(_server.Connection).GetLimited(caseId).CaseAccountsId);
 
-            var user = new UserSA(_server.Connection).FindLimited("dladmin").Single();
+            var users = new UserSA(_server.Connection).FindLimited("");
+            var user = users.Single(u => u.Username == "dladmin");
             Assert.Equal("3 DL Systemansvarlig Partner", user.Number + " " + user.Shortform + " " + user.Title + " " + user.GroupName);
+            Assert.Null(users.Single(u => u.Username == "clerk").Number);
 
             CaseAccessLogSA log = new CaseAccessLogSA(_server.Connection);
             log.Save(new CaseAccessLogBE { CaseId = caseId });
