@@ -107,7 +107,8 @@ namespace GarroRa.Tests
         }
 
         // The ledger's years are found by their own operation; a case saved with a new party
-        // comes back with the party saved too, found by its own operation until taken off.
+        // comes back with the party saved too, found by its own operation until taken off; the
+        // case search finds the new case.
         [Fact]
         public void NestedItemsAreFoundAndSaved()
         {
@@ -119,6 +120,7 @@ namespace GarroRa.Tests
             newCase.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), CaseId = newCase.Id, IsNew = true });
             cases.Save(newCase);
             Assert.False(cases.Get(newCase.Id).CaseContacts.Single().IsNew);
+            Assert.Equal(newCase.Id, cases.FindSearchResult(null, "skifte", null, null, null, null, null, null, false, true, false, false, false, false).Single().CaseId);
 
             CaseContactSA parties = new CaseContactSA(_server.Connection);
             Assert.Single(parties.GetByCaseId(newCase.Id));
