@@ -58,6 +58,43 @@ namespace ZentezoServer
                 // ---- end of area 19 ----
 
                 // ---- Area 20: cases, hours and costs ----
+                // A user's short form carries its contact's number, initials and name.
+                { "GetUserLimitedById", (store, op, args) => UsersLimited(store).FirstOrDefault(u => u.Id == (Guid)args[0]) },
+                { "GetUserByInitials", (store, op, args) => UsersLimited(store).FirstOrDefault(u => string.Equals(u.Shortform, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
+                { "FindUsersLimited", (store, op, args) => UsersLimited(store).Where(u => string.IsNullOrEmpty((string)args[0])
+                    || new[] { u.Name, u.Shortform, u.Username, u.ContactName }.Any(t => (t ?? "").IndexOf((string)args[0], StringComparison.OrdinalIgnoreCase) >= 0)).ToList() },
+                { "GetRateForUserInCase", (store, op, args) => RateForUserInCase(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0],
+                    (Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE)args[1], (Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE)args[2], (decimal)args[3], (bool)args[4], (DateTime)args[5]) },
+                { "ChangeHourAndCostInvoiceType", (store, op, args) => ChangeInvoiceType(store, (Guid)args[0], (Guid)args[1]) },
+                // The server counts a case's documents for the card's tab.
+                { "GetCaseCounters", (store, op, args) => new Zentezo.Server.Communication.Data.Contracts.Case.CaseTabCountBE
+                    { DocumentCount = store.Items(typeof(Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentBE)).Cast<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentBE>().Count(d => d.CaseId == (Guid)args[0]) } },
+                { "SaveCaseAccessLog", (store, op, args) => SaveCaseAccessLog(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogBE)args[0]) },
+                { "GetCaseAccessLogByUserAndDate2", (store, op, args) => CaseAccessLog(store, (Guid)args[0], (DateTime)args[1], (bool)args[2]) },
+                // Active cases started on or before the date, of the responsible and ledger when given.
+                { "GetCaseCloseList", (store, op, args) => CasesLimited(store, (Guid?)args[0], (Guid?)args[2],
+                    c => c.CaseStatusTypeId == CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Aktiv && (args[1] == null || c.StartedDate <= (DateTime)args[1])) },
+                { "CloseCases", (store, op, args) => CloseCases(store, (List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE>)args[0]) },
+                // Cases whose paper files are due for deletion on or before the date.
+                { "GetCaseDeleteList", (store, op, args) => CasesLimited(store, (Guid?)args[0], (Guid?)args[2],
+                    c => c.DeleteDate != null && (args[1] == null || c.DeleteDate <= (DateTime)args[1])) },
+                { "FindCaseArchives", (store, op, args) => CaseArchives(store, args) },
+                // Copy documents due for deletion on or before the date, on cases of the responsible when given.
+                { "FindCCDocumentDeleteList", (store, op, args) => store.Items(typeof(Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE)).Cast<Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE>()
+                    .Where(d => d.CaseDocDeleteDate <= (DateTime)args[1] && (args[0] == null || CasesLimited(store, (Guid?)args[0], null, c => c.Id == d.CaseId).Any())).ToList() },
+                { "MoneyLaunderingList", (store, op, args) => MoneyLaunderingList(store, args) },
+                // A case's outlays are its cost registrations booked as cost entries.
+                { "GetOutlayForCorrection", (store, op, args) => Outlays(store, (Guid?)args[0], (DateTime?)args[2]) },
+                { "SaveOutlay", (store, op, args) => SaveOutlay(store, (Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE)args[0]) },
+                // A case's hours of the user (when given) and invoice type; "all invoiceable" is both
+                // invoiceable types.
+                { "GetHourRegistrationByCaseIdUserIdInvoiceTypeId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
+                    .Where(h => h.CaseId == (Guid)args[0] && (args[1] == null || h.UserLimitedId == (Guid?)args[1] || h.CompletedBy == (Guid?)args[1]) && IsInvoiceType(h.InvoiceTypeId, (Guid)args[2])).ToList() },
+                // Hours and costs not yet invoiced, of the case, user and type given, done within the dates.
+                { "GetHourRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
+                    .Where(h => h.InvoiceId == null && ForCorrection(args, h.CaseId, h.UserLimitedId ?? h.CompletedBy, h.CompletedDate, h.HourRegistrationTypeId)).ToList() },
+                { "GetCostRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
+                    .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId)).ToList() },
                 // ---- end of area 20 ----
 
                 // ---- Area 21: documents and library ----
@@ -255,6 +292,268 @@ namespace ZentezoServer
         #endregion
 
         #region Area 20: cases, hours and costs
+
+        private static List<T> Stored<T>(ContractStore store)
+        {
+            return store.Items(typeof(T)).Cast<T>().ToList();
+        }
+
+        /// <summary>
+        /// Each user as the user lists show it, with its contact's name, number and initials.
+        /// </summary>
+        private static List<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE> UsersLimited(ContractStore store)
+        {
+            List<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE> contacts = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store);
+            return Stored<Zentezo.Server.Communication.Data.Contracts.User.UserBE>(store).Select(u =>
+            {
+                var contact = contacts.FirstOrDefault(c => c.Id == u.ContactId) ?? u.UserContact;
+                return new Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE
+                {
+                    Id = u.Id, Username = u.Username, ContactId = u.ContactId, FullName = u.FullName, Name = contact?.Name ?? u.FullName,
+                    ContactName = contact?.Name, Number = contact?.Number, Shortform = contact?.Shortform, Title = contact?.Title,
+                    HourlyRate = u.HourlyRate, HourlyCost = u.HourlyCost, EmployedTo = u.EmployedTo
+                };
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The user's own rate on the case from the latest date on or before the hour's date; else
+        /// the case's hourly fee when it is to be used; else the user's hourly rate; else the hour
+        /// type's rate.
+        /// </summary>
+        private static decimal RateForUserInCase(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Case.CaseBE caseBe,
+            Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE user, Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE type,
+            decimal caseHourFee, bool useCaseHourFee, DateTime date)
+        {
+            var own = (caseBe?.UserHourlyRates ?? new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourlyRateBE>())
+                .Where(r => r.UserId == user?.Id && (r.DateFrom == null || r.DateFrom <= date)).OrderByDescending(r => r.DateFrom).FirstOrDefault();
+            if (own != null)
+                return own.Rate;
+            if (useCaseHourFee && caseHourFee > 0)
+                return caseHourFee;
+            decimal userRate = Stored<Zentezo.Server.Communication.Data.Contracts.User.UserBE>(store).Where(u => u.Id == user?.Id).Select(u => u.HourlyRate).FirstOrDefault();
+            if (userRate > 0)
+                return userRate;
+            return type?.Rate ?? Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE>(store).Where(t => t.Id == type?.Id).Select(t => t.Rate).FirstOrDefault() ?? 0;
+        }
+
+        /// <summary>
+        /// The case's hours and costs that are not invoiced get the new invoice type; the number
+        /// changed is answered.
+        /// </summary>
+        private static int ChangeInvoiceType(ContractStore store, Guid caseId, Guid invoiceTypeId)
+        {
+            Guid invoiced = CalteTix.DataIdentificators.DataIdentificator.InvoiceType.Fakturert;
+            string name = Stored<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.InvoiceTypeBE>(store).Where(t => t.Id == invoiceTypeId).Select(t => t.Name).FirstOrDefault();
+            int changed = 0;
+            foreach (var hour in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store).Where(h => h.CaseId == caseId && h.InvoiceId == null && h.InvoiceTypeId != invoiced))
+            {
+                hour.InvoiceTypeId = invoiceTypeId;
+                hour.InvoiceTypeName = name;
+                changed++;
+            }
+            foreach (var cost in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store).Where(c => c.CaseId == caseId && c.InvoiceId == null && c.InvoiceTypeId != invoiced))
+            {
+                cost.InvoiceTypeId = invoiceTypeId;
+                changed++;
+            }
+            return changed;
+        }
+
+        private static bool IsInvoiceType(Guid stored, Guid asked)
+        {
+            if (asked == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.AltFakturerbart)
+                return stored == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.SkalFaktureres || stored == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.FaktureresSeparat;
+            return stored == asked;
+        }
+
+        /// <summary>
+        /// A registration to correct: of the case, user and type when given, done from the first
+        /// date (and to the second when given).
+        /// </summary>
+        private static bool ForCorrection(object[] args, Guid caseId, Guid? userId, DateTime done, Guid? typeId)
+        {
+            return (args[0] == null || caseId == (Guid)args[0]) && (args[1] == null || userId == (Guid?)args[1])
+                && (args[2] == null || done.Date >= ((DateTime)args[2]).Date) && (args[3] == null || done.Date <= ((DateTime)args[3]).Date)
+                && (args[4] == null || typeId == (Guid?)args[4]);
+        }
+
+        /// <summary>
+        /// The days of the stored case access log entries: the contract holds no date.
+        /// </summary>
+        private static readonly Dictionary<Guid, DateTime> AccessLogDays = new Dictionary<Guid, DateTime>();
+
+        /// <summary>
+        /// The signed-in user's time on a case is logged for today: a second visit adds to it.
+        /// </summary>
+        private static object SaveCaseAccessLog(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogBE log)
+        {
+            var user = (Zentezo.Server.Communication.Data.Contracts.User.UserBE)LoginUser(store);
+            var entry = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogExtendedBE>(store)
+                .FirstOrDefault(e => e.UserId == user.Id && e.CaseId == log.CaseId && AccessLogDays.TryGetValue(e.Id, out DateTime day) && day == DateTime.Today);
+            var found = CasesLimited(store, null, null, c => c.Id == log.CaseId).FirstOrDefault();
+            if (entry == null)
+            {
+                entry = new Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogExtendedBE { Id = Guid.NewGuid(), CaseId = log.CaseId, UserId = user.Id, Username = user.Username, Logged = "0:00" };
+                AccessLogDays[entry.Id] = DateTime.Today;
+                store.Add(entry);
+            }
+            if (found != null)
+            {
+                entry.Number = found.Number;
+                entry.Title = found.Title;
+                entry.CaseClient = found.CaseClient;
+                entry.SA = found.CaseResponsible;
+                entry.SB = found.CaseHandler;
+            }
+            string[] logged = entry.Logged.Split(':');
+            int minutes = int.Parse(logged[0]) * 60 + int.Parse(logged[1]) + log.WorkedHours * 60 + log.WorkedMinuttes;
+            entry.Logged = string.Format("{0}:{1:00}", minutes / 60, minutes % 60);
+            return null;
+        }
+
+        /// <summary>
+        /// The user's logged cases of the day with the hours the user charged on them that day;
+        /// with all active cases, also the active cases the user is a party to.
+        /// </summary>
+        private static object CaseAccessLog(ContractStore store, Guid userId, DateTime date, bool allActiveCases)
+        {
+            var list = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogExtendedBE>(store)
+                .Where(e => e.UserId == userId && AccessLogDays.TryGetValue(e.Id, out DateTime day) && day == date.Date).ToList();
+            var user = UsersLimited(store).FirstOrDefault(u => u.Id == userId);
+            if (allActiveCases && user != null)
+                foreach (var c in Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => c.CaseStatusTypeId == CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Aktiv
+                    && (c.CaseContacts ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE>()).Any(p => p.ContactId == user.ContactId) && !list.Any(e => e.CaseId == c.Id)))
+                    list.Add(new Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogExtendedBE { Id = Guid.NewGuid(), CaseId = c.Id, UserId = userId, Username = user.Username, Number = c.Number, Title = c.Title });
+            var hours = Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store).Where(h => h.UserLimitedId == userId && h.CompletedDate.Date == date.Date).ToList();
+            foreach (var entry in list)
+            {
+                int minutes = hours.Where(h => h.CaseId == entry.CaseId).Sum(h => h.HoursWorked * 60 + h.MinuttesWorked);
+                entry.Charged = string.Format("{0}:{1:00}", minutes / 60, minutes % 60);
+                entry.Fee = hours.Where(h => h.CaseId == entry.CaseId).Sum(h => h.Fee ?? 0);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// The stored cases that pass the test, of the responsible (a contact) and the ledger when
+        /// given, as the case lists show them: status, client, responsible and handler joined in.
+        /// </summary>
+        private static List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE> CasesLimited(ContractStore store, Guid? responsibleId, Guid? accountsId, Func<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE, bool> where)
+        {
+            var statuses = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseStatusTypeBE>(store);
+            var result = new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE>();
+            foreach (var c in Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(where))
+            {
+                var contacts = (c.CaseContacts ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE>()).Where(p => !p.IsDeleted).ToList();
+                var responsible = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksansvarlig);
+                var handler = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksbehandler);
+                var client = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.KlientHovedadressat);
+                if ((responsibleId != null && responsible?.ContactId != responsibleId) || (accountsId != null && c.AccountId != accountsId))
+                    continue;
+                result.Add(new Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE
+                {
+                    Id = c.Id, Number = c.Number, Title = c.Title, Description = c.Description, Reference = c.Reference, CaseAccountsId = c.AccountId,
+                    ArchiveName = c.ArchiveName, ArchiveNumber = c.ArchiveNumber, StartedDate = c.StartedDate, CloseDate = c.ClosedDate == default(DateTime) ? (DateTime?)null : c.ClosedDate,
+                    DeleteDate = c.DeleteDate, IsPhysicalDocumentsDeleted = c.IsPhysicalDocumentsDeleted, CaseStatusTypeName = statuses.Where(t => t.Id == c.CaseStatusTypeId).Select(t => t.Name).FirstOrDefault(),
+                    CaseResponsibleId = responsible?.ContactId, CaseResponsible = responsible?.ContactName, CaseHandlerId = handler?.ContactId, CaseHandler = handler?.ContactName,
+                    CaseClientId = client?.ContactId, CaseClient = client?.ContactName,
+                    CaseHandlerAndResponsibleInitials = string.Join("/", new[] { responsible?.ContactInitials, handler?.ContactInitials }.Where(i => !string.IsNullOrEmpty(i)))
+                });
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// The given cases are closed today; the closed ones are answered.
+        /// </summary>
+        private static object CloseCases(ContractStore store, List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE> cases)
+        {
+            var ids = (cases ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE>()).Select(c => c.Id).ToList();
+            foreach (var c in Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => ids.Contains(c.Id)))
+            {
+                c.CaseStatusTypeId = CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Avsluttet;
+                c.ClosedDate = DateTime.Today;
+            }
+            return CasesLimited(store, null, null, c => ids.Contains(c.Id));
+        }
+
+        /// <summary>
+        /// The archive list: cases whose texts hold the search text, closed, numbered in the
+        /// archive and started within the ranges given, of the discipline given, internal or not.
+        /// </summary>
+        private static object CaseArchives(ContractStore store, object[] args)
+        {
+            string text = (string)args[0];
+            Func<DateTime?, int, bool> inRange = (value, n) => (args[n] == null || value >= (DateTime)args[n]) && (args[n + 1] == null || value <= (DateTime)args[n + 1]);
+            var cases = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).ToDictionary(c => c.Id);
+            return CasesLimited(store, null, null, c => (args[7] == null || (c.CaseDisciplines ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseDisciplineBE>()).Any(d => d.DisciplineId == (Guid)args[7]))
+                    && (c.IsInternal ?? false) == (bool)args[8])
+                .Where(c => (string.IsNullOrEmpty(text) || new[] { c.Title, c.Description, c.CaseClient, c.ArchiveName, c.Number.ToString() }.Any(t => (t ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0))
+                    && inRange(c.CloseDate, 1) && (args[3] == null || c.ArchiveNumber >= (int)args[3]) && (args[4] == null || c.ArchiveNumber <= (int)args[4]) && inRange(c.StartedDate, 5))
+                .Select(c => new Zentezo.Server.Communication.Data.Contracts.Case.CaseArchiveBE
+                {
+                    Id = c.Id, Number = c.Number, Title = c.Title, Description = c.Description, ArchiveName = c.ArchiveName, ArchiveNumber = c.ArchiveNumber ?? 0,
+                    ClosedDate = c.CloseDate, StartedDate = c.StartedDate, CaseClient = c.CaseClient, CaseResponsible = c.CaseResponsible,
+                    HourlyRate = cases[c.Id].HourlyRate, IsInternal = cases[c.Id].IsInternal ?? false
+                }).ToList();
+        }
+
+        /// <summary>
+        /// The anti-money-laundering list: each client of a case with its assessment, filtered by
+        /// the client's and the case's responsible, the case's start, the risk (-1: all) and the type.
+        /// </summary>
+        private static object MoneyLaunderingList(ContractStore store, object[] args)
+        {
+            string[] riskNames = { "Ikke vurdert", "Lav", "Medium", "Høy", "Ikke relevant" };
+            var list = new List<Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingListBE>();
+            var cases = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).ToDictionary(c => c.Id);
+            foreach (var c in CasesLimited(store, (Guid?)args[1], null, c => (args[2] == null || c.StartedDate >= (DateTime)args[2]) && (args[3] == null || c.StartedDate <= (DateTime)args[3])))
+                foreach (var client in cases[c.Id].CaseContacts.Where(p => !p.IsDeleted && p.RoleTypeCategoryId == CalteTix.DataIdentificators.DataIdentificator.RoleTypeCategory.Klient))
+                {
+                    int risk = client.MoneyLaunderingRiskType ?? client.MoneyLaundering?.RiskType ?? 0;
+                    Guid? type = client.MoneyLaundering?.MoneyLaunderingTypeId;
+                    if ((args[0] != null && client.ResponsibleUserContactId != (Guid?)args[0]) || ((int)args[4] >= 0 && risk != (int)args[4]) || (args[5] != null && type != (Guid?)args[5]))
+                        continue;
+                    list.Add(new Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingListBE
+                    {
+                        CaseId = c.Id, CaseNumber = c.Number, CaseTitle = c.Title, CaseContactId = client.Id, ContactName = client.ContactName, ContactNumber = client.ContactNumber,
+                        StartedDate = c.StartedDate, CaseStatusTypeId = cases[c.Id].CaseStatusTypeId, CaseStatusTypeName = c.CaseStatusTypeName,
+                        CaseResponsibleId = c.CaseResponsibleId, CaseResponsibleName = c.CaseResponsible, ClientResponsibleId = client.ResponsibleUserContactId,
+                        ClientResponsibleName = client.ResponsibleUserFullName, ClientResponsibleINI = client.ResponsibleUserInitials,
+                        RiskType = risk.ToString(), RiskTypeName = riskNames[Math.Min(Math.Max(risk, 0), 4)], MoneyLaunderingTypeId = type,
+                        MoneyLaunderingTypeCode = client.MoneyLaunderingTypeCode, MoneyLaunderingTypeName = client.MoneyLaunderingTypeName,
+                        Conclusion = client.MoneyLaundering?.Conclusion, RoleTypeId = client.RoleTypeId, RoleTypeCode = client.RoleTypeCode, RoleTypeName = client.RoleTypeName
+                    });
+                }
+            return list;
+        }
+
+        /// <summary>
+        /// A case's outlays: its cost registrations booked as cost entries, from the date given.
+        /// </summary>
+        private static object Outlays(ContractStore store, Guid? caseId, DateTime? from)
+        {
+            var types = Stored<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.InvoiceTypeBE>(store);
+            return Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
+                .Where(c => c.IsCostEntry && (caseId == null || c.CaseId == caseId) && (from == null || c.CompletedDate >= from))
+                .Select(c => new Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE
+                {
+                    Id = c.Id, Number = c.Number ?? 0, Amount = c.Fee ?? 0, Description = c.Description, VoucherDate = c.CompletedDate, InvoiceId = c.InvoiceId,
+                    CostRegistrationTypeId = c.CostRegistrationTypeId, CostRegistrationTypeCode = c.CostRegistrationTypeCode, CostRegistrationTypeName = c.CostRegistrationTypeName,
+                    InvoiceTypeId = c.InvoiceTypeId, InvoiceTypeName = types.Where(t => t.Id == c.InvoiceTypeId).Select(t => t.Name).FirstOrDefault()
+                }).ToList();
+        }
+
+        /// <summary>
+        /// An outlay's new invoice type goes to its cost registration.
+        /// </summary>
+        private static object SaveOutlay(ContractStore store, Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE outlay)
+        {
+            foreach (var cost in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store).Where(c => c.Id == outlay.Id))
+                cost.InvoiceTypeId = outlay.InvoiceTypeId ?? cost.InvoiceTypeId;
+            return outlay;
+        }
 
         #endregion
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using CalteTix.DataIdentificators;
+using GarroRa.UI.Interfaces.Common.Validation;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Calendar;
@@ -557,6 +558,37 @@ namespace GarroRa.WinUI.UserControls.Case
         public int SetLedgerCounter
         {
             set => SetTabCounter("tabLedger", value);
+        }
+
+        /// <summary>
+        /// The case card offers the case's detailed report, to show and to print.
+        /// </summary>
+        public override void Initialize()
+        {
+            ShowToolbarButtonCaseReport = true;
+            ShowToolbarButtonPrintCaseReport = true;
+        }
+
+        /// <summary>
+        /// The title and the number are marked required in the designer: an empty one fails the
+        /// save, and the message bar tells which field is missing.
+        /// </summary>
+        public override IValidationResult ValidateUserdata()
+        {
+            Infragistics.Win.Misc.Validation validation = proValidator.Validate(true, false);
+            if (validation.IsValid)
+            {
+                return new ValidationResult(true, GarroRa.WinUI.Properties.Resources.SaveSuccessfull, MessageIcons.None);
+            }
+            string message = null;
+            foreach (var result in validation.Results)
+            {
+                if (result.Status != Infragistics.Win.Misc.ValidationStatus.Valid)
+                {
+                    message = (message == null ? "" : message + " ") + result.ValidationSettings.NotificationSettings.Text;
+                }
+            }
+            return new ValidationResult(false, message, MessageIcons.Warning);
         }
 
         public override void Save()
