@@ -583,7 +583,7 @@ namespace GarroRa.WinUI.UserControls.Case
             string message = null;
             foreach (var result in validation.Results)
             {
-                if (result.Status != Infragistics.Win.Misc.ValidationStatus.Valid)
+                if (result.Status != Infragistics.Win.Misc.ValidationStatus.Valid && !string.IsNullOrEmpty(result.ValidationSettings.NotificationSettings.Text))
                 {
                     message = (message == null ? "" : message + " ") + result.ValidationSettings.NotificationSettings.Text;
                 }
