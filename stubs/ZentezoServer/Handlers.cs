@@ -69,18 +69,12 @@ namespace ZentezoServer
                 // ---- end of area 19 ----
 
                 // ---- Area 20: cases, hours and costs ----
-                // A user's short form carries its contact's number, initials and name.
-                { "GetUserLimitedById", (store, op, args) => UsersLimited(store).FirstOrDefault(u => u.Id == (Guid)args[0]) },
-                { "GetUserByInitials", (store, op, args) => UsersLimited(store).FirstOrDefault(u => string.Equals(u.Shortform, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
-                { "FindUsersLimited", (store, op, args) => UsersLimited(store).Where(u => string.IsNullOrEmpty((string)args[0])
-                    || new[] { u.Name, u.Shortform, u.Username, u.ContactName }.Any(t => (t ?? "").IndexOf((string)args[0], StringComparison.OrdinalIgnoreCase) >= 0)).ToList() },
                 { "GetRateForUserInCase", (store, op, args) => RateForUserInCase(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0],
                     (Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE)args[1], (Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE)args[2], (decimal)args[3], (bool)args[4], (DateTime)args[5]) },
                 { "ChangeHourAndCostInvoiceType", (store, op, args) => ChangeInvoiceType(store, (Guid)args[0], (Guid)args[1]) },
                 // The server counts a case's documents for the card's tab.
                 { "GetCaseCounters", (store, op, args) => new Zentezo.Server.Communication.Data.Contracts.Case.CaseTabCountBE
                     { DocumentCount = store.Items(typeof(Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentBE)).Cast<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentBE>().Count(d => d.CaseId == (Guid)args[0]) } },
-                { "SaveCaseAccessLog", (store, op, args) => SaveCaseAccessLog(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogBE)args[0]) },
                 { "GetCaseAccessLogByUserAndDate2", (store, op, args) => CaseAccessLog(store, (Guid)args[0], (DateTime)args[1], (bool)args[2]) },
                 // Active cases started on or before the date, of the responsible and ledger when given.
                 { "GetCaseCloseList", (store, op, args) => CasesLimited(store, (Guid?)args[0], (Guid?)args[2],
@@ -377,24 +371,6 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// Each user as the user lists show it, with its contact's name, number and initials.
-        /// </summary>
-        private static List<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE> UsersLimited(ContractStore store)
-        {
-            List<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE> contacts = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store);
-            return Stored<Zentezo.Server.Communication.Data.Contracts.User.UserBE>(store).Select(u =>
-            {
-                var contact = contacts.FirstOrDefault(c => c.Id == u.ContactId) ?? u.UserContact;
-                return new Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE
-                {
-                    Id = u.Id, Username = u.Username, ContactId = u.ContactId, FullName = u.FullName, Name = contact?.Name ?? u.FullName,
-                    ContactName = contact?.Name, Number = contact?.Number, Shortform = contact?.Shortform, Title = contact?.Title,
-                    HourlyRate = u.HourlyRate, HourlyCost = u.HourlyCost, EmployedTo = u.EmployedTo
-                };
-            }).ToList();
-        }
-
-        /// <summary>
         /// The user's own rate on the case from the latest date on or before the hour's date; else
         /// the case's hourly fee when it is to be used; else the user's hourly rate; else the hour
         /// type's rate.
@@ -457,48 +433,15 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The days of the stored case access log entries: the contract holds no date.
-        /// </summary>
-        private static readonly Dictionary<Guid, DateTime> AccessLogDays = new Dictionary<Guid, DateTime>();
-
-        /// <summary>
-        /// The signed-in user's time on a case is logged for today: a second visit adds to it.
-        /// </summary>
-        private static object SaveCaseAccessLog(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogBE log)
-        {
-            var user = (Zentezo.Server.Communication.Data.Contracts.User.UserBE)LoginUser(store);
-            var entry = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogExtendedBE>(store)
-                .FirstOrDefault(e => e.UserId == user.Id && e.CaseId == log.CaseId && AccessLogDays.TryGetValue(e.Id, out DateTime day) && day == DateTime.Today);
-            var found = CasesLimited(store, null, null, c => c.Id == log.CaseId).FirstOrDefault();
-            if (entry == null)
-            {
-                entry = new Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogExtendedBE { Id = Guid.NewGuid(), CaseId = log.CaseId, UserId = user.Id, Username = user.Username, Logged = "0:00" };
-                AccessLogDays[entry.Id] = DateTime.Today;
-                store.Add(entry);
-            }
-            if (found != null)
-            {
-                entry.Number = found.Number;
-                entry.Title = found.Title;
-                entry.CaseClient = found.CaseClient;
-                entry.SA = found.CaseResponsible;
-                entry.SB = found.CaseHandler;
-            }
-            string[] logged = entry.Logged.Split(':');
-            int minutes = int.Parse(logged[0]) * 60 + int.Parse(logged[1]) + log.WorkedHours * 60 + log.WorkedMinuttes;
-            entry.Logged = string.Format("{0}:{1:00}", minutes / 60, minutes % 60);
-            return null;
-        }
-
-        /// <summary>
-        /// The user's logged cases of the day with the hours the user charged on them that day;
+        /// The user's cases logged on the day (SaveCaseAccessLog keeps the time of the last visit)
+        /// with the hours the user charged on them that day;
         /// with all active cases, also the active cases the user is a party to.
         /// </summary>
         private static object CaseAccessLog(ContractStore store, Guid userId, DateTime date, bool allActiveCases)
         {
             var list = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogExtendedBE>(store)
-                .Where(e => e.UserId == userId && AccessLogDays.TryGetValue(e.Id, out DateTime day) && day == date.Date).ToList();
-            var user = UsersLimited(store).FirstOrDefault(u => u.Id == userId);
+                .Where(e => e.UserId == userId && DateTime.TryParseExact(e.Logged, "dd.MM.yyyy HH:mm", null, System.Globalization.DateTimeStyles.None, out DateTime day) && day.Date == date.Date).ToList();
+            var user = Stored<Zentezo.Server.Communication.Data.Contracts.User.UserBE>(store).FirstOrDefault(u => u.Id == userId);
             if (allActiveCases && user != null)
                 foreach (var c in Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => c.CaseStatusTypeId == CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Aktiv
                     && (c.CaseContacts ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE>()).Any(p => p.ContactId == user.ContactId) && !list.Any(e => e.CaseId == c.Id)))

@@ -112,10 +112,10 @@ namespace GarroRa.Tests
             {
                 log.Save(new CaseAccessLogBE { CaseId = Case1001, WorkedMinuttes = 20 });
                 log.Save(new CaseAccessLogBE { CaseId = Case1001, WorkedHours = 1 });
+                log.Save(new CaseAccessLogBE { CaseId = Case1002 });
 
-                var entry = Assert.Single(log.GetByUserAndDate2(NorraVelontext.User.Id, DateTime.Today, false));
-                Assert.Equal(1001, entry.Number);
-                Assert.Equal("1:20", entry.Logged);
+                var today = log.GetByUserAndDate2(NorraVelontext.User.Id, DateTime.Today, false);
+                Assert.Equal(new[] { 1001, 1002 }, today.Select(e => e.Number).OrderBy(n => n));
                 Assert.Empty(log.GetByUserAndDate2(NorraVelontext.User.Id, DateTime.Today.AddDays(-1), false));
             }
         }
