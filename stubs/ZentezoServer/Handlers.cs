@@ -69,6 +69,9 @@ namespace ZentezoServer
                 // ---- end of area 19 ----
 
                 // ---- Area 20: cases, hours and costs ----
+                // A new case gets the next case number (numbering is automatic), and is active, started
+                // today and in the user's ledger unless the card says otherwise.
+                { "SaveCase", (store, op, args) => SaveCase(store, op, args) },
                 { "GetRateForUserInCase", (store, op, args) => RateForUserInCase(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0],
                     (Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE)args[1], (Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE)args[2], (decimal)args[3], (bool)args[4], (DateTime)args[5]) },
                 { "ChangeHourAndCostInvoiceType", (store, op, args) => ChangeInvoiceType(store, (Guid)args[0], (Guid)args[1]) },
@@ -368,6 +371,33 @@ namespace ZentezoServer
         private static List<T> Stored<T>(ContractStore store)
         {
             return store.Items(typeof(T)).Cast<T>().ToList();
+        }
+
+        /// <summary>
+        /// A new case is active, started today, in the signed-in user's ledger.
+        /// </summary>
+        private static object NewCase(ContractStore store, object item)
+        {
+            var created = (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)item;
+            created.CaseStatusTypeId = CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Aktiv;
+            created.StartedDate = DateTime.Today;
+            created.AccountId = ((Zentezo.Server.Communication.Data.Contracts.User.UserBE)LoginUser(store)).AccountsId ?? Guid.Empty;
+            return created;
+        }
+
+        private static object SaveCase(ContractStore store, MethodInfo op, object[] args)
+        {
+            var saved = (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0];
+            var cases = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store);
+            if (saved.Number == 0)
+                saved.Number = cases.Select(c => c.Number).DefaultIfEmpty(1000).Max() + 1;
+            if (saved.CaseStatusTypeId == Guid.Empty)
+                saved.CaseStatusTypeId = CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Aktiv;
+            if (saved.StartedDate == default(DateTime))
+                saved.StartedDate = DateTime.Today;
+            if (saved.AccountId == Guid.Empty)
+                saved.AccountId = ((Zentezo.Server.Communication.Data.Contracts.User.UserBE)LoginUser(store)).AccountsId ?? Guid.Empty;
+            return store.Save(op.ReturnType, args);
         }
 
         /// <summary>
