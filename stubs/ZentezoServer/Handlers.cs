@@ -51,7 +51,7 @@ namespace ZentezoServer
                 // ---- Area 17: shared faults: sign-in, new items, ids, short forms, nested items ----
                 // The server builds a new item's nested members that its readers use without a check:
                 // a case's counters, a document's file, a ledger's remittance and OCR settings.
-                { "NewCase", (store, op, args) => NewWith(store, op.ReturnType, "CaseCounters") },
+                { "NewCase", (store, op, args) => NewCase(store, NewWith(store, op.ReturnType, "CaseCounters")) },
                 { "NewDocument", (store, op, args) => NewWith(store, op.ReturnType, "File") },
                 { "NewAccounts", (store, op, args) => NewWith(store, op.ReturnType, "RemittanceSettings", "BbsSettings") },
                 // A new template has no file yet: its FileId is the empty id, as its screen tests.
