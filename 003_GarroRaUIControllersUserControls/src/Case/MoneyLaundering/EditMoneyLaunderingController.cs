@@ -163,10 +163,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.MoneyLaundering
                     Key = key,
                     Name = (string)field[2],
                     Data_Type = type,
-                    FromContact = field[3].ToString(),
-                    SimpelControl = field[4].ToString(),
-                    NormalControl = field[5].ToString(),
-                    ExtendedControl = field[6].ToString(),
+                    FromContact = (bool)field[3],
+                    SimpelControl = (bool)field[4],
+                    NormalControl = (bool)field[5],
+                    ExtendedControl = (bool)field[6],
                 };
                 switch (type)
                 {

@@ -22,11 +22,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private string Data_boolField;
 
-        private string ExtendedControlField;
+        private bool ExtendedControlField;
 
         private string ExtendedControlTextField;
 
-        private string FromContactField;
+        private bool FromContactField;
 
         private string FromContactTextField;
 
@@ -34,11 +34,11 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private string NameField;
 
-        private string NormalControlField;
+        private bool NormalControlField;
 
         private string NormalControlTextField;
 
-        private string SimpelControlField;
+        private bool SimpelControlField;
 
         private string SimpelControlTextField;
 
@@ -145,7 +145,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public string ExtendedControl
+        public bool ExtendedControl
         {
             get
             {
@@ -153,7 +153,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
             set
             {
-                if ((object.ReferenceEquals(this.ExtendedControlField, value) != true))
+                if ((this.ExtendedControlField.Equals(value) != true))
                 {
                     this.ExtendedControlField = value;
                     this.RaisePropertyChanged("ExtendedControl");
@@ -179,7 +179,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public string FromContact
+        public bool FromContact
         {
             get
             {
@@ -187,7 +187,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
             set
             {
-                if ((object.ReferenceEquals(this.FromContactField, value) != true))
+                if ((this.FromContactField.Equals(value) != true))
                 {
                     this.FromContactField = value;
                     this.RaisePropertyChanged("FromContact");
@@ -247,7 +247,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public string NormalControl
+        public bool NormalControl
         {
             get
             {
@@ -255,7 +255,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
             set
             {
-                if ((object.ReferenceEquals(this.NormalControlField, value) != true))
+                if ((this.NormalControlField.Equals(value) != true))
                 {
                     this.NormalControlField = value;
                     this.RaisePropertyChanged("NormalControl");
@@ -281,7 +281,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public string SimpelControl
+        public bool SimpelControl
         {
             get
             {
@@ -289,7 +289,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
             set
             {
-                if ((object.ReferenceEquals(this.SimpelControlField, value) != true))
+                if ((this.SimpelControlField.Equals(value) != true))
                 {
                     this.SimpelControlField = value;
                     this.RaisePropertyChanged("SimpelControl");
