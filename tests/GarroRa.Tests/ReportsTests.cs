@@ -27,8 +27,6 @@ namespace GarroRa.Tests
 
             public Session()
             {
-                // As Program.Main does under Mono: no WinForms synchronization context for WCF to wait on.
-                System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
                 _host = StandIn.Start(out int port);
                 LoginController login = new LoginController { Login = "dladmin" };
                 Assert.True(login.TryLogin("dladmin", "secret", "http://127.0.0.1", port.ToString(), false), login.ErrorMessage);

@@ -97,7 +97,7 @@ namespace GarroRa.Tests
             var users = new UserSA(_server.Connection).FindLimited("");
             var user = users.Single(u => u.Username == "dladmin");
             Assert.Equal("3 DL Systemansvarlig Partner", user.Number + " " + user.Shortform + " " + user.Title + " " + user.GroupName);
-            Assert.Null(users.Single(u => u.Username == "clerk").Number);
+            Assert.Equal(1, users.Single(u => u.Username == "clerk").Number);
 
             CaseAccessLogSA log = new CaseAccessLogSA(_server.Connection);
             log.Save(new CaseAccessLogBE { CaseId = caseId });

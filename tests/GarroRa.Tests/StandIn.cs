@@ -14,6 +14,9 @@ namespace GarroRa.Tests
     {
         public static ServiceHost Start(out int port, string data = null)
         {
+            // As Program.Main does under Mono: the controls a test makes install no WinForms
+            // synchronization context, on which Mono's WCF client now and then waits for ever.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             port = ((IPEndPoint)listener.LocalEndpoint).Port;
