@@ -46,6 +46,7 @@ namespace ZentezoServer
             host.Open();
             // The report catalogue lies beside the stand-in's assembly, whichever seed file a run gives.
             ReportServer.Start(store, port, Path.Combine(Path.GetDirectoryName(typeof(ReportServer).Assembly.Location), "ReportServerData.xml"), host, log);
+            FeedbackServer.Start(port, host, log);
             return host;
         }
 

@@ -61,7 +61,9 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
 		#region Private Events
 		private void btnCancel_Click(object sender, System.EventArgs e)
 		{
-			this.Dispose();
+			// Close, not Dispose: Mono re-enables the other windows only when a modal dialog ends
+			// by closing.
+			this.Close();
 		}
 
 		private void btnReport_Click(object sender, System.EventArgs e)
@@ -92,7 +94,7 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
 					feed.AddAttachment(incidentId, "BugScreenShot_" + incidentId.ToString() + ".jpeg", "Screenshot", _screendump);
 				}
 
-				this.Dispose();
+				this.Close();
 			}
 			else
 			{

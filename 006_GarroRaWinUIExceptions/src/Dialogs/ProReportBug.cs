@@ -123,9 +123,10 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
                 }
 
                 MessageBox.Show("Bug id #" + bugId.ToString());
-                // The dialog is disposed only after a report is sent; on failed validation it
-                // stays open.
-                Dispose();
+                // The dialog closes only after a report is sent; on failed validation it stays
+                // open. Close, not Dispose: Mono re-enables the other windows only when a modal
+                // dialog ends by closing (its owner disposes it).
+                Close();
             }
             else
             {
@@ -138,7 +139,7 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            Dispose();
+            Close();
         }
 
         private void rbTilknyttetScenario_CheckedChanged(object sender, EventArgs e)

@@ -111,8 +111,9 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
                 feedbackservice.ReportFeedback("Skjermbilde: " + _formTitle + " - " + txtSubject.Text, txtSuggestion.Text,
                                                scenarioId, Properties.Resources.ReleaseVersion);
 
-                // Dispose closes the dialog both after sending and on cancel.
-                this.Dispose();
+                // The dialog closes both after sending and on cancel (Close: Mono re-enables the
+                // other windows only when a modal dialog ends by closing).
+                this.Close();
             }
             else
             {
@@ -124,7 +125,7 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            this.Dispose();
+            this.Close();
         }
 
         private void rbTilknyttetScenario_CheckedChanged(object sender, EventArgs e)
