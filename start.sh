@@ -14,6 +14,8 @@ fi
 for setting in 'ZentezoService:SecurityMode" value="None' 'ZentezoService:MessageEncoding" value="Text'; do
     grep -q "key=\"${setting%%\"*}\"" "$exe.config" || sed -i "s|<appSettings>|<appSettings>\n    <add key=\"$setting\" />|" "$exe.config"
 done
+# The error and feedback web service is answered by the stand-in too, on the same port.
+sed -i 's|"ErrorFeedbackServiceUrl" value="[^"]*"|"ErrorFeedbackServiceUrl" value="http://127.0.0.1:8889/ErrorFeedbackService/FeedbackService.asmx"|' "$exe.config"
 mono "$server" 8889 &
 server_pid=$!
 trap 'kill $server_pid' EXIT
