@@ -85,11 +85,14 @@ namespace ZentezoServer
                 lock (_scenarios)
                     value = Invoke(call);
                 if (value is DataSet)
-                    using (XmlWriter writer = result.CreateWriter())
-                        new XmlSerializer(typeof(DataSet), new XmlRootAttribute(result.Name.LocalName) { Namespace = Namespace }).Serialize(writer, value);
+                {
+                    StringWriter text = new StringWriter();
+                    new XmlSerializer(typeof(DataSet), new XmlRootAttribute(result.Name.LocalName) { Namespace = Namespace }).Serialize(text, value);
+                    result = XElement.Parse(text.ToString());
+                }
                 else
                     result.Value = value is bool ? XmlConvert.ToString((bool)value) : Convert.ToString(value);
-                body = new XElement(Ns + (call.Name.LocalName + "Response"), result.HasElements ? result.Elements().First() : result);
+                body = new XElement(Ns + (call.Name.LocalName + "Response"), result);
                 context.Response.StatusCode = 200;
             }
             catch (Exception e)

@@ -52,6 +52,20 @@ namespace ZentezoServer
                 // ---- end of area 17 ----
 
                 // ---- Area 18: session, users and customer administration ----
+                // This installation is the master when its own customer record (the first stored) says so.
+                { "ValidateMaster", (store, op, args) => store.Items(store.Types["CustomerBE"]).Select(c => (bool?)Member(c, "Master")).FirstOrDefault() == true },
+                // A user's or group's rights: one row per user area, its stored right (else none), with the names joined in.
+                { "GetUser", (store, op, args) => WithRights(store, store.Items(op.ReturnType).FirstOrDefault(u => Equals(ContractStore.GetId(u), args[0])), "UserRights", "UserId") },
+                { "GetUsergroup", (store, op, args) => WithRights(store, store.Items(op.ReturnType).FirstOrDefault(g => Equals(ContractStore.GetId(g), args[0])), "UsergroupRights", "UsergroupId") },
+                { "GetUsergroups", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Select(g => WithRights(store, g, "UsergroupRights", "UsergroupId"))) },
+                { "NewUsergroupBE", (store, op, args) => WithRights(store, store.NewItem(op.ReturnType), "UsergroupRights", "UsergroupId") },
+                // Each login's user info is stored, and the login is listed among the server's logins until deactivated.
+                { "SaveUserInfo", (store, op, args) => SaveUserInfo(store, op.ReturnType, args) },
+                { "RemoveLoginInfo", (store, op, args) => DeactivateLogins(store, e => (string)Member(e, "Key") == (string)args[0]) },
+                // A message is sent as one copy per receiving user (the user of each user info); a user's messages are unread without a read date.
+                { "SendMessage", (store, op, args) => SendMessage(store, args[0], (IList)args[1]) },
+                { "GetMessagesByUserId", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
+                    .Where(m => Equals(Member(m, "UserId"), args[0]) && (args[1] == null || (Member(m, "ReadDate") != null) == (bool)args[1]))) },
                 // ---- end of area 18 ----
 
                 // ---- Area 19: contacts and e-mail ----
@@ -247,6 +261,101 @@ namespace ZentezoServer
         #endregion
 
         #region Area 18: session, users and customer administration
+
+        private static object Member(object item, string name)
+        {
+            return item.GetType().GetProperty(name).GetValue(item);
+        }
+
+        /// <summary>
+        /// The item with one rights row per user area (the seed's rows with no user and no group):
+        /// its own row for the area, else a new row with no right (Ingen); each row gets the area's
+        /// and its right type's names.
+        /// </summary>
+        private static object WithRights(ContractStore store, object item, string member, string owner)
+        {
+            if (item == null)
+                return null;
+            Type rightType = store.Types["UserRightsBE"];
+            Dictionary<Guid, string> rightNames = store.Items(store.Types["UserRightTypeBE"]).ToDictionary(t => (Guid)ContractStore.GetId(t), t => (string)Member(t, "Name"));
+            IList rights = (IList)Member(item, member) ?? ContractStore.ToList(rightType, new object[0]);
+            List<object> own = rights.Cast<object>().ToList();
+            rights.Clear();
+            foreach (object area in store.Items(rightType).Where(r => Member(r, "UserId") == null && Member(r, "UsergroupId") == null))
+            {
+                object right = own.FirstOrDefault(r => Equals(Member(r, "UserAreaId"), Member(area, "UserAreaId")));
+                if (right == null)
+                {
+                    right = Activator.CreateInstance(rightType);
+                    ContractStore.SetProperty(right, "Id", Guid.NewGuid());
+                    ContractStore.SetProperty(right, "UserAreaId", Member(area, "UserAreaId"));
+                    ContractStore.SetProperty(right, "UserRightTypeId", new Guid("8b02766c-ef53-4ddd-a5ae-e78b3d39c3a1"));
+                }
+                ContractStore.SetProperty(right, owner, ContractStore.GetId(item));
+                foreach (string name in new[] { "Order", "UserAreaName", "UserAreaTypeId", "UserAreaTypeName" })
+                    ContractStore.SetProperty(right, name, Member(area, name));
+                string rightName;
+                if (rightNames.TryGetValue((Guid)Member(right, "UserRightTypeId"), out rightName))
+                    ContractStore.SetProperty(right, "UserRightTypeName", rightName);
+                rights.Add(right);
+            }
+            item.GetType().GetProperty(member).SetValue(item, rights);
+            return item;
+        }
+
+        /// <summary>
+        /// Stores the user info and lists the login: the user's name and number, the calling
+        /// address, now as last used, active and logged in.
+        /// </summary>
+        private static object SaveUserInfo(ContractStore store, Type type, object[] args)
+        {
+            object info = store.Save(type, args);
+            object user = store.Items(store.Types["UserBE"]).FirstOrDefault(u => Equals(ContractStore.GetId(u), Member(info, "UserId")));
+            object contact = user == null ? null : Member(user, "UserContact");
+            object entry = Activator.CreateInstance(store.Types["UserLoginEntryBE"]);
+            OperationContext context = OperationContext.Current;
+            System.ServiceModel.Channels.RemoteEndpointMessageProperty remote = context == null ? null : context.IncomingMessageProperties[System.ServiceModel.Channels.RemoteEndpointMessageProperty.Name] as System.ServiceModel.Channels.RemoteEndpointMessageProperty;
+            ContractStore.SetProperty(entry, "Key", Guid.NewGuid().ToString());
+            ContractStore.SetProperty(entry, "Username", Member(info, "Username") ?? (user == null ? null : Member(user, "Username")));
+            ContractStore.SetProperty(entry, "UserId", Member(info, "UserId"));
+            ContractStore.SetProperty(entry, "CustomerId", Member(info, "CustomerId"));
+            ContractStore.SetProperty(entry, "ContactName", contact == null ? null : Member(contact, "Name"));
+            ContractStore.SetProperty(entry, "ContactNumber", contact == null ? null : contact.GetType().GetProperty("Number")?.GetValue(contact));
+            ContractStore.SetProperty(entry, "IpNumber", remote == null ? null : remote.Address);
+            ContractStore.SetProperty(entry, "LastUsed", (DateTime?)DateTime.Now);
+            ContractStore.SetProperty(entry, "LoggedIn", (bool?)true);
+            ContractStore.SetProperty(entry, "Active", true);
+            store.Add(entry);
+            return info;
+        }
+
+        private static object DeactivateLogins(ContractStore store, Func<object, bool> which)
+        {
+            foreach (object entry in store.Items(store.Types["UserLoginEntryBE"]).Where(which))
+            {
+                ContractStore.SetProperty(entry, "Active", false);
+                ContractStore.SetProperty(entry, "LoggedIn", (bool?)false);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// One stored copy of the message per receiving user, unread, sent now.
+        /// </summary>
+        private static object SendMessage(ContractStore store, object message, IList userInfoIds)
+        {
+            foreach (object info in store.Items(store.Types["UserInfoBE"]).Where(i => userInfoIds.Contains(ContractStore.GetId(i))))
+            {
+                object copy = ContractStore.Copy(message, message.GetType());
+                ContractStore.SetProperty(copy, "Id", Guid.NewGuid());
+                ContractStore.SetProperty(copy, "UserId", Member(info, "UserId"));
+                ContractStore.SetProperty(copy, "ReadDate", null);
+                ContractStore.SetProperty(copy, "SentDate", (DateTime?)DateTime.Now);
+                ContractStore.SetProperty(copy, "IsNew", false);
+                store.Add(copy);
+            }
+            return null;
+        }
 
         #endregion
 

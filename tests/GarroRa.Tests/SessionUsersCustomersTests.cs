@@ -1,0 +1,246 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using System.Threading;
+using CalteTix.Adapters;
+using CalteTix.DataIdentificators;
+using GarroRa.BusinessLogic.Contexts;
+using GarroRa.BusinessLogic.Settings;
+using GarroRa.UI.Controllers.Dialogs;
+using GarroRa.UI.Controllers.Forms.Main;
+using GarroRa.WinUI.Exceptions.ErrorFeedbackService;
+using Xunit;
+using Zentezo.Server.Communication.Data.Contracts;
+using Zentezo.Server.Communication.Data.Contracts.User;
+using Zentezo.Server.Communication.Data.Contracts.Utilities;
+
+namespace GarroRa.Tests
+{
+    // A session of the support account against the application-server stand-in, started through
+    // the program's own LoginController, as the login bar does.
+    public class SessionFixture : IDisposable
+    {
+        public SessionFixture() : this(null) { }
+
+        protected SessionFixture(string loginUser)
+        {
+            string data = null;
+            if (loginUser != null)
+            {
+                // The test's own seed copy names the user every login is signed in as.
+                data = Path.Combine(Path.GetTempPath(), "ZentezoServerData-" + loginUser + ".xml");
+                File.WriteAllText(data, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ZentezoServerData.xml"))
+                    .Replace("LoginUser=\"", "LoginUser=\"" + loginUser + "\" OldLoginUser=\""));
+            }
+            Host = StandIn.Start(out int port, data);
+            Port = port;
+            LoginController login = new LoginController { Login = "dladmin" };
+            LoggedIn = login.TryLogin("dladmin", "secret", "http://127.0.0.1", port.ToString(), false);
+            Error = login.ErrorMessage + login.ErrorTooltip;
+        }
+
+        public ServiceHost Host { get; }
+        public int Port { get; }
+        public bool LoggedIn { get; }
+        public string Error { get; }
+
+        public void Dispose()
+        {
+            // The session ends as the program's logout ends it, so the next class signs in afresh.
+            ServiceInfo.RemoveConnection(ServiceInfo.Settings.Uri, ServiceInfo.Settings.Credentials);
+            ServiceInfo.RemoveCredentials();
+            ServiceInfo.CloseConnection();
+            Host.Close();
+        }
+    }
+
+    // Session, users and customer administration (jobs 1.x, 12.x, 13.x), each through the program's
+    // own adapters, controllers and proxies as the screens call them.
+    [Collection("Session")]
+    public class SessionUsersCustomersTests : IClassFixture<SessionFixture>
+    {
+        private readonly SessionFixture _session;
+
+        public SessionUsersCustomersTests(SessionFixture session)
+        {
+            _session = session;
+            Assert.True(session.LoggedIn, session.Error);
+        }
+
+        // 1.10: the bug report dialog's proxy files the report and its screenshot with the
+        // feedback service; an attachment for a report never filed is refused. A window's scenario
+        // list (change suggestion, update completion) is stored and read back.
+        [Fact]
+        public void BugReportIsFiledWithItsScreenshot()
+        {
+            // Under Mono the SOAP client leaves the config file's appSettings empty for the rest of
+            // its AppDomain (the next sign-in would ask for message security), so it runs in one of its own.
+            AppDomain domain = AppDomain.CreateDomain("Feedback", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                FeedbackCalls calls = (FeedbackCalls)domain.CreateInstanceAndUnwrap(typeof(FeedbackCalls).Assembly.FullName, typeof(FeedbackCalls).FullName);
+                string url = string.Format("http://127.0.0.1:{0}/ErrorFeedbackService/FeedbackService.asmx", _session.Port);
+
+                int bugId = calls.Report(url);
+
+                Assert.True(bugId > 0);
+                Assert.True(calls.Attach(url, bugId));
+                Assert.Throws<System.Web.Services.Protocols.SoapException>(() => calls.Attach(url, bugId + 100));
+                Assert.Equal(7, calls.StoreScenario(url, 7));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        public class FeedbackCalls : MarshalByRefObject
+        {
+            public int Report(string url)
+            {
+                using (FeedbackService service = new FeedbackService { Url = url })
+                    return service.ReportError("Skjermbilde: Brukere - Lagre", "----- Beskrivelse: -----", false, -1, "26.5.0.1");
+            }
+
+            public bool Attach(string url, int bugId)
+            {
+                using (FeedbackService service = new FeedbackService { Url = url })
+                    return service.AddAttachment(bugId, "BugScreenShot_" + bugId + ".jpeg", "Screenshot", new byte[] { 1, 2, 3 });
+            }
+
+            public int StoreScenario(string url, int scenarioId)
+            {
+                using (FeedbackService service = new FeedbackService { Url = url })
+                {
+                    System.Data.DataSet list = service.GetScenarioList("GarroRa.WinUI.UserControls.User");
+                    list.Tables["ScenarioList"].Rows.Add("GarroRa.WinUI.UserControls.User", "Brukere", scenarioId, 50);
+                    service.UpdateScenarioList(list);
+                    return Convert.ToInt32(service.GetAllScenarios().Tables[0].Rows.Cast<System.Data.DataRow>().Single()[0]);
+                }
+            }
+        }
+
+        // 13.1: the installation is the master (its customer record says so), so the customer
+        // menus are shown.
+        [Fact]
+        public void InstallationIsMaster()
+        {
+            Assert.True(NorraVelontext.IsMaster);
+        }
+
+        // 1.14: the web app's address comes with the local customer record the menu entry is made from.
+        [Fact]
+        public void LocalCustomerNamesTheWebApp()
+        {
+            using (CustomerSA customers = new CustomerSA(ServiceInfo.ActiveConnection))
+                Assert.False(string.IsNullOrEmpty(customers.GetCustomersLocal()[0].WebAppURL));
+        }
+
+        // 1.11, 12.2: a user's rights grid gets one row per user area with the area's and the
+        // right's names; an area the user has no right on reads Ingen.
+        [Fact]
+        public void UserRightsCarryAreaAndRightNames()
+        {
+            using (UserSA users = new UserSA(ServiceInfo.ActiveConnection))
+            {
+                UserBE clerk = users.Get(new Guid("5eed0000-0000-0000-0001-000000000001"));
+                UserBE advokat = users.Get(new Guid("5eed0000-0000-0000-0001-000000000002"));
+
+                UserRightsBE contacts = clerk.UserRights.Single(r => r.UserAreaId == DataIdentificator.UserArea.Kontakter);
+                Assert.Equal("Kontakter", contacts.UserAreaName);
+                Assert.Equal("Full", contacts.UserRightTypeName);
+                Assert.Equal(clerk.UserRights.Count, advokat.UserRights.Count);
+                Assert.All(advokat.UserRights, r => Assert.Equal(DataIdentificator.UserRightType.Ingen, r.UserRightTypeId));
+            }
+        }
+
+        // 12.3: a new user group comes with a rights row per area, and a saved group is listed.
+        [Fact]
+        public void NewUsergroupHasItsRightsAndIsListedAfterSave()
+        {
+            using (UsergroupSA groups = new UsergroupSA(ServiceInfo.ActiveConnection))
+            {
+                UsergroupBE group = groups.New();
+                group.Name = "Sekretær";
+
+                Assert.NotEmpty(group.UsergroupRights);
+                Assert.All(group.UsergroupRights, r => Assert.False(string.IsNullOrEmpty(r.UserAreaName)));
+                groups.Save(group);
+                Assert.Contains(groups.GetAll(), g => g.Name == "Sekretær" && g.UsergroupRights.Count == group.UsergroupRights.Count);
+            }
+        }
+
+        // 13.6: the server's logins list the login of this session; a deactivated login is no longer active.
+        [Fact]
+        public void ServerLoginsListThisSessionUntilDeactivated()
+        {
+            using (AuthenticationSA authentication = new AuthenticationSA(ServiceInfo.ActiveConnection))
+            {
+                UserLoginEntryBE login = authentication.GetLoginInfo().Last(l => l.UserId == NorraVelontext.User.Id);
+                Assert.True(login.Active);
+
+                authentication.RemoveLoginInfo(login.Key);
+
+                Assert.False(authentication.GetLoginInfo().Single(l => l.Key == login.Key).Active);
+            }
+        }
+
+        // 1.12: a message sent to a user's info reaches that user unread, and reads as read once
+        // saved with a read date.
+        [Fact]
+        public void SentMessageReachesTheUserUnread()
+        {
+            using (MessageSA messages = new MessageSA(ServiceInfo.ActiveConnection))
+            using (UserInfoSA infos = new UserInfoSA(ServiceInfo.ActiveConnection))
+            {
+                UserInfoBE info = infos.GetUserInfoByUserId(NorraVelontext.User.Id, null);
+                MessageBE message = messages.NewMessage();
+                message.Title = "Timeføring";
+                message.Message = "Husk timeføring fredag";
+
+                messages.SendMessage(message, new List<Guid> { info.Id });
+                MessageBE received = messages.GetMessagesByUserId(NorraVelontext.User.Id, false).Single(m => m.Title == "Timeføring");
+                received.ReadDate = DateTime.Now;
+                messages.SaveMessage(received);
+
+                Assert.DoesNotContain(messages.GetMessagesByUserId(NorraVelontext.User.Id, false), m => m.Id == received.Id);
+                Assert.Contains(messages.GetMessagesByUserId(NorraVelontext.User.Id, true), m => m.Id == received.Id);
+            }
+        }
+    }
+
+    public sealed class AdvokatSessionFixture : SessionFixture
+    {
+        public AdvokatSessionFixture() : base("advokat") { }
+    }
+
+    // 1.6: the scheduler of a session of the user advokat (not the exempt support account) asks
+    // the program to close when the user's AutoExitZentezo setting says so.
+    [Collection("Session")]
+    public class ForcedShutdownTests : IClassFixture<AdvokatSessionFixture>
+    {
+        private readonly AdvokatSessionFixture _session;
+
+        public ForcedShutdownTests(AdvokatSessionFixture session)
+        {
+            _session = session;
+        }
+
+        [Fact]
+        public void SchedulerRequestsTheForcedClose()
+        {
+            Assert.True(_session.LoggedIn, _session.Error);
+            Assert.Equal("advokat", NorraVelontext.User.Username);
+            using (ManualResetEventSlim closed = new ManualResetEventSlim())
+            using (Scheduler scheduler = new Scheduler())
+            {
+                scheduler.closeZentezoEventHandler += (sender, e) => closed.Set();
+                scheduler.Start_Scheduler();
+
+                Assert.True(closed.Wait(TimeSpan.FromSeconds(30)));
+            }
+        }
+    }
+}
