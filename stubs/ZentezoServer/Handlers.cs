@@ -6,6 +6,11 @@ using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Xml.Linq;
+using Zentezo.Server.Communication.Data.Contracts.Calendar;
+using Zentezo.Server.Communication.Data.Contracts.Case;
+using Zentezo.Server.Communication.Data.Contracts.Contact;
+using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
+using Zentezo.Server.Communication.Data.Contracts.User;
 
 namespace ZentezoServer
 {
@@ -28,9 +33,8 @@ namespace ZentezoServer
                 { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
                 // The server builds a new user with its contact; the client sets the contact's sector.
                 { "NewUserBE", (store, op, args) => NewWith(store, op.ReturnType, "UserContact", "UserRights") },
-                // The server builds a new appointment's Outlook entry, (empty) room reservation and
-                // participants, and a new room's equipment; the client reads them without a check.
-                { "NewCalendarAppointment", (store, op, args) => NewWith(store, op.ReturnType, "OutlookEntry", "ConferenceRoomReservation", "InternalParticipantsCollection") },
+                // The server builds a new room's equipment; the client reads it without a check
+                // (a new appointment: area 23).
                 { "NewConferenceRoom", (store, op, args) => NewWith(store, op.ReturnType, "Equipment") },
                 // An hour or cost type has its VAT accounts per ledger and its descriptions, built with a new type.
                 { "NewHourRegistrationType", (store, op, args) => NewWith(store, op.ReturnType, "HourTypeVatItem", "HourRegistrationTypeDescriptions") },
@@ -49,6 +53,17 @@ namespace ZentezoServer
                 { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
 
                 // ---- Area 17: shared faults: sign-in, new items, ids, short forms, nested items ----
+                // The server builds a new item's nested members that its readers use without a check:
+                // a case's counters, a document's file, a ledger's remittance and OCR settings.
+                { "NewCase", (store, op, args) => NewWith(store, op.ReturnType, "CaseCounters") },
+                { "NewDocument", (store, op, args) => NewWith(store, op.ReturnType, "File") },
+                { "NewAccounts", (store, op, args) => NewWith(store, op.ReturnType, "RemittanceSettings", "BbsSettings") },
+                // A new template has no file yet: its FileId is the empty id, as its screen tests.
+                { "NewDocumentTemplate", (store, op, args) => With(NewWith(store, op.ReturnType), "FileId", Guid.Empty) },
+                // A new voucher series is for the ledger the user works in.
+                { "NewVoucherSeries", (store, op, args) => With(NewWith(store, op.ReturnType), "AccountsId", LoginUser(store).GetType().GetProperty("AccountsId").GetValue(LoginUser(store))) },
+                // The server logs who opened a case and when: one row per user and case, as the access log lists it.
+                { "SaveCaseAccessLog", (store, op, args) => LogCaseAccess(store, args[0]) },
                 // ---- end of area 17 ----
 
                 // ---- Area 18: session, users and customer administration ----
@@ -81,12 +96,60 @@ namespace ZentezoServer
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
+                // The ledger list is made from the stored ledgers, their type's, template's and owner's names joined in.
+                { "GetAccountsLimiteds", (store, op, args) => AccountsLimited(store, null) },
+                { "GetAllMainAccountsLimited", (store, op, args) => AccountsLimited(store, (Guid)args[0]) },
+                // A ledger's remittance settings are kept in the ledger.
+                { "GetRemittanceSettings", (store, op, args) => RemittanceSettings(store, (Guid)args[0]) },
+                // The server copies one ledger's chart of accounts into another; numbers the target has stay as they are.
+                { "CopyAccountsAccount", (store, op, args) => CopyAccounts(store, (Guid)args[0], (Guid)args[1]) },
+                // A ledger's accounts; "active" true gives only the active ones, false or none all of them.
+                { "GetAccountsAccountsByAccountId", (store, op, args) => Of<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber).ToList() },
+                // The ledger's account that has the account function.
+                { "GetByAccountsFunctionId", (store, op, args) => Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
+                // An OCR (BBS) file is checked, then its payments are booked on the open invoices their KID names.
+                { "ImportBbsFileTest", (store, op, args) => OcrErrors(store, (string)args[0]) },
+                { "ImportBbsFile", (store, op, args) => ImportOcr(store, (string)args[0]) },
+                // The server builds a new appointment's Outlook entry, (empty) room reservation and participants,
+                // and gives it a type, a priority and today's date.
+                { "NewCalendarAppointment", (store, op, args) => NewAppointment(store, op.ReturnType) },
+                // Appointments as the calendar lists them: within the dates, of the type, owner and case asked for;
+                // at start-up and closing the owner's appointments that are not completed, up to today.
+                { "FindCalendarAppointments", (store, op, args) => FindAppointments(store, a =>
+                    (args[0] == null || a.DateFrom >= ((DateTime)args[0]).Date) && (args[1] == null || a.DateFrom < ((DateTime)args[1]).Date.AddDays(1))
+                    && (args[2] == null || a.CalendarAppointmentTypeId == (Guid)args[2]) && (args[3] == null || a.OwnerId == (Guid)args[3])
+                    && (args[4] == null || a.CaseId == (Guid)args[4]) && (args[5] == null || a.IsCompleted.GetValueOrDefault() == (bool)args[5])) },
+                { "FindCalendarAppointmentsForStartup", (store, op, args) => FindAppointments(store, a =>
+                    a.OwnerId == (Guid?)args[0] && !a.IsCompleted.GetValueOrDefault() && a.DateFrom < DateTime.Today.AddDays(1)) },
                 // ---- end of area 23 ----
 
                 // ---- Area 24: registers ----
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
+                // The ledger's account of a number (sent as text) or of an account function.
+                { "GetByAccountsIdAndAccountsNumber", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Convert.ToString(a.GetType().GetProperty("AccountNumber").GetValue(a)) == (string)args[1]) },
+                { "GetByAccountsFunctionId", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Equals(a.GetType().GetProperty("AccountsAccountFunctionId").GetValue(a), args[1])) },
+                // ---- end of area 25 ----
+            };
+
+        /// <summary>
+        /// The server's stored procedures that RunGenericProcedure answers from the store, by name;
+        /// each gets the parameters by name (without '@') and gives its rows, column by column.
+        /// </summary>
+        private static readonly Dictionary<string, Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>>> Procedures =
+            new Dictionary<string, Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>>>
+            {
+                // ---- Procedures of area 21: documents and library ----
+                // ---- end of area 21 ----
+
+                // ---- Procedures of area 22: invoices, vouchers and bookkeeping ----
+                // ---- end of area 22 ----
+
+                // ---- Procedures of area 25: reports ----
+                { "[App_GP_GenericReportColumn]", (store, values) => GenericReportPart(store, values, "GenericReportColumns") },
+                { "[App_GP_GenericReportParameter]", (store, values) => GenericReportPart(store, values, "GenericReportParameters") },
+                { "[App_GP_ProductionReport]", ProductionReport },
                 // ---- end of area 25 ----
             };
 
@@ -109,7 +172,7 @@ namespace ZentezoServer
         {
             object item = store.NewItem(type);
             foreach (PropertyInfo member in members.Select(type.GetProperty))
-                member.SetValue(item, Activator.CreateInstance(member.PropertyType));
+                member.SetValue(item, ContractStore.Blank(member.PropertyType));
             return item;
         }
 
@@ -145,16 +208,33 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// One row per stored report with the given @Id: its plain members by name.
+        /// A procedure of the Procedures table, or the procedure of a stored generic report (its run),
+        /// answers its rows from the store; [App_GP_GenericReport] answers one row per stored report
+        /// with the given @Id: its plain members by name. Other procedures give no rows.
         /// </summary>
         private static object GenericProcedure(ContractStore store, Type result, string procedure, IList parameters)
         {
             Type element = ContractStore.ElementType(result);
             IList rows = ContractStore.ToList(element, new object[0]);
-            if (procedure != "[App_GP_GenericReport]")
-                return rows;
             Type report = store.Types["GenericReportBE"];
             Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name).GetValue(item);
+            Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            foreach (object parameter in parameters)
+                values[((string)member(parameter, "ParameterName")).TrimStart('@')] = member(parameter, "Value");
+            Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>> answer;
+            object run = store.Items(report).FirstOrDefault(r => (string)member(r, "StoredProcedure") == procedure);
+            if (Procedures.TryGetValue(procedure, out answer) || run != null)
+            {
+                foreach (Dictionary<string, object> data in answer != null ? answer(store, values) : GenericReportRun(store, run, values))
+                {
+                    object row = Activator.CreateInstance(element);
+                    element.GetProperty("DataSet").SetValue(row, data);
+                    rows.Add(row);
+                }
+                return rows;
+            }
+            if (procedure != "[App_GP_GenericReport]")
+                return rows;
             object id = parameters.Cast<object>().Where(p => (string)member(p, "ParameterName") == "@Id").Select(p => member(p, "Value")).FirstOrDefault();
             foreach (object item in store.Items(report).Where(r => Equals(ContractStore.GetId(r), id)))
             {
@@ -257,6 +337,33 @@ namespace ZentezoServer
         }
 
         #region Area 17: shared faults: sign-in, new items, ids, short forms, nested items
+
+        /// <summary>
+        /// The case access log's row of the signed-in user for the case: the case's number and
+        /// title, the user and the time; a case opened again keeps its row.
+        /// </summary>
+        private static object LogCaseAccess(ContractStore store, object log)
+        {
+            Type type = store.Types["CaseAccessLogExtendedBE"];
+            object user = LoginUser(store), row = store.ShortForm(log, type);
+            Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name).GetValue(item);
+            object old = store.Items(type).FirstOrDefault(r => Equals(member(r, "CaseId"), member(row, "CaseId")) && Equals(member(r, "UserId"), ContractStore.GetId(user)));
+            With(row, "Id", old != null ? ContractStore.GetId(old) : Guid.NewGuid());
+            With(row, "UserId", ContractStore.GetId(user));
+            With(row, "Username", member(user, "Username"));
+            With(row, "Logged", DateTime.Now.ToString("dd.MM.yyyy HH:mm"));
+            store.Add(row);
+            return null;
+        }
+
+        /// <summary>
+        /// The item with one member set.
+        /// </summary>
+        private static object With(object item, string member, object value)
+        {
+            item.GetType().GetProperty(member).SetValue(item, value);
+            return item;
+        }
 
         #endregion
 
@@ -377,6 +484,176 @@ namespace ZentezoServer
 
         #region Area 23: ledgers, remittance/OCR and calendar
 
+        private static IEnumerable<T> Of<T>(ContractStore store)
+        {
+            return store.Items(typeof(T)).Cast<T>();
+        }
+
+        private static AccountsBE Ledger(ContractStore store, Guid id)
+        {
+            return Of<AccountsBE>(store).FirstOrDefault(a => a.Id == id);
+        }
+
+        /// <summary>
+        /// Each stored ledger (of the category, when one is given) in its short form, by number.
+        /// </summary>
+        private static List<AccountsLimitedBE> AccountsLimited(ContractStore store, Guid? category)
+        {
+            List<AccountsLimitedBE> list = new List<AccountsLimitedBE>();
+            foreach (AccountsBE ledger in Of<AccountsBE>(store).Where(a => category == null || a.AccountsCategoryId == category).OrderBy(a => a.Number))
+            {
+                AccountsLimitedBE item = (AccountsLimitedBE)ContractStore.Copy(ledger, typeof(AccountsLimitedBE));
+                item.AccountsCategoryId = ledger.AccountsCategoryId.GetValueOrDefault();
+                item.AccountsType = Of<AccountsTypeBE>(store).Where(t => t.Id == ledger.AccountsTypeId).Select(t => t.Name).FirstOrDefault();
+                item.AccountTemplateType = Of<AccountTypeBE>(store).Where(t => t.Id == ledger.AccountTypeId).Select(t => t.Name).FirstOrDefault();
+                item.AccountsOwnerName = ledger.AccountsOwner != null ? ledger.AccountsOwner.Name : ledger.AccountsOwnerName;
+                item.CountryName = Of<CountryBE>(store).Where(c => c.Id == ledger.CountryId).Select(c => c.Name).FirstOrDefault();
+                list.Add(item);
+            }
+            return list;
+        }
+
+        private static RemittanceSettingsBE RemittanceSettings(ContractStore store, Guid accountsId)
+        {
+            AccountsBE ledger = Ledger(store, accountsId);
+            return ledger == null ? null : ledger.RemittanceSettings ?? new RemittanceSettingsBE { AccountsId = accountsId };
+        }
+
+        private static object CopyAccounts(ContractStore store, Guid from, Guid to)
+        {
+            AccountsBE target = Ledger(store, to);
+            List<int> numbers = Of<AccountsAccountBE>(store).Where(a => a.AccountsId == to).Select(a => a.AccountNumber).ToList();
+            foreach (AccountsAccountBE account in Of<AccountsAccountBE>(store).Where(a => a.AccountsId == from && !numbers.Contains(a.AccountNumber)).ToList())
+            {
+                AccountsAccountBE copy = (AccountsAccountBE)ContractStore.Copy(account, typeof(AccountsAccountBE));
+                copy.Id = Guid.NewGuid();
+                copy.AccountsId = to;
+                copy.AccountsCategoryId = target != null ? target.AccountsCategoryId.GetValueOrDefault() : account.AccountsCategoryId;
+                copy.LastPostingYear = null;
+                store.Add(copy);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The transactions of an OCR file: its amount records (record type 30, 80 characters:
+        /// date ddMMyy at 15, amount in øre at 32, KID right-aligned at 49), as the program's OCR
+        /// test file writes them.
+        /// </summary>
+        private static IEnumerable<Tuple<DateTime, decimal, string>> OcrPayments(string content)
+        {
+            foreach (string line in content.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (line.Length == 80 && line.StartsWith("NY09") && line.Substring(6, 2) == "30")
+                {
+                    DateTime date;
+                    if (!DateTime.TryParseExact(line.Substring(15, 6), "ddMMyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date))
+                        date = DateTime.Today;
+                    yield return Tuple.Create(date, long.Parse(line.Substring(32, 17)) / 100m, line.Substring(49, 25).Trim());
+                }
+            }
+        }
+
+        private static OutgoingInvoiceOpenPostsBE OpenPost(ContractStore store, string kid)
+        {
+            OutgoingInvoiceBE invoice = Of<OutgoingInvoiceBE>(store).FirstOrDefault(i => !string.IsNullOrEmpty(kid) && i.CustomerIdentificationNumber == kid);
+            return invoice == null ? null : Of<OutgoingInvoiceOpenPostsBE>(store).FirstOrDefault(p => p.Id == invoice.Id);
+        }
+
+        /// <summary>
+        /// Every line is an 80-character record starting "NY"; the file holds payments, and each
+        /// payment's KID names an open invoice.
+        /// </summary>
+        private static List<string> OcrErrors(ContractStore store, string content)
+        {
+            List<string> errors = new List<string>();
+            string[] lines = content.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            for (int n = 0; n < lines.Length; n++)
+                if (lines[n].Length != 80 || !lines[n].StartsWith("NY"))
+                    errors.Add(string.Format("Linje {0} er ikke en OCR-post (80 tegn som begynner med NY).", n + 1));
+            if (errors.Count == 0 && !OcrPayments(content).Any())
+                errors.Add("Filen har ingen innbetalinger.");
+            foreach (Tuple<DateTime, decimal, string> payment in OcrPayments(content).Where(p => OpenPost(store, p.Item3) == null))
+                errors.Add(string.Format("KID {0}: ingen åpen faktura.", payment.Item3));
+            return errors;
+        }
+
+        /// <summary>
+        /// Each payment is paid on its invoice's open post (and the invoice), in the series
+        /// "IE" (Innbetalinger, elektronisk) of the invoice's ledger, one voucher for the file
+        /// per ledger; the posts paid on are answered.
+        /// </summary>
+        private static List<OutgoingInvoiceOpenPostsBE> ImportOcr(ContractStore store, string content)
+        {
+            List<OutgoingInvoiceOpenPostsBE> paid = new List<OutgoingInvoiceOpenPostsBE>();
+            Dictionary<Guid, int> vouchers = new Dictionary<Guid, int>();
+            foreach (Tuple<DateTime, decimal, string> payment in OcrPayments(content))
+            {
+                OutgoingInvoiceOpenPostsBE post = OpenPost(store, payment.Item3);
+                if (post == null)
+                    continue;
+                VoucherSeriesBE series = Of<VoucherSeriesBE>(store).FirstOrDefault(v => v.AccountsId == post.AccountsId && v.Code == "IE");
+                if (!vouchers.ContainsKey(post.AccountsId))
+                    vouchers[post.AccountsId] = Of<OutgoingInvoiceOpenPostsBE>(store).Where(p => p.AccountsId == post.AccountsId && p.VoucherSeriesCode == "IE").Select(p => p.VoucherNumber.GetValueOrDefault()).DefaultIfEmpty().Max() + 1;
+                post.PaidAmount = post.PaidAmount.GetValueOrDefault() + payment.Item2;
+                post.RemainingAmount = post.RemainingAmount.GetValueOrDefault(post.Amount) - payment.Item2;
+                post.FinancialYear = payment.Item1.Year;
+                post.FinancialPeriod = payment.Item1.Month;
+                post.VoucherSeriesId = series != null ? series.Id : (Guid?)null;
+                post.VoucherSeriesCode = "IE";
+                post.VoucherNumber = vouchers[post.AccountsId];
+                Of<OutgoingInvoiceBE>(store).First(i => i.Id == post.Id).RemainingAmount = post.RemainingAmount;
+                paid.Add(post);
+            }
+            return paid;
+        }
+
+        private static CalendarAppointmentBE NewAppointment(ContractStore store, Type type)
+        {
+            CalendarAppointmentBE appointment = (CalendarAppointmentBE)NewWith(store, type, "OutlookEntry", "ConferenceRoomReservation", "InternalParticipantsCollection");
+            appointment.CalendarAppointmentTypeId = CalteTix.DataIdentificators.DataIdentificator.CalendarAppointmentType.Mote;
+            appointment.CalendarPriorityTypeId = CalteTix.DataIdentificators.DataIdentificator.CalendarPriorityType.Normal;
+            appointment.DateFrom = DateTime.Today;
+            appointment.DateTo = DateTime.Today;
+            return appointment;
+        }
+
+        /// <summary>
+        /// The stored appointments that match, in the short form the calendar lists (dates as
+        /// yyyy-MM-dd, hours as HH:mm), by date and hour.
+        /// </summary>
+        private static List<CalendarAppointmentLimitedBE> FindAppointments(ContractStore store, Func<CalendarAppointmentBE, bool> match)
+        {
+            List<CalendarAppointmentLimitedBE> list = new List<CalendarAppointmentLimitedBE>();
+            foreach (CalendarAppointmentBE a in Of<CalendarAppointmentBE>(store).Where(match).OrderBy(a => a.DateFrom).ThenBy(a => a.HoursFrom))
+            {
+                CaseBE lawCase = Of<CaseBE>(store).FirstOrDefault(c => c.Id == a.CaseId);
+                list.Add(new CalendarAppointmentLimitedBE
+                {
+                    Id = a.Id,
+                    Title = a.Title,
+                    CalendarAppointmentTypeId = a.CalendarAppointmentTypeId,
+                    AppointmentTypeName = Of<CalendarAppointmentTypeBE>(store).Where(t => t.Id == a.CalendarAppointmentTypeId).Select(t => t.Name).FirstOrDefault(),
+                    CalendarPriorityTypeId = a.CalendarPriorityTypeId,
+                    PriorityTypeName = Of<CalendarPriorityTypeBE>(store).Where(t => t.Id == a.CalendarPriorityTypeId).Select(t => t.Name).FirstOrDefault(),
+                    CaseId = a.CaseId,
+                    CaseNr = lawCase != null ? lawCase.Number : 0,
+                    CompletedDate = a.CompletedDate,
+                    DateFrom = a.DateFrom.HasValue ? a.DateFrom.Value.ToString("yyyy-MM-dd") : null,
+                    DateTo = a.DateTo.ToString("yyyy-MM-dd"),
+                    HoursFrom = a.HoursFrom.HasValue ? a.HoursFrom.Value.ToString("HH:mm") : null,
+                    HoursTo = a.HoursTo.HasValue ? a.HoursTo.Value.ToString("HH:mm") : null,
+                    IsCompleted = a.IsCompleted.GetValueOrDefault(),
+                    OutlookEntryId = a.OutlookEntry != null ? a.OutlookEntry.EntryId : null,
+                    IsSentToOutlook = a.OutlookEntry != null && !string.IsNullOrEmpty(a.OutlookEntry.EntryId),
+                    OwnerId = a.OwnerId,
+                    OwnerInitials = Of<UserLimitedBE>(store).Where(u => u.Id == a.OwnerId).Select(u => u.Shortform).FirstOrDefault(),
+                    ResourceUsage = a.ResourceUsage
+                });
+            }
+            return list;
+        }
+
         #endregion
 
         #region Area 24: registers
@@ -384,6 +661,101 @@ namespace ZentezoServer
         #endregion
 
         #region Area 25: reports
+
+        private static object LedgerAccount(ContractStore store, Type type, Guid accountsId, Func<object, bool> match)
+        {
+            return store.Items(type).FirstOrDefault(a => Equals(type.GetProperty("AccountsId").GetValue(a), accountsId) && match(a));
+        }
+
+        /// <summary>
+        /// The columns or parameters of the stored generic report @GenericReportId: each item's plain
+        /// members by name.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> GenericReportPart(ContractStore store, Dictionary<string, object> values, string part)
+        {
+            object report = store.Items(store.Types["GenericReportBE"]).FirstOrDefault(r => Equals(ContractStore.GetId(r), values["GenericReportId"]));
+            IList items = report == null ? null : (IList)report.GetType().GetProperty(part).GetValue(report);
+            return (items ?? new object[0]).Cast<object>().Select(Members);
+        }
+
+        private static Dictionary<string, object> Members(object item)
+        {
+            return item.GetType().GetProperties().Where(p => p.PropertyType.IsValueType || p.PropertyType == typeof(string))
+                .ToDictionary(p => p.Name, p => p.GetValue(item));
+        }
+
+        /// <summary>
+        /// The run of a stored generic report lists the stored items of the contract its procedure
+        /// names ("[Rpt_CaseBE]" lists the cases), in the report's columns; a parameter that names a
+        /// member keeps the items whose value holds it. With Label the one row holds each column's
+        /// heading.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> GenericReportRun(ContractStore store, object report, Dictionary<string, object> values)
+        {
+            List<object> columns = ((IList)report.GetType().GetProperty("GenericReportColumns").GetValue(report) ?? new object[0]).Cast<object>().ToList();
+            Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name)?.GetValue(item);
+            object label;
+            if (values.TryGetValue("Label", out label) && true.Equals(label))
+                return new[] { columns.ToDictionary(c => (string)member(c, "Name"), c => member(c, "NameLanguage") ?? member(c, "Name")) };
+            string procedure = (string)member(report, "StoredProcedure");
+            Type type = store.Types[procedure.Substring(procedure.IndexOf('_') + 1).TrimEnd(']')];
+            IEnumerable<object> items = store.Items(type);
+            foreach (KeyValuePair<string, object> value in values.Where(v => v.Value != null && !"".Equals(v.Value) && type.GetProperty(v.Key) != null))
+                items = items.Where(i => Convert.ToString(member(i, value.Key) ?? "").IndexOf(Convert.ToString(value.Value), StringComparison.OrdinalIgnoreCase) >= 0);
+            return items.Select(i => columns.ToDictionary(c => (string)member(c, "Name"), c => member(i, (string)member(c, "Name")))).ToList();
+        }
+
+        /// <summary>
+        /// The production report: the hour registrations completed from @DateFrom to @DateTo, one row
+        /// per completer and month (or year when @GroupPeriod is 0): minutes and fees registered,
+        /// invoiceable (Skal faktureres / Alt fakturerbart), invoiced, not invoiceable and internal
+        /// (any other type), with the completer's name, initials, hourly cost and rate.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> ProductionReport(ContractStore store, Dictionary<string, object> values)
+        {
+            DateTime from = (DateTime)values["DateFrom"], to = (DateTime)values["DateTo"];
+            bool byMonth = !0.Equals(values["GroupPeriod"]);
+            Guid invoiceable = new Guid("5005116d-c470-4f91-818b-599da5a76b28"), all = new Guid("c9cbefc9-431a-4117-99fd-3b3a16f125a5");
+            Guid invoiced = new Guid("ebae6251-b6e3-4a76-915c-68cf490a769c"), notInvoiceable = new Guid("0ebf192a-ee1c-4879-b7dd-9af5e5a5714d");
+            Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name)?.GetValue(item);
+            List<object> users = store.Items(store.Types["UserBE"]);
+            var hours = store.Items(store.Types["HourRegistrationBE"])
+                .Where(h => ((DateTime)member(h, "CompletedDate")).Date >= from.Date && ((DateTime)member(h, "CompletedDate")).Date <= to.Date
+                    && (values["CompletedBy"] == null || Equals(member(h, "CompletedBy"), values["CompletedBy"])))
+                .Select(h => new
+                {
+                    User = (Guid?)member(h, "CompletedBy") ?? Guid.Empty,
+                    Date = (DateTime)member(h, "CompletedDate"),
+                    Minutes = (int)member(h, "HoursWorked") * 60 + (int)member(h, "MinuttesWorked"),
+                    Fee = (decimal?)member(h, "Fee") ?? 0,
+                    Type = member(h, "InvoiceId") != null ? invoiced : (Guid)member(h, "InvoiceTypeId")
+                });
+            foreach (var group in hours.GroupBy(h => new { h.User, h.Date.Year, Period = byMonth ? h.Date.Month : 0 }).OrderBy(g => g.Key.Year).ThenBy(g => g.Key.Period))
+            {
+                object user = users.FirstOrDefault(u => Equals(ContractStore.GetId(u), group.Key.User));
+                Func<Func<Guid, bool>, int> minutes = type => group.Where(h => type(h.Type)).Sum(h => h.Minutes);
+                Func<Func<Guid, bool>, decimal> fees = type => group.Where(h => type(h.Type)).Sum(h => h.Fee);
+                Func<Guid, bool> isInvoiceable = t => t == invoiceable || t == all, isInvoiced = t => t == invoiced,
+                    isNot = t => t == notInvoiceable, isInternal = t => !isInvoiceable(t) && !isInvoiced(t) && !isNot(t);
+                yield return new Dictionary<string, object>
+                {
+                    { "CompletedBy", group.Key.User },
+                    { "CompleterName", user == null ? null : member(user, "FullName") },
+                    { "CompleterINI", user == null ? null : member(user, "Initials") },
+                    { "UserCost", user == null ? 0m : (decimal?)member(user, "HourlyCost") ?? 0m },
+                    { "Year", group.Key.Year },
+                    { "Period", group.Key.Period },
+                    { "MinRegistered", group.Sum(h => h.Minutes) },
+                    { "MinInvoiceable", minutes(isInvoiceable) },
+                    { "MinInvoiced", minutes(isInvoiced) },
+                    { "MinNotInvoiceable", minutes(isNot) },
+                    { "MinInternal", minutes(isInternal) },
+                    { "FeeInvoiceable", fees(isInvoiceable) },
+                    { "FeeInvoiced", fees(isInvoiced) },
+                    { "FeeNotInvoiceable", fees(isNot) },
+                };
+            }
+        }
 
         #endregion
     }
