@@ -375,7 +375,7 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The item with one rights row per user area (the seed's rows with no user and no group):
+        /// The item with one rights row per user area (the seed's named rows with no user and no group):
         /// its own row for the area, else a new row with no right (Ingen); each row gets the area's
         /// and its right type's names.
         /// </summary>
@@ -388,7 +388,8 @@ namespace ZentezoServer
             IList rights = (IList)Member(item, member) ?? ContractStore.ToList(rightType, new object[0]);
             List<object> own = rights.Cast<object>().ToList();
             rights.Clear();
-            foreach (object area in store.Items(rightType).Where(r => Member(r, "UserId") == null && Member(r, "UsergroupId") == null))
+            foreach (object area in store.Items(rightType).Where(r => Member(r, "UserId") == null && Member(r, "UsergroupId") == null && Member(r, "UserAreaName") != null)
+                .GroupBy(r => Member(r, "UserAreaId")).Select(g => g.First()))
             {
                 object right = own.FirstOrDefault(r => Equals(Member(r, "UserAreaId"), Member(area, "UserAreaId")));
                 if (right == null)
