@@ -44,6 +44,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private System.DateTime? EndDateField;
 
+        private string FreeAccountantsField;
+
+        private string FreeUsersField;
+
         private string FullNameField;
 
         private string IdField;
@@ -51,6 +55,10 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         private string IpNumberField;
 
         private System.DateTime? LastActivationDateField;
+
+        private string LicensedAccountantsField;
+
+        private string LicensedUsersField;
 
         private bool? MasterField;
 
@@ -356,6 +364,40 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
+        public string FreeAccountants
+        {
+            get
+            {
+                return this.FreeAccountantsField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.FreeAccountantsField, value) != true))
+                {
+                    this.FreeAccountantsField = value;
+                    this.RaisePropertyChanged("FreeAccountants");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string FreeUsers
+        {
+            get
+            {
+                return this.FreeUsersField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.FreeUsersField, value) != true))
+                {
+                    this.FreeUsersField = value;
+                    this.RaisePropertyChanged("FreeUsers");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
         public string FullName
         {
             get
@@ -419,6 +461,40 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
                 {
                     this.LastActivationDateField = value;
                     this.RaisePropertyChanged("LastActivationDate");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string LicensedAccountants
+        {
+            get
+            {
+                return this.LicensedAccountantsField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.LicensedAccountantsField, value) != true))
+                {
+                    this.LicensedAccountantsField = value;
+                    this.RaisePropertyChanged("LicensedAccountants");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public string LicensedUsers
+        {
+            get
+            {
+                return this.LicensedUsersField;
+            }
+            set
+            {
+                if ((object.ReferenceEquals(this.LicensedUsersField, value) != true))
+                {
+                    this.LicensedUsersField = value;
+                    this.RaisePropertyChanged("LicensedUsers");
                 }
             }
         }
