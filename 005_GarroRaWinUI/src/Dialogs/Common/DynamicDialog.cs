@@ -1868,6 +1868,17 @@ namespace GarroRa.WinUI.Dialogs.Common
             lowerPanel.Width = this.Width - 20;
         }
 
+        /// <summary>
+        /// Windows keeps a sizable window within the screen; Mono does not, so a dialog that a
+        /// wide grid sizes (the server logins: 1546 px) is kept within the screen here, and its
+        /// buttons with it.
+        /// </summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            Rectangle screen = Screen.FromRectangle(new Rectangle(x, y, width, height)).WorkingArea;
+            base.SetBoundsCore(x, y, Math.Min(width, screen.Width), Math.Min(height, screen.Height), specified);
+        }
+
         public void AddDrop(DragEventHandler dragEventHandler, KeyPressEventHandler keyPressEventHandler)
         {
             this.AllowDrop = true;
