@@ -140,6 +140,13 @@ namespace ZentezoServer
         private static readonly Dictionary<string, Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>>> Procedures =
             new Dictionary<string, Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>>>
             {
+                // ---- Procedures of area 18: session, users and customer administration ----
+                // The reports the main menus get a button for: those that name a menu (@Menu, when given, that one).
+                { "[App_GP_GenericReportForMenu]", ReportsForMenu },
+                { "[App_GP_UserMessages]", UserMessages },
+                { "[App_GP_UserMessageReceivers]", UserMessageReceivers },
+                // ---- end of area 18 ----
+
                 // ---- Procedures of area 21: documents and library ----
                 // ---- end of area 21 ----
 
@@ -459,10 +466,53 @@ namespace ZentezoServer
                 ContractStore.SetProperty(copy, "UserId", Member(info, "UserId"));
                 ContractStore.SetProperty(copy, "ReadDate", null);
                 ContractStore.SetProperty(copy, "SentDate", (DateTime?)DateTime.Now);
+                ContractStore.SetProperty(copy, "CreatedBy", (Guid?)ContractStore.GetId(LoginUser(store)));
                 ContractStore.SetProperty(copy, "IsNew", false);
                 store.Add(copy);
             }
             return null;
+        }
+
+        private static IEnumerable<Dictionary<string, object>> ReportsForMenu(ContractStore store, Dictionary<string, object> values)
+        {
+            Type report = store.Types["GenericReportBE"];
+            object menu;
+            values.TryGetValue("Menu", out menu);
+            return store.Items(report).Where(r => !string.IsNullOrEmpty((string)Member(r, "Menu")) && (menu == null || Equals(Member(r, "Menu"), menu)))
+                .Select(r => report.GetProperties().Where(p => p.PropertyType.IsValueType || p.PropertyType == typeof(string)).ToDictionary(p => p.Name, p => p.GetValue(r))).ToList();
+        }
+
+        /// <summary>
+        /// The signed-in user's messages, newest first: the message's id, texts, dates, the
+        /// sender's name and the sender's user info (to answer it). With Label the headings.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> UserMessages(ContractStore store, Dictionary<string, object> values)
+        {
+            object label;
+            if (values.TryGetValue("Label", out label) && true.Equals(label))
+                return new[] { new Dictionary<string, object> { { "MessageId", "MessageId" }, { "Title", "Emne" }, { "Message", "Melding" }, { "SentDate", "Sendt" }, { "ReadDate", "Lest" },
+                    { "SenderName", "Fra" }, { "UserInfoId", "UserInfoId" }, { "CustomerId", "CustomerId" } } };
+            object user = ContractStore.GetId(LoginUser(store));
+            List<object> infos = store.Items(store.Types["UserInfoBE"]);
+            return store.Items(store.Types["MessageBE"]).Where(m => Equals(Member(m, "UserId"), user)).OrderByDescending(m => Member(m, "SentDate")).Select(m =>
+            {
+                object sender = infos.FirstOrDefault(i => Equals(Member(i, "UserId"), Member(m, "CreatedBy")));
+                return new Dictionary<string, object> { { "MessageId", ContractStore.GetId(m) }, { "Title", Member(m, "Title") }, { "Message", Member(m, "Message") },
+                    { "SentDate", Member(m, "SentDate") }, { "ReadDate", Member(m, "ReadDate") }, { "SenderName", sender == null ? null : Member(sender, "Name") },
+                    { "UserInfoId", sender == null ? null : ContractStore.GetId(sender) }, { "CustomerId", sender == null ? null : Member(sender, "CustomerId") } };
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The users a message can be sent to: each stored user info. With Label the headings.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> UserMessageReceivers(ContractStore store, Dictionary<string, object> values)
+        {
+            object label;
+            if (values.TryGetValue("Label", out label) && true.Equals(label))
+                return new[] { new Dictionary<string, object> { { "Username", "Brukernavn" }, { "Name", "Navn" }, { "UserInfoId", "UserInfoId" }, { "CustomerId", "CustomerId" } } };
+            return store.Items(store.Types["UserInfoBE"]).Select(i => new Dictionary<string, object> { { "Username", Member(i, "Username") }, { "Name", Member(i, "Name") },
+                { "UserInfoId", ContractStore.GetId(i) }, { "CustomerId", Member(i, "CustomerId") } }).ToList();
         }
 
         #endregion

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using RalriTia.Extensions;
@@ -13,7 +14,7 @@ namespace GarroRa.UI.Controllers.UserControls.User
     /// <summary>
     /// Lists the user groups; open and new go to the editor.
     /// </summary>
-    public class SearchUsergroupController : ISearchUsergroupController, IDisposable
+    public class SearchUsergroupController : ISearchUsergroupController, IDisposable, IServiceDataChangeListner<UsergroupSA, UsergroupBE>
     {
         private UsergroupSA _serviceAdapter;
         private ISearchUsergroupContract _iContract;
@@ -26,6 +27,8 @@ namespace GarroRa.UI.Controllers.UserControls.User
             _serviceAdapter = new UsergroupSA(ServiceInfo.ActiveConnection);
             _iContract = Create.View.SearchUsergroupUC();
             _iContract.Controller = this;
+            // A group saved or deleted in its edit window shows in the list at once.
+            _serviceAdapter.StartListeningForChanges(this);
             Search();
             _iContract.ShowView();
         }
@@ -34,6 +37,21 @@ namespace GarroRa.UI.Controllers.UserControls.User
         {
             _collection = _serviceAdapter.GetAll();
             _iContract.SetDatasource(_collection);
+        }
+
+        public void SearchClicked()
+        {
+            Search();
+        }
+
+        public void ItemChanged(ServiceDataChangeType changeType, UsergroupSA sender, UsergroupBE entity)
+        {
+            Search();
+        }
+
+        public void ItemDeleted(UsergroupSA sender, Guid id)
+        {
+            Search();
         }
 
         public void NewClicked()
@@ -71,6 +89,7 @@ namespace GarroRa.UI.Controllers.UserControls.User
         {
             if (_serviceAdapter != null)
             {
+                _serviceAdapter.EndListeningForChanges(this);
                 _serviceAdapter.Dispose();
                 _serviceAdapter = null;
             }

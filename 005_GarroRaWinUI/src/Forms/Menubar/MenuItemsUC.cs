@@ -399,7 +399,17 @@ namespace GarroRa.WinUI.Forms.Menubar
                                      ? report.Menu
                                      : "pmRepports";
                 AddMenuButton(menuKey, report.Id.ToString(), report.Name);
+                // A report whose name takes a count ("Meldinger ({0})") lists the user's messages:
+                // its button is the message counter that UpdateMessageCount keeps.
+                if (report.Name != null && report.Name.Contains("{0}"))
+                {
+                    _userMessagesKey = report.Id.ToString();
+                    _userMessagesCaption = report.Name;
+                    _userMessagesCaption0 = string.Format(report.Name, 0);
+                }
             }
+            if (_userMessagesKey != null)
+                UpdateMessageCount(true);
         }
 
         /// <summary>

@@ -88,6 +88,11 @@ namespace GarroRa.WinUI.UserControls.User
 
         #region Overrides
 
+        public override void ExecuteSearch(string searchText)
+        {
+            Controller.SearchClicked();
+        }
+
         public override void New()
         {
             Controller.NewClicked();

@@ -17,6 +17,7 @@ namespace GarroRa.UI.Interfaces.UserControls.Controllers.User
         /// <summary>
         /// Method for the NewClicked event
         /// </summary>
+        void SearchClicked();
         void NewClicked();
         /// <summary>
         /// Method for the OpenSelectedClicked event
