@@ -74,13 +74,28 @@ namespace ZentezoServer
 
         /// <summary>
         /// Stores the item, and the items nested in it that have an id of their own (a ledger's
-        /// years, a user's rights), so that their own operations find them.
+        /// years, a user's rights), so that their own operations find them; a list member that
+        /// the stored item had and the new one has not is gone (a party taken off a case).
         /// </summary>
         public void Add(object item)
         {
+            List<object> list;
+            object old = _items.TryGetValue(item.GetType(), out list) && !IsEmptyId(GetId(item)) ? list.FirstOrDefault(i => SameId(GetId(i), GetId(item))) : null;
+            if (old != null)
+            {
+                List<object> kept = ListMembers(item);
+                foreach (object gone in ListMembers(old).Where(o => !kept.Any(k => SameId(GetId(k), GetId(o)))))
+                    _items[gone.GetType()].RemoveAll(i => SameId(GetId(i), GetId(gone)));
+            }
             foreach (object nested in Nested(item).Where(n => !IsEmptyId(GetId(n))))
                 Put(nested);
             Put(item);
+        }
+
+        private static List<object> ListMembers(object item)
+        {
+            return item.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0 && IsContractList(p.PropertyType))
+                .SelectMany(p => ((IList)p.GetValue(item) ?? new object[0]).Cast<object>()).Where(m => m != null && !IsEmptyId(GetId(m))).ToList();
         }
 
         private void Put(object item)
@@ -145,6 +160,8 @@ namespace ZentezoServer
         {
             { "CaseLimitedBE.CaseAccountsId", "AccountId" },
             { "CaseLimitedBE.CloseDate", "ClosedDate" },
+            { "CaseLimitedBE.Accounts", "AccountName" },
+            { "DocumentLimitedBE.DocumentName", "Title" },
         };
 
         /// <summary>
@@ -154,7 +171,7 @@ namespace ZentezoServer
         /// item (Filename: File.Filename) or, for PartQ, Q of the nested item whose name ends
         /// with Part (ContactName: UserContact.Name); Q of the stored item that the member
         /// ending with PartId points at (GroupName: the Name of UsergroupId's group), and the
-        /// same member of an item that the full item points at (Title: CaseId's case).
+        /// same member of the item a short form XY... is of (Title of a CaseAccessLog: CaseId's case).
         /// </summary>
         public object ShortForm(object item, Type type)
         {
@@ -181,7 +198,8 @@ namespace ZentezoServer
                         .OrderBy(m => IsContract(m.PropertyType) ? 0 : 1))
                     {
                         IEnumerable<object> targets = IsContract(member.PropertyType) ? new[] { member.GetValue(item) }
-                            : member.Name.EndsWith(part + "Id", StringComparison.OrdinalIgnoreCase) && member.Name != "Id" ? Find(member.GetValue(item)) : new object[0];
+                            : member.Name.EndsWith(part + "Id", StringComparison.OrdinalIgnoreCase) && member.Name != "Id"
+                                && (part != "" || type.Name.StartsWith(member.Name.Substring(0, member.Name.Length - 2))) ? Find(member.GetValue(item)) : new object[0];
                         foreach (object target in targets.Where(t => t != null && t.GetType().GetProperty(rest) != null))
                             found.Add(target.GetType().GetProperty(rest).GetValue(target));
                     }
