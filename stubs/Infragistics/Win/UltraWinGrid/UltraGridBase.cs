@@ -121,6 +121,13 @@ namespace Infragistics.Win.UltraWinGrid
             if (_dataSource != null)
             {
                 _list = ResolveList(_dataSource, _dataMember);
+                // A binding source that stands for a data set's table hands on a new data set by
+                // changing its DataSource, not through the table's list.
+                if (_dataSource is BindingSource binding && binding.DataSource is System.Data.DataSet)
+                {
+                    binding.DataSourceChanged -= BindingDataSourceChanged;
+                    binding.DataSourceChanged += BindingDataSourceChanged;
+                }
                 PropertyDescriptorCollection properties = ItemProperties(_list);
                 band.BoundProperties = properties;
                 foreach (PropertyDescriptor property in properties)
@@ -166,6 +173,11 @@ namespace Infragistics.Win.UltraWinGrid
         private static IEnumerable ResolveList(object dataSource, string dataMember)
         {
             object source = dataSource;
+            // A binding source over a whole data set stands for its first table, as the data set does.
+            if (source is BindingSource binding && binding.DataSource is System.Data.DataSet && string.IsNullOrEmpty(binding.DataMember))
+            {
+                source = binding.DataSource;
+            }
             if (source is System.Data.DataSet dataSet)
             {
                 return !string.IsNullOrEmpty(dataMember) && dataSet.Tables.Contains(dataMember)
@@ -230,6 +242,11 @@ namespace Infragistics.Win.UltraWinGrid
         private static bool IsChildList(Type type)
         {
             return type != typeof(string) && type != typeof(byte[]) && typeof(IEnumerable).IsAssignableFrom(type);
+        }
+
+        private void BindingDataSourceChanged(object sender, EventArgs e)
+        {
+            Bind();
         }
 
         private void BoundList_ListChanged(object sender, ListChangedEventArgs e)
