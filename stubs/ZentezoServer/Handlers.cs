@@ -519,14 +519,15 @@ namespace ZentezoServer
 
         /// <summary>
         /// The signed-in user's messages, newest first: the message's id, texts, dates, the
-        /// sender's name and the sender's user info (to answer it). With Label the headings.
+        /// sender's name and the sender's user info (to answer it). With Label the headings; an id
+        /// column's label is an empty id, as the label row gives each column its type.
         /// </summary>
         private static IEnumerable<Dictionary<string, object>> UserMessages(ContractStore store, Dictionary<string, object> values)
         {
             object label;
             if (values.TryGetValue("Label", out label) && true.Equals(label))
-                return new[] { new Dictionary<string, object> { { "MessageId", "MessageId" }, { "Title", "Emne" }, { "Message", "Melding" }, { "SentDate", "Sendt" }, { "ReadDate", "Lest" },
-                    { "SenderName", "Fra" }, { "UserInfoId", "UserInfoId" }, { "CustomerId", "CustomerId" } } };
+                return new[] { new Dictionary<string, object> { { "MessageId", Guid.Empty }, { "Title", "Emne" }, { "Message", "Melding" }, { "SentDate", "Sendt" }, { "ReadDate", "Lest" },
+                    { "SenderName", "Fra" }, { "UserInfoId", Guid.Empty }, { "CustomerId", Guid.Empty } } };
             object user = ContractStore.GetId(LoginUser(store));
             List<object> infos = store.Items(store.Types["UserInfoBE"]);
             return store.Items(store.Types["MessageBE"]).Where(m => Equals(Member(m, "UserId"), user)).OrderByDescending(m => Member(m, "SentDate")).Select(m =>
@@ -545,7 +546,7 @@ namespace ZentezoServer
         {
             object label;
             if (values.TryGetValue("Label", out label) && true.Equals(label))
-                return new[] { new Dictionary<string, object> { { "Username", "Brukernavn" }, { "Name", "Navn" }, { "UserInfoId", "UserInfoId" }, { "CustomerId", "CustomerId" } } };
+                return new[] { new Dictionary<string, object> { { "Username", "Brukernavn" }, { "Name", "Navn" }, { "UserInfoId", Guid.Empty }, { "CustomerId", Guid.Empty } } };
             return store.Items(store.Types["UserInfoBE"]).Select(i => new Dictionary<string, object> { { "Username", Member(i, "Username") }, { "Name", Member(i, "Name") },
                 { "UserInfoId", ContractStore.GetId(i) }, { "CustomerId", Member(i, "CustomerId") } }).ToList();
         }

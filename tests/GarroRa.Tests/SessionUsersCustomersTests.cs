@@ -187,6 +187,23 @@ namespace GarroRa.Tests
             }
         }
 
+        // 1.12: the user menu's message reports: the users a message can go to (with the ids the
+        // report's Send melding reads) and the signed-in user's messages.
+        [Fact]
+        public void MessageReportsListReceiversAndMessages()
+        {
+            using (GenericProcedureSA procedures = new GenericProcedureSA(ServiceInfo.ActiveConnection))
+            {
+                List<Zentezo.Server.Communication.Data.Contracts.Common.GenericProcedureParameterBE> data = new List<Zentezo.Server.Communication.Data.Contracts.Common.GenericProcedureParameterBE>
+                    { procedures.NewParameter("Label", "bit", null, false) };
+
+                Dictionary<string, object> advokat = procedures.RunGenericReport("[App_GP_UserMessageReceivers]", data).Select(r => r.DataSet).Single(r => (string)r["Username"] == "advokat");
+                Assert.IsType<Guid>(advokat["UserInfoId"]);
+                Assert.NotNull(advokat["CustomerId"]);
+                Assert.Contains(procedures.GetGenericReportForMenu(null, "NO"), r => r.Name == "Meldinger ({0})");
+            }
+        }
+
         // 1.12: a message sent to a user's info reaches that user unread, and reads as read once
         // saved with a read date.
         [Fact]
