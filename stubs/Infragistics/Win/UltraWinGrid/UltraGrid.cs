@@ -969,7 +969,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 base.OnCellClick(e);
                 UltraGridCell cell = _grid.CellAt(e.RowIndex, e.ColumnIndex);
-                if (cell == null)
+                // A right click opens the grid's menu; only another click is a cell click.
+                if (cell == null || _rightButtonDown)
                 {
                     return;
                 }
@@ -1065,8 +1066,11 @@ namespace Infragistics.Win.UltraWinGrid
 
             private Rectangle _dragBox = Rectangle.Empty;
 
+            private bool _rightButtonDown;
+
             protected override void OnMouseDown(MouseEventArgs e)
             {
+                _rightButtonDown = e.Button == MouseButtons.Right;
                 base.OnMouseDown(e);
                 Size drag = SystemInformation.DragSize;
                 _dragBox = e.Button == MouseButtons.Left && HitTest(e.X, e.Y).RowIndex >= 0
@@ -1079,6 +1083,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 base.OnMouseUp(e);
                 _grid.OnMouseUp(e);
+                _rightButtonDown = false;
             }
 
             protected override void OnMouseClick(MouseEventArgs e)
