@@ -62,7 +62,19 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
-        public event EventHandler ValueChanged;
+        /// <summary>
+        /// A data binding hears of a changed value after the editor's other handlers, as in .NET,
+        /// where a binding hooks in only once the control is bound (after the designer's handlers);
+        /// Mono's Binding hooks in when it is added, and the handlers would see the value written back.
+        /// </summary>
+        public event EventHandler ValueChanged
+        {
+            add { if (value?.Target is Binding) bindingValueChanged += value; else valueChanged += value; }
+            remove { bindingValueChanged -= value; valueChanged -= value; }
+        }
+
+        private EventHandler valueChanged;
+        private EventHandler bindingValueChanged;
 
         public event EditorButtonEventHandler EditorButtonClick;
 
@@ -154,7 +166,8 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected virtual void OnValueChanged(EventArgs e)
         {
-            ValueChanged?.Invoke(this, e);
+            valueChanged?.Invoke(this, e);
+            bindingValueChanged?.Invoke(this, e);
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs("Value"));
         }
 
