@@ -14,6 +14,8 @@ fi
 for setting in 'ZentezoService:SecurityMode" value="None' 'ZentezoService:MessageEncoding" value="Text'; do
     grep -q "key=\"${setting%%\"*}\"" "$exe.config" || sed -i "s|<appSettings>|<appSettings>\n    <add key=\"$setting\" />|" "$exe.config"
 done
+# The Outlook stand-in stands registered as the installed Outlook, in this HOME's Mono registry.
+source stubs/Office/Outlook/register.sh
 mono "$server" 8889 &
 server_pid=$!
 trap 'kill $server_pid' EXIT

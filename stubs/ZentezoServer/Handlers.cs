@@ -70,6 +70,20 @@ namespace ZentezoServer
                 // ---- end of area 18 ----
 
                 // ---- Area 19: contacts and e-mail ----
+                // The server gives a new contact the next contact number.
+                { "SaveContact", (store, op, args) => SaveContact(store, op.ReturnType, args) },
+                // A contact comes with the numbers of the cases it is a party to (its Cases text).
+                { "GetContactById", (store, op, args) => ContactWithCases(store, op.ReturnType, (Guid)args[0]) },
+                // Merging moves every link of the one contact to the other and deletes the one.
+                { "MergeContacts", (store, op, args) => MergeContacts(store, op, (Guid)args[0], (Guid)args[1]) },
+                // The Digipost register is the stand-in's data: a national id has a mailbox when a
+                // stored contact with that id has Digipost.
+                { "IdentifyDigipost", (store, op, args) => store.Items(store.Types["ContactBE"]).Any(c => Member(c, "NationalIdentityNumber") as string == (string)args[0] && (bool)Member(c, "Digipost")) },
+                // A case's short form names its responsible: the party in the Saksansvarlig role
+                // (e-mail import files a mail by the responsible's initials and the case number).
+                { "GetCaseByNumber", (store, op, args) => CaseWithResponsible(store, op.ReturnType, store.Filter(op.ReturnType, op, args).FirstOrDefault()) },
+                // The server runs a started job at once and marks it finished.
+                { "StartServerJob", (store, op, args) => RunServerJob(store, (Guid)args[0]) },
                 // ---- end of area 19 ----
 
                 // ---- Area 20: cases, hours and costs ----
@@ -357,6 +371,109 @@ namespace ZentezoServer
         #endregion
 
         #region Area 19: contacts and e-mail
+
+        private static object Member(object item, string name)
+        {
+            return item.GetType().GetProperty(name)?.GetValue(item);
+        }
+
+        /// <summary>
+        /// A contact saved without a number gets the highest stored number plus one.
+        /// </summary>
+        private static object SaveContact(ContractStore store, Type type, object[] args)
+        {
+            object contact = args[0];
+            if ((int)Member(contact, "Number") == 0)
+                type.GetProperty("Number").SetValue(contact, store.Items(type).Select(c => (int)Member(c, "Number")).DefaultIfEmpty(0).Max() + 1);
+            return store.Save(type, args);
+        }
+
+        /// <summary>
+        /// The stored contact, its Cases text the numbers of the stored cases that hold it among
+        /// their parties.
+        /// </summary>
+        private static object ContactWithCases(ContractStore store, Type type, Guid id)
+        {
+            object contact = store.Items(type).FirstOrDefault(c => Equals(ContractStore.GetId(c), id));
+            if (contact != null)
+                type.GetProperty("Cases").SetValue(contact, string.Join(",", store.Items(store.Types["CaseBE"])
+                    .Where(c => ((IEnumerable)Member(c, "CaseContacts") ?? new object[0]).Cast<object>().Any(p => Equals(Member(p, "ContactId"), id)))
+                    .Select(c => Member(c, "Number"))));
+            return contact;
+        }
+
+        /// <summary>
+        /// Every stored ContactId (also in the items' lists, such as a case's parties) that points at
+        /// the one contact points at the other afterwards, with its name and number; the one
+        /// contact is deleted. The answer says what was done.
+        /// </summary>
+        private static object MergeContacts(ContractStore store, MethodInfo op, Guid from, Guid to)
+        {
+            Type contactType = store.Types["ContactBE"];
+            object source = store.Items(contactType).FirstOrDefault(c => Equals(ContractStore.GetId(c), from));
+            object target = store.Items(contactType).FirstOrDefault(c => Equals(ContractStore.GetId(c), to));
+            if (source == null || target == null)
+                throw new FaultException("Kontakten finnes ikke.");
+            int moved = 0;
+            Action<object> relink = null;
+            relink = item =>
+            {
+                foreach (PropertyInfo property in item.GetType().GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0))
+                {
+                    object value = property.GetValue(item);
+                    if (property.Name.EndsWith("ContactId") && property.CanWrite && Equals(value, from))
+                    {
+                        property.SetValue(item, to);
+                        moved++;
+                        if (property.Name == "ContactId")
+                        {
+                            ContractStore.SetProperty(item, "ContactName", Member(target, "Name"));
+                            ContractStore.SetProperty(item, "ContactNumber", Member(target, "Number"));
+                        }
+                    }
+                    else if (value is IList && ContractStore.IsContract(ContractStore.ElementType(property.PropertyType) ?? typeof(object)))
+                        foreach (object element in (IList)value)
+                            if (element != null)
+                                relink(element);
+                }
+            };
+            foreach (object item in store.Items(typeof(object)).Where(i => i != source))
+                relink(item);
+            store.Invoke(op.DeclaringType.GetMethod("DeleteContact"), new object[] { from });
+            return string.Format("Kontakt {0} er slått sammen med kontakt {1}, {2} koblinger flyttet.", Member(source, "Number"), Member(target, "Number"), moved);
+        }
+
+        private static object CaseWithResponsible(ContractStore store, Type type, object limited)
+        {
+            object full = limited == null ? null : store.Items(store.Types["CaseBE"]).FirstOrDefault(c => Equals(ContractStore.GetId(c), ContractStore.GetId(limited)));
+            object responsible = full == null ? null : ((IEnumerable)Member(full, "CaseContacts") ?? new object[0]).Cast<object>()
+                .FirstOrDefault(p => Equals(Member(p, "RoleTypeId"), new Guid("21321311-0000-0000-0000-000000000089")));
+            if (responsible != null)
+                type.GetProperty("CaseResponsibleId").SetValue(limited, (Guid?)Member(responsible, "ContactId"));
+            return limited;
+        }
+
+        /// <summary>
+        /// The job is done when it starts: a contact export ("ContactBETo...") counts the stored
+        /// contacts whose ids its parameters list (JSON arrays of ids); a job the stand-in cannot
+        /// run (an import reads a file of the server's own format) finishes as failed.
+        /// </summary>
+        private static object RunServerJob(ContractStore store, Guid id)
+        {
+            object job = store.Items(store.Types["ServerJobBE"]).FirstOrDefault(j => Equals(ContractStore.GetId(j), id));
+            if (job == null)
+                throw new FaultException("Jobben finnes ikke.");
+            bool export = ((string)Member(job, "Name") ?? "").StartsWith("ContactBETo");
+            if (export)
+            {
+                string ids = string.Join(",", store.Items(store.Types["ServerJobParameterBE"]).Where(p => Equals(Member(p, "ServerJobId"), (Guid?)id)).Select(p => (string)Member(p, "Value")));
+                job.GetType().GetProperty("RecordsAffected").SetValue(job, (int?)store.Items(store.Types["ContactBE"]).Count(c => ids.IndexOf(ContractStore.GetId(c).ToString(), StringComparison.OrdinalIgnoreCase) >= 0));
+            }
+            job.GetType().GetProperty("Failed").SetValue(job, !export);
+            job.GetType().GetProperty("Progress").SetValue(job, (int?)100);
+            job.GetType().GetProperty("FinishedDate").SetValue(job, (DateTime?)DateTime.Now);
+            return null;
+        }
 
         #endregion
 

@@ -1,10 +1,12 @@
 // Stand-in for Outlook's Application, NameSpace, Explorer and Account (Microsoft.Office.Interop.Outlook).
 // No Outlook runs here: one in-memory mail store per process holds the folders and items that the
-// program creates, saves, sends and reads back by EntryID.
+// program creates, saves, sends and reads back by EntryID, and starts with the mails of OutlookData.xml.
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
 using System.Runtime.InteropServices;
+using System.Xml.Linq;
 
 namespace Microsoft.Office.Interop.Outlook
 {
@@ -50,6 +52,13 @@ namespace Microsoft.Office.Interop.Outlook
             {
                 _defaultFolders[f.Item1] = (Folder)root.Folders.Add(f.Item2, f.Item1);
             }
+            // The mailbox's mail: OutlookData.xml beside this assembly, one Folder element per
+            // folder of the store, holding mails as MailItem.SaveAs writes them.
+            var data = Path.Combine(Path.GetDirectoryName(typeof(NameSpace).Assembly.Location), "OutlookData.xml");
+            if (File.Exists(data))
+                foreach (var folder in XElement.Load(data).Elements("Folder"))
+                    foreach (var mail in folder.Elements("OutlookMailItem"))
+                        ((MAPIFolder)root.Folders[(string)folder.Attribute("Name")]).Store(MailFile.Read(mail));
         }
 
         internal static string NewId() => Guid.NewGuid().ToString("N").ToUpperInvariant();

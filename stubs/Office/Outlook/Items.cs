@@ -75,7 +75,20 @@ namespace Microsoft.Office.Interop.Outlook
 
         public string Body { get; set; }
 
-        public string HTMLBody { get; set; }
+        /// <summary>Outlook keeps one body: setting the HTML body sets the plain body to its text.</summary>
+        public string HTMLBody
+        {
+            get => _htmlBody;
+            set
+            {
+                _htmlBody = value;
+                if (value != null)
+                    Body = System.Net.WebUtility.HtmlDecode(System.Text.RegularExpressions.Regex.Replace(
+                        System.Text.RegularExpressions.Regex.Replace(value, @"<br\s*/?>", "\r\n", System.Text.RegularExpressions.RegexOptions.IgnoreCase), "<[^>]*>", ""));
+            }
+        }
+
+        private string _htmlBody;
 
         public object RTFBody { get; set; }
 
@@ -127,10 +140,13 @@ namespace Microsoft.Office.Interop.Outlook
         /// <summary>
         /// There is no window to show the mail in: a new mail is kept in its folder (Drafts unless
         /// made there), as Outlook's AutoSave keeps an open draft; a mail opened from a file stays
-        /// outside the store.
+        /// outside the store. The mail editor holds the body as HTML, so a mail without one gets
+        /// its plain body as HTML.
         /// </summary>
         public void Display(object modal = null)
         {
+            if (HTMLBody == null)
+                HTMLBody = "<html><body>" + System.Net.WebUtility.HtmlEncode(Body ?? "").Replace("\r\n", "<br>") + "</body></html>";
             if (!FromFile && _folder == null)
                 Save();
         }

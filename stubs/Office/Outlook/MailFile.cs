@@ -60,7 +60,14 @@ namespace Microsoft.Office.Interop.Outlook
             }
             if (doc.Name != Root)
                 throw new COMException("Cannot open the file '" + path + "': it is not a mail saved by this Outlook stand-in.");
+            var mail = Read(doc);
+            mail.FromFile = true;
+            return mail;
+        }
 
+        /// <summary>A mail from its element; members left out keep a new mail's values.</summary>
+        public static MailItem Read(XElement doc)
+        {
             var mail = new MailItem
             {
                 Subject = Get(doc, "Subject"),
@@ -70,15 +77,14 @@ namespace Microsoft.Office.Interop.Outlook
                 Body = Get(doc, "Body"),
                 HTMLBody = Get(doc, "HTMLBody"),
                 RTFBody = Get(doc, "RTFBody"),
-                BodyFormat = (OlBodyFormat)Enum.Parse(typeof(OlBodyFormat), Get(doc, "BodyFormat")),
-                Categories = Get(doc, "Categories"),
-                FromFile = true
+                BodyFormat = (OlBodyFormat)Enum.Parse(typeof(OlBodyFormat), Get(doc, "BodyFormat") ?? nameof(OlBodyFormat.olFormatPlain)),
+                Categories = Get(doc, "Categories")
             };
             mail.MarkReceived(Get(doc, "Sent") == "true", Date(doc, "SentOn"), Date(doc, "ReceivedTime"), Date(doc, "CreationTime"),
                 Get(doc, "ReceivedByName"), Get(doc, "SenderName"), Get(doc, "SenderEmailAddress"));
-            foreach (var p in doc.Element("UserProperties").Elements("Property"))
+            foreach (var p in doc.Elements("UserProperties").Elements("Property"))
                 mail.UserProperties.Add((string)p.Attribute("Name"), OlUserPropertyType.olText).Value = p.Value;
-            foreach (var a in doc.Element("Attachments").Elements("Attachment"))
+            foreach (var a in doc.Elements("Attachments").Elements("Attachment"))
             {
                 var attachment = new Attachment
                 {
@@ -104,6 +110,6 @@ namespace Microsoft.Office.Interop.Outlook
         }
 
         private static DateTime Date(XElement doc, string name)
-            => DateTime.Parse(Get(doc, name), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
+            => Get(doc, name) == null ? new DateTime(4501, 1, 1) : DateTime.Parse(Get(doc, name), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind);
     }
 }

@@ -1,0 +1,289 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.ServiceModel;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using CalteTix.Adapters;
+using CalteTix.DataIdentificators;
+using GarroRa.BusinessLogic.Cache;
+using GarroRa.BusinessLogic.Settings;
+using GarroRa.UI.Controllers.Dialogs;
+using GarroRa.UI.Controllers.UserControls.Contact;
+using GarroRa.WinUI.UserControls.Contact;
+using GarroRa.WinUI.UserControls.Contact.Edit;
+using NorraVel.GUI.Factories;
+using Xunit;
+using Zentezo.Server.Communication.Data.Contracts.Contact;
+using Create = GarroRa.UI.Controllers.Factories.Create;
+
+namespace GarroRa.Tests
+{
+    // Contacts and e-mail (jobs 2.x and 5.x) as the program runs them: signed in as the support
+    // account against the server stand-in (its seed holds the company Fjord Bygg AS and the person
+    // Ola Hansen, parties of case 1001), with the program's own views, and the Outlook stand-in
+    // registered as the installed Outlook (.ci/test sets MONO_REGISTRY_PATH).
+    public class ContactsEmailTests : IClassFixture<ContactsEmailTests.Session>
+    {
+        public class Session : IDisposable
+        {
+            private readonly ServiceHost _host;
+
+            public Session()
+            {
+                // As in the program under Mono: the forms made here install no synchronization
+                // context, on which the WCF client would wait for its reply.
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                _host = StandIn.Start(out int port);
+                LoginController login = new LoginController { Login = "dladmin" };
+                Assert.True(login.TryLogin("dladmin", "secret", "http://127.0.0.1", port.ToString(), false), login.ErrorMessage);
+                // The edit windows ask the main window whether it hosts them (MDI): it does not.
+                Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            }
+
+            // The cards opened here are disposed while their fonts live: left to the finalizers,
+            // their labels measure disposed fonts and the test domain does not unload.
+            public void Dispose()
+            {
+                foreach (Form card in Application.OpenForms.Cast<Form>().ToList())
+                    card.Dispose();
+                _host.Close();
+            }
+        }
+
+        private static readonly Guid Company = new Guid("5eed0000-0000-0000-0019-000000000001");
+        private static readonly Guid Person = new Guid("5eed0000-0000-0000-0019-000000000002");
+        private static readonly Guid Duplicate = new Guid("5eed0000-0000-0000-0019-000000000003");
+        private static readonly Guid SeedCase = new Guid("5eed0000-0000-0000-0020-000000000001");
+
+        private static ContactSA Contacts => new ContactSA(ServiceInfo.ActiveConnection);
+
+        private static List<ContactExtendedBE> Search(string name)
+        {
+            return Contacts.FindExtended("XML:<StandardSearch><ContactName>" + name + "</ContactName></StandardSearch>", Guid.Empty);
+        }
+
+        [Fact]
+        public void SearchFindsTheContactByName()
+        {
+            Assert.Equal(new[] { Person }, Search("hansen").Select(c => c.Id));
+        }
+
+        [Fact]
+        public void RoleLookupOffersCategoriesAndTheirRoleTypes()
+        {
+            Assert.Contains(NorraVelache.RoleTypeCategories, c => c.Id == DataIdentificator.RoleTypeCategory.Klient);
+            Assert.Contains(new RoleTypeSA(ServiceInfo.ActiveConnection).GetRoleTypesByCategory(DataIdentificator.RoleTypeCategory.Klient), r => r.Name == "Klient");
+        }
+
+        [Fact]
+        public void NewPersonIsSavedWithANumberAndFoundAgain()
+        {
+            EditContactController card = new EditContactController("ola testmann", DataIdentificator.ContactSector.Person);
+            card.CurrentElementCopy.FirstName = "Ola";
+            card.CurrentElementCopy.LastName = "Testmann";
+            card.SaveClicked();
+
+            Assert.False(card.CurrentElementCopy.IsNew);
+            Assert.True(card.CurrentElementCopy.Number > 103);
+            Assert.Contains(Search("Testmann"), c => c.Id == card.CurrentElementCopy.Id && c.Number == card.CurrentElementCopy.Number);
+        }
+
+        [Fact]
+        public void EditedContactIsSaved()
+        {
+            EditContactController card = new EditContactController(Company);
+            card.CurrentElementCopy.Name2 = "avd. Bergen";
+            card.SaveClicked();
+
+            Assert.Equal("avd. Bergen", Contacts.Get(Company).Name2);
+        }
+
+        [Fact]
+        public void DeletedContactIsGone()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Slettes AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact = Contacts.Save(contact);
+
+            new EditContactController(contact.Id).DeleteClicked();
+
+            Assert.Null(Contacts.Get(contact.Id));
+        }
+
+        [Fact]
+        public void MergeMovesTheContactsLinksToTheOther()
+        {
+            string message = Contacts.Merge(Duplicate, Company);
+
+            Assert.Contains("slått sammen", message);
+            Assert.Null(Contacts.Get(Duplicate));
+            Assert.Contains(new OutgoingInvoiceSA(ServiceInfo.ActiveConnection).GetOutgoingInvoicesByCaseOrContactId(null, null, Company, true), i => i.Number == "10002" && i.ContactName == "Fjord Bygg AS");
+        }
+
+        [Fact]
+        public void TypedElevenDigitNationalIdAsksDigipost()
+        {
+            new EditContactController("kari nordmann", DataIdentificator.ContactSector.Person);
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            Control nationalId = card.Controls.Find("txtSocialSecurityNumber", true).Single();
+
+            nationalId.Text = "15057512315";
+
+            Assert.True(card.AddressTlfUC.Digipost == true);
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        [Fact]
+        public void EhfLookupReadsTheRegistryAtTheSettingsAddress()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            GenericSA generics = new GenericSA(ServiceInfo.ActiveConnection);
+            var setting = generics.New();
+            setting.Type = "EHFSettings";
+            setting.Code = "Info";
+            setting.ValueS1 = "http://127.0.0.1:" + port + "/elma/{0}";
+            setting.ValueI1 = 5;
+            generics.Save(setting);
+            using (HttpListener registry = new HttpListener())
+            {
+                registry.Prefixes.Add("http://127.0.0.1:" + port + "/elma/");
+                registry.Start();
+                registry.BeginGetContext(r =>
+                {
+                    HttpListenerContext context = registry.EndGetContext(r);
+                    byte[] body = Encoding.UTF8.GetBytes("{\"entries\":[{\"identifier\":\"987654321\",\"name\":\"FJORD BYGG AS\",\"EHF_INVOICE_2\":\"Ja\",\"EHF_CREDITNOTE_2\":\"Ja\"}]}");
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }, null);
+
+                EHFELMASearch found = new EHFELMASearch("987654321");
+                found.Search();
+
+                Assert.False(found.Faulted, found.ErrorMessage);
+                Assert.True(found.InvoiceAndCreditNote);
+                Assert.Equal("EHF_INVOICE_2", found.Type);
+            }
+            EHFELMASearch unreachable = new EHFELMASearch("987654321");
+            unreachable.Search();
+            Assert.True(unreachable.Faulted);
+            generics.Delete(setting.Id);
+        }
+
+        [Fact]
+        public void ContactIsAddedToOutlook()
+        {
+            EditContactController card = new EditContactController(Person);
+
+            string entryId = card.AddContactToOutlook();
+
+            var stored = (Microsoft.Office.Interop.Outlook.ContactItem)new Microsoft.Office.Interop.Outlook.Application().Session.GetItemFromID(entryId);
+            Assert.Equal("ola.hansen@test.no", stored.Email1Address);
+        }
+
+        [Fact]
+        public void AddressAndPhoneTypesAreOffered()
+        {
+            Assert.Contains(NorraVelache.AddressTypes, t => t.Id == DataIdentificator.AddressType.Postadresse);
+            Assert.Contains(NorraVelache.PhoneTypes, t => t.Id == DataIdentificator.PhoneType.Mobil);
+        }
+
+        [Fact]
+        public void ContactNamesTheCasesItIsAPartyTo()
+        {
+            Assert.Equal("1001", Contacts.Get(Person).Cases);
+        }
+
+        [Fact]
+        public void ConnectionAndNoteEditorsLieInsideTheirTab()
+        {
+            foreach (UserControl tab in new UserControl[] { new ContactConnectionsUC(), new ContactNotesUC() })
+            {
+                tab.Size = new Size(700, 380);
+                tab.PerformLayout();
+                Control editor = tab.Controls.Find("grpConnectionActions", false).Concat(tab.Controls.Find("editPanel", false)).Single();
+                Assert.True(tab.ClientRectangle.Contains(editor.Bounds), editor.Name + " at " + editor.Bounds);
+                Assert.All(tab.Controls.Cast<Control>().Where(c => c != editor && c.Visible && c.Dock == DockStyle.Fill), c => Assert.False(c.Bounds.IntersectsWith(editor.Bounds)));
+                Assert.False(tab.Controls.Find("lblComponentDisabled", true).Any(l => l.Visible));
+            }
+        }
+
+        [Fact]
+        public void DistributionTypesAreOffered()
+        {
+            Assert.Contains(new DistributionTypeSA(ServiceInfo.ActiveConnection).GetAll(), t => t.Name == "Julekort");
+        }
+
+        [Fact]
+        public void CustomerAndSupplierLedgersListTheContactsInvoices()
+        {
+            Guid ledger = new Guid("5eed0000-0000-0000-0010-000000000001");
+            Assert.Contains(new OutgoingInvoiceSA(ServiceInfo.ActiveConnection).GetOutgoingInvoicesByCaseOrContactId(ledger, null, Company, true), i => i.Number == "10001");
+            Assert.Contains(new IncommingInvoiceSA(ServiceInfo.ActiveConnection).FindExtendedByContact(ledger, Company, true), i => i.Number == "F-2026-17");
+        }
+
+        [Fact]
+        public void MailsNamingACaseAreFoundInOutlookForImport()
+        {
+            RalriTia.API.Outlook.IOutlook outlook = RalriTia.API.Outlook.OutlookFactory.GetOutlook();
+            var inbox = GarroRa.BusinessLogic.Contexts.NorraVelontext.OutlookGetInboxFolders.SelectMany(f => f.Items.Cast<object>()).OfType<Microsoft.Office.Interop.Outlook.MailItem>();
+
+            var forCase = inbox.Where(m => GarroRa.BusinessLogic.OutlookIntegration.GetCaseAndCaseResponsibleFromText(GarroRa.BusinessLogic.OutlookIntegration.RefMatch, m.Subject).caseId == SeedCase).ToList();
+
+            Assert.Single(forCase);
+            Assert.Equal(forCase[0].Subject, outlook.GetEmailByEntryId(forCase[0].EntryID).Subject);
+        }
+
+        [Fact]
+        public void NewMailIsShownInOutlookWithItsBody()
+        {
+            RalriTia.API.Outlook.IOutlook outlook = RalriTia.API.Outlook.OutlookFactory.GetOutlook();
+            RalriTia.API.Outlook.IOutlookEmail email = RalriTia.API.Outlook.OutlookFactory.CreateOutlookEmail();
+            email.To = "ola.hansen@test.no";
+            email.Subject = "Arv etter Hansen (Zentezo ref: DL-1001)";
+            email.Body = "Hei Ola\r\nSe vedlagt.";
+
+            outlook.ShowEmail(email, true);
+
+            var drafts = new Microsoft.Office.Interop.Outlook.Application().Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderDrafts);
+            var shown = drafts.Items.Cast<Microsoft.Office.Interop.Outlook.MailItem>().Single(m => m.Subject == email.Subject);
+            Assert.Contains("Hei Ola<br>Se vedlagt.", shown.HTMLBody);
+        }
+
+        [Fact]
+        public void StartedExportJobFinishes()
+        {
+            using (ServerJobSA jobs = new ServerJobSA(ServiceInfo.ActiveConnection))
+            using (ServerJobParameterSA parameters = new ServerJobParameterSA(ServiceInfo.ActiveConnection))
+            {
+                var job = jobs.New();
+                job.Name = "ContactBEToExcel";
+                job = jobs.Save(job);
+                var parameter = parameters.New();
+                parameter.ServerJobId = job.Id;
+                parameter.Value = "[\"" + Company + "\",\"" + Person + "\"]";
+                parameters.Save(parameter);
+
+                jobs.Start(job.Id);
+
+                job = jobs.Get(job.Id);
+                Assert.NotNull(job.FinishedDate);
+                Assert.False(job.Failed);
+                Assert.Equal(2, job.RecordsAffected);
+            }
+        }
+    }
+}
