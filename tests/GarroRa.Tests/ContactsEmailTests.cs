@@ -264,6 +264,14 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void EmailEditorOffersTheCaseDocumentsToAttach()
+        {
+            var attachments = new GarroRa.UI.Controllers.UserControls.Case.Document.Email.DialogAddAttachmentController(SeedCase);
+
+            Assert.NotNull(attachments.CaseDocuments);
+        }
+
+        [Fact]
         public void StartedExportJobFinishes()
         {
             using (ServerJobSA jobs = new ServerJobSA(ServiceInfo.ActiveConnection))
