@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Xml.Linq;
+using DM = Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 
 namespace ZentezoServer
 {
@@ -61,6 +62,37 @@ namespace ZentezoServer
                 // ---- end of area 20 ----
 
                 // ---- Area 21: documents and library ----
+                // The server keeps a document's file apart from it: the saved document gets the file's
+                // id, name and size; the file keeps its data, and data saved over it stays as a version.
+                { "SaveDocument", (store, op, args) => SaveDocument(store, (DM.DocumentBE)args[0]) },
+                { "SaveDocumentWithNoFileDataReturn", (store, op, args) => SaveDocument(store, (DM.DocumentBE)args[0]) },
+                { "SaveDocuments", (store, op, args) => ((List<DM.DocumentBE>)args[0]).Select(d => SaveDocument(store, d)).ToList() },
+                { "SaveFileWithoutFileData", (store, op, args) => WithoutData(StoreFile(store, (DM.FileBE)args[0])) },
+                { "GetFileWithoutFileData", (store, op, args) => WithoutData(StoredFile(store, (Guid)args[0])) },
+                // A file's data is read and written as a util file of numbered parts (at most 1 MB
+                // each); a util file named by a file's id is that file's data once all its parts are in.
+                { "GetUtilFileById", (store, op, args) => FileAsUtilFile(store, (Guid)args[0]) },
+                { "GetUtilFileParts", (store, op, args) => FileParts(store, (Guid?)args[0], (int?)args[1]) },
+                { "SaveUtilFilePart", (store, op, args) => SaveUtilFilePart(store, (Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE)args[0]) },
+                // A lock is the signed-in user's, made now; it is found by its file.
+                { "SaveFileLock", (store, op, args) => SaveFileLock(store, (DM.FileLockBE)args[0]) },
+                { "GetFileLockByFileId", (store, op, args) => Stored<DM.FileLockBE>(store).FirstOrDefault(l => l.FileId == (Guid)args[0]) },
+                // Lists and counts of documents: the short form is filled from the document, its case,
+                // type, category and author; an index is the item the document belongs to.
+                { "FindDocuments", (store, op, args) => FindDocuments(store, args) },
+                { "FindDocumentsLarge", (store, op, args) => FindDocumentsLarge(store, (DateTime?)args[0], (DateTime?)args[1], (Guid?)args[2], (List<Guid>)args[3]) },
+                { "GetDocumentLimited", (store, op, args) => Stored<DM.DocumentBE>(store).Where(d => d.Id == (Guid)args[0]).Select(d => Limited(store, d)).FirstOrDefault() },
+                { "DocumentConnectCount", (store, op, args) => Stored<DM.DocumentBE>(store).Count(d => IndexOf(d) == (Guid)args[0]) },
+                { "GetCaseCounters", (store, op, args) => new Zentezo.Server.Communication.Data.Contracts.Case.CaseTabCountBE { DocumentCount = Stored<DM.DocumentBE>(store).Count(d => IndexOf(d) == (Guid)args[0]) } },
+                { "CopyDocumentToCase", (store, op, args) => CopyDocumentToCase(store, (Guid)args[0], (Guid)args[1]) },
+                { "MoveDocumentToCase", (store, op, args) => MoveDocumentToCase(store, (Guid)args[0], (Guid)args[1]) },
+                // A deleted document's file goes to the trash bin, from where it can be restored.
+                { "DeleteDocument", (store, op, args) => DeleteDocument(store, (Guid)args[0]) },
+                // A template keeps its file; a case document made from it gets a copy of that file.
+                { "SaveDocumentTemplate", (store, op, args) => SaveWithFile(store, (DM.DocumentTemplateBE)args[0], t => t.File, (t, id) => t.FileId = id) },
+                { "FindDocumentTemplates", (store, op, args) => FindDocumentTemplates(store, (string)args[0]) },
+                { "CreateCaseDocumentFromTemplate", (store, op, args) => DocumentFromTemplate(store, args) },
+                { "SaveLibraryDocument", (store, op, args) => SaveWithFile(store, (DM.LibraryDocumentBE)args[0], l => l.File, (l, id) => { }) },
                 // ---- end of area 21 ----
 
                 // ---- Area 22: outgoing invoices, receivables, vouchers and bookkeeping ----
@@ -137,6 +169,8 @@ namespace ZentezoServer
         {
             Type element = ContractStore.ElementType(result);
             IList rows = ContractStore.ToList(element, new object[0]);
+            if (procedure == "[App_GP_TrashBinRestore]")
+                TrashBinRestore(store, parameters);
             if (procedure != "[App_GP_GenericReport]")
                 return rows;
             Type report = store.Types["GenericReportBE"];
@@ -259,6 +293,368 @@ namespace ZentezoServer
         #endregion
 
         #region Area 21: documents and library
+
+        private const int FilePartSize = 1048576;
+
+        /// <summary>
+        /// Deleted documents as they were, by their trash-bin entry, for a restore.
+        /// </summary>
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<ContractStore, Dictionary<Guid, DM.DocumentBE>> DeletedDocuments =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<ContractStore, Dictionary<Guid, DM.DocumentBE>>();
+
+        private static IEnumerable<T> Stored<T>(ContractStore store)
+        {
+            return store.Items(typeof(T)).Cast<T>();
+        }
+
+        private static DM.FileBE StoredFile(ContractStore store, Guid? id)
+        {
+            return Stored<DM.FileBE>(store).FirstOrDefault(f => f.Id == id);
+        }
+
+        private static DM.FileBE WithoutData(DM.FileBE file)
+        {
+            if (file == null)
+                return null;
+            DM.FileBE copy = (DM.FileBE)file.Clone();
+            copy.FileData = null;
+            return copy;
+        }
+
+        /// <summary>
+        /// The item a document belongs to: its case, else its contact, estate claim, estate,
+        /// voucher series or ledger.
+        /// </summary>
+        private static Guid? IndexOf(DM.DocumentBE document)
+        {
+            return document.IndexId ?? document.CaseId ?? document.ContactId ?? document.BankruptcyClaimId ?? document.BankruptcyEstateId ?? document.VoucherSeriesId ?? document.AccountsId;
+        }
+
+        /// <summary>
+        /// Stores a file with a new id when it has none. Data that is the marker of a chunked upload,
+        /// or none, keeps the stored data (the parts follow); other data replaces it, and the data
+        /// replaced stays as a version of the file in the trash bin.
+        /// </summary>
+        private static DM.FileBE StoreFile(ContractStore store, DM.FileBE file)
+        {
+            if (file.Id == Guid.Empty)
+                file.Id = Guid.NewGuid();
+            DM.FileBE stored = StoredFile(store, file.Id);
+            bool marker = file.FileData != null && System.Text.Encoding.UTF8.GetString(file.FileData) == "SelectByPkWithoutFileData";
+            if (file.FileData == null || marker)
+                file.FileData = stored?.FileData;
+            else
+            {
+                if (stored?.FileData != null && !stored.FileData.SequenceEqual(file.FileData))
+                    KeepVersion(store, stored);
+                file.FileSize = file.FileData.Length;
+            }
+            if (file.ChangedDate == default(DateTime))
+                file.ChangedDate = DateTime.Now;
+            file.IsNew = false;
+            store.Add(file);
+            return file;
+        }
+
+        private static void KeepVersion(ContractStore store, DM.FileBE file)
+        {
+            DM.FileBE version = WithoutData(file);
+            version.Id = Guid.NewGuid();
+            version.FileData = file.FileData;
+            store.Add(version);
+            DM.DocumentBE document = Stored<DM.DocumentBE>(store).FirstOrDefault(d => d.FileId == file.Id);
+            store.Add(TrashBinEntry(store, document, version, "U", file.Id));
+        }
+
+        /// <summary>
+        /// A trash-bin entry for a file: "D" a deleted document's, "U" a version saved over.
+        /// </summary>
+        private static DM.TrashBinBE TrashBinEntry(ContractStore store, DM.DocumentBE document, DM.FileBE file, string status, Guid? oldFileId)
+        {
+            object user = LoginUser(store);
+            string userName = (string)user.GetType().GetProperty("Username").GetValue(user);
+            return new DM.TrashBinBE
+            {
+                Id = Guid.NewGuid(), FileId = file?.Id ?? Guid.Empty, OldFileId = oldFileId, Filename = file?.Filename ?? document?.Filename,
+                FileSize = file?.FileSize ?? document?.FileSize, FileStatusCode = status, FileStatusDate = DateTime.Now, CreatedDate = DateTime.Now,
+                CreatedBy = (Guid)ContractStore.GetId(user), FileCreatedBy = userName, FileCreatedDate = file?.ChangedDate ?? DateTime.Now,
+                FileChangedDate = file?.ChangedDate ?? DateTime.Now, FileDeletedBy = status == "D" ? userName : null,
+                CaseId = document?.CaseId, CaseNumber = document?.CaseNumber, ContactId = document?.ContactId, ContactNumber = document?.ContactNumber,
+                AccountsId = document?.AccountsId, VoucherSeriesId = document?.VoucherSeriesId, VoucherNumber = document?.VoucherNumber,
+                FinancialYear = document?.FinancialYear, BankruptcyClaimId = document?.BankruptcyClaimId, BankruptcyEstateId = document?.BankruptcyEstateId
+            };
+        }
+
+        /// <summary>
+        /// The document's file is stored apart and the document keeps its id, name and size; a new
+        /// document gets the next document number and its index, and its case number from the case.
+        /// </summary>
+        private static DM.DocumentBE SaveDocument(ContractStore store, DM.DocumentBE document)
+        {
+            if (document.File != null)
+            {
+                DM.FileBE file = StoreFile(store, document.File);
+                document.FileId = file.Id;
+                document.FileSize = file.FileSize;
+                document.Filename = file.Filename;
+                document.Extension = file.Extension;
+                document.File = null;
+            }
+            if (document.DocumentNr == null)
+                document.DocumentNr = (Stored<DM.DocumentBE>(store).Max(d => d.DocumentNr) ?? 0) + 1;
+            if (document.DateChanged == default(DateTime))
+                document.DateChanged = DateTime.Now;
+            document.IndexId = IndexOf(document);
+            document.CaseNumber = CaseOf(store, document.CaseId)?.Number ?? document.CaseNumber;
+            return (DM.DocumentBE)store.Save(typeof(DM.DocumentBE), new object[] { document });
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.Case.CaseBE CaseOf(ContractStore store, Guid? caseId)
+        {
+            return caseId == null ? null : Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).FirstOrDefault(c => c.Id == caseId);
+        }
+
+        /// <summary>
+        /// A template or library item keeps its file with it, and the file is stored too.
+        /// </summary>
+        private static T SaveWithFile<T>(ContractStore store, T item, Func<T, DM.FileBE> file, Action<T, Guid> setFileId)
+        {
+            if (file(item) != null)
+                setFileId(item, StoreFile(store, file(item)).Id);
+            return (T)store.Save(typeof(T), new object[] { item });
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFileBE FileAsUtilFile(ContractStore store, Guid id)
+        {
+            DM.FileBE file = StoredFile(store, id);
+            if (file == null)
+                return Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFileBE>(store).FirstOrDefault(u => u.Id == id);
+            return new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFileBE { Id = id, Filename = file.Filename, Size = file.FileData?.Length ?? 0 };
+        }
+
+        /// <summary>
+        /// A stored file's data cut in parts numbered from 1 (all, or the one asked for); else the
+        /// stored parts of the util file.
+        /// </summary>
+        private static List<Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE> FileParts(ContractStore store, Guid? id, int? number)
+        {
+            DM.FileBE file = StoredFile(store, id);
+            if (file == null)
+                return Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE>(store)
+                    .Where(p => p.UtilFileId == id && (number == null || p.Number == number)).OrderBy(p => p.Number).ToList();
+            byte[] data = file.FileData ?? new byte[0];
+            return Enumerable.Range(1, (data.Length + FilePartSize - 1) / FilePartSize).Where(n => number == null || n == number)
+                .Select(n => new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE
+                {
+                    Id = Guid.NewGuid(), UtilFileId = id, Number = n,
+                    FileData = data.Skip((n - 1) * FilePartSize).Take(FilePartSize).ToArray()
+                }).ToList();
+        }
+
+        /// <summary>
+        /// Stores the part; once a util file named by a stored file's id has all its bytes, they
+        /// become that file's data.
+        /// </summary>
+        private static object SaveUtilFilePart(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE part)
+        {
+            object saved = store.Save(part.GetType(), new object[] { part });
+            var utilFile = Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFileBE>(store).FirstOrDefault(u => u.Id == part.UtilFileId);
+            Guid fileId;
+            if (utilFile == null || !Guid.TryParse(utilFile.Filename, out fileId) || StoredFile(store, fileId) == null)
+                return saved;
+            var parts = FileParts(store, utilFile.Id, null);
+            if (parts.Sum(p => p.FileData.Length) == utilFile.Size)
+            {
+                DM.FileBE file = (DM.FileBE)StoredFile(store, fileId).Clone();
+                file.FileData = parts.SelectMany(p => p.FileData).ToArray();
+                StoreFile(store, file);
+            }
+            return saved;
+        }
+
+        private static DM.FileLockBE SaveFileLock(ContractStore store, DM.FileLockBE fileLock)
+        {
+            if (fileLock.CreatedBy == null)
+                fileLock.CreatedBy = (Guid)ContractStore.GetId(LoginUser(store));
+            if (fileLock.CreatedDate == default(DateTime))
+                fileLock.CreatedDate = DateTime.Now;
+            return (DM.FileLockBE)store.Save(typeof(DM.FileLockBE), new object[] { fileLock });
+        }
+
+        private static string NameOf<T>(ContractStore store, Guid? id, Func<T, Guid> key, Func<T, string> name)
+        {
+            return id == null ? null : Stored<T>(store).Where(i => key(i) == id).Select(name).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// A search row of a document: its own members, its title as name, and the names of its
+        /// case, type, category, sub category and author; who holds its file locked.
+        /// </summary>
+        private static DM.DocumentLimitedBE Limited(ContractStore store, DM.DocumentBE document)
+        {
+            DM.DocumentLimitedBE row = (DM.DocumentLimitedBE)ContractStore.Copy(document, typeof(DM.DocumentLimitedBE));
+            var theCase = CaseOf(store, document.CaseId);
+            row.DocumentName = document.Title;
+            row.CaseNumber = theCase?.Number ?? document.CaseNumber;
+            row.CaseTitle = theCase?.Title;
+            row.DocumentTypeName = NameOf<DM.DocumentTypeBE>(store, document.DocumentTypeId, t => t.Id, t => t.Name) ?? document.DocumentTypeName;
+            row.DocumentCategoryName = NameOf<DM.DocumentCategoryBE>(store, document.DocumentCategoryId, c => c.Id, c => c.Name) ?? document.DocumentCategoryName;
+            row.DocumentSubCategoryName = NameOf<DM.DocumentSubCategoryBE>(store, document.DocumentSubCategoryId, c => c.Id, c => c.Name) ?? document.DocumentSubCategoryName;
+            row.AuthorName = NameOf<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store, document.AuthorId, c => c.Id, c => c.Name);
+            row.InUseBy = document.FileId == null ? null : Stored<DM.FileLockBE>(store).Where(l => l.FileId == document.FileId).Select(l => l.CreatedBy).FirstOrDefault();
+            row.FileSizeInMB = document.FileSize == null ? null : (document.FileSize.Value / 1048576m).ToString("0.00");
+            return row;
+        }
+
+        /// <summary>
+        /// Documents by date range (document date, else date changed), index, voucher, author, types,
+        /// attachment, category and up to three words: all of them, or any with "or"; a word is looked
+        /// for in the title, description, file name and file text unless its box is unticked, and the
+        /// excluded word in none of them.
+        /// </summary>
+        private static List<DM.DocumentLimitedBE> FindDocuments(ContractStore store, object[] args)
+        {
+            DateTime? from = (DateTime?)args[0], to = (DateTime?)args[1];
+            Guid? index = (Guid?)args[2], author = (Guid?)args[5], category = (Guid?)args[8], subCategory = (Guid?)args[9];
+            int? voucherNumber = (int?)args[3], year = (int?)args[4];
+            List<Guid> types = (List<Guid>)args[6];
+            bool? attachment = (bool?)args[7], any = (bool?)args[13];
+            string[] words = new[] { args[10], args[11], args[12] }.Cast<string>().Where(w => !string.IsNullOrWhiteSpace(w)).Select(w => w.Trim()).ToArray();
+            string excluded = ((string)args[14] ?? "").Trim();
+            bool?[] searchIn = { (bool?)args[15], (bool?)args[16], (bool?)args[17], (bool?)args[18] };
+            Func<DM.DocumentBE, string, bool> has = (d, word) => new[]
+            {
+                searchIn[0] == false ? null : d.Title,
+                searchIn[1] == false ? null : d.Description,
+                searchIn[2] == false ? null : System.Text.Encoding.UTF8.GetString(StoredFile(store, d.FileId)?.FileData ?? new byte[0]),
+                searchIn[3] == false ? null : d.Filename
+            }.Any(text => text != null && text.IndexOf(word, StringComparison.OrdinalIgnoreCase) >= 0);
+            return Stored<DM.DocumentBE>(store).Where(d =>
+                    (from == null || (d.Date ?? d.DateChanged).Date >= from.Value.Date) && (to == null || (d.Date ?? d.DateChanged).Date <= to.Value.Date)
+                    && (index == null || IndexOf(d) == index) && (voucherNumber == null || d.VoucherNumber == voucherNumber)
+                    && (year == null || d.FinancialYear == year) && (author == null || d.AuthorId == author)
+                    && (types == null || types.Count == 0 || types.Contains(d.DocumentTypeId ?? Guid.Empty))
+                    && (attachment == null || (d.HasAttachment ?? false) == attachment)
+                    && (category == null || d.DocumentCategoryId == category) && (subCategory == null || d.DocumentSubCategoryId == subCategory)
+                    && (words.Length == 0 || (any == true ? words.Any(w => has(d, w)) : words.All(w => has(d, w))))
+                    && (excluded.Length == 0 || !has(d, excluded)))
+                .Select(d => Limited(store, d)).ToList();
+        }
+
+        /// <summary>
+        /// Documents with a file, largest first, by date range, author and types.
+        /// </summary>
+        private static List<DM.DocumentLimitedBE> FindDocumentsLarge(ContractStore store, DateTime? from, DateTime? to, Guid? author, List<Guid> types)
+        {
+            return FindDocuments(store, new object[] { from, to, null, null, null, author, types, null, null, null, null, null, null, null, null, null, null, null, null })
+                .Where(d => d.FileId != null).OrderByDescending(d => d.FileSize ?? 0).ToList();
+        }
+
+        private static DM.DocumentBE CopyDocumentToCase(ContractStore store, Guid documentId, Guid caseId)
+        {
+            DM.DocumentBE copy = (DM.DocumentBE)Stored<DM.DocumentBE>(store).First(d => d.Id == documentId).Clone();
+            DM.FileBE file = StoredFile(store, copy.FileId);
+            if (file != null)
+            {
+                copy.File = (DM.FileBE)file.Clone();
+                copy.File.Id = Guid.Empty;
+            }
+            copy.Id = Guid.NewGuid();
+            copy.DocumentNr = null;
+            return MoveTo(store, copy, caseId);
+        }
+
+        private static DM.DocumentBE MoveDocumentToCase(ContractStore store, Guid documentId, Guid caseId)
+        {
+            return MoveTo(store, Stored<DM.DocumentBE>(store).First(d => d.Id == documentId), caseId);
+        }
+
+        private static DM.DocumentBE MoveTo(ContractStore store, DM.DocumentBE document, Guid caseId)
+        {
+            document.CaseId = caseId;
+            document.IndexId = caseId;
+            document.CaseNumber = null;
+            return SaveDocument(store, document);
+        }
+
+        private static object DeleteDocument(ContractStore store, Guid id)
+        {
+            DM.DocumentBE document = Stored<DM.DocumentBE>(store).FirstOrDefault(d => d.Id == id);
+            if (document == null)
+                return null;
+            DM.TrashBinBE entry = TrashBinEntry(store, document, StoredFile(store, document.FileId), "D", null);
+            store.Add(entry);
+            DeletedDocuments.GetOrCreateValue(store)[entry.Id] = document;
+            Remove(store, id);
+            return null;
+        }
+
+        /// <summary>
+        /// [App_GP_TrashBinRestore] @Id: a deleted document comes back as it was (with its file); a
+        /// version's data becomes its file's data again. The entry leaves the trash bin.
+        /// </summary>
+        private static void TrashBinRestore(ContractStore store, IList parameters)
+        {
+            object id = parameters.Cast<Zentezo.Server.Communication.Data.Contracts.Common.GenericProcedureParameterBE>().Where(p => p.ParameterName == "@Id").Select(p => p.Value).FirstOrDefault();
+            DM.TrashBinBE entry = Stored<DM.TrashBinBE>(store).FirstOrDefault(t => Equals(t.Id, id));
+            if (entry == null)
+                return;
+            DM.DocumentBE document;
+            if (entry.FileStatusCode == "D" && DeletedDocuments.GetOrCreateValue(store).TryGetValue(entry.Id, out document))
+                store.Add(document);
+            else if (entry.FileStatusCode == "U" && StoredFile(store, entry.OldFileId) != null && StoredFile(store, entry.FileId) != null)
+            {
+                DM.FileBE file = (DM.FileBE)StoredFile(store, entry.OldFileId).Clone();
+                file.FileData = StoredFile(store, entry.FileId).FileData;
+                StoreFile(store, file);
+            }
+            Remove(store, entry.Id);
+        }
+
+        /// <summary>
+        /// The store's delete takes the item with the id away, whatever its type.
+        /// </summary>
+        private static void Remove(ContractStore store, Guid id)
+        {
+            store.Invoke(typeof(CalteTix.INorraVelontract).GetMethod("DeleteTrashBin"), new object[] { id });
+        }
+
+        private static List<DM.DocumentTemplateLimitedBE> FindDocumentTemplates(ContractStore store, string text)
+        {
+            return Stored<DM.DocumentTemplateBE>(store).Where(t => string.IsNullOrEmpty(text) || (t.Name ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
+                .Select(t =>
+                {
+                    DM.DocumentTemplateLimitedBE row = (DM.DocumentTemplateLimitedBE)ContractStore.Copy(t, typeof(DM.DocumentTemplateLimitedBE));
+                    row.Filename = t.File?.Filename;
+                    row.DocumentTypeName = NameOf<DM.DocumentTypeBE>(store, t.DocumentTypeId, d => d.Id, d => d.Name);
+                    return row;
+                }).ToList();
+        }
+
+        /// <summary>
+        /// A new case document with a copy of the template's file and the given type, category,
+        /// title, description, date and file name.
+        /// </summary>
+        private static DM.DocumentBE DocumentFromTemplate(ContractStore store, object[] args)
+        {
+            DM.DocumentTemplateBE template = Stored<DM.DocumentTemplateBE>(store).FirstOrDefault(t => t.Id == (Guid)args[0]);
+            DM.FileBE file = template?.File ?? StoredFile(store, template?.FileId);
+            if (file?.FileData == null)
+                return null;
+            DM.DocumentBE document = (DM.DocumentBE)store.NewItem(typeof(DM.DocumentBE));
+            document.DocumentTemplateId = template.Id;
+            document.CaseId = (Guid)args[1];
+            document.DocumentTypeId = (Guid)args[2];
+            document.Date = (DateTime)args[5];
+            document.DocumentCategoryId = (Guid?)args[6];
+            document.DocumentSubCategoryId = (Guid?)args[7];
+            document.Title = (string)args[8];
+            document.Description = (string)args[9];
+            document.IsOut = true;
+            document.AuthorId = ((Zentezo.Server.Communication.Data.Contracts.User.UserBE)LoginUser(store)).ContactId;
+            document.File = new DM.FileBE { FileData = file.FileData, Filename = (string)args[10], Extension = System.IO.Path.GetExtension((string)args[10]), ChangedDate = DateTime.Now };
+            return SaveDocument(store, document);
+        }
 
         #endregion
 

@@ -1,7 +1,7 @@
 // Stand-in for Word's object model (Microsoft.Office.Interop.Word) as the program calls it. No Word
 // runs here: a document is opened from its file (the text of a .docx is read with the Open XML SDK,
-// any other file as plain text) and kept in memory; layout work (PDF export, compare) has no
-// program behind it and fails as Word does when it cannot do a job.
+// any other file as plain text) and kept in memory. A PDF export writes the document's text as
+// pages (PDFsharp); compare has no program behind it and fails as Word does when it cannot do a job.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -162,14 +162,50 @@ namespace Microsoft.Office.Interop.Word
             _documents.Remove(this);
         }
 
-        /// <summary>There is no Word to lay the document out as pages.</summary>
+        /// <summary>
+        /// Writes the document's text as A4 pages of plain lines, long lines wrapped; layout and
+        /// pictures are not Word's here. Only the PDF format is known.
+        /// </summary>
         public void ExportAsFixedFormat(string OutputFileName, WdExportFormat ExportFormat, bool OpenAfterExport = false,
             WdExportOptimizeFor OptimizeFor = WdExportOptimizeFor.wdExportOptimizeForPrint, WdExportRange Range = WdExportRange.wdExportAllDocument,
             int From = 1, int To = 1, WdExportItem Item = WdExportItem.wdExportDocumentContent, bool IncludeDocProps = false,
             bool KeepIRM = true, WdExportCreateBookmarks CreateBookmarks = WdExportCreateBookmarks.wdExportCreateNoBookmarks,
             bool DocStructureTags = true, bool BitmapMissingFonts = true, bool UseISO19005_1 = false, object FixedFormatExtClassPtr = null)
         {
-            throw new COMException("This Word stand-in cannot export '" + Name + "' as " + ExportFormat + ".");
+            if (ExportFormat != WdExportFormat.wdExportFormatPDF)
+                throw new COMException("This Word stand-in cannot export '" + Name + "' as " + ExportFormat + ".");
+            PdfFonts.EnsureResolver();
+            const double margin = 56;
+            using (var pdf = new PdfSharp.Pdf.PdfDocument())
+            {
+                var font = new PdfSharp.Drawing.XFont(PdfFonts.Family, 11);
+                var lines = new Queue<string>(_text.Split('\r').SelectMany(p => Wrap(p, 90)));
+                do
+                {
+                    var page = pdf.AddPage();
+                    page.Size = PdfSharp.PageSize.A4;
+                    using (var graphics = PdfSharp.Drawing.XGraphics.FromPdfPage(page))
+                        for (double y = margin; lines.Count > 0 && y + font.GetHeight() <= page.Height.Point - margin; y += font.GetHeight() + 2)
+                            graphics.DrawString(lines.Dequeue(), font, PdfSharp.Drawing.XBrushes.Black, margin, y + font.GetHeight());
+                }
+                while (lines.Count > 0);
+                pdf.Save(OutputFileName);
+            }
+        }
+
+        private static IEnumerable<string> Wrap(string paragraph, int width)
+        {
+            var line = "";
+            foreach (var word in paragraph.Split(' '))
+            {
+                if (line.Length > 0 && line.Length + word.Length >= width)
+                {
+                    yield return line;
+                    line = "";
+                }
+                line += (line.Length > 0 ? " " : "") + word;
+            }
+            yield return line;
         }
 
         /// <summary>There is no Word to mark the differences between two documents.</summary>

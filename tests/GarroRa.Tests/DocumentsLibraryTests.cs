@@ -1,0 +1,209 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using CalteTix.Adapters;
+using CalteTix.DataIdentificators;
+using GarroRa.BusinessLogic;
+using GarroRa.BusinessLogic.Settings;
+using GarroRa.UI.Controllers.Dialogs;
+using Xunit;
+using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
+
+namespace GarroRa.Tests
+{
+    // One application-server stand-in for the document tests, signed in as the support account
+    // through the program's login.
+    public sealed class DocumentsStandIn : IDisposable
+    {
+        private readonly ServiceHost _host;
+
+        public DocumentsStandIn()
+        {
+            _host = StandIn.Start(out int port);
+            if (!new LoginController { Login = "dladmin" }.TryLogin("dladmin", "secret", "http://127.0.0.1", port.ToString(), false))
+                throw new InvalidOperationException("The support account did not log in.");
+        }
+
+        public void Dispose()
+        {
+            ServiceInfo.CloseConnection();
+            _host.Close();
+        }
+    }
+
+    // Documents and library (area 4 and 14 of the job list): the program's adapters and document
+    // utilities against the stand-in, which keeps each document's file apart as the server does.
+    [Collection("Session")]
+    public class DocumentsLibraryTests : IClassFixture<DocumentsStandIn>
+    {
+        private static readonly Guid Case1001 = new Guid("5eed0000-0000-0000-0020-000000000001");
+        private static readonly Guid Prosesskriv = new Guid("5eed0000-0000-0000-0021-000000000002");
+
+        private static List<DocumentLimitedBE> Find(DocumentSA documents, string word, List<Guid> types = null, DateTime? to = null)
+        {
+            return documents.FindLimited(null, to, null, null, null, null, types ?? new List<Guid>(), null, null, null,
+                word, "", "", false, "", true, true, true, true);
+        }
+
+        private static DocumentLimitedBE Import(string title, byte[] data)
+        {
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllBytes(path, data);
+            DocumentUtilities.CreateDocument(path, title, title, ".txt", DataIdentificator.DocumentType.Diverse, Case1001, null, null, null, null, null);
+            File.Delete(path);
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                return Find(documents, title).Single();
+        }
+
+        // 4.1: a word, the document types and the dates filter; a row names the document, its
+        // case and its file.
+        [Fact]
+        public void SearchFindsByWordTypeAndDate()
+        {
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                DocumentLimitedBE row = Find(documents, "prosesskriv").Single(r => r.Id == Prosesskriv);
+                Assert.Equal("Prosesskriv nr 1", row.DocumentName);
+                Assert.Equal(1001, row.CaseNumber);
+                Assert.Equal("prosesskriv-1001.docx", row.Filename);
+                Assert.Empty(Find(documents, "xyzzy"));
+                Assert.DoesNotContain(Find(documents, "", new List<Guid> { DataIdentificator.DocumentType.Brev }), r => r.Id == Prosesskriv);
+                Assert.DoesNotContain(Find(documents, "", null, new DateTime(2026, 11, 15)), r => r.Id == Prosesskriv);
+            }
+        }
+
+        // 4.5: the case comes with its counters and its documents are counted and listed for it.
+        [Fact]
+        public void CaseDocumentsAreCountedAndListed()
+        {
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                Assert.NotNull(cases.Get(Case1001, false).CaseCounters);
+                List<DocumentLimitedBE> listed = documents.FindLimitedForCase(Case1001);
+                Assert.Contains(listed, r => r.Id == Prosesskriv);
+                Assert.Equal(listed.Count, documents.DocumentConnectCount(Case1001));
+                Assert.Empty(documents.FindLimitedForCase(Guid.NewGuid()));
+            }
+        }
+
+        // 4.8 / 4.23: an imported file is stored with the document, small ones in the save and
+        // large ones (over 1 MB) in parts; the file reads back whole.
+        [Fact]
+        public void ImportedFileIsStoredAndReadBack()
+        {
+            byte[] large = Enumerable.Range(0, 2500000).Select(i => (byte)(i % 251)).ToArray();
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                foreach (byte[] data in new[] { new byte[] { 1, 2, 3 }, large })
+                {
+                    DocumentLimitedBE row = Import("import-" + data.Length, data);
+                    Assert.NotNull(row.FileId);
+                    Assert.Equal(data.Length, row.FileSize);
+                    Assert.Equal(data, documents.Get(null, 0, 100, row.Id).File.FileData);
+                }
+        }
+
+        // 4.17 / 4.6: data saved over a file leaves the old data as a version of it; a lock is the
+        // user's and unlocking frees the file.
+        [Fact]
+        public void SavedOverFileKeepsAVersionAndUnlocks()
+        {
+            DocumentLimitedBE row = Import("versjon", new byte[] { 1 });
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            using (var trashBin = new TrashBinSA(ServiceInfo.ActiveConnection))
+            {
+                Guid fileId = row.FileId.Value;
+                documents.LockFile(fileId, null);
+                Assert.NotNull(documents.GetFileLockByFileId(fileId).CreatedBy);
+
+                DocumentBE document = documents.Get(null, 0, 100, row.Id);
+                document.File.FileData = new byte[] { 2, 2 };
+                documents.SaveWithNoFileDataReturn(null, 0, 100, document, false);
+                documents.UnLockFile(fileId, false);
+
+                Assert.Null(documents.GetFileLockByFileId(fileId));
+                TrashBinBE version = trashBin.Find(null, null, null, null, null, null, null, null, null, null, null, null, null, "U", fileId).Single();
+                Assert.Equal(new byte[] { 1 }, documents.GetFileData(null, 0, 100, version.FileId));
+                Assert.Equal(new byte[] { 2, 2 }, documents.Get(null, 0, 100, row.Id).File.FileData);
+            }
+        }
+
+        // 4.24 / 4.18: a deleted document is found in the trash bin and the restore brings it back.
+        [Fact]
+        public void DeletedDocumentIsRestoredFromTheTrashBin()
+        {
+            DocumentLimitedBE row = Import("slettes", new byte[] { 7 });
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            using (var trashBin = new TrashBinSA(ServiceInfo.ActiveConnection))
+            using (var procedures = new GenericProcedureSA(ServiceInfo.ActiveConnection))
+            {
+                documents.Delete(row.Id);
+                Assert.Empty(Find(documents, "slettes"));
+                TrashBinBE entry = trashBin.Find("slettes", null, null, null, null, null, null, null, null, null, null, null, null, null, null).Single();
+
+                procedures.TrashBinRestore(entry.Id);
+
+                Assert.Equal(row.Id, Find(documents, "slettes").Single().Id);
+                Assert.Empty(trashBin.Find("slettes", null, null, null, null, null, null, null, null, null, null, null, null, null, null));
+            }
+        }
+
+        // 4.12: a copy in another case has a file of its own; a move takes the document there.
+        [Fact]
+        public void DocumentIsCopiedAndMovedToAnotherCase()
+        {
+            DocumentLimitedBE row = Import("kopieres", new byte[] { 5 });
+            Guid otherCase = Guid.NewGuid();
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                DocumentBE copy = documents.Get(null, 0, 100, documents.CopyDocumentToCase(row.Id, otherCase));
+                Assert.NotEqual(row.FileId, copy.FileId);
+                Assert.Equal(new byte[] { 5 }, copy.File.FileData);
+
+                documents.MoveDocumentToCase(row.Id, otherCase);
+                Assert.Equal(2, documents.FindLimitedForCase(otherCase).Count);
+                Assert.DoesNotContain(documents.FindLimitedForCase(Case1001), r => r.Id == row.Id);
+            }
+        }
+
+        // 4.9: a template keeps its file, and a case document made from it gets a copy.
+        [Fact]
+        public void CaseDocumentFromTemplateGetsTheTemplatesFile()
+        {
+            using (var templates = new DocumentTemplateSA(ServiceInfo.ActiveConnection))
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                DocumentTemplateBE template = templates.New();
+                template.Name = "Brevmal";
+                template.File = new FileBE { FileData = new byte[] { 9, 9 }, Filename = "brevmal.docx", Extension = ".docx", IsNew = true };
+                template = templates.Save(template);
+                Assert.Equal("brevmal.docx", templates.FindLimited("brevmal").Single().Filename);
+
+                DocumentBE created = templates.CreateCaseDocumentFromTemplate(template.Id, Case1001, DataIdentificator.DocumentType.Brev,
+                    new List<DocumentAddresseeBE>(), Guid.Empty, DateTime.Now, null, null, "Brev til arving", null, "Brev til arving.docx");
+
+                Assert.Equal(new byte[] { 9, 9 }, documents.Get(null, 0, 100, created.Id).File.FileData);
+                Assert.Contains(documents.FindLimitedForCase(Case1001), r => r.DocumentName == "Brev til arving");
+            }
+        }
+
+        // 14.2: a library item's file is stored with it and can be read back for opening.
+        [Fact]
+        public void LibraryItemKeepsItsFile()
+        {
+            using (var library = new LibraryDocumentSA(ServiceInfo.ActiveConnection))
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                LibraryDocumentBE item = library.New();
+                item.Title = "Arverett i praksis";
+                item.File = new FileBE { FileData = new byte[] { 4, 2 }, FileSize = 2, Filename = "arverett.pdf", IsNew = true };
+                LibraryDocumentBE saved = library.Save(item);
+
+                Assert.False(saved.File.IsNew);
+                Assert.Equal(new byte[] { 4, 2 }, documents.GetFileData(null, 0, 100, saved.File.Id));
+            }
+        }
+    }
+}
