@@ -343,7 +343,7 @@ namespace GarroRa.BusinessLogic
                 // FinalReleaseComObject already sets the count to 0, so this loop runs once. It
                 // must still happen after Close, or Word keeps the file locked and the process
                 // alive.
-                while (System.Runtime.InteropServices.Marshal.FinalReleaseComObject(doc) > 0)
+                while (System.Runtime.InteropServices.Marshal.IsComObject(doc) && System.Runtime.InteropServices.Marshal.FinalReleaseComObject(doc) > 0)
                 {
                 }
                 doc = null;
@@ -352,7 +352,7 @@ namespace GarroRa.BusinessLogic
             // The document count is read before the collection is released. Word is only quit when
             // no documents remain open in this instance.
             int docs = wordDocs.Count;
-            while (System.Runtime.InteropServices.Marshal.ReleaseComObject(wordDocs) > 0)
+            while (System.Runtime.InteropServices.Marshal.IsComObject(wordDocs) && System.Runtime.InteropServices.Marshal.ReleaseComObject(wordDocs) > 0)
             {
             }
             wordDocs = null;
@@ -363,7 +363,7 @@ namespace GarroRa.BusinessLogic
             {
                 wordApp.Quit(Type.Missing, Type.Missing, Type.Missing);
             }
-            while (System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wordApp) > 0)
+            while (System.Runtime.InteropServices.Marshal.IsComObject(wordApp) && System.Runtime.InteropServices.Marshal.FinalReleaseComObject(wordApp) > 0)
             {
             }
             wordApp = null;
@@ -445,7 +445,7 @@ namespace GarroRa.BusinessLogic
                     {
                         throw new Exception($"openDocument.WordApp.ActiveDocument path does not match {doc.FullName} != {documentPath1}");
                     }
-                    while (System.Runtime.InteropServices.Marshal.FinalReleaseComObject(doc) > 0)
+                    while (System.Runtime.InteropServices.Marshal.IsComObject(doc) && System.Runtime.InteropServices.Marshal.FinalReleaseComObject(doc) > 0)
                     {
                     }
                     doc = null;

@@ -725,12 +725,12 @@ namespace GarroRa.BusinessLogic
             _wordApp.Quit(ref missing, ref missing, ref _quitWord);
           }
 
-          while (System.Runtime.InteropServices.Marshal.ReleaseComObject(_wordApp.Documents) > 0) { };
+          while (System.Runtime.InteropServices.Marshal.IsComObject(_wordApp.Documents) && System.Runtime.InteropServices.Marshal.ReleaseComObject(_wordApp.Documents) > 0) { };
         }
 
         // Releases every runtime-callable-wrapper reference so the COM object's count reaches
         // zero.
-        while (System.Runtime.InteropServices.Marshal.ReleaseComObject(_wordApp) > 0) { }
+        while (System.Runtime.InteropServices.Marshal.IsComObject(_wordApp) && System.Runtime.InteropServices.Marshal.ReleaseComObject(_wordApp) > 0) { }
 
         _wordApp = null;
       }

@@ -1479,7 +1479,7 @@ namespace GarroRa.BusinessLogic
             if (string.IsNullOrEmpty(path))
                 return null;
 
-            string[] array = path.Split(new char[] { '\\' });
+            string[] array = path.Split(new char[] { '\\', Path.DirectorySeparatorChar });
             if (array != null && array.Length > 0)
             {
                 return array[array.Length - 1];
@@ -1600,7 +1600,7 @@ namespace GarroRa.BusinessLogic
             if (string.IsNullOrEmpty(path))
                 return false;
 
-            string[] array = path.Split(new char[] { '\\' });
+            string[] array = path.Split(new char[] { '\\', Path.DirectorySeparatorChar });
             if (array != null && array.Length > 1)
             {
                 string userCatalogName = array[array.Length - 2];
@@ -1631,7 +1631,7 @@ namespace GarroRa.BusinessLogic
             if (string.IsNullOrEmpty(path))
                 return false;
 
-            string[] array = path.Split(new char[] { '\\' });
+            string[] array = path.Split(new char[] { '\\', Path.DirectorySeparatorChar });
             if (array != null && array.Length > 2)
             {
                 string customerCatalogName = array[array.Length - 3];

@@ -114,6 +114,9 @@ namespace GarroRa.WinUI.Dialogs.Common
             upperPanel.KeyDown += new KeyEventHandler(DynamicDialog_KeyDown);
             lowerPanel.KeyDown += new KeyEventHandler(DynamicDialog_KeyDown);
             bottomPanel.KeyDown += new KeyEventHandler(DynamicDialog_KeyDown);
+            // The panels are laid out again for the buttons added before the dialog shows (Mono
+            // raises no Resize when the form is shown), so the upper panel does not cover them.
+            this.Load += new EventHandler(DynamicDialog_Resize);
         }
         #endregion
         public void Focus(string controlName)
