@@ -92,6 +92,9 @@ namespace ZentezoServer
                 // A lock is the signed-in user's, made now; it is found by its file.
                 { "SaveFileLock", (store, op, args) => SaveFileLock(store, (DM.FileLockBE)args[0]) },
                 { "GetFileLockByFileId", (store, op, args) => Stored<DM.FileLockBE>(store).FirstOrDefault(l => l.FileId == (Guid)args[0]) },
+                // The locks of the temp files in a temp folder (and, "Rec", in its sub folders).
+                { "GetFileLockByTempFolderId", (store, op, args) => LocksInFolder(store, (Guid)args[0], false) },
+                { "GetFileLockByTempFolderIdRec", (store, op, args) => LocksInFolder(store, (Guid)args[0], true) },
                 // Lists and counts of documents: the short form is filled from the document, its case,
                 // type, category and author; an index is the item the document belongs to.
                 { "FindDocuments", (store, op, args) => FindDocuments(store, args) },
@@ -577,6 +580,16 @@ namespace ZentezoServer
                 StoreFile(store, file);
             }
             return saved;
+        }
+
+        private static List<DM.FileLockBE> LocksInFolder(ContractStore store, Guid folderId, bool subFolders)
+        {
+            List<Guid> folders = new List<Guid> { folderId };
+            for (int n = 0; subFolders && n < folders.Count; n++)
+                folders.AddRange(Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.TempFolderBE>(store).Where(f => f.TempFolderId == folders[n]).Select(f => f.Id));
+            HashSet<Guid> files = new HashSet<Guid>(Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.TempFileBE>(store)
+                .Where(f => folders.Contains(f.TempFolderId)).Select(f => f.Id));
+            return Stored<DM.FileLockBE>(store).Where(l => l.TempFileId != null && files.Contains(l.TempFileId.Value)).ToList();
         }
 
         private static DM.FileLockBE SaveFileLock(ContractStore store, DM.FileLockBE fileLock)
