@@ -145,12 +145,13 @@ namespace ZentezoServer
                 // ---- end of area 23 ----
 
                 // ---- Area 24: registers ----
+                // Both callers ask for the texts of a category (invoice texts): the server lists them by TextCategoryId.
+                { "GetTexts", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Where(t => ContractStore.SameId(t.GetType().GetProperty("TextCategoryId").GetValue(t), args[0]))) },
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
-                // The ledger's account of a number (sent as text) or of an account function.
+                // The ledger's account of a number (sent as text).
                 { "GetByAccountsIdAndAccountsNumber", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Convert.ToString(a.GetType().GetProperty("AccountNumber").GetValue(a)) == (string)args[1]) },
-                { "GetByAccountsFunctionId", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Equals(a.GetType().GetProperty("AccountsAccountFunctionId").GetValue(a), args[1])) },
                 // ---- end of area 25 ----
             };
 

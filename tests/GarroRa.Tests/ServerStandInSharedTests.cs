@@ -94,8 +94,10 @@ namespace GarroRa.Tests
             Guid caseId = new Guid("5eed0000-0000-0000-0020-000000000001");
             Assert.Equal(SharedStandIn.Ledger, new CaseSA(_server.Connection).GetLimited(caseId).CaseAccountsId);
 
-            var user = new UserSA(_server.Connection).FindLimited("dladmin").Single();
+            var users = new UserSA(_server.Connection).FindLimited("");
+            var user = users.Single(u => u.Username == "dladmin");
             Assert.Equal("3 DL Systemansvarlig Partner", user.Number + " " + user.Shortform + " " + user.Title + " " + user.GroupName);
+            Assert.Null(users.Single(u => u.Username == "clerk").Number);
 
             CaseAccessLogSA log = new CaseAccessLogSA(_server.Connection);
             log.Save(new CaseAccessLogBE { CaseId = caseId });
@@ -105,7 +107,8 @@ namespace GarroRa.Tests
         }
 
         // The ledger's years are found by their own operation; a case saved with a new party
-        // comes back with the party saved too.
+        // comes back with the party saved too, found by its own operation until taken off; the
+        // case search finds the new case.
         [Fact]
         public void NestedItemsAreFoundAndSaved()
         {
@@ -114,9 +117,16 @@ namespace GarroRa.Tests
             CaseSA cases = new CaseSA(_server.Connection);
             CaseBE newCase = cases.New();
             newCase.Title = "Skifte";
-            newCase.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), IsNew = true });
+            newCase.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), CaseId = newCase.Id, IsNew = true });
             cases.Save(newCase);
             Assert.False(cases.Get(newCase.Id).CaseContacts.Single().IsNew);
+            Assert.Equal(newCase.Id, cases.FindSearchResult(null, "skifte", null, null, null, null, null, null, false, true, false, false, false, false).Single().CaseId);
+
+            CaseContactSA parties = new CaseContactSA(_server.Connection);
+            Assert.Single(parties.GetByCaseId(newCase.Id));
+            newCase.CaseContacts.Clear();
+            cases.Save(newCase);
+            Assert.Empty(parties.GetByCaseId(newCase.Id));
         }
 
         [Fact]
