@@ -3,13 +3,17 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.Windows.Forms;
 using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Dialogs;
+using GarroRa.UI.Interfaces.Dialogs;
+using GarroRa.WinUI.Dialogs.Common;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
+using Zentezo.Server.Communication.Data.Contracts.Utilities;
 
 namespace GarroRa.Tests
 {
@@ -204,6 +208,66 @@ namespace GarroRa.Tests
                 Assert.False(saved.File.IsNew);
                 Assert.Equal(new byte[] { 4, 2 }, documents.GetFileData(null, 0, 100, saved.File.Id));
             }
+        }
+
+        // 4.6: a copy edited in the document's temp folder is saved back to the document.
+        [Fact]
+        public void EditedTempCopyIsSavedBack()
+        {
+            DocumentLimitedBE row = Import("innsjekk", new byte[] { 1 });
+            TempFolderBE folder = TempFileOperations.CreateDocumentTempFolder(row.Id);
+            string path = Path.Combine(folder.FolderPath, "innsjekk.txt");
+            File.WriteAllBytes(path, new byte[] { 3, 3, 3 });
+            try
+            {
+                Assert.NotNull(TempFileOperations.SaveDocument(path, true, false, false, null, null));
+                using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                    Assert.Equal(new byte[] { 3, 3, 3 }, documents.Get(null, 0, 100, row.Id).File.FileData);
+            }
+            finally
+            {
+                Directory.Delete(folder.FolderPath, true);
+            }
+        }
+
+        // 4.13: a Word document converted to PDF is a new document of the case with a PDF file.
+        [Fact]
+        public void WordDocumentIsConvertedToPdfInTheCase()
+        {
+            DocumentUtilities.ConvertDocumentToPDF(null, 0, 100, Prosesskriv);
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                DocumentLimitedBE pdf = documents.FindLimitedForCase(Case1001).Single(r => r.Filename.EndsWith(".pdf"));
+                byte[] data = documents.Get(null, 0, 100, pdf.Id).File.FileData;
+                Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(data, 0, 4));
+            }
+        }
+
+        // 4.22: a button added to the dynamic dialog before it shows is not covered by the upper
+        // panel, so the list settings' Lagre can be clicked.
+        [Fact]
+        public void DialogButtonIsNotCoveredByTheUpperPanel()
+        {
+            using (DynamicDialog form = new DynamicDialog())
+            {
+                IDynamicContract dialog = form;
+                dialog.FormHeight = 450;
+                dialog.AddButton("Lagre", null, 100, 22, (EventHandler)((sender, e) => { }));
+                dialog.AddTextBox("", 10, 130, 380, 190);
+                form.Show();
+                Application.DoEvents();
+                Control lagre = AllControls(form).First(c => c.Text == "Lagre");
+                System.Drawing.Point point = lagre.PointToScreen(new System.Drawing.Point(lagre.Width / 2, lagre.Height / 2));
+                Control hit = form, child;
+                while ((child = hit.GetChildAtPoint(hit.PointToClient(point))) != null)
+                    hit = child;
+                Assert.Same(lagre, hit);
+            }
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
         }
     }
 }
