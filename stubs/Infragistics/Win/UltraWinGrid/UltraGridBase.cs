@@ -427,7 +427,11 @@ namespace Infragistics.Win.UltraWinGrid
                 source.Position = row.ListIndex;
             }
             OnActiveRowChanged();
-            OnAfterRowActivate(EventArgs.Empty);
+            // Clearing the active row activates none: AfterRowActivate is for a row made active.
+            if (row != null)
+            {
+                OnAfterRowActivate(EventArgs.Empty);
+            }
         }
 
         public UltraGridCell ActiveCell
