@@ -528,7 +528,11 @@ namespace Infragistics.Win.UltraWinToolbars
         private void ApplyProps(ToolBase tool, ToolStripItem item)
         {
             SharedProps props = tool.SharedProps;
-            item.Text = tool.InstanceProps.Caption ?? props.Caption;
+            // A hosted control's text is its own (a folder path), not the tool's caption.
+            if (!(tool is ControlContainerTool))
+            {
+                item.Text = tool.InstanceProps.Caption ?? props.Caption;
+            }
             item.ToolTipText = props.ToolTipText;
             // Visible, not Available: under Mono only Visible also hides a hosted control (a combo box).
             item.Visible = props.Visible && tool.InstanceProps.Visible;
