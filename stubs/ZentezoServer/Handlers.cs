@@ -9,6 +9,11 @@ using System.Xml.Linq;
 
 namespace ZentezoServer
 {
+    // Area 22: short names of the contracts and identifiers its handlers use.
+    using FM = Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
+    using DI = CalteTix.DataIdentificators.DataIdentificator;
+    using AF = CalteTix.DataIdentificators.DataIdentificator.AccountsAccountFunction;
+
     /// <summary>
     /// One small handler per operation whose result the client needs to go on. As licence server
     /// the stand-in always refuses: GetCustomersLocal answers the seed's one customer record, whose
@@ -44,7 +49,8 @@ namespace ZentezoServer
                 // The server places a temp file in its folder: the folder's path and the full path.
                 { "SaveTempFile", (store, op, args) => SaveTempFile(store, op.ReturnType, args) },
                 // Of the server's stored procedures, the report definition ([App_GP_GenericReport] by @Id)
-                // is answered from the stored reports; all others give no rows.
+                // is answered from the stored reports, the SAF-T file ([App_GP_SAFTReport]) from the stored
+                // entries (area 22); all others give no rows.
                 { "RunGenericProcedure", (store, op, args) => GenericProcedure(store, op.ReturnType, (string)args[0], (IList)args[1]) },
                 { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
 
@@ -64,6 +70,57 @@ namespace ZentezoServer
                 // ---- end of area 21 ----
 
                 // ---- Area 22: outgoing invoices, receivables, vouchers and bookkeeping ----
+                // A user invoices on a ledger that holds the user's invoice settings.
+                { "IsInvoiceUser", (store, op, args) => Stored<FM.AccountsBE>(store).Any(a => a.Id == (Guid)args[0] && a.InvoiceUserInfos != null && a.InvoiceUserInfos.Any(i => i.UserId == (Guid)args[1])) },
+                // The ledger's account that has the given account function (null when none has it).
+                { "GetByAccountsFunctionId", (store, op, args) => AccountByFunction(store, (Guid)args[0], (Guid)args[1]) },
+                // The invoice texts of a category (the client asks with the category).
+                { "GetTexts", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Common.TextsBE>(store).Where(t => t.TextCategoryId == (Guid)args[0] || t.TextTypeId == (Guid)args[0]).ToList() },
+                // The series with the given identifier in the ledger; a fault when it has none (the client then makes it).
+                { "GetVoucherSeriesByDi", (store, op, args) => SeriesByDi(store, (Guid)args[0], (Guid)args[1]) },
+                // The server builds the entry line the client asks for from the ledger's account.
+                { "CreateAccountsEntry", (store, op, args) => CreateAccountsEntry(store, args) },
+                // Posting: a voucher must balance; its lines are stored, the series' number for the year advances and
+                // the open post of an invoice paid on the receivables account goes down.
+                { "SaveAccountsEntrys", (store, op, args) => PostEntries(store, (List<FM.AccountsEntryBE>)args[0]) },
+                // Posting proposals of the voucher types, computed from the amounts and the ledger's accounts.
+                { "GetAccountEntriesForTaxSettlement", (store, op, args) => Lines(
+                    Entry(store, (Guid)args[4], Function(store, (Guid)args[4], AF.SkattetrekkforskuddstrekkSkyldig), (decimal)args[0], "Skattetrekk"),
+                    Entry(store, (Guid)args[4], (Guid)args[1], -(decimal)args[0], "Skattetrekk"),
+                    Entry(store, (Guid)args[4], Function(store, (Guid)args[4], AF.ArbeidsgiveravgiftSkyldig), (decimal)args[2], "Arbeidsgiveravgift"),
+                    Entry(store, (Guid)args[4], (Guid)args[3], -(decimal)args[2], "Arbeidsgiveravgift")) },
+                { "GetAccountEntriesForSalaryBookkeeping", (store, op, args) => SalaryLines(store, args) },
+                { "GetAccountEntriesForPaymentToCreditor", (store, op, args) => PaymentToCreditor(store, (Guid)args[0], (Guid)args[1], (Guid)args[2], (Guid?)args[3], (decimal)args[4]) },
+                { "GetAccountEntriesForPaymentToClientAccount", (store, op, args) => ClientAccountLines(store, args, 1) },
+                { "GetAccountEntriesForOutgoingPaymentFromClientAccount", (store, op, args) => ClientAccountLines(store, args, -1) },
+                { "GetAccountEntriesForOutgoingInvoice", (store, op, args) => Lines(With(Entry(store, (Guid)args[6], Function(store, (Guid)args[6], AF.Debitorerkundefordringer), (decimal)args[3], "Faktura " + args[2]),
+                    (Guid?)args[0], (Guid?)args[1], (string)args[2], null)) },
+                { "GetAccountEntriesForIncomingPaymentToDebitors", (store, op, args) => Lines(
+                    With(Entry(store, (Guid)args[0], (Guid)args[5], (decimal)args[7], "Innbetaling faktura " + args[2]), (Guid?)args[3], (Guid?)args[4], (string)args[2], (Guid?)args[1]),
+                    With(Entry(store, (Guid)args[0], Function(store, (Guid)args[0], AF.Debitorerkundefordringer), -(decimal)args[7], "Innbetaling faktura " + args[2]), (Guid?)args[3], (Guid?)args[4], (string)args[2], (Guid?)args[1])) },
+                { "GetAccountEntriesForIncomingInvoice", (store, op, args) => IncomingInvoiceLines(store, (FM.IncommingInvoiceBE)args[0]) },
+                // The stored entries of an account in a range of years and periods, or of one voucher, as the drill-down lists them.
+                { "GetAccountEntriesLimitedSearch", (store, op, args) => EntriesLimited(store, EntriesSearch(store, args)) },
+                { "GetAccountEntriesLimitedVoucher", (store, op, args) => EntriesLimited(store, Stored<FM.AccountsEntryBE>(store)
+                    .Where(e => e.AccountsId == (Guid)args[0] && e.FinancialYear == (int)args[1] && e.VoucherSeriesId == (Guid)args[2] && e.VoucherNumber == (int)args[3])) },
+                // Trial balance per account from the stored entries.
+                { "ReportFinancialGTrialBalance2Run", (store, op, args) => TrialBalance(store, (Guid)args[0], (short)args[2], (byte)args[3], (byte)args[4]) },
+                // Bank reconciliation file: one line per stored entry of the bank account in the dates.
+                { "LookupBankReconciliation", (store, op, args) => Stored<FM.AccountsEntryBE>(store)
+                    .Where(e => e.AccountsId == (Guid)args[0] && e.AccountsAccountId == (Guid)args[1] && e.VoucherDate >= (DateTime)args[4] && e.VoucherDate <= (DateTime)args[5])
+                    .OrderBy(e => e.VoucherDate).Select(e => new FM.BankReconciliationBE { FileDataRow = string.Join(";", e.VoucherDate.ToString("dd.MM.yyyy"), e.VoucherNumber, e.Description, e.Amount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)) }).ToList() },
+                // The invoice lines of a case: its uninvoiced hours and costs in the dates, VAT and the sum to the receivables account.
+                { "GetInvoiceData", (store, op, args) => InvoiceData(store, args) },
+                // The invoice is numbered, stored with its lines, posted and gets its open post; a preview is only computed.
+                { "CreateInvoiceForPreview", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], false) },
+                { "CreateNewInvoice", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
+                { "CreateNewInvoiceWithPDFsAndEHF", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
+                { "CreateNewInvoiceWithPDFsForDigipost", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
+                // The case's parties as invoice addressees, with their contacts' names and numbers.
+                { "GetCaseInvoiceContacts", (store, op, args) => CaseInvoiceContacts(store, (Guid)args[0]) },
+                // The ledger's open posts in a stage of collection on the date: 0 overdue, 1 due for a reminder,
+                // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection.
+                { "GetOutgoingInvoiceOpenPostsByStatus", (store, op, args) => OpenPostsByStatus(store, (Guid?)args[0], (int)args[1], ((DateTime?)args[2] ?? DateTime.Today).Date) },
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
@@ -137,6 +194,8 @@ namespace ZentezoServer
         {
             Type element = ContractStore.ElementType(result);
             IList rows = ContractStore.ToList(element, new object[0]);
+            if (procedure == "[App_GP_SAFTReport]")
+                return SaftReport(store, rows, parameters);
             if (procedure != "[App_GP_GenericReport]")
                 return rows;
             Type report = store.Types["GenericReportBE"];
@@ -263,6 +322,503 @@ namespace ZentezoServer
         #endregion
 
         #region Area 22: outgoing invoices, receivables, vouchers and bookkeeping
+
+        private static IEnumerable<T> Stored<T>(ContractStore store)
+        {
+            return store.Items(typeof(T)).Cast<T>();
+        }
+
+        private static FM.AccountsAccountBE AccountByFunction(ContractStore store, Guid accountsId, Guid function)
+        {
+            return Stored<FM.AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == accountsId && a.AccountsAccountFunctionId == function);
+        }
+
+        /// <summary>
+        /// The id of the ledger's account with the function; the server's fault when it has none.
+        /// </summary>
+        private static Guid Function(ContractStore store, Guid accountsId, Guid function)
+        {
+            FM.AccountsAccountBE account = AccountByFunction(store, accountsId, function);
+            if (account == null)
+                throw new FaultException("Ingen konto knyttet mot kontofunksjon " + function);
+            return account.Id;
+        }
+
+        private static FM.VoucherSeriesBE SeriesByDi(ContractStore store, Guid di, Guid accountsId)
+        {
+            FM.VoucherSeriesBE series = Stored<FM.VoucherSeriesBE>(store).FirstOrDefault(s => s.IdForVoucheSeriesDI == di && s.AccountsId == accountsId);
+            if (series == null)
+                throw new FaultException("Fant ikke bilagsserie " + di);
+            return series;
+        }
+
+        /// <summary>
+        /// One new entry line on the ledger's account, with the account's number, name and VAT type.
+        /// </summary>
+        private static FM.AccountsEntryBE Entry(ContractStore store, Guid accountsId, Guid accountsAccountId, decimal amount, string description)
+        {
+            FM.AccountsAccountBE account = Stored<FM.AccountsAccountBE>(store).FirstOrDefault(a => a.Id == accountsAccountId);
+            if (account == null)
+                throw new FaultException("Fant ikke konto " + accountsAccountId);
+            return new FM.AccountsEntryBE
+            {
+                Id = Guid.NewGuid(), IsNew = true, AccountsId = accountsId, AccountsAccountId = account.Id, AccountsAccountEntity = account,
+                AccountNumber = account.AccountNumber, AccountName = account.Name, Column_AccountsAccountNumber = account.AccountNumber.ToString(),
+                AccountsAccountFunctionId = account.AccountsAccountFunctionId, VatTypeId = account.DefaultVatTypeId,
+                Amount = amount, GrossAmount = amount, Description = description
+            };
+        }
+
+        /// <summary>
+        /// The entry with its case, contact, invoice number and outgoing invoice.
+        /// </summary>
+        private static FM.AccountsEntryBE With(FM.AccountsEntryBE entry, Guid? caseId, Guid? contactId, string invoiceNumber, Guid? outgoingInvoiceId)
+        {
+            entry.CaseId = caseId;
+            entry.ContactId = contactId;
+            entry.InvoiceNumber = invoiceNumber;
+            entry.OutgoingInvoiceId = outgoingInvoiceId;
+            return entry;
+        }
+
+        /// <summary>
+        /// The proposal's lines, those with an amount.
+        /// </summary>
+        private static List<FM.AccountsEntryBE> Lines(params FM.AccountsEntryBE[] entries)
+        {
+            return entries.Where(e => e.Amount != 0).ToList();
+        }
+
+        private static List<FM.AccountsEntryBE> CreateAccountsEntry(ContractStore store, object[] args)
+        {
+            FM.AccountsEntryBE entry = With(Entry(store, (Guid)args[0], (Guid)args[1], (decimal)args[13], (string)args[14]), (Guid?)args[7], (Guid?)args[12], (string)args[6], (Guid?)args[8]);
+            entry.VatTypeId = (Guid?)args[2] ?? entry.VatTypeId;
+            entry.VatTypeEntity = Stored<FM.ValueAddedTaxTypeBE>(store).FirstOrDefault(v => v.Id == entry.VatTypeId);
+            entry.ChargedBalanceTypeId = (Guid?)args[3];
+            entry.DepartmentId = (Guid?)args[4];
+            entry.ProfitCenterId = (Guid?)args[5];
+            entry.IncommingInvoiceId = (Guid?)args[9];
+            entry.IncommingInvoiceItem = (FM.IncommingInvoiceBE)args[10];
+            entry.OutgoingInvoiceItem = (FM.OutgoingInvoiceBE)args[11];
+            entry.CurrencyCodeId = (Guid?)args[15];
+            entry.CurrencyRate = (decimal?)args[16];
+            entry.CurrencyAmount = (decimal?)args[17];
+            entry.ForeignPaymentTypeId = (Guid?)args[18];
+            entry.CostRegistrationTypeId = (Guid?)args[19];
+            entry.VoucherDate = (DateTime)args[22];
+            return new List<FM.AccountsEntryBE> { entry };
+        }
+
+        private static List<FM.AccountsEntryBE> PostEntries(ContractStore store, List<FM.AccountsEntryBE> list)
+        {
+            if (list == null || list.Count == 0)
+                return list;
+            decimal difference = list.Sum(e => e.Amount);
+            bool openingBalance = Stored<FM.VoucherSeriesBE>(store).Any(s => s.Id == list[0].VoucherSeriesId && s.IdForVoucheSeriesDI == DI.Voucher.InngaaendeSaldoVedOppstart);
+            if (difference != 0 && !openingBalance)
+                throw new FaultException("Bilaget går ikke i balanse, differanse " + difference.ToString("N2"));
+            foreach (FM.AccountsEntryBE entry in list)
+            {
+                if (entry.Id == Guid.Empty)
+                    entry.Id = Guid.NewGuid();
+                entry.IsNew = false;
+                store.Add(entry);
+                AdvanceSeries(store, entry.VoucherSeriesId, entry.FinancialYear, entry.VoucherNumber.GetValueOrDefault());
+                if (entry.OutgoingInvoiceId != null && entry.AccountsAccountFunctionId == AF.Debitorerkundefordringer)
+                    foreach (FM.OutgoingInvoiceOpenPostsBE post in Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == entry.OutgoingInvoiceId))
+                    {
+                        post.RemainingAmount = post.RemainingAmount.GetValueOrDefault() + entry.Amount;
+                        post.PaidAmount = post.PaidAmount.GetValueOrDefault() - entry.Amount;
+                    }
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// The series' last number of the year becomes the posted number when that is higher.
+        /// </summary>
+        private static void AdvanceSeries(ContractStore store, Guid seriesId, int year, int number)
+        {
+            FM.VoucherSeriesBE series = Stored<FM.VoucherSeriesBE>(store).FirstOrDefault(s => s.Id == seriesId);
+            if (series == null)
+                return;
+            if (series.VoucherNumbers == null)
+                series.VoucherNumbers = new List<FM.VoucherSeriesNumberBE>();
+            FM.VoucherSeriesNumberBE last = series.VoucherNumbers.Find(n => n.FinancialYear == year);
+            if (last == null)
+                series.VoucherNumbers.Add(last = new FM.VoucherSeriesNumberBE { Id = Guid.NewGuid(), VoucherSeriesId = series.Id, FinancialYear = year, VoucherNumber = 0 });
+            if (last.VoucherNumber.GetValueOrDefault() < number)
+                last.VoucherNumber = number;
+        }
+
+        /// <summary>
+        /// Salary: gross salary and employer's tax as costs; tax deducted, employer's tax and the
+        /// net pay (from the bank) on their accounts; holiday pay set aside when asked.
+        /// </summary>
+        private static List<FM.AccountsEntryBE> SalaryLines(ContractStore store, object[] args)
+        {
+            Guid accountsId = (Guid)args[11];
+            Guid? contactId = (Guid?)args[0];
+            decimal salary = (decimal)args[4];
+            Func<decimal, decimal> share = rate => Math.Round(salary * rate / 100, 2, MidpointRounding.AwayFromZero);
+            decimal tax = share((decimal)args[5]), payrollTax = share((decimal)args[6]), holidayPay = share((decimal)args[7]);
+            Func<Guid, decimal, string, FM.AccountsEntryBE> line = (function, amount, text) =>
+                With(Entry(store, accountsId, Function(store, accountsId, function), amount, text + " " + ((DateTime)args[1]).ToString("MM.yyyy")), null, contactId, null, null);
+            List<FM.AccountsEntryBE> lines = Lines(line(AF.LonnBrutto, salary, "Lønn"), line(AF.SkattetrekkforskuddstrekkSkyldig, -tax, "Skattetrekk"),
+                line(AF.BankDriftskonto, tax - salary, "Utbetalt lønn"), line(AF.Arbeidsgiveravgift, payrollTax, "Arbeidsgiveravgift"),
+                line(AF.ArbeidsgiveravgiftSkyldig, -payrollTax, "Arbeidsgiveravgift"));
+            if ((bool)args[8])
+                lines.AddRange(Lines(line(AF.BankSkattetrekk, tax, "Skattetrekk overført"), line(AF.BankDriftskonto, -tax, "Skattetrekk overført")));
+            if ((bool)args[9])
+                lines.AddRange(Lines(line(AF.Feriepenger, holidayPay, "Feriepenger"), line(AF.FeriepengerAvsatt, -holidayPay, "Feriepenger")));
+            if ((bool)args[10])
+            {
+                decimal onHolidayPay = Math.Round(holidayPay * (decimal)args[6] / 100, 2, MidpointRounding.AwayFromZero);
+                lines.AddRange(Lines(line(AF.ArbeidsgiveravgiftPaaFeriepenger, onHolidayPay, "Arbeidsgiveravgift på feriepenger"),
+                    line(AF.ArbeidsgiveravgiftPaaFeriepengerAvsatt, -onHolidayPay, "Arbeidsgiveravgift på feriepenger")));
+            }
+            return lines;
+        }
+
+        /// <summary>
+        /// Paying a supplier's invoice: the supplier's debt goes down, the payment account pays.
+        /// </summary>
+        private static List<FM.AccountsEntryBE> PaymentToCreditor(ContractStore store, Guid accountsId, Guid providerId, Guid invoiceId, Guid? paymentAccountId, decimal amount)
+        {
+            FM.IncommingInvoiceBE invoice = Stored<FM.IncommingInvoiceBE>(store).FirstOrDefault(i => i.Id == invoiceId);
+            string text = "Betaling faktura " + invoice?.Number;
+            FM.AccountsEntryBE debt = With(Entry(store, accountsId, Function(store, accountsId, AF.Kreditorerleverandorgjeld), amount, text), invoice?.CaseId, providerId, invoice?.Number, null);
+            debt.IncommingInvoiceId = invoice?.Id;
+            return Lines(debt, With(Entry(store, accountsId, paymentAccountId ?? Function(store, accountsId, AF.BankDriftskonto), -amount, text), null, providerId, invoice?.Number, null));
+        }
+
+        /// <summary>
+        /// Money into the client account (direction 1) or out of it (-1): the first account is
+        /// the bank, the second the client liability; both on the case and contact.
+        /// </summary>
+        private static List<FM.AccountsEntryBE> ClientAccountLines(ContractStore store, object[] args, int direction)
+        {
+            Guid accountsId = (Guid)args[5];
+            decimal amount = (decimal)args[2] * direction;
+            string text = direction > 0 ? "Innbetaling til klientkonto" : "Utbetaling fra klientkonto";
+            return Lines(With(Entry(store, accountsId, (Guid)args[3], amount, text), (Guid?)args[0], (Guid)args[1], null, null),
+                With(Entry(store, accountsId, (Guid)args[4], -amount, text), (Guid?)args[0], (Guid)args[1], null, null));
+        }
+
+        /// <summary>
+        /// A supplier's invoice: the charged account bears the amount, the supplier's debt grows.
+        /// </summary>
+        private static List<FM.AccountsEntryBE> IncomingInvoiceLines(ContractStore store, FM.IncommingInvoiceBE invoice)
+        {
+            Guid accountsId = invoice.AccountsId.GetValueOrDefault();
+            string text = "Faktura " + invoice.Number;
+            List<FM.AccountsEntryBE> lines = Lines(
+                With(Entry(store, accountsId, invoice.ChargedAccountsAccountId ?? Guid.Empty, invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null),
+                With(Entry(store, accountsId, Function(store, accountsId, AF.Kreditorerleverandorgjeld), -invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null));
+            lines.ForEach(l => { l.IncommingInvoiceId = invoice.Id; l.IncommingInvoiceItem = invoice; });
+            return lines;
+        }
+
+        /// <summary>
+        /// Entries of an account from (year, period) to (year, period), filtered by the given
+        /// contact, case, invoices, department and profit center.
+        /// </summary>
+        private static IEnumerable<FM.AccountsEntryBE> EntriesSearch(ContractStore store, object[] args)
+        {
+            int from = (int)args[2] * 100 + (int)args[4], to = (int)args[3] * 100 + (int)args[5];
+            Func<Guid?, Guid?, bool> match = (value, wanted) => wanted == null || value == wanted;
+            return Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == (Guid)args[0] && e.AccountsAccountId == (Guid)args[1]
+                && e.FinancialYear * 100 + e.FinancialPeriod >= from && e.FinancialYear * 100 + e.FinancialPeriod <= to
+                && match(e.ContactId, (Guid?)args[6]) && match(e.CaseId, (Guid?)args[7]) && match(e.OutgoingInvoiceId, (Guid?)args[8])
+                && match(e.IncommingInvoiceId, (Guid?)args[9]) && match(e.DepartmentId, (Guid?)args[10]) && match(e.ProfitCenterId, (Guid?)args[11]));
+        }
+
+        private static List<FM.AccountsEntryLimitedBE> EntriesLimited(ContractStore store, IEnumerable<FM.AccountsEntryBE> entries)
+        {
+            Func<Type, Guid?, object> find = (type, id) => id == null ? null : store.Items(type).FirstOrDefault(i => Equals(ContractStore.GetId(i), id.Value));
+            return entries.OrderBy(e => e.VoucherDate).ThenBy(e => e.VoucherNumber).Select(e =>
+            {
+                Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE contact = (Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE)find(typeof(Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE), e.ContactId);
+                return new FM.AccountsEntryLimitedBE
+                {
+                    Id = e.Id, AccountNumber = e.AccountNumber, Amount = e.Amount, Description = e.Description,
+                    FinancialYear = e.FinancialYear, FinancialPeriod = e.FinancialPeriod, VoucherDate = e.VoucherDate, VoucherNumber = e.VoucherNumber,
+                    VoucherSeriesCode = ((FM.VoucherSeriesBE)find(typeof(FM.VoucherSeriesBE), e.VoucherSeriesId))?.Code,
+                    CaseNumber = ((Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)find(typeof(Zentezo.Server.Communication.Data.Contracts.Case.CaseBE), e.CaseId))?.Number,
+                    ContactName = contact?.Name, ContactNumber = contact?.Number,
+                    DepartmentCode = ((Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE)find(typeof(Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE), e.DepartmentId))?.Code,
+                    ProfitCenterCode = ((FM.ProfitCenterBE)find(typeof(FM.ProfitCenterBE), e.ProfitCenterId))?.Code,
+                    VatTypeCode = ((FM.ValueAddedTaxTypeBE)find(typeof(FM.ValueAddedTaxTypeBE), e.VatTypeId))?.Code
+                };
+            }).ToList();
+        }
+
+        /// <summary>
+        /// Per account with entries: the balance before the year (IB), the year up to the last
+        /// period (Movement), the chosen periods (MovementInPeriod) and the closing balance (OB).
+        /// </summary>
+        private static List<FM.ReportFinancialGTrialBalance2BE> TrialBalance(ContractStore store, Guid accountsId, int year, int periodFrom, int periodTo)
+        {
+            return Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == accountsId && (e.FinancialYear < year || (e.FinancialYear == year && e.FinancialPeriod <= periodTo)))
+                .GroupBy(e => e.AccountsAccountId).Select(g =>
+                {
+                    FM.AccountsAccountBE account = Stored<FM.AccountsAccountBE>(store).FirstOrDefault(a => a.Id == g.Key);
+                    decimal opening = g.Where(e => e.FinancialYear < year).Sum(e => e.Amount), movement = g.Where(e => e.FinancialYear == year).Sum(e => e.Amount);
+                    return new FM.ReportFinancialGTrialBalance2BE
+                    {
+                        AccountsId = accountsId, AccountsAccountId = g.Key, AccountNumber = account?.AccountNumber ?? g.First().AccountNumber, AccountName = account?.Name ?? g.First().AccountName,
+                        AccountGroup = (account?.AccountNumber ?? 0).ToString().Substring(0, 1), IB = opening.ToString("N2"), Movement = movement.ToString("N2"), OB = (opening + movement).ToString("N2"),
+                        MovementInPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year && e.FinancialPeriod >= periodFrom).Sum(e => e.Amount))
+                    };
+                }).OrderBy(r => r.AccountNumber).ToList();
+        }
+
+        /// <summary>
+        /// The case's client parties (all its parties when it names no client) as addressees.
+        /// </summary>
+        private static List<Zentezo.Server.Communication.Data.Contracts.Case.CaseInvoiceContactBE> CaseInvoiceContacts(ContractStore store, Guid caseId)
+        {
+            Zentezo.Server.Communication.Data.Contracts.Case.CaseBE found = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).FirstOrDefault(c => c.Id == caseId);
+            var parties = found?.CaseContacts ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE>();
+            var clients = parties.Where(p => p.RoleTypeCategoryId == DI.RoleTypeCategory.Klient).ToList();
+            return (clients.Count > 0 ? clients : parties).Select(p =>
+            {
+                var contact = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).FirstOrDefault(c => c.Id == p.ContactId);
+                return new Zentezo.Server.Communication.Data.Contracts.Case.CaseInvoiceContactBE
+                {
+                    Id = p.Id, ContactId = p.ContactId, RoleTypeId = p.RoleTypeId, Reference = p.Reference,
+                    ContactName = contact?.Name ?? p.ContactName, ContactNumber = contact?.Number ?? p.ContactNumber,
+                    VatObligated = p.ContactVatObligated ?? true, PrePaidAmount = 0
+                };
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The case's hours ("T") and costs ("O") not yet invoiced in the dates, one line per
+        /// type, credited to the fee and cost accounts of the general VAT rate; VAT ("M") on them
+        /// when the addressee pays VAT; the sum ("S") debited to receivables. A reversal ("R")
+        /// credits the reversed invoice's stored lines back.
+        /// </summary>
+        private static List<FM.OutgoingInvoiceDataBE> InvoiceData(ContractStore store, object[] args)
+        {
+            Guid accountsId = (Guid)args[0], caseId = (Guid)args[1];
+            DateTime from = (DateTime)args[3], to = (DateTime)args[4];
+            bool vat = (bool)args[7];
+            List<FM.OutgoingInvoiceDataBE> data = new List<FM.OutgoingInvoiceDataBE>();
+            Func<Guid, FM.AccountsAccountBE> account = function =>
+            {
+                FM.AccountsAccountBE found = AccountByFunction(store, accountsId, function);
+                if (found == null)
+                    throw new FaultException("Missing AccountsAccount for AccountsAccountFunction (\"" + function + "\")");
+                return found;
+            };
+            Func<string, FM.AccountsAccountBE, decimal, string, FM.OutgoingInvoiceDataBE> line = (type, acc, amount, name) => new FM.OutgoingInvoiceDataBE
+            {
+                Id = Guid.NewGuid(), Type = type, AccountId = acc.Id, AccountNumber = acc.AccountNumber, AccountName = name ?? acc.Name,
+                Amount = amount, PostingAmount = -amount, ValueAddedTax = vat ? "25" : "0", ProfitCenter = string.Empty,
+                VatTypeId = vat ? DI.ValueAddedTaxType.UtgaaendeMvaAlminneligSats : (Guid?)null,
+                HourRegistrations = new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(),
+                CostRegistrations = new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(),
+                Outlays = new List<FM.OutlayBE>(), CostEntries = new List<FM.CostEntryBE>()
+            };
+            Guid? reversed = (Guid?)args[15];
+            if ((Guid)args[14] == DI.InvoiceMethod.ReverseringAvFaktura)
+            {
+                FM.OutgoingInvoiceBE original = Stored<FM.OutgoingInvoiceBE>(store).FirstOrDefault(i => i.Id == reversed);
+                foreach (FM.OutgoingInvoiceDataBE old in original?.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>())
+                {
+                    FM.OutgoingInvoiceDataBE back = line(old.Type == "S" ? "S" : "R", Stored<FM.AccountsAccountBE>(store).First(a => a.Id == old.AccountId), -old.Amount, old.AccountName);
+                    back.PostingAmount = -old.PostingAmount;
+                    back.VatTypeId = old.VatTypeId;
+                    data.Add(back);
+                }
+                return data;
+            }
+            if ((bool)args[5])
+                foreach (var hours in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
+                    .Where(h => h.CaseId == caseId && h.InvoiceId == null && h.CompletedDate.Date >= from.Date && h.CompletedDate.Date <= to.Date
+                        && h.InvoiceTypeId != DI.InvoiceType.IkkeFakturerbart && (args[6] == null || h.InvoiceTypeId == (Guid)args[6] || (Guid)args[6] == DI.InvoiceType.AltFakturerbart))
+                    .GroupBy(h => h.HourRegistrationTypeId))
+                {
+                    var t = line("T", account(vat ? AF.HonorarMvaHoySats : AF.HonorarMvaFritt), hours.Sum(h => h.Fee.GetValueOrDefault()), hours.First().HourRegistrationTypeName);
+                    t.HourRegistrations = hours.ToList();
+                    t.RegisteredMinuttes = hours.Sum(h => h.HoursWorked * 60 + h.MinuttesWorked);
+                    data.Add(t);
+                }
+            if ((bool)args[8])
+                foreach (var costs in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
+                    .Where(c => c.CaseId == caseId && c.InvoiceId == null && c.CompletedDate.Date >= from.Date && c.CompletedDate.Date <= to.Date && c.InvoiceTypeId != DI.InvoiceType.IkkeFakturerbart)
+                    .GroupBy(c => c.CostRegistrationTypeId))
+                {
+                    var o = line("O", account(vat ? AF.OmkostningerFakturertMvaHoySats : AF.OmkostningerFakturertMvaFritt), costs.Sum(c => c.Fee.GetValueOrDefault()), costs.First().CostRegistrationTypeName);
+                    o.CostRegistrations = costs.ToList();
+                    o.CostRegistrationTypeId = costs.Key;
+                    o.CostRegistrationTypeCode = costs.First().CostRegistrationTypeCode;
+                    data.Add(o);
+                }
+            if (data.Count == 0)
+                return data;
+            if (vat)
+            {
+                decimal rate = Stored<FM.ValueAddedTaxTypeBE>(store).Where(v => v.Id == DI.ValueAddedTaxType.UtgaaendeMvaAlminneligSats || v.Code == "3").Select(v => v.Rate.GetValueOrDefault()).FirstOrDefault();
+                decimal basis = data.Sum(d => d.Amount);
+                FM.OutgoingInvoiceDataBE m = line("M", account(AF.MvaUtgaaendeAlminneligSatsThree), Math.Round(basis * rate / 100, 2, MidpointRounding.AwayFromZero), null);
+                m.VatTypeId = DI.ValueAddedTaxType.UtgaaendeMvaAlminneligSats;
+                data.Add(m);
+            }
+            FM.OutgoingInvoiceDataBE sum = line("S", account(AF.Debitorerkundefordringer), 0, null);
+            sum.Amount = sum.PostingAmount = -data.Sum(d => d.PostingAmount);
+            sum.ContactNumber = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).Where(c => c.Id == (Guid)args[2]).Select(c => (int?)c.Number).FirstOrDefault();
+            data.Add(sum);
+            return data;
+        }
+
+        /// <summary>
+        /// The invoice's amount is its sum line. Stored, it gets the ledger's next number, its
+        /// lines, a voucher in the system-made invoice series (one entry per line with its posting
+        /// amount), an open post, and its hours and costs are marked invoiced. A reversal also
+        /// lowers the reversed invoice's open post.
+        /// </summary>
+        private static FM.OutgoingInvoiceBE Invoice(ContractStore store, FM.OutgoingInvoiceBE invoice, bool store_)
+        {
+            List<FM.OutgoingInvoiceDataBE> data = invoice.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>();
+            invoice.Amount = data.Where(d => d.Type == "S").Sum(d => d.PostingAmount);
+            invoice.RemainingAmount = invoice.Amount;
+            if (invoice.Id == Guid.Empty)
+                invoice.Id = Guid.NewGuid();
+            if (invoice.InvoiceDate == default(DateTime))
+                invoice.InvoiceDate = DateTime.Today;
+            invoice.OutgoingInvoiceLines = data.Where(d => d.Type != "S").Select((d, n) => new FM.OutgoingInvoiceLineBE
+            {
+                LineNumber = n + 1, Text = d.AccountName, Amount = d.Amount, ValueAddedTaxTypeId = d.VatTypeId, DateTo = invoice.InvoiceDate
+            }).ToList();
+            if (!store_)
+                return invoice;
+            invoice.Number = (Stored<FM.OutgoingInvoiceBE>(store).Where(i => i.AccountsId == invoice.AccountsId)
+                .Select(i => { int n; return int.TryParse(i.Number, out n) ? n : 0; }).DefaultIfEmpty(0).Max() + 1).ToString();
+            invoice.AccountsYear = invoice.AccountsYear ?? invoice.InvoiceDate.Year;
+            invoice.AccountsPeriod = invoice.AccountsPeriod ?? invoice.InvoiceDate.Month;
+            invoice.IsNew = false;
+            Guid accountsId = invoice.AccountsId.GetValueOrDefault();
+            FM.VoucherSeriesBE series = SeriesByDi(store, DI.Voucher.UtgaendeFakturaerSystemgenerert, accountsId);
+            int voucher = series.GetVoucherNumber(invoice.AccountsYear.Value) + 1;
+            List<FM.AccountsEntryBE> entries = data.Where(d => d.PostingAmount != 0).Select(d =>
+            {
+                FM.AccountsEntryBE e = With(Entry(store, accountsId, d.AccountId, d.PostingAmount, "Faktura " + invoice.Number + " " + d.AccountName), invoice.CaseId, invoice.ContactId, invoice.Number, invoice.Id);
+                e.VatTypeId = d.VatTypeId;
+                e.VoucherSeriesId = series.Id;
+                e.VoucherNumber = voucher;
+                e.VoucherDate = invoice.InvoiceDate;
+                e.DatePosted = DateTime.Today;
+                e.FinancialYear = invoice.AccountsYear.Value;
+                e.FinancialPeriod = invoice.AccountsPeriod.Value;
+                return e;
+            }).ToList();
+            foreach (FM.AccountsEntryBE e in entries)
+            {
+                e.IsNew = false;
+                store.Add(e);
+            }
+            AdvanceSeries(store, series.Id, invoice.AccountsYear.Value, voucher);
+            foreach (FM.OutgoingInvoiceDataBE d in data)
+            {
+                foreach (var h in d.HourRegistrations ?? new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>())
+                    foreach (var stored in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store).Where(s => s.Id == h.Id))
+                    {
+                        stored.InvoiceId = invoice.Id;
+                        stored.InvoiceDate = invoice.InvoiceDate;
+                        stored.InvoiceTypeId = DI.InvoiceType.Fakturert;
+                    }
+                foreach (var c in d.CostRegistrations ?? new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>())
+                    foreach (var stored in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store).Where(s => s.Id == c.Id))
+                    {
+                        stored.InvoiceId = invoice.Id;
+                        stored.InvoiceDate = invoice.InvoiceDate;
+                        stored.InvoiceTypeId = DI.InvoiceType.Fakturert;
+                    }
+            }
+            foreach (FM.OutgoingInvoiceOpenPostsBE reversed in Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == invoice.CreditMemoOutgoingInvoiceId))
+                reversed.RemainingAmount = reversed.RemainingAmount.GetValueOrDefault() + invoice.Amount;
+            store.Add(invoice);
+            var caseItem = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).FirstOrDefault(c => c.Id == invoice.CaseId);
+            var contact = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).FirstOrDefault(c => c.Id == invoice.ContactId);
+            store.Add(new FM.OutgoingInvoiceOpenPostsBE
+            {
+                Id = invoice.Id, AccountsId = accountsId, AccountsAccountId = Function(store, accountsId, AF.Debitorerkundefordringer), Number = invoice.Number,
+                Amount = invoice.Amount, RemainingAmount = invoice.CreditMemoOutgoingInvoiceId == null ? invoice.Amount : 0, PaidAmount = 0,
+                InvoiceDate = invoice.InvoiceDate, DueDate = invoice.DueDate, CaseId = invoice.CaseId, CaseNumber = caseItem?.Number, CaseTitle = caseItem?.Title,
+                ContactId = invoice.ContactId, ContactName = contact?.Name, ContactNumber = contact?.Number, InvoiceMethodId = invoice.InvoiceMethodId,
+                FinancialYear = invoice.AccountsYear, FinancialPeriod = invoice.AccountsPeriod, VoucherSeriesId = series.Id, VoucherSeriesCode = series.Code, VoucherNumber = voucher,
+                PaymentAccountNumber = invoice.PaymentAccountNumber, PaymentAccountsAccountId = invoice.PaymentAccountsAccountId
+            });
+            return invoice;
+        }
+
+        /// <summary>
+        /// [App_GP_SAFTReport]: the ledger's accounts with their balances and its entries in the
+        /// years and periods, one journal per voucher series, as a SAF-T Financial file (one row
+        /// holding the text).
+        /// </summary>
+        private static object SaftReport(ContractStore store, IList rows, IList parameters)
+        {
+            Func<string, object> value = name => parameters.Cast<Zentezo.Server.Communication.Data.Contracts.Common.GenericProcedureParameterBE>()
+                .Where(p => p.ParameterName == name).Select(p => p.Value).FirstOrDefault();
+            Guid accountsId = Guid.Parse(value("@AccountsId").ToString());
+            int from = Convert.ToInt32(value("@YearFrom")) * 100 + Convert.ToInt32(value("@PeriodFrom")), to = Convert.ToInt32(value("@YearTo")) * 100 + Convert.ToInt32(value("@PeriodTo"));
+            List<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == accountsId).ToList();
+            Func<FM.AccountsEntryBE, int> when = e => e.FinancialYear * 100 + e.FinancialPeriod;
+            List<FM.AccountsEntryBE> selected = entries.Where(e => when(e) >= from && when(e) <= to).OrderBy(e => e.VoucherDate).ToList();
+            XNamespace n = "urn:StandardAuditFile-Taxation-Financial:NO";
+            Func<decimal, string> amount = a => a.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+            Func<string, decimal, XElement> balance = (kind, a) => new XElement(n + (a >= 0 ? kind + "DebitBalance" : kind + "CreditBalance"), amount(Math.Abs(a)));
+            FM.AccountsBE ledger = Stored<FM.AccountsBE>(store).FirstOrDefault(a => a.Id == accountsId);
+            XElement file = new XElement(n + "AuditFile",
+                new XElement(n + "Header", new XElement(n + "AuditFileVersion", value("@Version") ?? "1.30"), new XElement(n + "AuditFileCountry", "NO"),
+                    new XElement(n + "AuditFileDateCreated", DateTime.Today.ToString("yyyy-MM-dd")), new XElement(n + "SoftwareCompanyName", "GarroRa"),
+                    new XElement(n + "SoftwareID", "GarroRa"), new XElement(n + "SoftwareVersion", "1"),
+                    new XElement(n + "Company", new XElement(n + "Name", ledger?.Name)), new XElement(n + "DefaultCurrencyCode", "NOK"),
+                    new XElement(n + "SelectionCriteria", new XElement(n + "PeriodStart", from % 100), new XElement(n + "PeriodStartYear", from / 100),
+                        new XElement(n + "PeriodEnd", to % 100), new XElement(n + "PeriodEndYear", to / 100)),
+                    new XElement(n + "TaxAccountingBasis", "A")),
+                new XElement(n + "MasterFiles", new XElement(n + "GeneralLedgerAccounts",
+                    Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == accountsId).OrderBy(a => a.AccountNumber).Select(a => new XElement(n + "Account",
+                        new XElement(n + "AccountID", a.AccountNumber), new XElement(n + "AccountDescription", a.Name),
+                        new XElement(n + "StandardAccountID", a.AccountNumber.ToString().Substring(0, 2)), new XElement(n + "AccountType", "GL"),
+                        balance("Opening", entries.Where(e => e.AccountsAccountId == a.Id && when(e) < from).Sum(e => e.Amount)),
+                        balance("Closing", entries.Where(e => e.AccountsAccountId == a.Id && when(e) <= to).Sum(e => e.Amount)))))),
+                new XElement(n + "GeneralLedgerEntries", new XElement(n + "NumberOfEntries", selected.Select(e => new { e.VoucherSeriesId, e.VoucherNumber, e.FinancialYear }).Distinct().Count()),
+                    new XElement(n + "TotalDebit", amount(selected.Where(e => e.Amount > 0).Sum(e => e.Amount))),
+                    new XElement(n + "TotalCredit", amount(-selected.Where(e => e.Amount < 0).Sum(e => e.Amount))),
+                    selected.GroupBy(e => e.VoucherSeriesId).Select(journal => new XElement(n + "Journal",
+                        new XElement(n + "JournalID", Stored<FM.VoucherSeriesBE>(store).Where(s => s.Id == journal.Key).Select(s => s.Code).FirstOrDefault()),
+                        new XElement(n + "Description", Stored<FM.VoucherSeriesBE>(store).Where(s => s.Id == journal.Key).Select(s => s.Name).FirstOrDefault()), new XElement(n + "Type", "GL"),
+                        journal.GroupBy(e => new { e.FinancialYear, e.VoucherNumber }).Select(voucher => new XElement(n + "Transaction",
+                            new XElement(n + "TransactionID", voucher.Key.VoucherNumber), new XElement(n + "Period", voucher.First().FinancialPeriod),
+                            new XElement(n + "PeriodYear", voucher.Key.FinancialYear), new XElement(n + "TransactionDate", voucher.First().VoucherDate.ToString("yyyy-MM-dd")),
+                            new XElement(n + "Description", voucher.First().Description), new XElement(n + "SystemEntryDate", (voucher.First().DatePosted ?? voucher.First().VoucherDate).ToString("yyyy-MM-dd")),
+                            new XElement(n + "GLPostingDate", voucher.First().VoucherDate.ToString("yyyy-MM-dd")),
+                            voucher.Select(e => new XElement(n + "Line", new XElement(n + "RecordID", e.Id), new XElement(n + "AccountID", e.AccountNumber),
+                                new XElement(n + "Description", e.Description),
+                                new XElement(n + (e.Amount >= 0 ? "DebitAmount" : "CreditAmount"), new XElement(n + "Amount", amount(Math.Abs(e.Amount))))))))))));
+            object row = Activator.CreateInstance(ContractStore.ElementType(rows.GetType()));
+            row.GetType().GetProperty("DataSet").SetValue(row, new Dictionary<string, object> { { "SAFT", file.ToString(SaveOptions.DisableFormatting) } });
+            rows.Add(row);
+            return rows;
+        }
+
+        private static List<FM.OutgoingInvoiceOpenPostsBE> OpenPostsByStatus(ContractStore store, Guid? accountsId, int status, DateTime date)
+        {
+            Func<FM.OutgoingInvoiceOpenPostsBE, bool>[] stage =
+            {
+                p => p.DueDate < date,
+                p => p.DueDate < date && p.ReminderDate == null,
+                p => p.ReminderDate != null && (p.ReminderDueDate ?? p.ReminderDate) < date && p.NoticeOfDebtDate == null,
+                p => p.NoticeOfDebtDate != null && (p.NoticeOfDeptDueDate ?? p.NoticeOfDebtDate) < date && p.DebtCollectionDate == null,
+                p => p.DebtCollectionDate != null
+            };
+            return Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => (accountsId == null || p.AccountsId == accountsId) && p.RemainingAmount.GetValueOrDefault() != 0
+                && status >= 0 && status < stage.Length && stage[status](p)).OrderBy(p => p.DueDate).ToList();
+        }
 
         #endregion
 

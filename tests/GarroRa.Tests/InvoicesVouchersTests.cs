@@ -1,0 +1,267 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+using CalteTix.Adapters;
+using CalteTix.DataIdentificators;
+using GarroRa.BusinessLogic.Authentication;
+using GarroRa.BusinessLogic.Cache;
+using GarroRa.BusinessLogic.Contexts;
+using GarroRa.BusinessLogic.Financial;
+using GarroRa.BusinessLogic.Settings;
+using GarroRa.UI.Controllers.Dialogs;
+using Xunit;
+using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
+using Zentezo.Server.Communication.Data.Contracts.HourManagement;
+using Zentezo.Server.Communication.Data.Contracts.Common;
+
+namespace GarroRa.Tests
+{
+    // The stand-in and a session signed in as the support account, shared by the class.
+    public sealed class InvoicesVouchersSession : IDisposable
+    {
+        private readonly ServiceHost _host;
+
+        public InvoicesVouchersSession()
+        {
+            _host = StandIn.Start(out int port);
+            LoginController login = new LoginController { Login = "dladmin" };
+            if (!login.TryLogin("dladmin", "secret", "http://127.0.0.1", port.ToString(), false))
+                throw new InvalidOperationException(login.ErrorMessage);
+        }
+
+        public void Dispose()
+        {
+            ServiceInfo.CloseConnection();
+            _host.Close();
+        }
+    }
+
+    // Outgoing invoices, receivables, vouchers and bookkeeping (jobs 7.x and 8.x) through the
+    // program's adapters and business logic against the server stand-in.
+    [Collection("Session")]
+    public class InvoicesVouchersTests : IClassFixture<InvoicesVouchersSession>
+    {
+        private static readonly Guid Ledger = new Guid("5eed0000-0000-0000-0010-000000000001");
+        private static readonly Guid Case = new Guid("5eed0000-0000-0000-2204-000000000001");
+        private static readonly Guid Client = new Guid("5eed0000-0000-0000-2203-000000000001");
+        private static readonly Guid Bank = new Guid("5eed0000-0000-0000-2202-000000001920");
+        private static readonly Guid Office = new Guid("5eed0000-0000-0000-2202-000000006800");
+        private static readonly Guid Supplies = Office;
+
+        private static OutgoingInvoiceSA Invoices => new OutgoingInvoiceSA(ServiceInfo.ActiveConnection);
+        private static AccountsEntrySA Entries => new AccountsEntrySA(ServiceInfo.ActiveConnection);
+
+        private static List<OutgoingInvoiceDataBE> InvoiceData(DateTime from, DateTime to, Guid method, Guid? reversed = null)
+        {
+            return Invoices.GetInvoiceData(Ledger, Case, Client, from, to, true, null, true, true, null, false, null, false, 0m, method, reversed, false, DataIdentificator.InvoiceLanguage.Norsk);
+        }
+
+        private static OutgoingInvoiceBE Create(List<OutgoingInvoiceDataBE> data, DateTime due, Guid method, Guid? reversed = null)
+        {
+            OutgoingInvoiceBE invoice = Invoices.New();
+            invoice.AccountsId = Ledger;
+            invoice.CaseId = Case;
+            invoice.ContactId = Client;
+            invoice.InvoiceDate = DateTime.Today;
+            invoice.DueDate = due;
+            invoice.InvoiceMethodId = method;
+            invoice.CreditMemoOutgoingInvoiceId = reversed;
+            invoice.InvoiceData = data;
+            return Invoices.Create(invoice, false, false, false);
+        }
+
+        // An invoice of one hour registration of the given fee, made on its own day.
+        private static OutgoingInvoiceBE InvoiceOf(decimal fee, DateTime day, DateTime due)
+        {
+            using (HourRegistrationSA hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
+            {
+                HourRegistrationBE hour = hours.New();
+                hour.CaseId = Case;
+                hour.CompletedDate = day;
+                hour.Fee = fee;
+                hour.HoursWorked = 1;
+                hour.InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres;
+                hours.Save(hour);
+            }
+            return Create(InvoiceData(day, day, DataIdentificator.InvoiceMethod.VanligFaktura), due, DataIdentificator.InvoiceMethod.VanligFaktura);
+        }
+
+        private static AccountsEntryBE Line(Guid account, decimal amount, string text)
+        {
+            return Entries.CreateAccountsEntry(Ledger, account, null, null, null, null, null, null, null, null, null, null, null,
+                amount, text, null, null, null, null, null, null, null, DateTime.Today).Single();
+        }
+
+        // Posts the lines as the voucher screen does: the series' next number, year and period.
+        private static int Post(params AccountsEntryBE[] lines)
+        {
+            VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger);
+            int number = series.GetVoucherNumber(2026) + 1;
+            foreach (AccountsEntryBE line in lines)
+            {
+                line.VoucherSeriesId = series.Id;
+                line.VoucherNumber = number;
+                line.FinancialYear = 2026;
+                line.FinancialPeriod = 3;
+                line.VoucherDate = new DateTime(2026, 3, 10);
+            }
+            Entries.SaveList(lines.ToList());
+            return number;
+        }
+
+        [Fact]
+        public void Job7_1_InvoiceFromTheCasesHoursAndCostsIsNumberedStoredAndPosted()
+        {
+            Assert.True(Access.IsInvoiceUser(Ledger));
+            Assert.Contains(new TextsSA(ServiceInfo.ActiveConnection).GetTexts(DataIdentificator.TextsCategory.InvoiceTexts),
+                t => t.TextTypeId == DataIdentificator.TextsType.InvoiceCaseFee && t.CountryId == DataIdentificator.Country.Norge);
+            Assert.Equal(Client, new CaseSA(ServiceInfo.ActiveConnection).GetCaseInvoiceContacts(Case, Ledger).Single().ContactId);
+
+            // Two hour registrations (4 000 + 3 000) and a cost (500) in February, 25 % VAT.
+            List<OutgoingInvoiceDataBE> data = InvoiceData(new DateTime(2026, 2, 1), new DateTime(2026, 2, 28), DataIdentificator.InvoiceMethod.VanligFaktura);
+            Assert.Equal(7000m, data.GetHourRegistrationTotalAmount());
+            Assert.Equal(500m, data.GetCostRegistrationTotalAmount());
+            Assert.Equal(9375m, data.GetTotalPostingAmount());
+
+            OutgoingInvoiceBE invoice = Create(data, DateTime.Today.AddDays(14), DataIdentificator.InvoiceMethod.VanligFaktura);
+            Assert.False(string.IsNullOrEmpty(invoice.Number));
+            Assert.Equal(9375m, invoice.Amount);
+            Assert.Equal(4, invoice.OutgoingInvoiceLines.Count);
+            Assert.Equal(9375m, Invoices.GetOutgoingInvoice(invoice.Id).Amount);
+            // The hours are invoiced now, and the next invoice gets the next number.
+            Assert.Empty(InvoiceData(new DateTime(2026, 2, 1), new DateTime(2026, 2, 28), DataIdentificator.InvoiceMethod.VanligFaktura));
+            Assert.Equal(int.Parse(invoice.Number) + 1, int.Parse(InvoiceOf(100m, new DateTime(2026, 3, 2), DateTime.Today).Number));
+        }
+
+        [Fact]
+        public void Job7_3_CreditNoteReversesTheInvoice()
+        {
+            OutgoingInvoiceBE invoice = InvoiceOf(1000m, new DateTime(2026, 3, 3), DateTime.Today.AddDays(14));
+            List<OutgoingInvoiceDataBE> data = InvoiceData(DateTime.Today, DateTime.Today, DataIdentificator.InvoiceMethod.ReverseringAvFaktura, invoice.Id);
+            Assert.Equal(-1250m, data.GetTotalPostingAmount());
+
+            Create(data, DateTime.Today, DataIdentificator.InvoiceMethod.ReverseringAvFaktura, invoice.Id);
+            Assert.DoesNotContain(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 0, DateTime.Today.AddDays(30)), p => p.Id == invoice.Id);
+        }
+
+        [Fact]
+        public void Job7_7_OverdueInvoiceIsListedForReminderUntilPaid()
+        {
+            OutgoingInvoiceBE invoice = InvoiceOf(2000m, new DateTime(2026, 3, 4), DateTime.Today.AddDays(-20));
+            Assert.Contains(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 1, DateTime.Today), p => p.Id == invoice.Id && p.RemainingAmount == 2500m);
+            Assert.DoesNotContain(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 4, DateTime.Today), p => p.Id == invoice.Id);
+        }
+
+        [Fact]
+        public void Job8_5_IncomingPaymentSettlesTheInvoice()
+        {
+            OutgoingInvoiceBE invoice = InvoiceOf(400m, new DateTime(2026, 3, 5), DateTime.Today.AddDays(-1));
+            List<AccountsEntryBE> lines = Entries.GetAccountEntriesForIncomingPaymentToDebitors(Ledger, invoice.Id, invoice.Number, Case, Client, Bank, DataIdentificator.InvoiceMethod.VanligFaktura, 500m);
+            Assert.Equal(new[] { 1920, 1500 }, lines.Select(l => l.AccountNumber));
+            Assert.Equal(0m, lines.Sum(l => l.Amount));
+
+            Post(lines.ToArray());
+            Assert.DoesNotContain(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 0, DateTime.Today), p => p.Id == invoice.Id);
+        }
+
+        [Fact]
+        public void Job8_1_BalancedVoucherIsPostedAndNumberedAnUnbalancedOneRefused()
+        {
+            AccountsEntryBE bank = Line(Bank, -1000m, "Kontorrekvisita");
+            Assert.Equal(1920, bank.AccountNumber);
+            Assert.ThrowsAny<FaultException>(() => Post(bank));
+
+            int number = Post(bank, Line(Office, 600m, "Papir"), Line(Office, 400m, "Toner"));
+            VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger);
+            Assert.Equal(number, series.GetVoucherNumber(2026));
+            Assert.Equal(3, Entries.GetAccountEntriesLimitedVoucher(Ledger, 2026, series.Id, number).Count);
+        }
+
+        [Fact]
+        public void Job8_17_PostedEntriesShowInTheTrialBalanceAndDrillDown()
+        {
+            Post(Line(Bank, -250m, "Frimerker"), Line(Supplies, 250m, "Frimerker"));
+            ReportFinancialGTrialBalance2BE row = new ReportFinancialGSA(ServiceInfo.ActiveConnection).ReportFinancialGTrialBalance2Run(Ledger, null, 2026, 1, 12)
+                .Single(r => r.AccountNumber == 6800);
+            List<AccountsEntryLimitedBE> found = Entries.GetAccountEntriesLimitedSearch(Ledger, row.AccountsAccountId, 2026, 2026, 1, 12, null, null, null, null, null, null);
+            Assert.Contains(found, e => e.Description == "Frimerker" && e.Amount == 250m && e.VoucherSeriesCode == "UE");
+            Assert.Equal(found.Sum(e => e.Amount).ToString("N2"), row.Movement);
+        }
+
+        [Fact]
+        public void Job8_2_8_3_SupplierInvoiceIsProposedAndPaid()
+        {
+            IncommingInvoiceBE invoice = new IncommingInvoiceBE { Id = Guid.NewGuid(), AccountsId = Ledger, ContactId = Client, Number = "A-17", InvoiceAmount = 800m, ChargedAccountsAccountId = Office, DueDate = DateTime.Today };
+            List<AccountsEntryBE> booked = Entries.GetAccountEntriesForIncomingInvoice(invoice);
+            Assert.Equal(new[] { 800m, -800m }, booked.Select(l => l.Amount));
+            Assert.Equal(new[] { 6800, 2400 }, booked.Select(l => l.AccountNumber));
+
+            new IncommingInvoiceSA(ServiceInfo.ActiveConnection).Save(invoice);
+            List<AccountsEntryBE> paid = Entries.GetAccountEntriesForPaymentToCreditor(Ledger, Client, invoice.Id, null, 800m);
+            Assert.Equal(new[] { 2400, 1920 }, paid.Select(l => l.AccountNumber));
+            Assert.Equal("A-17", paid[0].InvoiceNumber);
+        }
+
+        [Fact]
+        public void Job8_4_8_6_ClientAccountAndManualInvoiceProposals()
+        {
+            Guid clientBank = new Guid("5eed0000-0000-0000-2202-000000001960"), clientLiability = new Guid("5eed0000-0000-0000-2202-000000002900");
+            List<AccountsEntryBE> into = Entries.GetAccountEntriesForPaymentToClientAccount(Case, Client, 3000m, clientBank, clientLiability, Ledger);
+            Assert.Equal(new[] { 3000m, -3000m }, into.Select(l => l.Amount));
+            Assert.All(into, l => Assert.Equal(Case, l.CaseId));
+
+            AccountsEntryBE receivable = Entries.GetAccountEntriesForOutgoingInvoice(Case, Client, "5001", 1250m, DateTime.Today, null, Ledger).Single();
+            Assert.Equal(1500, receivable.AccountNumber);
+            Assert.Equal("5001", receivable.InvoiceNumber);
+        }
+
+        [Fact]
+        public void Job8_7_8_8_SalaryAndTaxSettlementProposalsBalance()
+        {
+            List<AccountsEntryBE> salary = Entries.GetAccountEntriesForSalaryBookkeeping(Client, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), DateTime.Today, 50000m, 30m, 14.1m, 12m, false, true, false, Ledger);
+            Assert.Equal(0m, salary.Sum(l => l.Amount));
+            Assert.Equal(-35000m, salary.Single(l => l.AccountNumber == 1920).Amount);
+            Assert.Equal(7050m, salary.Single(l => l.AccountNumber == 5400).Amount);
+
+            List<AccountsEntryBE> tax = Entries.GetAccountEntriesForTaxSettlement(5000m, new Guid("5eed0000-0000-0000-2202-000000001950"), 1410m, Bank, Ledger);
+            Assert.Equal(new[] { 2600, 1950, 2770, 1920 }, tax.Select(l => l.AccountNumber));
+            Assert.Equal(0m, tax.Sum(l => l.Amount));
+        }
+
+        [Fact]
+        public void Job8_10_MissingSalarySeriesFaultsUntilMade()
+        {
+            VoucherSeriesSA seriesSA = new VoucherSeriesSA(ServiceInfo.ActiveConnection);
+            Assert.ThrowsAny<Exception>(() => seriesSA.GetByIdentificator(DataIdentificator.Voucher.LonnsposteringerHL, Ledger));
+            seriesSA.Save(new VoucherSeriesBE { IsNew = true, AccountsId = Ledger, Code = "HL", Name = "Lønn", Active = true, IdForVoucheSeriesDI = DataIdentificator.Voucher.LonnsposteringerHL });
+            Assert.Equal("HL", seriesSA.GetByIdentificator(DataIdentificator.Voucher.LonnsposteringerHL, Ledger).Code);
+        }
+
+        [Fact]
+        public void Job8_15_BankReconciliationListsTheBankAccountsEntries()
+        {
+            Assert.Equal(1920, new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountsFunctionId(Ledger, DataIdentificator.AccountsAccountFunction.BankDriftskonto).AccountNumber);
+            Post(Line(Bank, -75m, "Gebyr bank"), Line(Office, 75m, "Gebyr bank"));
+            List<BankReconciliationBE> rows = new BankReconciliationSA(ServiceInfo.ActiveConnection).LookupBankReconciliation(Ledger, Bank, 2026, 3, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31));
+            Assert.Contains(rows, r => r.FileDataRow.Contains("Gebyr bank") && r.FileDataRow.EndsWith("-75.00"));
+        }
+
+        [Fact]
+        public void Job8_16_SaftFileHoldsTheLedgersEntries()
+        {
+            Post(Line(Bank, -90m, "Porto SAF-T"), Line(Office, 90m, "Porto SAF-T"));
+            string saft = new GenericProcedureSA(ServiceInfo.ActiveConnection).SAFTReport(Ledger, 2026, 2026, 1, 12, null, "1.30");
+            Assert.Contains("<AccountID>6800</AccountID>", saft);
+            Assert.Contains("Porto SAF-T", saft);
+        }
+
+        [Fact]
+        public void Job7_8_8_11_LedgerTypesAreInTheListsItsScreenBinds()
+        {
+            AccountsBE ledger = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Assert.Contains(NorraVelache.AccountTypes, t => t.Id == ledger.AccountTypeId);
+            Assert.Contains(NorraVelache.AccountsTypes, t => t.Id == ledger.AccountsTypeId);
+        }
+    }
+}
