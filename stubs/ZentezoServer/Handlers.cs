@@ -49,8 +49,7 @@ namespace ZentezoServer
                 // The server places a temp file in its folder: the folder's path and the full path.
                 { "SaveTempFile", (store, op, args) => SaveTempFile(store, op.ReturnType, args) },
                 // Of the server's stored procedures, the report definition ([App_GP_GenericReport] by @Id)
-                // is answered from the stored reports, the SAF-T file ([App_GP_SAFTReport]) from the stored
-                // entries (area 22); all others give no rows.
+                // is answered from the stored reports; all others give no rows.
                 { "RunGenericProcedure", (store, op, args) => GenericProcedure(store, op.ReturnType, (string)args[0], (IList)args[1]) },
                 { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
 
@@ -72,8 +71,6 @@ namespace ZentezoServer
                 // ---- Area 22: outgoing invoices, receivables, vouchers and bookkeeping ----
                 // A user invoices on a ledger that holds the user's invoice settings.
                 { "IsInvoiceUser", (store, op, args) => Stored<FM.AccountsBE>(store).Any(a => a.Id == (Guid)args[0] && a.InvoiceUserInfos != null && a.InvoiceUserInfos.Any(i => i.UserId == (Guid)args[1])) },
-                // The ledger's account that has the given account function (null when none has it).
-                { "GetByAccountsFunctionId", (store, op, args) => AccountByFunction(store, (Guid)args[0], (Guid)args[1]) },
                 // The invoice texts of a category (the client asks with the category).
                 { "GetTexts", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Common.TextsBE>(store).Where(t => t.TextCategoryId == (Guid)args[0] || t.TextTypeId == (Guid)args[0]).ToList() },
                 // The series with the given identifier in the ledger; a fault when it has none (the client then makes it).
@@ -130,6 +127,30 @@ namespace ZentezoServer
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
+                // The ledger's account of a number (sent as text) or of an account function.
+                { "GetByAccountsIdAndAccountsNumber", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Convert.ToString(a.GetType().GetProperty("AccountNumber").GetValue(a)) == (string)args[1]) },
+                { "GetByAccountsFunctionId", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Equals(a.GetType().GetProperty("AccountsAccountFunctionId").GetValue(a), args[1])) },
+                // ---- end of area 25 ----
+            };
+
+        /// <summary>
+        /// The server's stored procedures that RunGenericProcedure answers from the store, by name;
+        /// each gets the parameters by name (without '@') and gives its rows, column by column.
+        /// </summary>
+        private static readonly Dictionary<string, Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>>> Procedures =
+            new Dictionary<string, Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>>>
+            {
+                // ---- Procedures of area 21: documents and library ----
+                // ---- end of area 21 ----
+
+                // ---- Procedures of area 22: invoices, vouchers and bookkeeping ----
+                { "[App_GP_SAFTReport]", SaftReport },
+                // ---- end of area 22 ----
+
+                // ---- Procedures of area 25: reports ----
+                { "[App_GP_GenericReportColumn]", (store, values) => GenericReportPart(store, values, "GenericReportColumns") },
+                { "[App_GP_GenericReportParameter]", (store, values) => GenericReportPart(store, values, "GenericReportParameters") },
+                { "[App_GP_ProductionReport]", ProductionReport },
                 // ---- end of area 25 ----
             };
 
@@ -188,18 +209,33 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// One row per stored report with the given @Id: its plain members by name.
+        /// A procedure of the Procedures table, or the procedure of a stored generic report (its run),
+        /// answers its rows from the store; [App_GP_GenericReport] answers one row per stored report
+        /// with the given @Id: its plain members by name. Other procedures give no rows.
         /// </summary>
         private static object GenericProcedure(ContractStore store, Type result, string procedure, IList parameters)
         {
             Type element = ContractStore.ElementType(result);
             IList rows = ContractStore.ToList(element, new object[0]);
-            if (procedure == "[App_GP_SAFTReport]")
-                return SaftReport(store, rows, parameters);
-            if (procedure != "[App_GP_GenericReport]")
-                return rows;
             Type report = store.Types["GenericReportBE"];
             Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name).GetValue(item);
+            Dictionary<string, object> values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            foreach (object parameter in parameters)
+                values[((string)member(parameter, "ParameterName")).TrimStart('@')] = member(parameter, "Value");
+            Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>> answer;
+            object run = store.Items(report).FirstOrDefault(r => (string)member(r, "StoredProcedure") == procedure);
+            if (Procedures.TryGetValue(procedure, out answer) || run != null)
+            {
+                foreach (Dictionary<string, object> data in answer != null ? answer(store, values) : GenericReportRun(store, run, values))
+                {
+                    object row = Activator.CreateInstance(element);
+                    element.GetProperty("DataSet").SetValue(row, data);
+                    rows.Add(row);
+                }
+                return rows;
+            }
+            if (procedure != "[App_GP_GenericReport]")
+                return rows;
             object id = parameters.Cast<object>().Where(p => (string)member(p, "ParameterName") == "@Id").Select(p => member(p, "Value")).FirstOrDefault();
             foreach (object item in store.Items(report).Where(r => Equals(ContractStore.GetId(r), id)))
             {
@@ -759,10 +795,9 @@ namespace ZentezoServer
         /// years and periods, one journal per voucher series, as a SAF-T Financial file (one row
         /// holding the text).
         /// </summary>
-        private static object SaftReport(ContractStore store, IList rows, IList parameters)
+        private static IEnumerable<Dictionary<string, object>> SaftReport(ContractStore store, Dictionary<string, object> values)
         {
-            Func<string, object> value = name => parameters.Cast<Zentezo.Server.Communication.Data.Contracts.Common.GenericProcedureParameterBE>()
-                .Where(p => p.ParameterName == name).Select(p => p.Value).FirstOrDefault();
+            Func<string, object> value = name => { object found; return values.TryGetValue(name.TrimStart('@'), out found) ? found : null; };
             Guid accountsId = Guid.Parse(value("@AccountsId").ToString());
             int from = Convert.ToInt32(value("@YearFrom")) * 100 + Convert.ToInt32(value("@PeriodFrom")), to = Convert.ToInt32(value("@YearTo")) * 100 + Convert.ToInt32(value("@PeriodTo"));
             List<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == accountsId).ToList();
@@ -800,10 +835,7 @@ namespace ZentezoServer
                             voucher.Select(e => new XElement(n + "Line", new XElement(n + "RecordID", e.Id), new XElement(n + "AccountID", e.AccountNumber),
                                 new XElement(n + "Description", e.Description),
                                 new XElement(n + (e.Amount >= 0 ? "DebitAmount" : "CreditAmount"), new XElement(n + "Amount", amount(Math.Abs(e.Amount))))))))))));
-            object row = Activator.CreateInstance(ContractStore.ElementType(rows.GetType()));
-            row.GetType().GetProperty("DataSet").SetValue(row, new Dictionary<string, object> { { "SAFT", file.ToString(SaveOptions.DisableFormatting) } });
-            rows.Add(row);
-            return rows;
+            return new[] { new Dictionary<string, object> { { "SAFT", file.ToString(SaveOptions.DisableFormatting) } } };
         }
 
         private static List<FM.OutgoingInvoiceOpenPostsBE> OpenPostsByStatus(ContractStore store, Guid? accountsId, int status, DateTime date)
@@ -831,6 +863,101 @@ namespace ZentezoServer
         #endregion
 
         #region Area 25: reports
+
+        private static object LedgerAccount(ContractStore store, Type type, Guid accountsId, Func<object, bool> match)
+        {
+            return store.Items(type).FirstOrDefault(a => Equals(type.GetProperty("AccountsId").GetValue(a), accountsId) && match(a));
+        }
+
+        /// <summary>
+        /// The columns or parameters of the stored generic report @GenericReportId: each item's plain
+        /// members by name.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> GenericReportPart(ContractStore store, Dictionary<string, object> values, string part)
+        {
+            object report = store.Items(store.Types["GenericReportBE"]).FirstOrDefault(r => Equals(ContractStore.GetId(r), values["GenericReportId"]));
+            IList items = report == null ? null : (IList)report.GetType().GetProperty(part).GetValue(report);
+            return (items ?? new object[0]).Cast<object>().Select(Members);
+        }
+
+        private static Dictionary<string, object> Members(object item)
+        {
+            return item.GetType().GetProperties().Where(p => p.PropertyType.IsValueType || p.PropertyType == typeof(string))
+                .ToDictionary(p => p.Name, p => p.GetValue(item));
+        }
+
+        /// <summary>
+        /// The run of a stored generic report lists the stored items of the contract its procedure
+        /// names ("[Rpt_CaseBE]" lists the cases), in the report's columns; a parameter that names a
+        /// member keeps the items whose value holds it. With Label the one row holds each column's
+        /// heading.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> GenericReportRun(ContractStore store, object report, Dictionary<string, object> values)
+        {
+            List<object> columns = ((IList)report.GetType().GetProperty("GenericReportColumns").GetValue(report) ?? new object[0]).Cast<object>().ToList();
+            Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name)?.GetValue(item);
+            object label;
+            if (values.TryGetValue("Label", out label) && true.Equals(label))
+                return new[] { columns.ToDictionary(c => (string)member(c, "Name"), c => member(c, "NameLanguage") ?? member(c, "Name")) };
+            string procedure = (string)member(report, "StoredProcedure");
+            Type type = store.Types[procedure.Substring(procedure.IndexOf('_') + 1).TrimEnd(']')];
+            IEnumerable<object> items = store.Items(type);
+            foreach (KeyValuePair<string, object> value in values.Where(v => v.Value != null && !"".Equals(v.Value) && type.GetProperty(v.Key) != null))
+                items = items.Where(i => Convert.ToString(member(i, value.Key) ?? "").IndexOf(Convert.ToString(value.Value), StringComparison.OrdinalIgnoreCase) >= 0);
+            return items.Select(i => columns.ToDictionary(c => (string)member(c, "Name"), c => member(i, (string)member(c, "Name")))).ToList();
+        }
+
+        /// <summary>
+        /// The production report: the hour registrations completed from @DateFrom to @DateTo, one row
+        /// per completer and month (or year when @GroupPeriod is 0): minutes and fees registered,
+        /// invoiceable (Skal faktureres / Alt fakturerbart), invoiced, not invoiceable and internal
+        /// (any other type), with the completer's name, initials, hourly cost and rate.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> ProductionReport(ContractStore store, Dictionary<string, object> values)
+        {
+            DateTime from = (DateTime)values["DateFrom"], to = (DateTime)values["DateTo"];
+            bool byMonth = !0.Equals(values["GroupPeriod"]);
+            Guid invoiceable = new Guid("5005116d-c470-4f91-818b-599da5a76b28"), all = new Guid("c9cbefc9-431a-4117-99fd-3b3a16f125a5");
+            Guid invoiced = new Guid("ebae6251-b6e3-4a76-915c-68cf490a769c"), notInvoiceable = new Guid("0ebf192a-ee1c-4879-b7dd-9af5e5a5714d");
+            Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name)?.GetValue(item);
+            List<object> users = store.Items(store.Types["UserBE"]);
+            var hours = store.Items(store.Types["HourRegistrationBE"])
+                .Where(h => ((DateTime)member(h, "CompletedDate")).Date >= from.Date && ((DateTime)member(h, "CompletedDate")).Date <= to.Date
+                    && (values["CompletedBy"] == null || Equals(member(h, "CompletedBy"), values["CompletedBy"])))
+                .Select(h => new
+                {
+                    User = (Guid?)member(h, "CompletedBy") ?? Guid.Empty,
+                    Date = (DateTime)member(h, "CompletedDate"),
+                    Minutes = (int)member(h, "HoursWorked") * 60 + (int)member(h, "MinuttesWorked"),
+                    Fee = (decimal?)member(h, "Fee") ?? 0,
+                    Type = member(h, "InvoiceId") != null ? invoiced : (Guid)member(h, "InvoiceTypeId")
+                });
+            foreach (var group in hours.GroupBy(h => new { h.User, h.Date.Year, Period = byMonth ? h.Date.Month : 0 }).OrderBy(g => g.Key.Year).ThenBy(g => g.Key.Period))
+            {
+                object user = users.FirstOrDefault(u => Equals(ContractStore.GetId(u), group.Key.User));
+                Func<Func<Guid, bool>, int> minutes = type => group.Where(h => type(h.Type)).Sum(h => h.Minutes);
+                Func<Func<Guid, bool>, decimal> fees = type => group.Where(h => type(h.Type)).Sum(h => h.Fee);
+                Func<Guid, bool> isInvoiceable = t => t == invoiceable || t == all, isInvoiced = t => t == invoiced,
+                    isNot = t => t == notInvoiceable, isInternal = t => !isInvoiceable(t) && !isInvoiced(t) && !isNot(t);
+                yield return new Dictionary<string, object>
+                {
+                    { "CompletedBy", group.Key.User },
+                    { "CompleterName", user == null ? null : member(user, "FullName") },
+                    { "CompleterINI", user == null ? null : member(user, "Initials") },
+                    { "UserCost", user == null ? 0m : (decimal?)member(user, "HourlyCost") ?? 0m },
+                    { "Year", group.Key.Year },
+                    { "Period", group.Key.Period },
+                    { "MinRegistered", group.Sum(h => h.Minutes) },
+                    { "MinInvoiceable", minutes(isInvoiceable) },
+                    { "MinInvoiced", minutes(isInvoiced) },
+                    { "MinNotInvoiceable", minutes(isNot) },
+                    { "MinInternal", minutes(isInternal) },
+                    { "FeeInvoiceable", fees(isInvoiceable) },
+                    { "FeeInvoiced", fees(isInvoiced) },
+                    { "FeeNotInvoiceable", fees(isNot) },
+                };
+            }
+        }
 
         #endregion
     }
