@@ -1749,15 +1749,19 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
             _headerContract.SetFocusOnHeader();
         }
 
+        /// <summary>
+        /// The header validates its date also while the closed screen is disposed, after Dispose
+        /// has released the header: no date is posted then, so none is locked.
+        /// </summary>
         public bool IsYearValid()
         {
-            if (CurrentAccounts.IsAccountsYearLocked(_headerContract.GetSelectedVoucherDate().Date))
+            if (_headerContract != null && CurrentAccounts.IsAccountsYearLocked(_headerContract.GetSelectedVoucherDate().Date))
                 return false;
             else return true;
         }
         public bool IsPeriodValid()
         {
-            if (CurrentAccounts.IsAccountsPeriodLocked(_headerContract.GetSelectedVoucherDate().Date))
+            if (_headerContract != null && CurrentAccounts.IsAccountsPeriodLocked(_headerContract.GetSelectedVoucherDate().Date))
                 return false;
             else return true;
         }
