@@ -794,22 +794,23 @@ namespace ZentezoServer
                 store.Add(e);
             }
             AdvanceSeries(store, series.Id, invoice.AccountsYear.Value, voucher);
+            // The invoiced hours and costs as the invoice carries them replace the stored ones.
             foreach (FM.OutgoingInvoiceDataBE d in data)
             {
                 foreach (var h in d.HourRegistrations ?? new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>())
-                    foreach (var stored in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store).Where(s => s.Id == h.Id))
-                    {
-                        stored.InvoiceId = invoice.Id;
-                        stored.InvoiceDate = invoice.InvoiceDate;
-                        stored.InvoiceTypeId = DI.InvoiceType.Fakturert;
-                    }
+                {
+                    h.InvoiceId = invoice.Id;
+                    h.InvoiceDate = invoice.InvoiceDate;
+                    h.InvoiceTypeId = DI.InvoiceType.Fakturert;
+                    store.Add(h);
+                }
                 foreach (var c in d.CostRegistrations ?? new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>())
-                    foreach (var stored in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store).Where(s => s.Id == c.Id))
-                    {
-                        stored.InvoiceId = invoice.Id;
-                        stored.InvoiceDate = invoice.InvoiceDate;
-                        stored.InvoiceTypeId = DI.InvoiceType.Fakturert;
-                    }
+                {
+                    c.InvoiceId = invoice.Id;
+                    c.InvoiceDate = invoice.InvoiceDate;
+                    c.InvoiceTypeId = DI.InvoiceType.Fakturert;
+                    store.Add(c);
+                }
             }
             foreach (FM.OutgoingInvoiceOpenPostsBE reversed in Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == invoice.CreditMemoOutgoingInvoiceId))
                 reversed.RemainingAmount = reversed.RemainingAmount.GetValueOrDefault() + invoice.Amount;
