@@ -9,6 +9,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Guid IdField;
         
+        private string NameField;
+        
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
         public System.Guid Id {
             get {
@@ -18,6 +20,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((this.IdField.Equals(value) != true)) {
                     this.IdField = value;
                     this.RaisePropertyChanged("Id");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name {
+            get {
+                return this.NameField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.NameField, value) != true)) {
+                    this.NameField = value;
+                    this.RaisePropertyChanged("Name");
                 }
             }
         }
