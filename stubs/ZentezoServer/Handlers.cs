@@ -748,7 +748,7 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The invoice's amount is its sum line. Stored, it gets the ledger's next number, its
+        /// The invoice's amount is its sum line. Stored, it gets the next number of the invoice counter, its
         /// lines, a voucher in the system-made invoice series (one entry per line with its posting
         /// amount), an open post, and its hours and costs are marked invoiced. A reversal also
         /// lowers the reversed invoice's open post.
@@ -768,14 +768,17 @@ namespace ZentezoServer
             }).ToList();
             if (!store_)
                 return invoice;
-            invoice.Number = (Stored<FM.OutgoingInvoiceBE>(store).Where(i => i.AccountsId == invoice.AccountsId)
-                .Select(i => { int n; return int.TryParse(i.Number, out n) ? n : 0; }).DefaultIfEmpty(0).Max() + 1).ToString();
             invoice.AccountsYear = invoice.AccountsYear ?? invoice.InvoiceDate.Year;
             invoice.AccountsPeriod = invoice.AccountsPeriod ?? invoice.InvoiceDate.Month;
             invoice.IsNew = false;
             Guid accountsId = invoice.AccountsId.GetValueOrDefault();
             FM.VoucherSeriesBE series = SeriesByDi(store, DI.Voucher.UtgaendeFakturaerSystemgenerert, accountsId);
-            int voucher = series.GetVoucherNumber(invoice.AccountsYear.Value) + 1;
+            if (series.GetVoucherInvoiceNumber() < 0)
+                throw new FaultException("Fakturateller er ikke satt opp for regnskapet");
+            // The system-made invoice series is the invoice counter: its last number + 1 is the
+            // invoice's number and its voucher's.
+            int voucher = series.GetVoucherInvoiceNumber() + 1;
+            invoice.Number = voucher.ToString();
             List<FM.AccountsEntryBE> entries = data.Where(d => d.PostingAmount != 0).Select(d =>
             {
                 FM.AccountsEntryBE e = With(Entry(store, accountsId, d.AccountId, d.PostingAmount, "Faktura " + invoice.Number + " " + d.AccountName), invoice.CaseId, invoice.ContactId, invoice.Number, invoice.Id);
