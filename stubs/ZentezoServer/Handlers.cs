@@ -751,7 +751,7 @@ namespace ZentezoServer
         /// The invoice's amount is its sum line. Stored, it gets the next number of the invoice counter, its
         /// lines, a voucher in the system-made invoice series (one entry per line with its posting
         /// amount), an open post, and its hours and costs are marked invoiced. A reversal also
-        /// lowers the reversed invoice's open post.
+        /// lowers the reversed invoice's open post. A stored invoice is only made again.
         /// </summary>
         private static FM.OutgoingInvoiceBE Invoice(ContractStore store, FM.OutgoingInvoiceBE invoice, bool store_)
         {
@@ -768,6 +768,10 @@ namespace ZentezoServer
             }).ToList();
             if (!store_)
                 return invoice;
+            // An invoice made before is made again (its documents): it keeps its number and postings.
+            FM.OutgoingInvoiceBE made = Stored<FM.OutgoingInvoiceBE>(store).FirstOrDefault(i => i.Id == invoice.Id && !string.IsNullOrEmpty(i.Number));
+            if (made != null)
+                return made;
             invoice.AccountsYear = invoice.AccountsYear ?? invoice.InvoiceDate.Year;
             invoice.AccountsPeriod = invoice.AccountsPeriod ?? invoice.InvoiceDate.Month;
             invoice.IsNew = false;

@@ -146,6 +146,15 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void Job7_6_RecreatedInvoiceKeepsItsNumberAndPostings()
+        {
+            OutgoingInvoiceBE invoice = InvoiceOf(300m, new DateTime(2026, 3, 6), DateTime.Today.AddDays(14));
+            OutgoingInvoiceBE again = Invoices.Create(Invoices.GetOutgoingInvoice(invoice.Id), false, true, false);
+            Assert.Equal(invoice.Number, again.Number);
+            Assert.Single(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 0, DateTime.Today.AddDays(30)), p => p.Number == invoice.Number);
+        }
+
+        [Fact]
         public void Job7_7_OverdueInvoiceIsListedForReminderUntilPaid()
         {
             OutgoingInvoiceBE invoice = InvoiceOf(2000m, new DateTime(2026, 3, 4), DateTime.Today.AddDays(-20));
