@@ -129,6 +129,12 @@ namespace ZentezoServer
                 // The ledger's open posts in a stage of collection on the date: 0 overdue, 1 due for a reminder,
                 // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection.
                 { "GetOutgoingInvoiceOpenPostsByStatus", (store, op, args) => OpenPostsByStatus(store, (Guid?)args[0], (int)args[1], ((DateTime?)args[2] ?? DateTime.Today).Date) },
+                // Open posts by invoice number or by the customer's name; only unpaid ones when asked for open posts.
+                { "SearchOutgoingInvoiceOpenPostByNumberOrName", (store, op, args) => Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p =>
+                    (args[0] == null || p.AccountsId == (Guid)args[0]) && (args[1] == null || p.CaseId == (Guid?)args[1]) && (args[2] == null || p.ContactId == (Guid?)args[2])
+                    && (string.IsNullOrEmpty((string)args[3]) || p.Number == (string)args[3])
+                    && (string.IsNullOrEmpty((string)args[4]) || (p.ContactName ?? "").IndexOf((string)args[4], StringComparison.OrdinalIgnoreCase) >= 0)
+                    && ((bool?)args[5] != true || p.RemainingAmount.GetValueOrDefault() != 0)).ToList() },
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
@@ -498,7 +504,8 @@ namespace ZentezoServer
                 entry.IsNew = false;
                 store.Add(entry);
                 AdvanceSeries(store, entry.VoucherSeriesId, entry.FinancialYear, entry.VoucherNumber.GetValueOrDefault());
-                if (entry.OutgoingInvoiceId != null && entry.AccountsAccountFunctionId == AF.Debitorerkundefordringer)
+                Guid? function = entry.AccountsAccountFunctionId ?? Stored<FM.AccountsAccountBE>(store).Where(a => a.Id == entry.AccountsAccountId).Select(a => a.AccountsAccountFunctionId).FirstOrDefault();
+                if (entry.OutgoingInvoiceId != null && function == AF.Debitorerkundefordringer)
                     foreach (FM.OutgoingInvoiceOpenPostsBE post in Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == entry.OutgoingInvoiceId))
                     {
                         post.RemainingAmount = post.RemainingAmount.GetValueOrDefault() + entry.Amount;

@@ -170,8 +170,13 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { 1920, 1500 }, lines.Select(l => l.AccountNumber));
             Assert.Equal(0m, lines.Sum(l => l.Amount));
 
+            Assert.Single(Invoices.SearchOutgoingInvoiceOpenPostByNumberOrName(Ledger, null, null, invoice.Number, null, true));
+
+            // The voucher screen builds these lines itself, without the accounts' functions.
+            lines.ForEach(l => l.AccountsAccountFunctionId = null);
             Post(lines.ToArray());
             Assert.DoesNotContain(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 0, DateTime.Today), p => p.Id == invoice.Id);
+            Assert.Empty(Invoices.SearchOutgoingInvoiceOpenPostByNumberOrName(Ledger, null, null, invoice.Number, null, true));
         }
 
         [Fact]
