@@ -634,9 +634,12 @@ namespace ZentezoServer
             }).ToList();
         }
 
+        private static readonly System.Globalization.CultureInfo Norwegian = System.Globalization.CultureInfo.GetCultureInfo("nb-NO");
+
         /// <summary>
         /// Per account with entries: the balance before the year (IB), the year up to the last
-        /// period (Movement), the chosen periods (MovementInPeriod) and the closing balance (OB).
+        /// period (Movement), the chosen periods (MovementInPeriod) and the closing balance (OB),
+        /// amounts as the program shows them (Norwegian).
         /// </summary>
         private static List<FM.ReportFinancialGTrialBalance2BE> TrialBalance(ContractStore store, Guid accountsId, int year, int periodFrom, int periodTo)
         {
@@ -648,7 +651,8 @@ namespace ZentezoServer
                     return new FM.ReportFinancialGTrialBalance2BE
                     {
                         AccountsId = accountsId, AccountsAccountId = g.Key, AccountNumber = account?.AccountNumber ?? g.First().AccountNumber, AccountName = account?.Name ?? g.First().AccountName,
-                        AccountGroup = (account?.AccountNumber ?? 0).ToString().Substring(0, 1), IB = opening.ToString("N2"), Movement = movement.ToString("N2"), OB = (opening + movement).ToString("N2"),
+                        AccountGroup = (account?.AccountNumber ?? 0).ToString().Substring(0, 1), IB = opening.ToString("N2", Norwegian), Movement = movement.ToString("N2", Norwegian),
+                        OB = (opening + movement).ToString("N2", Norwegian),
                         MovementInPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year && e.FinancialPeriod >= periodFrom).Sum(e => e.Amount))
                     };
                 }).OrderBy(r => r.AccountNumber).ToList();

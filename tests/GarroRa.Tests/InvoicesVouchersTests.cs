@@ -200,7 +200,7 @@ namespace GarroRa.Tests
                 .Single(r => r.AccountNumber == 6800);
             List<AccountsEntryLimitedBE> found = Entries.GetAccountEntriesLimitedSearch(Ledger, row.AccountsAccountId, 2026, 2026, 1, 12, null, null, null, null, null, null);
             Assert.Contains(found, e => e.Description == "Frimerker" && e.Amount == 250m && e.VoucherSeriesCode == "UE");
-            Assert.Equal(found.Sum(e => e.Amount).ToString("N2"), row.Movement);
+            Assert.Equal(found.Sum(e => e.Amount).ToString("N2", System.Globalization.CultureInfo.GetCultureInfo("nb-NO")), row.Movement);
         }
 
         [Fact]
