@@ -135,6 +135,8 @@ namespace ZentezoServer
                     && (string.IsNullOrEmpty((string)args[3]) || p.Number == (string)args[3])
                     && (string.IsNullOrEmpty((string)args[4]) || (p.ContactName ?? "").IndexOf((string)args[4], StringComparison.OrdinalIgnoreCase) >= 0)
                     && ((bool?)args[5] != true || p.RemainingAmount.GetValueOrDefault() != 0)).ToList() },
+                // The ledger accounts with the given ids (one id: AccountsAccountSA.Get).
+                { "GetAccountsAccountsByIds", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => ((List<Guid>)args[0]).Contains(a.Id)).ToList() },
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----

@@ -198,6 +198,7 @@ namespace GarroRa.Tests
             Post(Line(Bank, -250m, "Frimerker"), Line(Supplies, 250m, "Frimerker"));
             ReportFinancialGTrialBalance2BE row = new ReportFinancialGSA(ServiceInfo.ActiveConnection).ReportFinancialGTrialBalance2Run(Ledger, null, 2026, 1, 12)
                 .Single(r => r.AccountNumber == 6800);
+            Assert.Equal(6800, new AccountsAccountSA(ServiceInfo.ActiveConnection).Get(row.AccountsAccountId).AccountNumber);
             List<AccountsEntryLimitedBE> found = Entries.GetAccountEntriesLimitedSearch(Ledger, row.AccountsAccountId, 2026, 2026, 1, 12, null, null, null, null, null, null);
             Assert.Contains(found, e => e.Description == "Frimerker" && e.Amount == 250m && e.VoucherSeriesCode == "UE");
             Assert.Equal(found.Sum(e => e.Amount).ToString("N2", System.Globalization.CultureInfo.GetCultureInfo("nb-NO")), row.Movement);
