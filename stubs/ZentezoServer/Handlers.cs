@@ -120,8 +120,6 @@ namespace ZentezoServer
                 // ---- Area 22: outgoing invoices, receivables, vouchers and bookkeeping ----
                 // A user invoices on a ledger that holds the user's invoice settings.
                 { "IsInvoiceUser", (store, op, args) => Stored<FM.AccountsBE>(store).Any(a => a.Id == (Guid)args[0] && a.InvoiceUserInfos != null && a.InvoiceUserInfos.Any(i => i.UserId == (Guid)args[1])) },
-                // The invoice texts of a category (the client asks with the category).
-                { "GetTexts", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Common.TextsBE>(store).Where(t => t.TextCategoryId == (Guid)args[0] || t.TextTypeId == (Guid)args[0]).ToList() },
                 // The series with the given identifier in the ledger; a fault when it has none (the client then makes it).
                 { "GetVoucherSeriesByDi", (store, op, args) => SeriesByDi(store, (Guid)args[0], (Guid)args[1]) },
                 // The server builds the entry line the client asks for from the ledger's account.
@@ -706,11 +704,7 @@ namespace ZentezoServer
         #endregion
 
         #region Area 22: outgoing invoices, receivables, vouchers and bookkeeping
-
-        private static IEnumerable<T> Stored<T>(ContractStore store)
-        {
-            return store.Items(typeof(T)).Cast<T>();
-        }
+        // (Stored<T>, the stored items of a contract, is area 20's.)
 
         private static FM.AccountsAccountBE AccountByFunction(ContractStore store, Guid accountsId, Guid function)
         {

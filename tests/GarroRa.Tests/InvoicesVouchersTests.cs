@@ -45,7 +45,7 @@ namespace GarroRa.Tests
         private static readonly Guid Ledger = new Guid("5eed0000-0000-0000-0010-000000000001");
         private static readonly Guid Case = new Guid("5eed0000-0000-0000-2204-000000000001");
         private static readonly Guid Client = new Guid("5eed0000-0000-0000-2203-000000000001");
-        private static readonly Guid Bank = new Guid("5eed0000-0000-0000-2202-000000001920");
+        private static readonly Guid Bank = new Guid("5eed0000-0000-0023-0012-000000000001");
         private static readonly Guid Office = new Guid("5eed0000-0000-0000-2202-000000006800");
         private static readonly Guid Supplies = Office;
 
