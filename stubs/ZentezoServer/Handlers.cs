@@ -80,6 +80,8 @@ namespace ZentezoServer
                 { "CopyAccountsAccount", (store, op, args) => CopyAccounts(store, (Guid)args[0], (Guid)args[1]) },
                 // A ledger's accounts; "active" true gives only the active ones, false or none all of them.
                 { "GetAccountsAccountsByAccountId", (store, op, args) => Of<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber).ToList() },
+                // The account functions, each with the ledger's account that has it (none where no account has it).
+                { "GetAvailableAccountsAccountFunctions", (store, op, args) => AccountFunctions(store, (Guid?)args[0]) },
                 // The ledger's account that has the account function.
                 { "GetByAccountsFunctionId", (store, op, args) => Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
                 // An OCR (BBS) file is checked, then its payments are booked on the open invoices their KID names.
@@ -89,11 +91,12 @@ namespace ZentezoServer
                 // and gives it a type, a priority and today's date.
                 { "NewCalendarAppointment", (store, op, args) => NewAppointment(store, op.ReturnType) },
                 // Appointments as the calendar lists them: within the dates, of the type, owner and case asked for;
-                // at start-up and closing the owner's appointments that are not completed, up to today.
+                // at start-up and closing the owner's appointments that are not completed, up to today. No id (the
+                // lists' empty entry) asks for any.
                 { "FindCalendarAppointments", (store, op, args) => FindAppointments(store, a =>
                     (args[0] == null || a.DateFrom >= ((DateTime)args[0]).Date) && (args[1] == null || a.DateFrom < ((DateTime)args[1]).Date.AddDays(1))
-                    && (args[2] == null || a.CalendarAppointmentTypeId == (Guid)args[2]) && (args[3] == null || a.OwnerId == (Guid)args[3])
-                    && (args[4] == null || a.CaseId == (Guid)args[4]) && (args[5] == null || a.IsCompleted.GetValueOrDefault() == (bool)args[5])) },
+                    && (NoId(args[2]) || a.CalendarAppointmentTypeId == (Guid)args[2]) && (NoId(args[3]) || a.OwnerId == (Guid)args[3])
+                    && (NoId(args[4]) || a.CaseId == (Guid)args[4]) && (args[5] == null || a.IsCompleted.GetValueOrDefault() == (bool)args[5])) },
                 { "FindCalendarAppointmentsForStartup", (store, op, args) => FindAppointments(store, a =>
                     a.OwnerId == (Guid?)args[0] && !a.IsCompleted.GetValueOrDefault() && a.DateFrom < DateTime.Today.AddDays(1)) },
                 // ---- end of area 23 ----
@@ -302,6 +305,11 @@ namespace ZentezoServer
             return store.Items(typeof(T)).Cast<T>();
         }
 
+        private static bool NoId(object id)
+        {
+            return id == null || Guid.Empty.Equals(id);
+        }
+
         private static AccountsBE Ledger(ContractStore store, Guid id)
         {
             return Of<AccountsBE>(store).FirstOrDefault(a => a.Id == id);
@@ -346,6 +354,21 @@ namespace ZentezoServer
                 store.Add(copy);
             }
             return null;
+        }
+
+        private static List<AccountsAccountFunctionBE> AccountFunctions(ContractStore store, Guid? accountsId)
+        {
+            List<AccountsAccountFunctionBE> list = new List<AccountsAccountFunctionBE>();
+            foreach (AccountsAccountFunctionBE function in Of<AccountsAccountFunctionBE>(store).OrderBy(f => f.Name))
+            {
+                AccountsAccountFunctionBE item = (AccountsAccountFunctionBE)ContractStore.Copy(function, typeof(AccountsAccountFunctionBE));
+                AccountsAccountBE account = Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == accountsId && a.AccountsAccountFunctionId == function.Id);
+                item.AccountsAccountId = account != null ? account.Id : (Guid?)null;
+                item.AccountNumber = account != null ? account.AccountNumber : (int?)null;
+                item.AccountName = account != null ? account.Name : null;
+                list.Add(item);
+            }
+            return list;
         }
 
         /// <summary>
