@@ -93,8 +93,6 @@ namespace ZentezoServer
                 { "GetAccountsAccountsByAccountId", (store, op, args) => Of<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber).ToList() },
                 // The account functions, each with the ledger's account that has it (none where no account has it).
                 { "GetAvailableAccountsAccountFunctions", (store, op, args) => AccountFunctions(store, (Guid?)args[0]) },
-                // The ledger's account that has the account function.
-                { "GetByAccountsFunctionId", (store, op, args) => Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
                 // An OCR (BBS) file is checked, then its payments are booked on the open invoices their KID names.
                 { "ImportBbsFileTest", (store, op, args) => OcrErrors(store, (string)args[0]) },
                 { "ImportBbsFile", (store, op, args) => ImportOcr(store, (string)args[0]) },
