@@ -129,7 +129,7 @@ namespace GarroRa.Tests
 
             List<AccountsAccountBE> copied = new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountId(LedgerSession.Client, false);
             Assert.Contains(copied, a => a.AccountNumber == 1920 && a.Name == "Bank driftskonto");
-            Assert.Contains(copied, a => a.AccountNumber == 3000);
+            Assert.Contains(copied, a => a.AccountNumber == 1500 && a.SpesOnContact == "R");
         }
 
         // 9.8: the account functions are listed with the accounts that carry them.
