@@ -85,6 +85,8 @@ namespace ZentezoServer
                 // The ledger list is made from the stored ledgers, their type's, template's and owner's names joined in.
                 { "GetAccountsLimiteds", (store, op, args) => AccountsLimited(store, null) },
                 { "GetAllMainAccountsLimited", (store, op, args) => AccountsLimited(store, (Guid)args[0]) },
+                // A ledger comes with the accounts its remittance and OCR settings name joined in.
+                { "GetAccounts", (store, op, args) => WithSettingsAccounts(store, Ledger(store, (Guid)args[0])) },
                 // A ledger's remittance settings are kept in the ledger.
                 { "GetRemittanceSettings", (store, op, args) => RemittanceSettings(store, (Guid)args[0]) },
                 // The server copies one ledger's chart of accounts into another; numbers the target has stay as they are.
@@ -408,6 +410,22 @@ namespace ZentezoServer
                 list.Add(item);
             }
             return list;
+        }
+
+        /// <summary>
+        /// Each account member of the ledger's settings (AccountsAccountRemittanceItem,
+        /// AccountsAccountBankItem ...) is the stored account its id member names.
+        /// </summary>
+        private static AccountsBE WithSettingsAccounts(ContractStore store, AccountsBE ledger)
+        {
+            foreach (object settings in new object[] { ledger?.RemittanceSettings, ledger?.BbsSettings }.Where(x => x != null))
+                foreach (PropertyInfo item in settings.GetType().GetProperties().Where(p => p.PropertyType == typeof(AccountsAccountBE) && p.Name.EndsWith("Item")))
+                {
+                    string name = item.Name.Substring(0, item.Name.Length - 4);
+                    PropertyInfo id = settings.GetType().GetProperty(name) ?? settings.GetType().GetProperty(name + "Id");
+                    item.SetValue(settings, Of<AccountsAccountBE>(store).FirstOrDefault(a => Equals(a.Id, id?.GetValue(settings))));
+                }
+            return ledger;
         }
 
         private static RemittanceSettingsBE RemittanceSettings(ContractStore store, Guid accountsId)

@@ -65,6 +65,7 @@ namespace GarroRa.Tests
             return new AccountsSA(ServiceInfo.ActiveConnection);
         }
 
+
         // 9.1: the picker lists the stored ledgers of each category, with their type's name.
         [Fact]
         public void LedgerListHoldsTheStoredLedgersOfEachCategory()
@@ -164,15 +165,25 @@ namespace GarroRa.Tests
             screen.Verify(s => s.SetProtocolType("Filformat: ISO20022 Pain.001"));
         }
 
-        // 10.3: the return file screen's "Les fil" lies inside its control.
+        // 10.3: the return file screen's "Les fil" lies inside its control. The control is made
+        // on a thread of its own, so this thread's service calls get no forms context.
         [Fact]
         public void ImportButtonLiesInsideTheReturnFileControl()
         {
-            using (ImportRemittanceUC control = new ImportRemittanceUC())
+            System.Drawing.Rectangle button = System.Drawing.Rectangle.Empty, inside = System.Drawing.Rectangle.Empty;
+            System.Threading.Thread thread = new System.Threading.Thread(() =>
             {
-                System.Windows.Forms.Control button = control.Controls["btnImportFile"];
-                Assert.True(control.ClientRectangle.Contains(button.Bounds), button.Bounds + " outside " + control.ClientRectangle);
-            }
+                using (ImportRemittanceUC control = new ImportRemittanceUC())
+                {
+                    button = control.Controls["btnImportFile"].Bounds;
+                    inside = control.ClientRectangle;
+                }
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+
+            Assert.True(inside.Contains(button), button + " outside " + inside);
         }
 
         // 10.5: an OCR file in the program's own test file form pays the invoice its KID names;
