@@ -101,7 +101,7 @@ namespace GarroRa.Tests
         [Fact]
         public void LedgerCardOffersTheTypesTheLedgerHas()
         {
-            var card = new Mock<IEditAccountsContract>();
+            var card = new Mock<IEditAccountsContract> { DefaultValue = DefaultValue.Mock };
             List<AccountsTypeBE> types = null;
             card.Setup(c => c.SetTypeDatasource(It.IsAny<List<VoucherSeriesBE>>(), It.IsAny<List<AccountTypeBE>>(), It.IsAny<List<AccountsTypeBE>>(),
                     It.IsAny<List<Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE>>(), It.IsAny<List<InvoiceLanguageBE>>(),
