@@ -242,6 +242,8 @@ namespace ZentezoServer
                 // The ledger list is made from the stored ledgers, their type's, template's and owner's names joined in.
                 { "GetAccountsLimiteds", (store, op, args) => AccountsLimited(store, null) },
                 { "GetAllMainAccountsLimited", (store, op, args) => AccountsLimited(store, (Guid)args[0]) },
+                // A ledger comes with the accounts its remittance and OCR settings name joined in.
+                { "GetAccounts", (store, op, args) => WithSettingsAccounts(store, Ledger(store, (Guid)args[0])) },
                 // A ledger's remittance settings are kept in the ledger.
                 { "GetRemittanceSettings", (store, op, args) => RemittanceSettings(store, (Guid)args[0]) },
                 // The server copies one ledger's chart of accounts into another; numbers the target has stay as they are.
@@ -250,6 +252,8 @@ namespace ZentezoServer
                 { "GetAccountsAccountsByAccountId", (store, op, args) => Of<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber).ToList() },
                 // The ledger's account that has the account function.
                 { "GetByAccountsFunctionId", (store, op, args) => Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
+                // The account functions, each with the ledger's account that has it (none where no account has it).
+                { "GetAvailableAccountsAccountFunctions", (store, op, args) => AccountFunctions(store, (Guid?)args[0]) },
                 // An OCR (BBS) file is checked, then its payments are booked on the open invoices their KID names.
                 { "ImportBbsFileTest", (store, op, args) => OcrErrors(store, (string)args[0]) },
                 { "ImportBbsFile", (store, op, args) => ImportOcr(store, (string)args[0]) },
@@ -257,11 +261,12 @@ namespace ZentezoServer
                 // and gives it a type, a priority and today's date.
                 { "NewCalendarAppointment", (store, op, args) => NewAppointment(store, op.ReturnType) },
                 // Appointments as the calendar lists them: within the dates, of the type, owner and case asked for;
-                // at start-up and closing the owner's appointments that are not completed, up to today.
+                // at start-up and closing the owner's appointments that are not completed, up to today. No id (the
+                // lists' empty entry) asks for any.
                 { "FindCalendarAppointments", (store, op, args) => FindAppointments(store, a =>
                     (args[0] == null || a.DateFrom >= ((DateTime)args[0]).Date) && (args[1] == null || a.DateFrom < ((DateTime)args[1]).Date.AddDays(1))
-                    && (args[2] == null || a.CalendarAppointmentTypeId == (Guid)args[2]) && (args[3] == null || a.OwnerId == (Guid)args[3])
-                    && (args[4] == null || a.CaseId == (Guid)args[4]) && (args[5] == null || a.IsCompleted.GetValueOrDefault() == (bool)args[5])) },
+                    && (NoId(args[2]) || a.CalendarAppointmentTypeId == (Guid)args[2]) && (NoId(args[3]) || a.OwnerId == (Guid)args[3])
+                    && (NoId(args[4]) || a.CaseId == (Guid)args[4]) && (args[5] == null || a.IsCompleted.GetValueOrDefault() == (bool)args[5])) },
                 { "FindCalendarAppointmentsForStartup", (store, op, args) => FindAppointments(store, a =>
                     a.OwnerId == (Guid?)args[0] && !a.IsCompleted.GetValueOrDefault() && a.DateFrom < DateTime.Today.AddDays(1)) },
                 // ---- end of area 23 ----
@@ -1903,6 +1908,11 @@ namespace ZentezoServer
             return store.Items(typeof(T)).Cast<T>();
         }
 
+        private static bool NoId(object id)
+        {
+            return id == null || Guid.Empty.Equals(id);
+        }
+
         private static AccountsBE Ledger(ContractStore store, Guid id)
         {
             return Of<AccountsBE>(store).FirstOrDefault(a => a.Id == id);
@@ -1927,6 +1937,22 @@ namespace ZentezoServer
             return list;
         }
 
+        /// <summary>
+        /// Each account member of the ledger's settings (AccountsAccountRemittanceItem,
+        /// AccountsAccountBankItem ...) is the stored account its id member names.
+        /// </summary>
+        private static AccountsBE WithSettingsAccounts(ContractStore store, AccountsBE ledger)
+        {
+            foreach (object settings in new object[] { ledger?.RemittanceSettings, ledger?.BbsSettings }.Where(x => x != null))
+                foreach (PropertyInfo item in settings.GetType().GetProperties().Where(p => p.PropertyType == typeof(AccountsAccountBE) && p.Name.EndsWith("Item")))
+                {
+                    string name = item.Name.Substring(0, item.Name.Length - 4);
+                    PropertyInfo id = settings.GetType().GetProperty(name) ?? settings.GetType().GetProperty(name + "Id");
+                    item.SetValue(settings, Of<AccountsAccountBE>(store).FirstOrDefault(a => Equals(a.Id, id?.GetValue(settings))));
+                }
+            return ledger;
+        }
+
         private static RemittanceSettingsBE RemittanceSettings(ContractStore store, Guid accountsId)
         {
             AccountsBE ledger = Ledger(store, accountsId);
@@ -1947,6 +1973,21 @@ namespace ZentezoServer
                 store.Add(copy);
             }
             return null;
+        }
+
+        private static List<AccountsAccountFunctionBE> AccountFunctions(ContractStore store, Guid? accountsId)
+        {
+            List<AccountsAccountFunctionBE> list = new List<AccountsAccountFunctionBE>();
+            foreach (AccountsAccountFunctionBE function in Of<AccountsAccountFunctionBE>(store).OrderBy(f => f.Name))
+            {
+                AccountsAccountFunctionBE item = (AccountsAccountFunctionBE)ContractStore.Copy(function, typeof(AccountsAccountFunctionBE));
+                AccountsAccountBE account = Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == accountsId && a.AccountsAccountFunctionId == function.Id);
+                item.AccountsAccountId = account != null ? account.Id : (Guid?)null;
+                item.AccountNumber = account != null ? account.AccountNumber : (int?)null;
+                item.AccountName = account != null ? account.Name : null;
+                list.Add(item);
+            }
+            return list;
         }
 
         /// <summary>

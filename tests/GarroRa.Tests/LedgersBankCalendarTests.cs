@@ -65,6 +65,7 @@ namespace GarroRa.Tests
             return new AccountsSA(ServiceInfo.ActiveConnection);
         }
 
+
         // 9.1: the picker lists the stored ledgers of each category, with their type's name.
         [Fact]
         public void LedgerListHoldsTheStoredLedgersOfEachCategory()
@@ -100,7 +101,7 @@ namespace GarroRa.Tests
         [Fact]
         public void LedgerCardOffersTheTypesTheLedgerHas()
         {
-            var card = new Mock<IEditAccountsContract>();
+            var card = new Mock<IEditAccountsContract> { DefaultValue = DefaultValue.Mock };
             List<AccountsTypeBE> types = null;
             card.Setup(c => c.SetTypeDatasource(It.IsAny<List<VoucherSeriesBE>>(), It.IsAny<List<AccountTypeBE>>(), It.IsAny<List<AccountsTypeBE>>(),
                     It.IsAny<List<Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE>>(), It.IsAny<List<InvoiceLanguageBE>>(),
@@ -129,7 +130,7 @@ namespace GarroRa.Tests
 
             List<AccountsAccountBE> copied = new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountId(LedgerSession.Client, false);
             Assert.Contains(copied, a => a.AccountNumber == 1920 && a.Name == "Bank driftskonto");
-            Assert.Contains(copied, a => a.AccountNumber == 3000);
+            Assert.Contains(copied, a => a.AccountNumber == 1500 && a.SpesOnContact == "R");
         }
 
         // 9.8: the account functions are listed with the accounts that carry them.
@@ -164,15 +165,25 @@ namespace GarroRa.Tests
             screen.Verify(s => s.SetProtocolType("Filformat: ISO20022 Pain.001"));
         }
 
-        // 10.3: the return file screen's "Les fil" lies inside its control.
+        // 10.3: the return file screen's "Les fil" lies inside its control. The control is made
+        // on a thread of its own, so this thread's service calls get no forms context.
         [Fact]
         public void ImportButtonLiesInsideTheReturnFileControl()
         {
-            using (ImportRemittanceUC control = new ImportRemittanceUC())
+            System.Drawing.Rectangle button = System.Drawing.Rectangle.Empty, inside = System.Drawing.Rectangle.Empty;
+            System.Threading.Thread thread = new System.Threading.Thread(() =>
             {
-                System.Windows.Forms.Control button = control.Controls["btnImportFile"];
-                Assert.True(control.ClientRectangle.Contains(button.Bounds), button.Bounds + " outside " + control.ClientRectangle);
-            }
+                using (ImportRemittanceUC control = new ImportRemittanceUC())
+                {
+                    button = control.Controls["btnImportFile"].Bounds;
+                    inside = control.ClientRectangle;
+                }
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+
+            Assert.True(inside.Contains(button), button + " outside " + inside);
         }
 
         // 10.5: an OCR file in the program's own test file form pays the invoice its KID names;
