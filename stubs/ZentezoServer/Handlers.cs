@@ -113,9 +113,7 @@ namespace ZentezoServer
                 { "GetRateForUserInCase", (store, op, args) => RateForUserInCase(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0],
                     (Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE)args[1], (Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE)args[2], (decimal)args[3], (bool)args[4], (DateTime)args[5]) },
                 { "ChangeHourAndCostInvoiceType", (store, op, args) => ChangeInvoiceType(store, (Guid)args[0], (Guid)args[1]) },
-                // The server counts a case's documents for the card's tab.
-                { "GetCaseCounters", (store, op, args) => new Zentezo.Server.Communication.Data.Contracts.Case.CaseTabCountBE
-                    { DocumentCount = store.Items(typeof(Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentBE)).Cast<Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentBE>().Count(d => d.CaseId == (Guid)args[0]) } },
+                // GetCaseCounters (the card's document count) is area 21's.
                 { "GetCaseAccessLogByUserAndDate2", (store, op, args) => CaseAccessLog(store, (Guid)args[0], (DateTime)args[1], (bool)args[2]) },
                 // Active cases started on or before the date, of the responsible and ledger when given.
                 { "GetCaseCloseList", (store, op, args) => CasesLimited(store, (Guid?)args[0], (Guid?)args[2],
@@ -527,11 +525,6 @@ namespace ZentezoServer
         #endregion
 
         #region Area 18: session, users and customer administration
-
-        private static object Member(object item, string name)
-        {
-            return item.GetType().GetProperty(name).GetValue(item);
-        }
 
         /// <summary>
         /// The item with one rights row per user area (the seed's named rows with no user and no group):
@@ -1028,11 +1021,6 @@ namespace ZentezoServer
         /// </summary>
         private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<ContractStore, Dictionary<Guid, DM.DocumentBE>> DeletedDocuments =
             new System.Runtime.CompilerServices.ConditionalWeakTable<ContractStore, Dictionary<Guid, DM.DocumentBE>>();
-
-        private static IEnumerable<T> Stored<T>(ContractStore store)
-        {
-            return store.Items(typeof(T)).Cast<T>();
-        }
 
         private static DM.FileBE StoredFile(ContractStore store, Guid? id)
         {
