@@ -6,9 +6,20 @@ using System.Linq;
 using System.Reflection;
 using System.ServiceModel;
 using System.Xml.Linq;
+using Zentezo.Server.Communication.Data.Contracts.Calendar;
+using Zentezo.Server.Communication.Data.Contracts.Case;
+using Zentezo.Server.Communication.Data.Contracts.Contact;
+using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
+using Zentezo.Server.Communication.Data.Contracts.User;
+using DM = Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 
 namespace ZentezoServer
 {
+    // Area 22: short names of the contracts and identifiers its handlers use.
+    using FM = Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
+    using DI = CalteTix.DataIdentificators.DataIdentificator;
+    using AF = CalteTix.DataIdentificators.DataIdentificator.AccountsAccountFunction;
+
     /// <summary>
     /// One small handler per operation whose result the client needs to go on. As licence server
     /// the stand-in always refuses: GetCustomersLocal answers the seed's one customer record, whose
@@ -28,9 +39,8 @@ namespace ZentezoServer
                 { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
                 // The server builds a new user with its contact; the client sets the contact's sector.
                 { "NewUserBE", (store, op, args) => NewWith(store, op.ReturnType, "UserContact", "UserRights") },
-                // The server builds a new appointment's Outlook entry, (empty) room reservation and
-                // participants, and a new room's equipment; the client reads them without a check.
-                { "NewCalendarAppointment", (store, op, args) => NewWith(store, op.ReturnType, "OutlookEntry", "ConferenceRoomReservation", "InternalParticipantsCollection") },
+                // The server builds a new room's equipment; the client reads it without a check
+                // (a new appointment: area 23).
                 { "NewConferenceRoom", (store, op, args) => NewWith(store, op.ReturnType, "Equipment") },
                 // An hour or cost type has its VAT accounts per ledger and its descriptions, built with a new type.
                 { "NewHourRegistrationType", (store, op, args) => NewWith(store, op.ReturnType, "HourTypeVatItem", "HourRegistrationTypeDescriptions") },
@@ -51,7 +61,7 @@ namespace ZentezoServer
                 // ---- Area 17: shared faults: sign-in, new items, ids, short forms, nested items ----
                 // The server builds a new item's nested members that its readers use without a check:
                 // a case's counters, a document's file, a ledger's remittance and OCR settings.
-                { "NewCase", (store, op, args) => NewWith(store, op.ReturnType, "CaseCounters") },
+                { "NewCase", (store, op, args) => NewCase(store, NewWith(store, op.ReturnType, "CaseCounters")) },
                 { "NewDocument", (store, op, args) => NewWith(store, op.ReturnType, "File") },
                 { "NewAccounts", (store, op, args) => NewWith(store, op.ReturnType, "RemittanceSettings", "BbsSettings") },
                 // A new template has no file yet: its FileId is the empty id, as its screen tests.
@@ -63,21 +73,200 @@ namespace ZentezoServer
                 // ---- end of area 17 ----
 
                 // ---- Area 18: session, users and customer administration ----
+                // This installation is the master when its own customer record (the first stored) says so.
+                { "ValidateMaster", (store, op, args) => store.Items(store.Types["CustomerBE"]).Select(c => (bool?)Member(c, "Master")).FirstOrDefault() == true },
+                // A user's or group's rights: one row per user area, its stored right (else none), with the names joined in.
+                { "GetUser", (store, op, args) => WithRights(store, store.Items(op.ReturnType).FirstOrDefault(u => Equals(ContractStore.GetId(u), args[0])), "UserRights", "UserId") },
+                { "GetUsergroup", (store, op, args) => WithRights(store, store.Items(op.ReturnType).FirstOrDefault(g => Equals(ContractStore.GetId(g), args[0])), "UsergroupRights", "UsergroupId") },
+                { "GetUsergroups", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Select(g => WithRights(store, g, "UsergroupRights", "UsergroupId"))) },
+                { "NewUsergroupBE", (store, op, args) => WithRights(store, store.NewItem(op.ReturnType), "UsergroupRights", "UsergroupId") },
+                // Each login's user info is stored, and the login is listed among the server's logins until deactivated.
+                { "SaveUserInfo", (store, op, args) => SaveUserInfo(store, op.ReturnType, args) },
+                { "RemoveLoginInfo", (store, op, args) => DeactivateLogins(store, e => (string)Member(e, "Key") == (string)args[0]) },
+                // A message is sent as one copy per receiving user (the user of each user info); a user's messages are unread without a read date.
+                { "SendMessage", (store, op, args) => SendMessage(store, args[0], (IList)args[1]) },
+                { "GetMessagesByUserId", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
+                    .Where(m => Equals(Member(m, "UserId"), args[0]) && (args[1] == null || (Member(m, "ReadDate") != null) == (bool)args[1]))) },
                 // ---- end of area 18 ----
 
                 // ---- Area 19: contacts and e-mail ----
+                // The server gives a new contact the next contact number.
+                { "SaveContact", (store, op, args) => SaveContact(store, op.ReturnType, args) },
+                // A contact comes with the numbers of the cases it is a party to (its Cases text).
+                { "GetContactById", (store, op, args) => ContactWithCases(store, op.ReturnType, (Guid)args[0]) },
+                // Merging moves every link of the one contact to the other and deletes the one.
+                { "MergeContacts", (store, op, args) => MergeContacts(store, op, (Guid)args[0], (Guid)args[1]) },
+                // The Digipost register is the stand-in's data: a national id has a mailbox when a
+                // stored contact with that id has Digipost.
+                { "IdentifyDigipost", (store, op, args) => store.Items(store.Types["ContactBE"]).Any(c => Member(c, "NationalIdentityNumber") as string == (string)args[0] && (bool)Member(c, "Digipost")) },
+                // A case's short form names its responsible: the party in the Saksansvarlig role
+                // (e-mail import files a mail by the responsible's initials and the case number).
+                { "GetCaseByNumber", (store, op, args) => CaseWithResponsible(store, op.ReturnType, store.Filter(op.ReturnType, op, args).FirstOrDefault()) },
+                // The server runs a started job at once and marks it finished.
+                { "StartServerJob", (store, op, args) => RunServerJob(store, (Guid)args[0]) },
                 // ---- end of area 19 ----
 
                 // ---- Area 20: cases, hours and costs ----
+                // A new case gets the next case number (numbering is automatic), and is active, started
+                // today and in the user's ledger unless the card says otherwise.
+                { "SaveCase", (store, op, args) => SaveCase(store, op, args) },
+                { "GetRateForUserInCase", (store, op, args) => RateForUserInCase(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0],
+                    (Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE)args[1], (Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE)args[2], (decimal)args[3], (bool)args[4], (DateTime)args[5]) },
+                { "ChangeHourAndCostInvoiceType", (store, op, args) => ChangeInvoiceType(store, (Guid)args[0], (Guid)args[1]) },
+                // GetCaseCounters (the card's document count) is area 21's.
+                { "GetCaseAccessLogByUserAndDate2", (store, op, args) => CaseAccessLog(store, (Guid)args[0], (DateTime)args[1], (bool)args[2]) },
+                // Active cases started on or before the date, of the responsible and ledger when given.
+                { "GetCaseCloseList", (store, op, args) => CasesLimited(store, (Guid?)args[0], (Guid?)args[2],
+                    c => c.CaseStatusTypeId == CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Aktiv && (args[1] == null || c.StartedDate <= (DateTime)args[1])) },
+                { "CloseCases", (store, op, args) => CloseCases(store, (List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE>)args[0]) },
+                // Cases whose paper files are due for deletion on or before the date.
+                { "GetCaseDeleteList", (store, op, args) => CasesLimited(store, (Guid?)args[0], (Guid?)args[2],
+                    c => c.DeleteDate != null && (args[1] == null || c.DeleteDate <= (DateTime)args[1])) },
+                { "FindCaseArchives", (store, op, args) => CaseArchives(store, args) },
+                // Copy documents due for deletion on or before the date, on cases of the responsible when given.
+                { "FindCCDocumentDeleteList", (store, op, args) => store.Items(typeof(Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE)).Cast<Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE>()
+                    .Where(d => d.CaseDocDeleteDate <= (DateTime)args[1] && (args[0] == null || CasesLimited(store, (Guid?)args[0], null, c => c.Id == d.CaseId).Any())).ToList() },
+                { "MoneyLaunderingList", (store, op, args) => MoneyLaunderingList(store, args) },
+                // A case's outlays are its cost registrations booked as cost entries.
+                { "GetOutlayForCorrection", (store, op, args) => Outlays(store, (Guid?)args[0], (DateTime?)args[2]) },
+                { "SaveOutlay", (store, op, args) => SaveOutlay(store, (Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE)args[0]) },
+                // A case's hours of the user (when given) and invoice type; "all invoiceable" is both
+                // invoiceable types.
+                { "GetHourRegistrationByCaseIdUserIdInvoiceTypeId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
+                    .Where(h => h.CaseId == (Guid)args[0] && (args[1] == null || h.UserLimitedId == (Guid?)args[1] || h.CompletedBy == (Guid?)args[1]) && IsInvoiceType(h.InvoiceTypeId, (Guid)args[2])).ToList() },
+                // Hours and costs not yet invoiced, of the case, user and type given, done within the dates.
+                { "GetHourRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
+                    .Where(h => h.InvoiceId == null && ForCorrection(args, h.CaseId, h.UserLimitedId ?? h.CompletedBy, h.CompletedDate, h.HourRegistrationTypeId)).ToList() },
+                { "GetCostRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
+                    .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId)).ToList() },
                 // ---- end of area 20 ----
 
                 // ---- Area 21: documents and library ----
+                // The server keeps a document's file apart from it: the saved document gets the file's
+                // id, name and size; the file keeps its data, and data saved over it stays as a version.
+                { "SaveDocument", (store, op, args) => SaveDocument(store, (DM.DocumentBE)args[0]) },
+                { "SaveDocumentWithNoFileDataReturn", (store, op, args) => SaveDocument(store, (DM.DocumentBE)args[0]) },
+                { "SaveDocuments", (store, op, args) => ((List<DM.DocumentBE>)args[0]).Select(d => SaveDocument(store, d)).ToList() },
+                { "SaveFileWithoutFileData", (store, op, args) => WithoutData(StoreFile(store, (DM.FileBE)args[0])) },
+                { "GetFileWithoutFileData", (store, op, args) => WithoutData(StoredFile(store, (Guid)args[0])) },
+                // A file's data is read and written as a util file of numbered parts (at most 1 MB
+                // each); a util file named by a file's id is that file's data once all its parts are in.
+                { "GetUtilFileById", (store, op, args) => FileAsUtilFile(store, (Guid)args[0]) },
+                { "GetUtilFileParts", (store, op, args) => FileParts(store, (Guid?)args[0], (int?)args[1]) },
+                { "SaveUtilFilePart", (store, op, args) => SaveUtilFilePart(store, (Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE)args[0]) },
+                // A lock is the signed-in user's, made now; it is found by its file.
+                { "SaveFileLock", (store, op, args) => SaveFileLock(store, (DM.FileLockBE)args[0]) },
+                { "GetFileLockByFileId", (store, op, args) => Stored<DM.FileLockBE>(store).FirstOrDefault(l => l.FileId == (Guid)args[0]) },
+                // The locks of the temp files in a temp folder (and, "Rec", in its sub folders).
+                { "GetFileLockByTempFolderId", (store, op, args) => LocksInFolder(store, (Guid)args[0], false) },
+                { "GetFileLockByTempFolderIdRec", (store, op, args) => LocksInFolder(store, (Guid)args[0], true) },
+                // Lists and counts of documents: the short form is filled from the document, its case,
+                // type, category and author; an index is the item the document belongs to.
+                { "FindDocuments", (store, op, args) => FindDocuments(store, args) },
+                { "FindDocumentsLarge", (store, op, args) => FindDocumentsLarge(store, (DateTime?)args[0], (DateTime?)args[1], (Guid?)args[2], (List<Guid>)args[3]) },
+                { "GetDocumentLimited", (store, op, args) => Stored<DM.DocumentBE>(store).Where(d => d.Id == (Guid)args[0]).Select(d => Limited(store, d)).FirstOrDefault() },
+                { "DocumentConnectCount", (store, op, args) => Stored<DM.DocumentBE>(store).Count(d => IndexOf(d) == (Guid)args[0]) },
+                { "GetCaseCounters", (store, op, args) => new Zentezo.Server.Communication.Data.Contracts.Case.CaseTabCountBE { DocumentCount = Stored<DM.DocumentBE>(store).Count(d => IndexOf(d) == (Guid)args[0]) } },
+                { "CopyDocumentToCase", (store, op, args) => CopyDocumentToCase(store, (Guid)args[0], (Guid)args[1]) },
+                { "MoveDocumentToCase", (store, op, args) => MoveDocumentToCase(store, (Guid)args[0], (Guid)args[1]) },
+                // A deleted document's file goes to the trash bin, from where it can be restored.
+                { "DeleteDocument", (store, op, args) => DeleteDocument(store, (Guid)args[0]) },
+                // A template keeps its file; a case document made from it gets a copy of that file.
+                { "SaveDocumentTemplate", (store, op, args) => SaveWithFile(store, (DM.DocumentTemplateBE)args[0], t => t.File, (t, id) => t.FileId = id) },
+                { "FindDocumentTemplates", (store, op, args) => FindDocumentTemplates(store, (string)args[0]) },
+                { "CreateCaseDocumentFromTemplate", (store, op, args) => DocumentFromTemplate(store, args) },
+                { "SaveLibraryDocument", (store, op, args) => SaveWithFile(store, (DM.LibraryDocumentBE)args[0], l => l.File, (l, id) => { }) },
                 // ---- end of area 21 ----
 
                 // ---- Area 22: outgoing invoices, receivables, vouchers and bookkeeping ----
+                // A user invoices on a ledger that holds the user's invoice settings.
+                { "IsInvoiceUser", (store, op, args) => Stored<FM.AccountsBE>(store).Any(a => a.Id == (Guid)args[0] && a.InvoiceUserInfos != null && a.InvoiceUserInfos.Any(i => i.UserId == (Guid)args[1])) },
+                // The series with the given identifier in the ledger; a fault when it has none (the client then makes it).
+                { "GetVoucherSeriesByDi", (store, op, args) => SeriesByDi(store, (Guid)args[0], (Guid)args[1]) },
+                // The server builds the entry line the client asks for from the ledger's account.
+                { "CreateAccountsEntry", (store, op, args) => CreateAccountsEntry(store, args) },
+                // Posting: a voucher must balance; its lines are stored, the series' number for the year advances and
+                // the open post of an invoice paid on the receivables account goes down.
+                { "SaveAccountsEntrys", (store, op, args) => PostEntries(store, (List<FM.AccountsEntryBE>)args[0]) },
+                // Posting proposals of the voucher types, computed from the amounts and the ledger's accounts.
+                { "GetAccountEntriesForTaxSettlement", (store, op, args) => Lines(
+                    Entry(store, (Guid)args[4], Function(store, (Guid)args[4], AF.SkattetrekkforskuddstrekkSkyldig), (decimal)args[0], "Skattetrekk"),
+                    Entry(store, (Guid)args[4], (Guid)args[1], -(decimal)args[0], "Skattetrekk"),
+                    Entry(store, (Guid)args[4], Function(store, (Guid)args[4], AF.ArbeidsgiveravgiftSkyldig), (decimal)args[2], "Arbeidsgiveravgift"),
+                    Entry(store, (Guid)args[4], (Guid)args[3], -(decimal)args[2], "Arbeidsgiveravgift")) },
+                { "GetAccountEntriesForSalaryBookkeeping", (store, op, args) => SalaryLines(store, args) },
+                { "GetAccountEntriesForPaymentToCreditor", (store, op, args) => PaymentToCreditor(store, (Guid)args[0], (Guid)args[1], (Guid)args[2], (Guid?)args[3], (decimal)args[4]) },
+                { "GetAccountEntriesForPaymentToClientAccount", (store, op, args) => ClientAccountLines(store, args, 1) },
+                { "GetAccountEntriesForOutgoingPaymentFromClientAccount", (store, op, args) => ClientAccountLines(store, args, -1) },
+                { "GetAccountEntriesForOutgoingInvoice", (store, op, args) => Lines(With(Entry(store, (Guid)args[6], Function(store, (Guid)args[6], AF.Debitorerkundefordringer), (decimal)args[3], "Faktura " + args[2]),
+                    (Guid?)args[0], (Guid?)args[1], (string)args[2], null)) },
+                { "GetAccountEntriesForIncomingPaymentToDebitors", (store, op, args) => Lines(
+                    With(Entry(store, (Guid)args[0], (Guid)args[5], (decimal)args[7], "Innbetaling faktura " + args[2]), (Guid?)args[3], (Guid?)args[4], (string)args[2], (Guid?)args[1]),
+                    With(Entry(store, (Guid)args[0], Function(store, (Guid)args[0], AF.Debitorerkundefordringer), -(decimal)args[7], "Innbetaling faktura " + args[2]), (Guid?)args[3], (Guid?)args[4], (string)args[2], (Guid?)args[1])) },
+                { "GetAccountEntriesForIncomingInvoice", (store, op, args) => IncomingInvoiceLines(store, (FM.IncommingInvoiceBE)args[0]) },
+                // The stored entries of an account in a range of years and periods, or of one voucher, as the drill-down lists them.
+                { "GetAccountEntriesLimitedSearch", (store, op, args) => EntriesLimited(store, EntriesSearch(store, args)) },
+                { "GetAccountEntriesLimitedVoucher", (store, op, args) => EntriesLimited(store, Stored<FM.AccountsEntryBE>(store)
+                    .Where(e => e.AccountsId == (Guid)args[0] && e.FinancialYear == (int)args[1] && e.VoucherSeriesId == (Guid)args[2] && e.VoucherNumber == (int)args[3])) },
+                // Trial balance per account from the stored entries.
+                { "ReportFinancialGTrialBalance2Run", (store, op, args) => TrialBalance(store, (Guid)args[0], (short)args[2], (byte)args[3], (byte)args[4]) },
+                // Bank reconciliation file: one line per stored entry of the bank account in the dates.
+                { "LookupBankReconciliation", (store, op, args) => Stored<FM.AccountsEntryBE>(store)
+                    .Where(e => e.AccountsId == (Guid)args[0] && e.AccountsAccountId == (Guid)args[1] && e.VoucherDate >= (DateTime)args[4] && e.VoucherDate <= (DateTime)args[5])
+                    .OrderBy(e => e.VoucherDate).Select(e => new FM.BankReconciliationBE { FileDataRow = string.Join(";", e.VoucherDate.ToString("dd.MM.yyyy"), e.VoucherNumber, e.Description, e.Amount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)) }).ToList() },
+                // The invoice lines of a case: its uninvoiced hours and costs in the dates, VAT and the sum to the receivables account.
+                { "GetInvoiceData", (store, op, args) => InvoiceData(store, args) },
+                // The invoice is numbered, stored with its lines, posted and gets its open post; a preview is only computed.
+                { "CreateInvoiceForPreview", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], false) },
+                { "CreateNewInvoice", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
+                { "CreateNewInvoiceWithPDFsAndEHF", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
+                { "CreateNewInvoiceWithPDFsForDigipost", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
+                // The case's parties as invoice addressees, with their contacts' names and numbers.
+                { "GetCaseInvoiceContacts", (store, op, args) => CaseInvoiceContacts(store, (Guid)args[0]) },
+                // The ledger's open posts in a stage of collection on the date: 0 overdue, 1 due for a reminder,
+                // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection.
+                { "GetOutgoingInvoiceOpenPostsByStatus", (store, op, args) => OpenPostsByStatus(store, (Guid?)args[0], (int)args[1], ((DateTime?)args[2] ?? DateTime.Today).Date) },
+                // Open posts by invoice number or by the customer's name; only unpaid ones when asked for open posts.
+                { "SearchOutgoingInvoiceOpenPostByNumberOrName", (store, op, args) => Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p =>
+                    (args[0] == null || p.AccountsId == (Guid)args[0]) && (args[1] == null || p.CaseId == (Guid?)args[1]) && (args[2] == null || p.ContactId == (Guid?)args[2])
+                    && (string.IsNullOrEmpty((string)args[3]) || p.Number == (string)args[3])
+                    && (string.IsNullOrEmpty((string)args[4]) || (p.ContactName ?? "").IndexOf((string)args[4], StringComparison.OrdinalIgnoreCase) >= 0)
+                    && ((bool?)args[5] != true || p.RemainingAmount.GetValueOrDefault() != 0)).ToList() },
+                // The ledger accounts with the given ids (one id: AccountsAccountSA.Get).
+                { "GetAccountsAccountsByIds", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => ((List<Guid>)args[0]).Contains(a.Id)).ToList() },
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
+                // The ledger list is made from the stored ledgers, their type's, template's and owner's names joined in.
+                { "GetAccountsLimiteds", (store, op, args) => AccountsLimited(store, null) },
+                { "GetAllMainAccountsLimited", (store, op, args) => AccountsLimited(store, (Guid)args[0]) },
+                // A ledger comes with the accounts its remittance and OCR settings name joined in.
+                { "GetAccounts", (store, op, args) => WithSettingsAccounts(store, Ledger(store, (Guid)args[0])) },
+                // A ledger's remittance settings are kept in the ledger.
+                { "GetRemittanceSettings", (store, op, args) => RemittanceSettings(store, (Guid)args[0]) },
+                // The server copies one ledger's chart of accounts into another; numbers the target has stay as they are.
+                { "CopyAccountsAccount", (store, op, args) => CopyAccounts(store, (Guid)args[0], (Guid)args[1]) },
+                // A ledger's accounts; "active" true gives only the active ones, false or none all of them.
+                { "GetAccountsAccountsByAccountId", (store, op, args) => Of<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber).ToList() },
+                // The ledger's account that has the account function.
+                { "GetByAccountsFunctionId", (store, op, args) => Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
+                // The account functions, each with the ledger's account that has it (none where no account has it).
+                { "GetAvailableAccountsAccountFunctions", (store, op, args) => AccountFunctions(store, (Guid?)args[0]) },
+                // An OCR (BBS) file is checked, then its payments are booked on the open invoices their KID names.
+                { "ImportBbsFileTest", (store, op, args) => OcrErrors(store, (string)args[0]) },
+                { "ImportBbsFile", (store, op, args) => ImportOcr(store, (string)args[0]) },
+                // The server builds a new appointment's Outlook entry, (empty) room reservation and participants,
+                // and gives it a type, a priority and today's date.
+                { "NewCalendarAppointment", (store, op, args) => NewAppointment(store, op.ReturnType) },
+                // Appointments as the calendar lists them: within the dates, of the type, owner and case asked for;
+                // at start-up and closing the owner's appointments that are not completed, up to today. No id (the
+                // lists' empty entry) asks for any.
+                { "FindCalendarAppointments", (store, op, args) => FindAppointments(store, a =>
+                    (args[0] == null || a.DateFrom >= ((DateTime)args[0]).Date) && (args[1] == null || a.DateFrom < ((DateTime)args[1]).Date.AddDays(1))
+                    && (NoId(args[2]) || a.CalendarAppointmentTypeId == (Guid)args[2]) && (NoId(args[3]) || a.OwnerId == (Guid)args[3])
+                    && (NoId(args[4]) || a.CaseId == (Guid)args[4]) && (args[5] == null || a.IsCompleted.GetValueOrDefault() == (bool)args[5])) },
+                { "FindCalendarAppointmentsForStartup", (store, op, args) => FindAppointments(store, a =>
+                    a.OwnerId == (Guid?)args[0] && !a.IsCompleted.GetValueOrDefault() && a.DateFrom < DateTime.Today.AddDays(1)) },
                 // ---- end of area 23 ----
 
                 // ---- Area 24: registers ----
@@ -86,9 +275,8 @@ namespace ZentezoServer
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
-                // The ledger's account of a number (sent as text) or of an account function.
+                // The ledger's account of a number (sent as text).
                 { "GetByAccountsIdAndAccountsNumber", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Convert.ToString(a.GetType().GetProperty("AccountNumber").GetValue(a)) == (string)args[1]) },
-                { "GetByAccountsFunctionId", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Equals(a.GetType().GetProperty("AccountsAccountFunctionId").GetValue(a), args[1])) },
                 // ---- end of area 25 ----
             };
 
@@ -99,10 +287,20 @@ namespace ZentezoServer
         private static readonly Dictionary<string, Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>>> Procedures =
             new Dictionary<string, Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>>>
             {
+                // ---- Procedures of area 18: session, users and customer administration ----
+                // The reports the main menus get a button for: those that name a menu (@Menu, when given, that one).
+                { "[App_GP_GenericReportForMenu]", ReportsForMenu },
+                { "[App_GP_UserMessages]", UserMessages },
+                { "[App_GP_UserMessageReceivers]", UserMessageReceivers },
+                // ---- end of area 18 ----
+
                 // ---- Procedures of area 21: documents and library ----
+                // A trash-bin entry (@Id) is restored and leaves the trash bin; no rows.
+                { "[App_GP_TrashBinRestore]", TrashBinRestore },
                 // ---- end of area 21 ----
 
                 // ---- Procedures of area 22: invoices, vouchers and bookkeeping ----
+                { "[App_GP_SAFTReport]", SaftReport },
                 // ---- end of area 22 ----
 
                 // ---- Procedures of area 25: reports ----
@@ -328,25 +526,1576 @@ namespace ZentezoServer
 
         #region Area 18: session, users and customer administration
 
+        /// <summary>
+        /// The item with one rights row per user area (the seed's named rows with no user and no group):
+        /// its own row for the area, else a new row with no right (Ingen); each row gets the area's
+        /// and its right type's names.
+        /// </summary>
+        private static object WithRights(ContractStore store, object item, string member, string owner)
+        {
+            if (item == null)
+                return null;
+            Type rightType = store.Types["UserRightsBE"];
+            Dictionary<Guid, string> rightNames = store.Items(store.Types["UserRightTypeBE"]).ToDictionary(t => (Guid)ContractStore.GetId(t), t => (string)Member(t, "Name"));
+            IList rights = (IList)Member(item, member) ?? ContractStore.ToList(rightType, new object[0]);
+            List<object> own = rights.Cast<object>().ToList();
+            rights.Clear();
+            foreach (object area in store.Items(rightType).Where(r => Member(r, "UserId") == null && Member(r, "UsergroupId") == null && Member(r, "UserAreaName") != null)
+                .GroupBy(r => Member(r, "UserAreaId")).Select(g => g.First()))
+            {
+                object right = own.FirstOrDefault(r => Equals(Member(r, "UserAreaId"), Member(area, "UserAreaId")));
+                if (right == null)
+                {
+                    right = Activator.CreateInstance(rightType);
+                    ContractStore.SetProperty(right, "Id", Guid.NewGuid());
+                    ContractStore.SetProperty(right, "UserAreaId", Member(area, "UserAreaId"));
+                    ContractStore.SetProperty(right, "UserRightTypeId", new Guid("8b02766c-ef53-4ddd-a5ae-e78b3d39c3a1"));
+                }
+                ContractStore.SetProperty(right, owner, ContractStore.GetId(item));
+                foreach (string name in new[] { "Order", "UserAreaName", "UserAreaTypeId", "UserAreaTypeName" })
+                    ContractStore.SetProperty(right, name, Member(area, name));
+                string rightName;
+                if (rightNames.TryGetValue((Guid)Member(right, "UserRightTypeId"), out rightName))
+                    ContractStore.SetProperty(right, "UserRightTypeName", rightName);
+                rights.Add(right);
+            }
+            item.GetType().GetProperty(member).SetValue(item, rights);
+            return item;
+        }
+
+        /// <summary>
+        /// Stores the user info and lists the login: the user's name and number, the calling
+        /// address, now as last used, active and logged in.
+        /// </summary>
+        private static object SaveUserInfo(ContractStore store, Type type, object[] args)
+        {
+            object info = store.Save(type, args);
+            object user = store.Items(store.Types["UserBE"]).FirstOrDefault(u => Equals(ContractStore.GetId(u), Member(info, "UserId")));
+            object contact = user == null ? null : Member(user, "UserContact");
+            object entry = Activator.CreateInstance(store.Types["UserLoginEntryBE"]);
+            OperationContext context = OperationContext.Current;
+            System.ServiceModel.Channels.RemoteEndpointMessageProperty remote = context == null ? null : context.IncomingMessageProperties[System.ServiceModel.Channels.RemoteEndpointMessageProperty.Name] as System.ServiceModel.Channels.RemoteEndpointMessageProperty;
+            ContractStore.SetProperty(entry, "Key", Guid.NewGuid().ToString());
+            ContractStore.SetProperty(entry, "Username", Member(info, "Username") ?? (user == null ? null : Member(user, "Username")));
+            ContractStore.SetProperty(entry, "UserId", Member(info, "UserId"));
+            ContractStore.SetProperty(entry, "CustomerId", Member(info, "CustomerId"));
+            ContractStore.SetProperty(entry, "ContactName", contact == null ? null : Member(contact, "Name"));
+            ContractStore.SetProperty(entry, "ContactNumber", contact == null ? null : contact.GetType().GetProperty("Number")?.GetValue(contact));
+            ContractStore.SetProperty(entry, "IpNumber", remote == null ? null : remote.Address);
+            ContractStore.SetProperty(entry, "LastUsed", (DateTime?)DateTime.Now);
+            ContractStore.SetProperty(entry, "LoggedIn", (bool?)true);
+            ContractStore.SetProperty(entry, "Active", true);
+            store.Add(entry);
+            return info;
+        }
+
+        private static object DeactivateLogins(ContractStore store, Func<object, bool> which)
+        {
+            foreach (object entry in store.Items(store.Types["UserLoginEntryBE"]).Where(which))
+            {
+                ContractStore.SetProperty(entry, "Active", false);
+                ContractStore.SetProperty(entry, "LoggedIn", (bool?)false);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// One stored copy of the message per receiving user, unread, sent now.
+        /// </summary>
+        private static object SendMessage(ContractStore store, object message, IList userInfoIds)
+        {
+            foreach (object info in store.Items(store.Types["UserInfoBE"]).Where(i => userInfoIds.Contains(ContractStore.GetId(i))))
+            {
+                object copy = ContractStore.Copy(message, message.GetType());
+                ContractStore.SetProperty(copy, "Id", Guid.NewGuid());
+                ContractStore.SetProperty(copy, "UserId", Member(info, "UserId"));
+                ContractStore.SetProperty(copy, "ReadDate", null);
+                ContractStore.SetProperty(copy, "SentDate", (DateTime?)DateTime.Now);
+                ContractStore.SetProperty(copy, "CreatedBy", (Guid?)ContractStore.GetId(LoginUser(store)));
+                ContractStore.SetProperty(copy, "IsNew", false);
+                store.Add(copy);
+            }
+            return null;
+        }
+
+        private static IEnumerable<Dictionary<string, object>> ReportsForMenu(ContractStore store, Dictionary<string, object> values)
+        {
+            Type report = store.Types["GenericReportBE"];
+            object menu;
+            values.TryGetValue("Menu", out menu);
+            return store.Items(report).Where(r => !string.IsNullOrEmpty((string)Member(r, "Menu")) && (menu == null || Equals(Member(r, "Menu"), menu)))
+                .Select(r => report.GetProperties().Where(p => p.PropertyType.IsValueType || p.PropertyType == typeof(string)).ToDictionary(p => p.Name, p => p.GetValue(r))).ToList();
+        }
+
+        /// <summary>
+        /// The signed-in user's messages, newest first: the message's id, texts, dates, the
+        /// sender's name and the sender's user info (to answer it). With Label the headings; an id
+        /// column's label is an empty id, as the label row gives each column its type.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> UserMessages(ContractStore store, Dictionary<string, object> values)
+        {
+            object label;
+            if (values.TryGetValue("Label", out label) && true.Equals(label))
+                return new[] { new Dictionary<string, object> { { "MessageId", Guid.Empty }, { "Title", "Emne" }, { "Message", "Melding" }, { "SentDate", "Sendt" }, { "ReadDate", "Lest" },
+                    { "SenderName", "Fra" }, { "UserInfoId", Guid.Empty }, { "CustomerId", Guid.Empty } } };
+            object user = ContractStore.GetId(LoginUser(store));
+            List<object> infos = store.Items(store.Types["UserInfoBE"]);
+            return store.Items(store.Types["MessageBE"]).Where(m => Equals(Member(m, "UserId"), user)).OrderByDescending(m => Member(m, "SentDate")).Select(m =>
+            {
+                object sender = infos.FirstOrDefault(i => Equals(Member(i, "UserId"), Member(m, "CreatedBy")));
+                return new Dictionary<string, object> { { "MessageId", ContractStore.GetId(m) }, { "Title", Member(m, "Title") }, { "Message", Member(m, "Message") },
+                    { "SentDate", Member(m, "SentDate") }, { "ReadDate", Member(m, "ReadDate") }, { "SenderName", sender == null ? null : Member(sender, "Name") },
+                    { "UserInfoId", sender == null ? null : ContractStore.GetId(sender) }, { "CustomerId", sender == null ? null : Member(sender, "CustomerId") } };
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The users a message can be sent to: each stored user info. With Label the headings.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> UserMessageReceivers(ContractStore store, Dictionary<string, object> values)
+        {
+            object label;
+            if (values.TryGetValue("Label", out label) && true.Equals(label))
+                return new[] { new Dictionary<string, object> { { "Username", "Brukernavn" }, { "Name", "Navn" }, { "UserInfoId", Guid.Empty }, { "CustomerId", Guid.Empty } } };
+            return store.Items(store.Types["UserInfoBE"]).Select(i => new Dictionary<string, object> { { "Username", Member(i, "Username") }, { "Name", Member(i, "Name") },
+                { "UserInfoId", ContractStore.GetId(i) }, { "CustomerId", Member(i, "CustomerId") } }).ToList();
+        }
+
         #endregion
 
         #region Area 19: contacts and e-mail
+
+        private static object Member(object item, string name)
+        {
+            return item.GetType().GetProperty(name)?.GetValue(item);
+        }
+
+        /// <summary>
+        /// A contact saved without a number gets the highest stored number plus one.
+        /// </summary>
+        private static object SaveContact(ContractStore store, Type type, object[] args)
+        {
+            object contact = args[0];
+            if ((int)Member(contact, "Number") == 0)
+                type.GetProperty("Number").SetValue(contact, store.Items(type).Select(c => (int)Member(c, "Number")).DefaultIfEmpty(0).Max() + 1);
+            return store.Save(type, args);
+        }
+
+        /// <summary>
+        /// The stored contact, its Cases text the numbers of the stored cases that hold it among
+        /// their parties.
+        /// </summary>
+        private static object ContactWithCases(ContractStore store, Type type, Guid id)
+        {
+            object contact = store.Items(type).FirstOrDefault(c => Equals(ContractStore.GetId(c), id));
+            if (contact != null)
+                type.GetProperty("Cases").SetValue(contact, string.Join(",", store.Items(store.Types["CaseBE"])
+                    .Where(c => ((IEnumerable)Member(c, "CaseContacts") ?? new object[0]).Cast<object>().Any(p => Equals(Member(p, "ContactId"), id)))
+                    .Select(c => Member(c, "Number"))));
+            return contact;
+        }
+
+        /// <summary>
+        /// Every stored ContactId (also in the items' lists, such as a case's parties) that points at
+        /// the one contact points at the other afterwards, with its name and number; the one
+        /// contact is deleted. The answer says what was done.
+        /// </summary>
+        private static object MergeContacts(ContractStore store, MethodInfo op, Guid from, Guid to)
+        {
+            Type contactType = store.Types["ContactBE"];
+            object source = store.Items(contactType).FirstOrDefault(c => Equals(ContractStore.GetId(c), from));
+            object target = store.Items(contactType).FirstOrDefault(c => Equals(ContractStore.GetId(c), to));
+            if (source == null || target == null)
+                throw new FaultException("Kontakten finnes ikke.");
+            int moved = 0;
+            Action<object> relink = null;
+            relink = item =>
+            {
+                foreach (PropertyInfo property in item.GetType().GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0))
+                {
+                    object value = property.GetValue(item);
+                    if (property.Name.EndsWith("ContactId") && property.CanWrite && Equals(value, from))
+                    {
+                        property.SetValue(item, to);
+                        moved++;
+                        if (property.Name == "ContactId")
+                        {
+                            ContractStore.SetProperty(item, "ContactName", Member(target, "Name"));
+                            ContractStore.SetProperty(item, "ContactNumber", Member(target, "Number"));
+                        }
+                    }
+                    else if (value is IList && ContractStore.IsContract(ContractStore.ElementType(property.PropertyType) ?? typeof(object)))
+                        foreach (object element in (IList)value)
+                            if (element != null)
+                                relink(element);
+                }
+            };
+            foreach (object item in store.Items(typeof(object)).Where(i => i != source))
+                relink(item);
+            store.Invoke(op.DeclaringType.GetMethod("DeleteContact"), new object[] { from });
+            return string.Format("Kontakt {0} er slått sammen med kontakt {1}, {2} koblinger flyttet.", Member(source, "Number"), Member(target, "Number"), moved);
+        }
+
+        private static object CaseWithResponsible(ContractStore store, Type type, object limited)
+        {
+            object full = limited == null ? null : store.Items(store.Types["CaseBE"]).FirstOrDefault(c => Equals(ContractStore.GetId(c), ContractStore.GetId(limited)));
+            object responsible = full == null ? null : ((IEnumerable)Member(full, "CaseContacts") ?? new object[0]).Cast<object>()
+                .FirstOrDefault(p => Equals(Member(p, "RoleTypeId"), new Guid("21321311-0000-0000-0000-000000000089")));
+            if (responsible != null)
+                type.GetProperty("CaseResponsibleId").SetValue(limited, (Guid?)Member(responsible, "ContactId"));
+            return limited;
+        }
+
+        /// <summary>
+        /// The job is done when it starts: a contact export ("ContactBETo...") counts the stored
+        /// contacts whose ids its parameters list (JSON arrays of ids); a job the stand-in cannot
+        /// run (an import reads a file of the server's own format) finishes as failed.
+        /// </summary>
+        private static object RunServerJob(ContractStore store, Guid id)
+        {
+            object job = store.Items(store.Types["ServerJobBE"]).FirstOrDefault(j => Equals(ContractStore.GetId(j), id));
+            if (job == null)
+                throw new FaultException("Jobben finnes ikke.");
+            bool export = ((string)Member(job, "Name") ?? "").StartsWith("ContactBETo");
+            if (export)
+            {
+                string ids = string.Join(",", store.Items(store.Types["ServerJobParameterBE"]).Where(p => Equals(Member(p, "ServerJobId"), (Guid?)id)).Select(p => (string)Member(p, "Value")));
+                job.GetType().GetProperty("RecordsAffected").SetValue(job, (int?)store.Items(store.Types["ContactBE"]).Count(c => ids.IndexOf(ContractStore.GetId(c).ToString(), StringComparison.OrdinalIgnoreCase) >= 0));
+            }
+            job.GetType().GetProperty("Failed").SetValue(job, !export);
+            job.GetType().GetProperty("Progress").SetValue(job, (int?)100);
+            job.GetType().GetProperty("FinishedDate").SetValue(job, (DateTime?)DateTime.Now);
+            return null;
+        }
 
         #endregion
 
         #region Area 20: cases, hours and costs
 
+        private static List<T> Stored<T>(ContractStore store)
+        {
+            return store.Items(typeof(T)).Cast<T>().ToList();
+        }
+
+        /// <summary>
+        /// A new case is active, started today, in the signed-in user's ledger.
+        /// </summary>
+        private static object NewCase(ContractStore store, object item)
+        {
+            var created = (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)item;
+            created.CaseStatusTypeId = CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Aktiv;
+            created.StartedDate = DateTime.Today;
+            created.AccountId = ((Zentezo.Server.Communication.Data.Contracts.User.UserBE)LoginUser(store)).AccountsId ?? Guid.Empty;
+            return created;
+        }
+
+        private static object SaveCase(ContractStore store, MethodInfo op, object[] args)
+        {
+            var saved = (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0];
+            var cases = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store);
+            if (saved.Number == 0)
+                saved.Number = cases.Select(c => c.Number).DefaultIfEmpty(1000).Max() + 1;
+            if (saved.CaseStatusTypeId == Guid.Empty)
+                saved.CaseStatusTypeId = CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Aktiv;
+            if (saved.StartedDate == default(DateTime))
+                saved.StartedDate = DateTime.Today;
+            if (saved.AccountId == Guid.Empty)
+                saved.AccountId = ((Zentezo.Server.Communication.Data.Contracts.User.UserBE)LoginUser(store)).AccountsId ?? Guid.Empty;
+            return store.Save(op.ReturnType, args);
+        }
+
+        /// <summary>
+        /// The user's own rate on the case from the latest date on or before the hour's date; else
+        /// the case's hourly fee when it is to be used; else the user's hourly rate; else the hour
+        /// type's rate.
+        /// </summary>
+        private static decimal RateForUserInCase(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Case.CaseBE caseBe,
+            Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE user, Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE type,
+            decimal caseHourFee, bool useCaseHourFee, DateTime date)
+        {
+            var own = (caseBe?.UserHourlyRates ?? new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourlyRateBE>())
+                .Where(r => r.UserId == user?.Id && (r.DateFrom == null || r.DateFrom <= date)).OrderByDescending(r => r.DateFrom).FirstOrDefault();
+            if (own != null)
+                return own.Rate;
+            if (useCaseHourFee && caseHourFee > 0)
+                return caseHourFee;
+            decimal userRate = Stored<Zentezo.Server.Communication.Data.Contracts.User.UserBE>(store).Where(u => u.Id == user?.Id).Select(u => u.HourlyRate).FirstOrDefault();
+            if (userRate > 0)
+                return userRate;
+            return type?.Rate ?? Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE>(store).Where(t => t.Id == type?.Id).Select(t => t.Rate).FirstOrDefault() ?? 0;
+        }
+
+        /// <summary>
+        /// The case's hours and costs that are not invoiced get the new invoice type; the number
+        /// changed is answered.
+        /// </summary>
+        private static int ChangeInvoiceType(ContractStore store, Guid caseId, Guid invoiceTypeId)
+        {
+            Guid invoiced = CalteTix.DataIdentificators.DataIdentificator.InvoiceType.Fakturert;
+            string name = Stored<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.InvoiceTypeBE>(store).Where(t => t.Id == invoiceTypeId).Select(t => t.Name).FirstOrDefault();
+            int changed = 0;
+            foreach (var hour in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store).Where(h => h.CaseId == caseId && h.InvoiceId == null && h.InvoiceTypeId != invoiced))
+            {
+                hour.InvoiceTypeId = invoiceTypeId;
+                hour.InvoiceTypeName = name;
+                changed++;
+            }
+            foreach (var cost in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store).Where(c => c.CaseId == caseId && c.InvoiceId == null && c.InvoiceTypeId != invoiced))
+            {
+                cost.InvoiceTypeId = invoiceTypeId;
+                changed++;
+            }
+            return changed;
+        }
+
+        private static bool IsInvoiceType(Guid stored, Guid asked)
+        {
+            if (asked == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.AltFakturerbart)
+                return stored == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.SkalFaktureres || stored == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.FaktureresSeparat;
+            return stored == asked;
+        }
+
+        /// <summary>
+        /// A registration to correct: of the case, user and type when given, done from the first
+        /// date (and to the second when given).
+        /// </summary>
+        private static bool ForCorrection(object[] args, Guid caseId, Guid? userId, DateTime done, Guid? typeId)
+        {
+            return (args[0] == null || caseId == (Guid)args[0]) && (args[1] == null || userId == (Guid?)args[1])
+                && (args[2] == null || done.Date >= ((DateTime)args[2]).Date) && (args[3] == null || done.Date <= ((DateTime)args[3]).Date)
+                && (args[4] == null || typeId == (Guid?)args[4]);
+        }
+
+        /// <summary>
+        /// The user's cases logged on the day (SaveCaseAccessLog keeps the time of the last visit)
+        /// with the hours the user charged on them that day;
+        /// with all active cases, also the active cases the user is a party to.
+        /// </summary>
+        private static object CaseAccessLog(ContractStore store, Guid userId, DateTime date, bool allActiveCases)
+        {
+            var list = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogExtendedBE>(store)
+                .Where(e => e.UserId == userId && DateTime.TryParseExact(e.Logged, "dd.MM.yyyy HH:mm", null, System.Globalization.DateTimeStyles.None, out DateTime day) && day.Date == date.Date).ToList();
+            var user = Stored<Zentezo.Server.Communication.Data.Contracts.User.UserBE>(store).FirstOrDefault(u => u.Id == userId);
+            if (allActiveCases && user != null)
+                foreach (var c in Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => c.CaseStatusTypeId == CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Aktiv
+                    && (c.CaseContacts ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE>()).Any(p => p.ContactId == user.ContactId) && !list.Any(e => e.CaseId == c.Id)))
+                    list.Add(new Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogExtendedBE { Id = Guid.NewGuid(), CaseId = c.Id, UserId = userId, Username = user.Username, Number = c.Number, Title = c.Title });
+            var hours = Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store).Where(h => h.UserLimitedId == userId && h.CompletedDate.Date == date.Date).ToList();
+            foreach (var entry in list)
+            {
+                int minutes = hours.Where(h => h.CaseId == entry.CaseId).Sum(h => h.HoursWorked * 60 + h.MinuttesWorked);
+                entry.Charged = string.Format("{0}:{1:00}", minutes / 60, minutes % 60);
+                entry.Fee = hours.Where(h => h.CaseId == entry.CaseId).Sum(h => h.Fee ?? 0);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// The stored cases that pass the test, of the responsible (a contact) and the ledger when
+        /// given, as the case lists show them: status, client, responsible and handler joined in.
+        /// </summary>
+        private static List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE> CasesLimited(ContractStore store, Guid? responsibleId, Guid? accountsId, Func<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE, bool> where)
+        {
+            var statuses = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseStatusTypeBE>(store);
+            var result = new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE>();
+            foreach (var c in Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(where))
+            {
+                var contacts = (c.CaseContacts ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE>()).Where(p => !p.IsDeleted).ToList();
+                var responsible = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksansvarlig);
+                var handler = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksbehandler);
+                var client = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.KlientHovedadressat);
+                if ((responsibleId != null && responsible?.ContactId != responsibleId) || (accountsId != null && c.AccountId != accountsId))
+                    continue;
+                result.Add(new Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE
+                {
+                    Id = c.Id, Number = c.Number, Title = c.Title, Description = c.Description, Reference = c.Reference, CaseAccountsId = c.AccountId,
+                    ArchiveName = c.ArchiveName, ArchiveNumber = c.ArchiveNumber, StartedDate = c.StartedDate, CloseDate = c.ClosedDate == default(DateTime) ? (DateTime?)null : c.ClosedDate,
+                    DeleteDate = c.DeleteDate, IsPhysicalDocumentsDeleted = c.IsPhysicalDocumentsDeleted, CaseStatusTypeName = statuses.Where(t => t.Id == c.CaseStatusTypeId).Select(t => t.Name).FirstOrDefault(),
+                    CaseResponsibleId = responsible?.ContactId, CaseResponsible = responsible?.ContactName, CaseHandlerId = handler?.ContactId, CaseHandler = handler?.ContactName,
+                    CaseClientId = client?.ContactId, CaseClient = client?.ContactName,
+                    CaseHandlerAndResponsibleInitials = string.Join("/", new[] { responsible?.ContactInitials, handler?.ContactInitials }.Where(i => !string.IsNullOrEmpty(i)))
+                });
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// The given cases are closed today; the closed ones are answered.
+        /// </summary>
+        private static object CloseCases(ContractStore store, List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE> cases)
+        {
+            var ids = (cases ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE>()).Select(c => c.Id).ToList();
+            foreach (var c in Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => ids.Contains(c.Id)))
+            {
+                c.CaseStatusTypeId = CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Avsluttet;
+                c.ClosedDate = DateTime.Today;
+            }
+            return CasesLimited(store, null, null, c => ids.Contains(c.Id));
+        }
+
+        /// <summary>
+        /// The archive list: cases whose texts hold the search text, closed, numbered in the
+        /// archive and started within the ranges given, of the discipline given, internal or not.
+        /// </summary>
+        private static object CaseArchives(ContractStore store, object[] args)
+        {
+            string text = (string)args[0];
+            Func<DateTime?, int, bool> inRange = (value, n) => (args[n] == null || value >= (DateTime)args[n]) && (args[n + 1] == null || value <= (DateTime)args[n + 1]);
+            var cases = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).ToDictionary(c => c.Id);
+            return CasesLimited(store, null, null, c => (args[7] == null || (c.CaseDisciplines ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseDisciplineBE>()).Any(d => d.DisciplineId == (Guid)args[7]))
+                    && (c.IsInternal ?? false) == (bool)args[8])
+                .Where(c => (string.IsNullOrEmpty(text) || new[] { c.Title, c.Description, c.CaseClient, c.ArchiveName, c.Number.ToString() }.Any(t => (t ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0))
+                    && inRange(c.CloseDate, 1) && (args[3] == null || c.ArchiveNumber >= (int)args[3]) && (args[4] == null || c.ArchiveNumber <= (int)args[4]) && inRange(c.StartedDate, 5))
+                .Select(c => new Zentezo.Server.Communication.Data.Contracts.Case.CaseArchiveBE
+                {
+                    Id = c.Id, Number = c.Number, Title = c.Title, Description = c.Description, ArchiveName = c.ArchiveName, ArchiveNumber = c.ArchiveNumber ?? 0,
+                    ClosedDate = c.CloseDate, StartedDate = c.StartedDate, CaseClient = c.CaseClient, CaseResponsible = c.CaseResponsible,
+                    HourlyRate = cases[c.Id].HourlyRate, IsInternal = cases[c.Id].IsInternal ?? false
+                }).ToList();
+        }
+
+        /// <summary>
+        /// The anti-money-laundering list: each client of a case with its assessment, filtered by
+        /// the client's and the case's responsible, the case's start, the risk (-1: all) and the type.
+        /// </summary>
+        private static object MoneyLaunderingList(ContractStore store, object[] args)
+        {
+            string[] riskNames = { "Ikke vurdert", "Lav", "Medium", "Høy", "Ikke relevant" };
+            var list = new List<Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingListBE>();
+            var cases = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).ToDictionary(c => c.Id);
+            foreach (var c in CasesLimited(store, (Guid?)args[1], null, c => (args[2] == null || c.StartedDate >= (DateTime)args[2]) && (args[3] == null || c.StartedDate <= (DateTime)args[3])))
+                foreach (var client in cases[c.Id].CaseContacts.Where(p => !p.IsDeleted && p.RoleTypeCategoryId == CalteTix.DataIdentificators.DataIdentificator.RoleTypeCategory.Klient))
+                {
+                    int risk = client.MoneyLaunderingRiskType ?? client.MoneyLaundering?.RiskType ?? 0;
+                    Guid? type = client.MoneyLaundering?.MoneyLaunderingTypeId;
+                    if ((args[0] != null && client.ResponsibleUserContactId != (Guid?)args[0]) || ((int)args[4] >= 0 && risk != (int)args[4]) || (args[5] != null && type != (Guid?)args[5]))
+                        continue;
+                    list.Add(new Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingListBE
+                    {
+                        CaseId = c.Id, CaseNumber = c.Number, CaseTitle = c.Title, CaseContactId = client.Id, ContactName = client.ContactName, ContactNumber = client.ContactNumber,
+                        StartedDate = c.StartedDate, CaseStatusTypeId = cases[c.Id].CaseStatusTypeId, CaseStatusTypeName = c.CaseStatusTypeName,
+                        CaseResponsibleId = c.CaseResponsibleId, CaseResponsibleName = c.CaseResponsible, ClientResponsibleId = client.ResponsibleUserContactId,
+                        ClientResponsibleName = client.ResponsibleUserFullName, ClientResponsibleINI = client.ResponsibleUserInitials,
+                        RiskType = risk.ToString(), RiskTypeName = riskNames[Math.Min(Math.Max(risk, 0), 4)], MoneyLaunderingTypeId = type,
+                        MoneyLaunderingTypeCode = client.MoneyLaunderingTypeCode, MoneyLaunderingTypeName = client.MoneyLaunderingTypeName,
+                        Conclusion = client.MoneyLaundering?.Conclusion, RoleTypeId = client.RoleTypeId, RoleTypeCode = client.RoleTypeCode, RoleTypeName = client.RoleTypeName
+                    });
+                }
+            return list;
+        }
+
+        /// <summary>
+        /// A case's outlays: its cost registrations booked as cost entries, from the date given.
+        /// </summary>
+        private static object Outlays(ContractStore store, Guid? caseId, DateTime? from)
+        {
+            var types = Stored<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.InvoiceTypeBE>(store);
+            return Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
+                .Where(c => c.IsCostEntry && (caseId == null || c.CaseId == caseId) && (from == null || c.CompletedDate >= from))
+                .Select(c => new Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE
+                {
+                    Id = c.Id, Number = c.Number ?? 0, Amount = c.Fee ?? 0, Description = c.Description, VoucherDate = c.CompletedDate, InvoiceId = c.InvoiceId,
+                    CostRegistrationTypeId = c.CostRegistrationTypeId, CostRegistrationTypeCode = c.CostRegistrationTypeCode, CostRegistrationTypeName = c.CostRegistrationTypeName,
+                    InvoiceTypeId = c.InvoiceTypeId, InvoiceTypeName = types.Where(t => t.Id == c.InvoiceTypeId).Select(t => t.Name).FirstOrDefault()
+                }).ToList();
+        }
+
+        /// <summary>
+        /// An outlay's new invoice type goes to its cost registration.
+        /// </summary>
+        private static object SaveOutlay(ContractStore store, Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE outlay)
+        {
+            foreach (var cost in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store).Where(c => c.Id == outlay.Id))
+                cost.InvoiceTypeId = outlay.InvoiceTypeId ?? cost.InvoiceTypeId;
+            return outlay;
+        }
+
         #endregion
 
         #region Area 21: documents and library
 
+        private const int FilePartSize = 1048576;
+
+        /// <summary>
+        /// Deleted documents as they were, by their trash-bin entry, for a restore.
+        /// </summary>
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<ContractStore, Dictionary<Guid, DM.DocumentBE>> DeletedDocuments =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<ContractStore, Dictionary<Guid, DM.DocumentBE>>();
+
+        private static DM.FileBE StoredFile(ContractStore store, Guid? id)
+        {
+            return Stored<DM.FileBE>(store).FirstOrDefault(f => f.Id == id);
+        }
+
+        private static DM.FileBE WithoutData(DM.FileBE file)
+        {
+            if (file == null)
+                return null;
+            DM.FileBE copy = (DM.FileBE)file.Clone();
+            copy.FileData = null;
+            return copy;
+        }
+
+        /// <summary>
+        /// The item a document belongs to: its case, else its contact, estate claim, estate,
+        /// voucher series or ledger.
+        /// </summary>
+        private static Guid? IndexOf(DM.DocumentBE document)
+        {
+            return document.IndexId ?? document.CaseId ?? document.ContactId ?? document.BankruptcyClaimId ?? document.BankruptcyEstateId ?? document.VoucherSeriesId ?? document.AccountsId;
+        }
+
+        /// <summary>
+        /// Stores a file with a new id when it has none. Data that is the marker of a chunked upload,
+        /// or none, keeps the stored data (the parts follow); other data replaces it, and the data
+        /// replaced stays as a version of the file in the trash bin.
+        /// </summary>
+        private static DM.FileBE StoreFile(ContractStore store, DM.FileBE file)
+        {
+            if (file.Id == Guid.Empty)
+                file.Id = Guid.NewGuid();
+            DM.FileBE stored = StoredFile(store, file.Id);
+            bool marker = file.FileData != null && System.Text.Encoding.UTF8.GetString(file.FileData) == "SelectByPkWithoutFileData";
+            if (file.FileData == null || marker)
+                file.FileData = stored?.FileData;
+            else
+            {
+                if (stored?.FileData != null && !stored.FileData.SequenceEqual(file.FileData))
+                    KeepVersion(store, stored);
+                file.FileSize = file.FileData.Length;
+            }
+            if (file.ChangedDate == default(DateTime))
+                file.ChangedDate = DateTime.Now;
+            file.IsNew = false;
+            store.Add(file);
+            return file;
+        }
+
+        private static void KeepVersion(ContractStore store, DM.FileBE file)
+        {
+            DM.FileBE version = WithoutData(file);
+            version.Id = Guid.NewGuid();
+            version.FileData = file.FileData;
+            store.Add(version);
+            DM.DocumentBE document = Stored<DM.DocumentBE>(store).FirstOrDefault(d => d.FileId == file.Id);
+            store.Add(TrashBinEntry(store, document, version, "U", file.Id));
+        }
+
+        /// <summary>
+        /// A trash-bin entry for a file: "D" a deleted document's, "U" a version saved over.
+        /// </summary>
+        private static DM.TrashBinBE TrashBinEntry(ContractStore store, DM.DocumentBE document, DM.FileBE file, string status, Guid? oldFileId)
+        {
+            object user = LoginUser(store);
+            string userName = (string)user.GetType().GetProperty("Username").GetValue(user);
+            return new DM.TrashBinBE
+            {
+                Id = Guid.NewGuid(), FileId = file?.Id ?? Guid.Empty, OldFileId = oldFileId, Filename = file?.Filename ?? document?.Filename,
+                FileSize = file?.FileSize ?? document?.FileSize, FileStatusCode = status, FileStatusDate = DateTime.Now, CreatedDate = DateTime.Now,
+                CreatedBy = (Guid)ContractStore.GetId(user), FileCreatedBy = userName, FileCreatedDate = file?.ChangedDate ?? DateTime.Now,
+                FileChangedDate = file?.ChangedDate ?? DateTime.Now, FileDeletedBy = status == "D" ? userName : null,
+                CaseId = document?.CaseId, CaseNumber = document?.CaseNumber, ContactId = document?.ContactId, ContactNumber = document?.ContactNumber,
+                AccountsId = document?.AccountsId, VoucherSeriesId = document?.VoucherSeriesId, VoucherNumber = document?.VoucherNumber,
+                FinancialYear = document?.FinancialYear, BankruptcyClaimId = document?.BankruptcyClaimId, BankruptcyEstateId = document?.BankruptcyEstateId
+            };
+        }
+
+        /// <summary>
+        /// The document's file is stored apart and the document keeps its id, name and size; a new
+        /// document gets the next document number and its index, and its case number from the case.
+        /// </summary>
+        private static DM.DocumentBE SaveDocument(ContractStore store, DM.DocumentBE document)
+        {
+            if (document.File != null)
+            {
+                DM.FileBE file = StoreFile(store, document.File);
+                document.FileId = file.Id;
+                document.FileSize = file.FileSize;
+                document.Filename = file.Filename;
+                document.Extension = file.Extension;
+                document.File = null;
+            }
+            if (document.DocumentNr == null)
+                document.DocumentNr = (Stored<DM.DocumentBE>(store).Max(d => d.DocumentNr) ?? 0) + 1;
+            if (document.DateChanged == default(DateTime))
+                document.DateChanged = DateTime.Now;
+            document.IndexId = IndexOf(document);
+            document.CaseNumber = CaseOf(store, document.CaseId)?.Number ?? document.CaseNumber;
+            return (DM.DocumentBE)store.Save(typeof(DM.DocumentBE), new object[] { document });
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.Case.CaseBE CaseOf(ContractStore store, Guid? caseId)
+        {
+            return caseId == null ? null : Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).FirstOrDefault(c => c.Id == caseId);
+        }
+
+        /// <summary>
+        /// A template or library item keeps its file with it, and the file is stored too.
+        /// </summary>
+        private static T SaveWithFile<T>(ContractStore store, T item, Func<T, DM.FileBE> file, Action<T, Guid> setFileId)
+        {
+            if (file(item) != null)
+                setFileId(item, StoreFile(store, file(item)).Id);
+            return (T)store.Save(typeof(T), new object[] { item });
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFileBE FileAsUtilFile(ContractStore store, Guid id)
+        {
+            DM.FileBE file = StoredFile(store, id);
+            if (file == null)
+                return Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFileBE>(store).FirstOrDefault(u => u.Id == id);
+            return new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFileBE { Id = id, Filename = file.Filename, Size = file.FileData?.Length ?? 0 };
+        }
+
+        /// <summary>
+        /// A stored file's data cut in parts numbered from 1 (all, or the one asked for); else the
+        /// stored parts of the util file.
+        /// </summary>
+        private static List<Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE> FileParts(ContractStore store, Guid? id, int? number)
+        {
+            DM.FileBE file = StoredFile(store, id);
+            if (file == null)
+                return Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE>(store)
+                    .Where(p => p.UtilFileId == id && (number == null || p.Number == number)).OrderBy(p => p.Number).ToList();
+            byte[] data = file.FileData ?? new byte[0];
+            return Enumerable.Range(1, (data.Length + FilePartSize - 1) / FilePartSize).Where(n => number == null || n == number)
+                .Select(n => new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE
+                {
+                    Id = Guid.NewGuid(), UtilFileId = id, Number = n,
+                    FileData = data.Skip((n - 1) * FilePartSize).Take(FilePartSize).ToArray()
+                }).ToList();
+        }
+
+        /// <summary>
+        /// Stores the part; once a util file named by a stored file's id has all its bytes, they
+        /// become that file's data.
+        /// </summary>
+        private static object SaveUtilFilePart(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE part)
+        {
+            object saved = store.Save(part.GetType(), new object[] { part });
+            var utilFile = Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFileBE>(store).FirstOrDefault(u => u.Id == part.UtilFileId);
+            Guid fileId;
+            if (utilFile == null || !Guid.TryParse(utilFile.Filename, out fileId) || StoredFile(store, fileId) == null)
+                return saved;
+            var parts = FileParts(store, utilFile.Id, null);
+            if (parts.Sum(p => p.FileData.Length) == utilFile.Size)
+            {
+                DM.FileBE file = (DM.FileBE)StoredFile(store, fileId).Clone();
+                file.FileData = parts.SelectMany(p => p.FileData).ToArray();
+                StoreFile(store, file);
+            }
+            return saved;
+        }
+
+        private static List<DM.FileLockBE> LocksInFolder(ContractStore store, Guid folderId, bool subFolders)
+        {
+            List<Guid> folders = new List<Guid> { folderId };
+            for (int n = 0; subFolders && n < folders.Count; n++)
+                folders.AddRange(Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.TempFolderBE>(store).Where(f => f.TempFolderId == folders[n]).Select(f => f.Id));
+            HashSet<Guid> files = new HashSet<Guid>(Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.TempFileBE>(store)
+                .Where(f => folders.Contains(f.TempFolderId)).Select(f => f.Id));
+            return Stored<DM.FileLockBE>(store).Where(l => l.TempFileId != null && files.Contains(l.TempFileId.Value)).ToList();
+        }
+
+        private static DM.FileLockBE SaveFileLock(ContractStore store, DM.FileLockBE fileLock)
+        {
+            if (fileLock.CreatedBy == null)
+                fileLock.CreatedBy = (Guid)ContractStore.GetId(LoginUser(store));
+            if (fileLock.CreatedDate == default(DateTime))
+                fileLock.CreatedDate = DateTime.Now;
+            return (DM.FileLockBE)store.Save(typeof(DM.FileLockBE), new object[] { fileLock });
+        }
+
+        private static string NameOf<T>(ContractStore store, Guid? id, Func<T, Guid> key, Func<T, string> name)
+        {
+            return id == null ? null : Stored<T>(store).Where(i => key(i) == id).Select(name).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// A search row of a document: its own members, its title as name, and the names of its
+        /// case, type, category, sub category and author; who holds its file locked.
+        /// </summary>
+        private static DM.DocumentLimitedBE Limited(ContractStore store, DM.DocumentBE document)
+        {
+            DM.DocumentLimitedBE row = (DM.DocumentLimitedBE)ContractStore.Copy(document, typeof(DM.DocumentLimitedBE));
+            var theCase = CaseOf(store, document.CaseId);
+            row.DocumentName = document.Title;
+            row.CaseNumber = theCase?.Number ?? document.CaseNumber;
+            row.CaseTitle = theCase?.Title;
+            row.DocumentTypeName = NameOf<DM.DocumentTypeBE>(store, document.DocumentTypeId, t => t.Id, t => t.Name) ?? document.DocumentTypeName;
+            row.DocumentCategoryName = NameOf<DM.DocumentCategoryBE>(store, document.DocumentCategoryId, c => c.Id, c => c.Name) ?? document.DocumentCategoryName;
+            row.DocumentSubCategoryName = NameOf<DM.DocumentSubCategoryBE>(store, document.DocumentSubCategoryId, c => c.Id, c => c.Name) ?? document.DocumentSubCategoryName;
+            row.AuthorName = NameOf<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store, document.AuthorId, c => c.Id, c => c.Name);
+            row.InUseBy = document.FileId == null ? null : Stored<DM.FileLockBE>(store).Where(l => l.FileId == document.FileId).Select(l => l.CreatedBy).FirstOrDefault();
+            row.FileSizeInMB = document.FileSize == null ? null : (document.FileSize.Value / 1048576m).ToString("0.00");
+            return row;
+        }
+
+        /// <summary>
+        /// Documents by date range (document date, else date changed), index, voucher, author, types,
+        /// attachment, category and up to three words: all of them, or any with "or"; a word is looked
+        /// for in the title, description, file name and file text unless its box is unticked, and the
+        /// excluded word in none of them.
+        /// </summary>
+        private static List<DM.DocumentLimitedBE> FindDocuments(ContractStore store, object[] args)
+        {
+            DateTime? from = (DateTime?)args[0], to = (DateTime?)args[1];
+            Guid? index = (Guid?)args[2], author = (Guid?)args[5], category = (Guid?)args[8], subCategory = (Guid?)args[9];
+            int? voucherNumber = (int?)args[3], year = (int?)args[4];
+            List<Guid> types = (List<Guid>)args[6];
+            bool? attachment = (bool?)args[7], any = (bool?)args[13];
+            string[] words = new[] { args[10], args[11], args[12] }.Cast<string>().Where(w => !string.IsNullOrWhiteSpace(w)).Select(w => w.Trim()).ToArray();
+            string excluded = ((string)args[14] ?? "").Trim();
+            bool?[] searchIn = { (bool?)args[15], (bool?)args[16], (bool?)args[17], (bool?)args[18] };
+            Func<DM.DocumentBE, string, bool> has = (d, word) => new[]
+            {
+                searchIn[0] == false ? null : d.Title,
+                searchIn[1] == false ? null : d.Description,
+                searchIn[2] == false ? null : System.Text.Encoding.UTF8.GetString(StoredFile(store, d.FileId)?.FileData ?? new byte[0]),
+                searchIn[3] == false ? null : d.Filename
+            }.Any(text => text != null && text.IndexOf(word, StringComparison.OrdinalIgnoreCase) >= 0);
+            return Stored<DM.DocumentBE>(store).Where(d =>
+                    (from == null || (d.Date ?? d.DateChanged).Date >= from.Value.Date) && (to == null || (d.Date ?? d.DateChanged).Date <= to.Value.Date)
+                    && (index == null || IndexOf(d) == index) && (voucherNumber == null || d.VoucherNumber == voucherNumber)
+                    && (year == null || d.FinancialYear == year) && (author == null || d.AuthorId == author)
+                    && (types == null || types.Count == 0 || types.Contains(d.DocumentTypeId ?? Guid.Empty))
+                    && (attachment == null || (d.HasAttachment ?? false) == attachment)
+                    && (category == null || d.DocumentCategoryId == category) && (subCategory == null || d.DocumentSubCategoryId == subCategory)
+                    && (words.Length == 0 || (any == true ? words.Any(w => has(d, w)) : words.All(w => has(d, w))))
+                    && (excluded.Length == 0 || !has(d, excluded)))
+                .Select(d => Limited(store, d)).ToList();
+        }
+
+        /// <summary>
+        /// Documents with a file, largest first, by date range, author and types.
+        /// </summary>
+        private static List<DM.DocumentLimitedBE> FindDocumentsLarge(ContractStore store, DateTime? from, DateTime? to, Guid? author, List<Guid> types)
+        {
+            return FindDocuments(store, new object[] { from, to, null, null, null, author, types, null, null, null, null, null, null, null, null, null, null, null, null })
+                .Where(d => d.FileId != null).OrderByDescending(d => d.FileSize ?? 0).ToList();
+        }
+
+        private static DM.DocumentBE CopyDocumentToCase(ContractStore store, Guid documentId, Guid caseId)
+        {
+            DM.DocumentBE copy = (DM.DocumentBE)Stored<DM.DocumentBE>(store).First(d => d.Id == documentId).Clone();
+            DM.FileBE file = StoredFile(store, copy.FileId);
+            if (file != null)
+            {
+                copy.File = (DM.FileBE)file.Clone();
+                copy.File.Id = Guid.Empty;
+            }
+            copy.Id = Guid.NewGuid();
+            copy.DocumentNr = null;
+            return MoveTo(store, copy, caseId);
+        }
+
+        private static DM.DocumentBE MoveDocumentToCase(ContractStore store, Guid documentId, Guid caseId)
+        {
+            return MoveTo(store, Stored<DM.DocumentBE>(store).First(d => d.Id == documentId), caseId);
+        }
+
+        private static DM.DocumentBE MoveTo(ContractStore store, DM.DocumentBE document, Guid caseId)
+        {
+            document.CaseId = caseId;
+            document.IndexId = caseId;
+            document.CaseNumber = null;
+            return SaveDocument(store, document);
+        }
+
+        private static object DeleteDocument(ContractStore store, Guid id)
+        {
+            DM.DocumentBE document = Stored<DM.DocumentBE>(store).FirstOrDefault(d => d.Id == id);
+            if (document == null)
+                return null;
+            DM.TrashBinBE entry = TrashBinEntry(store, document, StoredFile(store, document.FileId), "D", null);
+            store.Add(entry);
+            DeletedDocuments.GetOrCreateValue(store)[entry.Id] = document;
+            Remove(store, id);
+            return null;
+        }
+
+        /// <summary>
+        /// [App_GP_TrashBinRestore] @Id: a deleted document comes back as it was (with its file); a
+        /// version's data becomes its file's data again. The entry leaves the trash bin.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> TrashBinRestore(ContractStore store, Dictionary<string, object> values)
+        {
+            DM.TrashBinBE entry = Stored<DM.TrashBinBE>(store).FirstOrDefault(t => Equals(t.Id, values["Id"]));
+            if (entry == null)
+                return new Dictionary<string, object>[0];
+            DM.DocumentBE document;
+            if (entry.FileStatusCode == "D" && DeletedDocuments.GetOrCreateValue(store).TryGetValue(entry.Id, out document))
+                store.Add(document);
+            else if (entry.FileStatusCode == "U" && StoredFile(store, entry.OldFileId) != null && StoredFile(store, entry.FileId) != null)
+            {
+                DM.FileBE file = (DM.FileBE)StoredFile(store, entry.OldFileId).Clone();
+                file.FileData = StoredFile(store, entry.FileId).FileData;
+                StoreFile(store, file);
+            }
+            Remove(store, entry.Id);
+            return new Dictionary<string, object>[0];
+        }
+
+        /// <summary>
+        /// The store's delete takes the item with the id away, whatever its type.
+        /// </summary>
+        private static void Remove(ContractStore store, Guid id)
+        {
+            store.Invoke(typeof(CalteTix.INorraVelontract).GetMethod("DeleteTrashBin"), new object[] { id });
+        }
+
+        private static List<DM.DocumentTemplateLimitedBE> FindDocumentTemplates(ContractStore store, string text)
+        {
+            return Stored<DM.DocumentTemplateBE>(store).Where(t => string.IsNullOrEmpty(text) || (t.Name ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0)
+                .Select(t =>
+                {
+                    DM.DocumentTemplateLimitedBE row = (DM.DocumentTemplateLimitedBE)ContractStore.Copy(t, typeof(DM.DocumentTemplateLimitedBE));
+                    row.Filename = t.File?.Filename;
+                    row.DocumentTypeName = NameOf<DM.DocumentTypeBE>(store, t.DocumentTypeId, d => d.Id, d => d.Name);
+                    return row;
+                }).ToList();
+        }
+
+        /// <summary>
+        /// A new case document with a copy of the template's file and the given type, category,
+        /// title, description, date and file name.
+        /// </summary>
+        private static DM.DocumentBE DocumentFromTemplate(ContractStore store, object[] args)
+        {
+            DM.DocumentTemplateBE template = Stored<DM.DocumentTemplateBE>(store).FirstOrDefault(t => t.Id == (Guid)args[0]);
+            DM.FileBE file = template?.File ?? StoredFile(store, template?.FileId);
+            if (file?.FileData == null)
+                return null;
+            DM.DocumentBE document = (DM.DocumentBE)store.NewItem(typeof(DM.DocumentBE));
+            document.DocumentTemplateId = template.Id;
+            document.CaseId = (Guid)args[1];
+            document.DocumentTypeId = (Guid)args[2];
+            document.Date = (DateTime)args[5];
+            document.DocumentCategoryId = (Guid?)args[6];
+            document.DocumentSubCategoryId = (Guid?)args[7];
+            document.Title = (string)args[8];
+            document.Description = (string)args[9];
+            document.IsOut = true;
+            document.AuthorId = ((Zentezo.Server.Communication.Data.Contracts.User.UserBE)LoginUser(store)).ContactId;
+            document.File = new DM.FileBE { FileData = file.FileData, Filename = (string)args[10], Extension = System.IO.Path.GetExtension((string)args[10]), ChangedDate = DateTime.Now };
+            return SaveDocument(store, document);
+        }
+
         #endregion
 
         #region Area 22: outgoing invoices, receivables, vouchers and bookkeeping
+        // (Stored<T>, the stored items of a contract, is area 20's.)
+
+        private static FM.AccountsAccountBE AccountByFunction(ContractStore store, Guid accountsId, Guid function)
+        {
+            return Stored<FM.AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == accountsId && a.AccountsAccountFunctionId == function);
+        }
+
+        /// <summary>
+        /// The id of the ledger's account with the function; the server's fault when it has none.
+        /// </summary>
+        private static Guid Function(ContractStore store, Guid accountsId, Guid function)
+        {
+            FM.AccountsAccountBE account = AccountByFunction(store, accountsId, function);
+            if (account == null)
+                throw new FaultException("Ingen konto knyttet mot kontofunksjon " + function);
+            return account.Id;
+        }
+
+        private static FM.VoucherSeriesBE SeriesByDi(ContractStore store, Guid di, Guid accountsId)
+        {
+            FM.VoucherSeriesBE series = Stored<FM.VoucherSeriesBE>(store).FirstOrDefault(s => s.IdForVoucheSeriesDI == di && s.AccountsId == accountsId);
+            if (series == null)
+                throw new FaultException("Fant ikke bilagsserie " + di);
+            return series;
+        }
+
+        /// <summary>
+        /// One new entry line on the ledger's account, with the account's number, name and VAT type.
+        /// </summary>
+        private static FM.AccountsEntryBE Entry(ContractStore store, Guid accountsId, Guid accountsAccountId, decimal amount, string description)
+        {
+            FM.AccountsAccountBE account = Stored<FM.AccountsAccountBE>(store).FirstOrDefault(a => a.Id == accountsAccountId);
+            if (account == null)
+                throw new FaultException("Fant ikke konto " + accountsAccountId);
+            return new FM.AccountsEntryBE
+            {
+                Id = Guid.NewGuid(), IsNew = true, AccountsId = accountsId, AccountsAccountId = account.Id, AccountsAccountEntity = account,
+                AccountNumber = account.AccountNumber, AccountName = account.Name, Column_AccountsAccountNumber = account.AccountNumber.ToString(),
+                AccountsAccountFunctionId = account.AccountsAccountFunctionId, VatTypeId = account.DefaultVatTypeId,
+                Amount = amount, GrossAmount = amount, Description = description
+            };
+        }
+
+        /// <summary>
+        /// The entry with its case, contact, invoice number and outgoing invoice.
+        /// </summary>
+        private static FM.AccountsEntryBE With(FM.AccountsEntryBE entry, Guid? caseId, Guid? contactId, string invoiceNumber, Guid? outgoingInvoiceId)
+        {
+            entry.CaseId = caseId;
+            entry.ContactId = contactId;
+            entry.InvoiceNumber = invoiceNumber;
+            entry.OutgoingInvoiceId = outgoingInvoiceId;
+            return entry;
+        }
+
+        /// <summary>
+        /// The proposal's lines, those with an amount.
+        /// </summary>
+        private static List<FM.AccountsEntryBE> Lines(params FM.AccountsEntryBE[] entries)
+        {
+            return entries.Where(e => e.Amount != 0).ToList();
+        }
+
+        private static List<FM.AccountsEntryBE> CreateAccountsEntry(ContractStore store, object[] args)
+        {
+            FM.AccountsEntryBE entry = With(Entry(store, (Guid)args[0], (Guid)args[1], (decimal)args[13], (string)args[14]), (Guid?)args[7], (Guid?)args[12], (string)args[6], (Guid?)args[8]);
+            entry.VatTypeId = (Guid?)args[2] ?? entry.VatTypeId;
+            entry.VatTypeEntity = Stored<FM.ValueAddedTaxTypeBE>(store).FirstOrDefault(v => v.Id == entry.VatTypeId);
+            entry.ChargedBalanceTypeId = (Guid?)args[3];
+            entry.DepartmentId = (Guid?)args[4];
+            entry.ProfitCenterId = (Guid?)args[5];
+            entry.IncommingInvoiceId = (Guid?)args[9];
+            entry.IncommingInvoiceItem = (FM.IncommingInvoiceBE)args[10];
+            entry.OutgoingInvoiceItem = (FM.OutgoingInvoiceBE)args[11];
+            entry.CurrencyCodeId = (Guid?)args[15];
+            entry.CurrencyRate = (decimal?)args[16];
+            entry.CurrencyAmount = (decimal?)args[17];
+            entry.ForeignPaymentTypeId = (Guid?)args[18];
+            entry.CostRegistrationTypeId = (Guid?)args[19];
+            entry.VoucherDate = (DateTime)args[22];
+            return new List<FM.AccountsEntryBE> { entry };
+        }
+
+        private static List<FM.AccountsEntryBE> PostEntries(ContractStore store, List<FM.AccountsEntryBE> list)
+        {
+            if (list == null || list.Count == 0)
+                return list;
+            decimal difference = list.Sum(e => e.Amount);
+            bool openingBalance = Stored<FM.VoucherSeriesBE>(store).Any(s => s.Id == list[0].VoucherSeriesId && s.IdForVoucheSeriesDI == DI.Voucher.InngaaendeSaldoVedOppstart);
+            if (difference != 0 && !openingBalance)
+                throw new FaultException("Bilaget går ikke i balanse, differanse " + difference.ToString("N2"));
+            foreach (FM.AccountsEntryBE entry in list)
+            {
+                if (entry.Id == Guid.Empty)
+                    entry.Id = Guid.NewGuid();
+                entry.IsNew = false;
+                store.Add(entry);
+                AdvanceSeries(store, entry.VoucherSeriesId, entry.FinancialYear, entry.VoucherNumber.GetValueOrDefault());
+                Guid? function = entry.AccountsAccountFunctionId ?? Stored<FM.AccountsAccountBE>(store).Where(a => a.Id == entry.AccountsAccountId).Select(a => a.AccountsAccountFunctionId).FirstOrDefault();
+                if (entry.OutgoingInvoiceId != null && function == AF.Debitorerkundefordringer)
+                    foreach (FM.OutgoingInvoiceOpenPostsBE post in Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == entry.OutgoingInvoiceId))
+                    {
+                        post.RemainingAmount = post.RemainingAmount.GetValueOrDefault() + entry.Amount;
+                        post.PaidAmount = post.PaidAmount.GetValueOrDefault() - entry.Amount;
+                    }
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// The series' last number of the year becomes the posted number when that is higher.
+        /// </summary>
+        private static void AdvanceSeries(ContractStore store, Guid seriesId, int year, int number)
+        {
+            FM.VoucherSeriesBE series = Stored<FM.VoucherSeriesBE>(store).FirstOrDefault(s => s.Id == seriesId);
+            if (series == null)
+                return;
+            if (series.VoucherNumbers == null)
+                series.VoucherNumbers = new List<FM.VoucherSeriesNumberBE>();
+            FM.VoucherSeriesNumberBE last = series.VoucherNumbers.Find(n => n.FinancialYear == year);
+            if (last == null)
+                series.VoucherNumbers.Add(last = new FM.VoucherSeriesNumberBE { Id = Guid.NewGuid(), VoucherSeriesId = series.Id, FinancialYear = year, VoucherNumber = 0 });
+            if (last.VoucherNumber.GetValueOrDefault() < number)
+                last.VoucherNumber = number;
+        }
+
+        /// <summary>
+        /// Salary: gross salary and employer's tax as costs; tax deducted, employer's tax and the
+        /// net pay (from the bank) on their accounts; holiday pay set aside when asked.
+        /// </summary>
+        private static List<FM.AccountsEntryBE> SalaryLines(ContractStore store, object[] args)
+        {
+            Guid accountsId = (Guid)args[11];
+            Guid? contactId = (Guid?)args[0];
+            decimal salary = (decimal)args[4];
+            Func<decimal, decimal> share = rate => Math.Round(salary * rate / 100, 2, MidpointRounding.AwayFromZero);
+            decimal tax = share((decimal)args[5]), payrollTax = share((decimal)args[6]), holidayPay = share((decimal)args[7]);
+            Func<Guid, decimal, string, FM.AccountsEntryBE> line = (function, amount, text) =>
+                With(Entry(store, accountsId, Function(store, accountsId, function), amount, text + " " + ((DateTime)args[1]).ToString("MM.yyyy")), null, contactId, null, null);
+            List<FM.AccountsEntryBE> lines = Lines(line(AF.LonnBrutto, salary, "Lønn"), line(AF.SkattetrekkforskuddstrekkSkyldig, -tax, "Skattetrekk"),
+                line(AF.BankDriftskonto, tax - salary, "Utbetalt lønn"), line(AF.Arbeidsgiveravgift, payrollTax, "Arbeidsgiveravgift"),
+                line(AF.ArbeidsgiveravgiftSkyldig, -payrollTax, "Arbeidsgiveravgift"));
+            if ((bool)args[8])
+                lines.AddRange(Lines(line(AF.BankSkattetrekk, tax, "Skattetrekk overført"), line(AF.BankDriftskonto, -tax, "Skattetrekk overført")));
+            if ((bool)args[9])
+                lines.AddRange(Lines(line(AF.Feriepenger, holidayPay, "Feriepenger"), line(AF.FeriepengerAvsatt, -holidayPay, "Feriepenger")));
+            if ((bool)args[10])
+            {
+                decimal onHolidayPay = Math.Round(holidayPay * (decimal)args[6] / 100, 2, MidpointRounding.AwayFromZero);
+                lines.AddRange(Lines(line(AF.ArbeidsgiveravgiftPaaFeriepenger, onHolidayPay, "Arbeidsgiveravgift på feriepenger"),
+                    line(AF.ArbeidsgiveravgiftPaaFeriepengerAvsatt, -onHolidayPay, "Arbeidsgiveravgift på feriepenger")));
+            }
+            return lines;
+        }
+
+        /// <summary>
+        /// Paying a supplier's invoice: the supplier's debt goes down, the payment account pays.
+        /// </summary>
+        private static List<FM.AccountsEntryBE> PaymentToCreditor(ContractStore store, Guid accountsId, Guid providerId, Guid invoiceId, Guid? paymentAccountId, decimal amount)
+        {
+            FM.IncommingInvoiceBE invoice = Stored<FM.IncommingInvoiceBE>(store).FirstOrDefault(i => i.Id == invoiceId);
+            string text = "Betaling faktura " + invoice?.Number;
+            FM.AccountsEntryBE debt = With(Entry(store, accountsId, Function(store, accountsId, AF.Kreditorerleverandorgjeld), amount, text), invoice?.CaseId, providerId, invoice?.Number, null);
+            debt.IncommingInvoiceId = invoice?.Id;
+            return Lines(debt, With(Entry(store, accountsId, paymentAccountId ?? Function(store, accountsId, AF.BankDriftskonto), -amount, text), null, providerId, invoice?.Number, null));
+        }
+
+        /// <summary>
+        /// Money into the client account (direction 1) or out of it (-1): the first account is
+        /// the bank, the second the client liability; both on the case and contact.
+        /// </summary>
+        private static List<FM.AccountsEntryBE> ClientAccountLines(ContractStore store, object[] args, int direction)
+        {
+            Guid accountsId = (Guid)args[5];
+            decimal amount = (decimal)args[2] * direction;
+            string text = direction > 0 ? "Innbetaling til klientkonto" : "Utbetaling fra klientkonto";
+            return Lines(With(Entry(store, accountsId, (Guid)args[3], amount, text), (Guid?)args[0], (Guid)args[1], null, null),
+                With(Entry(store, accountsId, (Guid)args[4], -amount, text), (Guid?)args[0], (Guid)args[1], null, null));
+        }
+
+        /// <summary>
+        /// A supplier's invoice: the charged account bears the amount, the supplier's debt grows.
+        /// </summary>
+        private static List<FM.AccountsEntryBE> IncomingInvoiceLines(ContractStore store, FM.IncommingInvoiceBE invoice)
+        {
+            Guid accountsId = invoice.AccountsId.GetValueOrDefault();
+            string text = "Faktura " + invoice.Number;
+            List<FM.AccountsEntryBE> lines = Lines(
+                With(Entry(store, accountsId, invoice.ChargedAccountsAccountId ?? Guid.Empty, invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null),
+                With(Entry(store, accountsId, Function(store, accountsId, AF.Kreditorerleverandorgjeld), -invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null));
+            lines.ForEach(l => { l.IncommingInvoiceId = invoice.Id; l.IncommingInvoiceItem = invoice; });
+            return lines;
+        }
+
+        /// <summary>
+        /// Entries of an account from (year, period) to (year, period), filtered by the given
+        /// contact, case, invoices, department and profit center.
+        /// </summary>
+        private static IEnumerable<FM.AccountsEntryBE> EntriesSearch(ContractStore store, object[] args)
+        {
+            int from = (int)args[2] * 100 + (int)args[4], to = (int)args[3] * 100 + (int)args[5];
+            Func<Guid?, Guid?, bool> match = (value, wanted) => wanted == null || value == wanted;
+            return Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == (Guid)args[0] && e.AccountsAccountId == (Guid)args[1]
+                && e.FinancialYear * 100 + e.FinancialPeriod >= from && e.FinancialYear * 100 + e.FinancialPeriod <= to
+                && match(e.ContactId, (Guid?)args[6]) && match(e.CaseId, (Guid?)args[7]) && match(e.OutgoingInvoiceId, (Guid?)args[8])
+                && match(e.IncommingInvoiceId, (Guid?)args[9]) && match(e.DepartmentId, (Guid?)args[10]) && match(e.ProfitCenterId, (Guid?)args[11]));
+        }
+
+        private static List<FM.AccountsEntryLimitedBE> EntriesLimited(ContractStore store, IEnumerable<FM.AccountsEntryBE> entries)
+        {
+            Func<Type, Guid?, object> find = (type, id) => id == null ? null : store.Items(type).FirstOrDefault(i => Equals(ContractStore.GetId(i), id.Value));
+            return entries.OrderBy(e => e.VoucherDate).ThenBy(e => e.VoucherNumber).Select(e =>
+            {
+                Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE contact = (Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE)find(typeof(Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE), e.ContactId);
+                return new FM.AccountsEntryLimitedBE
+                {
+                    Id = e.Id, AccountNumber = e.AccountNumber, Amount = e.Amount, Description = e.Description,
+                    FinancialYear = e.FinancialYear, FinancialPeriod = e.FinancialPeriod, VoucherDate = e.VoucherDate, VoucherNumber = e.VoucherNumber,
+                    VoucherSeriesCode = ((FM.VoucherSeriesBE)find(typeof(FM.VoucherSeriesBE), e.VoucherSeriesId))?.Code,
+                    CaseNumber = ((Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)find(typeof(Zentezo.Server.Communication.Data.Contracts.Case.CaseBE), e.CaseId))?.Number,
+                    ContactName = contact?.Name, ContactNumber = contact?.Number,
+                    DepartmentCode = ((Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE)find(typeof(Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE), e.DepartmentId))?.Code,
+                    ProfitCenterCode = ((FM.ProfitCenterBE)find(typeof(FM.ProfitCenterBE), e.ProfitCenterId))?.Code,
+                    VatTypeCode = ((FM.ValueAddedTaxTypeBE)find(typeof(FM.ValueAddedTaxTypeBE), e.VatTypeId))?.Code
+                };
+            }).ToList();
+        }
+
+        private static readonly System.Globalization.CultureInfo Norwegian = System.Globalization.CultureInfo.GetCultureInfo("nb-NO");
+
+        /// <summary>
+        /// Per account with entries: the balance before the year (IB), the year up to the last
+        /// period (Movement), the chosen periods (MovementInPeriod) and the closing balance (OB),
+        /// amounts as the program shows them (Norwegian).
+        /// </summary>
+        private static List<FM.ReportFinancialGTrialBalance2BE> TrialBalance(ContractStore store, Guid accountsId, int year, int periodFrom, int periodTo)
+        {
+            return Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == accountsId && (e.FinancialYear < year || (e.FinancialYear == year && e.FinancialPeriod <= periodTo)))
+                .GroupBy(e => e.AccountsAccountId).Select(g =>
+                {
+                    FM.AccountsAccountBE account = Stored<FM.AccountsAccountBE>(store).FirstOrDefault(a => a.Id == g.Key);
+                    decimal opening = g.Where(e => e.FinancialYear < year).Sum(e => e.Amount), movement = g.Where(e => e.FinancialYear == year).Sum(e => e.Amount);
+                    return new FM.ReportFinancialGTrialBalance2BE
+                    {
+                        AccountsId = accountsId, AccountsAccountId = g.Key, AccountNumber = account?.AccountNumber ?? g.First().AccountNumber, AccountName = account?.Name ?? g.First().AccountName,
+                        AccountGroup = (account?.AccountNumber ?? 0).ToString().Substring(0, 1), IB = opening.ToString("N2", Norwegian), Movement = movement.ToString("N2", Norwegian),
+                        OB = (opening + movement).ToString("N2", Norwegian),
+                        MovementInPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year && e.FinancialPeriod >= periodFrom).Sum(e => e.Amount))
+                    };
+                }).OrderBy(r => r.AccountNumber).ToList();
+        }
+
+        /// <summary>
+        /// The case's client parties (all its parties when it names no client) as addressees.
+        /// </summary>
+        private static List<Zentezo.Server.Communication.Data.Contracts.Case.CaseInvoiceContactBE> CaseInvoiceContacts(ContractStore store, Guid caseId)
+        {
+            Zentezo.Server.Communication.Data.Contracts.Case.CaseBE found = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).FirstOrDefault(c => c.Id == caseId);
+            var parties = found?.CaseContacts ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE>();
+            var clients = parties.Where(p => p.RoleTypeCategoryId == DI.RoleTypeCategory.Klient).ToList();
+            return (clients.Count > 0 ? clients : parties).Select(p =>
+            {
+                var contact = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).FirstOrDefault(c => c.Id == p.ContactId);
+                return new Zentezo.Server.Communication.Data.Contracts.Case.CaseInvoiceContactBE
+                {
+                    Id = p.Id, ContactId = p.ContactId, RoleTypeId = p.RoleTypeId, Reference = p.Reference,
+                    ContactName = contact?.Name ?? p.ContactName, ContactNumber = contact?.Number ?? p.ContactNumber,
+                    VatObligated = p.ContactVatObligated ?? true, PrePaidAmount = 0
+                };
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The case's hours ("T") and costs ("O") not yet invoiced in the dates, one line per
+        /// type, credited to the fee and cost accounts of the general VAT rate; VAT ("M") on them
+        /// when the addressee pays VAT; the sum ("S") debited to receivables. A reversal ("R")
+        /// credits the reversed invoice's stored lines back.
+        /// </summary>
+        private static List<FM.OutgoingInvoiceDataBE> InvoiceData(ContractStore store, object[] args)
+        {
+            Guid accountsId = (Guid)args[0], caseId = (Guid)args[1];
+            DateTime from = (DateTime)args[3], to = (DateTime)args[4];
+            bool vat = (bool)args[7];
+            List<FM.OutgoingInvoiceDataBE> data = new List<FM.OutgoingInvoiceDataBE>();
+            Func<Guid, FM.AccountsAccountBE> account = function =>
+            {
+                FM.AccountsAccountBE found = AccountByFunction(store, accountsId, function);
+                if (found == null)
+                    throw new FaultException("Missing AccountsAccount for AccountsAccountFunction (\"" + function + "\")");
+                return found;
+            };
+            Func<string, FM.AccountsAccountBE, decimal, string, FM.OutgoingInvoiceDataBE> line = (type, acc, amount, name) => new FM.OutgoingInvoiceDataBE
+            {
+                Id = Guid.NewGuid(), Type = type, AccountId = acc.Id, AccountNumber = acc.AccountNumber, AccountName = name ?? acc.Name,
+                Amount = amount, PostingAmount = -amount, ValueAddedTax = vat ? "25" : "0", ProfitCenter = string.Empty,
+                VatTypeId = vat ? DI.ValueAddedTaxType.UtgaaendeMvaAlminneligSats : (Guid?)null,
+                HourRegistrations = new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(),
+                CostRegistrations = new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(),
+                Outlays = new List<FM.OutlayBE>(), CostEntries = new List<FM.CostEntryBE>()
+            };
+            Guid? reversed = (Guid?)args[15];
+            if ((Guid)args[14] == DI.InvoiceMethod.ReverseringAvFaktura)
+            {
+                FM.OutgoingInvoiceBE original = Stored<FM.OutgoingInvoiceBE>(store).FirstOrDefault(i => i.Id == reversed);
+                foreach (FM.OutgoingInvoiceDataBE old in original?.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>())
+                {
+                    FM.OutgoingInvoiceDataBE back = line(old.Type == "S" ? "S" : "R", Stored<FM.AccountsAccountBE>(store).First(a => a.Id == old.AccountId), -old.Amount, old.AccountName);
+                    back.PostingAmount = -old.PostingAmount;
+                    back.VatTypeId = old.VatTypeId;
+                    data.Add(back);
+                }
+                return data;
+            }
+            if ((bool)args[5])
+                foreach (var hours in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
+                    .Where(h => h.CaseId == caseId && h.InvoiceId == null && h.CompletedDate.Date >= from.Date && h.CompletedDate.Date <= to.Date
+                        && h.InvoiceTypeId != DI.InvoiceType.IkkeFakturerbart && (args[6] == null || h.InvoiceTypeId == (Guid)args[6] || (Guid)args[6] == DI.InvoiceType.AltFakturerbart))
+                    .GroupBy(h => h.HourRegistrationTypeId))
+                {
+                    var t = line("T", account(vat ? AF.HonorarMvaHoySats : AF.HonorarMvaFritt), hours.Sum(h => h.Fee.GetValueOrDefault()), hours.First().HourRegistrationTypeName);
+                    t.HourRegistrations = hours.ToList();
+                    t.RegisteredMinuttes = hours.Sum(h => h.HoursWorked * 60 + h.MinuttesWorked);
+                    data.Add(t);
+                }
+            if ((bool)args[8])
+                foreach (var costs in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
+                    .Where(c => c.CaseId == caseId && c.InvoiceId == null && c.CompletedDate.Date >= from.Date && c.CompletedDate.Date <= to.Date && c.InvoiceTypeId != DI.InvoiceType.IkkeFakturerbart)
+                    .GroupBy(c => c.CostRegistrationTypeId))
+                {
+                    var o = line("O", account(vat ? AF.OmkostningerFakturertMvaHoySats : AF.OmkostningerFakturertMvaFritt), costs.Sum(c => c.Fee.GetValueOrDefault()), costs.First().CostRegistrationTypeName);
+                    o.CostRegistrations = costs.ToList();
+                    o.CostRegistrationTypeId = costs.Key;
+                    o.CostRegistrationTypeCode = costs.First().CostRegistrationTypeCode;
+                    data.Add(o);
+                }
+            if (data.Count == 0)
+                return data;
+            if (vat)
+            {
+                decimal rate = Stored<FM.ValueAddedTaxTypeBE>(store).Where(v => v.Id == DI.ValueAddedTaxType.UtgaaendeMvaAlminneligSats || v.Code == "3").Select(v => v.Rate.GetValueOrDefault()).FirstOrDefault();
+                decimal basis = data.Sum(d => d.Amount);
+                FM.OutgoingInvoiceDataBE m = line("M", account(AF.MvaUtgaaendeAlminneligSatsThree), Math.Round(basis * rate / 100, 2, MidpointRounding.AwayFromZero), null);
+                m.VatTypeId = DI.ValueAddedTaxType.UtgaaendeMvaAlminneligSats;
+                data.Add(m);
+            }
+            FM.OutgoingInvoiceDataBE sum = line("S", account(AF.Debitorerkundefordringer), 0, null);
+            sum.Amount = sum.PostingAmount = -data.Sum(d => d.PostingAmount);
+            sum.ContactNumber = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).Where(c => c.Id == (Guid)args[2]).Select(c => (int?)c.Number).FirstOrDefault();
+            data.Add(sum);
+            return data;
+        }
+
+        /// <summary>
+        /// The invoice's amount is its sum line. Stored, it gets the next number of the invoice counter, its
+        /// lines, a voucher in the system-made invoice series (one entry per line with its posting
+        /// amount), an open post, and its hours and costs are marked invoiced. A reversal also
+        /// lowers the reversed invoice's open post. A stored invoice is only made again.
+        /// </summary>
+        private static FM.OutgoingInvoiceBE Invoice(ContractStore store, FM.OutgoingInvoiceBE invoice, bool store_)
+        {
+            List<FM.OutgoingInvoiceDataBE> data = invoice.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>();
+            invoice.Amount = data.Where(d => d.Type == "S").Sum(d => d.PostingAmount);
+            invoice.RemainingAmount = invoice.Amount;
+            if (invoice.Id == Guid.Empty)
+                invoice.Id = Guid.NewGuid();
+            if (invoice.InvoiceDate == default(DateTime))
+                invoice.InvoiceDate = DateTime.Today;
+            invoice.OutgoingInvoiceLines = data.Where(d => d.Type != "S").Select((d, n) => new FM.OutgoingInvoiceLineBE
+            {
+                LineNumber = n + 1, Text = d.AccountName, Amount = d.Amount, ValueAddedTaxTypeId = d.VatTypeId, DateTo = invoice.InvoiceDate
+            }).ToList();
+            if (!store_)
+                return invoice;
+            // An invoice made before is made again (its documents): it keeps its number and postings.
+            FM.OutgoingInvoiceBE made = Stored<FM.OutgoingInvoiceBE>(store).FirstOrDefault(i => i.Id == invoice.Id && !string.IsNullOrEmpty(i.Number));
+            if (made != null)
+                return made;
+            invoice.AccountsYear = invoice.AccountsYear ?? invoice.InvoiceDate.Year;
+            invoice.AccountsPeriod = invoice.AccountsPeriod ?? invoice.InvoiceDate.Month;
+            invoice.IsNew = false;
+            Guid accountsId = invoice.AccountsId.GetValueOrDefault();
+            FM.VoucherSeriesBE series = SeriesByDi(store, DI.Voucher.UtgaendeFakturaerSystemgenerert, accountsId);
+            if (series.GetVoucherInvoiceNumber() < 0)
+                throw new FaultException("Fakturateller er ikke satt opp for regnskapet");
+            // The system-made invoice series is the invoice counter: its last number + 1 is the
+            // invoice's number and its voucher's.
+            int voucher = series.GetVoucherInvoiceNumber() + 1;
+            invoice.Number = voucher.ToString();
+            List<FM.AccountsEntryBE> entries = data.Where(d => d.PostingAmount != 0).Select(d =>
+            {
+                FM.AccountsEntryBE e = With(Entry(store, accountsId, d.AccountId, d.PostingAmount, "Faktura " + invoice.Number + " " + d.AccountName), invoice.CaseId, invoice.ContactId, invoice.Number, invoice.Id);
+                e.VatTypeId = d.VatTypeId;
+                e.VoucherSeriesId = series.Id;
+                e.VoucherNumber = voucher;
+                e.VoucherDate = invoice.InvoiceDate;
+                e.DatePosted = DateTime.Today;
+                e.FinancialYear = invoice.AccountsYear.Value;
+                e.FinancialPeriod = invoice.AccountsPeriod.Value;
+                return e;
+            }).ToList();
+            foreach (FM.AccountsEntryBE e in entries)
+            {
+                e.IsNew = false;
+                store.Add(e);
+            }
+            AdvanceSeries(store, series.Id, invoice.AccountsYear.Value, voucher);
+            // The invoiced hours and costs as the invoice carries them replace the stored ones.
+            foreach (FM.OutgoingInvoiceDataBE d in data)
+            {
+                foreach (var h in d.HourRegistrations ?? new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>())
+                {
+                    h.InvoiceId = invoice.Id;
+                    h.InvoiceDate = invoice.InvoiceDate;
+                    h.InvoiceTypeId = DI.InvoiceType.Fakturert;
+                    store.Add(h);
+                }
+                foreach (var c in d.CostRegistrations ?? new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>())
+                {
+                    c.InvoiceId = invoice.Id;
+                    c.InvoiceDate = invoice.InvoiceDate;
+                    c.InvoiceTypeId = DI.InvoiceType.Fakturert;
+                    store.Add(c);
+                }
+            }
+            foreach (FM.OutgoingInvoiceOpenPostsBE reversed in Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == invoice.CreditMemoOutgoingInvoiceId))
+                reversed.RemainingAmount = reversed.RemainingAmount.GetValueOrDefault() + invoice.Amount;
+            store.Add(invoice);
+            var caseItem = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).FirstOrDefault(c => c.Id == invoice.CaseId);
+            var contact = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).FirstOrDefault(c => c.Id == invoice.ContactId);
+            store.Add(new FM.OutgoingInvoiceOpenPostsBE
+            {
+                Id = invoice.Id, AccountsId = accountsId, AccountsAccountId = Function(store, accountsId, AF.Debitorerkundefordringer), Number = invoice.Number,
+                Amount = invoice.Amount, RemainingAmount = invoice.CreditMemoOutgoingInvoiceId == null ? invoice.Amount : 0, PaidAmount = 0,
+                InvoiceDate = invoice.InvoiceDate, DueDate = invoice.DueDate, CaseId = invoice.CaseId, CaseNumber = caseItem?.Number, CaseTitle = caseItem?.Title,
+                ContactId = invoice.ContactId, ContactName = contact?.Name, ContactNumber = contact?.Number, InvoiceMethodId = invoice.InvoiceMethodId,
+                FinancialYear = invoice.AccountsYear, FinancialPeriod = invoice.AccountsPeriod, VoucherSeriesId = series.Id, VoucherSeriesCode = series.Code, VoucherNumber = voucher,
+                PaymentAccountNumber = invoice.PaymentAccountNumber, PaymentAccountsAccountId = invoice.PaymentAccountsAccountId
+            });
+            return invoice;
+        }
+
+        /// <summary>
+        /// [App_GP_SAFTReport]: the ledger's accounts with their balances and its entries in the
+        /// years and periods, one journal per voucher series, as a SAF-T Financial file (one row
+        /// holding the text).
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> SaftReport(ContractStore store, Dictionary<string, object> values)
+        {
+            Func<string, object> value = name => { object found; return values.TryGetValue(name.TrimStart('@'), out found) ? found : null; };
+            Guid accountsId = Guid.Parse(value("@AccountsId").ToString());
+            int from = Convert.ToInt32(value("@YearFrom")) * 100 + Convert.ToInt32(value("@PeriodFrom")), to = Convert.ToInt32(value("@YearTo")) * 100 + Convert.ToInt32(value("@PeriodTo"));
+            List<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == accountsId).ToList();
+            Func<FM.AccountsEntryBE, int> when = e => e.FinancialYear * 100 + e.FinancialPeriod;
+            List<FM.AccountsEntryBE> selected = entries.Where(e => when(e) >= from && when(e) <= to).OrderBy(e => e.VoucherDate).ToList();
+            XNamespace n = "urn:StandardAuditFile-Taxation-Financial:NO";
+            Func<decimal, string> amount = a => a.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+            Func<string, decimal, XElement> balance = (kind, a) => new XElement(n + (a >= 0 ? kind + "DebitBalance" : kind + "CreditBalance"), amount(Math.Abs(a)));
+            FM.AccountsBE ledger = Stored<FM.AccountsBE>(store).FirstOrDefault(a => a.Id == accountsId);
+            XElement file = new XElement(n + "AuditFile",
+                new XElement(n + "Header", new XElement(n + "AuditFileVersion", value("@Version") ?? "1.30"), new XElement(n + "AuditFileCountry", "NO"),
+                    new XElement(n + "AuditFileDateCreated", DateTime.Today.ToString("yyyy-MM-dd")), new XElement(n + "SoftwareCompanyName", "GarroRa"),
+                    new XElement(n + "SoftwareID", "GarroRa"), new XElement(n + "SoftwareVersion", "1"),
+                    new XElement(n + "Company", new XElement(n + "Name", ledger?.Name)), new XElement(n + "DefaultCurrencyCode", "NOK"),
+                    new XElement(n + "SelectionCriteria", new XElement(n + "PeriodStart", from % 100), new XElement(n + "PeriodStartYear", from / 100),
+                        new XElement(n + "PeriodEnd", to % 100), new XElement(n + "PeriodEndYear", to / 100)),
+                    new XElement(n + "TaxAccountingBasis", "A")),
+                new XElement(n + "MasterFiles", new XElement(n + "GeneralLedgerAccounts",
+                    Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == accountsId).OrderBy(a => a.AccountNumber).Select(a => new XElement(n + "Account",
+                        new XElement(n + "AccountID", a.AccountNumber), new XElement(n + "AccountDescription", a.Name),
+                        new XElement(n + "StandardAccountID", a.AccountNumber.ToString().Substring(0, 2)), new XElement(n + "AccountType", "GL"),
+                        balance("Opening", entries.Where(e => e.AccountsAccountId == a.Id && when(e) < from).Sum(e => e.Amount)),
+                        balance("Closing", entries.Where(e => e.AccountsAccountId == a.Id && when(e) <= to).Sum(e => e.Amount)))))),
+                new XElement(n + "GeneralLedgerEntries", new XElement(n + "NumberOfEntries", selected.Select(e => new { e.VoucherSeriesId, e.VoucherNumber, e.FinancialYear }).Distinct().Count()),
+                    new XElement(n + "TotalDebit", amount(selected.Where(e => e.Amount > 0).Sum(e => e.Amount))),
+                    new XElement(n + "TotalCredit", amount(-selected.Where(e => e.Amount < 0).Sum(e => e.Amount))),
+                    selected.GroupBy(e => e.VoucherSeriesId).Select(journal => new XElement(n + "Journal",
+                        new XElement(n + "JournalID", Stored<FM.VoucherSeriesBE>(store).Where(s => s.Id == journal.Key).Select(s => s.Code).FirstOrDefault()),
+                        new XElement(n + "Description", Stored<FM.VoucherSeriesBE>(store).Where(s => s.Id == journal.Key).Select(s => s.Name).FirstOrDefault()), new XElement(n + "Type", "GL"),
+                        journal.GroupBy(e => new { e.FinancialYear, e.VoucherNumber }).Select(voucher => new XElement(n + "Transaction",
+                            new XElement(n + "TransactionID", voucher.Key.VoucherNumber), new XElement(n + "Period", voucher.First().FinancialPeriod),
+                            new XElement(n + "PeriodYear", voucher.Key.FinancialYear), new XElement(n + "TransactionDate", voucher.First().VoucherDate.ToString("yyyy-MM-dd")),
+                            new XElement(n + "Description", voucher.First().Description), new XElement(n + "SystemEntryDate", (voucher.First().DatePosted ?? voucher.First().VoucherDate).ToString("yyyy-MM-dd")),
+                            new XElement(n + "GLPostingDate", voucher.First().VoucherDate.ToString("yyyy-MM-dd")),
+                            voucher.Select(e => new XElement(n + "Line", new XElement(n + "RecordID", e.Id), new XElement(n + "AccountID", e.AccountNumber),
+                                new XElement(n + "Description", e.Description),
+                                new XElement(n + (e.Amount >= 0 ? "DebitAmount" : "CreditAmount"), new XElement(n + "Amount", amount(Math.Abs(e.Amount))))))))))));
+            return new[] { new Dictionary<string, object> { { "SAFT", file.ToString(SaveOptions.DisableFormatting) } } };
+        }
+
+        private static List<FM.OutgoingInvoiceOpenPostsBE> OpenPostsByStatus(ContractStore store, Guid? accountsId, int status, DateTime date)
+        {
+            Func<FM.OutgoingInvoiceOpenPostsBE, bool>[] stage =
+            {
+                p => p.DueDate < date,
+                p => p.DueDate < date && p.ReminderDate == null,
+                p => p.ReminderDate != null && (p.ReminderDueDate ?? p.ReminderDate) < date && p.NoticeOfDebtDate == null,
+                p => p.NoticeOfDebtDate != null && (p.NoticeOfDeptDueDate ?? p.NoticeOfDebtDate) < date && p.DebtCollectionDate == null,
+                p => p.DebtCollectionDate != null
+            };
+            return Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => (accountsId == null || p.AccountsId == accountsId) && p.RemainingAmount.GetValueOrDefault() != 0
+                && status >= 0 && status < stage.Length && stage[status](p)).OrderBy(p => p.DueDate).ToList();
+        }
 
         #endregion
 
         #region Area 23: ledgers, remittance/OCR and calendar
+
+        private static IEnumerable<T> Of<T>(ContractStore store)
+        {
+            return store.Items(typeof(T)).Cast<T>();
+        }
+
+        private static bool NoId(object id)
+        {
+            return id == null || Guid.Empty.Equals(id);
+        }
+
+        private static AccountsBE Ledger(ContractStore store, Guid id)
+        {
+            return Of<AccountsBE>(store).FirstOrDefault(a => a.Id == id);
+        }
+
+        /// <summary>
+        /// Each stored ledger (of the category, when one is given) in its short form, by number.
+        /// </summary>
+        private static List<AccountsLimitedBE> AccountsLimited(ContractStore store, Guid? category)
+        {
+            List<AccountsLimitedBE> list = new List<AccountsLimitedBE>();
+            foreach (AccountsBE ledger in Of<AccountsBE>(store).Where(a => category == null || a.AccountsCategoryId == category).OrderBy(a => a.Number))
+            {
+                AccountsLimitedBE item = (AccountsLimitedBE)ContractStore.Copy(ledger, typeof(AccountsLimitedBE));
+                item.AccountsCategoryId = ledger.AccountsCategoryId.GetValueOrDefault();
+                item.AccountsType = Of<AccountsTypeBE>(store).Where(t => t.Id == ledger.AccountsTypeId).Select(t => t.Name).FirstOrDefault();
+                item.AccountTemplateType = Of<AccountTypeBE>(store).Where(t => t.Id == ledger.AccountTypeId).Select(t => t.Name).FirstOrDefault();
+                item.AccountsOwnerName = ledger.AccountsOwner != null ? ledger.AccountsOwner.Name : ledger.AccountsOwnerName;
+                item.CountryName = Of<CountryBE>(store).Where(c => c.Id == ledger.CountryId).Select(c => c.Name).FirstOrDefault();
+                list.Add(item);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// Each account member of the ledger's settings (AccountsAccountRemittanceItem,
+        /// AccountsAccountBankItem ...) is the stored account its id member names.
+        /// </summary>
+        private static AccountsBE WithSettingsAccounts(ContractStore store, AccountsBE ledger)
+        {
+            foreach (object settings in new object[] { ledger?.RemittanceSettings, ledger?.BbsSettings }.Where(x => x != null))
+                foreach (PropertyInfo item in settings.GetType().GetProperties().Where(p => p.PropertyType == typeof(AccountsAccountBE) && p.Name.EndsWith("Item")))
+                {
+                    string name = item.Name.Substring(0, item.Name.Length - 4);
+                    PropertyInfo id = settings.GetType().GetProperty(name) ?? settings.GetType().GetProperty(name + "Id");
+                    item.SetValue(settings, Of<AccountsAccountBE>(store).FirstOrDefault(a => Equals(a.Id, id?.GetValue(settings))));
+                }
+            return ledger;
+        }
+
+        private static RemittanceSettingsBE RemittanceSettings(ContractStore store, Guid accountsId)
+        {
+            AccountsBE ledger = Ledger(store, accountsId);
+            return ledger == null ? null : ledger.RemittanceSettings ?? new RemittanceSettingsBE { AccountsId = accountsId };
+        }
+
+        private static object CopyAccounts(ContractStore store, Guid from, Guid to)
+        {
+            AccountsBE target = Ledger(store, to);
+            List<int> numbers = Of<AccountsAccountBE>(store).Where(a => a.AccountsId == to).Select(a => a.AccountNumber).ToList();
+            foreach (AccountsAccountBE account in Of<AccountsAccountBE>(store).Where(a => a.AccountsId == from && !numbers.Contains(a.AccountNumber)).ToList())
+            {
+                AccountsAccountBE copy = (AccountsAccountBE)ContractStore.Copy(account, typeof(AccountsAccountBE));
+                copy.Id = Guid.NewGuid();
+                copy.AccountsId = to;
+                copy.AccountsCategoryId = target != null ? target.AccountsCategoryId.GetValueOrDefault() : account.AccountsCategoryId;
+                copy.LastPostingYear = null;
+                store.Add(copy);
+            }
+            return null;
+        }
+
+        private static List<AccountsAccountFunctionBE> AccountFunctions(ContractStore store, Guid? accountsId)
+        {
+            List<AccountsAccountFunctionBE> list = new List<AccountsAccountFunctionBE>();
+            foreach (AccountsAccountFunctionBE function in Of<AccountsAccountFunctionBE>(store).OrderBy(f => f.Name))
+            {
+                AccountsAccountFunctionBE item = (AccountsAccountFunctionBE)ContractStore.Copy(function, typeof(AccountsAccountFunctionBE));
+                AccountsAccountBE account = Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == accountsId && a.AccountsAccountFunctionId == function.Id);
+                item.AccountsAccountId = account != null ? account.Id : (Guid?)null;
+                item.AccountNumber = account != null ? account.AccountNumber : (int?)null;
+                item.AccountName = account != null ? account.Name : null;
+                list.Add(item);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// The transactions of an OCR file: its amount records (record type 30, 80 characters:
+        /// date ddMMyy at 15, amount in øre at 32, KID right-aligned at 49), as the program's OCR
+        /// test file writes them.
+        /// </summary>
+        private static IEnumerable<Tuple<DateTime, decimal, string>> OcrPayments(string content)
+        {
+            foreach (string line in content.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                if (line.Length == 80 && line.StartsWith("NY09") && line.Substring(6, 2) == "30")
+                {
+                    DateTime date;
+                    if (!DateTime.TryParseExact(line.Substring(15, 6), "ddMMyy", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date))
+                        date = DateTime.Today;
+                    yield return Tuple.Create(date, long.Parse(line.Substring(32, 17)) / 100m, line.Substring(49, 25).Trim());
+                }
+            }
+        }
+
+        private static OutgoingInvoiceOpenPostsBE OpenPost(ContractStore store, string kid)
+        {
+            OutgoingInvoiceBE invoice = Of<OutgoingInvoiceBE>(store).FirstOrDefault(i => !string.IsNullOrEmpty(kid) && i.CustomerIdentificationNumber == kid);
+            return invoice == null ? null : Of<OutgoingInvoiceOpenPostsBE>(store).FirstOrDefault(p => p.Id == invoice.Id);
+        }
+
+        /// <summary>
+        /// Every line is an 80-character record starting "NY"; the file holds payments, and each
+        /// payment's KID names an open invoice.
+        /// </summary>
+        private static List<string> OcrErrors(ContractStore store, string content)
+        {
+            List<string> errors = new List<string>();
+            string[] lines = content.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            for (int n = 0; n < lines.Length; n++)
+                if (lines[n].Length != 80 || !lines[n].StartsWith("NY"))
+                    errors.Add(string.Format("Linje {0} er ikke en OCR-post (80 tegn som begynner med NY).", n + 1));
+            if (errors.Count == 0 && !OcrPayments(content).Any())
+                errors.Add("Filen har ingen innbetalinger.");
+            foreach (Tuple<DateTime, decimal, string> payment in OcrPayments(content).Where(p => OpenPost(store, p.Item3) == null))
+                errors.Add(string.Format("KID {0}: ingen åpen faktura.", payment.Item3));
+            return errors;
+        }
+
+        /// <summary>
+        /// Each payment is paid on its invoice's open post (and the invoice), in the series
+        /// "IE" (Innbetalinger, elektronisk) of the invoice's ledger, one voucher for the file
+        /// per ledger; the posts paid on are answered.
+        /// </summary>
+        private static List<OutgoingInvoiceOpenPostsBE> ImportOcr(ContractStore store, string content)
+        {
+            List<OutgoingInvoiceOpenPostsBE> paid = new List<OutgoingInvoiceOpenPostsBE>();
+            Dictionary<Guid, int> vouchers = new Dictionary<Guid, int>();
+            foreach (Tuple<DateTime, decimal, string> payment in OcrPayments(content))
+            {
+                OutgoingInvoiceOpenPostsBE post = OpenPost(store, payment.Item3);
+                if (post == null)
+                    continue;
+                VoucherSeriesBE series = Of<VoucherSeriesBE>(store).FirstOrDefault(v => v.AccountsId == post.AccountsId && v.Code == "IE");
+                if (!vouchers.ContainsKey(post.AccountsId))
+                    vouchers[post.AccountsId] = Of<OutgoingInvoiceOpenPostsBE>(store).Where(p => p.AccountsId == post.AccountsId && p.VoucherSeriesCode == "IE").Select(p => p.VoucherNumber.GetValueOrDefault()).DefaultIfEmpty().Max() + 1;
+                post.PaidAmount = post.PaidAmount.GetValueOrDefault() + payment.Item2;
+                post.RemainingAmount = post.RemainingAmount.GetValueOrDefault(post.Amount) - payment.Item2;
+                post.FinancialYear = payment.Item1.Year;
+                post.FinancialPeriod = payment.Item1.Month;
+                post.VoucherSeriesId = series != null ? series.Id : (Guid?)null;
+                post.VoucherSeriesCode = "IE";
+                post.VoucherNumber = vouchers[post.AccountsId];
+                Of<OutgoingInvoiceBE>(store).First(i => i.Id == post.Id).RemainingAmount = post.RemainingAmount;
+                paid.Add(post);
+            }
+            return paid;
+        }
+
+        private static CalendarAppointmentBE NewAppointment(ContractStore store, Type type)
+        {
+            CalendarAppointmentBE appointment = (CalendarAppointmentBE)NewWith(store, type, "OutlookEntry", "ConferenceRoomReservation", "InternalParticipantsCollection");
+            appointment.CalendarAppointmentTypeId = CalteTix.DataIdentificators.DataIdentificator.CalendarAppointmentType.Mote;
+            appointment.CalendarPriorityTypeId = CalteTix.DataIdentificators.DataIdentificator.CalendarPriorityType.Normal;
+            appointment.DateFrom = DateTime.Today;
+            appointment.DateTo = DateTime.Today;
+            return appointment;
+        }
+
+        /// <summary>
+        /// The stored appointments that match, in the short form the calendar lists (dates as
+        /// yyyy-MM-dd, hours as HH:mm), by date and hour.
+        /// </summary>
+        private static List<CalendarAppointmentLimitedBE> FindAppointments(ContractStore store, Func<CalendarAppointmentBE, bool> match)
+        {
+            List<CalendarAppointmentLimitedBE> list = new List<CalendarAppointmentLimitedBE>();
+            foreach (CalendarAppointmentBE a in Of<CalendarAppointmentBE>(store).Where(match).OrderBy(a => a.DateFrom).ThenBy(a => a.HoursFrom))
+            {
+                CaseBE lawCase = Of<CaseBE>(store).FirstOrDefault(c => c.Id == a.CaseId);
+                list.Add(new CalendarAppointmentLimitedBE
+                {
+                    Id = a.Id,
+                    Title = a.Title,
+                    CalendarAppointmentTypeId = a.CalendarAppointmentTypeId,
+                    AppointmentTypeName = Of<CalendarAppointmentTypeBE>(store).Where(t => t.Id == a.CalendarAppointmentTypeId).Select(t => t.Name).FirstOrDefault(),
+                    CalendarPriorityTypeId = a.CalendarPriorityTypeId,
+                    PriorityTypeName = Of<CalendarPriorityTypeBE>(store).Where(t => t.Id == a.CalendarPriorityTypeId).Select(t => t.Name).FirstOrDefault(),
+                    CaseId = a.CaseId,
+                    CaseNr = lawCase != null ? lawCase.Number : 0,
+                    CompletedDate = a.CompletedDate,
+                    DateFrom = a.DateFrom.HasValue ? a.DateFrom.Value.ToString("yyyy-MM-dd") : null,
+                    DateTo = a.DateTo.ToString("yyyy-MM-dd"),
+                    HoursFrom = a.HoursFrom.HasValue ? a.HoursFrom.Value.ToString("HH:mm") : null,
+                    HoursTo = a.HoursTo.HasValue ? a.HoursTo.Value.ToString("HH:mm") : null,
+                    IsCompleted = a.IsCompleted.GetValueOrDefault(),
+                    OutlookEntryId = a.OutlookEntry != null ? a.OutlookEntry.EntryId : null,
+                    IsSentToOutlook = a.OutlookEntry != null && !string.IsNullOrEmpty(a.OutlookEntry.EntryId),
+                    OwnerId = a.OwnerId,
+                    OwnerInitials = Of<UserLimitedBE>(store).Where(u => u.Id == a.OwnerId).Select(u => u.Shortform).FirstOrDefault(),
+                    ResourceUsage = a.ResourceUsage
+                });
+            }
+            return list;
+        }
 
         #endregion
 

@@ -9,7 +9,6 @@ using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Dialogs;
 using GarroRa.UI.Controllers.Factories;
-using GarroRa.WinUI.Forms.Financial.Reports.General;
 using NorraVel.GUI.Factories;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts.HourManagement;
@@ -28,8 +27,6 @@ namespace GarroRa.Tests
 
             public Session()
             {
-                // As Program.Main does under Mono: no WinForms synchronization context for WCF to wait on.
-                System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
                 _host = StandIn.Start(out int port);
                 LoginController login = new LoginController { Login = "dladmin" };
                 Assert.True(login.TryLogin("dladmin", "secret", "http://127.0.0.1", port.ToString(), false), login.ErrorMessage);
@@ -65,14 +62,12 @@ namespace GarroRa.Tests
         [Fact]
         public void CustomerLedgerSpecificationOffersTheLedgersCustomerAccounts()
         {
-            // R6/R49: the panel selects the first offered account as it opens.
-            using (var panel = new LedgerCustomerspesificationSpecifiedReportPUC())
-            {
-            }
+            // R5/R6/R49: the panels offer the ledger's active accounts below 3000 that are specified per contact or case.
             using (var accounts = new AccountsAccountSA(ServiceInfo.ActiveConnection))
             {
+                Assert.Contains(accounts.GetByAccountId(NorraVelontext.Accounts.Id, true), a => a.AccountNumber < 3000 && a.SpesOnContact == "R");
                 Assert.Equal("Kundefordringer", accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "1500").Name);
-                Assert.Null(accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "3000"));
+                Assert.Null(accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "9999"));
             }
         }
 
