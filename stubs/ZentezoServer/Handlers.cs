@@ -418,7 +418,7 @@ namespace ZentezoServer
 
         /// <summary>
         /// The item with one rights row per user area (the seed's named rows with no user and no group):
-        /// its own row for the area, else a new row with no right (Ingen); each row gets the area's
+        /// its own row for the area, else a new row with the area's default right; each row gets the area's
         /// and its right type's names.
         /// </summary>
         private static object WithRights(ContractStore store, object item, string member, string owner)
@@ -439,7 +439,7 @@ namespace ZentezoServer
                     right = Activator.CreateInstance(rightType);
                     ContractStore.SetProperty(right, "Id", Guid.NewGuid());
                     ContractStore.SetProperty(right, "UserAreaId", Member(area, "UserAreaId"));
-                    ContractStore.SetProperty(right, "UserRightTypeId", new Guid("8b02766c-ef53-4ddd-a5ae-e78b3d39c3a1"));
+                    ContractStore.SetProperty(right, "UserRightTypeId", Member(area, "UserRightTypeId"));
                 }
                 ContractStore.SetProperty(right, owner, ContractStore.GetId(item));
                 foreach (string name in new[] { "Order", "UserAreaName", "UserAreaTypeId", "UserAreaTypeName" })

@@ -139,7 +139,8 @@ namespace GarroRa.Tests
         }
 
         // 1.11, 12.2: a user's rights grid gets one row per user area with the area's and the
-        // right's names; an area the user has no right on reads Ingen.
+        // right's names; an area the user has no right on gets its lowest right (Ingen; Se for
+        // Registre, whose list has no Ingen).
         [Fact]
         public void UserRightsCarryAreaAndRightNames()
         {
@@ -152,7 +153,7 @@ namespace GarroRa.Tests
                 Assert.Equal("Kontakter", contacts.UserAreaName);
                 Assert.Equal("Full", contacts.UserRightTypeName);
                 Assert.Equal(clerk.UserRights.Count, advokat.UserRights.Count);
-                Assert.All(advokat.UserRights, r => Assert.Equal(DataIdentificator.UserRightType.Ingen, r.UserRightTypeId));
+                Assert.All(advokat.UserRights, r => Assert.Equal(r.UserAreaId == DataIdentificator.UserArea.Registre ? DataIdentificator.UserRightType.Se : DataIdentificator.UserRightType.Ingen, r.UserRightTypeId));
             }
         }
 
@@ -214,11 +215,11 @@ namespace GarroRa.Tests
             {
                 UserInfoBE info = infos.GetUserInfoByUserId(NorraVelontext.User.Id, null);
                 MessageBE message = messages.NewMessage();
-                message.Title = "Timeføring";
-                message.Message = "Husk timeføring fredag";
+                message.Title = "Partnermøte";
+                message.Message = "Partnermøte kl 14";
 
                 messages.SendMessage(message, new List<Guid> { info.Id });
-                MessageBE received = messages.GetMessagesByUserId(NorraVelontext.User.Id, false).Single(m => m.Title == "Timeføring");
+                MessageBE received = messages.GetMessagesByUserId(NorraVelontext.User.Id, false).Single(m => m.Title == "Partnermøte");
                 received.ReadDate = DateTime.Now;
                 messages.SaveMessage(received);
 
