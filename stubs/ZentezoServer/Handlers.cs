@@ -31,8 +31,8 @@ namespace ZentezoServer
                 { "GetCacheData", (store, op, args) => Cache(store, op.ReturnType) },
                 { "UpdateCacheData", (store, op, args) => Cache(store, op.ReturnType) },
                 { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
-                // The server builds a new user with its contact; the client sets the contact's sector.
-                { "NewUserBE", (store, op, args) => NewWith(store, op.ReturnType, "UserContact", "UserRights") },
+                // The server builds a new user with its contact and a right on each user area (area 18); the client sets the contact's sector.
+                { "NewUserBE", (store, op, args) => WithRights(store, NewWith(store, op.ReturnType, "UserContact", "UserRights"), "UserRights", "UserId") },
                 // The server builds a new room's equipment; the client reads it without a check
                 // (a new appointment: area 23).
                 { "NewConferenceRoom", (store, op, args) => NewWith(store, op.ReturnType, "Equipment") },

@@ -173,6 +173,73 @@ namespace GarroRa.Tests
             }
         }
 
+        // 12.1: the user list finds a user by text with its name, group and ledger filled.
+        [Fact]
+        public void UserListShowsNameGroupAndLedger()
+        {
+            using (UserSA users = new UserSA(ServiceInfo.ActiveConnection))
+            {
+                UserLimitedBE dladmin = users.FindLimited("dladmin").Single();
+
+                Assert.Equal("Dag Lund", dladmin.Name);
+                Assert.Equal("Partner", dladmin.GroupName);
+                Assert.Equal("Hovedregnskap", dladmin.AccountsName);
+            }
+        }
+
+        // 12.2: a new user comes with a named rights row on every user area.
+        [Fact]
+        public void NewUserHasARightOnEveryArea()
+        {
+            using (UserSA users = new UserSA(ServiceInfo.ActiveConnection))
+            {
+                UserBE created = users.New();
+
+                Assert.Equal(26, created.UserRights.Count);
+                Assert.All(created.UserRights, r => Assert.False(string.IsNullOrEmpty(r.UserRightTypeName)));
+            }
+        }
+
+        // 13.2, 13.3, 13.4: a remote command and a file transfer saved from the customer card, and
+        // a server update, are listed again as the card and the update list ask for them.
+        [Fact]
+        public void CustomerCardSavesRemoteCommandsFileTransfersAndServerUpdates()
+        {
+            Guid customer = new Guid("5eed0000-0000-0000-0005-000000000001");
+            using (UtilRemoteCommandSA commands = new UtilRemoteCommandSA(ServiceInfo.ActiveConnection))
+            using (UtilFileTransferSA transfers = new UtilFileTransferSA(ServiceInfo.ActiveConnection))
+            using (UtilServerUpdateSA updates = new UtilServerUpdateSA(ServiceInfo.ActiveConnection))
+            {
+                UtilRemoteCommandBE command = commands.NewUtilRemoteCommand(customer);
+                command.CustomerId = customer;
+                command.Name = "Oppdater statistikk";
+                commands.SaveUtilRemoteCommand(command);
+                UtilFileTransferBE transfer = transfers.NewUtilFileTransfer();
+                transfer.FromCustomerId = customer;
+                transfer.Name = "Logg";
+                transfers.SaveUtilFileTransfer(transfer);
+                UtilServerUpdateBE update = updates.NewUtilServerUpdate();
+                update.Name = "Oppdatering 26.6";
+                updates.SaveUtilServerUpdate(update);
+
+                Assert.Contains(commands.GetUtilRemoteCommandsByCustomerId(customer), c => c.Name == "Oppdater statistikk");
+                Assert.Contains(transfers.GetUtilFileTransfersExtended(null, null, customer, null, null, null, null, null, null, null), t => t.Id == transfer.Id);
+                Assert.Contains(updates.FindUtilServerUpdates("26.6", null), u => u.Id == update.Id);
+            }
+        }
+
+        // 13.5: the trace list lists the logged messages, and one opens by its id.
+        [Fact]
+        public void TraceMessagesListAndOpen()
+        {
+            using (UtilTraceMessagesSA traces = new UtilTraceMessagesSA(ServiceInfo.ActiveConnection))
+            {
+                UtilTraceMessagesBE listed = traces.GetUtilTraceMessagesAll().First(t => t.Procedure == "InitializeToolSettings");
+
+                Assert.Equal("clerk", traces.GetUtilTraceMessageById(listed.Id).Username);
+            }
+        }
+
         // 13.6: the server's logins list the login of this session; a deactivated login is no longer active.
         [Fact]
         public void ServerLoginsListThisSessionUntilDeactivated()
