@@ -37,8 +37,8 @@ namespace ZentezoServer
                 { "GetCacheData", (store, op, args) => Cache(store, op.ReturnType) },
                 { "UpdateCacheData", (store, op, args) => Cache(store, op.ReturnType) },
                 { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
-                // The server builds a new user with its contact; the client sets the contact's sector.
-                { "NewUserBE", (store, op, args) => NewWith(store, op.ReturnType, "UserContact", "UserRights") },
+                // The server builds a new user with its contact and a right on each user area (area 18); the client sets the contact's sector.
+                { "NewUserBE", (store, op, args) => WithRights(store, NewWith(store, op.ReturnType, "UserContact", "UserRights"), "UserRights", "UserId") },
                 // The server builds a new room's equipment; the client reads it without a check
                 // (a new appointment: area 23).
                 { "NewConferenceRoom", (store, op, args) => NewWith(store, op.ReturnType, "Equipment") },
@@ -83,6 +83,9 @@ namespace ZentezoServer
                 // Each login's user info is stored, and the login is listed among the server's logins until deactivated.
                 { "SaveUserInfo", (store, op, args) => SaveUserInfo(store, op.ReturnType, args) },
                 { "RemoveLoginInfo", (store, op, args) => DeactivateLogins(store, e => (string)Member(e, "Key") == (string)args[0]) },
+                // Server updates whose name holds the search text (all when none), active or not as asked.
+                { "FindUtilServerUpdates", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
+                    .Where(u => ((string)Member(u, "Name") ?? "").IndexOf((string)args[0] ?? "", StringComparison.OrdinalIgnoreCase) >= 0 && (args[1] == null || Equals(Member(u, "Active"), args[1])))) },
                 // A message is sent as one copy per receiving user (the user of each user info); a user's messages are unread without a read date.
                 { "SendMessage", (store, op, args) => SendMessage(store, args[0], (IList)args[1]) },
                 { "GetMessagesByUserId", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
@@ -528,7 +531,7 @@ namespace ZentezoServer
 
         /// <summary>
         /// The item with one rights row per user area (the seed's named rows with no user and no group):
-        /// its own row for the area, else a new row with no right (Ingen); each row gets the area's
+        /// its own row for the area, else a new row with the area's default right; each row gets the area's
         /// and its right type's names.
         /// </summary>
         private static object WithRights(ContractStore store, object item, string member, string owner)
@@ -549,7 +552,7 @@ namespace ZentezoServer
                     right = Activator.CreateInstance(rightType);
                     ContractStore.SetProperty(right, "Id", Guid.NewGuid());
                     ContractStore.SetProperty(right, "UserAreaId", Member(area, "UserAreaId"));
-                    ContractStore.SetProperty(right, "UserRightTypeId", new Guid("8b02766c-ef53-4ddd-a5ae-e78b3d39c3a1"));
+                    ContractStore.SetProperty(right, "UserRightTypeId", Member(area, "UserRightTypeId"));
                 }
                 ContractStore.SetProperty(right, owner, ContractStore.GetId(item));
                 foreach (string name in new[] { "Order", "UserAreaName", "UserAreaTypeId", "UserAreaTypeName" })
