@@ -488,7 +488,7 @@ namespace ZentezoServer
 
         /// <summary>
         /// The stored cases that pass the test, of the responsible (a contact) and the ledger when
-        /// given, as the case lists show them: status, client, responsible and handler joined in.
+        /// given (the empty id, as the lists' "all" rows send it, filters nothing), as the case lists show them: status, client, responsible and handler joined in.
         /// </summary>
         private static List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE> CasesLimited(ContractStore store, Guid? responsibleId, Guid? accountsId, Func<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE, bool> where)
         {
@@ -500,7 +500,7 @@ namespace ZentezoServer
                 var responsible = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksansvarlig);
                 var handler = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksbehandler);
                 var client = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.KlientHovedadressat);
-                if ((responsibleId != null && responsible?.ContactId != responsibleId) || (accountsId != null && c.AccountId != accountsId))
+                if ((responsibleId.GetValueOrDefault() != Guid.Empty && responsible?.ContactId != responsibleId) || (accountsId.GetValueOrDefault() != Guid.Empty && c.AccountId != accountsId))
                     continue;
                 result.Add(new Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE
                 {
@@ -538,7 +538,7 @@ namespace ZentezoServer
             string text = (string)args[0];
             Func<DateTime?, int, bool> inRange = (value, n) => (args[n] == null || value >= (DateTime)args[n]) && (args[n + 1] == null || value <= (DateTime)args[n + 1]);
             var cases = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).ToDictionary(c => c.Id);
-            return CasesLimited(store, null, null, c => (args[7] == null || (c.CaseDisciplines ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseDisciplineBE>()).Any(d => d.DisciplineId == (Guid)args[7]))
+            return CasesLimited(store, null, null, c => (args[7] == null || (Guid)args[7] == Guid.Empty || (c.CaseDisciplines ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseDisciplineBE>()).Any(d => d.DisciplineId == (Guid)args[7]))
                     && (c.IsInternal ?? false) == (bool)args[8])
                 .Where(c => (string.IsNullOrEmpty(text) || new[] { c.Title, c.Description, c.CaseClient, c.ArchiveName, c.Number.ToString() }.Any(t => (t ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0))
                     && inRange(c.CloseDate, 1) && (args[3] == null || c.ArchiveNumber >= (int)args[3]) && (args[4] == null || c.ArchiveNumber <= (int)args[4]) && inRange(c.StartedDate, 5))
@@ -564,7 +564,7 @@ namespace ZentezoServer
                 {
                     int risk = client.MoneyLaunderingRiskType ?? client.MoneyLaundering?.RiskType ?? 0;
                     Guid? type = client.MoneyLaundering?.MoneyLaunderingTypeId;
-                    if ((args[0] != null && client.ResponsibleUserContactId != (Guid?)args[0]) || ((int)args[4] >= 0 && risk != (int)args[4]) || (args[5] != null && type != (Guid?)args[5]))
+                    if ((((Guid?)args[0]).GetValueOrDefault() != Guid.Empty && client.ResponsibleUserContactId != (Guid?)args[0]) || ((int)args[4] >= 0 && risk != (int)args[4]) || (((Guid?)args[5]).GetValueOrDefault() != Guid.Empty && type != (Guid?)args[5]))
                         continue;
                     list.Add(new Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingListBE
                     {

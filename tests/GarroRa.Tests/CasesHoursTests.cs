@@ -129,7 +129,7 @@ namespace GarroRa.Tests
             using (var copies = new CCDocumentDeleteListSA(ServiceInfo.ActiveConnection))
             using (var aml = new MoneyLaunderingListSA(ServiceInfo.ActiveConnection))
             {
-                Assert.Equal(new[] { 1001 }, archive.Find("Hansen", null, null, null, null, new DateTime(2026, 1, 1), new DateTime(2026, 12, 13), null, false).Select(c => c.Number));
+                Assert.Equal(new[] { 1001 }, archive.Find("Hansen", null, null, null, null, new DateTime(2026, 1, 1), new DateTime(2026, 12, 13, 23, 59, 0), Guid.Empty, false).Select(c => c.Number));
                 Assert.Equal(new[] { 1002 }, archive.Find("", new DateTime(2016, 1, 1), new DateTime(2016, 12, 31), 10, 20, null, null, null, false).Select(c => c.Number));
 
                 Assert.Equal(new[] { 1002 }, cases.GetCaseDeleteList(KariContact, new DateTime(2026, 12, 13), null).Select(c => c.Number));
