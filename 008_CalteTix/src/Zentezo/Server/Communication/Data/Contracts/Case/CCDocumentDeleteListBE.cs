@@ -44,7 +44,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private string MessageField;
 
-        private string OKField;
+        private System.Nullable<bool> OKField;
 
         [DataMemberAttribute()]
         public string CaseClient
@@ -336,7 +336,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public string OK
+        public System.Nullable<bool> OK
         {
             get
             {
@@ -344,7 +344,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
             set
             {
-                if ((object.ReferenceEquals(this.OKField, value) != true))
+                if ((this.OKField.Equals(value) != true))
                 {
                     this.OKField = value;
                     this.RaisePropertyChanged("OK");

@@ -52,7 +52,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private int NumberField;
 
-        private string OKField;
+        private System.Nullable<bool> OKField;
 
         private string ReferenceField;
 
@@ -421,7 +421,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public string OK
+        public System.Nullable<bool> OK
         {
             get
             {
@@ -429,7 +429,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
             set
             {
-                if ((object.ReferenceEquals(this.OKField, value) != true))
+                if ((this.OKField.Equals(value) != true))
                 {
                     this.OKField = value;
                     this.RaisePropertyChanged("OK");
