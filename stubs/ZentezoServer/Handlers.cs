@@ -86,6 +86,9 @@ namespace ZentezoServer
                 // Cases whose paper files are due for deletion on or before the date.
                 { "GetCaseDeleteList", (store, op, args) => CasesLimited(store, (Guid?)args[0], (Guid?)args[2],
                     c => c.DeleteDate != null && (args[1] == null || c.DeleteDate <= (DateTime)args[1])) },
+                // The given cases' paper files are marked destroyed; the marked ids are answered.
+                { "CasesSetIsPhysicalDocumentsDeleted", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store)
+                    .Where(c => ((List<Guid>)args[0] ?? new List<Guid>()).Contains(c.Id)).Select(c => { c.IsPhysicalDocumentsDeleted = true; return c.Id; }).ToList() },
                 { "FindCaseArchives", (store, op, args) => CaseArchives(store, args) },
                 // Copy documents due for deletion on or before the date, on cases of the responsible when given.
                 { "FindCCDocumentDeleteList", (store, op, args) => store.Items(typeof(Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE)).Cast<Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE>()

@@ -134,6 +134,8 @@ namespace GarroRa.Tests
 
                 Assert.Equal(new[] { 1002 }, cases.GetCaseDeleteList(KariContact, new DateTime(2026, 12, 13), null).Select(c => c.Number));
                 Assert.Empty(cases.GetCaseDeleteList(KariContact, new DateTime(2026, 6, 29), null));
+                Assert.Equal(new[] { Case1002 }, cases.CasesSetIsPhysicalDocumentsDeleted(new List<Guid> { Case1002 }));
+                Assert.True(cases.Get(Case1002).IsPhysicalDocumentsDeleted);
 
                 Assert.Single(copies.Find(null, new DateTime(2026, 12, 13)));
                 Assert.Empty(copies.Find(null, new DateTime(2021, 6, 29)));
