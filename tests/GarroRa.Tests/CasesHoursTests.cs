@@ -184,14 +184,14 @@ namespace GarroRa.Tests
             using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
             using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
             {
-                var user = users.GetLimitedById(Kari);
+                var user = users.GetLimitedById(NorraVelontext.User.Id);
                 Assert.NotNull(user.Number);
                 var type = new HourRegistrationTypeBE { Id = new Guid("5eed0000-0000-0000-0025-000000000001"), Rate = 2000 };
                 var sak = cases.Get(Case1001);
 
                 Assert.Equal(2000, hours.GetRateForUserInCase(sak, user, type, 0, true, DateTime.Today));
                 Assert.Equal(1500, hours.GetRateForUserInCase(sak, user, type, 1500, true, DateTime.Today));
-                sak.UserHourlyRates.Add(new HourlyRateBE { UserId = Kari, Rate = 1800, DateFrom = DateTime.Today.AddDays(-1) });
+                sak.UserHourlyRates.Add(new HourlyRateBE { UserId = user.Id, Rate = 1800, DateFrom = DateTime.Today.AddDays(-1) });
                 Assert.Equal(1800, hours.GetRateForUserInCase(sak, user, type, 1500, true, DateTime.Today));
                 Assert.Equal(1500, hours.GetRateForUserInCase(sak, user, type, 1500, true, DateTime.Today.AddDays(-2)));
             }
