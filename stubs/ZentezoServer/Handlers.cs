@@ -76,6 +76,9 @@ namespace ZentezoServer
                 // A new case gets the next case number (numbering is automatic), and is active, started
                 // today and in the user's ledger unless the card says otherwise.
                 { "SaveCase", (store, op, args) => SaveCase(store, op, args) },
+                // A user by initials is the user whose short form (its contact's) has exactly those initials.
+                { "GetUserByInitials", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE>(store)
+                    .FirstOrDefault(u => string.Equals(u.Shortform, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
                 { "GetRateForUserInCase", (store, op, args) => RateForUserInCase(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0],
                     (Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE)args[1], (Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE)args[2], (decimal)args[3], (bool)args[4], (DateTime)args[5]) },
                 { "ChangeHourAndCostInvoiceType", (store, op, args) => ChangeInvoiceType(store, (Guid)args[0], (Guid)args[1]) },

@@ -186,6 +186,8 @@ namespace GarroRa.Tests
             {
                 var user = users.GetLimitedById(NorraVelontext.User.Id);
                 Assert.NotNull(user.Number);
+                var byInitials = users.GetLimitedByInitials(user.Shortform);
+                Assert.Equal(user.Number, byInitials.Number);
                 var type = new HourRegistrationTypeBE { Id = new Guid("5eed0000-0000-0000-0025-000000000001"), Rate = 2000 };
                 var sak = cases.Get(Case1001);
 
