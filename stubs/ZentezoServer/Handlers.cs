@@ -109,10 +109,13 @@ namespace ZentezoServer
                 { "GetHourRegistrationByCaseIdUserIdInvoiceTypeId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
                     .Where(h => h.CaseId == (Guid)args[0] && (args[1] == null || h.UserLimitedId == (Guid?)args[1] || h.CompletedBy == (Guid?)args[1]) && IsInvoiceType(h.InvoiceTypeId, (Guid)args[2])).ToList() },
                 // Hours and costs not yet invoiced, of the case, user and type given, done within the dates.
+                // The server joins in the type's code, name and whether its rate may vary.
                 { "GetHourRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
-                    .Where(h => h.InvoiceId == null && ForCorrection(args, h.CaseId, h.UserLimitedId ?? h.CompletedBy, h.CompletedDate, h.HourRegistrationTypeId)).ToList() },
+                    .Where(h => h.InvoiceId == null && ForCorrection(args, h.CaseId, h.UserLimitedId ?? h.CompletedBy, h.CompletedDate, h.HourRegistrationTypeId))
+                    .Select(h => WithType(store, h)).ToList() },
                 { "GetCostRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
-                    .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId)).ToList() },
+                    .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId))
+                    .Select(c => WithType(store, c)).ToList() },
                 // ---- end of area 20 ----
 
                 // ---- Area 21: documents and library ----
@@ -485,6 +488,30 @@ namespace ZentezoServer
             if (asked == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.AltFakturerbart)
                 return stored == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.SkalFaktureres || stored == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.FaktureresSeparat;
             return stored == asked;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE WithType(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE hour)
+        {
+            var type = Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE>(store).FirstOrDefault(t => t.Id == hour.HourRegistrationTypeId);
+            if (type != null)
+            {
+                hour.HourRegistrationTypeCode = type.Code;
+                hour.HourRegistrationTypeName = type.Name;
+                hour.HourRegistrationTypeIsRateVariable = type.IsRateVariable;
+            }
+            return hour;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE WithType(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE cost)
+        {
+            var type = Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE>(store).FirstOrDefault(t => t.Id == cost.CostRegistrationTypeId);
+            if (type != null)
+            {
+                cost.CostRegistrationTypeCode = type.Code;
+                cost.CostRegistrationTypeName = type.Name;
+                cost.CostRegistrationTypeIsRateVariable = type.IsRateVariable;
+            }
+            return cost;
         }
 
         /// <summary>

@@ -79,6 +79,26 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.2: a new case comes active and started today, and its first save gives it the next
+        // case number.
+        [Fact]
+        public void NewCaseGetsTheNextNumberOnItsFirstSave()
+        {
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var created = cases.New();
+                Assert.Equal(DataIdentificator.CaseStatusType.Aktiv, created.CaseStatusTypeId);
+                Assert.Equal(DateTime.Today, created.StartedDate);
+                Assert.NotNull(created.CaseContacts);
+
+                created.Title = "Kjøp av tomt";
+                var first = cases.Save(created);
+                var second = cases.Save(cases.New());
+                Assert.Equal(first.Number + 1, second.Number);
+                Assert.True(first.Number > 1002);
+            }
+        }
+
         // 3.4: the parties' categories and roles come from the server.
         [Fact]
         public void RoleTypesAreListedByCategory()
@@ -216,8 +236,11 @@ namespace GarroRa.Tests
             using (var costs = new CostRegistrationSA(ServiceInfo.ActiveConnection))
             using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
             {
-                var saved = hours.Save(new HourRegistrationBE { CaseId = Case1002, UserLimitedId = Kari, HoursWorked = 2, CompletedDate = new DateTime(2026, 12, 1), InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres });
-                Assert.Contains(hours.GetForCorrection(Case1002, Kari, new DateTime(2026, 12, 1), null, null), h => h.Id == saved.Id);
+                var saved = hours.Save(new HourRegistrationBE { CaseId = Case1002, UserLimitedId = Kari, HoursWorked = 2, CompletedDate = new DateTime(2026, 12, 1),
+                    HourRegistrationTypeId = new Guid("5eed0000-0000-0000-0025-000000000001"), InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres });
+                var found = Assert.Single(hours.GetForCorrection(Case1002, Kari, new DateTime(2026, 12, 1), null, null));
+                Assert.Equal(saved.Id, found.Id);
+                Assert.True(found.HourRegistrationTypeIsRateVariable);
                 Assert.Empty(hours.GetForCorrection(Case1002, Kari, new DateTime(2026, 12, 2), null, null));
 
                 Assert.Equal(1, cases.ChangeHourAndCostInvoiceType(Case1002, DataIdentificator.InvoiceType.IkkeFakturerbart));
