@@ -104,6 +104,9 @@ namespace ZentezoServer
                 // A case's outlays are its cost registrations booked as cost entries.
                 { "GetOutlayForCorrection", (store, op, args) => Outlays(store, (Guid?)args[0], (DateTime?)args[2]) },
                 { "SaveOutlay", (store, op, args) => SaveOutlay(store, (Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE)args[0]) },
+                // The server keeps an hour's worked time (sent as total minutes) as hours and minutes too.
+                { "SaveHourRegistration", (store, op, args) => store.Save(op.ReturnType, new object[] { WorkedTime((Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE)args[0]) }) },
+                { "SaveHourRegistrations", (store, op, args) => store.Save(op.ReturnType, new object[] { ((List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>)args[0]).Select(WorkedTime).ToList() }) },
                 // A case's hours of the user (when given) and invoice type; "all invoiceable" is both
                 // invoiceable types.
                 { "GetHourRegistrationByCaseIdUserIdInvoiceTypeId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
@@ -481,6 +484,17 @@ namespace ZentezoServer
                 changed++;
             }
             return changed;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE WorkedTime(Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE hour)
+        {
+            if (hour?.WorkedMinuttes != null)
+            {
+                hour.HoursWorked = hour.WorkedMinuttes.Value / 60;
+                hour.MinuttesWorked = hour.WorkedMinuttes.Value % 60;
+                hour.Time = string.Format("{0}:{1:00}", hour.HoursWorked, hour.MinuttesWorked);
+            }
+            return hour;
         }
 
         private static bool IsInvoiceType(Guid stored, Guid asked)

@@ -236,11 +236,12 @@ namespace GarroRa.Tests
             using (var costs = new CostRegistrationSA(ServiceInfo.ActiveConnection))
             using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
             {
-                var saved = hours.Save(new HourRegistrationBE { CaseId = Case1002, UserLimitedId = Kari, HoursWorked = 2, CompletedDate = new DateTime(2026, 12, 1),
+                var saved = hours.Save(new HourRegistrationBE { CaseId = Case1002, UserLimitedId = Kari, WorkedMinuttes = 135, CompletedDate = new DateTime(2026, 12, 1),
                     HourRegistrationTypeId = new Guid("5eed0000-0000-0000-0025-000000000001"), InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres });
                 var found = Assert.Single(hours.GetForCorrection(Case1002, Kari, new DateTime(2026, 12, 1), null, null));
                 Assert.Equal(saved.Id, found.Id);
                 Assert.True(found.HourRegistrationTypeIsRateVariable);
+                Assert.Equal(new[] { 2, 15 }, new[] { found.HoursWorked, found.MinuttesWorked });
                 Assert.Empty(hours.GetForCorrection(Case1002, Kari, new DateTime(2026, 12, 2), null, null));
 
                 Assert.Equal(1, cases.ChangeHourAndCostInvoiceType(Case1002, DataIdentificator.InvoiceType.IkkeFakturerbart));
