@@ -114,6 +114,9 @@ namespace GarroRa.WinUI.Dialogs.Common
             upperPanel.KeyDown += new KeyEventHandler(DynamicDialog_KeyDown);
             lowerPanel.KeyDown += new KeyEventHandler(DynamicDialog_KeyDown);
             bottomPanel.KeyDown += new KeyEventHandler(DynamicDialog_KeyDown);
+            // The panels are laid out again for the buttons added before the dialog shows (Mono
+            // raises no Resize when the form is shown), so the upper panel does not cover them.
+            this.Load += new EventHandler(DynamicDialog_Resize);
         }
         #endregion
         public void Focus(string controlName)
@@ -1866,6 +1869,17 @@ namespace GarroRa.WinUI.Dialogs.Common
 
             bottomPanel.Height = this.Height - 20 - 18;
             lowerPanel.Width = this.Width - 20;
+        }
+
+        /// <summary>
+        /// Windows keeps a sizable window within the screen; Mono does not, so a dialog that a
+        /// wide grid sizes (the server logins: 1546 px) is kept within the screen here, and its
+        /// buttons with it.
+        /// </summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            Rectangle screen = Screen.FromRectangle(new Rectangle(x, y, width, height)).WorkingArea;
+            base.SetBoundsCore(x, y, Math.Min(width, screen.Width), Math.Min(height, screen.Height), specified);
         }
 
         public void AddDrop(DragEventHandler dragEventHandler, KeyPressEventHandler keyPressEventHandler)
