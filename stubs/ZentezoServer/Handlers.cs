@@ -113,6 +113,9 @@ namespace ZentezoServer
                 // A new case gets the next case number (numbering is automatic), and is active, started
                 // today and in the user's ledger unless the card says otherwise.
                 { "SaveCase", (store, op, args) => SaveCase(store, op, args) },
+                // A user by initials is the user whose short form (its contact's) has exactly those initials.
+                { "GetUserByInitials", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE>(store)
+                    .FirstOrDefault(u => string.Equals(u.Shortform, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
                 { "GetRateForUserInCase", (store, op, args) => RateForUserInCase(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0],
                     (Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE)args[1], (Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE)args[2], (decimal)args[3], (bool)args[4], (DateTime)args[5]) },
                 { "ChangeHourAndCostInvoiceType", (store, op, args) => ChangeInvoiceType(store, (Guid)args[0], (Guid)args[1]) },
@@ -125,6 +128,9 @@ namespace ZentezoServer
                 // Cases whose paper files are due for deletion on or before the date.
                 { "GetCaseDeleteList", (store, op, args) => CasesLimited(store, (Guid?)args[0], (Guid?)args[2],
                     c => c.DeleteDate != null && (args[1] == null || c.DeleteDate <= (DateTime)args[1])) },
+                // The given cases' paper files are marked destroyed; the marked ids are answered.
+                { "CasesSetIsPhysicalDocumentsDeleted", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store)
+                    .Where(c => ((List<Guid>)args[0] ?? new List<Guid>()).Contains(c.Id)).Select(c => { c.IsPhysicalDocumentsDeleted = true; return c.Id; }).ToList() },
                 { "FindCaseArchives", (store, op, args) => CaseArchives(store, args) },
                 // Copy documents due for deletion on or before the date, on cases of the responsible when given.
                 { "FindCCDocumentDeleteList", (store, op, args) => store.Items(typeof(Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE)).Cast<Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE>()
@@ -133,15 +139,21 @@ namespace ZentezoServer
                 // A case's outlays are its cost registrations booked as cost entries.
                 { "GetOutlayForCorrection", (store, op, args) => Outlays(store, (Guid?)args[0], (DateTime?)args[2]) },
                 { "SaveOutlay", (store, op, args) => SaveOutlay(store, (Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE)args[0]) },
+                // The server keeps an hour's worked time (sent as total minutes) as hours and minutes too.
+                { "SaveHourRegistration", (store, op, args) => store.Save(op.ReturnType, new object[] { WorkedTime((Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE)args[0]) }) },
+                { "SaveHourRegistrations", (store, op, args) => store.Save(op.ReturnType, new object[] { ((List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>)args[0]).Select(WorkedTime).ToList() }) },
                 // A case's hours of the user (when given) and invoice type; "all invoiceable" is both
                 // invoiceable types.
                 { "GetHourRegistrationByCaseIdUserIdInvoiceTypeId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
                     .Where(h => h.CaseId == (Guid)args[0] && (args[1] == null || h.UserLimitedId == (Guid?)args[1] || h.CompletedBy == (Guid?)args[1]) && IsInvoiceType(h.InvoiceTypeId, (Guid)args[2])).ToList() },
                 // Hours and costs not yet invoiced, of the case, user and type given, done within the dates.
+                // The server joins in the type's code, name and whether its rate may vary.
                 { "GetHourRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
-                    .Where(h => h.InvoiceId == null && ForCorrection(args, h.CaseId, h.UserLimitedId ?? h.CompletedBy, h.CompletedDate, h.HourRegistrationTypeId)).ToList() },
+                    .Where(h => h.InvoiceId == null && ForCorrection(args, h.CaseId, h.UserLimitedId ?? h.CompletedBy, h.CompletedDate, h.HourRegistrationTypeId))
+                    .Select(h => WithType(store, h)).ToList() },
                 { "GetCostRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
-                    .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId)).ToList() },
+                    .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId))
+                    .Select(c => WithType(store, c)).ToList() },
                 // ---- end of area 20 ----
 
                 // ---- Area 21: documents and library ----
@@ -851,11 +863,46 @@ namespace ZentezoServer
             return changed;
         }
 
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE WorkedTime(Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE hour)
+        {
+            if (hour?.WorkedMinuttes != null)
+            {
+                hour.HoursWorked = hour.WorkedMinuttes.Value / 60;
+                hour.MinuttesWorked = hour.WorkedMinuttes.Value % 60;
+                hour.Time = string.Format("{0}:{1:00}", hour.HoursWorked, hour.MinuttesWorked);
+            }
+            return hour;
+        }
+
         private static bool IsInvoiceType(Guid stored, Guid asked)
         {
             if (asked == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.AltFakturerbart)
                 return stored == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.SkalFaktureres || stored == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.FaktureresSeparat;
             return stored == asked;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE WithType(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE hour)
+        {
+            var type = Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE>(store).FirstOrDefault(t => t.Id == hour.HourRegistrationTypeId);
+            if (type != null)
+            {
+                hour.HourRegistrationTypeCode = type.Code;
+                hour.HourRegistrationTypeName = type.Name;
+                hour.HourRegistrationTypeIsRateVariable = type.IsRateVariable;
+            }
+            return hour;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE WithType(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE cost)
+        {
+            var type = Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE>(store).FirstOrDefault(t => t.Id == cost.CostRegistrationTypeId);
+            if (type != null)
+            {
+                cost.CostRegistrationTypeCode = type.Code;
+                cost.CostRegistrationTypeName = type.Name;
+                cost.CostRegistrationTypeIsRateVariable = type.IsRateVariable;
+            }
+            return cost;
         }
 
         /// <summary>
@@ -895,7 +942,7 @@ namespace ZentezoServer
 
         /// <summary>
         /// The stored cases that pass the test, of the responsible (a contact) and the ledger when
-        /// given, as the case lists show them: status, client, responsible and handler joined in.
+        /// given (the empty id, as the lists' "all" rows send it, filters nothing), as the case lists show them: status, client, responsible and handler joined in.
         /// </summary>
         private static List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE> CasesLimited(ContractStore store, Guid? responsibleId, Guid? accountsId, Func<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE, bool> where)
         {
@@ -907,7 +954,7 @@ namespace ZentezoServer
                 var responsible = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksansvarlig);
                 var handler = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksbehandler);
                 var client = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.KlientHovedadressat);
-                if ((responsibleId != null && responsible?.ContactId != responsibleId) || (accountsId != null && c.AccountId != accountsId))
+                if ((responsibleId.GetValueOrDefault() != Guid.Empty && responsible?.ContactId != responsibleId) || (accountsId.GetValueOrDefault() != Guid.Empty && c.AccountId != accountsId))
                     continue;
                 result.Add(new Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE
                 {
@@ -945,7 +992,7 @@ namespace ZentezoServer
             string text = (string)args[0];
             Func<DateTime?, int, bool> inRange = (value, n) => (args[n] == null || value >= (DateTime)args[n]) && (args[n + 1] == null || value <= (DateTime)args[n + 1]);
             var cases = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).ToDictionary(c => c.Id);
-            return CasesLimited(store, null, null, c => (args[7] == null || (c.CaseDisciplines ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseDisciplineBE>()).Any(d => d.DisciplineId == (Guid)args[7]))
+            return CasesLimited(store, null, null, c => (args[7] == null || (Guid)args[7] == Guid.Empty || (c.CaseDisciplines ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseDisciplineBE>()).Any(d => d.DisciplineId == (Guid)args[7]))
                     && (c.IsInternal ?? false) == (bool)args[8])
                 .Where(c => (string.IsNullOrEmpty(text) || new[] { c.Title, c.Description, c.CaseClient, c.ArchiveName, c.Number.ToString() }.Any(t => (t ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0))
                     && inRange(c.CloseDate, 1) && (args[3] == null || c.ArchiveNumber >= (int)args[3]) && (args[4] == null || c.ArchiveNumber <= (int)args[4]) && inRange(c.StartedDate, 5))
@@ -971,7 +1018,7 @@ namespace ZentezoServer
                 {
                     int risk = client.MoneyLaunderingRiskType ?? client.MoneyLaundering?.RiskType ?? 0;
                     Guid? type = client.MoneyLaundering?.MoneyLaunderingTypeId;
-                    if ((args[0] != null && client.ResponsibleUserContactId != (Guid?)args[0]) || ((int)args[4] >= 0 && risk != (int)args[4]) || (args[5] != null && type != (Guid?)args[5]))
+                    if ((((Guid?)args[0]).GetValueOrDefault() != Guid.Empty && client.ResponsibleUserContactId != (Guid?)args[0]) || ((int)args[4] >= 0 && risk != (int)args[4]) || (((Guid?)args[5]).GetValueOrDefault() != Guid.Empty && type != (Guid?)args[5]))
                         continue;
                     list.Add(new Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingListBE
                     {
