@@ -663,12 +663,13 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// Documents with a file, largest first, by date range, author and types.
+        /// Documents with a file of at least 1 MB (as the list's title says), largest first, by
+        /// date range, author and types.
         /// </summary>
         private static List<DM.DocumentLimitedBE> FindDocumentsLarge(ContractStore store, DateTime? from, DateTime? to, Guid? author, List<Guid> types)
         {
             return FindDocuments(store, new object[] { from, to, null, null, null, author, types, null, null, null, null, null, null, null, null, null, null, null, null })
-                .Where(d => d.FileId != null).OrderByDescending(d => d.FileSize ?? 0).ToList();
+                .Where(d => d.FileId != null && d.FileSize >= FilePartSize).OrderByDescending(d => d.FileSize).ToList();
         }
 
         private static DM.DocumentBE CopyDocumentToCase(ContractStore store, Guid documentId, Guid caseId)

@@ -93,7 +93,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.8 / 4.23: an imported file is stored with the document, small ones in the save and
+        // 4.8 / 4.23 / 4.3: an imported file is stored with the document, small ones in the save and
         // large ones (over 1 MB) in parts; the file reads back whole.
         [Fact]
         public void ImportedFileIsStoredAndReadBack()
@@ -106,6 +106,8 @@ namespace GarroRa.Tests
                     Assert.NotNull(row.FileId);
                     Assert.Equal(data.Length, row.FileSize);
                     Assert.Equal(data, documents.Get(null, 0, 100, row.Id).File.FileData);
+                    // 4.3: the list of large documents holds those of 1 MB or more.
+                    Assert.Equal(data.Length > 1048576, documents.FindLimitedLarge(null, null, null, new List<Guid>()).Any(r => r.Id == row.Id));
                 }
         }
 
