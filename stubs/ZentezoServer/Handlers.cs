@@ -523,11 +523,6 @@ namespace ZentezoServer
 
         #region Area 18: session, users and customer administration
 
-        private static object Member(object item, string name)
-        {
-            return item.GetType().GetProperty(name).GetValue(item);
-        }
-
         /// <summary>
         /// The item with one rights row per user area (the seed's named rows with no user and no group):
         /// its own row for the area, else a new row with no right (Ingen); each row gets the area's
@@ -1023,11 +1018,6 @@ namespace ZentezoServer
         /// </summary>
         private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<ContractStore, Dictionary<Guid, DM.DocumentBE>> DeletedDocuments =
             new System.Runtime.CompilerServices.ConditionalWeakTable<ContractStore, Dictionary<Guid, DM.DocumentBE>>();
-
-        private static IEnumerable<T> Stored<T>(ContractStore store)
-        {
-            return store.Items(typeof(T)).Cast<T>();
-        }
 
         private static DM.FileBE StoredFile(ContractStore store, Guid? id)
         {
