@@ -166,6 +166,7 @@ namespace ZentezoServer
                 { "FindDocumentsLarge", (store, op, args) => FindDocumentsLarge(store, (DateTime?)args[0], (DateTime?)args[1], (Guid?)args[2], (List<Guid>)args[3]) },
                 { "GetDocumentLimited", (store, op, args) => Stored<DM.DocumentBE>(store).Where(d => d.Id == (Guid)args[0]).Select(d => Limited(store, d)).FirstOrDefault() },
                 { "DocumentConnectCount", (store, op, args) => Stored<DM.DocumentBE>(store).Count(d => IndexOf(d) == (Guid)args[0]) },
+                { "GetCaseCounters", (store, op, args) => new Zentezo.Server.Communication.Data.Contracts.Case.CaseTabCountBE { DocumentCount = Stored<DM.DocumentBE>(store).Count(d => IndexOf(d) == (Guid)args[0]) } },
                 { "CopyDocumentToCase", (store, op, args) => CopyDocumentToCase(store, (Guid)args[0], (Guid)args[1]) },
                 { "MoveDocumentToCase", (store, op, args) => MoveDocumentToCase(store, (Guid)args[0], (Guid)args[1]) },
                 // A deleted document's file goes to the trash bin, from where it can be restored.
