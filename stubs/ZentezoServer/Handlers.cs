@@ -173,6 +173,8 @@ namespace ZentezoServer
                     && ((bool?)args[5] != true || p.RemainingAmount.GetValueOrDefault() != 0)).ToList() },
                 // The ledger accounts with the given ids (one id: AccountsAccountSA.Get).
                 { "GetAccountsAccountsByIds", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => ((List<Guid>)args[0]).Contains(a.Id)).ToList() },
+                // The ledger's accounts that have a bank account number.
+                { "GetAccountsAccountsByAccountIdWithBankAccountNr", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && a.BankAccountNumber != null).OrderBy(a => a.AccountNumber).ToList() },
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----

@@ -257,6 +257,7 @@ namespace GarroRa.Tests
         public void Job8_15_BankReconciliationListsTheBankAccountsEntries()
         {
             Assert.Equal(1920, new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountsFunctionId(Ledger, DataIdentificator.AccountsAccountFunction.BankDriftskonto).AccountNumber);
+            Assert.Equal(new[] { 1920, 1950, 1960 }, new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountIdWithBankAccountNr(Ledger).Select(a => a.AccountNumber));
             Post(Line(Bank, -75m, "Gebyr bank"), Line(Office, 75m, "Gebyr bank"));
             List<BankReconciliationBE> rows = new BankReconciliationSA(ServiceInfo.ActiveConnection).LookupBankReconciliation(Ledger, Bank, 2026, 3, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31));
             Assert.Contains(rows, r => r.FileDataRow.Contains("Gebyr bank") && r.FileDataRow.EndsWith("-75.00"));

@@ -29,10 +29,11 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       this._saAccountsAccount = new AccountsAccountSA(ServiceInfo.ActiveConnection);
       this._iContract = Create.View.EditBankReconciliationUC();
       this._iContract.Controller = (IEditBankReconciliationController) this;
-      this._iContract.SetDefaultValues();
       // The account picker is filled only from accounts returned by
-      // GetByAccountIdWithBankAccountNr.
+      // GetByAccountIdWithBankAccountNr, before the defaults select the operating account in it
+      // (the period's default names the file after the selected account).
       this._iContract.SetAccountsAccountDataSource(this._saAccountsAccount.GetByAccountIdWithBankAccountNr(NorraVelontext.Accounts.Id));
+      this._iContract.SetDefaultValues();
       this._reconciliationList = new List<BankReconciliationBE>();
       this._iContract.ShowView();
     }
