@@ -214,7 +214,9 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
             }
             else
             {
-                this.bsrcCboRemittanceType.DataSource = this.GetRemittanceTypes();
+                // As a list: Mono's BindingSource resets the enumerator it is given, which an
+                // iterator does not support (NotSupportedException).
+                this.bsrcCboRemittanceType.DataSource = new List<RemittanceTypeBE>(this.GetRemittanceTypes());
             }
 
             // Without a default on the accounts, electronic remittance is preselected.
