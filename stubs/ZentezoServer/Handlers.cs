@@ -175,6 +175,8 @@ namespace ZentezoServer
                 { "GetAccountsAccountsByIds", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => ((List<Guid>)args[0]).Contains(a.Id)).ToList() },
                 // The ledger's accounts that have a bank account number.
                 { "GetAccountsAccountsByAccountIdWithBankAccountNr", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && a.BankAccountNumber != null).OrderBy(a => a.AccountNumber).ToList() },
+                // Client funds of a case and contact: the balance up to the year on each of the ledger's client bank accounts.
+                { "GetClientFunds", (store, op, args) => ClientFunds(store, (Guid)args[0], (short?)args[1], (Guid)args[2], (Guid)args[3]) },
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
@@ -1207,6 +1209,18 @@ namespace ZentezoServer
             };
             return Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => (accountsId == null || p.AccountsId == accountsId) && p.RemainingAmount.GetValueOrDefault() != 0
                 && status >= 0 && status < stage.Length && stage[status](p)).OrderBy(p => p.DueDate).ToList();
+        }
+
+        private static List<FM.AccountsBalanceBE> ClientFunds(ContractStore store, Guid accountsId, short? year, Guid caseId, Guid contactId)
+        {
+            HashSet<object> clientBanks = new HashSet<object>(typeof(AF).GetFields().Where(f => f.Name.StartsWith("BankKlientkonto")).Select(f => f.GetValue(null)));
+            return Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == accountsId && a.AccountsAccountFunctionId != null && clientBanks.Contains(a.AccountsAccountFunctionId.Value))
+                .Select(a => new FM.AccountsBalanceBE
+                {
+                    AccountsAccountId = a.Id,
+                    ClosingBallance = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsAccountId == a.Id && e.CaseId == caseId && e.ContactId == contactId
+                        && (year == null || e.FinancialYear <= year)).Sum(e => e.Amount)
+                }).Where(b => b.ClosingBallance != 0).ToList();
         }
 
         #endregion

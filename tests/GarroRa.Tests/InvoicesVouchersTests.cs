@@ -219,12 +219,15 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_4_8_6_ClientAccountAndManualInvoiceProposals()
+        public void Job8_4_8_6_7_5_ClientAccountFundsAndManualInvoiceProposals()
         {
             Guid clientBank = new Guid("5eed0000-0000-0000-2202-000000001960"), clientLiability = new Guid("5eed0000-0000-0000-2202-000000002900");
             List<AccountsEntryBE> into = Entries.GetAccountEntriesForPaymentToClientAccount(Case, Client, 3000m, clientBank, clientLiability, Ledger);
             Assert.Equal(new[] { 3000m, -3000m }, into.Select(l => l.Amount));
             Assert.All(into, l => Assert.Equal(Case, l.CaseId));
+            // Once posted, the case's client funds (7.5) hold the amount.
+            Post(into.ToArray());
+            Assert.Equal(3000m, Entries.GetCilentFunds(Ledger, 2026, Case, Client).Sum(b => b.ClosingBallance));
 
             AccountsEntryBE receivable = Entries.GetAccountEntriesForOutgoingInvoice(Case, Client, "5001", 1250m, DateTime.Today, null, Ledger).Single();
             Assert.Equal(1500, receivable.AccountNumber);
