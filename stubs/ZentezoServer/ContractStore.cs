@@ -208,6 +208,11 @@ namespace ZentezoServer
                 if (fill != null)
                     to.SetValue(copy, fill);
             }
+            // A contact short form is a user's (IsUser) when a stored user points at the contact.
+            Type user;
+            PropertyInfo isUser = type.GetProperty("IsUser");
+            if (isUser != null && isUser.PropertyType == typeof(bool) && Types.TryGetValue("UserBE", out user))
+                isUser.SetValue(copy, Items(user).Any(u => SameId(user.GetProperty("ContactId").GetValue(u), GetId(item))));
             return copy;
         }
 
