@@ -119,7 +119,7 @@ namespace ZentezoServer
                 // The ledger list is made from the stored ledgers, their type's, template's and owner's names joined in.
                 { "GetAccountsLimiteds", (store, op, args) => AccountsLimited(store, null) },
                 { "GetAllMainAccountsLimited", (store, op, args) => AccountsLimited(store, (Guid)args[0]) },
-                // A ledger comes with the accounts its remittance and OCR settings name joined in.
+                // A ledger comes with its owner and the accounts its remittance and OCR settings name joined in.
                 { "GetAccounts", (store, op, args) => WithSettingsAccounts(store, Ledger(store, (Guid)args[0])) },
                 // A ledger's remittance settings are kept in the ledger.
                 { "GetRemittanceSettings", (store, op, args) => RemittanceSettings(store, (Guid)args[0]) },
@@ -680,7 +680,7 @@ namespace ZentezoServer
                 item.AccountsCategoryId = ledger.AccountsCategoryId.GetValueOrDefault();
                 item.AccountsType = Of<AccountsTypeBE>(store).Where(t => t.Id == ledger.AccountsTypeId).Select(t => t.Name).FirstOrDefault();
                 item.AccountTemplateType = Of<AccountTypeBE>(store).Where(t => t.Id == ledger.AccountTypeId).Select(t => t.Name).FirstOrDefault();
-                item.AccountsOwnerName = ledger.AccountsOwner != null ? ledger.AccountsOwner.Name : ledger.AccountsOwnerName;
+                item.AccountsOwnerName = Of<ContactBE>(store).Where(c => c.Id == ledger.AccountsOwnerId).Select(c => c.Name).FirstOrDefault() ?? ledger.AccountsOwnerName;
                 item.CountryName = Of<CountryBE>(store).Where(c => c.Id == ledger.CountryId).Select(c => c.Name).FirstOrDefault();
                 list.Add(item);
             }
@@ -693,6 +693,8 @@ namespace ZentezoServer
         /// </summary>
         private static AccountsBE WithSettingsAccounts(ContractStore store, AccountsBE ledger)
         {
+            if (ledger != null)
+                ledger.AccountsOwner = Of<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == ledger.AccountsOwnerId);
             foreach (object settings in new object[] { ledger?.RemittanceSettings, ledger?.BbsSettings }.Where(x => x != null))
                 foreach (PropertyInfo item in settings.GetType().GetProperties().Where(p => p.PropertyType == typeof(AccountsAccountBE) && p.Name.EndsWith("Item")))
                 {
@@ -807,6 +809,8 @@ namespace ZentezoServer
                 post.VoucherSeriesId = series != null ? series.Id : (Guid?)null;
                 post.VoucherSeriesCode = "IE";
                 post.VoucherNumber = vouchers[post.AccountsId];
+                post.AccountsNumber = Ledger(store, post.AccountsId)?.Number;
+                post.ContactNumber = Of<ContactBE>(store).Where(c => c.Id == post.ContactId).Select(c => (int?)c.Number).FirstOrDefault();
                 Of<OutgoingInvoiceBE>(store).First(i => i.Id == post.Id).RemainingAmount = post.RemainingAmount;
                 paid.Add(post);
             }
