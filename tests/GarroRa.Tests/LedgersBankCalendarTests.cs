@@ -78,6 +78,28 @@ namespace GarroRa.Tests
             Assert.Equal("Andre", client.AccountsType);
         }
 
+        // 9.2: a new ledger, its owner found by the owner search's lookup (users only), is saved
+        // from its card and listed with the other ledgers.
+        [Fact]
+        public void NewLedgerWithAUserAsOwnerIsSavedAndListed()
+        {
+            var card = new Mock<IEditAccountsContract> { DefaultValue = DefaultValue.Mock };
+            card.SetupProperty(c => c.UserRight);
+            _view.Setup(v => v.EditAccounts()).Returns(card.Object);
+            var owner = new ContactSA(ServiceInfo.ActiveConnection).GetLimitedByNumberOrInitials("Per");
+            Assert.True(owner.IsUser);
+
+            var controller = new EditAccountsController(Accounts().New(DataIdentificator.AccountsCategory.Hovedregnskap), EditAccountsController.StartMode.Normal);
+            controller.CurrentElement.Number = 3;
+            controller.CurrentElement.Name = "Eiendomsregnskap";
+            controller.CurrentElement.AccountsOwnerId = owner.Id;
+            controller.CurrentElement.AccountsTypeId = DataIdentificator.AccountsType.EiendomsforvaltningBorettslag;
+            card.Object.UserRight = DataIdentificator.UserRightType.Full;
+            controller.SaveClicked();
+
+            Assert.Contains(Accounts().GetAllLimited(), l => l.Number == 3 && l.AccountsType == "Eiendomsforvaltning borettslag" && l.AccountsOwnerName == "Per Advokat");
+        }
+
         // 9.3: a ledger deactivated as the picker's menu does it is listed as inactive.
         [Fact]
         public void DeactivatedLedgerIsListedInactive()
