@@ -294,7 +294,7 @@ namespace ZentezoServer
         /// Each parameter that names a property (accountsId: AccountsId; countryCode on CountryBE:
         /// Code) keeps the items with that value; a string that names none is searched for in the
         /// text properties (names, codes, post offices ...). Null and empty values (and Guid.Empty)
-        /// filter nothing; a list keeps the items whose value it holds; ids match whatever their
+        /// filter nothing; a list (named as the member or its plural, ids) keeps the items whose value it holds; ids match whatever their
         /// type; a from/to date keeps the items in its range.
         /// </summary>
         public List<object> Filter(Type type, MethodInfo op, object[] args)
@@ -322,7 +322,8 @@ namespace ZentezoServer
                     continue;
                 }
                 PropertyInfo property = type.GetProperties().FirstOrDefault(p => string.Equals(p.Name, parameter, StringComparison.OrdinalIgnoreCase))
-                    ?? type.GetProperties().FirstOrDefault(p => string.Equals(prefix + p.Name, parameter, StringComparison.OrdinalIgnoreCase));
+                    ?? type.GetProperties().FirstOrDefault(p => string.Equals(prefix + p.Name, parameter, StringComparison.OrdinalIgnoreCase))
+                    ?? (values != null ? type.GetProperties().FirstOrDefault(p => string.Equals(p.Name + "s", parameter, StringComparison.OrdinalIgnoreCase)) : null);
                 if (property != null)
                 {
                     if (values != null)
