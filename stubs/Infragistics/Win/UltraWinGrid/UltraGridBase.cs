@@ -139,7 +139,7 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                     column.PropertyDescriptor = property;
                 }
-                _boundList = _list as IBindingList;
+                _boundList = (_dataSource as BindingSource)?.DataSource is System.Data.DataSet ? (IBindingList)_dataSource : _list as IBindingList;
                 if (_boundList != null)
                 {
                     _boundList.ListChanged += BoundList_ListChanged;
@@ -166,6 +166,11 @@ namespace Infragistics.Win.UltraWinGrid
         private static IEnumerable ResolveList(object dataSource, string dataMember)
         {
             object source = dataSource;
+            // A binding source over a whole data set stands for the set (its first table), as the set itself does.
+            if (source is BindingSource binding && binding.DataSource is System.Data.DataSet && string.IsNullOrEmpty(binding.DataMember))
+            {
+                source = binding.DataSource;
+            }
             if (source is System.Data.DataSet dataSet)
             {
                 return !string.IsNullOrEmpty(dataMember) && dataSet.Tables.Contains(dataMember)
@@ -246,7 +251,8 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged
-                || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted)
+                || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
+                || (e.ListChangedType == ListChangedType.Reset && !ReferenceEquals(ResolveList(_dataSource, _dataMember), _list)))
             {
                 Bind();
                 return;
