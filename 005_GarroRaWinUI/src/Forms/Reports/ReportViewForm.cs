@@ -147,8 +147,9 @@ namespace GarroRa.WinUI.Forms.Reports
             if (_parameterControl == null)
                 return _report;
 
-            _report = _parameterControl.ReportToShow;
+            // The control may choose its report while it reads its values (the VAT return's layout by year).
             List<ZentezoReportParameter> parameters = _parameterControl.GetParameters();
+            _report = _parameterControl.ReportToShow;
             if (_report == null || parameters == null)
                 return null;
 
