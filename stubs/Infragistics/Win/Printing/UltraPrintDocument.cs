@@ -80,5 +80,22 @@ namespace Infragistics.Win.Printing
     /// <summary>The print preview window.</summary>
     public class UltraPrintPreviewDialog : PrintPreviewDialog
     {
+        public UltraPrintPreviewDialog()
+        {
+            // The toolbar's first button prints the document (Mono's own preview window leaves it undone).
+            foreach (Control control in Controls)
+            {
+                ToolBar toolBar = control as ToolBar;
+                if (toolBar != null)
+                    toolBar.MouseUp += (sender, args) => 
+                    {
+                        if (toolBar.Buttons[0].Rectangle.Contains(args.Location) && Document != null)
+                        {
+                            Document.PrintController = new StandardPrintController(); // the preview left its own in place
+                            Document.Print();
+                        }
+                    };
+            }
+        }
     }
 }
