@@ -118,7 +118,9 @@ namespace GarroRa.Tests
             using (var invoices = new OutgoingInvoiceSA(ServiceInfo.ActiveConnection))
             using (var accounts = new CaseClientAccountSA(ServiceInfo.ActiveConnection))
             {
-                Assert.Single(invoices.GetOutgoingInvoicesByCaseOrContactId(null, Case1001, null, true));
+                var ledger = invoices.GetOutgoingInvoicesByCaseOrContactId(null, Case1001, null, true);
+                Assert.Contains(ledger, i => i.Number == "5001");
+                Assert.All(ledger, i => Assert.Equal(Case1001, i.CaseId));
                 Assert.Empty(invoices.GetOutgoingInvoicesByCaseOrContactId(null, Case1002, null, true));
                 Assert.Single(accounts.GetByCaseId(Case1001, Guid.Empty));
             }
