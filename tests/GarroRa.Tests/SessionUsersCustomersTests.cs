@@ -184,6 +184,8 @@ namespace GarroRa.Tests
                 Assert.Equal("Dag Lund", dladmin.Name);
                 Assert.Equal("Partner", dladmin.GroupName);
                 Assert.Equal("Hovedregnskap", dladmin.AccountsName);
+                // Initials are looked up exactly: "DL" is dladmin's, though "Saksbehandler" holds it too.
+                Assert.Equal(dladmin.Id, users.GetLimitedByInitials("DL").Id);
             }
         }
 
