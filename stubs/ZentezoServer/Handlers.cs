@@ -115,6 +115,9 @@ namespace ZentezoServer
                 // A new case gets the next case number (numbering is automatic), and is active, started
                 // today and in the user's ledger unless the card says otherwise.
                 { "SaveCase", (store, op, args) => SaveCase(store, op, args) },
+                // A user by initials is the user whose short form (its contact's) has exactly those initials.
+                { "GetUserByInitials", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE>(store)
+                    .FirstOrDefault(u => string.Equals(u.Shortform, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
                 { "GetRateForUserInCase", (store, op, args) => RateForUserInCase(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0],
                     (Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE)args[1], (Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE)args[2], (decimal)args[3], (bool)args[4], (DateTime)args[5]) },
                 { "ChangeHourAndCostInvoiceType", (store, op, args) => ChangeInvoiceType(store, (Guid)args[0], (Guid)args[1]) },
@@ -127,6 +130,9 @@ namespace ZentezoServer
                 // Cases whose paper files are due for deletion on or before the date.
                 { "GetCaseDeleteList", (store, op, args) => CasesLimited(store, (Guid?)args[0], (Guid?)args[2],
                     c => c.DeleteDate != null && (args[1] == null || c.DeleteDate <= (DateTime)args[1])) },
+                // The given cases' paper files are marked destroyed; the marked ids are answered.
+                { "CasesSetIsPhysicalDocumentsDeleted", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store)
+                    .Where(c => ((List<Guid>)args[0] ?? new List<Guid>()).Contains(c.Id)).Select(c => { c.IsPhysicalDocumentsDeleted = true; return c.Id; }).ToList() },
                 { "FindCaseArchives", (store, op, args) => CaseArchives(store, args) },
                 // Copy documents due for deletion on or before the date, on cases of the responsible when given.
                 { "FindCCDocumentDeleteList", (store, op, args) => store.Items(typeof(Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE)).Cast<Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE>()
@@ -135,15 +141,21 @@ namespace ZentezoServer
                 // A case's outlays are its cost registrations booked as cost entries.
                 { "GetOutlayForCorrection", (store, op, args) => Outlays(store, (Guid?)args[0], (DateTime?)args[2]) },
                 { "SaveOutlay", (store, op, args) => SaveOutlay(store, (Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE)args[0]) },
+                // The server keeps an hour's worked time (sent as total minutes) as hours and minutes too.
+                { "SaveHourRegistration", (store, op, args) => store.Save(op.ReturnType, new object[] { WorkedTime((Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE)args[0]) }) },
+                { "SaveHourRegistrations", (store, op, args) => store.Save(op.ReturnType, new object[] { ((List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>)args[0]).Select(WorkedTime).ToList() }) },
                 // A case's hours of the user (when given) and invoice type; "all invoiceable" is both
                 // invoiceable types.
                 { "GetHourRegistrationByCaseIdUserIdInvoiceTypeId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
                     .Where(h => h.CaseId == (Guid)args[0] && (args[1] == null || h.UserLimitedId == (Guid?)args[1] || h.CompletedBy == (Guid?)args[1]) && IsInvoiceType(h.InvoiceTypeId, (Guid)args[2])).ToList() },
                 // Hours and costs not yet invoiced, of the case, user and type given, done within the dates.
+                // The server joins in the type's code, name and whether its rate may vary.
                 { "GetHourRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
-                    .Where(h => h.InvoiceId == null && ForCorrection(args, h.CaseId, h.UserLimitedId ?? h.CompletedBy, h.CompletedDate, h.HourRegistrationTypeId)).ToList() },
+                    .Where(h => h.InvoiceId == null && ForCorrection(args, h.CaseId, h.UserLimitedId ?? h.CompletedBy, h.CompletedDate, h.HourRegistrationTypeId))
+                    .Select(h => WithType(store, h)).ToList() },
                 { "GetCostRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
-                    .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId)).ToList() },
+                    .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId))
+                    .Select(c => WithType(store, c)).ToList() },
                 // ---- end of area 20 ----
 
                 // ---- Area 21: documents and library ----
@@ -239,13 +251,17 @@ namespace ZentezoServer
                     && ((bool?)args[5] != true || p.RemainingAmount.GetValueOrDefault() != 0)).ToList() },
                 // The ledger accounts with the given ids (one id: AccountsAccountSA.Get).
                 { "GetAccountsAccountsByIds", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => ((List<Guid>)args[0]).Contains(a.Id)).ToList() },
+                // The ledger's accounts that have a bank account number.
+                { "GetAccountsAccountsByAccountIdWithBankAccountNr", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && a.BankAccountNumber != null).OrderBy(a => a.AccountNumber).ToList() },
+                // Client funds of a case and contact: the balance up to the year on each of the ledger's client bank accounts.
+                { "GetClientFunds", (store, op, args) => ClientFunds(store, (Guid)args[0], (short?)args[1], (Guid)args[2], (Guid)args[3]) },
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
                 // The ledger list is made from the stored ledgers, their type's, template's and owner's names joined in.
                 { "GetAccountsLimiteds", (store, op, args) => AccountsLimited(store, null) },
                 { "GetAllMainAccountsLimited", (store, op, args) => AccountsLimited(store, (Guid)args[0]) },
-                // A ledger comes with the accounts its remittance and OCR settings name joined in.
+                // A ledger comes with its owner and the accounts its remittance and OCR settings name joined in.
                 { "GetAccounts", (store, op, args) => WithSettingsAccounts(store, Ledger(store, (Guid)args[0])) },
                 // A ledger's remittance settings are kept in the ledger.
                 { "GetRemittanceSettings", (store, op, args) => RemittanceSettings(store, (Guid)args[0]) },
@@ -853,11 +869,46 @@ namespace ZentezoServer
             return changed;
         }
 
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE WorkedTime(Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE hour)
+        {
+            if (hour?.WorkedMinuttes != null)
+            {
+                hour.HoursWorked = hour.WorkedMinuttes.Value / 60;
+                hour.MinuttesWorked = hour.WorkedMinuttes.Value % 60;
+                hour.Time = string.Format("{0}:{1:00}", hour.HoursWorked, hour.MinuttesWorked);
+            }
+            return hour;
+        }
+
         private static bool IsInvoiceType(Guid stored, Guid asked)
         {
             if (asked == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.AltFakturerbart)
                 return stored == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.SkalFaktureres || stored == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.FaktureresSeparat;
             return stored == asked;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE WithType(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE hour)
+        {
+            var type = Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE>(store).FirstOrDefault(t => t.Id == hour.HourRegistrationTypeId);
+            if (type != null)
+            {
+                hour.HourRegistrationTypeCode = type.Code;
+                hour.HourRegistrationTypeName = type.Name;
+                hour.HourRegistrationTypeIsRateVariable = type.IsRateVariable;
+            }
+            return hour;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE WithType(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE cost)
+        {
+            var type = Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE>(store).FirstOrDefault(t => t.Id == cost.CostRegistrationTypeId);
+            if (type != null)
+            {
+                cost.CostRegistrationTypeCode = type.Code;
+                cost.CostRegistrationTypeName = type.Name;
+                cost.CostRegistrationTypeIsRateVariable = type.IsRateVariable;
+            }
+            return cost;
         }
 
         /// <summary>
@@ -897,7 +948,7 @@ namespace ZentezoServer
 
         /// <summary>
         /// The stored cases that pass the test, of the responsible (a contact) and the ledger when
-        /// given, as the case lists show them: status, client, responsible and handler joined in.
+        /// given (the empty id, as the lists' "all" rows send it, filters nothing), as the case lists show them: status, client, responsible and handler joined in.
         /// </summary>
         private static List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE> CasesLimited(ContractStore store, Guid? responsibleId, Guid? accountsId, Func<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE, bool> where)
         {
@@ -909,7 +960,7 @@ namespace ZentezoServer
                 var responsible = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksansvarlig);
                 var handler = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksbehandler);
                 var client = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.KlientHovedadressat);
-                if ((responsibleId != null && responsible?.ContactId != responsibleId) || (accountsId != null && c.AccountId != accountsId))
+                if ((responsibleId.GetValueOrDefault() != Guid.Empty && responsible?.ContactId != responsibleId) || (accountsId.GetValueOrDefault() != Guid.Empty && c.AccountId != accountsId))
                     continue;
                 result.Add(new Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE
                 {
@@ -947,7 +998,7 @@ namespace ZentezoServer
             string text = (string)args[0];
             Func<DateTime?, int, bool> inRange = (value, n) => (args[n] == null || value >= (DateTime)args[n]) && (args[n + 1] == null || value <= (DateTime)args[n + 1]);
             var cases = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).ToDictionary(c => c.Id);
-            return CasesLimited(store, null, null, c => (args[7] == null || (c.CaseDisciplines ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseDisciplineBE>()).Any(d => d.DisciplineId == (Guid)args[7]))
+            return CasesLimited(store, null, null, c => (args[7] == null || (Guid)args[7] == Guid.Empty || (c.CaseDisciplines ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseDisciplineBE>()).Any(d => d.DisciplineId == (Guid)args[7]))
                     && (c.IsInternal ?? false) == (bool)args[8])
                 .Where(c => (string.IsNullOrEmpty(text) || new[] { c.Title, c.Description, c.CaseClient, c.ArchiveName, c.Number.ToString() }.Any(t => (t ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0))
                     && inRange(c.CloseDate, 1) && (args[3] == null || c.ArchiveNumber >= (int)args[3]) && (args[4] == null || c.ArchiveNumber <= (int)args[4]) && inRange(c.StartedDate, 5))
@@ -973,7 +1024,7 @@ namespace ZentezoServer
                 {
                     int risk = client.MoneyLaunderingRiskType ?? client.MoneyLaundering?.RiskType ?? 0;
                     Guid? type = client.MoneyLaundering?.MoneyLaunderingTypeId;
-                    if ((args[0] != null && client.ResponsibleUserContactId != (Guid?)args[0]) || ((int)args[4] >= 0 && risk != (int)args[4]) || (args[5] != null && type != (Guid?)args[5]))
+                    if ((((Guid?)args[0]).GetValueOrDefault() != Guid.Empty && client.ResponsibleUserContactId != (Guid?)args[0]) || ((int)args[4] >= 0 && risk != (int)args[4]) || (((Guid?)args[5]).GetValueOrDefault() != Guid.Empty && type != (Guid?)args[5]))
                         continue;
                     list.Add(new Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingListBE
                     {
@@ -1272,12 +1323,13 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// Documents with a file, largest first, by date range, author and types.
+        /// Documents with a file of at least 1 MB (as the list's title says), largest first, by
+        /// date range, author and types.
         /// </summary>
         private static List<DM.DocumentLimitedBE> FindDocumentsLarge(ContractStore store, DateTime? from, DateTime? to, Guid? author, List<Guid> types)
         {
             return FindDocuments(store, new object[] { from, to, null, null, null, author, types, null, null, null, null, null, null, null, null, null, null, null, null })
-                .Where(d => d.FileId != null).OrderByDescending(d => d.FileSize ?? 0).ToList();
+                .Where(d => d.FileId != null && d.FileSize >= FilePartSize).OrderByDescending(d => d.FileSize).ToList();
         }
 
         private static DM.DocumentBE CopyDocumentToCase(ContractStore store, Guid documentId, Guid caseId)
@@ -1892,6 +1944,18 @@ namespace ZentezoServer
                 && status >= 0 && status < stage.Length && stage[status](p)).OrderBy(p => p.DueDate).ToList();
         }
 
+        private static List<FM.AccountsBalanceBE> ClientFunds(ContractStore store, Guid accountsId, short? year, Guid caseId, Guid contactId)
+        {
+            HashSet<object> clientBanks = new HashSet<object>(typeof(AF).GetFields().Where(f => f.Name.StartsWith("BankKlientkonto")).Select(f => f.GetValue(null)));
+            return Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == accountsId && a.AccountsAccountFunctionId != null && clientBanks.Contains(a.AccountsAccountFunctionId.Value))
+                .Select(a => new FM.AccountsBalanceBE
+                {
+                    AccountsAccountId = a.Id,
+                    ClosingBallance = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsAccountId == a.Id && e.CaseId == caseId && e.ContactId == contactId
+                        && (year == null || e.FinancialYear <= year)).Sum(e => e.Amount)
+                }).Where(b => b.ClosingBallance != 0).ToList();
+        }
+
         #endregion
 
         #region Area 23: ledgers, remittance/OCR and calendar
@@ -1923,7 +1987,7 @@ namespace ZentezoServer
                 item.AccountsCategoryId = ledger.AccountsCategoryId.GetValueOrDefault();
                 item.AccountsType = Of<AccountsTypeBE>(store).Where(t => t.Id == ledger.AccountsTypeId).Select(t => t.Name).FirstOrDefault();
                 item.AccountTemplateType = Of<AccountTypeBE>(store).Where(t => t.Id == ledger.AccountTypeId).Select(t => t.Name).FirstOrDefault();
-                item.AccountsOwnerName = ledger.AccountsOwner != null ? ledger.AccountsOwner.Name : ledger.AccountsOwnerName;
+                item.AccountsOwnerName = Of<ContactBE>(store).Where(c => c.Id == ledger.AccountsOwnerId).Select(c => c.Name).FirstOrDefault() ?? ledger.AccountsOwnerName;
                 item.CountryName = Of<CountryBE>(store).Where(c => c.Id == ledger.CountryId).Select(c => c.Name).FirstOrDefault();
                 list.Add(item);
             }
@@ -1936,6 +2000,8 @@ namespace ZentezoServer
         /// </summary>
         private static AccountsBE WithSettingsAccounts(ContractStore store, AccountsBE ledger)
         {
+            if (ledger != null)
+                ledger.AccountsOwner = Of<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == ledger.AccountsOwnerId);
             foreach (object settings in new object[] { ledger?.RemittanceSettings, ledger?.BbsSettings }.Where(x => x != null))
                 foreach (PropertyInfo item in settings.GetType().GetProperties().Where(p => p.PropertyType == typeof(AccountsAccountBE) && p.Name.EndsWith("Item")))
                 {
@@ -2050,6 +2116,8 @@ namespace ZentezoServer
                 post.VoucherSeriesId = series != null ? series.Id : (Guid?)null;
                 post.VoucherSeriesCode = "IE";
                 post.VoucherNumber = vouchers[post.AccountsId];
+                post.AccountsNumber = Ledger(store, post.AccountsId)?.Number;
+                post.ContactNumber = Of<ContactBE>(store).Where(c => c.Id == post.ContactId).Select(c => (int?)c.Number).FirstOrDefault();
                 Of<OutgoingInvoiceBE>(store).First(i => i.Id == post.Id).RemainingAmount = post.RemainingAmount;
                 paid.Add(post);
             }

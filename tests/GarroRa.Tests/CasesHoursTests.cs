@@ -79,6 +79,26 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.2: a new case comes active and started today, and its first save gives it the next
+        // case number.
+        [Fact]
+        public void NewCaseGetsTheNextNumberOnItsFirstSave()
+        {
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var created = cases.New();
+                Assert.Equal(DataIdentificator.CaseStatusType.Aktiv, created.CaseStatusTypeId);
+                Assert.Equal(DateTime.Today, created.StartedDate);
+                Assert.NotNull(created.CaseContacts);
+
+                created.Title = "Kjøp av tomt";
+                var first = cases.Save(created);
+                var second = cases.Save(cases.New());
+                Assert.Equal(first.Number + 1, second.Number);
+                Assert.True(first.Number > 1002);
+            }
+        }
+
         // 3.4: the parties' categories and roles come from the server.
         [Fact]
         public void RoleTypesAreListedByCategory()
@@ -129,11 +149,13 @@ namespace GarroRa.Tests
             using (var copies = new CCDocumentDeleteListSA(ServiceInfo.ActiveConnection))
             using (var aml = new MoneyLaunderingListSA(ServiceInfo.ActiveConnection))
             {
-                Assert.Equal(new[] { 1001 }, archive.Find("Hansen", null, null, null, null, new DateTime(2026, 1, 1), new DateTime(2026, 12, 13), null, false).Select(c => c.Number));
+                Assert.Equal(new[] { 1001 }, archive.Find("Hansen", null, null, null, null, new DateTime(2026, 1, 1), new DateTime(2026, 12, 13, 23, 59, 0), Guid.Empty, false).Select(c => c.Number));
                 Assert.Equal(new[] { 1002 }, archive.Find("", new DateTime(2016, 1, 1), new DateTime(2016, 12, 31), 10, 20, null, null, null, false).Select(c => c.Number));
 
                 Assert.Equal(new[] { 1002 }, cases.GetCaseDeleteList(KariContact, new DateTime(2026, 12, 13), null).Select(c => c.Number));
                 Assert.Empty(cases.GetCaseDeleteList(KariContact, new DateTime(2026, 6, 29), null));
+                Assert.Equal(new[] { Case1002 }, cases.CasesSetIsPhysicalDocumentsDeleted(new List<Guid> { Case1002 }));
+                Assert.True(cases.Get(Case1002).IsPhysicalDocumentsDeleted);
 
                 Assert.Single(copies.Find(null, new DateTime(2026, 12, 13)));
                 Assert.Empty(copies.Find(null, new DateTime(2021, 6, 29)));
@@ -182,14 +204,16 @@ namespace GarroRa.Tests
             using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
             using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
             {
-                var user = users.GetLimitedById(Kari);
+                var user = users.GetLimitedById(NorraVelontext.User.Id);
                 Assert.NotNull(user.Number);
+                var byInitials = users.GetLimitedByInitials(user.Shortform);
+                Assert.Equal(user.Number, byInitials.Number);
                 var type = new HourRegistrationTypeBE { Id = new Guid("5eed0000-0000-0000-0025-000000000001"), Rate = 2000 };
                 var sak = cases.Get(Case1001);
 
                 Assert.Equal(2000, hours.GetRateForUserInCase(sak, user, type, 0, true, DateTime.Today));
                 Assert.Equal(1500, hours.GetRateForUserInCase(sak, user, type, 1500, true, DateTime.Today));
-                sak.UserHourlyRates.Add(new HourlyRateBE { UserId = Kari, Rate = 1800, DateFrom = DateTime.Today.AddDays(-1) });
+                sak.UserHourlyRates.Add(new HourlyRateBE { UserId = user.Id, Rate = 1800, DateFrom = DateTime.Today.AddDays(-1) });
                 Assert.Equal(1800, hours.GetRateForUserInCase(sak, user, type, 1500, true, DateTime.Today));
                 Assert.Equal(1500, hours.GetRateForUserInCase(sak, user, type, 1500, true, DateTime.Today.AddDays(-2)));
             }
@@ -212,8 +236,12 @@ namespace GarroRa.Tests
             using (var costs = new CostRegistrationSA(ServiceInfo.ActiveConnection))
             using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
             {
-                var saved = hours.Save(new HourRegistrationBE { CaseId = Case1002, UserLimitedId = Kari, HoursWorked = 2, CompletedDate = new DateTime(2026, 12, 1), InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres });
-                Assert.Contains(hours.GetForCorrection(Case1002, Kari, new DateTime(2026, 12, 1), null, null), h => h.Id == saved.Id);
+                var saved = hours.Save(new HourRegistrationBE { CaseId = Case1002, UserLimitedId = Kari, WorkedMinuttes = 135, CompletedDate = new DateTime(2026, 12, 1),
+                    HourRegistrationTypeId = new Guid("5eed0000-0000-0000-0025-000000000001"), InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres });
+                var found = Assert.Single(hours.GetForCorrection(Case1002, Kari, new DateTime(2026, 12, 1), null, null));
+                Assert.Equal(saved.Id, found.Id);
+                Assert.True(found.HourRegistrationTypeIsRateVariable);
+                Assert.Equal(new[] { 2, 15 }, new[] { found.HoursWorked, found.MinuttesWorked });
                 Assert.Empty(hours.GetForCorrection(Case1002, Kari, new DateTime(2026, 12, 2), null, null));
 
                 Assert.Equal(1, cases.ChangeHourAndCostInvoiceType(Case1002, DataIdentificator.InvoiceType.IkkeFakturerbart));

@@ -146,7 +146,7 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                     column.PropertyDescriptor = property;
                 }
-                _boundList = _list as IBindingList;
+                _boundList = (_dataSource as BindingSource)?.DataSource is System.Data.DataSet ? (IBindingList)_dataSource : _list as IBindingList;
                 if (_boundList != null)
                 {
                     _boundList.ListChanged += BoundList_ListChanged;
@@ -263,7 +263,8 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged
-                || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted)
+                || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
+                || (e.ListChangedType == ListChangedType.Reset && !ReferenceEquals(ResolveList(_dataSource, _dataMember), _list)))
             {
                 Bind();
                 return;
