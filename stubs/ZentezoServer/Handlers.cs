@@ -83,8 +83,6 @@ namespace ZentezoServer
                 // Each login's user info is stored, and the login is listed among the server's logins until deactivated.
                 { "SaveUserInfo", (store, op, args) => SaveUserInfo(store, op.ReturnType, args) },
                 { "RemoveLoginInfo", (store, op, args) => DeactivateLogins(store, e => (string)Member(e, "Key") == (string)args[0]) },
-                // The user whose initials (the short form) are these.
-                { "GetUserByInitials", (store, op, args) => store.Items(op.ReturnType).FirstOrDefault(u => string.Equals((string)Member(u, "Shortform"), (string)args[0], StringComparison.OrdinalIgnoreCase)) },
                 // Server updates whose name holds the search text (all when none), active or not as asked.
                 { "FindUtilServerUpdates", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
                     .Where(u => ((string)Member(u, "Name") ?? "").IndexOf((string)args[0] ?? "", StringComparison.OrdinalIgnoreCase) >= 0 && (args[1] == null || Equals(Member(u, "Active"), args[1])))) },
