@@ -249,13 +249,17 @@ namespace ZentezoServer
                     && ((bool?)args[5] != true || p.RemainingAmount.GetValueOrDefault() != 0)).ToList() },
                 // The ledger accounts with the given ids (one id: AccountsAccountSA.Get).
                 { "GetAccountsAccountsByIds", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => ((List<Guid>)args[0]).Contains(a.Id)).ToList() },
+                // The ledger's accounts that have a bank account number.
+                { "GetAccountsAccountsByAccountIdWithBankAccountNr", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && a.BankAccountNumber != null).OrderBy(a => a.AccountNumber).ToList() },
+                // Client funds of a case and contact: the balance up to the year on each of the ledger's client bank accounts.
+                { "GetClientFunds", (store, op, args) => ClientFunds(store, (Guid)args[0], (short?)args[1], (Guid)args[2], (Guid)args[3]) },
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
                 // The ledger list is made from the stored ledgers, their type's, template's and owner's names joined in.
                 { "GetAccountsLimiteds", (store, op, args) => AccountsLimited(store, null) },
                 { "GetAllMainAccountsLimited", (store, op, args) => AccountsLimited(store, (Guid)args[0]) },
-                // A ledger comes with the accounts its remittance and OCR settings name joined in.
+                // A ledger comes with its owner and the accounts its remittance and OCR settings name joined in.
                 { "GetAccounts", (store, op, args) => WithSettingsAccounts(store, Ledger(store, (Guid)args[0])) },
                 // A ledger's remittance settings are kept in the ledger.
                 { "GetRemittanceSettings", (store, op, args) => RemittanceSettings(store, (Guid)args[0]) },
@@ -1317,12 +1321,13 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// Documents with a file, largest first, by date range, author and types.
+        /// Documents with a file of at least 1 MB (as the list's title says), largest first, by
+        /// date range, author and types.
         /// </summary>
         private static List<DM.DocumentLimitedBE> FindDocumentsLarge(ContractStore store, DateTime? from, DateTime? to, Guid? author, List<Guid> types)
         {
             return FindDocuments(store, new object[] { from, to, null, null, null, author, types, null, null, null, null, null, null, null, null, null, null, null, null })
-                .Where(d => d.FileId != null).OrderByDescending(d => d.FileSize ?? 0).ToList();
+                .Where(d => d.FileId != null && d.FileSize >= FilePartSize).OrderByDescending(d => d.FileSize).ToList();
         }
 
         private static DM.DocumentBE CopyDocumentToCase(ContractStore store, Guid documentId, Guid caseId)
@@ -1937,6 +1942,18 @@ namespace ZentezoServer
                 && status >= 0 && status < stage.Length && stage[status](p)).OrderBy(p => p.DueDate).ToList();
         }
 
+        private static List<FM.AccountsBalanceBE> ClientFunds(ContractStore store, Guid accountsId, short? year, Guid caseId, Guid contactId)
+        {
+            HashSet<object> clientBanks = new HashSet<object>(typeof(AF).GetFields().Where(f => f.Name.StartsWith("BankKlientkonto")).Select(f => f.GetValue(null)));
+            return Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == accountsId && a.AccountsAccountFunctionId != null && clientBanks.Contains(a.AccountsAccountFunctionId.Value))
+                .Select(a => new FM.AccountsBalanceBE
+                {
+                    AccountsAccountId = a.Id,
+                    ClosingBallance = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsAccountId == a.Id && e.CaseId == caseId && e.ContactId == contactId
+                        && (year == null || e.FinancialYear <= year)).Sum(e => e.Amount)
+                }).Where(b => b.ClosingBallance != 0).ToList();
+        }
+
         #endregion
 
         #region Area 23: ledgers, remittance/OCR and calendar
@@ -1968,7 +1985,7 @@ namespace ZentezoServer
                 item.AccountsCategoryId = ledger.AccountsCategoryId.GetValueOrDefault();
                 item.AccountsType = Of<AccountsTypeBE>(store).Where(t => t.Id == ledger.AccountsTypeId).Select(t => t.Name).FirstOrDefault();
                 item.AccountTemplateType = Of<AccountTypeBE>(store).Where(t => t.Id == ledger.AccountTypeId).Select(t => t.Name).FirstOrDefault();
-                item.AccountsOwnerName = ledger.AccountsOwner != null ? ledger.AccountsOwner.Name : ledger.AccountsOwnerName;
+                item.AccountsOwnerName = Of<ContactBE>(store).Where(c => c.Id == ledger.AccountsOwnerId).Select(c => c.Name).FirstOrDefault() ?? ledger.AccountsOwnerName;
                 item.CountryName = Of<CountryBE>(store).Where(c => c.Id == ledger.CountryId).Select(c => c.Name).FirstOrDefault();
                 list.Add(item);
             }
@@ -1981,6 +1998,8 @@ namespace ZentezoServer
         /// </summary>
         private static AccountsBE WithSettingsAccounts(ContractStore store, AccountsBE ledger)
         {
+            if (ledger != null)
+                ledger.AccountsOwner = Of<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == ledger.AccountsOwnerId);
             foreach (object settings in new object[] { ledger?.RemittanceSettings, ledger?.BbsSettings }.Where(x => x != null))
                 foreach (PropertyInfo item in settings.GetType().GetProperties().Where(p => p.PropertyType == typeof(AccountsAccountBE) && p.Name.EndsWith("Item")))
                 {
@@ -2095,6 +2114,8 @@ namespace ZentezoServer
                 post.VoucherSeriesId = series != null ? series.Id : (Guid?)null;
                 post.VoucherSeriesCode = "IE";
                 post.VoucherNumber = vouchers[post.AccountsId];
+                post.AccountsNumber = Ledger(store, post.AccountsId)?.Number;
+                post.ContactNumber = Of<ContactBE>(store).Where(c => c.Id == post.ContactId).Select(c => (int?)c.Number).FirstOrDefault();
                 Of<OutgoingInvoiceBE>(store).First(i => i.Id == post.Id).RemainingAmount = post.RemainingAmount;
                 paid.Add(post);
             }
