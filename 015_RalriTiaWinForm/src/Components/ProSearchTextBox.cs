@@ -325,21 +325,19 @@ namespace RalriTia.WinForm.Components
         }
 
         /// <summary>
-        /// The value of the DisplayValue property of the item, or the item's ToString().
+        /// The value of the DisplayValue property of the item (with none set, its DisplayMember
+        /// where it has one), or the item's ToString().
         /// </summary>
         protected string GetDisplayText(object item)
         {
             if (item == null)
                 return string.Empty;
 
-            if (!string.IsNullOrEmpty(DisplayValue))
+            PropertyInfo property = item.GetType().GetProperty(!string.IsNullOrEmpty(DisplayValue) ? DisplayValue : "DisplayMember");
+            if (property != null && property.GetIndexParameters().Length == 0)
             {
-                PropertyInfo property = item.GetType().GetProperty(DisplayValue);
-                if (property != null && property.GetIndexParameters().Length == 0)
-                {
-                    object value = property.GetValue(item, null);
-                    return value != null ? value.ToString() : string.Empty;
-                }
+                object value = property.GetValue(item, null);
+                return value != null ? value.ToString() : string.Empty;
             }
             return item.ToString();
         }
