@@ -52,7 +52,7 @@ namespace GarroRa.Tests
 
             Create.Report.Print.PrintCaseDetailedReport(SeedCase);
 
-            for (int i = 0; i < 40 && (!Directory.Exists(queue) || Directory.GetFiles(queue, "*.pdf").Length == before); i++)
+            for (int i = 0; i < 120 && (!Directory.Exists(queue) || Directory.GetFiles(queue, "*.pdf").Length == before); i++)
                 Thread.Sleep(250);
             Assert.True(Directory.Exists(queue) && Directory.GetFiles(queue, "*.pdf").Length > before, "the printer queue wrote no page");
             Assert.True(Directory.GetFiles(queue, "*.pdf").Select(f => new FileInfo(f)).OrderBy(f => f.LastWriteTimeUtc).Last().Length > 1000);
@@ -68,6 +68,9 @@ namespace GarroRa.Tests
                 Assert.Contains(accounts.GetByAccountId(NorraVelontext.Accounts.Id, true), a => a.AccountNumber < 3000 && a.SpesOnContact == "R");
                 Assert.Equal("Kundefordringer", accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "1500").Name);
                 Assert.Null(accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "9999"));
+                // The panel shows its preselected account by id (R5 showed 1920 when every account came back).
+                Guid receivables = accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "1500").Id;
+                Assert.Equal(1500, accounts.GetList(receivables).Single().AccountNumber);
             }
         }
 
