@@ -90,6 +90,10 @@ namespace ZentezoServer
                 { "SendMessage", (store, op, args) => SendMessage(store, args[0], (IList)args[1]) },
                 { "GetMessagesByUserId", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
                     .Where(m => Equals(Member(m, "UserId"), args[0]) && (args[1] == null || (Member(m, "ReadDate") != null) == (bool)args[1]))) },
+                // A user's contact is a contact of the register: it is saved with the user (a new one gets
+                // the next contact number) and the user points at it.
+                { "SaveUser", (store, op, args) => store.Save(op.ReturnType, new[] { With(args[0], "ContactId",
+                    ContractStore.GetId(SaveContact(store, store.Types["ContactBE"], new[] { Member(args[0], "UserContact") }))) }) },
                 // ---- end of area 18 ----
 
                 // ---- Area 19: contacts and e-mail ----
