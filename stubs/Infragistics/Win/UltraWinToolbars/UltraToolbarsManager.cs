@@ -422,7 +422,7 @@ namespace Infragistics.Win.UltraWinToolbars
             else if (tool is ControlContainerTool container)
             {
                 Control control = container.Control ?? FindControl(container.ControlName);
-                item = control != null ? (ToolStripItem)new ToolStripControlHost(control) : new ToolStripLabel();
+                item = control != null ? (ToolStripItem)new ToolControlHost(container, control) : new ToolStripLabel();
             }
             else if (tool is PopupControlContainerTool popupContainer)
             {
@@ -458,7 +458,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 item = new ToolStripButton();
                 item.Click += (sender, e) => tool.OnClick();
             }
-            if (tool.InstanceProps.Width > 0 && !(item is ToolStripMenuItem) && !(item is ToolTextBox))
+            if (tool.InstanceProps.Width > 0 && !(item is ToolStripMenuItem) && !(item is ToolTextBox) && !(item is ToolControlHost))
             {
                 item.AutoSize = false;
                 item.Width = tool.InstanceProps.Width;
@@ -485,6 +485,29 @@ namespace Infragistics.Win.UltraWinToolbars
                 int width = _tool.InstanceProps.Width > 0 ? _tool.InstanceProps.Width : (_tool.RootTool ?? _tool).SharedProps.Width;
                 TextBox.Width = width > 0 ? width : 100;
                 return new Size(TextBox.Width, base.GetPreferredSize(constrainingSize).Height);
+            }
+        }
+
+        /// <summary>
+        /// A hosted control as wide as its tool says, else as wide as on its form (Mono lays a
+        /// host out at its control's preferred size, a few pixels for an empty text editor).
+        /// </summary>
+        private class ToolControlHost : ToolStripControlHost
+        {
+            private readonly ToolBase _tool;
+            private readonly int _formWidth;
+
+            public ToolControlHost(ToolBase tool, Control control) : base(control)
+            {
+                _tool = tool;
+                _formWidth = control.Width;
+            }
+
+            public override Size GetPreferredSize(Size constrainingSize)
+            {
+                int width = _tool.InstanceProps.Width > 0 ? _tool.InstanceProps.Width : (_tool.RootTool ?? _tool).SharedProps.Width;
+                Control.Width = width > 0 ? width : _formWidth;
+                return new Size(Control.Width, base.GetPreferredSize(constrainingSize).Height);
             }
         }
 
