@@ -54,7 +54,7 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (UltraGridColumn column in columns)
                 {
                     float width = column.Width * scale;
-                    e.Graphics.DrawString(column.Header.Caption, bold, Brushes.Black, new RectangleF(x, y, width, lineHeight));
+                    DrawCell(e.Graphics, column.Header.Caption, bold, x, y, width);
                     x += width;
                 }
                 y += lineHeight;
@@ -65,7 +65,7 @@ namespace Infragistics.Win.UltraWinGrid
                     foreach (UltraGridColumn column in columns)
                     {
                         float width = column.Width * scale;
-                        e.Graphics.DrawString(rows[_nextRow].Cells[column].Text, font, Brushes.Black, new RectangleF(x, y, width, lineHeight));
+                        DrawCell(e.Graphics, rows[_nextRow].Cells[column].Text, font, x, y, width);
                         x += width;
                     }
                     y += lineHeight;
@@ -73,6 +73,17 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
             e.HasMorePages = _nextRow < rows.Length;
+        }
+
+        /// <summary>A cell's text from its corner, cut to the column's width (Mono's print surface draws nothing into a layout rectangle).</summary>
+        private static void DrawCell(Graphics graphics, string text, Font font, float x, float y, float width)
+        {
+            text = text ?? "";
+            while (text.Length > 0 && graphics.MeasureString(text, font).Width > width)
+            {
+                text = text.Substring(0, text.Length - 1);
+            }
+            graphics.DrawString(text, font, Brushes.Black, x, y);
         }
     }
 }
