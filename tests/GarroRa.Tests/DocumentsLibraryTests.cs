@@ -7,11 +7,21 @@ using System.Windows.Forms;
 using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic;
+using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Dialogs;
+using GarroRa.UI.Controllers.Factories;
+using GarroRa.UI.Controllers.UserControls.Calendar;
+using GarroRa.UI.Controllers.UserControls.Case.Document;
+using GarroRa.UI.Interfaces.Contracts.UserControls.Calendar;
+using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.Dialogs;
+using GarroRa.UI.Interfaces.Managers;
 using GarroRa.WinUI.Dialogs.Common;
+using GarroRa.WinUI.Forms.Document;
+using Moq;
 using Xunit;
+using Zentezo.Server.Communication.Data.Contracts.Calendar;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 
@@ -243,6 +253,92 @@ namespace GarroRa.Tests
                 byte[] data = documents.Get(null, 0, 100, pdf.Id).File.FileData;
                 Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(data, 0, 4));
             }
+        }
+
+        private static string FolderWith(params string[] names)
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))).FullName;
+            foreach (string name in names)
+                File.WriteAllText(Path.Combine(folder, name), name);
+            return folder;
+        }
+
+        // 4.8: files added to a case (Ny Dokument Fra Fil) each become a document of the case,
+        // titled by the file's name and holding its data.
+        [Fact]
+        public void AddedFilesBecomeDocumentsOfTheCase()
+        {
+            string folder = FolderWith("fullmakt.txt", "takst.txt");
+            List<Tuple<string, string>> files = Directory.GetFiles(folder).Select(f => Tuple.Create(f, Path.GetFileName(f))).ToList();
+            DocumentUtilities.CreateDocumentFromFile(null, files, Case1001, null, null, null, null, null);
+            Directory.Delete(folder, true);
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                foreach (string name in new[] { "fullmakt.txt", "takst.txt" })
+                {
+                    DocumentLimitedBE row = documents.FindLimitedForCase(Case1001).Single(r => r.Filename == name);
+                    Assert.Equal(Path.GetFileNameWithoutExtension(name), row.DocumentName);
+                    Assert.Equal(name, System.Text.Encoding.ASCII.GetString(documents.Get(null, 0, 100, row.Id).File.FileData));
+                }
+        }
+
+        // 4.23: the files read from a folder and marked with a case move into it: each becomes a
+        // document of the case and leaves the folder, which is read again from the same path.
+        [Fact]
+        public void FolderFilesAreMovedIntoTheirCase()
+        {
+            string folder = FolderWith("skifteattest.txt", "brev-banken.txt");
+            var view = new Mock<IImportCaseFilesContract>();
+            view.SetupProperty(v => v.FolderPath, folder).SetupProperty(v => v.MarkedFilesList);
+            List<FolderFileBE> listed = null;
+            view.Setup(v => v.SetDataSource(It.IsAny<List<FolderFileBE>>())).Callback<List<FolderFileBE>>(l => listed = l);
+            var creator = new Mock<IViewCreator>();
+            creator.Setup(c => c.ImportCaseFiles()).Returns(view.Object);
+            Create.View = creator.Object;
+
+            var controller = new ImportCaseFilesController();
+            controller.GetFilesFromFolderClicked();
+            Assert.Equal(2, listed.Count);
+            listed.ForEach(f => { f.CaseId = Case1001; f.MoveFile = true; });
+            view.Object.MarkedFilesList = listed;
+            controller.MoveSelectedFilesClicked();
+
+            Assert.Empty(listed);
+            view.Verify(v => v.ShowFolderNotFoundMessage(), Times.Never());
+            Directory.Delete(folder);
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                List<DocumentLimitedBE> inCase = documents.FindLimitedForCase(Case1001);
+                Assert.Contains(inCase, r => r.Filename == "skifteattest.txt" && r.DocumentTypeId == DataIdentificator.DocumentType.Diverse);
+                Assert.Contains(inCase, r => r.Filename == "brev-banken.txt");
+            }
+        }
+
+        // 4.21: an appointment made from a document is offered and given the type Dokumentoppgave,
+        // is the user's, and is saved linked to the document and its case.
+        [Fact]
+        public void AppointmentFromADocumentIsSavedAsItsTask()
+        {
+            var edit = new Mock<IEditCalendarContract>();
+            edit.SetupProperty(e => e.AppointmentDocument);
+            List<CalendarAppointmentTypeBE> offered = null;
+            edit.Setup(e => e.SetDataSources(It.IsAny<List<CalendarPriorityTypeBE>>(), It.IsAny<List<CalendarAppointmentTypeBE>>()))
+                .Callback<List<CalendarPriorityTypeBE>, List<CalendarAppointmentTypeBE>>((p, t) => offered = t);
+            var creator = new Mock<IViewCreator>();
+            creator.Setup(c => c.CalendarEdit()).Returns(edit.Object);
+            Create.View = creator.Object;
+
+            var calendar = new CalendarAppointmentSA(ServiceInfo.ActiveConnection);
+            var controller = new EditCalendarController(calendar.New(), Case1001, Prosesskriv);
+            Assert.Contains(offered, t => t.Id == DataIdentificator.CalendarAppointmentType.Dokumentoppgave);
+            controller.CurrentElementCopy.Title = "Frist prosesskriv";
+            controller.SaveClicked();
+
+            CalendarAppointmentBE saved = calendar.Get(controller.CurrentElementCopy.Id);
+            Assert.Equal(DataIdentificator.CalendarAppointmentType.Dokumentoppgave, saved.CalendarAppointmentTypeId);
+            Assert.Equal(Prosesskriv, saved.DocumentId);
+            Assert.Equal(Case1001, saved.CaseId);
+            Assert.Equal(NorraVelontext.User.Id, saved.OwnerId);
+            Assert.Equal("prosesskriv-1001.docx", saved.Filename);
         }
 
         // 4.22: a button added to the dynamic dialog before it shows is not covered by the upper
