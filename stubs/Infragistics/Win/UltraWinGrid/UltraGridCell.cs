@@ -83,7 +83,8 @@ namespace Infragistics.Win.UltraWinGrid
                 _hasOriginal = true;
             }
             PropertyDescriptor property = Column.PropertyDescriptor;
-            if (property != null && Row.ListObject != null)
+            // A value the member cannot hold (an icon set into a text column) stays the cell's own.
+            if (property != null && Row.ListObject != null && (value == null || value is IConvertible || (System.Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType).IsInstanceOfType(value)))
             {
                 if (property.IsReadOnly)
                 {
