@@ -453,14 +453,14 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
 
                 // Releases until the reference count reaches 0, so no runtime callable wrapper
                 // reference to the opened item remains.
-                if (objectEmail != null) {
+                if (objectEmail != null && System.Runtime.InteropServices.Marshal.IsComObject(objectEmail)) {
                     int releaseComRef = 1;
                     while (releaseComRef != 0) {
                         releaseComRef = System.Runtime.InteropServices.Marshal.ReleaseComObject(objectEmail);
                     }
                 }
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(mapi);
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(appEmail);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(mapi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(mapi);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(appEmail)) System.Runtime.InteropServices.Marshal.ReleaseComObject(appEmail);
                 // A template fixes both body and signature, so both are locked in the form.
                 _iContract.DisableBodyEdit();
                 _iContract.DisableSignature();
@@ -686,9 +686,9 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
 
             mail.Close(OlInspectorClose.olDiscard);
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(mail);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(mapi);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(appEmail);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(mail)) System.Runtime.InteropServices.Marshal.ReleaseComObject(mail);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(mapi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(mapi);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(appEmail)) System.Runtime.InteropServices.Marshal.ReleaseComObject(appEmail);
 
             return true;
         }
@@ -1101,11 +1101,11 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
             //Lukke epostene fra Zentezo
             mail.Close(OlInspectorClose.olDiscard);
 
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(mail);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(replyMail);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(objectEmail);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(mapi);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(appEmail);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(mail)) System.Runtime.InteropServices.Marshal.ReleaseComObject(mail);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(replyMail)) System.Runtime.InteropServices.Marshal.ReleaseComObject(replyMail);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(objectEmail)) System.Runtime.InteropServices.Marshal.ReleaseComObject(objectEmail);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(mapi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(mapi);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(appEmail)) System.Runtime.InteropServices.Marshal.ReleaseComObject(appEmail);
             return true;
         }
 
