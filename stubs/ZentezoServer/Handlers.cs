@@ -253,6 +253,9 @@ namespace ZentezoServer
                 { "GetAccountsAccountsByAccountIdWithBankAccountNr", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && a.BankAccountNumber != null).OrderBy(a => a.AccountNumber).ToList() },
                 // Client funds of a case and contact: the balance up to the year on each of the ledger's client bank accounts.
                 { "GetClientFunds", (store, op, args) => ClientFunds(store, (Guid)args[0], (short?)args[1], (Guid)args[2], (Guid)args[3]) },
+                // The VAT return of a term: the period's entries summed per VAT code, the VAT moved to the settlement account; stored.
+                { "CreateVATSalesTask", (store, op, args) => VatTask(store, args, 2) },
+                { "CreateVATSalesTask2022", (store, op, args) => VatTask(store, args, int.Parse(((string)args[5]).TrimEnd('M'))) },
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
@@ -1952,6 +1955,47 @@ namespace ZentezoServer
                     ClosingBallance = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsAccountId == a.Id && e.CaseId == caseId && e.ContactId == contactId
                         && (year == null || e.FinancialYear <= year)).Sum(e => e.Amount)
                 }).Where(b => b.ClosingBallance != 0).ToList();
+        }
+
+        /// <summary>
+        /// A VAT return for a term of months in the year: per VAT code of the term's entries the
+        /// basis (credit positive) and the VAT at the code's rate; the posting moves the VAT of the
+        /// general rate from its account to the settlement account. A term outside the year is refused.
+        /// </summary>
+        private static FM.VATSalesTaskBE VatTask(ContractStore store, object[] args, int months)
+        {
+            Guid accountsId = (Guid)args[0], seriesId = (Guid)args[1];
+            int number = (int)args[2], year = (int)args[3], period = (int)args[4];
+            if (period < 1 || period * months > 12)
+                throw new FaultException("Ugyldig termin " + period + " for " + months + " måneder");
+            List<FM.VATSalesTaskSpecBE> specs = Stored<FM.AccountsEntryBE>(store)
+                .Where(e => e.AccountsId == accountsId && e.FinancialYear == year && e.VatTypeId != null && (e.FinancialPeriod - 1) / months + 1 == period)
+                .GroupBy(e => e.VatTypeId.Value).Select(g =>
+                {
+                    FM.ValueAddedTaxTypeBE vat = Stored<FM.ValueAddedTaxTypeBE>(store).FirstOrDefault(v => v.Id == g.Key) ?? new FM.ValueAddedTaxTypeBE();
+                    decimal basis = -g.Sum(e => e.Amount), rate = vat.Rate.GetValueOrDefault();
+                    return new FM.VATSalesTaskSpecBE { Id = Guid.NewGuid(), Code = vat.Code, Name = vat.Name, BaseAmount = basis, Rate = rate,
+                        Amount = Math.Round(basis * rate / 100, 2, MidpointRounding.AwayFromZero) };
+                }).OrderBy(s => s.Code).ToList();
+            decimal normal = specs.Where(s => s.Rate == 25).Sum(s => s.Amount);
+            List<FM.AccountsEntryBE> posting = normal == 0 ? new List<FM.AccountsEntryBE>() : Lines(
+                Entry(store, accountsId, Function(store, accountsId, AF.MvaUtgaaendeAlminneligSatsThree), normal, "Mva termin " + period),
+                Entry(store, accountsId, Function(store, accountsId, AF.MvaOppgjorskonto), -normal, "Mva termin " + period));
+            foreach (FM.AccountsEntryBE e in posting)
+            {
+                e.VoucherSeriesId = seriesId; e.VoucherNumber = number; e.FinancialYear = year; e.FinancialPeriod = period * months;
+            }
+            FM.VATSalesTaskBE task = new FM.VATSalesTaskBE
+            {
+                Id = Guid.NewGuid(), AccountsId = accountsId, FinancialYear = year, SalesPeriod = period, VoucherSeriesId = seriesId, VoucherNumber = number,
+                VoucherSeriesCode = Stored<FM.VoucherSeriesBE>(store).Where(s => s.Id == seriesId).Select(s => s.Code).FirstOrDefault(),
+                BankAccountNumber = (string)args[args.Length - 2], FormName = (string)args[args.Length - 1], CreatedDate = DateTime.Now,
+                VATSalesTaskSpecs = specs, AccountEntries = new List<FM.AccountsEntryBE>(), PostingEntries = posting,
+                SumBasisNormalRate = specs.Where(s => s.Rate == 25).Sum(s => s.BaseAmount), SumPostedDutyNormalRate = normal,
+                SumBasisPost2 = specs.Sum(s => s.BaseAmount), SumPostedDutyTotal = specs.Sum(s => s.Amount), SumPostedDutyPost11 = specs.Sum(s => s.Amount)
+            };
+            store.Add(task);
+            return task;
         }
 
         #endregion

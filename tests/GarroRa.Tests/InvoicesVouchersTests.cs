@@ -276,6 +276,23 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void Job8_12_VatReturnSumsTheTermsEntriesPerCodeAndIsStored()
+        {
+            VATSalesTaskSA tasks = new VATSalesTaskSA(ServiceInfo.ActiveConnection);
+            Guid series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger).Id;
+            Func<VATSalesTaskBE> create = () => tasks.Create(Ledger, series, 99, 2026, 2, false, "15030012345", "VAT2022");
+            VATSalesTaskBE before = create();
+            Post(Line(Bank, 1250m, "Salg"), Line(new Guid("5eed0000-0000-0000-2202-000000003200"), -1000m, "Salg"), Line(new Guid("5eed0000-0000-0000-2202-000000002700"), -250m, "Mva salg"));
+            VATSalesTaskBE after = create();
+            VATSalesTaskSpecBE high = after.VATSalesTaskSpecs.Single(v => v.Code == "3");
+            Assert.Equal(1000m, high.BaseAmount - (before.VATSalesTaskSpecs.SingleOrDefault(v => v.Code == "3")?.BaseAmount ?? 0));
+            Assert.Equal(250m, after.SumPostedDutyTotal - before.SumPostedDutyTotal);
+            Assert.Equal(0m, after.PostingEntries.Sum(e => e.Amount));
+            Assert.Contains(tasks.GetByYearAndPeriod(Ledger, 2026, 2), t => t.Id == after.Id);
+            Assert.ThrowsAny<FaultException>(() => tasks.Create(Ledger, series, 99, 2026, 7, false, "15030012345", "VAT2022"));
+        }
+
+        [Fact]
         public void Job7_8_8_11_LedgerTypesAreInTheListsItsScreenBinds()
         {
             AccountsBE ledger = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);

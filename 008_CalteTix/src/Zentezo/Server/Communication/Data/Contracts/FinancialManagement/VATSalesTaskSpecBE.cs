@@ -56,6 +56,22 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
             }
         }
         
+        // One VAT code's line of the return, as the VAT return screen's grid lists it.
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Code { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Name { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal BaseAmount { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Rate { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal Amount { get; set; }
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Note {
             get {
