@@ -135,6 +135,17 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void Job7_1_EmptyPrepaidBoxReadsAsNoPrepaidAmount()
+        {
+            using (GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceUC screen = new GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceUC())
+            {
+                Assert.Equal(0m, screen.GetPrepaidAmount());
+                ((RalriTia.WinForm.Components.ProMaskedTextBox)screen.Controls.Find("mtxtPrepaid", true).Single()).Value = 1250.5;
+                Assert.Equal(1250.5m, screen.GetPrepaidAmount());
+            }
+        }
+
+        [Fact]
         public void Job7_3_CreditNoteReversesTheInvoice()
         {
             OutgoingInvoiceBE invoice = InvoiceOf(1000m, new DateTime(2026, 3, 3), DateTime.Today.AddDays(14));

@@ -660,12 +660,11 @@ public partial class OutgoingInvoiceUC : EditBaseUserControl, IOutgoingInvoiceCo
 	}
 
 	/// <summary>
-	/// Throws if the prepaid box holds text that is not a number. Empty text converts differently
-	/// from null under Convert.ToDecimal.
+	/// The prepaid box's number; an empty box has no value and reads as 0.
 	/// </summary>
 	public decimal GetPrepaidAmount()
 	{
-		return Convert.ToDecimal(mtxtPrepaid.Text);
+		return Convert.ToDecimal(mtxtPrepaid.Value);
 	}
 
 	public Guid GetInvoiceSpecification()
