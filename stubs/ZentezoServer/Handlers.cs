@@ -253,9 +253,11 @@ namespace ZentezoServer
                 { "GetAccountsAccountsByAccountIdWithBankAccountNr", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && a.BankAccountNumber != null).OrderBy(a => a.AccountNumber).ToList() },
                 // Client funds of a case and contact: the balance up to the year on each of the ledger's client bank accounts.
                 { "GetClientFunds", (store, op, args) => ClientFunds(store, (Guid)args[0], (short?)args[1], (Guid)args[2], (Guid)args[3]) },
-                // The VAT return of a term: the period's entries summed per VAT code, the VAT moved to the settlement account; stored.
+                // The VAT return of a term: the term's entries not yet reported, summed per VAT code, and the lines that move the VAT
+                // to the settlement account. Saved for good (not for preview), its lines are posted and the entries marked as reported.
                 { "CreateVATSalesTask", (store, op, args) => VatTask(store, args, 2) },
                 { "CreateVATSalesTask2022", (store, op, args) => VatTask(store, args, int.Parse(((string)args[5]).TrimEnd('M'))) },
+                { "SaveVATSalesTask", (store, op, args) => SaveVatTask(store, (FM.VATSalesTaskBE)args[0]) },
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
@@ -323,6 +325,8 @@ namespace ZentezoServer
 
                 // ---- Procedures of area 22: invoices, vouchers and bookkeeping ----
                 { "[App_GP_SAFTReport]", SaftReport },
+                // The VAT return (@VATSalesTaskId) as the VAT message file, one row.
+                { "[App_GP_VAT2022XML]", VatXml },
                 // ---- end of area 22 ----
 
                 // ---- Procedures of area 25: reports ----
@@ -1968,9 +1972,9 @@ namespace ZentezoServer
             int number = (int)args[2], year = (int)args[3], period = (int)args[4];
             if (period < 1 || period * months > 12)
                 throw new FaultException("Ugyldig termin " + period + " for " + months + " måneder");
-            List<FM.VATSalesTaskSpecBE> specs = Stored<FM.AccountsEntryBE>(store)
-                .Where(e => e.AccountsId == accountsId && e.FinancialYear == year && e.VatTypeId != null && (e.FinancialPeriod - 1) / months + 1 == period)
-                .GroupBy(e => e.VatTypeId.Value).Select(g =>
+            List<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store)
+                .Where(e => e.AccountsId == accountsId && e.FinancialYear == year && e.VatTypeId != null && e.VATSalesTaskId == null && (e.FinancialPeriod - 1) / months + 1 == period).ToList();
+            List<FM.VATSalesTaskSpecBE> specs = entries.GroupBy(e => e.VatTypeId.Value).Select(g =>
                 {
                     FM.ValueAddedTaxTypeBE vat = Stored<FM.ValueAddedTaxTypeBE>(store).FirstOrDefault(v => v.Id == g.Key) ?? new FM.ValueAddedTaxTypeBE();
                     decimal basis = -g.Sum(e => e.Amount), rate = vat.Rate.GetValueOrDefault();
@@ -1987,15 +1991,56 @@ namespace ZentezoServer
             }
             FM.VATSalesTaskBE task = new FM.VATSalesTaskBE
             {
-                Id = Guid.NewGuid(), AccountsId = accountsId, FinancialYear = year, SalesPeriod = period, VoucherSeriesId = seriesId, VoucherNumber = number,
+                Id = Guid.NewGuid(), IsNew = true, AccountsId = accountsId, FinancialYear = year, SalesPeriod = period, VoucherSeriesId = seriesId, VoucherNumber = number,
                 VoucherSeriesCode = Stored<FM.VoucherSeriesBE>(store).Where(s => s.Id == seriesId).Select(s => s.Code).FirstOrDefault(),
                 BankAccountNumber = (string)args[args.Length - 2], FormName = (string)args[args.Length - 1], CreatedDate = DateTime.Now,
-                VATSalesTaskSpecs = specs, AccountEntries = new List<FM.AccountsEntryBE>(), PostingEntries = posting,
+                VATSalesTaskSpecs = specs, AccountEntries = entries, PostingEntries = posting,
                 SumBasisNormalRate = specs.Where(s => s.Rate == 25).Sum(s => s.BaseAmount), SumPostedDutyNormalRate = normal,
                 SumBasisPost2 = specs.Sum(s => s.BaseAmount), SumPostedDutyTotal = specs.Sum(s => s.Amount), SumPostedDutyPost11 = specs.Sum(s => s.Amount)
             };
+            return task;
+        }
+
+        private static FM.VATSalesTaskBE SaveVatTask(ContractStore store, FM.VATSalesTaskBE task)
+        {
+            if (task.Id == Guid.Empty)
+                task.Id = Guid.NewGuid();
+            List<FM.AccountsEntryBE> posting = task.PostingEntries ?? new List<FM.AccountsEntryBE>();
+            if (task.CreatedForPreview)
+                task.PostingEntries = new List<FM.AccountsEntryBE>();
+            else
+            {
+                foreach (FM.AccountsEntryBE e in (task.AccountEntries ?? new List<FM.AccountsEntryBE>()).Concat(posting))
+                    e.VATSalesTaskId = task.Id;
+                if (posting.Any(e => e.IsNew))
+                {
+                    foreach (FM.AccountsEntryBE e in posting)
+                        e.VoucherDate = new DateTime(task.FinancialYear, e.FinancialPeriod, 1).AddMonths(1).AddDays(-1);
+                    PostEntries(store, posting);
+                }
+            }
+            task.IsNew = false;
             store.Add(task);
             return task;
+        }
+
+        /// <summary>
+        /// The VAT message of a stored return: its term, and per VAT code the basis, rate and VAT.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> VatXml(ContractStore store, Dictionary<string, object> values)
+        {
+            object id;
+            values.TryGetValue("VATSalesTaskId", out id);
+            FM.VATSalesTaskBE task = Stored<FM.VATSalesTaskBE>(store).FirstOrDefault(t => Equals(t.Id.ToString(), Convert.ToString(id)));
+            if (task == null)
+                yield break;
+            Func<decimal, string> amount = a => a.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+            XElement message = new XElement("mvaMeldingDto",
+                new XElement("skattleggingsperiode", new XElement("periode", new XElement("skattleggingsperiodeToMaaneder", task.SalesPeriod)), new XElement("aar", task.FinancialYear)),
+                new XElement("fastsattMerverdiavgift", amount(task.SumPostedDutyTotal)),
+                (task.VATSalesTaskSpecs ?? new List<FM.VATSalesTaskSpecBE>()).Select(v => new XElement("mvaSpesifikasjonslinje",
+                    new XElement("mvaKode", v.Code), new XElement("grunnlag", amount(v.BaseAmount)), new XElement("sats", amount(v.Rate)), new XElement("merverdiavgift", amount(v.Amount)))));
+            yield return new Dictionary<string, object> { { "xml", message.ToString() } };
         }
 
         #endregion

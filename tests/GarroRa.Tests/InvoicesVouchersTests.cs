@@ -287,19 +287,23 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_12_VatReturnSumsTheTermsEntriesPerCodeAndIsStored()
+        public void Job8_12_VatReturnSumsTheTermsUnreportedEntriesPerCodeAndPostsWhenSaved()
         {
             VATSalesTaskSA tasks = new VATSalesTaskSA(ServiceInfo.ActiveConnection);
             Guid series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger).Id;
             Func<VATSalesTaskBE> create = () => tasks.Create(Ledger, series, 99, 2026, 2, false, "15030012345", "VAT2022");
-            VATSalesTaskBE before = create();
+            tasks.Save(create());
             Post(Line(Bank, 1250m, "Salg"), Line(new Guid("5eed0000-0000-0000-2202-000000003200"), -1000m, "Salg"), Line(new Guid("5eed0000-0000-0000-2202-000000002700"), -250m, "Mva salg"));
-            VATSalesTaskBE after = create();
-            VATSalesTaskSpecBE high = after.VATSalesTaskSpecs.Single(v => v.Code == "3");
-            Assert.Equal(1000m, high.BaseAmount - (before.VATSalesTaskSpecs.SingleOrDefault(v => v.Code == "3")?.BaseAmount ?? 0));
-            Assert.Equal(250m, after.SumPostedDutyTotal - before.SumPostedDutyTotal);
-            Assert.Equal(0m, after.PostingEntries.Sum(e => e.Amount));
-            Assert.Contains(tasks.GetByYearAndPeriod(Ledger, 2026, 2), t => t.Id == after.Id);
+            VATSalesTaskBE task = create();
+            Assert.Equal(1000m, task.VATSalesTaskSpecs.Single(v => v.Code == "3").BaseAmount);
+            Assert.Equal(250m, task.SumPostedDutyTotal);
+            Assert.DoesNotContain(tasks.GetByYearAndPeriod(Ledger, 2026, 2), t => t.Id == task.Id);
+
+            VATSalesTaskBE saved = tasks.Save(task);
+            Assert.Contains(tasks.GetByYearAndPeriod(Ledger, 2026, 2), t => t.Id == saved.Id);
+            Assert.Contains("<mvaKode>3</mvaKode>", new GenericProcedureSA(ServiceInfo.ActiveConnection).VAT2022Report(Ledger, saved.Id));
+            Assert.Contains(Entries.GetAccountEntriesLimitedVoucher(Ledger, 2026, series, 99), e => e.Amount == -250m && e.Description == "Mva termin 2");
+            Assert.Empty(create().VATSalesTaskSpecs);
             Assert.ThrowsAny<FaultException>(() => tasks.Create(Ledger, series, 99, 2026, 7, false, "15030012345", "VAT2022"));
         }
 
