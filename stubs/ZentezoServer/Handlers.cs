@@ -286,6 +286,18 @@ namespace ZentezoServer
                     && (NoId(args[4]) || a.CaseId == (Guid)args[4]) && (args[5] == null || a.IsCompleted.GetValueOrDefault() == (bool)args[5])) },
                 { "FindCalendarAppointmentsForStartup", (store, op, args) => FindAppointments(store, a =>
                     a.OwnerId == (Guid?)args[0] && !a.IsCompleted.GetValueOrDefault() && a.DateFrom < DateTime.Today.AddDays(1)) },
+                // Incoming invoices to pay from the ledger: due by the date (none before the screen sets one), of the remittance type and contact asked
+                // for, with something left to pay (all of them when asked), each with its contact and the remaining
+                // amount as the amount to pay (the contact joined in; an invoice's RemittanceAmount is what is left, its RemainingAmount; none: all of it).
+                { "FindIncommingInvoiceExtendeds", (store, op, args) => InvoicesToPay(store, (Guid?)args[0], (DateTime?)args[1], (Guid?)args[2], (Guid?)args[3], (bool)args[4]) },
+                // A Telepay 2.01 payment file (Telepay records below) is checked, then written, from the lines to pay and
+                // the ledger's remittance account.
+                { "GenerateTelepay2FileTest", (store, op, args) => TelepayErrors(store, (List<IncommingInvoiceExtendedBE>)args[0], (Guid)args[1]) },
+                { "GenerateTelepay2File", (store, op, args) => new Telepay2FileBE { FileContent = TelepayFile(store, (List<IncommingInvoiceExtendedBE>)args[0], (Guid)args[1], (bool)args[2]) } },
+                // The bank's return file holds the payment records it carried out: it is checked, then each payment
+                // is paid on the invoice its reference names (voucher series UBE); the invoices paid are answered.
+                { "ImportTelepay2FileTest", (store, op, args) => ReturnFileErrors(store, (string)args[0], (Guid)args[1]) },
+                { "ImportTelepay2File", (store, op, args) => ImportReturnFile(store, (string)args[0], (Guid)args[1]) },
                 // ---- end of area 23 ----
 
                 // ---- Area 24: registers ----
@@ -2166,6 +2178,140 @@ namespace ZentezoServer
                 });
             }
             return list;
+        }
+
+        /// <summary>
+        /// Telepay records as the stand-in writes them, one line each, 138 characters: the
+        /// record name (8), then for BETFOR00 (file start) our organisation number (11),
+        /// the date yyyyMMdd and P(roduction) or T(est); for BETFOR21 (one payment) the account
+        /// paid from (11) and to (11), the date yyyyMMdd, the amount in øre (15), our reference,
+        /// the invoice number (20), the KID (25) and the message (40); for BETFOR99 (file end)
+        /// the number of payments (5) and their sum in øre (15).
+        /// </summary>
+        private static string TelepayRecord(string name, params string[] fields)
+        {
+            return (name + string.Concat(fields)).PadRight(138);
+        }
+
+        private static IEnumerable<Tuple<DateTime, decimal, string, string>> TelepayPayments(string content)
+        {
+            foreach (string line in content.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Where(l => l.StartsWith("BETFOR21") && l.Length >= 73))
+            {
+                DateTime date;
+                long amount;
+                if (DateTime.TryParseExact(line.Substring(30, 8), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date)
+                    && long.TryParse(line.Substring(38, 15), out amount))
+                    yield return Tuple.Create(date, amount / 100m, line.Substring(53, 20).Trim(), line.Substring(19, 11));
+            }
+        }
+
+        private static List<IncommingInvoiceExtendedBE> InvoicesToPay(ContractStore store, Guid? accountsId, DateTime? dueDate, Guid? remittanceTypeId, Guid? contactId, bool all)
+        {
+            List<IncommingInvoiceExtendedBE> list = new List<IncommingInvoiceExtendedBE>();
+            foreach (IncommingInvoiceBE invoice in Of<IncommingInvoiceBE>(store).Where(i => (NoId(accountsId) || i.AccountsId == accountsId)
+                && (dueDate.GetValueOrDefault() == DateTime.MinValue || i.DueDate.Date <= dueDate.Value.Date) && (NoId(remittanceTypeId) || i.RemittanceTypeId == remittanceTypeId)
+                && (NoId(contactId) || i.ContactId == contactId) && (all || i.RemittanceAmount.GetValueOrDefault(i.InvoiceAmount) != 0)).OrderBy(i => i.DueDate))
+            {
+                invoice.ContactItem = Of<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == invoice.ContactId);
+                IncommingInvoiceExtendedBE line = (IncommingInvoiceExtendedBE)store.ShortForm(invoice, typeof(IncommingInvoiceExtendedBE));
+                line.ContactItem = invoice.ContactItem;
+                line.RemaingingBalance = invoice.RemittanceAmount.GetValueOrDefault(invoice.InvoiceAmount);
+                line.RemittanceAmount = line.RemaingingBalance;
+                list.Add(line);
+            }
+            return list;
+        }
+
+        private static string RemittanceBankAccount(ContractStore store, Guid accountsId)
+        {
+            RemittanceSettingsBE settings = RemittanceSettings(store, accountsId);
+            return Of<AccountsAccountBE>(store).Where(a => settings != null && a.Id == settings.AccountsAccountRemittance).Select(a => a.BankAccountNumber.HasValue ? a.BankAccountNumber.Value.ToString("D11") : null).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The ledger's remittance account has an 11-digit bank account; each line pays a
+        /// positive amount to an 11-digit account.
+        /// </summary>
+        private static List<string> TelepayErrors(ContractStore store, List<IncommingInvoiceExtendedBE> lines, Guid accountsId)
+        {
+            List<string> errors = new List<string>();
+            if ((RemittanceBankAccount(store, accountsId) ?? "").Length != 11)
+                errors.Add("Remitteringskontoen i remitteringsinnstillingene har ikke et kontonummer på 11 siffer.");
+            foreach (IncommingInvoiceExtendedBE line in lines ?? new List<IncommingInvoiceExtendedBE>())
+            {
+                if ((line.BankAccountNumber ?? "").Length != 11)
+                    errors.Add(string.Format("Faktura {0}: kontonummer må være 11 siffer.", line.Number));
+                if (line.RemittanceAmount.GetValueOrDefault() <= 0)
+                    errors.Add(string.Format("Faktura {0}: beløpet må være større enn 0.", line.Number));
+            }
+            return errors;
+        }
+
+        /// <summary>
+        /// One payment record a line, on its due date (today when that has passed).
+        /// </summary>
+        private static string TelepayFile(ContractStore store, List<IncommingInvoiceExtendedBE> lines, Guid accountsId, bool isInTest)
+        {
+            RemittanceSettingsBE settings = RemittanceSettings(store, accountsId);
+            string from = RemittanceBankAccount(store, accountsId);
+            System.Text.StringBuilder file = new System.Text.StringBuilder();
+            file.AppendLine(TelepayRecord("BETFOR00", (settings?.OurOrganisationNumber ?? "").Trim().PadLeft(11, '0'), DateTime.Today.ToString("yyyyMMdd"), isInTest ? "T" : "P"));
+            foreach (IncommingInvoiceExtendedBE line in lines)
+                file.AppendLine(TelepayRecord("BETFOR21", (from ?? "").PadLeft(11), (line.BankAccountNumber ?? "").PadLeft(11), (line.DueDate < DateTime.Today ? DateTime.Today : line.DueDate).ToString("yyyyMMdd"),
+                    ((long)Math.Round(line.RemittanceAmount.GetValueOrDefault() * 100)).ToString("D15"), (line.Number ?? "").PadRight(20).Substring(0, 20),
+                    (line.CustomerIdentificationNumber ?? "").PadLeft(25), (line.MessageToSupplier ?? "").PadRight(40).Substring(0, 40)));
+            file.AppendLine(TelepayRecord("BETFOR99", lines.Count.ToString("D5"), ((long)Math.Round(lines.Sum(l => l.RemittanceAmount.GetValueOrDefault()) * 100)).ToString("D15")));
+            return file.ToString();
+        }
+
+        private static IncommingInvoiceBE PaidInvoice(ContractStore store, Guid accountsId, Tuple<DateTime, decimal, string, string> payment)
+        {
+            return Of<IncommingInvoiceBE>(store).FirstOrDefault(i => i.AccountsId == accountsId && i.Number == payment.Item3 && i.BankAccountNumber == payment.Item4);
+        }
+
+        /// <summary>
+        /// Every line is a Telepay record (BETFOR...); the file holds payments, and each names an
+        /// invoice of the ledger to that account.
+        /// </summary>
+        private static List<string> ReturnFileErrors(ContractStore store, string content, Guid accountsId)
+        {
+            string[] lines = content.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            List<string> errors = new List<string>();
+            for (int n = 0; n < lines.Length; n++)
+                if (!lines[n].StartsWith("BETFOR"))
+                    errors.Add(string.Format("Linje {0} er ikke en Telepay-post (BETFOR).", n + 1));
+            if (errors.Count == 0 && !TelepayPayments(content).Any())
+                errors.Add("Filen har ingen betalinger.");
+            foreach (Tuple<DateTime, decimal, string, string> payment in TelepayPayments(content).Where(p => PaidInvoice(store, accountsId, p) == null))
+                errors.Add(string.Format("Faktura {0} til konto {1} finnes ikke i regnskapet.", payment.Item3, payment.Item4));
+            return errors;
+        }
+
+        /// <summary>
+        /// Each payment is paid on its invoice in the series "UBE" (Utbetalinger, elektronisk),
+        /// one voucher for the file.
+        /// </summary>
+        private static List<IncommingInvoiceBE> ImportReturnFile(ContractStore store, string content, Guid accountsId)
+        {
+            List<IncommingInvoiceBE> paid = new List<IncommingInvoiceBE>();
+            VoucherSeriesBE series = Of<VoucherSeriesBE>(store).FirstOrDefault(v => v.AccountsId == accountsId && v.Code == "UBE");
+            int voucher = Of<IncommingInvoiceBE>(store).Where(i => i.AccountsId == accountsId && i.VoucherSeriesCode == "UBE").Select(i => i.VoucherNumber.GetValueOrDefault()).DefaultIfEmpty().Max() + 1;
+            foreach (Tuple<DateTime, decimal, string, string> payment in TelepayPayments(content))
+            {
+                IncommingInvoiceBE invoice = PaidInvoice(store, accountsId, payment);
+                if (invoice == null)
+                    continue;
+                invoice.RemittanceAmount = invoice.RemittanceAmount.GetValueOrDefault(invoice.InvoiceAmount) - payment.Item2;
+                invoice.PaymentDate = payment.Item1;
+                invoice.PaymentYear = payment.Item1.Year;
+                invoice.PaymentPeriod = payment.Item1.Month;
+                invoice.VoucherSeriesId = series != null ? series.Id : (Guid?)null;
+                invoice.VoucherSeriesCode = "UBE";
+                invoice.VoucherNumber = voucher;
+                invoice.ContactItem = Of<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == invoice.ContactId);
+                paid.Add(invoice);
+            }
+            return paid;
         }
 
         #endregion

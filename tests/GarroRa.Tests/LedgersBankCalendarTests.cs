@@ -187,6 +187,55 @@ namespace GarroRa.Tests
             screen.Verify(s => s.SetProtocolType("Filformat: ISO20022 Pain.001"));
         }
 
+        // 10.2: with Telepay 2.01 settings the remittance screen lists the seed's two invoices to pay
+        // and writes their payments from the remittance account where the settings say.
+        [Fact]
+        public void PaymentFileIsWrittenForTheInvoicesToPay()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "remit-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            AccountsSA accounts = Accounts();
+            AccountsBE ledger = accounts.Get(LedgerSession.Main);
+            ledger.RemittanceSettings = new RemittanceSettingsBE { AccountsId = ledger.Id, Divizion = "Telepay2:1", OurOrganisationNumber = "987654321", FolderOut = folder, FilenameOut = "telepay.txt",
+                AccountsAccountRemittance = new Guid("5eed0000-0000-0023-0012-000000000001") };
+            accounts.Save(ledger);
+            var screen = new Mock<ISearchRemittanceContract>();
+            screen.SetupProperty(s => s.RemittanceCollection);
+            screen.Setup(s => s.SetGridDatasource(It.IsAny<List<IncommingInvoiceExtendedBE>>())).Callback<List<IncommingInvoiceExtendedBE>>(l => screen.Object.RemittanceCollection = l);
+            screen.Setup(s => s.TestModeStatus).Returns(true);
+            _view.Setup(v => v.Remittance()).Returns(screen.Object);
+
+            new SearchRemittanceController().GenerateRemittanceFileClicked();
+
+            string file = Path.Combine(folder, "telepay.txt");
+            screen.Verify(s => s.ShowFileGeneratedMessage(file));
+            string[] payments = File.ReadAllLines(file).Where(l => l.StartsWith("BETFOR21")).ToArray();
+            Assert.Equal(new[] { "BB-501", "BB-502" }, payments.Select(l => l.Substring(53, 20).Trim()));
+            Assert.All(payments, l => Assert.Equal("1234567890315031234562", l.Substring(8, 22)));
+            Assert.Equal("0002201002", payments[0].Substring(73, 25).Trim());
+            Assert.Equal("Faktura BB-502", payments[1].Substring(98).Trim());
+        }
+
+        // 10.3: a return file of the payment file's records pays the invoice a record names;
+        // a record for no invoice of the ledger is reported by the check.
+        [Fact]
+        public void ReturnFilePaysTheInvoiceItsRecordNames()
+        {
+            IncommingInvoiceSA invoices = new IncommingInvoiceSA(ServiceInfo.ActiveConnection);
+            IncommingInvoiceExtendedBE line = invoices.FindExtended(LedgerSession.Main, null, null, null, false).Single(i => i.Number == "BB-502");
+            decimal before = line.RemittanceAmount.Value;
+            line.RemittanceAmount = 100m;
+            string file = invoices.GenerateTelepay2File(new List<IncommingInvoiceExtendedBE> { line }, false, LedgerSession.Main).FileContent;
+
+            Assert.Contains("Faktura BB-999 til konto 15031234562 finnes ikke i regnskapet.", invoices.ImportTelepay2FileTest(file.Replace("BB-502", "BB-999"), LedgerSession.Main));
+            Assert.Empty(invoices.ImportTelepay2FileTest(file, LedgerSession.Main));
+            IncommingInvoiceBE paid = invoices.ImportTelepay2File(file, LedgerSession.Main).Single();
+
+            Assert.Equal(before - 100m, paid.RemainingAmount);
+            Assert.Equal("UBE", paid.VoucherSeriesCode);
+            Assert.Equal(before - 100m, invoices.FindExtended(LedgerSession.Main, null, null, null, false).Single(i => i.Number == "BB-502").RemaingingBalance);
+        }
+
         // 10.3: the return file screen's "Les fil" lies inside its control. The control is made
         // on a thread of its own, so this thread's service calls get no forms context.
         [Fact]
