@@ -294,6 +294,9 @@ namespace ZentezoServer
                 // the ledger's remittance account.
                 { "GenerateTelepay2FileTest", (store, op, args) => TelepayErrors(store, (List<IncommingInvoiceExtendedBE>)args[0], (Guid)args[1]) },
                 { "GenerateTelepay2File", (store, op, args) => new Telepay2FileBE { FileContent = TelepayFile(store, (List<IncommingInvoiceExtendedBE>)args[0], (Guid)args[1], (bool)args[2]) } },
+                // The same, as an ISO 20022 pain.001 credit transfer (one transaction a line).
+                { "GenerateISOPain001FileTest", (store, op, args) => TelepayErrors(store, (List<IncommingInvoiceExtendedBE>)args[0], (Guid)args[1]) },
+                { "GenerateISOPain001File", (store, op, args) => new ISO20022Pain001FileBE { FileContent = Pain001File(store, (List<IncommingInvoiceExtendedBE>)args[0], (Guid)args[1]) } },
                 // The bank's return file holds the payment records it carried out: it is checked, then each payment
                 // is paid on the invoice its reference names (voucher series UBE); the invoices paid are answered.
                 { "ImportTelepay2FileTest", (store, op, args) => ReturnFileErrors(store, (string)args[0], (Guid)args[1]) },
@@ -2262,6 +2265,34 @@ namespace ZentezoServer
                     (line.CustomerIdentificationNumber ?? "").PadLeft(25), (line.MessageToSupplier ?? "").PadRight(40).Substring(0, 40)));
             file.AppendLine(TelepayRecord("BETFOR99", lines.Count.ToString("D5"), ((long)Math.Round(lines.Sum(l => l.RemittanceAmount.GetValueOrDefault()) * 100)).ToString("D15")));
             return file.ToString();
+        }
+
+        /// <summary>
+        /// A pain.001 credit transfer: the group header (message id, time, count, sum, our
+        /// organisation number), one payment from the remittance account, and a transaction a
+        /// line (invoice number as end-to-end id, amount in the ledger's currency, the account
+        /// paid to, the KID as structured reference or the message).
+        /// </summary>
+        private static string Pain001File(ContractStore store, List<IncommingInvoiceExtendedBE> lines, Guid accountsId)
+        {
+            XNamespace ns = "urn:iso:std:iso:20022:tech:xsd:pain.001.001.03";
+            AccountsBE ledger = Ledger(store, accountsId);
+            string currency = Of<CurrencyCodeBE>(store).Where(c => c.Id == ledger?.CurrencyCodeId).Select(c => c.ShortForm).FirstOrDefault() ?? "NOK";
+            Func<string, XElement> account = number => new XElement(ns + "Id", new XElement(ns + "Othr", new XElement(ns + "Id", number), new XElement(ns + "SchmeNm", new XElement(ns + "Cd", "BBAN"))));
+            string total = lines.Sum(l => l.RemittanceAmount.GetValueOrDefault()).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+            XElement transfer = new XElement(ns + "CstmrCdtTrfInitn",
+                new XElement(ns + "GrpHdr", new XElement(ns + "MsgId", DateTime.Now.ToString("yyyyMMddHHmmss")), new XElement(ns + "CreDtTm", DateTime.Now.ToString("s")),
+                    new XElement(ns + "NbOfTxs", lines.Count), new XElement(ns + "CtrlSum", total),
+                    new XElement(ns + "InitgPty", new XElement(ns + "Id", new XElement(ns + "OrgId", new XElement(ns + "Othr", new XElement(ns + "Id", RemittanceSettings(store, accountsId)?.OurOrganisationNumber)))))),
+                new XElement(ns + "PmtInf", new XElement(ns + "PmtInfId", "1"), new XElement(ns + "PmtMtd", "TRF"), new XElement(ns + "NbOfTxs", lines.Count), new XElement(ns + "CtrlSum", total),
+                    new XElement(ns + "ReqdExctnDt", DateTime.Today.ToString("yyyy-MM-dd")), new XElement(ns + "Dbtr", new XElement(ns + "Nm", ledger?.Name)),
+                    new XElement(ns + "DbtrAcct", account(RemittanceBankAccount(store, accountsId))),
+                    lines.Select(l => new XElement(ns + "CdtTrfTxInf", new XElement(ns + "PmtId", new XElement(ns + "EndToEndId", l.Number)),
+                        new XElement(ns + "Amt", new XElement(ns + "InstdAmt", new XAttribute("Ccy", currency), l.RemittanceAmount.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture))),
+                        new XElement(ns + "Cdtr", new XElement(ns + "Nm", l.ContactName)), new XElement(ns + "CdtrAcct", account(l.BankAccountNumber)),
+                        new XElement(ns + "RmtInf", string.IsNullOrEmpty(l.CustomerIdentificationNumber) ? new XElement(ns + "Ustrd", l.MessageToSupplier)
+                            : new XElement(ns + "Strd", new XElement(ns + "CdtrRefInf", new XElement(ns + "Tp", new XElement(ns + "CdOrPrtry", new XElement(ns + "Cd", "SCOR"))), new XElement(ns + "Ref", l.CustomerIdentificationNumber))))))));
+            return new XDocument(new XDeclaration("1.0", "utf-8", null), new XElement(ns + "Document", transfer)).Declaration + "\n" + new XElement(ns + "Document", transfer);
         }
 
         private static IncommingInvoiceBE PaidInvoice(ContractStore store, Guid accountsId, Tuple<DateTime, decimal, string, string> payment)

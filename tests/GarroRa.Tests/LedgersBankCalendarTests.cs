@@ -214,6 +214,7 @@ namespace GarroRa.Tests
             Assert.All(payments, l => Assert.Equal("1234567890315031234562", l.Substring(8, 22)));
             Assert.Equal("0002201002", payments[0].Substring(73, 25).Trim());
             Assert.Equal("Faktura BB-502", payments[1].Substring(98).Trim());
+            Directory.Delete(folder, true);
         }
 
         // 10.3: a return file of the payment file's records pays the invoice a record names;
