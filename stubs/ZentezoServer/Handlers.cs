@@ -257,6 +257,11 @@ namespace ZentezoServer
                 { "GetAccountsAccountsByAccountIdWithBankAccountNr", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && a.BankAccountNumber != null).OrderBy(a => a.AccountNumber).ToList() },
                 // Client funds of a case and contact: the balance up to the year on each of the ledger's client bank accounts.
                 { "GetClientFunds", (store, op, args) => ClientFunds(store, (Guid)args[0], (short?)args[1], (Guid)args[2], (Guid)args[3]) },
+                // The VAT return of a term: the term's entries not yet reported, summed per VAT code, and the lines that move the VAT
+                // to the settlement account. Saved for good (not for preview), its lines are posted and the entries marked as reported.
+                { "CreateVATSalesTask", (store, op, args) => VatTask(store, args, 2) },
+                { "CreateVATSalesTask2022", (store, op, args) => VatTask(store, args, int.Parse(((string)args[5]).TrimEnd('M'))) },
+                { "SaveVATSalesTask", (store, op, args) => SaveVatTask(store, (FM.VATSalesTaskBE)args[0]) },
                 // ---- end of area 22 ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
@@ -290,6 +295,21 @@ namespace ZentezoServer
                     && (NoId(args[4]) || a.CaseId == (Guid)args[4]) && (args[5] == null || a.IsCompleted.GetValueOrDefault() == (bool)args[5])) },
                 { "FindCalendarAppointmentsForStartup", (store, op, args) => FindAppointments(store, a =>
                     a.OwnerId == (Guid?)args[0] && !a.IsCompleted.GetValueOrDefault() && a.DateFrom < DateTime.Today.AddDays(1)) },
+                // Incoming invoices to pay from the ledger: due by the date (none before the screen sets one), of the remittance type and contact asked
+                // for, with something left to pay (all of them when asked), each with its contact and the remaining
+                // amount as the amount to pay (the contact joined in; an invoice's RemittanceAmount is what is left, its RemainingAmount; none: all of it).
+                { "FindIncommingInvoiceExtendeds", (store, op, args) => InvoicesToPay(store, (Guid?)args[0], (DateTime?)args[1], (Guid?)args[2], (Guid?)args[3], (bool)args[4]) },
+                // A Telepay 2.01 payment file (Telepay records below) is checked, then written, from the lines to pay and
+                // the ledger's remittance account.
+                { "GenerateTelepay2FileTest", (store, op, args) => TelepayErrors(store, (List<IncommingInvoiceExtendedBE>)args[0], (Guid)args[1]) },
+                { "GenerateTelepay2File", (store, op, args) => new Telepay2FileBE { FileContent = TelepayFile(store, (List<IncommingInvoiceExtendedBE>)args[0], (Guid)args[1], (bool)args[2]) } },
+                // The same, as an ISO 20022 pain.001 credit transfer (one transaction a line).
+                { "GenerateISOPain001FileTest", (store, op, args) => TelepayErrors(store, (List<IncommingInvoiceExtendedBE>)args[0], (Guid)args[1]) },
+                { "GenerateISOPain001File", (store, op, args) => new ISO20022Pain001FileBE { FileContent = Pain001File(store, (List<IncommingInvoiceExtendedBE>)args[0], (Guid)args[1]) } },
+                // The bank's return file holds the payment records it carried out: it is checked, then each payment
+                // is paid on the invoice its reference names (voucher series UBE); the invoices paid are answered.
+                { "ImportTelepay2FileTest", (store, op, args) => ReturnFileErrors(store, (string)args[0], (Guid)args[1]) },
+                { "ImportTelepay2File", (store, op, args) => ImportReturnFile(store, (string)args[0], (Guid)args[1]) },
                 // ---- end of area 23 ----
 
                 // ---- Area 24: registers ----
@@ -324,6 +344,8 @@ namespace ZentezoServer
 
                 // ---- Procedures of area 22: invoices, vouchers and bookkeeping ----
                 { "[App_GP_SAFTReport]", SaftReport },
+                // The VAT return (@VATSalesTaskId) as the VAT message file, one row.
+                { "[App_GP_VAT2022XML]", VatXml },
                 // ---- end of area 22 ----
 
                 // ---- Procedures of area 25: reports ----
@@ -1958,6 +1980,88 @@ namespace ZentezoServer
                 }).Where(b => b.ClosingBallance != 0).ToList();
         }
 
+        /// <summary>
+        /// A VAT return for a term of months in the year: per VAT code of the term's entries the
+        /// basis (credit positive) and the VAT at the code's rate; the posting moves the VAT of the
+        /// general rate from its account to the settlement account. A term outside the year is refused.
+        /// </summary>
+        private static FM.VATSalesTaskBE VatTask(ContractStore store, object[] args, int months)
+        {
+            Guid accountsId = (Guid)args[0], seriesId = (Guid)args[1];
+            int number = (int)args[2], year = (int)args[3], period = (int)args[4];
+            if (period < 1 || period * months > 12)
+                throw new FaultException("Ugyldig termin " + period + " for " + months + " måneder");
+            List<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store)
+                .Where(e => e.AccountsId == accountsId && e.FinancialYear == year && e.VatTypeId != null && e.VATSalesTaskId == null && (e.FinancialPeriod - 1) / months + 1 == period).ToList();
+            List<FM.VATSalesTaskSpecBE> specs = entries.GroupBy(e => e.VatTypeId.Value).Select(g =>
+                {
+                    FM.ValueAddedTaxTypeBE vat = Stored<FM.ValueAddedTaxTypeBE>(store).FirstOrDefault(v => v.Id == g.Key) ?? new FM.ValueAddedTaxTypeBE();
+                    decimal basis = -g.Sum(e => e.Amount), rate = vat.Rate.GetValueOrDefault();
+                    return new FM.VATSalesTaskSpecBE { Id = Guid.NewGuid(), Code = vat.Code, Name = vat.Name, BaseAmount = basis, Rate = rate,
+                        Amount = Math.Round(basis * rate / 100, 2, MidpointRounding.AwayFromZero) };
+                }).OrderBy(s => s.Code).ToList();
+            decimal normal = specs.Where(s => s.Rate == 25).Sum(s => s.Amount);
+            List<FM.AccountsEntryBE> posting = normal == 0 ? new List<FM.AccountsEntryBE>() : Lines(
+                Entry(store, accountsId, Function(store, accountsId, AF.MvaUtgaaendeAlminneligSatsThree), normal, "Mva termin " + period),
+                Entry(store, accountsId, Function(store, accountsId, AF.MvaOppgjorskonto), -normal, "Mva termin " + period));
+            foreach (FM.AccountsEntryBE e in posting)
+            {
+                e.VoucherSeriesId = seriesId; e.VoucherNumber = number; e.FinancialYear = year; e.FinancialPeriod = period * months;
+            }
+            FM.VATSalesTaskBE task = new FM.VATSalesTaskBE
+            {
+                Id = Guid.NewGuid(), IsNew = true, AccountsId = accountsId, FinancialYear = year, SalesPeriod = period, VoucherSeriesId = seriesId, VoucherNumber = number,
+                VoucherSeriesCode = Stored<FM.VoucherSeriesBE>(store).Where(s => s.Id == seriesId).Select(s => s.Code).FirstOrDefault(),
+                BankAccountNumber = (string)args[args.Length - 2], FormName = (string)args[args.Length - 1], CreatedDate = DateTime.Now,
+                VATSalesTaskSpecs = specs, AccountEntries = entries, PostingEntries = posting,
+                SumBasisNormalRate = specs.Where(s => s.Rate == 25).Sum(s => s.BaseAmount), SumPostedDutyNormalRate = normal,
+                SumBasisPost2 = specs.Sum(s => s.BaseAmount), SumPostedDutyTotal = specs.Sum(s => s.Amount), SumPostedDutyPost11 = specs.Sum(s => s.Amount)
+            };
+            return task;
+        }
+
+        private static FM.VATSalesTaskBE SaveVatTask(ContractStore store, FM.VATSalesTaskBE task)
+        {
+            if (task.Id == Guid.Empty)
+                task.Id = Guid.NewGuid();
+            List<FM.AccountsEntryBE> posting = task.PostingEntries ?? new List<FM.AccountsEntryBE>();
+            if (task.CreatedForPreview)
+                task.PostingEntries = new List<FM.AccountsEntryBE>();
+            else
+            {
+                foreach (FM.AccountsEntryBE e in (task.AccountEntries ?? new List<FM.AccountsEntryBE>()).Concat(posting))
+                    e.VATSalesTaskId = task.Id;
+                if (posting.Any(e => e.IsNew))
+                {
+                    foreach (FM.AccountsEntryBE e in posting)
+                        e.VoucherDate = new DateTime(task.FinancialYear, e.FinancialPeriod, 1).AddMonths(1).AddDays(-1);
+                    PostEntries(store, posting);
+                }
+            }
+            task.IsNew = false;
+            store.Add(task);
+            return task;
+        }
+
+        /// <summary>
+        /// The VAT message of a stored return: its term, and per VAT code the basis, rate and VAT.
+        /// </summary>
+        private static IEnumerable<Dictionary<string, object>> VatXml(ContractStore store, Dictionary<string, object> values)
+        {
+            object id;
+            values.TryGetValue("VATSalesTaskId", out id);
+            FM.VATSalesTaskBE task = Stored<FM.VATSalesTaskBE>(store).FirstOrDefault(t => Equals(t.Id.ToString(), Convert.ToString(id)));
+            if (task == null)
+                yield break;
+            Func<decimal, string> amount = a => a.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+            XElement message = new XElement("mvaMeldingDto",
+                new XElement("skattleggingsperiode", new XElement("periode", new XElement("skattleggingsperiodeToMaaneder", task.SalesPeriod)), new XElement("aar", task.FinancialYear)),
+                new XElement("fastsattMerverdiavgift", amount(task.SumPostedDutyTotal)),
+                (task.VATSalesTaskSpecs ?? new List<FM.VATSalesTaskSpecBE>()).Select(v => new XElement("mvaSpesifikasjonslinje",
+                    new XElement("mvaKode", v.Code), new XElement("grunnlag", amount(v.BaseAmount)), new XElement("sats", amount(v.Rate)), new XElement("merverdiavgift", amount(v.Amount)))));
+            yield return new Dictionary<string, object> { { "xml", message.ToString() } };
+        }
+
         #endregion
 
         #region Area 23: ledgers, remittance/OCR and calendar
@@ -2170,6 +2274,168 @@ namespace ZentezoServer
                 });
             }
             return list;
+        }
+
+        /// <summary>
+        /// Telepay records as the stand-in writes them, one line each, 138 characters: the
+        /// record name (8), then for BETFOR00 (file start) our organisation number (11),
+        /// the date yyyyMMdd and P(roduction) or T(est); for BETFOR21 (one payment) the account
+        /// paid from (11) and to (11), the date yyyyMMdd, the amount in øre (15), our reference,
+        /// the invoice number (20), the KID (25) and the message (40); for BETFOR99 (file end)
+        /// the number of payments (5) and their sum in øre (15).
+        /// </summary>
+        private static string TelepayRecord(string name, params string[] fields)
+        {
+            return (name + string.Concat(fields)).PadRight(138);
+        }
+
+        private static IEnumerable<Tuple<DateTime, decimal, string, string>> TelepayPayments(string content)
+        {
+            foreach (string line in content.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Where(l => l.StartsWith("BETFOR21") && l.Length >= 73))
+            {
+                DateTime date;
+                long amount;
+                if (DateTime.TryParseExact(line.Substring(30, 8), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out date)
+                    && long.TryParse(line.Substring(38, 15), out amount))
+                    yield return Tuple.Create(date, amount / 100m, line.Substring(53, 20).Trim(), line.Substring(19, 11));
+            }
+        }
+
+        private static List<IncommingInvoiceExtendedBE> InvoicesToPay(ContractStore store, Guid? accountsId, DateTime? dueDate, Guid? remittanceTypeId, Guid? contactId, bool all)
+        {
+            List<IncommingInvoiceExtendedBE> list = new List<IncommingInvoiceExtendedBE>();
+            foreach (IncommingInvoiceBE invoice in Of<IncommingInvoiceBE>(store).Where(i => (NoId(accountsId) || i.AccountsId == accountsId)
+                && (dueDate.GetValueOrDefault() == DateTime.MinValue || i.DueDate.Date <= dueDate.Value.Date) && (NoId(remittanceTypeId) || i.RemittanceTypeId == remittanceTypeId)
+                && (NoId(contactId) || i.ContactId == contactId) && (all || i.RemittanceAmount.GetValueOrDefault(i.InvoiceAmount) != 0)).OrderBy(i => i.DueDate))
+            {
+                invoice.ContactItem = Of<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == invoice.ContactId);
+                IncommingInvoiceExtendedBE line = (IncommingInvoiceExtendedBE)store.ShortForm(invoice, typeof(IncommingInvoiceExtendedBE));
+                line.ContactItem = invoice.ContactItem;
+                line.RemaingingBalance = invoice.RemittanceAmount.GetValueOrDefault(invoice.InvoiceAmount);
+                line.RemittanceAmount = line.RemaingingBalance;
+                list.Add(line);
+            }
+            return list;
+        }
+
+        private static string RemittanceBankAccount(ContractStore store, Guid accountsId)
+        {
+            RemittanceSettingsBE settings = RemittanceSettings(store, accountsId);
+            return Of<AccountsAccountBE>(store).Where(a => settings != null && a.Id == settings.AccountsAccountRemittance).Select(a => a.BankAccountNumber.HasValue ? a.BankAccountNumber.Value.ToString("D11") : null).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The ledger's remittance account has an 11-digit bank account; each line pays a
+        /// positive amount to an 11-digit account.
+        /// </summary>
+        private static List<string> TelepayErrors(ContractStore store, List<IncommingInvoiceExtendedBE> lines, Guid accountsId)
+        {
+            List<string> errors = new List<string>();
+            if ((RemittanceBankAccount(store, accountsId) ?? "").Length != 11)
+                errors.Add("Remitteringskontoen i remitteringsinnstillingene har ikke et kontonummer på 11 siffer.");
+            foreach (IncommingInvoiceExtendedBE line in lines ?? new List<IncommingInvoiceExtendedBE>())
+            {
+                if ((line.BankAccountNumber ?? "").Length != 11)
+                    errors.Add(string.Format("Faktura {0}: kontonummer må være 11 siffer.", line.Number));
+                if (line.RemittanceAmount.GetValueOrDefault() <= 0)
+                    errors.Add(string.Format("Faktura {0}: beløpet må være større enn 0.", line.Number));
+            }
+            return errors;
+        }
+
+        /// <summary>
+        /// One payment record a line, on its due date (today when that has passed).
+        /// </summary>
+        private static string TelepayFile(ContractStore store, List<IncommingInvoiceExtendedBE> lines, Guid accountsId, bool isInTest)
+        {
+            RemittanceSettingsBE settings = RemittanceSettings(store, accountsId);
+            string from = RemittanceBankAccount(store, accountsId);
+            System.Text.StringBuilder file = new System.Text.StringBuilder();
+            file.AppendLine(TelepayRecord("BETFOR00", (settings?.OurOrganisationNumber ?? "").Trim().PadLeft(11, '0'), DateTime.Today.ToString("yyyyMMdd"), isInTest ? "T" : "P"));
+            foreach (IncommingInvoiceExtendedBE line in lines)
+                file.AppendLine(TelepayRecord("BETFOR21", (from ?? "").PadLeft(11), (line.BankAccountNumber ?? "").PadLeft(11), (line.DueDate < DateTime.Today ? DateTime.Today : line.DueDate).ToString("yyyyMMdd"),
+                    ((long)Math.Round(line.RemittanceAmount.GetValueOrDefault() * 100)).ToString("D15"), (line.Number ?? "").PadRight(20).Substring(0, 20),
+                    (line.CustomerIdentificationNumber ?? "").PadLeft(25), (line.MessageToSupplier ?? "").PadRight(40).Substring(0, 40)));
+            file.AppendLine(TelepayRecord("BETFOR99", lines.Count.ToString("D5"), ((long)Math.Round(lines.Sum(l => l.RemittanceAmount.GetValueOrDefault()) * 100)).ToString("D15")));
+            return file.ToString();
+        }
+
+        /// <summary>
+        /// A pain.001 credit transfer: the group header (message id, time, count, sum, our
+        /// organisation number), one payment from the remittance account, and a transaction a
+        /// line (invoice number as end-to-end id, amount in the ledger's currency, the account
+        /// paid to, the KID as structured reference or the message).
+        /// </summary>
+        private static string Pain001File(ContractStore store, List<IncommingInvoiceExtendedBE> lines, Guid accountsId)
+        {
+            XNamespace ns = "urn:iso:std:iso:20022:tech:xsd:pain.001.001.03";
+            AccountsBE ledger = Ledger(store, accountsId);
+            string currency = Of<CurrencyCodeBE>(store).Where(c => c.Id == ledger?.CurrencyCodeId).Select(c => c.ShortForm).FirstOrDefault() ?? "NOK";
+            Func<string, XElement> account = number => new XElement(ns + "Id", new XElement(ns + "Othr", new XElement(ns + "Id", number), new XElement(ns + "SchmeNm", new XElement(ns + "Cd", "BBAN"))));
+            string total = lines.Sum(l => l.RemittanceAmount.GetValueOrDefault()).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+            XElement transfer = new XElement(ns + "CstmrCdtTrfInitn",
+                new XElement(ns + "GrpHdr", new XElement(ns + "MsgId", DateTime.Now.ToString("yyyyMMddHHmmss")), new XElement(ns + "CreDtTm", DateTime.Now.ToString("s")),
+                    new XElement(ns + "NbOfTxs", lines.Count), new XElement(ns + "CtrlSum", total),
+                    new XElement(ns + "InitgPty", new XElement(ns + "Id", new XElement(ns + "OrgId", new XElement(ns + "Othr", new XElement(ns + "Id", RemittanceSettings(store, accountsId)?.OurOrganisationNumber)))))),
+                new XElement(ns + "PmtInf", new XElement(ns + "PmtInfId", "1"), new XElement(ns + "PmtMtd", "TRF"), new XElement(ns + "NbOfTxs", lines.Count), new XElement(ns + "CtrlSum", total),
+                    new XElement(ns + "ReqdExctnDt", DateTime.Today.ToString("yyyy-MM-dd")), new XElement(ns + "Dbtr", new XElement(ns + "Nm", ledger?.Name)),
+                    new XElement(ns + "DbtrAcct", account(RemittanceBankAccount(store, accountsId))),
+                    lines.Select(l => new XElement(ns + "CdtTrfTxInf", new XElement(ns + "PmtId", new XElement(ns + "EndToEndId", l.Number)),
+                        new XElement(ns + "Amt", new XElement(ns + "InstdAmt", new XAttribute("Ccy", currency), l.RemittanceAmount.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture))),
+                        new XElement(ns + "Cdtr", new XElement(ns + "Nm", l.ContactName)), new XElement(ns + "CdtrAcct", account(l.BankAccountNumber)),
+                        new XElement(ns + "RmtInf", string.IsNullOrEmpty(l.CustomerIdentificationNumber) ? new XElement(ns + "Ustrd", l.MessageToSupplier)
+                            : new XElement(ns + "Strd", new XElement(ns + "CdtrRefInf", new XElement(ns + "Tp", new XElement(ns + "CdOrPrtry", new XElement(ns + "Cd", "SCOR"))), new XElement(ns + "Ref", l.CustomerIdentificationNumber))))))));
+            return new XDocument(new XDeclaration("1.0", "utf-8", null), new XElement(ns + "Document", transfer)).Declaration + "\n" + new XElement(ns + "Document", transfer);
+        }
+
+        private static IncommingInvoiceBE PaidInvoice(ContractStore store, Guid accountsId, Tuple<DateTime, decimal, string, string> payment)
+        {
+            return Of<IncommingInvoiceBE>(store).FirstOrDefault(i => i.AccountsId == accountsId && i.Number == payment.Item3 && i.BankAccountNumber == payment.Item4);
+        }
+
+        /// <summary>
+        /// Every line is a Telepay record (BETFOR...); the file holds payments, and each names an
+        /// invoice of the ledger to that account.
+        /// </summary>
+        private static List<string> ReturnFileErrors(ContractStore store, string content, Guid accountsId)
+        {
+            string[] lines = content.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+            List<string> errors = new List<string>();
+            for (int n = 0; n < lines.Length; n++)
+                if (!lines[n].StartsWith("BETFOR"))
+                    errors.Add(string.Format("Linje {0} er ikke en Telepay-post (BETFOR).", n + 1));
+            if (errors.Count == 0 && !TelepayPayments(content).Any())
+                errors.Add("Filen har ingen betalinger.");
+            foreach (Tuple<DateTime, decimal, string, string> payment in TelepayPayments(content).Where(p => PaidInvoice(store, accountsId, p) == null))
+                errors.Add(string.Format("Faktura {0} til konto {1} finnes ikke i regnskapet.", payment.Item3, payment.Item4));
+            return errors;
+        }
+
+        /// <summary>
+        /// Each payment is paid on its invoice in the series "UBE" (Utbetalinger, elektronisk),
+        /// one voucher for the file.
+        /// </summary>
+        private static List<IncommingInvoiceBE> ImportReturnFile(ContractStore store, string content, Guid accountsId)
+        {
+            List<IncommingInvoiceBE> paid = new List<IncommingInvoiceBE>();
+            VoucherSeriesBE series = Of<VoucherSeriesBE>(store).FirstOrDefault(v => v.AccountsId == accountsId && v.Code == "UBE");
+            int voucher = Of<IncommingInvoiceBE>(store).Where(i => i.AccountsId == accountsId && i.VoucherSeriesCode == "UBE").Select(i => i.VoucherNumber.GetValueOrDefault()).DefaultIfEmpty().Max() + 1;
+            foreach (Tuple<DateTime, decimal, string, string> payment in TelepayPayments(content))
+            {
+                IncommingInvoiceBE invoice = PaidInvoice(store, accountsId, payment);
+                if (invoice == null)
+                    continue;
+                invoice.RemittanceAmount = invoice.RemittanceAmount.GetValueOrDefault(invoice.InvoiceAmount) - payment.Item2;
+                invoice.PaymentDate = payment.Item1;
+                invoice.PaymentYear = payment.Item1.Year;
+                invoice.PaymentPeriod = payment.Item1.Month;
+                invoice.VoucherSeriesId = series != null ? series.Id : (Guid?)null;
+                invoice.VoucherSeriesCode = "UBE";
+                invoice.VoucherNumber = voucher;
+                invoice.ContactItem = Of<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == invoice.ContactId);
+                paid.Add(invoice);
+            }
+            return paid;
         }
 
         #endregion

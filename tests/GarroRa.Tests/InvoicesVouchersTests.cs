@@ -135,6 +135,17 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void Job7_1_EmptyPrepaidBoxReadsAsNoPrepaidAmount()
+        {
+            using (GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceUC screen = new GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceUC())
+            {
+                Assert.Equal(0m, screen.GetPrepaidAmount());
+                ((RalriTia.WinForm.Components.ProMaskedTextBox)screen.Controls.Find("mtxtPrepaid", true).Single()).Value = 1250.5;
+                Assert.Equal(1250.5m, screen.GetPrepaidAmount());
+            }
+        }
+
+        [Fact]
         public void Job7_3_CreditNoteReversesTheInvoice()
         {
             OutgoingInvoiceBE invoice = InvoiceOf(1000m, new DateTime(2026, 3, 3), DateTime.Today.AddDays(14));
@@ -273,6 +284,27 @@ namespace GarroRa.Tests
             string saft = new GenericProcedureSA(ServiceInfo.ActiveConnection).SAFTReport(Ledger, 2026, 2026, 1, 12, null, "1.30");
             Assert.Contains("<AccountID>6800</AccountID>", saft);
             Assert.Contains("Porto SAF-T", saft);
+        }
+
+        [Fact]
+        public void Job8_12_VatReturnSumsTheTermsUnreportedEntriesPerCodeAndPostsWhenSaved()
+        {
+            VATSalesTaskSA tasks = new VATSalesTaskSA(ServiceInfo.ActiveConnection);
+            Guid series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger).Id;
+            Func<VATSalesTaskBE> create = () => tasks.Create(Ledger, series, 99, 2026, 2, false, "15030012345", "VAT2022");
+            tasks.Save(create());
+            Post(Line(Bank, 1250m, "Salg"), Line(new Guid("5eed0000-0000-0000-2202-000000003200"), -1000m, "Salg"), Line(new Guid("5eed0000-0000-0000-2202-000000002700"), -250m, "Mva salg"));
+            VATSalesTaskBE task = create();
+            Assert.Equal(1000m, task.VATSalesTaskSpecs.Single(v => v.Code == "3").BaseAmount);
+            Assert.Equal(250m, task.SumPostedDutyTotal);
+            Assert.DoesNotContain(tasks.GetByYearAndPeriod(Ledger, 2026, 2), t => t.Id == task.Id);
+
+            VATSalesTaskBE saved = tasks.Save(task);
+            Assert.Contains(tasks.GetByYearAndPeriod(Ledger, 2026, 2), t => t.Id == saved.Id);
+            Assert.Contains("<mvaKode>3</mvaKode>", new GenericProcedureSA(ServiceInfo.ActiveConnection).VAT2022Report(Ledger, saved.Id));
+            Assert.Contains(Entries.GetAccountEntriesLimitedVoucher(Ledger, 2026, series, 99), e => e.Amount == -250m && e.Description == "Mva termin 2");
+            Assert.Empty(create().VATSalesTaskSpecs);
+            Assert.ThrowsAny<FaultException>(() => tasks.Create(Ledger, series, 99, 2026, 7, false, "15030012345", "VAT2022"));
         }
 
         [Fact]
