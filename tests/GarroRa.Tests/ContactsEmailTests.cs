@@ -139,6 +139,21 @@ namespace GarroRa.Tests
             Assert.True(card.AddressTlfUC.Digipost == true);
         }
 
+        // 2.13: a ledger's payment term typed on the card's accounting tab is saved with the
+        // contact and shown again when the card is opened anew.
+        [Fact]
+        public void AccountingTabPaymentTermIsSavedAndShownAgain()
+        {
+            Func<EditContactUC> card = () => Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            Func<Infragistics.Win.UltraWinGrid.UltraGrid> terms = () => (Infragistics.Win.UltraWinGrid.UltraGrid)card().Controls.Find("gridPaymentTerms", true).Single();
+            new EditContactController(Company);
+            terms().Rows[0].Cells["OverriddenPaymentTerm"].Value = 14;
+            card().Save();
+
+            new EditContactController(Company);
+            Assert.Equal("14", terms().Rows[0].Cells["OverriddenPaymentTerm"].Text);
+        }
+
         private static IEnumerable<Control> All(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
