@@ -10,6 +10,8 @@ using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Dialogs;
 using GarroRa.UI.Controllers.Factories;
 using NorraVel.GUI.Factories;
+using GarroRa.WinUI.Forms.Financial.Reports.General;
+using GarroRa.WinUI.Forms.Reports;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts.HourManagement;
 
@@ -71,6 +73,20 @@ namespace GarroRa.Tests
                 // The panel shows its preselected account by id (R5 showed 1920 when every account came back).
                 Guid receivables = accounts.GetByAccountsIdAndAccountsNumber(NorraVelontext.Accounts.Id, "1500").Id;
                 Assert.Equal(1500, accounts.GetList(receivables).Single().AccountNumber);
+            }
+        }
+
+        [Fact]
+        public void SpecifiedCustomerLedgerPanelShowsItsPageInTheReportWindow()
+        {
+            // R6 as its menu opens it: the panel in ReportViewForm (it threw on an empty account
+            // list before), then "Vis rapport" renders the page through the report stand-in.
+            using (var form = new ReportViewForm(new LedgerCustomerspesificationSpecifiedReportPUC()))
+            {
+                form.CreateReport();
+                Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+                all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                Assert.Contains(all(form), c => c is System.Windows.Forms.PictureBox && ((System.Windows.Forms.PictureBox)c).Image != null);
             }
         }
 
