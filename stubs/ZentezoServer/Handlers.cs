@@ -263,6 +263,8 @@ namespace ZentezoServer
                 { "CreateVATSalesTask2022", (store, op, args) => VatTask(store, args, int.Parse(((string)args[5]).TrimEnd('M'))) },
                 { "SaveVATSalesTask", (store, op, args) => SaveVatTask(store, (FM.VATSalesTaskBE)args[0]) },
                 // ---- end of area 22 ----
+                // ---- Area 22b: vouchers and bookkeeping ----
+                // ---- end of area 22b ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
                 // The ledger list is made from the stored ledgers, their type's, template's and owner's names joined in.
@@ -337,6 +339,12 @@ namespace ZentezoServer
                 { "[App_GP_UserMessageReceivers]", UserMessageReceivers },
                 // ---- end of area 18 ----
 
+                // ---- Procedures of area 19: contacts and e-mail ----
+                // ---- end of area 19 ----
+
+                // ---- Procedures of area 20: cases, hours and costs ----
+                // ---- end of area 20 ----
+
                 // ---- Procedures of area 21: documents and library ----
                 // A trash-bin entry (@Id) is restored and leaves the trash bin; no rows.
                 { "[App_GP_TrashBinRestore]", TrashBinRestore },
@@ -347,6 +355,14 @@ namespace ZentezoServer
                 // The VAT return (@VATSalesTaskId) as the VAT message file, one row.
                 { "[App_GP_VAT2022XML]", VatXml },
                 // ---- end of area 22 ----
+                // ---- Procedures of area 22b: vouchers and bookkeeping ----
+                // ---- end of area 22b ----
+
+                // ---- Procedures of area 23: ledgers, remittance/OCR and calendar ----
+                // ---- end of area 23 ----
+
+                // ---- Procedures of area 24: registers ----
+                // ---- end of area 24 ----
 
                 // ---- Procedures of area 25: reports ----
                 { "[App_GP_GenericReportColumn]", (store, values) => GenericReportPart(store, values, "GenericReportColumns") },
@@ -2061,6 +2077,10 @@ namespace ZentezoServer
                     new XElement("mvaKode", v.Code), new XElement("grunnlag", amount(v.BaseAmount)), new XElement("sats", amount(v.Rate)), new XElement("merverdiavgift", amount(v.Amount)))));
             yield return new Dictionary<string, object> { { "xml", message.ToString() } };
         }
+
+        #endregion
+
+        #region Area 22b: vouchers and bookkeeping
 
         #endregion
 
