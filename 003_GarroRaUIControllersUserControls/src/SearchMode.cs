@@ -2,9 +2,10 @@ namespace GarroRa.UI.Controllers.UserControls
 {
     /// <summary>
     /// How a search controller was opened: Open shows the list in a tab, Select and InModal pick a
-    /// row for the caller, SingleMatch returns at once when one row fits, and the entry list modes
-    /// say which filter loads the rows. The trial balance opens its entry lists by account with
-    /// CollectByAccountsIdAndAccountsAccountId, which ShowAccountsEntryController opens as Open.
+    /// row for the caller. The financial report panels open their entry lists
+    /// (ShowAccountsEntryController, which shows only in Open) each with a mode of its own: the
+    /// balance with ShowAll, the result with SingleMatch, the customer ledger with AsPopUp, the
+    /// trial balance with CollectByAccountsIdAndAccountsAccountId; all of them are Open.
     /// </summary>
     public enum SearchMode
     {
@@ -12,10 +13,10 @@ namespace GarroRa.UI.Controllers.UserControls
         OpenEditForm,
         Select,
         InModal,
-        AsPopUp,
         Search,
-        SingleMatch,
-        ShowAll,
+        AsPopUp = Open,
+        SingleMatch = Open,
+        ShowAll = Open,
         CollectByAccountsIdAndAccountsAccountId = Open
     }
 }
