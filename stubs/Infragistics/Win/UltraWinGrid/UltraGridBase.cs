@@ -146,7 +146,7 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                     column.PropertyDescriptor = property;
                 }
-                _boundList = (_dataSource as BindingSource)?.DataSource is System.Data.DataSet ? (IBindingList)_dataSource : _list as IBindingList;
+                _boundList = (_dataSource as BindingSource)?.DataSource is System.Data.DataSet || (_dataSource as BindingSource)?.DataSource is BindingSource ? (IBindingList)_dataSource : _list as IBindingList;
                 if (_boundList != null)
                 {
                     _boundList.ListChanged += BoundList_ListChanged;
@@ -173,6 +173,12 @@ namespace Infragistics.Win.UltraWinGrid
         private static IEnumerable ResolveList(object dataSource, string dataMember)
         {
             object source = dataSource;
+            // A binding source over another one that names a member stands for that member of the other's
+            // current item, as in .NET (Mono lists the other source itself).
+            if (source is BindingSource chained && chained.DataSource is BindingSource parent && !string.IsNullOrEmpty(chained.DataMember))
+            {
+                return parent.Current == null ? null : ResolveList(parent.Current, chained.DataMember);
+            }
             // A binding source over a whole data set stands for its first table, as the data set does.
             if (source is BindingSource binding && binding.DataSource is System.Data.DataSet && string.IsNullOrEmpty(binding.DataMember))
             {
