@@ -264,6 +264,11 @@ namespace ZentezoServer
                 { "SaveVATSalesTask", (store, op, args) => SaveVatTask(store, (FM.VATSalesTaskBE)args[0]) },
                 // ---- end of area 22 ----
                 // ---- Area 22b: vouchers and bookkeeping ----
+                // The bookkeeping specification: the stored entries that meet the selection, each with its series, case, contact,
+                // department, profit center, VAT code and the number of documents of its voucher; or one line per account.
+                { "ReportFinancialGBookkeepingSpesificationRun", (store, op, args) => BookkeepingSpecification(store, args) },
+                // A budget line is stored with its total, the sum of its twelve periods.
+                { "SaveBudget", (store, op, args) => SaveBudget(store, (FM.BudgetBE)args[0]) },
                 // ---- end of area 22b ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
@@ -2081,6 +2086,56 @@ namespace ZentezoServer
         #endregion
 
         #region Area 22b: vouchers and bookkeeping
+
+        private static FM.BudgetBE SaveBudget(ContractStore store, FM.BudgetBE budget)
+        {
+            budget.Total = new[] { budget.Period01, budget.Period02, budget.Period03, budget.Period04, budget.Period05, budget.Period06,
+                budget.Period07, budget.Period08, budget.Period09, budget.Period10, budget.Period11, budget.Period12 }.Sum(p => p.GetValueOrDefault());
+            return (FM.BudgetBE)store.Save(typeof(FM.BudgetBE), new object[] { budget });
+        }
+
+        private static List<FM.ReportFinancialGBookkeepingSpesificationBE> BookkeepingSpecification(ContractStore store, object[] args)
+        {
+            Func<object, Guid?> id = value => (Guid?)value;
+            Func<Guid?, Guid?, bool> match = (value, wanted) => wanted == null || wanted == Guid.Empty || value == wanted;
+            Func<object, object, decimal, bool> within = (from, to, value) => (from == null || value >= Convert.ToDecimal(from)) && (to == null || value <= Convert.ToDecimal(to));
+            DateTime? dateFrom = (DateTime?)args[4], dateTo = (DateTime?)args[5];
+            string invoice = (string)args[18], text = (string)args[20];
+            IEnumerable<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == (Guid?)args[0]
+                && (args[1] == null || e.FinancialYear == (short)args[1]) && e.FinancialPeriod >= (byte)args[2] && e.FinancialPeriod <= (byte)args[3]
+                && (dateFrom == null || e.VoucherDate.Date >= dateFrom.Value.Date) && (dateTo == null || e.VoucherDate.Date <= dateTo.Value.Date)
+                && match(e.VoucherSeriesId, id(args[6])) && within(args[7], args[8], e.VoucherNumber.GetValueOrDefault())
+                && within(args[9], args[10], e.AccountNumber) && match(e.VatTypeId, id(args[11])) && within(args[12], args[13], e.Amount)
+                && match(e.DepartmentId, id(args[14])) && match(e.ProfitCenterId, id(args[15])) && match(e.CaseId, id(args[16])) && match(e.ContactId, id(args[17]))
+                && (string.IsNullOrEmpty(invoice) || e.InvoiceNumber == invoice)
+                && (string.IsNullOrEmpty(text) || (e.Description ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0));
+            List<FM.ReportFinancialGBookkeepingSpesificationBE> rows = entries.Select(e =>
+            {
+                var contact = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).FirstOrDefault(c => c.Id == e.ContactId);
+                var department = Stored<Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE>(store).FirstOrDefault(d => d.Id == e.DepartmentId);
+                FM.AccountsAccountBE account = Stored<FM.AccountsAccountBE>(store).FirstOrDefault(a => a.Id == e.AccountsAccountId);
+                return new FM.ReportFinancialGBookkeepingSpesificationBE
+                {
+                    AccountsId = e.AccountsId, AccountsAccountId = e.AccountsAccountId, AccountNumber = account?.AccountNumber ?? e.AccountNumber, AccountName = account?.Name ?? e.AccountName,
+                    Amount = e.Amount, CurrencyAmount = e.CurrencyAmount, Description = e.Description, InvoiceNumber = e.InvoiceNumber, CreatedDate = e.DatePosted,
+                    FinancialYear = e.FinancialYear, FinancialPeriod = e.FinancialPeriod, VoucherDate = e.VoucherDate, VoucherNumber = e.VoucherNumber.GetValueOrDefault(), VoucherSeriesId = e.VoucherSeriesId,
+                    Code = Stored<FM.VoucherSeriesBE>(store).Where(v => v.Id == e.VoucherSeriesId).Select(v => v.Code).FirstOrDefault(),
+                    CaseRef = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => c.Id == e.CaseId).Select(c => c.Number.ToString()).FirstOrDefault(),
+                    ContactName = contact?.Name, ObjNo = contact?.Number.ToString(), DepartmentCode = department?.Code, DepartmentName = department?.Name,
+                    ProCent = Stored<FM.ProfitCenterBE>(store).Where(p => p.Id == e.ProfitCenterId).Select(p => p.Code).FirstOrDefault(),
+                    VatCode = Stored<FM.ValueAddedTaxTypeBE>(store).Where(v => v.Id == e.VatTypeId).Select(v => v.Code).FirstOrDefault(),
+                    DocumentCount = Stored<DM.DocumentBE>(store).Count(d => d.VoucherSeriesId == e.VoucherSeriesId && d.VoucherNumber == e.VoucherNumber && d.FinancialYear == e.FinancialYear)
+                };
+            }).ToList();
+            if ((bool)args[21])
+                return rows.GroupBy(r => r.AccountsAccountId).Select(g => new FM.ReportFinancialGBookkeepingSpesificationBE
+                {
+                    AccountsId = g.First().AccountsId, AccountsAccountId = g.Key, AccountNumber = g.First().AccountNumber, AccountName = g.First().AccountName, Amount = g.Sum(r => r.Amount)
+                }).OrderBy(r => r.AccountNumber).ToList();
+            Func<FM.ReportFinancialGBookkeepingSpesificationBE, string>[] order = { r => r.VoucherDate.ToString("yyyyMMdd"), r => r.Code, r => r.CaseRef, r => r.ObjNo };
+            int sort = (int)args[22] >= 0 && (int)args[22] < order.Length ? (int)args[22] : 0;
+            return rows.OrderBy(order[sort]).ThenBy(r => r.Code).ThenBy(r => r.VoucherNumber).ThenBy(r => r.AccountNumber).ToList();
+        }
 
         #endregion
 
