@@ -120,7 +120,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (_dataSource != null)
             {
-                _list = ResolveList(_dataSource, _dataMember);
+                _list = ResolveList(_dataSource, _dataMember, DisplayLayout.Bands[0].Key);
                 // A binding source that stands for a data set's table hands on a new data set by
                 // changing its DataSource, not through the table's list.
                 if (_dataSource is BindingSource binding && binding.DataSource is System.Data.DataSet)
@@ -170,14 +170,24 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The list a data source and member stand for (a table's view, a list source's list, a list property).</summary>
-        private static IEnumerable ResolveList(object dataSource, string dataMember)
+        private static IEnumerable ResolveList(object dataSource, string dataMember, string bandKey = null)
         {
             object source = dataSource;
             // A binding source over another one that names a member stands for that member of the other's
-            // current item, as in .NET (Mono lists the other source itself).
-            if (source is BindingSource chained && chained.DataSource is BindingSource parent && !string.IsNullOrEmpty(chained.DataMember))
+            // current item, as in .NET (Mono lists the other source itself, and drops the member when the
+            // designer sets it before the source: the band laid out for it keeps its name).
+            if (source is BindingSource chained && chained.DataSource is BindingSource parent)
             {
-                return parent.Current == null ? null : ResolveList(parent.Current, chained.DataMember);
+                string member = string.IsNullOrEmpty(chained.DataMember) ? bandKey : chained.DataMember;
+                object current = parent.Count > 0 ? parent[Math.Min(Math.Max(parent.Position, 0), parent.Count - 1)] : null;
+                if (current != null && member != null && TypeDescriptor.GetProperties(current).Find(member, false) != null)
+                {
+                    return ResolveList(current, member);
+                }
+                if (!string.IsNullOrEmpty(chained.DataMember))
+                {
+                    return null;
+                }
             }
             // A binding source over a whole data set stands for its first table, as the data set does.
             if (source is BindingSource binding && binding.DataSource is System.Data.DataSet && string.IsNullOrEmpty(binding.DataMember))
@@ -270,7 +280,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded
                 || e.ListChangedType == ListChangedType.PropertyDescriptorChanged
                 || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
-                || (e.ListChangedType == ListChangedType.Reset && !ReferenceEquals(ResolveList(_dataSource, _dataMember), _list)))
+                || (e.ListChangedType == ListChangedType.Reset && !ReferenceEquals(ResolveList(_dataSource, _dataMember, DisplayLayout.Bands[0].Key), _list)))
             {
                 Bind();
                 return;
