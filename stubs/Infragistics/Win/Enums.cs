@@ -263,6 +263,8 @@ namespace Infragistics.Win
 
     public enum ValueListSortStyle
     {
+        // A combo's items stay in the order they were added unless a sort is set.
+        None,
         Ascending,
         Descending
     }
