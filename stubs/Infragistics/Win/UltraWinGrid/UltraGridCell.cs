@@ -149,6 +149,11 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 if (!string.IsNullOrEmpty(Column.Format) && value is IFormattable formattable)
                 {
+                    // A format such as "{0:n}" places the value in a composite format.
+                    if (Column.Format.Contains("{0"))
+                    {
+                        return string.Format(Column.FormatInfo ?? CultureInfo.CurrentCulture, Column.Format, value);
+                    }
                     return formattable.ToString(Column.Format, Column.FormatInfo ?? CultureInfo.CurrentCulture);
                 }
                 return Convert.ToString(value, CultureInfo.CurrentCulture);
