@@ -281,6 +281,33 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
             }
         }
         
+        /// <summary>
+        /// The voucher screen's grid columns, read from the line's own members and entities.
+        /// </summary>
+        public string Column_AccountsAccountName { get { return this.AccountName; } }
+        
+        public string Column_ValueAddedTaxTypeCode { get { return this.VatTypeEntity?.Code; } }
+        
+        public string Column_DepartmentCode { get { return this.DepartmentEntity?.Code; } }
+        
+        public string Column_ProfitCenterCode { get { return this.ProfitCenterEntity?.Code; } }
+        
+        public string Column_CostRegistrationType { get { return this.CostRegistrationTypeEntity?.Code; } }
+        
+        public string Column_InvoiceNumber { get { return this.InvoiceNumber; } }
+        
+        public string Column_CaseNumber { get { return this.CaseLimitedEntity?.Number.ToString(); } }
+        
+        public string Column_ContactNumber { get { return this.ContactLimitedEntity?.Number.ToString(); } }
+        
+        public decimal Column_Amount { get { return this.Amount; } }
+        
+        public string Column_Amount_Sign { get { return this.Amount < 0 ? "-" : "+"; } }
+        
+        public decimal Column_Amount_WithoutSign { get { return System.Math.Abs(this.Amount); } }
+        
+        public string Column_Description { get { return this.Description; } }
+        
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.Guid> ContactId {
             get {
