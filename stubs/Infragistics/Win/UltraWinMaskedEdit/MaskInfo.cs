@@ -39,7 +39,6 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 int point = body.IndexOf('.');
                 IntegerDigits = CountDigits(point < 0 ? body : body.Substring(0, point));
                 FractionDigits = point < 0 ? 0 : CountDigits(body.Substring(point + 1));
-                Suffix = body.Contains("%") ? " %" : string.Empty;
                 return;
             }
             StringBuilder shown = new StringBuilder();
@@ -63,8 +62,6 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         internal int IntegerDigits { get; private set; }
 
         internal int FractionDigits { get; private set; }
-
-        internal string Suffix { get; private set; } = string.Empty;
 
         internal bool HasPositions { get { return positions.Length > 0; } }
 
@@ -225,7 +222,8 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         internal string FormatNumber(decimal value)
         {
             string format = (GroupSeparators ? "N" : "F") + FractionDigits.ToString(CultureInfo.InvariantCulture);
-            return value.ToString(format, CultureInfo.CurrentCulture) + Suffix;
+            // A percent mask's " %" is not part of the text: its callers read the text as a number.
+            return value.ToString(format, CultureInfo.CurrentCulture);
         }
     }
 }
