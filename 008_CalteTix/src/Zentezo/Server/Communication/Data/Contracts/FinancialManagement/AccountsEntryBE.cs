@@ -271,7 +271,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string Column_AccountsAccountNumber {
             get {
-                return this.Column_AccountsAccountNumberField;
+                // A line the client builds itself (a salary file's) has only its account.
+                return this.Column_AccountsAccountNumberField ?? this.AccountsAccountEntity?.AccountNumber.ToString();
             }
             set {
                 if ((object.ReferenceEquals(this.Column_AccountsAccountNumberField, value) != true)) {
@@ -284,7 +285,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         /// <summary>
         /// The voucher screen's grid columns, read from the line's own members and entities.
         /// </summary>
-        public string Column_AccountsAccountName { get { return this.AccountName; } }
+        public string Column_AccountsAccountName { get { return this.AccountName ?? this.AccountsAccountEntity?.Name; } }
         
         public string Column_ValueAddedTaxTypeCode { get { return this.VatTypeEntity?.Code; } }
         
