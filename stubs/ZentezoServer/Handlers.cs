@@ -269,6 +269,8 @@ namespace ZentezoServer
                 { "ReportFinancialGBookkeepingSpesificationRun", (store, op, args) => BookkeepingSpecification(store, args) },
                 // A budget line is stored with its total, the sum of its twelve periods.
                 { "SaveBudget", (store, op, args) => SaveBudget(store, (FM.BudgetBE)args[0]) },
+                // New salary settings of the ledger start with their rates at 0 (the salary voucher reads each rate as a number).
+                { "NewPersonSalarySettings", (store, op, args) => NewSalarySettings(store, (Guid)args[0]) },
                 // ---- end of area 22b ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
@@ -2086,6 +2088,14 @@ namespace ZentezoServer
         #endregion
 
         #region Area 22b: vouchers and bookkeeping
+
+        private static FM.PersonSalarySettingsBE NewSalarySettings(ContractStore store, Guid accountsId)
+        {
+            FM.PersonSalarySettingsBE settings = (FM.PersonSalarySettingsBE)store.NewItem(typeof(FM.PersonSalarySettingsBE));
+            settings.AccountsId = accountsId;
+            settings.SalaryTaxDeductionPercent = settings.EmployerTaxPercent = settings.HolidayPayPercent = 0m;
+            return settings;
+        }
 
         private static FM.BudgetBE SaveBudget(ContractStore store, FM.BudgetBE budget)
         {
