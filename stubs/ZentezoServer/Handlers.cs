@@ -1585,6 +1585,12 @@ namespace ZentezoServer
                     entry.Id = Guid.NewGuid();
                 entry.IsNew = false;
                 store.Add(entry);
+                // A supplier's invoice posted with its voucher is stored with it (8.2), to be paid later (8.3).
+                if (entry.IncommingInvoiceItem != null && entry.IncommingInvoiceItem.Id != Guid.Empty && !Stored<FM.IncommingInvoiceBE>(store).Any(i => i.Id == entry.IncommingInvoiceItem.Id))
+                {
+                    entry.IncommingInvoiceItem.IsNew = false;
+                    store.Add(entry.IncommingInvoiceItem);
+                }
                 AdvanceSeries(store, entry.VoucherSeriesId, entry.FinancialYear, entry.VoucherNumber.GetValueOrDefault());
                 Guid? function = entry.AccountsAccountFunctionId ?? Stored<FM.AccountsAccountBE>(store).Where(a => a.Id == entry.AccountsAccountId).Select(a => a.AccountsAccountFunctionId).FirstOrDefault();
                 if (entry.OutgoingInvoiceId != null && function == AF.Debitorerkundefordringer)
@@ -1675,9 +1681,13 @@ namespace ZentezoServer
         {
             Guid accountsId = invoice.AccountsId.GetValueOrDefault();
             string text = "Faktura " + invoice.Number;
+            if (invoice.Id == Guid.Empty)
+                invoice.Id = Guid.NewGuid();
+            // Without a charged account only the supplier's debt is proposed; the cost is booked on the voucher's own lines.
             List<FM.AccountsEntryBE> lines = Lines(
-                With(Entry(store, accountsId, invoice.ChargedAccountsAccountId ?? Guid.Empty, invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null),
                 With(Entry(store, accountsId, Function(store, accountsId, AF.Kreditorerleverandorgjeld), -invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null));
+            if (invoice.ChargedAccountsAccountId != null)
+                lines.InsertRange(0, Lines(With(Entry(store, accountsId, invoice.ChargedAccountsAccountId.Value, invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null)));
             lines.ForEach(l => { l.IncommingInvoiceId = invoice.Id; l.IncommingInvoiceItem = invoice; });
             return lines;
         }
