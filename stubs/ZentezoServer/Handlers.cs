@@ -269,6 +269,10 @@ namespace ZentezoServer
                 { "ReportFinancialGBookkeepingSpesificationRun", (store, op, args) => BookkeepingSpecification(store, args) },
                 // A budget line is stored with its total, the sum of its twelve periods.
                 { "SaveBudget", (store, op, args) => SaveBudget(store, (FM.BudgetBE)args[0]) },
+                // Supplier invoices by number or by the supplier's name (only unpaid ones when asked for open ones), as the invoice search lists them.
+                { "SearchIncommingInvoiceByNumberOrName", (store, op, args) => InvoicesToPay(store, (Guid?)args[0], null, null, (Guid?)args[1], (bool?)args[4] != true)
+                    .Where(i => (string.IsNullOrEmpty((string)args[2]) || i.Number == (string)args[2])
+                        && (string.IsNullOrEmpty((string)args[3]) || (i.ContactItem?.Name ?? "").IndexOf((string)args[3], StringComparison.OrdinalIgnoreCase) >= 0)).ToList() },
                 // New salary settings of the ledger start with their rates at 0 (the salary voucher reads each rate as a number).
                 { "NewPersonSalarySettings", (store, op, args) => NewSalarySettings(store, (Guid)args[0]) },
                 // ---- end of area 22b ----
