@@ -12,7 +12,7 @@ using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 
 namespace GarroRa.Tests
 {
-    // Vouchers and bookkeeping (jobs 8.9, 8.13, 8.14 and the bookkeeping specification of 8.17)
+    // Vouchers and bookkeeping (jobs 8.2/8.3 for an unpaid supplier invoice, 8.9, 8.13, 8.14 and the bookkeeping specification of 8.17)
     // through the program's adapters against the server stand-in; the other 8.x jobs are in
     // InvoicesVouchersTests.
     [Collection("Session")]
@@ -46,6 +46,32 @@ namespace GarroRa.Tests
             Assert.Equal(0m, rows.Sum(r => r.Amount));
             Assert.Equal(180m, run(true).Single(r => r.AccountNumber == 6800).Amount);
             Assert.Empty(report.ReportFinancialGBookkeepingSpesificationRun(Ledger, 2026, 5, 12, null, null, series.Id, number, number, null, null, null, null, null, null, null, null, null, null, null, null, false, 0));
+        }
+
+        [Fact]
+        public void Job8_2_8_3_UnpaidSupplierInvoiceIsProposedAsDebtAndOncePostedFoundForPayment()
+        {
+            AccountsEntrySA entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            Guid supplier = new Guid("5eed0000-0000-0000-2203-000000000001");
+            // As the incoming-invoice panel sends it: no charged account for an invoice not yet paid.
+            IncommingInvoiceBE invoice = new IncommingInvoiceBE { AccountsId = Ledger, ContactId = supplier, Number = "K-88", InvoiceAmount = 640m, RemittanceAmount = 640m, DueDate = new DateTime(2026, 4, 20), IsNew = true };
+            AccountsEntryBE debt = entries.GetAccountEntriesForIncomingInvoice(invoice).Single();
+            Assert.Equal(2400, debt.AccountNumber);
+            Assert.Equal(-640m, debt.Amount);
+            IncommingInvoiceSA invoices = new IncommingInvoiceSA(ServiceInfo.ActiveConnection);
+            Assert.Empty(invoices.SearchIncommingInvoiceByNumberOrName(Ledger, null, "K-88", null, true));
+
+            VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger);
+            AccountsEntryBE cost = entries.CreateAccountsEntry(Ledger, Office, null, null, null, null, null, null, null, null, null, null, null, 640m, "Rekvisita", null, null, null, null, null, null, null, new DateTime(2026, 4, 6)).Single();
+            int number = series.GetVoucherNumber(2026) + 1;
+            foreach (AccountsEntryBE line in new[] { debt, cost })
+            {
+                line.VoucherSeriesId = series.Id; line.VoucherNumber = number; line.FinancialYear = 2026; line.FinancialPeriod = 4; line.VoucherDate = new DateTime(2026, 4, 6);
+            }
+            entries.SaveList(new List<AccountsEntryBE> { debt, cost });
+            IncommingInvoiceExtendedBE found = invoices.SearchIncommingInvoiceByNumberOrName(Ledger, null, "K-88", null, true).Single();
+            Assert.Equal(640m, found.RemaingingBalance);
+            Assert.Equal(new[] { 2400, 1920 }, entries.GetAccountEntriesForPaymentToCreditor(Ledger, supplier, found.Id, null, 640m).Select(l => l.AccountNumber));
         }
 
         [Fact]
