@@ -317,6 +317,8 @@ namespace ZentezoServer
                 // ---- Area 24: registers ----
                 // Both callers ask for the texts of a category (invoice texts): the server lists them by TextCategoryId.
                 { "GetTexts", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Where(t => ContractStore.SameId(t.GetType().GetProperty("TextCategoryId").GetValue(t), args[0]))) },
+                // The country of a code; an empty code names none (the country card's in-use check asks with the empty field).
+                { "GetCountryByCode", (store, op, args) => string.IsNullOrEmpty((string)args[0]) ? null : Of<CountryBE>(store).FirstOrDefault(c => string.Equals(c.Code, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
