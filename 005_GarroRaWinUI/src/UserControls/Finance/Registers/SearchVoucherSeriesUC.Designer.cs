@@ -25,6 +25,10 @@ namespace GarroRa.WinUI.UserControls.Finance.Registers
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("VoucherSeriesBE", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Code");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn2 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Name");
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn3 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Active");
             this.gridSearchResults = new RalriTia.WinForm.Components.ProGrid(this.components);
             this.bsrcSearchResults = new System.Windows.Forms.BindingSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.gridSearchResults)).BeginInit();
@@ -34,6 +38,20 @@ namespace GarroRa.WinUI.UserControls.Finance.Registers
             // gridSearchResults
             // 
             this.gridSearchResults.DataSource = this.bsrcSearchResults;
+            ultraGridColumn1.Header.Caption = "Kortform";
+            ultraGridColumn1.Header.VisiblePosition = 0;
+            ultraGridColumn1.Width = 65;
+            ultraGridColumn2.Header.Caption = "Navn";
+            ultraGridColumn2.Header.VisiblePosition = 1;
+            ultraGridColumn2.Width = 220;
+            ultraGridColumn3.Header.Caption = "Aktiv";
+            ultraGridColumn3.Header.VisiblePosition = 2;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn1,
+            ultraGridColumn2,
+            ultraGridColumn3});
+            this.gridSearchResults.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
+            this.gridSearchResults.DisplayLayout.NewColumnLoadStyle = Infragistics.Win.UltraWinGrid.NewColumnLoadStyle.Hide;
             this.gridSearchResults.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridSearchResults.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.gridSearchResults.InfoField = null;
