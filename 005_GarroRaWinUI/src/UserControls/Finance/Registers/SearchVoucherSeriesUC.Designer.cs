@@ -52,6 +52,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Registers
             ultraGridColumn3});
             this.gridSearchResults.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
             this.gridSearchResults.DisplayLayout.NewColumnLoadStyle = Infragistics.Win.UltraWinGrid.NewColumnLoadStyle.Hide;
+            this.gridSearchResults.DisplayLayout.Override.CellClickAction = Infragistics.Win.UltraWinGrid.CellClickAction.RowSelect;
             this.gridSearchResults.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gridSearchResults.Font = new System.Drawing.Font("Tahoma", 8.25F);
             this.gridSearchResults.InfoField = null;
