@@ -319,6 +319,15 @@ namespace ZentezoServer
                 { "GetTexts", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Where(t => ContractStore.SameId(t.GetType().GetProperty("TextCategoryId").GetValue(t), args[0]))) },
                 // The country of a code; an empty code names none (the country card's in-use check asks with the empty field).
                 { "GetCountryByCode", (store, op, args) => string.IsNullOrEmpty((string)args[0]) ? null : Of<CountryBE>(store).FirstOrDefault(c => string.Equals(c.Code, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
+                // The ledger's voucher series; a series may be changed (UpdateAllowed) as long as no entry is posted in it.
+                { "GetVoucherSeriess", (store, op, args) => VoucherSeriesOfLedger(store, (Guid)args[0]) },
+                // An interest or late-payment rate has no id of its own: a ledger has one rate a date, so saving the rate
+                // of a stored date changes that rate instead of adding a second.
+                { "SaveInterestRate", (store, op, args) => SaveRateOfDate(store, op.ReturnType, args[0]) },
+                { "SaveMoraInterestRate", (store, op, args) => SaveRateOfDate(store, op.ReturnType, args[0]) },
+                // The currencies as their list shows them, each with its rate of today (the latest of its rates from today or before).
+                { "GetCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
+                { "FindCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
@@ -2463,6 +2472,37 @@ namespace ZentezoServer
         #endregion
 
         #region Area 24: registers
+
+        private static object SaveRateOfDate(ContractStore store, Type type, object rate)
+        {
+            Func<object, string, object> member = (item, name) => type.GetProperty(name).GetValue(item);
+            object stored = store.Items(type).FirstOrDefault(r => Equals(member(r, "AccountsId"), member(rate, "AccountsId")) && Equals(member(r, "ActiveFrom"), member(rate, "ActiveFrom")));
+            if (stored == null)
+                return store.Save(type, new[] { rate });
+            foreach (PropertyInfo property in type.GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0))
+                property.SetValue(stored, property.GetValue(rate));
+            return stored;
+        }
+
+        private static List<CurrencyCodeBE> CurrencyCodesWithRate(List<object> found)
+        {
+            List<CurrencyCodeBE> codes = found.Cast<CurrencyCodeBE>().ToList();
+            foreach (CurrencyCodeBE code in codes)
+            {
+                CurrencyRateBE rate = (code.Rates ?? new List<CurrencyRateBE>()).Where(r => r.DateFrom <= DateTime.Now).OrderBy(r => r.DateFrom).LastOrDefault();
+                if (rate != null)
+                    code.Rate = rate.Rate;
+            }
+            return codes;
+        }
+
+        private static List<VoucherSeriesBE> VoucherSeriesOfLedger(ContractStore store, Guid accountsId)
+        {
+            List<VoucherSeriesBE> series = Of<VoucherSeriesBE>(store).Where(s => s.AccountsId == accountsId).ToList();
+            foreach (VoucherSeriesBE one in series)
+                one.UpdateAllowed = !Of<AccountsEntryBE>(store).Any(e => e.VoucherSeriesId == one.Id);
+            return series;
+        }
 
         #endregion
 
