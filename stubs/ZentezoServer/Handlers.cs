@@ -320,7 +320,8 @@ namespace ZentezoServer
                 // The country of a code; an empty code names none (the country card's in-use check asks with the empty field).
                 { "GetCountryByCode", (store, op, args) => string.IsNullOrEmpty((string)args[0]) ? null : Of<CountryBE>(store).FirstOrDefault(c => string.Equals(c.Code, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
                 // The ledger's voucher series; a series may be changed (UpdateAllowed) as long as no entry is posted in it.
-                { "GetVoucherSeriess", (store, op, args) => VoucherSeriesOfLedger(store, (Guid)args[0]) },
+                { "GetVoucherSeriess", (store, op, args) => Of<VoucherSeriesBE>(store).Where(s => s.AccountsId == (Guid)args[0]).Select(s => MayChange(store, s)).ToList() },
+                { "SaveVoucherSeries", (store, op, args) => MayChange(store, (VoucherSeriesBE)store.Save(op.ReturnType, args)) },
                 // An interest or late-payment rate has no id of its own: a ledger has one rate a date, so saving the rate
                 // of a stored date changes that rate instead of adding a second.
                 { "SaveInterestRate", (store, op, args) => SaveRateOfDate(store, op.ReturnType, args[0]) },
@@ -328,6 +329,8 @@ namespace ZentezoServer
                 // The currencies as their list shows them, each with its rate of today (the latest of its rates from today or before).
                 { "GetCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
                 { "FindCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
+                // The postal codes of a country, each with its country's code and name (the list's Land column).
+                { "FindPostalAddresses", (store, op, args) => store.Filter(typeof(PostalAddressBE), op, args).Cast<PostalAddressBE>().Select(p => WithCountry(store, p)).ToList() },
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
@@ -2496,11 +2499,20 @@ namespace ZentezoServer
             return codes;
         }
 
-        private static List<VoucherSeriesBE> VoucherSeriesOfLedger(ContractStore store, Guid accountsId)
+        private static PostalAddressBE WithCountry(ContractStore store, PostalAddressBE address)
         {
-            List<VoucherSeriesBE> series = Of<VoucherSeriesBE>(store).Where(s => s.AccountsId == accountsId).ToList();
-            foreach (VoucherSeriesBE one in series)
-                one.UpdateAllowed = !Of<AccountsEntryBE>(store).Any(e => e.VoucherSeriesId == one.Id);
+            CountryBE country = Of<CountryBE>(store).FirstOrDefault(c => c.Id == address.CountryId);
+            if (country != null)
+            {
+                address.CountryCode = country.Code;
+                address.CountryName = country.Name;
+            }
+            return address;
+        }
+
+        private static VoucherSeriesBE MayChange(ContractStore store, VoucherSeriesBE series)
+        {
+            series.UpdateAllowed = !Of<AccountsEntryBE>(store).Any(e => e.VoucherSeriesId == series.Id);
             return series;
         }
 
