@@ -331,6 +331,8 @@ namespace ZentezoServer
                 { "FindCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
                 // The postal codes of a country, each with its country's code and name (the list's Land column).
                 { "FindPostalAddresses", (store, op, args) => store.Filter(typeof(PostalAddressBE), op, args).Cast<PostalAddressBE>().Select(p => WithCountry(store, p)).ToList() },
+                // A role type is saved with the name of its category (the list's Kategori column).
+                { "SaveRoleType", (store, op, args) => store.Save(op.ReturnType, new object[] { WithCategoryName(store, (Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE)args[0]) }) },
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
@@ -2508,6 +2510,12 @@ namespace ZentezoServer
                 address.CountryName = country.Name;
             }
             return address;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE WithCategoryName(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE type)
+        {
+            type.CategoryName = Of<Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeCategoryBE>(store).Where(c => c.Id == type.RoleTypeCategoryId).Select(c => c.Name).FirstOrDefault();
+            return type;
         }
 
         private static VoucherSeriesBE MayChange(ContractStore store, VoucherSeriesBE series)

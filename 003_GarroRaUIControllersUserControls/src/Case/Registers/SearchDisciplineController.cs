@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using RalriTia.Extensions;
@@ -13,7 +14,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Registers
     /// <summary>
     /// Lists the disciplines; open and new go to the editor, or in a modal search return the chosen one.
     /// </summary>
-    public class SearchDisciplineController : ISearchDisciplineController, IDisposable, RalriTia.WinForm.Interfaces.Components.IProSearchable
+    public class SearchDisciplineController : ISearchDisciplineController, IDisposable, RalriTia.WinForm.Interfaces.Components.IProSearchable,
+        IServiceDataChangeListner<DisciplineSA, DisciplineBE>
     {
         private readonly SearchMode _searchMode;
         private DisciplineSA _serviceAdapter;
@@ -29,6 +31,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Registers
             _iContract = Create.View.SearchDisciplineUC();
             _iContract.Controller = this;
             Search();
+            // A save or delete in an edit window refreshes the list, as the other register lists do.
+            _serviceAdapter.StartListeningForChanges(this);
             if (_searchMode == SearchMode.Open || _searchMode == SearchMode.OpenEditForm)
             {
                 _iContract.ShowView();
@@ -91,6 +95,17 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Registers
             return hits.Count > 0 ? hits[0] : null;
         }
 
+        public void ItemChanged(ServiceDataChangeType changeType, DisciplineSA sender, DisciplineBE entity)
+        {
+            if (_iContract != null && _serviceAdapter != null)
+                Search();
+        }
+
+        public void ItemDeleted(DisciplineSA sender, Guid id)
+        {
+            if (_iContract != null && _serviceAdapter != null)
+                Search();
+        }
 
         public void Dispose()
         {
@@ -102,6 +117,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Registers
         {
             if (_serviceAdapter != null)
             {
+                _serviceAdapter.EndListeningForChanges(this);
                 _serviceAdapter.Dispose();
                 _serviceAdapter = null;
             }
