@@ -91,9 +91,9 @@ namespace ZentezoServer
                 { "GetMessagesByUserId", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
                     .Where(m => Equals(Member(m, "UserId"), args[0]) && (args[1] == null || (Member(m, "ReadDate") != null) == (bool)args[1]))) },
                 // A user's contact is a contact of the register: it is saved with the user (a new one gets
-                // the next contact number) and the user points at it.
-                { "SaveUser", (store, op, args) => store.Save(op.ReturnType, new[] { With(args[0], "ContactId",
-                    ContractStore.GetId(SaveContact(store, store.Types["ContactBE"], new[] { Member(args[0], "UserContact") }))) }) },
+                // the next contact number) and the user points at it. The user's full name is the contact's;
+                // a new password becomes the user's own and is not given out again.
+                { "SaveUser", (store, op, args) => SaveUser(store, op.ReturnType, args[0]) },
                 // ---- end of area 18 ----
 
                 // ---- Area 19: contacts and e-mail ----
@@ -648,6 +648,22 @@ namespace ZentezoServer
             ContractStore.SetProperty(entry, "Active", true);
             store.Add(entry);
             return info;
+        }
+
+        /// <summary>
+        /// Stores the user with its contact and full name; the answer carries the passwords as sent,
+        /// the stored user neither.
+        /// </summary>
+        private static object SaveUser(ContractStore store, Type type, object user)
+        {
+            object contact = SaveContact(store, store.Types["ContactBE"], new[] { Member(user, "UserContact") });
+            With(user, "ContactId", ContractStore.GetId(contact));
+            With(user, "FullName", ((string)Member(contact, "FirstName") + " " + (string)Member(contact, "LastName")).Trim());
+            object saved = store.Save(type, new[] { user });
+            object answer = ContractStore.Copy(saved, type);
+            With(saved, "NewPassword", null);
+            With(saved, "OldPassword", null);
+            return answer;
         }
 
         private static object DeactivateLogins(ContractStore store, Func<object, bool> which)
