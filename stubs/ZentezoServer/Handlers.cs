@@ -625,8 +625,8 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// Stores the user info and lists the login: the user's name and number, the calling
-        /// address, now as last used, active and logged in.
+        /// Stores the user info and lists the login: the user's name and number, its customer's
+        /// name, the calling address, now as last used, active, logged in and not locked.
         /// </summary>
         private static object SaveUserInfo(ContractStore store, Type type, object[] args)
         {
@@ -640,6 +640,9 @@ namespace ZentezoServer
             ContractStore.SetProperty(entry, "Username", Member(info, "Username") ?? (user == null ? null : Member(user, "Username")));
             ContractStore.SetProperty(entry, "UserId", Member(info, "UserId"));
             ContractStore.SetProperty(entry, "CustomerId", Member(info, "CustomerId"));
+            object customer = store.Items(store.Types["CustomerBE"]).FirstOrDefault(c => ContractStore.SameId(ContractStore.GetId(c), Member(info, "CustomerId")));
+            ContractStore.SetProperty(entry, "CustomerName", customer == null ? null : Member(customer, "Name"));
+            ContractStore.SetProperty(entry, "Locked", (bool?)false);
             ContractStore.SetProperty(entry, "ContactName", contact == null ? null : Member(contact, "Name"));
             ContractStore.SetProperty(entry, "ContactNumber", contact == null ? null : contact.GetType().GetProperty("Number")?.GetValue(contact));
             ContractStore.SetProperty(entry, "IpNumber", remote == null ? null : remote.Address);
