@@ -1516,6 +1516,11 @@ namespace GarroRa.UI.Controllers.Dialogs
         {
             this.Login = login;
             this.Password = password;
+            // As on the login bar, a plain login is the username itself.
+            if (login != null && !login.Contains("@"))
+            {
+                this.Username = login;
+            }
 
             _iContract.SetAlertMessage(null, null, false, null);
             if (this.TryLogin(this.Username, this.Password,
