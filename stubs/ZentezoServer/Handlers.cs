@@ -83,6 +83,8 @@ namespace ZentezoServer
                 // Each login's user info is stored, and the login is listed among the server's logins until deactivated.
                 { "SaveUserInfo", (store, op, args) => SaveUserInfo(store, op.ReturnType, args) },
                 { "RemoveLoginInfo", (store, op, args) => DeactivateLogins(store, e => (string)Member(e, "Key") == (string)args[0]) },
+                // The client's logout ends the signed-in user's logins.
+                { "RemoveServerLoginInfo", (store, op, args) => DeactivateLogins(store, e => Equals(Member(e, "UserId"), ContractStore.GetId(LoginUser(store)))) },
                 // Server updates whose name holds the search text (all when none), active or not as asked.
                 { "FindUtilServerUpdates", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
                     .Where(u => ((string)Member(u, "Name") ?? "").IndexOf((string)args[0] ?? "", StringComparison.OrdinalIgnoreCase) >= 0 && (args[1] == null || Equals(Member(u, "Active"), args[1])))) },

@@ -8,11 +8,25 @@ using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
+using GarroRa.BusinessLogic;
+using GarroRa.BusinessLogic.Authentication;
 using GarroRa.UI.Controllers.Dialogs;
+using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Controllers.Forms.Main;
+using GarroRa.UI.Controllers.UserControls;
+using GarroRa.UI.Controllers.UserControls.User.Registers;
+using GarroRa.UI.Interfaces.Dialogs;
+using GarroRa.UI.Interfaces.Enums;
+using GarroRa.UI.Interfaces.Forms.Contracts.Main;
+using GarroRa.UI.Interfaces.Managers;
+using GarroRa.UI.Interfaces.UserControls.Contracts.User;
+using GarroRa.WinUI.Dialogs;
+using GarroRa.WinUI.Dialogs.Common;
 using GarroRa.WinUI.Exceptions.ErrorFeedbackService;
+using Moq;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts;
+using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.User;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 
@@ -230,6 +244,118 @@ namespace GarroRa.Tests
             }
         }
 
+        // 1.3: the advanced login dialog tells that no server answers on a wrong port, and signs
+        // in on the right one.
+        [Fact]
+        public void AdvancedLoginTellsAWrongPortAndSignsInOnTheRightOne()
+        {
+            Mock<ILoginContract> dialog = new Mock<ILoginContract>();
+            dialog.SetupAllProperties();
+            Mock<IViewCreator> view = new Mock<IViewCreator>();
+            view.Setup(v => v.Login()).Returns(dialog.Object);
+            Create.View = view.Object;
+            string alert = null;
+            dialog.Setup(d => d.SetAlertMessage(It.IsAny<string>(), It.IsAny<string>(), true, It.IsAny<string>())).Callback<string, string, bool, string>((c, m, b, t) => alert = m);
+            using (LoginController login = new LoginController("dladmin", "secret", null))
+            {
+                dialog.Object.ServerIP = "http://127.0.0.1";
+                dialog.Object.ServerPort = "1";
+                login.OkClicked("dladmin", "secret");
+                Assert.StartsWith("Fant ikke serveren", alert);
+
+                dialog.Object.ServerPort = _session.Port.ToString();
+                login.OkClicked("dladmin", "secret");
+            }
+
+            dialog.Verify(d => d.SetLoginToSucceded(), Times.Once());
+            Assert.Equal("dladmin", NorraVelontext.User.Username);
+        }
+
+        // 1.4: the session's rights, which the menus are shown by, are the signed-in user's own:
+        // full user administration, only Se where the area offers no more.
+        [Fact]
+        public void SessionRightsAreTheSignedInUsers()
+        {
+            Assert.Equal(DataIdentificator.UserRightType.Full, Access.Request(DataIdentificator.UserArea.Brukeradministrasjon));
+            Assert.Equal(DataIdentificator.UserRightType.Se, Access.Request(DataIdentificator.UserArea.HovedregnskapRapporter));
+        }
+
+        // 1.7: the scheduler's close run removes a temp file left to be deleted later, from the
+        // disk and from the server's register.
+        [Fact]
+        public void SchedulerRemovesDelayedTempFilesOnClose()
+        {
+            TempFileBE file = TempFileOperations.CreateTempFile(TempFileOperations.CreateRandomTempFolderUnderZentezo("T"), "utkast", ".txt");
+            File.WriteAllText(file.FullPath, "utkast");
+            TempFileOperations.DeleteDelayedTempFile(file);
+
+            using (Scheduler scheduler = new Scheduler())
+            {
+                scheduler.Start_Scheduler();
+                scheduler.Stop_Scheduler();
+            }
+
+            Assert.False(File.Exists(file.FullPath));
+            Assert.Null(TempFileOperations.GetTempFile(file.Id));
+        }
+
+        // 1.9: the About dialog names the version of the server the session is signed in to.
+        [Fact]
+        public void AboutNamesTheServersVersion()
+        {
+            using (AboutDialog about = new AboutDialog())
+            {
+                Assert.False(string.IsNullOrEmpty(NorraVelontext.Settings.CurrentServerVersion));
+                Assert.EndsWith(": " + NorraVelontext.Settings.CurrentServerVersion, about.Controls.Find("vlblVersion", true).Single().Text.Split('\n')[1]);
+            }
+        }
+
+        // 12.4: two departments saved from their cards are listed; a code in use is not available again.
+        [Fact]
+        public void DepartmentsAreSavedListedAndKeepTheirCodes()
+        {
+            Mock<IViewCreator> view = new Mock<IViewCreator>();
+            Mock<ISearchDepartmentContract> list = new Mock<ISearchDepartmentContract>();
+            List<DepartmentBE> listed = null;
+            list.Setup(l => l.SetDatasource(It.IsAny<List<DepartmentBE>>())).Callback<List<DepartmentBE>>(d => listed = d);
+            List<Mock<IEditDepartmentContract>> cards = new List<Mock<IEditDepartmentContract>>();
+            view.Setup(v => v.SearchDepartment()).Returns(list.Object);
+            view.Setup(v => v.EditDepartment()).Returns(() => { cards.Add(new Mock<IEditDepartmentContract>()); cards.Last().SetupAllProperties(); return cards.Last().Object; });
+            Create.View = view.Object;
+
+            SearchDepartmentController search = new SearchDepartmentController(SearchMode.Open);
+            foreach (string[] department in new[] { new[] { "OSL", "Oslo kontor" }, new[] { "BRG", "Bergen kontor" } })
+            {
+                search.NewClicked();
+                EditDepartmentController card = (EditDepartmentController)cards.Last().Object.Controller;
+                card.CurrentElementCopy.Code = department[0];
+                card.CurrentElementCopy.Name = department[1];
+                card.SaveClicked();
+            }
+            search.NewClicked();
+            search.SearchClikced();
+
+            Assert.Contains(listed, d => d.Code == "OSL" && d.Name == "Oslo kontor");
+            Assert.Contains(listed, d => d.Code == "BRG" && d.Name == "Bergen kontor");
+            Assert.False(((EditDepartmentController)cards.Last().Object.Controller).CodeAvailable("OSL"));
+        }
+
+        // 12.5: the system settings dialog saves what it shows, and opens with it again.
+        [Fact]
+        public void SystemSettingsAreSavedAndShownAgain()
+        {
+            using (AppSettingsDialog dialog = new AppSettingsDialog())
+            {
+                dialog.SystemSettingElement.OwnerCompanyOrgNr = "987654321";
+                dialog.Show();
+                ((System.Windows.Forms.Button)dialog.Controls.Find("btnSave", true).Single()).PerformClick();
+            }
+
+            Assert.Equal("987654321", NorraVelontext.Settings.OwnerCompanyOrgNr);
+            using (AppSettingsDialog reopened = new AppSettingsDialog())
+                Assert.Equal("987654321", reopened.SystemSettingElement.OwnerCompanyOrgNr);
+        }
+
         // 13.5: the trace list lists the logged messages, and one opens by its id.
         [Fact]
         public void TraceMessagesListAndOpen()
@@ -303,18 +429,30 @@ namespace GarroRa.Tests
         public AdvokatSessionFixture() : base("advokat") { }
     }
 
-    // 1.6: the scheduler of a session of the user advokat (not the exempt support account) asks
-    // the program to close when the user's AutoExitZentezo setting says so.
+    // A session of the user advokat (not the exempt support account).
     [Collection("Session")]
-    public class ForcedShutdownTests : IClassFixture<AdvokatSessionFixture>
+    public class OtherUserSessionTests : IClassFixture<AdvokatSessionFixture>
     {
         private readonly AdvokatSessionFixture _session;
 
-        public ForcedShutdownTests(AdvokatSessionFixture session)
+        public OtherUserSessionTests(AdvokatSessionFixture session)
         {
             _session = session;
         }
 
+        // 1.5: logging out ends the user's login on the server.
+        [Fact]
+        public void LogoutEndsTheServersLogin()
+        {
+            Assert.True(_session.LoggedIn, _session.Error);
+            using (LoginController login = new LoginController())
+                login.RemoveServerLoginInfo();
+
+            using (AuthenticationSA authentication = new AuthenticationSA(ServiceInfo.ActiveConnection))
+                Assert.DoesNotContain(authentication.GetLoginInfo(), l => l.UserId == NorraVelontext.User.Id && l.Active);
+        }
+
+        // 1.6: the scheduler asks the program to close when the user's AutoExitZentezo setting says so.
         [Fact]
         public void SchedulerRequestsTheForcedClose()
         {
@@ -328,6 +466,62 @@ namespace GarroRa.Tests
 
                 Assert.True(closed.Wait(TimeSpan.FromSeconds(30)));
             }
+        }
+    }
+
+    // The start window (app bar) against view stand-ins of its own: what it is started with and
+    // what the user sets on its toolbar is kept for the next start.
+    [Collection("Session")]
+    public class StartWindowTests
+    {
+        private static Mock<IStartupFormContract> StartWindow(Mock<ILoginItemsContract> loginBar, Mock<IMenuItemsContract> menu)
+        {
+            Mock<IStartupFormContract> window = new Mock<IStartupFormContract>();
+            window.Setup(w => w.LoginContract).Returns(loginBar.Object);
+            window.Setup(w => w.MenuItemContract).Returns(menu.Object);
+            Mock<IViewCreator> view = new Mock<IViewCreator>();
+            view.Setup(v => v.StartupForm()).Returns(window.Object);
+            Create.View = view.Object;
+            return window;
+        }
+
+        // 1.1: the server, port and login the program is started with are kept, and the login bar
+        // shows the login.
+        [Fact]
+        public void StartKeepsTheServerAndShowsTheLogin()
+        {
+            Mock<ILoginItemsContract> loginBar = new Mock<ILoginItemsContract>();
+            loginBar.SetupAllProperties();
+            Mock<IStartupFormContract> window = StartWindow(loginBar, new Mock<IMenuItemsContract>());
+
+            new StartupFormController(false, "http://127.0.0.1", "8899", null, "dladmin");
+
+            window.Verify(w => w.SetSelectedView(AppBarTab.Login));
+            Assert.Equal("dladmin", loginBar.Object.Login);
+            LoginController stored = new LoginController();
+            Assert.Equal("http://127.0.0.1", stored.ServerIP);
+            Assert.Equal("8899", stored.ServerPort);
+        }
+
+        // 1.8: the chosen theme and hidden button texts are how the next start shows the toolbar.
+        [Fact]
+        public void ToolbarThemeAndTextAreKeptForTheNextStart()
+        {
+            Mock<IMenuItemsContract> menu = new Mock<IMenuItemsContract>();
+            menu.SetupAllProperties();
+            menu.Setup(m => m.SetMenuText(It.IsAny<bool>())).Callback<bool>(t => menu.Object.ShowMenuText = t);
+            StartWindow(new Mock<ILoginItemsContract>(), menu);
+            StartupFormController controller = new StartupFormController(false, null, null, null, null);
+            controller.UpdateThemeClicked("ZentezoBlack");
+            controller.ShowTextClicked(false);
+            controller.SaveUserSettings();
+
+            Mock<IMenuItemsContract> nextMenu = new Mock<IMenuItemsContract>();
+            Mock<IStartupFormContract> next = StartWindow(new Mock<ILoginItemsContract>(), nextMenu);
+            new StartupFormController(false, null, null, null, null);
+
+            next.Verify(w => w.ChangeTheme("ZentezoBlack"));
+            nextMenu.Verify(m => m.SetMenuText(false));
         }
     }
 }
