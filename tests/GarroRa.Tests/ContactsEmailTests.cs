@@ -263,19 +263,54 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void NewMailIsShownInOutlookWithItsBody()
+        public void NewMailIsSentFromOutlookWithItsBody()
         {
             RalriTia.API.Outlook.IOutlook outlook = RalriTia.API.Outlook.OutlookFactory.GetOutlook();
             RalriTia.API.Outlook.IOutlookEmail email = RalriTia.API.Outlook.OutlookFactory.CreateOutlookEmail();
             email.To = "ola.hansen@test.no";
-            email.Subject = "Arv etter Hansen (Zentezo ref: DL-1001)";
+            email.Subject = "Skifteoppgjør (Zentezo ref: DL-1001)";
             email.Body = "Hei Ola\r\nSe vedlagt.";
 
             outlook.ShowEmail(email, true);
 
-            var drafts = new Microsoft.Office.Interop.Outlook.Application().Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderDrafts);
-            var shown = drafts.Items.Cast<Microsoft.Office.Interop.Outlook.MailItem>().Single(m => m.Subject == email.Subject);
+            var shown = SentItems().Single(m => m.Subject == email.Subject);
             Assert.Contains("Hei Ola<br>Se vedlagt.", shown.HTMLBody);
+        }
+
+        // 5.3: the reply to a mail stored on the case goes to its sender, from the e-mail form's
+        // "Åpne i Outlook", and Outlook sends it.
+        [Fact]
+        public void ReplyToAStoredMailIsSentToItsSender()
+        {
+            var session = new Microsoft.Office.Interop.Outlook.Application().Session;
+            var received = session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderInbox).Items
+                .Cast<Microsoft.Office.Interop.Outlook.MailItem>().First(m => m.Subject.Contains("DL-1001"));
+            string file = Path.Combine(Path.GetTempPath(), "svar-" + Guid.NewGuid().ToString("N") + ".msg");
+            received.SaveAs(file);
+            Guid documentId;
+            using (DocumentSA documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                var document = documents.New();
+                document.CaseId = SeedCase;
+                document.DocumentTypeId = DataIdentificator.DocumentType.Epost;
+                document.Title = received.Subject;
+                document.File.FileData = File.ReadAllBytes(file);
+                document.File.Filename = Path.GetFileName(file);
+                document.File.Extension = ".msg";
+                documentId = documents.SaveWithNoFileDataReturn(null, 0, 100, document, true).Id;
+            }
+
+            new GarroRa.UI.Controllers.UserControls.Case.Document.Email.EditEmailController(new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase), documentId);
+            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last().OpenInOutlook();
+
+            var reply = SentItems().Single(m => m.Subject == "SV: " + received.Subject);
+            Assert.Equal("post@fjordbygg.no", reply.To);
+        }
+
+        private static IEnumerable<Microsoft.Office.Interop.Outlook.MailItem> SentItems()
+        {
+            return new Microsoft.Office.Interop.Outlook.Application().Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderSentMail)
+                .Items.Cast<Microsoft.Office.Interop.Outlook.MailItem>();
         }
 
         [Fact]

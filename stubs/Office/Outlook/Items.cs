@@ -138,16 +138,22 @@ namespace Microsoft.Office.Interop.Outlook
         public Inspector GetInspector => new Inspector();
 
         /// <summary>
-        /// There is no window to show the mail in: a new mail is kept in its folder (Drafts unless
-        /// made there), as Outlook's AutoSave keeps an open draft; a mail opened from a file stays
-        /// outside the store. The mail editor holds the body as HTML, so a mail without one gets
-        /// its plain body as HTML.
+        /// There is no window to show the mail in, so none in which the user presses Send: a new
+        /// mail (or reply) with a recipient is sent from here, into Sent Items, as the user would
+        /// send it from Outlook's window; one without a recipient cannot be sent and is kept in its
+        /// folder (Drafts unless made there), as Outlook's AutoSave keeps an open draft. A mail
+        /// opened from a file stays outside the store. The mail editor holds the body as HTML, so
+        /// a mail without one gets its plain body as HTML.
         /// </summary>
         public void Display(object modal = null)
         {
             if (HTMLBody == null)
                 HTMLBody = "<html><body>" + System.Net.WebUtility.HtmlEncode(Body ?? "").Replace("\r\n", "<br>") + "</body></html>";
-            if (!FromFile && _folder == null)
+            if (FromFile || _folder != null)
+                return;
+            if (Recipients.Count > 0)
+                Send();
+            else
                 Save();
         }
 
