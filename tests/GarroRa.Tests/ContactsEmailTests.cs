@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic.Cache;
+using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Dialogs;
 using GarroRa.UI.Controllers.UserControls.Contact;
@@ -42,6 +43,8 @@ namespace GarroRa.Tests
                 _host = StandIn.Start(out int port);
                 LoginController login = new LoginController { Login = "dladmin" };
                 Assert.True(login.TryLogin("dladmin", "secret", "http://127.0.0.1", port.ToString(), false), login.ErrorMessage);
+                // As the main window does after the login: the user's ledger is the current one.
+                NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(NorraVelontext.User.AccountsId.Value);
                 // The edit windows ask the main window whether it hosts them (MDI): it does not.
                 Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
             }
@@ -92,6 +95,34 @@ namespace GarroRa.Tests
             Assert.False(card.CurrentElementCopy.IsNew);
             Assert.True(card.CurrentElementCopy.Number > 103);
             Assert.Contains(Search("Testmann"), c => c.Id == card.CurrentElementCopy.Id && c.Number == card.CurrentElementCopy.Number);
+        }
+
+        // 2.3: a new company whose name is emptied is refused by the card's check before its
+        // save (the check EditBaseForm's Lagre runs), with the name's message in a message box.
+        [Fact]
+        public void NewCompanyWithoutANameIsRefused()
+        {
+            new EditContactController("", DataIdentificator.ContactSector.Naring);
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            // The card suggests "Ny kontakt"; the user empties it.
+            card.Controls.Find("txtName", true).Single().Text = "";
+            string shown = null;
+            // The message box is modal: a timer in its message loop reads it and presses OK.
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (box == null)
+                    return;
+                shown = string.Join("\n", All(box).Select(c => c.Text));
+                All(box).OfType<Button>().First().PerformClick();
+            };
+            answer.Start();
+            bool saved = card.ValidateUserdata().Ok;
+            answer.Dispose();
+
+            Assert.False(saved);
+            Assert.Contains("Navn må fylles ut", shown);
         }
 
         [Fact]
@@ -305,6 +336,26 @@ namespace GarroRa.Tests
 
             var reply = SentItems().Single(m => m.Subject == "SV: " + received.Subject);
             Assert.Equal("post@fjordbygg.no", reply.To);
+        }
+
+        // 5.6: an invoice made on the case from the invoice screen's "E-post faktura" is e-mailed to
+        // the client (who needs a postal address for the screen to accept him), and Outlook sends it.
+        [Fact]
+        public void InvoiceIsEmailedToTheClient()
+        {
+            var caseCard = new Moq.Mock<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase));
+            var invoicing = new GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceController(caseCard.Object, false);
+            var screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceUC>().Last();
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)screen.Controls.Find("cboInvoiceAdressee", true).Single()).Value = Person;
+            Assert.True(invoicing.IsAddresseeAddressValid());
+            screen.OKClicked();
+
+            invoicing.CreateInvoiceClicked(false, true, false, false);
+            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last().OpenInOutlook();
+
+            var mail = SentItems().Single(m => m.Subject.StartsWith("Faktura nr. "));
+            Assert.Equal("ola.hansen@test.no", mail.To);
         }
 
         private static IEnumerable<Microsoft.Office.Interop.Outlook.MailItem> SentItems()
