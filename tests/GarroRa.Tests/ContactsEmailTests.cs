@@ -190,6 +190,60 @@ namespace GarroRa.Tests
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
+        // 2.7: the Brønnøysund check of the card looks the organisation number up in the register
+        // at the address of the BRREGSettings generic (the register itself is on the internet).
+        [Fact]
+        public void BrregLookupReadsTheRegisterAtTheSettingsAddress()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            GenericSA generics = new GenericSA(ServiceInfo.ActiveConnection);
+            var setting = generics.New();
+            setting.Type = "BRREGSettings";
+            setting.Code = "Info";
+            setting.ValueS1 = "http://127.0.0.1:" + port + "/enheter/{0}";
+            setting.ValueI1 = 5;
+            generics.Save(setting);
+            ContactBE registered = Contacts.New();
+            registered.Name = "Fjord Bygg Vest";
+            registered.OrganizationNumber = "987 654 321";
+            registered.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            registered = Contacts.Save(registered);
+            using (HttpListener register = new HttpListener())
+            {
+                register.Prefixes.Add("http://127.0.0.1:" + port + "/enheter/");
+                register.Start();
+                register.BeginGetContext(r =>
+                {
+                    HttpListenerContext context = register.EndGetContext(r);
+                    byte[] body = Encoding.UTF8.GetBytes(context.Request.Url.AbsolutePath.EndsWith("/987654321") ? "{\"organisasjonsnummer\":\"987654321\",\"navn\":\"FJORD BYGG AS\"}" : "");
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }, null);
+
+                string shown = null;
+                // The card shows the register's entry in a modal dialog (an error in a message
+                // box): a timer in its message loop reads it and closes it.
+                var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible && (d is GarroRa.WinUI.Dialogs.Common.DynamicDialog || d is RalriTia.WinForm.Forms.ProMessageBoxDialog));
+                    if (box == null)
+                        return;
+                    shown = string.Join("\n", All(box).Select(c => c.Text));
+                    box.Close();
+                };
+                answer.Start();
+                new EditContactController(registered.Id).BRREGCheckContact();
+                answer.Dispose();
+
+                Assert.Contains("FJORD BYGG AS", shown);
+            }
+            generics.Delete(setting.Id);
+        }
+
         [Fact]
         public void EhfLookupReadsTheRegistryAtTheSettingsAddress()
         {
@@ -356,6 +410,24 @@ namespace GarroRa.Tests
 
             var mail = SentItems().Single(m => m.Subject.StartsWith("Faktura nr. "));
             Assert.Equal("ola.hansen@test.no", mail.To);
+        }
+
+        // 5.5: the e-mail of a party in the case's roles (the grid cell a click opens it from) gets
+        // the e-mail form, to that address with the case's reference, and Outlook sends it.
+        [Fact]
+        public void CasePartyIsEmailedFromTheRoles()
+        {
+            var caseCard = new Moq.Mock<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase));
+            var view = new GarroRa.WinUI.UserControls.Case.EditCaseRolesUserControl();
+            var roles = new GarroRa.UI.Controllers.UserControls.Case.EditCaseRolesController(view, caseCard.Object);
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)view.Controls.Find("gridCaseContacts", true).Single();
+            string address = Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i].Cells["Email"].Text).Single(t => t.StartsWith("post@"));
+
+            roles.OpenEmail(address);
+            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last().OpenInOutlook();
+
+            Assert.Contains(SentItems(), m => m.To == "post@fjordbygg.no" && m.Subject == "Arv etter Hansen (Zentezo ref: DL-1001)");
         }
 
         private static IEnumerable<Microsoft.Office.Interop.Outlook.MailItem> SentItems()
