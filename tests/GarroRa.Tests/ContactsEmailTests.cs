@@ -321,6 +321,17 @@ namespace GarroRa.Tests
             }
         }
 
+        // 2.18: the card's Kontaktrapport of a company shows its page from the report server in
+        // the report window.
+        [Fact]
+        public void CompanyCardReportShowsItsPage()
+        {
+            GarroRa.WinUI.Forms.UI.Reports.ReportController.ContactReports.ShowContactCompanyPrintoutReport(Company);
+
+            Form report = Application.OpenForms.OfType<GarroRa.WinUI.Forms.Reports.ReportViewForm>().Last();
+            Assert.Contains(All(report), c => c is PictureBox && ((PictureBox)c).Image != null);
+        }
+
         [Fact]
         public void DistributionTypesAreOffered()
         {
