@@ -158,6 +158,9 @@ namespace ZentezoServer
                 { "GetCostRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
                     .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId))
                     .Select(c => WithType(store, c)).ToList() },
+                // A new claim gets the estate's next claim number; a claim is shown by its creditor's
+                // name, and its original creditor's after it.
+                { "SaveBankruptcyClaim", (store, op, args) => store.Save(op.ReturnType, new object[] { NumberedClaim(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE)args[0]) }) },
                 // ---- end of area 20 ----
 
                 // ---- Area 21: documents and library ----
@@ -1104,6 +1107,15 @@ namespace ZentezoServer
             foreach (var cost in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store).Where(c => c.Id == outlay.Id))
                 cost.InvoiceTypeId = outlay.InvoiceTypeId ?? cost.InvoiceTypeId;
             return outlay;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE NumberedClaim(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE claim)
+        {
+            if (claim.ClaimNumber == 0)
+                claim.ClaimNumber = Stored<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE>(store)
+                    .Where(c => c.BankruptcyEstateId == claim.BankruptcyEstateId && c.Id != claim.Id).Select(c => c.ClaimNumber).DefaultIfEmpty(0).Max() + 1;
+            claim.CombinedClaimerName = string.IsNullOrEmpty(claim.OriginalClaimerContactName) ? claim.ClaimerContactName : claim.ClaimerContactName + " / " + claim.OriginalClaimerContactName;
+            return claim;
         }
 
         #endregion

@@ -644,6 +644,9 @@ namespace GarroRa.WinUI.UserControls.Case
             }
             vlblAccountsNr.Text = secondAccountsItem.Number.ToString();
             vlblAccountsName.Text = secondAccountsItem.Name;
+            vlblAccountsOwner.Text = secondAccountsItem.AccountsOwnerName;
+            vlblAccountsTemplate.Text = secondAccountsItem.AccountTemplateType;
+            vlblCountry.Text = secondAccountsItem.CountryName;
         }
 
         public bool SetCaseTabAsActive(string tab)

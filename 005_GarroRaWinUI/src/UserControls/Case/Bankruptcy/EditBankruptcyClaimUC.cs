@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
+using GarroRa.UI.Controllers.UserControls.Contact;
+using GarroRa.UI.Interfaces.Enums;
+using GarroRa.UI.Interfaces.Misc.Enums;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Bankruptcy;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Case.Bankruptcy;
 using GarroRa.WinUI.Forms.Reports;
@@ -9,6 +12,7 @@ using GarroRa.WinUI.Reports.Utilities;
 using GarroRa.WinUI.UserControls.Base;
 using Infragistics.Win.UltraWinMaskedEdit;
 using Zentezo.Server.Communication.Data.Contracts.Case;
+using Zentezo.Server.Communication.Data.Contracts.Contact;
 
 namespace GarroRa.WinUI.UserControls.Case.Bankruptcy
 {
@@ -25,6 +29,8 @@ namespace GarroRa.WinUI.UserControls.Case.Bankruptcy
         private RalriTia.WinForm.Components.ProCombo cboStatus;
         private RalriTia.WinForm.Components.ProMaskedTextBox txtUnprioritedClaim;
         private RalriTia.WinForm.Components.ProButton btnSendReceipt;
+        private RalriTia.WinForm.Components.ProSearchTextBox srchClaimer;
+        private RalriTia.WinForm.Components.ProSearchTextBox srchOriginalClaimer;
 
         public IEditBankruptcyClaimController Controller { get; set; }
 
@@ -69,6 +75,8 @@ namespace GarroRa.WinUI.UserControls.Case.Bankruptcy
         {
             bsrcSelectedClaim.DataSource = currentElementCopy;
             bsrcSelectedClaim.ResetBindings(false);
+            srchClaimer.Text = currentElementCopy?.ClaimerContactName;
+            srchOriginalClaimer.Text = currentElementCopy?.OriginalClaimerContactName;
         }
 
         public void SetTypeDataSource(List<BankruptcyStatusBE> bankruptcyClaimStatusTypes)
@@ -110,6 +118,37 @@ namespace GarroRa.WinUI.UserControls.Case.Bankruptcy
         private void Amount_Leave(object sender, EventArgs e)
         {
             Controller?.CalculateUnprioritedClaim();
+        }
+
+        private void srchClaimer_BeforeSearchExecute(object sender, EventArgs e)
+        {
+            ((RalriTia.WinForm.Components.ProSearchTextBox)sender).ProSearchableUserControl = new SearchContactController(OperationMode.Select, SearchFilter.All);
+        }
+
+        /// <summary>
+        /// The chosen creditor (or original creditor) becomes the claim's, and a party of the
+        /// estate's case in the creditor role.
+        /// </summary>
+        private void srchClaimer_AfterItemChanged(object sender, EventArgs e)
+        {
+            var claim = Controller?.CurrentElementCopy;
+            if (claim == null || !(((RalriTia.WinForm.Components.ProSearchTextBox)sender).SelectedItem is ContactLimitedBE contact))
+            {
+                return;
+            }
+
+            if (sender == srchClaimer && claim.ClaimerContactId != contact.Id)
+            {
+                claim.ClaimerContactId = contact.Id;
+                claim.ClaimerContactName = contact.Name;
+                Controller.AddCaseContact(contact.ToCaseContactBE(), null);
+            }
+            else if (sender == srchOriginalClaimer && claim.OriginalClaimerContactId != contact.Id)
+            {
+                claim.OriginalClaimerContactId = contact.Id;
+                claim.OriginalClaimerContactName = contact.Name;
+                Controller.AddCaseContact(null, contact.ToCaseContactBE());
+            }
         }
 
         private void btnSendReceipt_Click(object sender, EventArgs e)
@@ -180,6 +219,21 @@ namespace GarroRa.WinUI.UserControls.Case.Bankruptcy
             return amount;
         }
 
+        private RalriTia.WinForm.Components.ProSearchTextBox AddContactSearch(string caption)
+        {
+            AddLabel(caption, 12);
+            var search = new RalriTia.WinForm.Components.ProSearchTextBox(components);
+            search.DisplayValue = "Name";
+            search.Location = new Point(170, 12 + _row * 28);
+            search.Size = new Size(300, 21);
+            search.TabIndex = _row;
+            search.BeforeSearchExecute += srchClaimer_BeforeSearchExecute;
+            search.AfterItemChanged += srchClaimer_AfterItemChanged;
+            Controls.Add(search);
+            _row++;
+            return search;
+        }
+
         private void AddDate(string caption, string property)
         {
             AddLabel(caption, 12);
@@ -202,8 +256,8 @@ namespace GarroRa.WinUI.UserControls.Case.Bankruptcy
             SuspendLayout();
 
             AddText("Kravnummer", "ClaimNumber", true);
-            AddText("Kreditor", "CombinedClaimerName", true);
-            AddText("Opprinnelig kreditor", "OriginalClaimerContactName", true);
+            srchClaimer = AddContactSearch("Kreditor");
+            srchOriginalClaimer = AddContactSearch("Opprinnelig kreditor");
             AddText("Referanse", "Reference");
             AddDate("Mottatt", "ReceivedDate");
             AddDate("Registrert", "RegisteredDate");
