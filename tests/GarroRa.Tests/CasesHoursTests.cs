@@ -9,13 +9,29 @@ using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Dialogs;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Controllers.UserControls.Case;
+using GarroRa.UI.Controllers.UserControls.Case.Bankruptcy;
+using GarroRa.UI.Controllers.UserControls.Case.Document;
+using GarroRa.UI.Controllers.UserControls.Finance.Accounts;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case;
+using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
+using GarroRa.UI.Interfaces.Contracts.UserControls.Contact;
+using GarroRa.UI.Interfaces.Controllers.UserControls.Case;
+using GarroRa.UI.Interfaces.Forms.Contracts.Main;
 using GarroRa.UI.Interfaces.Managers;
+using GarroRa.UI.Interfaces.UserControls.Contracts.Case;
+using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Bankruptcy;
+using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
+using GarroRa.WinUI.Forms.Financial.Reports.General;
+using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.UserControls.Case;
+using GarroRa.WinUI.UserControls.Case.Bankruptcy;
 using Moq;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts.Case;
+using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
+using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.HourManagement;
+using Zentezo.Server.Communication.Data.Contracts.User;
 
 namespace GarroRa.Tests
 {
@@ -32,10 +48,16 @@ namespace GarroRa.Tests
 
         public string Port { get; }
 
-        // The session is signed in through the program's login, as the support account.
+        private bool _connected;
+
+        // The session is signed in through the program's login, as the support account, once for
+        // the class.
         public void Connect()
         {
+            if (_connected)
+                return;
             Assert.True(new LoginController { Login = "dladmin" }.TryLogin("dladmin", "secret", "http://127.0.0.1", Port, false));
+            _connected = true;
         }
 
         public void Dispose()
@@ -53,6 +75,7 @@ namespace GarroRa.Tests
         private static readonly Guid Case1002 = new Guid("5eed0000-0000-0000-0020-000000000002");
         private static readonly Guid Kari = new Guid("5eed0000-0000-0000-0001-000000000001");
         private static readonly Guid KariContact = new Guid("5eed0000-0000-0000-0002-000000000001");
+        private static readonly Guid OlsenEiendom = new Guid("5eed0000-0000-0000-0002-000000002001");
 
         public CasesHoursTests(CasesHoursServer server)
         {
@@ -96,6 +119,179 @@ namespace GarroRa.Tests
                 var second = cases.Save(cases.New());
                 Assert.Equal(first.Number + 1, second.Number);
                 Assert.True(first.Number > 1002);
+            }
+        }
+
+        // A new case of the seed's client Olsen Eiendom AS, as a case card saves it.
+        private static CaseBE SavedCaseOfOlsen(CaseSA cases, string title)
+        {
+            var sak = cases.New();
+            sak.Title = title;
+            sak.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), ContactId = OlsenEiendom, ContactName = "Olsen Eiendom AS", RoleTypeId = DataIdentificator.RoleType.KlientHovedadressat, IsNew = true });
+            return cases.Save(sak);
+        }
+
+        // 3.7: the order confirmation window, as the case card opens it after a new case's first
+        // save, offers the firm's template and the case's parties, and makes the letter on the case.
+        [Fact]
+        public void OrderConfirmationIsMadeFromTheTemplateOnTheNewCase()
+        {
+            var window = new Mock<IEditNewTemplateDocumentContract>();
+            window.SetupProperty(w => w.DocumentTitle);
+            List<DocumentTemplateLimitedBE> templates = null;
+            List<DocumentAddresseeBE> addressees = null;
+            window.Setup(w => w.SetDatasource(It.IsAny<DocumentBE>(), It.IsAny<List<DocumentTemplateLimitedBE>>(), It.IsAny<List<DocumentTypeBE>>()))
+                .Callback<DocumentBE, List<DocumentTemplateLimitedBE>, List<DocumentTypeBE>>((d, t, types) => templates = t);
+            window.Setup(w => w.SetAddresseeDatasource(It.IsAny<List<DocumentAddresseeBE>>())).Callback<List<DocumentAddresseeBE>>(a => addressees = a);
+            var view = new Mock<IViewCreator>();
+            view.Setup(v => v.EditNewTemplateDocument()).Returns(window.Object);
+            Create.View = view.Object;
+
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Oppgjør av leieforhold");
+                var controller = new EditNewTemplateDocumentController(sak.Id, sak.CaseContacts, sak, false);
+                Assert.Equal("Olsen Eiendom AS", Assert.Single(addressees).ContactName);
+
+                controller.SelectedDocumentTemplate = Assert.Single(templates, t => t.Name == "Oppdragsbekreftelse");
+                Assert.Equal("Oppdragsbekreftelse", window.Object.DocumentTitle);
+                try
+                {
+                    controller.GenerateDocument();
+                }
+                finally
+                {
+                    NorraVelontext.RemoveAllDocuments();
+                }
+                Assert.Contains(documents.FindLimitedForCase(sak.Id), d => d.DocumentName == "Oppdragsbekreftelse");
+            }
+        }
+
+        // 3.8: the access-rights tab offers the firm's users, and a user given access to the case
+        // keeps it once the case is saved.
+        [Fact]
+        public void CaseAccessRightsKeepTheAddedUser()
+        {
+            var tab = new Mock<IEditCaseUserRightContract>();
+            List<UserLimitedBE> employees = null;
+            tab.Setup(t => t.SetDataSources(It.IsAny<List<UserLimitedBE>>(), It.IsAny<List<CaseUserRightsBE>>()))
+                .Callback<List<UserLimitedBE>, List<CaseUserRightsBE>>((e, r) => employees = e);
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Taushetsbelagt sak");
+                var controller = new EditCaseUserRightController(sak, tab.Object);
+                controller.SelectedEmployee = Assert.Single(employees, u => u.Id == Kari);
+                controller.AddUserClicked();
+                controller.AddUserClicked();
+
+                cases.Save(sak);
+                Assert.Equal(Kari, Assert.Single(cases.Get(sak.Id).CaseUserRights).UserId);
+            }
+        }
+
+        // 3.12: a separate ledger opened from a case's card comes with the client's ledger type
+        // and chart template the card's lists offer, and is saved as the case's.
+        [Fact]
+        public void SeparateLedgerOfACaseIsSavedWithItsTypeAndTemplate()
+        {
+            var card = new Mock<IEditAccountsContract> { DefaultValue = DefaultValue.Mock };
+            card.SetupAllProperties();
+            List<AccountTypeBE> templates = null;
+            List<AccountsTypeBE> types = null;
+            card.Setup(c => c.SetTypeDatasource(It.IsAny<List<VoucherSeriesBE>>(), It.IsAny<List<AccountTypeBE>>(), It.IsAny<List<AccountsTypeBE>>(), It.IsAny<List<Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE>>(),
+                    It.IsAny<List<InvoiceLanguageBE>>(), It.IsAny<List<CurrencyCodeBE>>(), It.IsAny<List<int>>(), It.IsAny<List<RemittanceTypeBE>>()))
+                .Callback<List<VoucherSeriesBE>, List<AccountTypeBE>, List<AccountsTypeBE>, List<Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE>, List<InvoiceLanguageBE>, List<CurrencyCodeBE>, List<int>, List<RemittanceTypeBE>>(
+                    (v, t, a, d, l, c, y, r) => { templates = t; types = a; });
+            var view = new Mock<IViewCreator>();
+            view.Setup(v => v.EditAccounts()).Returns(card.Object);
+            Create.View = view.Object;
+
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var ledgers = new AccountsSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Dødsbo Olsen");
+                var controller = new EditAccountsController(ledgers.New(DataIdentificator.AccountsCategory.AndreRegnskap), sak.Id, OlsenEiendom, EditAccountsController.StartMode.Normal);
+                Assert.Contains(templates, t => t.Id == controller.CurrentElement.AccountTypeId);
+                Assert.Contains(types, t => t.Id == DataIdentificator.AccountsType.Andre);
+                Assert.DoesNotContain(types, t => t.Id == DataIdentificator.AccountsType.Sak);
+
+                controller.CurrentElement.Name = "Dødsbo Olsen";
+                controller.SaveClicked();
+                var saved = ledgers.Get(controller.CurrentElement.Id);
+                Assert.Equal(sak.Id, saved.SecondAccountsCaseId);
+                Assert.Equal(OlsenEiendom, saved.AccountsOwnerId);
+            }
+        }
+
+        // 3.13, 3.14: a case's bankruptcy estate comes with its (empty) claims and is saved with the
+        // case; a claim's creditor is chosen on the claim card by contact number, becomes a party
+        // of the case in the creditor role, and the saved claim is numbered and named by it.
+        [Fact]
+        public void EstateClaimGetsItsCreditorFromTheClaimCard()
+        {
+            var roles = new Mock<IEditCaseRolesController>();
+            var caseCard = new Mock<IEditCaseContract>();
+            caseCard.Setup(c => c.GetBankruptcyEstateContract).Returns(new Mock<IEditBankruptcyEstateContract>().Object);
+            caseCard.Setup(c => c.CaseRolesContract).Returns(Mock.Of<IEditCaseRolesContract>(r => r.Controller == roles.Object));
+            var claimCard = new EditBankruptcyClaimUC();
+            var view = new Mock<IViewCreator>();
+            view.Setup(v => v.EditBankruptcyClaimUC()).Returns(claimCard);
+            view.Setup(v => v.SearchableContact()).Returns(new Mock<ISearchContactContract>().Object);
+            view.Setup(v => v.MainForm).Returns(new Mock<IStartupFormContract>().Object);
+            Create.View = view.Object;
+
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var estates = new EditBankruptcyEstateController(null, caseCard.Object))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Konkursbo Olsen");
+                sak.BankruptcyEstateItem = estates.NewClicked(sak.Id);
+                Assert.Empty(sak.BankruptcyEstateItem.BankruptcyEstateClaims);
+                sak.IsBankruptcyEstate = true;
+                estates.UpdateBankruptcyEstateControllerAfterCaseSave(cases.Save(sak).BankruptcyEstateItem);
+
+                estates.NewClaimClicked();
+                try
+                {
+                    var creditor = claimCard.Controls.OfType<RalriTia.WinForm.Components.ProSearchTextBox>().First();
+                    creditor.Text = "20001";
+                    Assert.True(creditor.ExecuteSearch());
+                    roles.Verify(r => r.AddCaseContact(It.Is<CaseContactBE>(c => c.ContactId == OlsenEiendom), DataIdentificator.RoleType.BoAnmelderAvFordring));
+
+                    claimCard.Save();
+                    var claim = claimCard.Controller.CurrentElementCopy;
+                    Assert.Equal(OlsenEiendom, claim.ClaimerContactId);
+                    Assert.Equal(1, claim.ClaimNumber);
+                    Assert.Equal("Olsen Eiendom AS", claim.CombinedClaimerName);
+                }
+                finally
+                {
+                    claimCard.FindForm()?.Dispose();
+                }
+            }
+        }
+
+        // 3.15: the case card shows its report tools, and the detailed report of the case shows its
+        // page in the report window.
+        [Fact]
+        public void CaseCardShowsItsDetailedReport()
+        {
+            var view = new Mock<IViewCreator>();
+            view.Setup(v => v.MainForm).Returns(new Mock<IStartupFormContract>().Object);
+            Create.View = view.Object;
+            using (var card = new EditCaseUserControl())
+            using (var form = new GarroRa.WinUI.Forms.Base.EditBaseForm(card))
+            {
+                Assert.True(card.ShowToolbarButtonCaseReport);
+                Assert.True(card.ShowToolbarButtonPrintCaseReport);
+            }
+
+            using (var form = new ReportViewForm(new CaseDetailedReportPUC(Case1001)))
+            {
+                form.CreateReport();
+                Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+                all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                Assert.Contains(all(form), c => c is System.Windows.Forms.PictureBox && ((System.Windows.Forms.PictureBox)c).Image != null);
             }
         }
 
