@@ -11,6 +11,7 @@ using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Controllers.UserControls.Case;
 using GarroRa.UI.Controllers.UserControls.Case.Bankruptcy;
 using GarroRa.UI.Controllers.UserControls.Case.Document;
+using GarroRa.UI.Controllers.UserControls.Case.MoneyLaundering;
 using GarroRa.UI.Controllers.UserControls.Finance.Accounts;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
@@ -20,6 +21,8 @@ using GarroRa.UI.Interfaces.Forms.Contracts.Main;
 using GarroRa.UI.Interfaces.Managers;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Bankruptcy;
+using GarroRa.UI.Interfaces.UserControls.Contracts.Case.MoneyLaundering;
+using GarroRa.UI.Interfaces.UserControls.Controllers.Case;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
 using GarroRa.WinUI.Forms.Financial.Reports.General;
 using GarroRa.WinUI.Forms.Reports;
@@ -129,6 +132,33 @@ namespace GarroRa.Tests
             sak.Title = title;
             sak.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), ContactId = OlsenEiendom, ContactName = "Olsen Eiendom AS", RoleTypeId = DataIdentificator.RoleType.KlientHovedadressat, IsNew = true });
             return cases.Save(sak);
+        }
+
+        // 3.6: the AML assessment of a new case's client, as the case card opens it after the first
+        // save, is saved with its risk, handed on to the case's party list, and found again.
+        [Fact]
+        public void AmlAssessmentOfTheClientIsSavedAndFoundAgain()
+        {
+            var view = new Mock<IViewCreator>();
+            view.Setup(v => v.EditMoneyLaunderingUC()).Returns(() => new Mock<IEditMoneyLaunderingContract>().Object);
+            Create.View = view.Object;
+            var caseCard = new Mock<IEditCaseController>();
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Kjøp av næringsbygg");
+                var client = sak.CaseContacts.Single();
+                var assessment = new EditMoneyLaunderingController(caseCard.Object, client, sak.Number, false);
+                Assert.False(assessment.ShowDeleteButton);
+                Assert.Equal(DataIdentificator.MoneyLaunderingType.NormalKontroll, assessment.CurrentElementCopy.MoneyLaunderingTypeId);
+
+                assessment.CurrentElementCopy.RiskType = 1;
+                assessment.SaveClicked();
+                caseCard.Verify(c => c.UpdateCaseContactMoneyLaundering(client.Id, assessment.CurrentElementCopy.Id, 1, "Lav", "Normal kontroll", "Normal kontroll"));
+
+                var again = new EditMoneyLaunderingController(caseCard.Object, client, sak.Number, false);
+                Assert.True(again.ShowDeleteButton);
+                Assert.Equal(1, again.CurrentElementCopy.RiskType);
+            }
         }
 
         // 3.7: the order confirmation window, as the case card opens it after a new case's first
