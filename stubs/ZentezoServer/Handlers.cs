@@ -147,9 +147,11 @@ namespace ZentezoServer
                 { "SaveHourRegistration", (store, op, args) => store.Save(op.ReturnType, new object[] { WorkedTime((Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE)args[0]) }) },
                 { "SaveHourRegistrations", (store, op, args) => store.Save(op.ReturnType, new object[] { ((List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>)args[0]).Select(WorkedTime).ToList() }) },
                 // A case's hours of the user (when given) and invoice type; "all invoiceable" is both
-                // invoiceable types.
+                // invoiceable types. They come with their type's code and name, the user's initials and
+                // the invoice type's text, as the server joins them.
                 { "GetHourRegistrationByCaseIdUserIdInvoiceTypeId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
-                    .Where(h => h.CaseId == (Guid)args[0] && (args[1] == null || h.UserLimitedId == (Guid?)args[1] || h.CompletedBy == (Guid?)args[1]) && IsInvoiceType(h.InvoiceTypeId, (Guid)args[2])).ToList() },
+                    .Where(h => h.CaseId == (Guid)args[0] && (args[1] == null || h.UserLimitedId == (Guid?)args[1] || h.CompletedBy == (Guid?)args[1]) && IsInvoiceType(h.InvoiceTypeId, (Guid)args[2]))
+                    .Select(h => WithUser(store, WithType(store, h))).ToList() },
                 // Hours and costs not yet invoiced, of the case, user and type given, done within the dates.
                 // The server joins in the type's code, name and whether its rate may vary.
                 { "GetHourRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
@@ -158,6 +160,14 @@ namespace ZentezoServer
                 { "GetCostRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
                     .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId))
                     .Select(c => WithType(store, c)).ToList() },
+                // A case's costs (of the user when given) come with their type's code and name, the
+                // user's initials and name, and the invoice type's text, as the server joins them.
+                { "GetCostRegistrationByCaseIdAndUserId", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE), op, args)
+                    .Cast<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>().Select(c => WithUser(store, WithType(store, c))).ToList() },
+                // A contact looked up by number or initials is the one with exactly that number or those
+                // initials (a party's or a creditor's contact typed on the case card or the claim card).
+                { "GetContactByNumberOrInitials", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactLimitedBE>(store)
+                    .FirstOrDefault(c => c.Number.ToString() == ((string)args[0] ?? "").Trim() || string.Equals(c.Shortform, ((string)args[0] ?? "").Trim(), StringComparison.OrdinalIgnoreCase)) },
                 // A new claim gets the estate's next claim number; a claim is shown by its creditor's
                 // name, and its original creditor's after it.
                 { "SaveBankruptcyClaim", (store, op, args) => store.Save(op.ReturnType, new object[] { NumberedClaim(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE)args[0]) }) },
@@ -1116,6 +1126,36 @@ namespace ZentezoServer
                     .Where(c => c.BankruptcyEstateId == claim.BankruptcyEstateId && c.Id != claim.Id).Select(c => c.ClaimNumber).DefaultIfEmpty(0).Max() + 1;
             claim.CombinedClaimerName = string.IsNullOrEmpty(claim.OriginalClaimerContactName) ? claim.ClaimerContactName : claim.ClaimerContactName + " / " + claim.OriginalClaimerContactName;
             return claim;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE WithUser(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE cost)
+        {
+            var user = UserOf(store, cost.UserLimitedId ?? cost.CompletedBy);
+            cost.UserLimitedInitials = user?.Shortform ?? cost.UserLimitedInitials;
+            cost.UserLimitedName = user?.ContactName ?? cost.UserLimitedName;
+            cost.UserLimitedNumber = user?.Number ?? cost.UserLimitedNumber;
+            cost.InvoiceTypeDescription = InvoiceTypeText(store, cost.InvoiceTypeId) ?? cost.InvoiceTypeDescription;
+            return cost;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE WithUser(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE hour)
+        {
+            var user = UserOf(store, hour.UserLimitedId ?? hour.CompletedBy);
+            hour.UserLimitedInitials = user?.Shortform ?? hour.UserLimitedInitials;
+            hour.UserLimitedName = user?.ContactName ?? hour.UserLimitedName;
+            hour.UserLimitedNumber = user?.Number ?? hour.UserLimitedNumber;
+            hour.InvoiceTypeDescription = hour.InvoiceTypeName = InvoiceTypeText(store, hour.InvoiceTypeId) ?? hour.InvoiceTypeDescription;
+            return hour;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE UserOf(ContractStore store, Guid? id)
+        {
+            return Stored<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE>(store).FirstOrDefault(u => u.Id == id);
+        }
+
+        private static string InvoiceTypeText(ContractStore store, Guid? id)
+        {
+            return Stored<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.InvoiceTypeBE>(store).Where(t => t.Id == id).Select(t => t.Description ?? t.Name).FirstOrDefault();
         }
 
         #endregion

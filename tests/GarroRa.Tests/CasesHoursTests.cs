@@ -447,12 +447,24 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.2: a cost type has its Norwegian description.
+        // 6.2: a cost type has its Norwegian description; a saved cost is listed on its case with its
+        // type's code and its user's initials.
         [Fact]
         public void CostTypeHasItsNorwegianDescription()
         {
             using (var types = new CostRegistrationTypeSA(ServiceInfo.ActiveConnection))
-                Assert.Equal("Rettsgebyr", types.GetByCode("GEBYR").CostRegistrationTypeDescriptions.Find(d => d.Country.Code == "NO").Description);
+            using (var costs = new CostRegistrationSA(ServiceInfo.ActiveConnection))
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var type = types.GetByCode("GEBYR");
+                Assert.Equal("Rettsgebyr", type.CostRegistrationTypeDescriptions.Find(d => d.Country.Code == "NO").Description);
+
+                var sak = SavedCaseOfOlsen(cases, "Tvangssalg");
+                costs.Save(new CostRegistrationBE { CaseId = sak.Id, UserLimitedId = NorraVelontext.User.Id, CostRegistrationTypeId = type.Id, Rate = 1172, Fee = 1172, Number = 1,
+                    CompletedDate = DateTime.Today, InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres });
+                var listed = Assert.Single(costs.GetByCaseIdAndUserId(sak.Id, null, true));
+                Assert.Equal(new[] { "GEBYR", "DL" }, new[] { listed.CostRegistrationTypeCode, listed.UserLimitedInitials });
+            }
         }
 
         // 6.3, 6.5, 6.6: saved hours are found for correction and change invoice type; an
