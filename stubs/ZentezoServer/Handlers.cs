@@ -164,10 +164,10 @@ namespace ZentezoServer
                 // user's initials and name, and the invoice type's text, as the server joins them.
                 { "GetCostRegistrationByCaseIdAndUserId", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE), op, args)
                     .Cast<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>().Select(c => WithUser(store, WithType(store, c))).ToList() },
-                // A contact looked up by number or initials is the one with exactly that number or those
-                // initials (a party's or a creditor's contact typed on the case card or the claim card).
-                { "GetContactByNumberOrInitials", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactLimitedBE>(store)
-                    .FirstOrDefault(c => c.Number.ToString() == ((string)args[0] ?? "").Trim() || string.Equals(c.Shortform, ((string)args[0] ?? "").Trim(), StringComparison.OrdinalIgnoreCase)) },
+                // A contact looked up by number or initials is first the one with exactly that number,
+                // those initials or that name, then one whose name holds the text (a party typed on the
+                // case card as "DL" is Dag Lund, not a name that holds "dl").
+                { "GetContactByNumberOrInitials", (store, op, args) => ContactByNumberOrInitials(store, op, args) },
                 // A new claim gets the estate's next claim number; a claim is shown by its creditor's
                 // name, and its original creditor's after it.
                 { "SaveBankruptcyClaim", (store, op, args) => store.Save(op.ReturnType, new object[] { NumberedClaim(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE)args[0]) }) },
@@ -1156,6 +1156,14 @@ namespace ZentezoServer
         private static string InvoiceTypeText(ContractStore store, Guid? id)
         {
             return Stored<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.InvoiceTypeBE>(store).Where(t => t.Id == id).Select(t => t.Description ?? t.Name).FirstOrDefault();
+        }
+
+        private static object ContactByNumberOrInitials(ContractStore store, MethodInfo op, object[] args)
+        {
+            string text = ((string)args[0] ?? "").Trim();
+            return Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactLimitedBE>(store).FirstOrDefault(c => c.Number.ToString() == text
+                    || string.Equals(c.Shortform, text, StringComparison.OrdinalIgnoreCase) || string.Equals(c.Name, text, StringComparison.OrdinalIgnoreCase))
+                ?? store.Filter(op.ReturnType, op, args).FirstOrDefault();
         }
 
         #endregion
