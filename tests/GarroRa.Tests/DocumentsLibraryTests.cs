@@ -54,6 +54,7 @@ namespace GarroRa.Tests
     {
         private static readonly Guid Case1001 = new Guid("5eed0000-0000-0000-0020-000000000001");
         private static readonly Guid Prosesskriv = new Guid("5eed0000-0000-0000-0021-000000000002");
+        private static readonly Guid Brev = new Guid("5eed0000-0000-0000-0021-000000000001");
 
         private static List<DocumentLimitedBE> Find(DocumentSA documents, string word, List<Guid> types = null, DateTime? to = null)
         {
@@ -252,6 +253,33 @@ namespace GarroRa.Tests
                 DocumentLimitedBE pdf = documents.FindLimitedForCase(Case1001).Single(r => r.Filename.EndsWith(".pdf"));
                 byte[] data = documents.Get(null, 0, 100, pdf.Id).File.FileData;
                 Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(data, 0, 4));
+            }
+        }
+
+        // 4.14: two Word documents compared: the first is copied, the copy opened in Word, and the
+        // second's differences are marked in it as tracked revisions.
+        [Fact]
+        public void ComparedDocumentsAreMarkedInACopyOfTheFirst()
+        {
+            var view = new Mock<ISearchDocumentContract> { DefaultValue = DefaultValue.Mock };
+            view.Setup(v => v.MultiSelect()).Returns(true);
+            SearchDocumentController controller;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                view.Setup(v => v.GetSelectedDocuments()).Returns(documents.FindLimitedForCase(Case1001)
+                    .Where(r => r.Id == Brev || r.Id == Prosesskriv).OrderBy(r => r.Id != Brev).ToList());
+                controller = new SearchDocumentController(cases.Get(Case1001, false), view.Object, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>());
+            }
+            controller.CompareClicked();
+
+            view.Verify(v => v.ShowCompareInfoMessage(), Times.Never());
+            OpenDocument copy = NorraVelontext.OpenDocuments.Last();
+            using (var word = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(copy.DocumentPath, false))
+            {
+                var body = word.MainDocumentPart.Document.Body;
+                Assert.Contains("arveoppgjøret", string.Concat(body.Descendants<DocumentFormat.OpenXml.Wordprocessing.DeletedText>().Select(t => t.Text)));
+                Assert.Contains("testamentet", string.Concat(body.Descendants<DocumentFormat.OpenXml.Wordprocessing.InsertedRun>().Select(r => r.InnerText)));
             }
         }
 

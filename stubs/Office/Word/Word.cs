@@ -1,7 +1,8 @@
 // Stand-in for Word's object model (Microsoft.Office.Interop.Word) as the program calls it. No Word
 // runs here: a document is opened from its file (the text of a .docx is read with the Open XML SDK,
 // any other file as plain text) and kept in memory. A PDF export writes the document's text as
-// pages (PDFsharp); compare has no program behind it and fails as Word does when it cannot do a job.
+// pages (PDFsharp). A compare marks the other file's differences in the document, word by word, as
+// tracked revisions and writes the result to the document's file (there is no window to save it from).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -10,6 +11,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using DocumentFormat.OpenXml.Packaging;
 using Microsoft.Office.Core;
+using W = DocumentFormat.OpenXml.Wordprocessing;
 
 namespace Microsoft.Office.Interop.Word
 {
@@ -89,7 +91,7 @@ namespace Microsoft.Office.Interop.Word
             return document;
         }
 
-        private static string ReadText(string path)
+        internal static string ReadText(string path)
         {
             try
             {
@@ -116,7 +118,9 @@ namespace Microsoft.Office.Interop.Word
     public class Document : _Document
     {
         private readonly Documents _documents;
-        private readonly string _text;
+        private string _text;
+        private List<Revision> _revisions;
+        private string _author;
 
         internal Document(Documents documents, string fullName, string text)
         {
@@ -152,8 +156,16 @@ namespace Microsoft.Office.Interop.Word
 
         public void Activate() => _documents.Active = this;
 
-        /// <summary>Nothing in the document is changed here, so the file on disk stays as it is.</summary>
-        public void Save() => Saved = true;
+        /// <summary>
+        /// Only a compare changes a document here: its text and revisions are then written to the file as
+        /// a .docx (plain paragraphs, inserted and deleted runs); otherwise the file stays as it is.
+        /// </summary>
+        public void Save()
+        {
+            if (!Saved && _revisions != null)
+                WriteRevisions();
+            Saved = true;
+        }
 
         public void Close(object SaveChanges = null, object OriginalFormat = null, object RouteDocument = null)
         {
@@ -208,12 +220,109 @@ namespace Microsoft.Office.Interop.Word
             yield return line;
         }
 
-        /// <summary>There is no Word to mark the differences between two documents.</summary>
+        /// <summary>
+        /// Compares the file Name into this document (the only target the program asks for): words of
+        /// this document that Name lacks are marked deleted, words only Name has are marked inserted,
+        /// by AuthorName (the user when missing); the result is saved to this document's file.
+        /// </summary>
         public void Compare(string Name, object AuthorName = null, object CompareTarget = null, object DetectFormatChanges = null,
             object IgnoreAllComparisonWarnings = null, object AddToRecentFiles = null, object RemovePersonalInformation = null,
             object RemoveDateAndTime = null)
         {
-            throw new COMException("This Word stand-in cannot compare '" + this.Name + "' with '" + Name + "'.");
+            if (CompareTarget is WdCompareTarget target && target != WdCompareTarget.wdCompareTargetCurrent)
+                throw new COMException("This Word stand-in compares only into the current document.");
+            if (!File.Exists(Name))
+                throw new COMException("Cannot find the file '" + Name + "'.");
+            _revisions = Revision.Diff(Revision.Words(_text), Revision.Words(Documents.ReadText(Name)));
+            _text = string.Concat(_revisions.Select(r => r.Text));
+            _author = AuthorName as string ?? Environment.UserName;
+            Saved = false;
+            Save();
+        }
+
+        private void WriteRevisions()
+        {
+            using (var doc = WordprocessingDocument.Create(FullName, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+            {
+                var body = new W.Body();
+                var paragraph = new W.Paragraph();
+                int id = 1;
+                foreach (var revision in _revisions)
+                    foreach (var piece in revision.Text.Split('\r').Select((text, i) => new { text, i }))
+                    {
+                        if (piece.i > 0)
+                        {
+                            body.AppendChild(paragraph);
+                            paragraph = new W.Paragraph();
+                        }
+                        if (piece.text.Length == 0)
+                            continue;
+                        if (revision.Kind < 0)
+                            paragraph.AppendChild(new W.DeletedRun(new W.Run(new W.DeletedText(piece.text) { Space = DocumentFormat.OpenXml.SpaceProcessingModeValues.Preserve }))
+                                { Author = _author, Date = DateTime.Now, Id = (id++).ToString() });
+                        else
+                        {
+                            var run = new W.Run(new W.Text(piece.text) { Space = DocumentFormat.OpenXml.SpaceProcessingModeValues.Preserve });
+                            paragraph.AppendChild(revision.Kind > 0
+                                ? new W.InsertedRun(run) { Author = _author, Date = DateTime.Now, Id = (id++).ToString() }
+                                : (DocumentFormat.OpenXml.OpenXmlElement)run);
+                        }
+                    }
+                if (paragraph.HasChildren)
+                    body.AppendChild(paragraph);
+                doc.AddMainDocumentPart().Document = new W.Document(body);
+            }
+        }
+    }
+
+    /// <summary>A piece of a compared document: kept (0), inserted (1) or deleted (-1) text.</summary>
+    internal sealed class Revision
+    {
+        internal int Kind;
+        internal string Text;
+
+        /// <summary>Words with their following spaces, and paragraph marks, as the pieces compared.</summary>
+        internal static string[] Words(string text) =>
+            System.Text.RegularExpressions.Regex.Matches(text.Replace("\r\n", "\r").Replace('\n', '\r'), "\r|[^ \r]+ *| +")
+                .Cast<System.Text.RegularExpressions.Match>().Select(m => m.Value).ToArray();
+
+        /// <summary>The longest common run of words is kept; the rest of a is deleted and the rest of b inserted.</summary>
+        internal static List<Revision> Diff(string[] a, string[] b)
+        {
+            int pre = 0, suf = 0;
+            while (pre < a.Length && pre < b.Length && a[pre] == b[pre])
+                pre++;
+            while (suf < a.Length - pre && suf < b.Length - pre && a[a.Length - 1 - suf] == b[b.Length - 1 - suf])
+                suf++;
+            int n = a.Length - pre - suf, m = b.Length - pre - suf;
+            var common = new int[n + 1, m + 1];
+            for (int i = n - 1; i >= 0; i--)
+                for (int j = m - 1; j >= 0; j--)
+                    common[i, j] = a[pre + i] == b[pre + j] ? common[i + 1, j + 1] + 1 : Math.Max(common[i + 1, j], common[i, j + 1]);
+            var revisions = new List<Revision>();
+            void Add(int kind, string word)
+            {
+                if (revisions.Count > 0 && revisions[revisions.Count - 1].Kind == kind)
+                    revisions[revisions.Count - 1].Text += word;
+                else
+                    revisions.Add(new Revision { Kind = kind, Text = word });
+            }
+            for (int i = 0; i < pre; i++)
+                Add(0, a[i]);
+            int x = 0, y = 0;
+            while (x < n || y < m)
+                if (x < n && y < m && a[pre + x] == b[pre + y])
+                {
+                    Add(0, a[pre + x++]);
+                    y++;
+                }
+                else if (x < n && (y == m || common[x + 1, y] >= common[x, y + 1]))
+                    Add(-1, a[pre + x++]);
+                else
+                    Add(1, b[pre + y++]);
+            for (int i = a.Length - suf; i < a.Length; i++)
+                Add(0, a[i]);
+            return revisions;
         }
     }
 
