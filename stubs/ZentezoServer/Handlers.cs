@@ -195,6 +195,10 @@ namespace ZentezoServer
                 { "FindDocumentTemplates", (store, op, args) => FindDocumentTemplates(store, (string)args[0]) },
                 { "CreateCaseDocumentFromTemplate", (store, op, args) => DocumentFromTemplate(store, args) },
                 { "SaveLibraryDocument", (store, op, args) => SaveWithFile(store, (DM.LibraryDocumentBE)args[0], l => l.File, (l, id) => { }) },
+                // A customer's web addresses (the PDF web viewer's cookie names its web site); the store's
+                // one info belongs to its one customer.
+                { "GetCustomerInfoByCustomerId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.CustomerBE>(store).Any(c => c.CustomerId == (Guid)args[0])
+                    ? Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.CustomerInfoBE>(store).FirstOrDefault() : null },
                 // ---- end of area 21 ----
 
                 // ---- Area 22: outgoing invoices, receivables, vouchers and bookkeeping ----

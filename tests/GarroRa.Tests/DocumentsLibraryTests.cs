@@ -62,11 +62,11 @@ namespace GarroRa.Tests
                 word, "", "", false, "", true, true, true, true);
         }
 
-        private static DocumentLimitedBE Import(string title, byte[] data)
+        private static DocumentLimitedBE Import(string title, byte[] data, string extension = ".txt")
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
             File.WriteAllBytes(path, data);
-            DocumentUtilities.CreateDocument(path, title, title, ".txt", DataIdentificator.DocumentType.Diverse, Case1001, null, null, null, null, null);
+            DocumentUtilities.CreateDocument(path, title, title, extension, DataIdentificator.DocumentType.Diverse, Case1001, null, null, null, null, null);
             File.Delete(path);
             using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
                 return Find(documents, title).Single();
@@ -240,6 +240,36 @@ namespace GarroRa.Tests
             finally
             {
                 Directory.Delete(folder.FolderPath, true);
+            }
+        }
+
+        // 4.7: a PDF over the user's size limit opens locked in the web viewer, at the customer's web
+        // app with the document in its cookie; closing the viewer unlocks the file.
+        [Fact]
+        public void LargePdfOpensInTheWebViewerAndUnlocksOnClose()
+        {
+            Zentezo.Server.Communication.Data.Contracts.Common.GenericBE setting = TempFileOperations.NewGenericByUser("WebAppPDF");
+            setting.ValueB1 = true;
+            setting.ValueI1 = 2;
+            setting.ValueB2 = false;
+            TempFileOperations.SaveGeneric(setting);
+            DocumentLimitedBE row = Import("stor-pdf", new byte[] { 37, 80, 68, 70 }, ".pdf");
+            var viewer = new Mock<GarroRa.UI.Interfaces.UserControls.Contracts.Common.IWebAppContract>();
+            viewer.SetupProperty(v => v.IsSuccess, true);
+            var creator = new Mock<IViewCreator>();
+            creator.Setup(c => c.WebAppUC(It.IsAny<string>(), It.IsAny<string>())).Returns(viewer.Object);
+            Create.View = creator.Object;
+
+            new DocumentEditor(null, row.Id, false).Dispose();
+
+            viewer.Verify(v => v.Open("http://127.0.0.1/ZentezoWeb/pdfstandalone/",
+                It.Is<GarroRa.UI.Interfaces.UserControls.Contracts.Common.WebAppUCCookie>(c => c.url == "http://127.0.0.1/ZentezoWeb"
+                    && System.Text.Json.JsonSerializer.Serialize(c, c.GetType(), (System.Text.Json.JsonSerializerOptions)null).Contains(row.Id.ToString())), row.FileId));
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                Assert.NotNull(documents.GetFileLockByFileId(row.FileId.Value));
+                viewer.Raise(v => v.ClosedEvent += null, row.FileId);
+                Assert.Null(documents.GetFileLockByFileId(row.FileId.Value));
             }
         }
 
