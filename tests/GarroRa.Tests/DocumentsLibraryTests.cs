@@ -221,6 +221,21 @@ namespace GarroRa.Tests
                 Assert.False(saved.File.IsNew);
                 Assert.Equal(new byte[] { 4, 2 }, documents.GetFileData(null, 0, 100, saved.File.Id));
             }
+
+            // 14.1: the library search finds it by a word of its title, and nothing by another word.
+            var search = new Mock<GarroRa.UI.Interfaces.UserControls.Contracts.Library.ISearchLibraryDocumentContract>();
+            List<LibraryDocumentLimitedBE> found = null;
+            search.Setup(v => v.SetSearchDataSource(It.IsAny<List<LibraryDocumentLimitedBE>>())).Callback<List<LibraryDocumentLimitedBE>>(l => found = l);
+            var creator = new Mock<IViewCreator>();
+            creator.Setup(c => c.SearchLibraryDocumentUC()).Returns(search.Object);
+            Create.View = creator.Object;
+            var controller = new GarroRa.UI.Controllers.UserControls.Library.SearchLibraryDocumentController();
+            search.SetupGet(v => v.GetDocTitle).Returns("arverett");
+            controller.SearchClicked();
+            Assert.Contains(found, d => d.Title == "Arverett i praksis");
+            search.SetupGet(v => v.GetDocTitle).Returns("xyzzy");
+            controller.SearchClicked();
+            Assert.Empty(found);
         }
 
         // 4.6: a copy edited in the document's temp folder is saved back to the document.
@@ -311,6 +326,101 @@ namespace GarroRa.Tests
                 Assert.Contains("arveoppgjøret", string.Concat(body.Descendants<DocumentFormat.OpenXml.Wordprocessing.DeletedText>().Select(t => t.Text)));
                 Assert.Contains("testamentet", string.Concat(body.Descendants<DocumentFormat.OpenXml.Wordprocessing.InsertedRun>().Select(r => r.InnerText)));
             }
+        }
+
+        // 4.10 / 4.4 / 4.11: a note made in the ledger's document list is saved as a fileless note of
+        // the ledger and listed there; the info dialog saves a document's changed title.
+        [Fact]
+        public void NoteAndDocumentInfoAreSavedFromTheInfoDialog()
+        {
+            Guid ledger = new Guid("5eed0000-0000-0000-0010-000000000001");
+            var dialog = new Mock<GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document.IDialogDocumentInfoContract>();
+            dialog.SetupProperty(d => d.Controller);
+            string title = null;
+            DocumentBE shown = null;
+            dialog.Setup(d => d.SetDatasource(It.IsAny<DocumentBE>())).Callback<DocumentBE>(d => shown = d);
+            dialog.Setup(d => d.ShowView()).Callback(() => { shown.Title = title; dialog.Object.Controller.SaveClicked(null); });
+            var creator = new Mock<IViewCreator>();
+            creator.Setup(c => c.DialogDocumentInfo()).Returns(dialog.Object);
+            Create.View = creator.Object;
+
+            title = "Notat om revisjon";
+            new DialogDocumentInfoController(null, null, ledger, null, null, 2026, null, null, null);
+            title = "Brev til Ola Hansen (rettet)";
+            new DialogDocumentInfoController(Brev, 1001);
+
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                DocumentLimitedBE note = documents.FindLimited(null, null, ledger, null, null, null, new List<Guid>(), null, null, null,
+                    "", "", "", false, "", true, true, true, true).Single();
+                Assert.Equal("Notat om revisjon", note.DocumentName);
+                Assert.Null(note.FileId);
+                Assert.Equal(DataIdentificator.DocumentType.Notat, note.DocumentTypeId);
+                Assert.Equal("Brev til Ola Hansen (rettet)", documents.GetWithoutFileData(Brev).Title);
+            }
+        }
+
+        // 4.15: a file of a kind that cannot be printed is not sent to the printer, and the user is told.
+        [Fact]
+        public void UnprintableFileIsReportedAndNotPrinted()
+        {
+            DocumentLimitedBE row = Import("opptak", new byte[] { 1, 2 }, ".mp3");
+            var view = new Mock<ISearchDocumentContract> { DefaultValue = DefaultValue.Mock };
+            SearchDocumentController controller;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+                controller = new SearchDocumentController(cases.Get(Case1001, false), view.Object, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>());
+            controller.SelectedDocumentLimited = row;
+
+            controller.PrintSelectedDocumentClicked();
+
+            view.Verify(v => v.ShowCannotPrintFileMessage(), Times.Once());
+        }
+
+        // 4.16: documents saved to disk land in their sub folder of the chosen folder with their
+        // stored data, and the chosen folder is kept for the next time.
+        [Fact]
+        public void DocumentsAreSavedAsFilesInTheChosenFolder()
+        {
+            string folder = FolderWith();
+            var view = new Mock<ISearchDocumentContract> { DefaultValue = DefaultValue.Mock };
+            view.SetupProperty(v => v.SaveAsFolder, folder);
+            SearchDocumentController controller;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+                controller = new SearchDocumentController(cases.Get(Case1001, false), view.Object, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>());
+
+            int saved = controller.SaveAs(new List<Tuple<Guid, string>> { Tuple.Create(Prosesskriv, "S00001001"), Tuple.Create(Brev, "S00001001") }, folder);
+
+            Assert.Equal(2, saved);
+            string[] files = Directory.GetFiles(Path.Combine(folder, "S00001001"));
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                Assert.Equal(documents.Get(null, 0, 100, Prosesskriv).File.FileData, File.ReadAllBytes(files.Single(f => f.EndsWith("prosesskriv-1001.docx"))));
+            Assert.Contains(files, f => f.EndsWith("brev-hansen.docx"));
+            Directory.Delete(folder, true);
+            view.Object.SaveAsFolder = null;
+            controller.GetSaveAsFolder();
+            Assert.Equal(folder, view.Object.SaveAsFolder);
+        }
+
+        // 4.19 / 4.20: secure sending and Digipost are outside services; with none activated for the
+        // customer (no provider, no Digipost sender) each asks for the service to be activated.
+        [Fact]
+        public void SecureSendingAndDigipostAskForTheServiceToBeActivated()
+        {
+            var sign = new Mock<ISignDocumentContract>();
+            var digipost = new Mock<IDigipostContract>();
+            var creator = new Mock<IViewCreator>();
+            creator.Setup(c => c.SignDocumentUC()).Returns(sign.Object);
+            creator.Setup(c => c.DigipostUC()).Returns(digipost.Object);
+            Create.View = creator.Object;
+
+            new SignDocumentController(Prosesskriv);
+            new DigipostController(Prosesskriv);
+
+            sign.Verify(v => v.ShowMessage("Sikker sending", It.Is<string>(m => m.Contains("aktivere denne tjenesten")), It.IsAny<MessageBoxButtons>(),
+                It.IsAny<RalriTia.WinForm.Forms.ProMessageBoxIcon>(), It.IsAny<MessageBoxDefaultButton>()));
+            digipost.Verify(v => v.ShowMessage("Digipost", It.Is<string>(m => m.Contains("aktive denne tjenesten")), It.IsAny<MessageBoxButtons>(),
+                It.IsAny<RalriTia.WinForm.Forms.ProMessageBoxIcon>(), It.IsAny<MessageBoxDefaultButton>()));
+            sign.Verify(v => v.ShowView(), Times.Never());
         }
 
         private static string FolderWith(params string[] names)
