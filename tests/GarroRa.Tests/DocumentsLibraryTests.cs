@@ -326,6 +326,7 @@ namespace GarroRa.Tests
                 Assert.Contains("arveoppgjøret", string.Concat(body.Descendants<DocumentFormat.OpenXml.Wordprocessing.DeletedText>().Select(t => t.Text)));
                 Assert.Contains("testamentet", string.Concat(body.Descendants<DocumentFormat.OpenXml.Wordprocessing.InsertedRun>().Select(r => r.InnerText)));
             }
+            copy.Dispose();
         }
 
         // 4.10 / 4.4 / 4.11: a note made in the ledger's document list is saved as a fileless note of
