@@ -235,8 +235,11 @@ namespace ZentezoServer
                     .OrderBy(e => e.VoucherDate).Select(e => new FM.BankReconciliationBE { FileDataRow = string.Join(";", e.VoucherDate.ToString("dd.MM.yyyy"), e.VoucherNumber, e.Description, e.Amount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)) }).ToList() },
                 // The invoice lines of a case: its uninvoiced hours and costs in the dates, VAT and the sum to the receivables account.
                 { "GetInvoiceData", (store, op, args) => InvoiceData(store, args) },
-                // The invoice is numbered, stored with its lines, posted and gets its open post; a preview is only computed.
-                { "CreateInvoiceForPreview", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], false) },
+                // The invoice is numbered, stored with its lines, posted and gets its open post; a preview is stored
+                // unnumbered and unposted, so that its report can read it, until the client deletes it again.
+                { "CreateInvoiceForPreview", (store, op, args) => Preview(store, Invoice(store, (FM.OutgoingInvoiceBE)args[0], false)) },
+                // Deleting an invoice (a preview) answers the stored invoice with its lines, which the client takes back.
+                { "DeleteInvoice", (store, op, args) => DeleteInvoice(store, (FM.OutgoingInvoiceBE)args[0]) },
                 { "CreateNewInvoice", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
                 { "CreateNewInvoiceWithPDFsAndEHF", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
                 { "CreateNewInvoiceWithPDFsForDigipost", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
@@ -1839,6 +1842,24 @@ namespace ZentezoServer
         /// amount), an open post, and its hours and costs are marked invoiced. A reversal also
         /// lowers the reversed invoice's open post. A stored invoice is only made again.
         /// </summary>
+        private static FM.OutgoingInvoiceBE Preview(ContractStore store, FM.OutgoingInvoiceBE invoice)
+        {
+            store.Add(invoice);
+            return invoice;
+        }
+
+        private static FM.OutgoingInvoiceBE DeleteInvoice(ContractStore store, FM.OutgoingInvoiceBE invoice)
+        {
+            FM.OutgoingInvoiceBE stored = Stored<FM.OutgoingInvoiceBE>(store).FirstOrDefault(i => i.Id == invoice.Id);
+            if (stored == null)
+                throw new FaultException("Fant ikke faktura " + invoice.Id);
+            if (!string.IsNullOrEmpty(stored.Number))
+                throw new FaultException("Faktura " + stored.Number + " er bokført og kan ikke slettes");
+            foreach (Guid id in (stored.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>()).Select(d => d.Id).Concat(new[] { stored.Id }))
+                Remove(store, id);
+            return stored;
+        }
+
         private static FM.OutgoingInvoiceBE Invoice(ContractStore store, FM.OutgoingInvoiceBE invoice, bool store_)
         {
             List<FM.OutgoingInvoiceDataBE> data = invoice.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>();
