@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Windows.Forms;
 using CalteTix.Adapters;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
@@ -13,7 +12,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
     /// <summary>
     /// Lists the invoice titles. In SearchMode.Open the list is shown and open and new go to the
     /// editor; in SearchMode.Search the list is a dialog and ActiveRow holds the title the user
-    /// picked when the constructor returns (null when the dialog was cancelled).
+    /// picked when the constructor returns (null when the list was closed without a pick).
     /// </summary>
     public class SearchInvoiceTitleController : ISearchInvoiceTitleController, IDisposable
     {
@@ -33,10 +32,8 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
             SearchClicked();
             if (_searchMode == SearchMode.Search)
             {
-                if (_iContract.ShowFormAsDialog() != DialogResult.OK)
-                {
-                    ActiveRow = null;
-                }
+                // The list closes itself without a dialog result; ActiveRow is set only by a pick.
+                _iContract.ShowFormAsDialog();
             }
             else
             {
