@@ -243,6 +243,10 @@ namespace ZentezoServer
                 { "CreateNewInvoice", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
                 { "CreateNewInvoiceWithPDFsAndEHF", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
                 { "CreateNewInvoiceWithPDFsForDigipost", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
+                // The case's credit notes of an invoice (the client refuses to credit an invoice that has one).
+                { "GetOutgoingInvoicesByCaseAndCreditMemo", (store, op, args) => Stored<FM.OutgoingInvoiceBE>(store)
+                    .Where(i => i.CaseId == (Guid)args[0] && i.CreditMemoOutgoingInvoiceId == (Guid)args[1])
+                    .Select(i => (FM.OutgoingInvoiceLimitedBE)store.ShortForm(i, typeof(FM.OutgoingInvoiceLimitedBE))).ToList() },
                 // The case's parties as invoice addressees, with their contacts' names and numbers.
                 { "GetCaseInvoiceContacts", (store, op, args) => CaseInvoiceContacts(store, (Guid)args[0]) },
                 // The ledger's open posts in a stage of collection on the date: 0 overdue, 1 due for a reminder,
