@@ -252,6 +252,9 @@ namespace ZentezoServer
                 // The ledger's open posts in a stage of collection on the date: 0 overdue, 1 due for a reminder,
                 // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection.
                 { "GetOutgoingInvoiceOpenPostsByStatus", (store, op, args) => OpenPostsByStatus(store, (Guid?)args[0], (int)args[1], ((DateTime?)args[2] ?? DateTime.Today).Date) },
+                // An open post saved at a new level gets the stage's date, due date and charge from the ledger's reminder
+                // settings; one put back at invoice level loses them.
+                { "SaveOutgoingInvoiceOpenPosts", (store, op, args) => SaveOpenPost(store, (FM.OutgoingInvoiceOpenPostsBE)args[0]) },
                 // Open posts by invoice number or by the customer's name; only unpaid ones when asked for open posts.
                 { "SearchOutgoingInvoiceOpenPostByNumberOrName", (store, op, args) => Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p =>
                     (args[0] == null || p.AccountsId == (Guid)args[0]) && (args[1] == null || p.CaseId == (Guid?)args[1]) && (args[2] == null || p.ContactId == (Guid?)args[2])
@@ -1995,12 +1998,46 @@ namespace ZentezoServer
             return new[] { new Dictionary<string, object> { { "SAFT", file.ToString(SaveOptions.DisableFormatting) } } };
         }
 
+        private static FM.OutgoingInvoiceOpenPostsBE SaveOpenPost(ContractStore store, FM.OutgoingInvoiceOpenPostsBE post)
+        {
+            FM.AccountsBE ledger = Stored<FM.AccountsBE>(store).FirstOrDefault(a => a.Id == post.AccountsId) ?? new FM.AccountsBE();
+            DateTime today = DateTime.Today;
+            if (post.InvoiceLevelId == DI.InvoiceLevel.Faktura)
+            {
+                post.ReminderDate = post.ReminderDueDate = post.NoticeOfDebtDate = post.NoticeOfDeptDueDate = post.DebtCollectionDate = null;
+                post.ReminderCharges = post.NoticeOfDeptCharges = null;
+            }
+            if (post.InvoiceLevelId == DI.InvoiceLevel.Betalingspaaminnelse && post.ReminderDate == null)
+            {
+                post.ReminderDate = today;
+                post.ReminderDueDate = today.AddDays(ledger.DaysReminderDue);
+                post.ReminderCharges = ledger.ReminderCharges;
+            }
+            if (post.InvoiceLevelId == DI.InvoiceLevel.Inkassovarsel)
+            {
+                if (post.NoticeOfDebtDate == null)
+                {
+                    post.NoticeOfDebtDate = today;
+                    post.NoticeOfDeptDueDate = today.AddDays(ledger.DaysNoticeOfDeptDue);
+                    post.NoticeOfDeptCharges = ledger.NoticeOfDeptCharges;
+                }
+                // Taken back from debt collection.
+                post.DebtCollectionDate = null;
+            }
+            if (post.InvoiceLevelId == DI.InvoiceLevel.SendtInkasso && post.DebtCollectionDate == null)
+                post.DebtCollectionDate = today;
+            post.IsNew = false;
+            store.Add(post);
+            return post;
+        }
+
         private static List<FM.OutgoingInvoiceOpenPostsBE> OpenPostsByStatus(ContractStore store, Guid? accountsId, int status, DateTime date)
         {
+            Func<FM.OutgoingInvoiceOpenPostsBE, int> daysBeforeReminder = p => Stored<FM.AccountsBE>(store).Where(a => a.Id == p.AccountsId).Select(a => a.DaysBeforeReminder).FirstOrDefault();
             Func<FM.OutgoingInvoiceOpenPostsBE, bool>[] stage =
             {
                 p => p.DueDate < date,
-                p => p.DueDate < date && p.ReminderDate == null,
+                p => p.DueDate.AddDays(daysBeforeReminder(p)) < date && p.ReminderDate == null,
                 p => p.ReminderDate != null && (p.ReminderDueDate ?? p.ReminderDate) < date && p.NoticeOfDebtDate == null,
                 p => p.NoticeOfDebtDate != null && (p.NoticeOfDeptDueDate ?? p.NoticeOfDebtDate) < date && p.DebtCollectionDate == null,
                 p => p.DebtCollectionDate != null

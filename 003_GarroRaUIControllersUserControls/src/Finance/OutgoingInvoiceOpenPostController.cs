@@ -331,15 +331,15 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
 
         /// <summary>
         /// Returns true if all printers are online. Returns false if they are not and the user
-        /// answers No, which means carry on without printing. Returns null for any other answer,
-        /// and the caller then stops before saving.
+        /// answers Yes to going on without printing. Returns null when the user answers No, and
+        /// the caller then stops before saving.
         /// </summary>
         private Boolean? CheckPrinter(InvoiceUserInfoBE invoiceUserInfo)
         {
             Boolean online = CheckIfPrinterIsOnline(invoiceUserInfo);
 
-            // If not online, print message and if message clicked return null
-            if ((online == false) && _iContract.ShowPrinterSettingsMessage() != UserResponse.No) 
+            // If not online, ask whether to go on without printing; No returns null
+            if ((online == false) && _iContract.ShowPrinterSettingsMessage() == UserResponse.No) 
                 return null;
 
             return online;
