@@ -38,6 +38,7 @@ namespace Infragistics.Win.UltraWinEditors
         /// another type (a decimal for an int?) on as they are, and the member refuses them. Mono's
         /// Binding also writes back the value it has just shown; an equal value is handed on as
         /// the member's own, so the item sees no change (its setters compare strings by reference).
+        /// A member that cannot be empty keeps its value while the box is empty.
         /// </summary>
         internal static void ConvertLikeDotNet(Binding binding)
         {
@@ -54,6 +55,9 @@ namespace Infragistics.Win.UltraWinEditors
                 object item = binding.BindingManagerBase != null && binding.BindingManagerBase.Count > 0 ? binding.BindingManagerBase.Current : null;
                 PropertyDescriptor member = item != null && binding.BindingMemberInfo.BindingPath.Length == 0 ? TypeDescriptor.GetProperties(item).Find(binding.BindingMemberInfo.BindingField, true) : null;
                 object current = member != null ? member.GetValue(item) : null;
+                // An empty box leaves a member that cannot be empty (an int) as it is, as .NET's Binding does.
+                if ((e.Value == null || e.Value is DBNull) && type == e.DesiredType && type.IsValueType && current != null)
+                    e.Value = current;
                 if (current != null && current.Equals(e.Value))
                     e.Value = current;
             };
