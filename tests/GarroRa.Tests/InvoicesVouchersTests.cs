@@ -10,6 +10,11 @@ using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Financial;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Dialogs;
+using GarroRa.UI.Controllers.UserControls;
+using GarroRa.UI.Controllers.UserControls.Finance.Registers;
+using GarroRa.UI.Interfaces.Managers;
+using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Registers;
+using Moq;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.HourManagement;
@@ -24,6 +29,9 @@ namespace GarroRa.Tests
 
         public InvoicesVouchersSession()
         {
+            // As the program does on Mono: with the forms' synchronization context Mono's WCF
+            // client now and then waits for ever on a reply.
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             _host = StandIn.Start(out int port);
             LoginController login = new LoginController { Login = "dladmin" };
             if (!login.TryLogin("dladmin", "secret", "http://127.0.0.1", port.ToString(), false))
@@ -152,8 +160,70 @@ namespace GarroRa.Tests
             List<OutgoingInvoiceDataBE> data = InvoiceData(DateTime.Today, DateTime.Today, DataIdentificator.InvoiceMethod.ReverseringAvFaktura, invoice.Id);
             Assert.Equal(-1250m, data.GetTotalPostingAmount());
 
+            // The screen refuses to credit an invoice that has a credit note (IsCreditMemo), and only that one.
+            Assert.Empty(Invoices.GetOutgoingInvoicesByCaseOrCreditMemo(Case, invoice.Id));
             Create(data, DateTime.Today, DataIdentificator.InvoiceMethod.ReverseringAvFaktura, invoice.Id);
+            Assert.Single(Invoices.GetOutgoingInvoicesByCaseOrCreditMemo(Case, invoice.Id));
             Assert.DoesNotContain(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 0, DateTime.Today.AddDays(30)), p => p.Id == invoice.Id);
+        }
+
+        [Fact]
+        public void Job7_2_PreviewIsKeptUntilDeletedAndGivesItsLinesBack()
+        {
+            OutgoingInvoiceBE posted = InvoiceOf(600m, new DateTime(2026, 3, 9), DateTime.Today.AddDays(14));
+            using (HourRegistrationSA hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
+            {
+                HourRegistrationBE hour = hours.New();
+                hour.CaseId = Case;
+                hour.CompletedDate = new DateTime(2026, 3, 11);
+                hour.Fee = 800m;
+                hour.HoursWorked = 1;
+                hour.InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres;
+                hours.Save(hour);
+            }
+            OutgoingInvoiceBE invoice = Invoices.New();
+            invoice.AccountsId = Ledger;
+            invoice.CaseId = Case;
+            invoice.ContactId = Client;
+            invoice.InvoiceMethodId = DataIdentificator.InvoiceMethod.VanligFaktura;
+            invoice.InvoiceRecordTypeId = DataIdentificator.InvoiceRecordType.Forhaandsvisning;
+            invoice.InvoiceData = InvoiceData(new DateTime(2026, 3, 11), new DateTime(2026, 3, 11), DataIdentificator.InvoiceMethod.VanligFaktura);
+            OutgoingInvoiceBE preview = Invoices.CreateForPreview(invoice);
+            Assert.Equal(1000m, preview.Amount);
+            Assert.True(string.IsNullOrEmpty(preview.Number));
+
+            Assert.Equal(invoice.InvoiceData.Count, Invoices.Delete(preview).InvoiceData.Count);
+            // Nothing of the preview is posted, its hours stay to be invoiced, and a posted invoice is not deleted.
+            Assert.Equal(1000m, InvoiceData(new DateTime(2026, 3, 11), new DateTime(2026, 3, 11), DataIdentificator.InvoiceMethod.VanligFaktura).GetTotalPostingAmount());
+            Assert.DoesNotContain(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 0, DateTime.Today.AddDays(30)), p => p.Id == preview.Id);
+            Assert.ThrowsAny<FaultException>(() => Invoices.Delete(posted));
+        }
+
+        [Fact]
+        public void Job7_4_TitlePickedInTheTitleListIsHandedToTheInvoice()
+        {
+            IViewCreator views = GarroRa.UI.Controllers.Factories.Create.View;
+            Mock<ISearchInvoiceTitleContract> list = new Mock<ISearchInvoiceTitleContract>();
+            list.SetupProperty(l => l.Controller);
+            List<InvoiceTitleBE> shown = null;
+            list.Setup(l => l.SetDatasource(It.IsAny<List<InvoiceTitleBE>>())).Callback<List<InvoiceTitleBE>>(t => shown = t);
+            // A double-click on a row picks it and the list closes itself, without a dialog result.
+            list.Setup(l => l.ShowFormAsDialog()).Callback(() =>
+            {
+                list.Object.Controller.ActiveRow = shown.Single(t => t.Line1 == "Skifte av dødsbo");
+                list.Object.Controller.OpenClicked();
+            }).Returns(System.Windows.Forms.DialogResult.None);
+            GarroRa.UI.Controllers.Factories.Create.View = Mock.Of<IViewCreator>(v => v.SearchInvoiceTitle() == list.Object);
+            try
+            {
+                using (SearchInvoiceTitleController titles = new SearchInvoiceTitleController(SearchMode.Search))
+                    Assert.Equal("Skifte av dødsbo", titles.ActiveRow?.Line1);
+                list.Verify(l => l.CloseView());
+            }
+            finally
+            {
+                GarroRa.UI.Controllers.Factories.Create.View = views;
+            }
         }
 
         [Fact]
@@ -171,6 +241,16 @@ namespace GarroRa.Tests
             OutgoingInvoiceBE invoice = InvoiceOf(2000m, new DateTime(2026, 3, 4), DateTime.Today.AddDays(-20));
             Assert.Contains(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 1, DateTime.Today), p => p.Id == invoice.Id && p.RemainingAmount == 2500m);
             Assert.DoesNotContain(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 4, DateTime.Today), p => p.Id == invoice.Id);
+
+            // A reminder sent moves it on: its due date is the ledger's reminder term from today; back at
+            // invoice level (a new due date) it is due for a reminder again.
+            OutgoingInvoiceOpenPostsBE post = Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 1, DateTime.Today).Single(p => p.Id == invoice.Id);
+            post.InvoiceLevelId = DataIdentificator.InvoiceLevel.Betalingspaaminnelse;
+            Assert.Equal(DateTime.Today.AddDays(new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger).DaysReminderDue), Invoices.SaveOutgoingInvoiceOpenPosts(post).ReminderDueDate);
+            Assert.DoesNotContain(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 1, DateTime.Today), p => p.Id == invoice.Id);
+            post.InvoiceLevelId = DataIdentificator.InvoiceLevel.Faktura;
+            Assert.Null(Invoices.SaveOutgoingInvoiceOpenPosts(post).ReminderDate);
+            Assert.Contains(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 1, DateTime.Today), p => p.Id == invoice.Id);
         }
 
         [Fact]
@@ -313,6 +393,40 @@ namespace GarroRa.Tests
             AccountsBE ledger = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             Assert.Contains(NorraVelache.AccountTypes, t => t.Id == ledger.AccountTypeId);
             Assert.Contains(NorraVelache.AccountsTypes, t => t.Id == ledger.AccountsTypeId);
+
+            // Saved reminder settings hold: an invoice overdue for 20 days waits for a reminder when the
+            // ledger reminds 30 days after the due date.
+            OutgoingInvoiceBE invoice = InvoiceOf(700m, new DateTime(2026, 3, 12), DateTime.Today.AddDays(-20));
+            AccountsSA ledgers = new AccountsSA(ServiceInfo.ActiveConnection);
+            ledger.DaysBeforeReminder = 30;
+            ledgers.Save(ledger);
+            try
+            {
+                Assert.Equal(30, ledgers.Get(Ledger).DaysBeforeReminder);
+                Assert.DoesNotContain(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 1, DateTime.Today), p => p.Id == invoice.Id);
+            }
+            finally
+            {
+                ledger.DaysBeforeReminder = 0;
+                ledgers.Save(ledger);
+            }
+            Assert.Contains(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 1, DateTime.Today), p => p.Id == invoice.Id);
+        }
+
+        [Fact]
+        public void Job7_9_InterestIsSimpleInterestOverTheDaysCounted()
+        {
+            using (GarroRa.WinUI.UserControls.Finance.InterestCalculatorUC calculator = new GarroRa.WinUI.UserControls.Finance.InterestCalculatorUC())
+            {
+                Func<string, System.Windows.Forms.Control> field = name => calculator.Controls.Find(name, true).Single();
+                field("mtxtAmount").Text = "10000";
+                field("mtxtInterest").Text = "5";
+                ((RalriTia.WinForm.Components.ProDate)field("dateFromDate")).DateTime = new DateTime(2026, 1, 1);
+                ((RalriTia.WinForm.Components.ProDate)field("dateToDate")).DateTime = new DateTime(2026, 3, 14);
+                Assert.Equal(100m, decimal.Round(calculator.calculateResult(), 4));
+                ((RalriTia.WinForm.Components.ProDate)field("dateToDate")).DateTime = new DateTime(2025, 12, 31);
+                Assert.Equal(0m, calculator.calculateResult());
+            }
         }
     }
 }
