@@ -254,16 +254,26 @@ namespace ZentezoServer
                     .OrderBy(e => e.VoucherDate).Select(e => new FM.BankReconciliationBE { FileDataRow = string.Join(";", e.VoucherDate.ToString("dd.MM.yyyy"), e.VoucherNumber, e.Description, e.Amount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)) }).ToList() },
                 // The invoice lines of a case: its uninvoiced hours and costs in the dates, VAT and the sum to the receivables account.
                 { "GetInvoiceData", (store, op, args) => InvoiceData(store, args) },
-                // The invoice is numbered, stored with its lines, posted and gets its open post; a preview is only computed.
-                { "CreateInvoiceForPreview", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], false) },
+                // The invoice is numbered, stored with its lines, posted and gets its open post; a preview is stored
+                // unnumbered and unposted, so that its report can read it, until the client deletes it again.
+                { "CreateInvoiceForPreview", (store, op, args) => Preview(store, Invoice(store, (FM.OutgoingInvoiceBE)args[0], false)) },
+                // Deleting an invoice (a preview) answers the stored invoice with its lines, which the client takes back.
+                { "DeleteInvoice", (store, op, args) => DeleteInvoice(store, (FM.OutgoingInvoiceBE)args[0]) },
                 { "CreateNewInvoice", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
                 { "CreateNewInvoiceWithPDFsAndEHF", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
                 { "CreateNewInvoiceWithPDFsForDigipost", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
+                // The case's credit notes of an invoice (the client refuses to credit an invoice that has one).
+                { "GetOutgoingInvoicesByCaseAndCreditMemo", (store, op, args) => Stored<FM.OutgoingInvoiceBE>(store)
+                    .Where(i => i.CaseId == (Guid)args[0] && i.CreditMemoOutgoingInvoiceId == (Guid)args[1])
+                    .Select(i => (FM.OutgoingInvoiceLimitedBE)store.ShortForm(i, typeof(FM.OutgoingInvoiceLimitedBE))).ToList() },
                 // The case's parties as invoice addressees, with their contacts' names and numbers.
                 { "GetCaseInvoiceContacts", (store, op, args) => CaseInvoiceContacts(store, (Guid)args[0]) },
                 // The ledger's open posts in a stage of collection on the date: 0 overdue, 1 due for a reminder,
                 // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection.
                 { "GetOutgoingInvoiceOpenPostsByStatus", (store, op, args) => OpenPostsByStatus(store, (Guid?)args[0], (int)args[1], ((DateTime?)args[2] ?? DateTime.Today).Date) },
+                // An open post saved at a new level gets the stage's date, due date and charge from the ledger's reminder
+                // settings; one put back at invoice level loses them.
+                { "SaveOutgoingInvoiceOpenPosts", (store, op, args) => SaveOpenPost(store, (FM.OutgoingInvoiceOpenPostsBE)args[0]) },
                 // Open posts by invoice number or by the customer's name; only unpaid ones when asked for open posts.
                 { "SearchOutgoingInvoiceOpenPostByNumberOrName", (store, op, args) => Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p =>
                     (args[0] == null || p.AccountsId == (Guid)args[0]) && (args[1] == null || p.CaseId == (Guid?)args[1]) && (args[2] == null || p.ContactId == (Guid?)args[2])
@@ -1924,6 +1934,24 @@ namespace ZentezoServer
         /// amount), an open post, and its hours and costs are marked invoiced. A reversal also
         /// lowers the reversed invoice's open post. A stored invoice is only made again.
         /// </summary>
+        private static FM.OutgoingInvoiceBE Preview(ContractStore store, FM.OutgoingInvoiceBE invoice)
+        {
+            store.Add(invoice);
+            return invoice;
+        }
+
+        private static FM.OutgoingInvoiceBE DeleteInvoice(ContractStore store, FM.OutgoingInvoiceBE invoice)
+        {
+            FM.OutgoingInvoiceBE stored = Stored<FM.OutgoingInvoiceBE>(store).FirstOrDefault(i => i.Id == invoice.Id);
+            if (stored == null)
+                throw new FaultException("Fant ikke faktura " + invoice.Id);
+            if (!string.IsNullOrEmpty(stored.Number))
+                throw new FaultException("Faktura " + stored.Number + " er bokført og kan ikke slettes");
+            foreach (Guid id in (stored.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>()).Select(d => d.Id).Concat(new[] { stored.Id }))
+                Remove(store, id);
+            return stored;
+        }
+
         private static FM.OutgoingInvoiceBE Invoice(ContractStore store, FM.OutgoingInvoiceBE invoice, bool store_)
         {
             List<FM.OutgoingInvoiceDataBE> data = invoice.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>();
@@ -2055,12 +2083,46 @@ namespace ZentezoServer
             return new[] { new Dictionary<string, object> { { "SAFT", file.ToString(SaveOptions.DisableFormatting) } } };
         }
 
+        private static FM.OutgoingInvoiceOpenPostsBE SaveOpenPost(ContractStore store, FM.OutgoingInvoiceOpenPostsBE post)
+        {
+            FM.AccountsBE ledger = Stored<FM.AccountsBE>(store).FirstOrDefault(a => a.Id == post.AccountsId) ?? new FM.AccountsBE();
+            DateTime today = DateTime.Today;
+            if (post.InvoiceLevelId == DI.InvoiceLevel.Faktura)
+            {
+                post.ReminderDate = post.ReminderDueDate = post.NoticeOfDebtDate = post.NoticeOfDeptDueDate = post.DebtCollectionDate = null;
+                post.ReminderCharges = post.NoticeOfDeptCharges = null;
+            }
+            if (post.InvoiceLevelId == DI.InvoiceLevel.Betalingspaaminnelse && post.ReminderDate == null)
+            {
+                post.ReminderDate = today;
+                post.ReminderDueDate = today.AddDays(ledger.DaysReminderDue);
+                post.ReminderCharges = ledger.ReminderCharges;
+            }
+            if (post.InvoiceLevelId == DI.InvoiceLevel.Inkassovarsel)
+            {
+                if (post.NoticeOfDebtDate == null)
+                {
+                    post.NoticeOfDebtDate = today;
+                    post.NoticeOfDeptDueDate = today.AddDays(ledger.DaysNoticeOfDeptDue);
+                    post.NoticeOfDeptCharges = ledger.NoticeOfDeptCharges;
+                }
+                // Taken back from debt collection.
+                post.DebtCollectionDate = null;
+            }
+            if (post.InvoiceLevelId == DI.InvoiceLevel.SendtInkasso && post.DebtCollectionDate == null)
+                post.DebtCollectionDate = today;
+            post.IsNew = false;
+            store.Add(post);
+            return post;
+        }
+
         private static List<FM.OutgoingInvoiceOpenPostsBE> OpenPostsByStatus(ContractStore store, Guid? accountsId, int status, DateTime date)
         {
+            Func<FM.OutgoingInvoiceOpenPostsBE, int> daysBeforeReminder = p => Stored<FM.AccountsBE>(store).Where(a => a.Id == p.AccountsId).Select(a => a.DaysBeforeReminder).FirstOrDefault();
             Func<FM.OutgoingInvoiceOpenPostsBE, bool>[] stage =
             {
                 p => p.DueDate < date,
-                p => p.DueDate < date && p.ReminderDate == null,
+                p => p.DueDate.AddDays(daysBeforeReminder(p)) < date && p.ReminderDate == null,
                 p => p.ReminderDate != null && (p.ReminderDueDate ?? p.ReminderDate) < date && p.NoticeOfDebtDate == null,
                 p => p.NoticeOfDebtDate != null && (p.NoticeOfDeptDueDate ?? p.NoticeOfDebtDate) < date && p.DebtCollectionDate == null,
                 p => p.DebtCollectionDate != null

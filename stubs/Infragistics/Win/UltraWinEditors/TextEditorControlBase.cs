@@ -38,6 +38,7 @@ namespace Infragistics.Win.UltraWinEditors
         /// another type (a decimal for an int?) on as they are, and the member refuses them. Mono's
         /// Binding also writes back the value it has just shown; an equal value is handed on as
         /// the member's own, so the item sees no change (its setters compare strings by reference).
+        /// A member that cannot be empty keeps its value while the box is empty.
         /// </summary>
         internal static void ConvertLikeDotNet(Binding binding)
         {
