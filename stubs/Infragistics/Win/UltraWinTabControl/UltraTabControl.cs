@@ -17,6 +17,7 @@ namespace Infragistics.Win.UltraWinTabControl
         private int _syncing;
         private int _initializing;
         private bool _endingInit;
+        private UltraTabControlStyle _style;
         private readonly List<Control> _sharedControls = new List<Control>();
 
         public UltraTabControl()
@@ -41,7 +42,21 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public UltraTabsCollection Tabs { get; private set; }
         public UltraTabSharedControlsPage SharedControlsPage { get; set; }
-        public UltraTabControlStyle Style { get; set; }
+        /// <summary>
+        /// Wizard: the program switches the pages itself. Where the control is no taller than a
+        /// button strip (its page takes the whole height), no header row is drawn over that page;
+        /// a taller one keeps its header, the only way to its pages that no code selects.
+        /// </summary>
+        public UltraTabControlStyle Style
+        {
+            get { return _style; }
+            set
+            {
+                _style = value;
+                ShowHeader();
+            }
+        }
+
         public ViewStyle ViewStyle { get; set; }
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance TabHeaderAreaAppearance { get; set; } = new Appearance();
@@ -238,6 +253,20 @@ namespace Infragistics.Win.UltraWinTabControl
                 return;
             }
             Select(_header.SelectedTab.Tag as UltraTab);
+        }
+
+        private void ShowHeader()
+        {
+            if (_header != null)
+            {
+                _header.Visible = _style != UltraTabControlStyle.Wizard || Height >= 2 * _header.Height + 6;
+            }
+        }
+
+        protected override void OnSizeChanged(EventArgs e)
+        {
+            ShowHeader();
+            base.OnSizeChanged(e);
         }
 
         protected override void OnVisibleChanged(EventArgs e)
