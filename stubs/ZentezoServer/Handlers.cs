@@ -543,15 +543,16 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// Generics of the type whose Code is the search text exactly (the client asks for the
-        /// user's key, then "All"); an empty text gives all of the type.
+        /// Generics of the type whose Code begins with the search text (the client asks for the
+        /// user's key, then "All"; for a ledger's id, whose approval settings are coded
+        /// "<id>_1" and "<id>_2"; for a message prefix "kundeid_"); an empty text gives all of the type.
         /// </summary>
         private static object FindGenerics(ContractStore store, Type result, string type, string code)
         {
             Type element = ContractStore.ElementType(result);
             Func<object, string, string> text = (item, name) => (string)element.GetProperty(name).GetValue(item);
             return ContractStore.ToList(element, store.Items(element).Where(g => string.Equals(text(g, "Type"), type, StringComparison.OrdinalIgnoreCase)
-                && (string.IsNullOrEmpty(code) || string.Equals(text(g, "Code"), code, StringComparison.OrdinalIgnoreCase))));
+                && (string.IsNullOrEmpty(code) || (text(g, "Code") ?? string.Empty).StartsWith(code, StringComparison.OrdinalIgnoreCase))));
         }
 
         #region Area 17: shared faults: sign-in, new items, ids, short forms, nested items
