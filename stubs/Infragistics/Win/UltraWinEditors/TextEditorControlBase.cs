@@ -37,7 +37,8 @@ namespace Infragistics.Win.UltraWinEditors
         /// member's type and an empty value as null: Mono's Binding passes DBNull and a value of
         /// another type (a decimal for an int?) on as they are, and the member refuses them. Mono's
         /// Binding also writes back the value it has just shown; an equal value is handed on as
-        /// the member's own, so the item sees no change (its setters compare strings by reference).
+        /// the member's own, and the empty text shown for a null member as null, so the item sees
+        /// no change (its setters compare strings by reference).
         /// </summary>
         internal static void ConvertLikeDotNet(Binding binding)
         {
@@ -56,6 +57,8 @@ namespace Infragistics.Win.UltraWinEditors
                 object current = member != null ? member.GetValue(item) : null;
                 if (current != null && current.Equals(e.Value))
                     e.Value = current;
+                else if (current == null && member != null && string.Empty.Equals(e.Value))
+                    e.Value = null;
             };
         }
 
