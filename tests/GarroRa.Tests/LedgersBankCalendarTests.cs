@@ -21,6 +21,8 @@ using GarroRa.UI.Interfaces.UserControls.Contracts.Calendar;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
 using GarroRa.WinUI.UserControls.Finance.Remittance;
 using Moq;
+using NorraVel.WinUI.Components.Search;
+using RalriTia.WinForm.Components;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts.Calendar;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
@@ -256,6 +258,31 @@ namespace GarroRa.Tests
             thread.Join();
 
             Assert.True(inside.Contains(button), button + " outside " + inside);
+        }
+
+        // 10.4: the OCR tab's bank account box, a pop-up search box narrowed to the operating
+        // bank accounts, takes the account typed into it when it is left; one of another function not.
+        [Fact]
+        public void OcrBankAccountBoxTakesTheTypedAccountWhenLeft()
+        {
+            using (LeftBox box = new LeftBox { SearchMode = ProSearchTextBox.ProSearchTextBoxModes.ContextPopUp, AccountsId = LedgerSession.Main,
+                AccountsAccountFunctionId = DataIdentificator.AccountsAccountFunction.BankDriftskonto })
+            {
+                box.Text = "1500";
+                box.Leave();
+                Assert.Null(box.SelectedItem);
+                box.Text = "1920";
+                box.Leave();
+                Assert.Equal(1920, ((AccountsAccountBE)box.SelectedItem).AccountNumber);
+            }
+        }
+
+        private class LeftBox : AccountsAccountSearchTextBox
+        {
+            public void Leave()
+            {
+                OnLeave(EventArgs.Empty);
+            }
         }
 
         // 10.5: an OCR file in the program's own test file form pays the invoice its KID names;

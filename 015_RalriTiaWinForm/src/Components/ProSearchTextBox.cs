@@ -19,7 +19,8 @@ namespace RalriTia.WinForm.Components
     {
         /// <summary>
         /// How a search is run: Search first tries a single match for the text and shows the list
-        /// only when there is none; Dialog always shows the list.
+        /// only when there is none; Dialog always shows the list, and looks for a single match
+        /// only where no list may be shown (leaving the box).
         /// </summary>
         public enum ProSearchTextBoxModes
         {
@@ -204,7 +205,7 @@ namespace RalriTia.WinForm.Components
             IProSearchable searcher = ProSearchableUserControl ?? this as IProSearchable;
             if (item == null && searcher != null)
             {
-                if (SearchMode != ProSearchTextBoxModes.Dialog)
+                if (SearchMode != ProSearchTextBoxModes.Dialog || TrySingleSearchOnly)
                     item = searcher.ExecuteTrySingleSearch(text);
                 if (item == null && !TrySingleSearchOnly)
                     item = searcher.ExecuteSearch(text);
