@@ -81,7 +81,7 @@ namespace GarroRa.Tests
         }
 
         // 9.2: a new ledger, its owner found by the owner search's lookup (users only), is saved
-        // from its card and listed with the other ledgers.
+        // from its card and listed with the other ledgers; its card opens again unchanged.
         [Fact]
         public void NewLedgerWithAUserAsOwnerIsSavedAndListed()
         {
@@ -100,6 +100,8 @@ namespace GarroRa.Tests
             controller.SaveClicked();
 
             Assert.Contains(Accounts().GetAllLimited(), l => l.Number == 3 && l.AccountsType == "Eiendomsforvaltning borettslag" && l.AccountsOwnerName == "Per Advokat");
+            // Opened again, the saved card finds the settings it saved and counts as unchanged.
+            Assert.False(new EditAccountsController(Accounts().Get(controller.CurrentElement.Id), EditAccountsController.StartMode.Normal).HasValueChanged);
         }
 
         // 9.3: a ledger deactivated as the picker's menu does it is listed as inactive.
