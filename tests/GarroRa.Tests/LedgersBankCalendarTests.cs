@@ -221,6 +221,29 @@ namespace GarroRa.Tests
             Directory.Delete(folder, true);
         }
 
+        // 10.2: the remittance screen's "Generer remitteringsfil" lies on a button strip, a tab
+        // control whose pages the screen switches itself: the page takes the strip's whole height.
+        [Fact]
+        public void GenerateButtonPageFillsItsStrip()
+        {
+            int page = 0, strip = -1;
+            System.Threading.Thread thread = new System.Threading.Thread(() =>
+            {
+                using (GenerateRemittanceUC control = new GenerateRemittanceUC())
+                {
+                    System.Windows.Forms.Control button = control.Controls.Find("btnGenerateFile", true).Single();
+                    button.Parent.Parent.PerformLayout();
+                    page = button.Parent.Height;
+                    strip = button.Parent.Parent.ClientSize.Height;
+                }
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+
+            Assert.Equal(strip, page);
+        }
+
         // 10.3: a return file of the payment file's records pays the invoice a record names;
         // a record for no invoice of the ledger is reported by the check.
         [Fact]
