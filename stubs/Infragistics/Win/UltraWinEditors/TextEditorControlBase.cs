@@ -37,7 +37,9 @@ namespace Infragistics.Win.UltraWinEditors
         /// member's type and an empty value as null: Mono's Binding passes DBNull and a value of
         /// another type (a decimal for an int?) on as they are, and the member refuses them. Mono's
         /// Binding also writes back the value it has just shown; an equal value is handed on as
-        /// the member's own, so the item sees no change (its setters compare strings by reference).
+        /// the member's own, and the empty text shown for a null member as null, so the item sees
+        /// no change (its setters compare strings by reference).
+        /// A member that cannot be empty keeps its value while the box is empty.
         /// </summary>
         internal static void ConvertLikeDotNet(Binding binding)
         {
@@ -54,8 +56,12 @@ namespace Infragistics.Win.UltraWinEditors
                 object item = binding.BindingManagerBase != null && binding.BindingManagerBase.Count > 0 ? binding.BindingManagerBase.Current : null;
                 PropertyDescriptor member = item != null && binding.BindingMemberInfo.BindingPath.Length == 0 ? TypeDescriptor.GetProperties(item).Find(binding.BindingMemberInfo.BindingField, true) : null;
                 object current = member != null ? member.GetValue(item) : null;
-                if (current != null && current.Equals(e.Value))
+                // An empty value for a member that cannot be empty leaves the member as it was, as
+                // .NET's Binding fails to parse it (Mono's throws on DBNull for an int).
+                if (current != null && (current.Equals(e.Value) || e.Value is DBNull))
                     e.Value = current;
+                else if (current == null && member != null && string.Empty.Equals(e.Value))
+                    e.Value = null;
             };
         }
 
