@@ -83,6 +83,8 @@ namespace ZentezoServer
                 // Each login's user info is stored, and the login is listed among the server's logins until deactivated.
                 { "SaveUserInfo", (store, op, args) => SaveUserInfo(store, op.ReturnType, args) },
                 { "RemoveLoginInfo", (store, op, args) => DeactivateLogins(store, e => (string)Member(e, "Key") == (string)args[0]) },
+                // The client's logout ends the signed-in user's logins.
+                { "RemoveServerLoginInfo", (store, op, args) => DeactivateLogins(store, e => Equals(Member(e, "UserId"), ContractStore.GetId(LoginUser(store)))) },
                 // Server updates whose name holds the search text (all when none), active or not as asked.
                 { "FindUtilServerUpdates", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
                     .Where(u => ((string)Member(u, "Name") ?? "").IndexOf((string)args[0] ?? "", StringComparison.OrdinalIgnoreCase) >= 0 && (args[1] == null || Equals(Member(u, "Active"), args[1])))) },
@@ -91,9 +93,9 @@ namespace ZentezoServer
                 { "GetMessagesByUserId", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
                     .Where(m => Equals(Member(m, "UserId"), args[0]) && (args[1] == null || (Member(m, "ReadDate") != null) == (bool)args[1]))) },
                 // A user's contact is a contact of the register: it is saved with the user (a new one gets
-                // the next contact number) and the user points at it.
-                { "SaveUser", (store, op, args) => store.Save(op.ReturnType, new[] { With(args[0], "ContactId",
-                    ContractStore.GetId(SaveContact(store, store.Types["ContactBE"], new[] { Member(args[0], "UserContact") }))) }) },
+                // the next contact number) and the user points at it. The user's full name is the contact's;
+                // a new password becomes the user's own and is not given out again.
+                { "SaveUser", (store, op, args) => SaveUser(store, op.ReturnType, args[0]) },
                 // ---- end of area 18 ----
 
                 // ---- Area 19: contacts and e-mail ----
@@ -147,9 +149,11 @@ namespace ZentezoServer
                 { "SaveHourRegistration", (store, op, args) => store.Save(op.ReturnType, new object[] { WorkedTime((Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE)args[0]) }) },
                 { "SaveHourRegistrations", (store, op, args) => store.Save(op.ReturnType, new object[] { ((List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>)args[0]).Select(WorkedTime).ToList() }) },
                 // A case's hours of the user (when given) and invoice type; "all invoiceable" is both
-                // invoiceable types.
+                // invoiceable types. They come with their type's code and name, the user's initials and
+                // the invoice type's text, as the server joins them.
                 { "GetHourRegistrationByCaseIdUserIdInvoiceTypeId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
-                    .Where(h => h.CaseId == (Guid)args[0] && (args[1] == null || h.UserLimitedId == (Guid?)args[1] || h.CompletedBy == (Guid?)args[1]) && IsInvoiceType(h.InvoiceTypeId, (Guid)args[2])).ToList() },
+                    .Where(h => h.CaseId == (Guid)args[0] && (args[1] == null || h.UserLimitedId == (Guid?)args[1] || h.CompletedBy == (Guid?)args[1]) && IsInvoiceType(h.InvoiceTypeId, (Guid)args[2]))
+                    .Select(h => WithUser(store, WithType(store, h))).ToList() },
                 // Hours and costs not yet invoiced, of the case, user and type given, done within the dates.
                 // The server joins in the type's code, name and whether its rate may vary.
                 { "GetHourRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
@@ -158,6 +162,17 @@ namespace ZentezoServer
                 { "GetCostRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
                     .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId))
                     .Select(c => WithType(store, c)).ToList() },
+                // A case's costs (of the user when given) come with their type's code and name, the
+                // user's initials and name, and the invoice type's text, as the server joins them.
+                { "GetCostRegistrationByCaseIdAndUserId", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE), op, args)
+                    .Cast<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>().Select(c => WithUser(store, WithType(store, c))).ToList() },
+                // A contact looked up by number or initials is first the one with exactly that number,
+                // those initials or that name, then one whose name holds the text (a party typed on the
+                // case card as "DL" is Dag Lund, not a name that holds "dl").
+                { "GetContactByNumberOrInitials", (store, op, args) => ContactByNumberOrInitials(store, op, args) },
+                // A new claim gets the estate's next claim number; a claim is shown by its creditor's
+                // name, and its original creditor's after it.
+                { "SaveBankruptcyClaim", (store, op, args) => store.Save(op.ReturnType, new object[] { NumberedClaim(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE)args[0]) }) },
                 // ---- end of area 20 ----
 
                 // ---- Area 21: documents and library ----
@@ -195,6 +210,10 @@ namespace ZentezoServer
                 { "FindDocumentTemplates", (store, op, args) => FindDocumentTemplates(store, (string)args[0]) },
                 { "CreateCaseDocumentFromTemplate", (store, op, args) => DocumentFromTemplate(store, args) },
                 { "SaveLibraryDocument", (store, op, args) => SaveWithFile(store, (DM.LibraryDocumentBE)args[0], l => l.File, (l, id) => { }) },
+                // A customer's web addresses (the PDF web viewer's cookie names its web site); the store's
+                // one info belongs to its one customer.
+                { "GetCustomerInfoByCustomerId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.CustomerBE>(store).Any(c => c.CustomerId == (Guid)args[0])
+                    ? Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.CustomerInfoBE>(store).FirstOrDefault() : null },
                 // ---- end of area 21 ----
 
                 // ---- Area 22: outgoing invoices, receivables, vouchers and bookkeeping ----
@@ -235,16 +254,26 @@ namespace ZentezoServer
                     .OrderBy(e => e.VoucherDate).Select(e => new FM.BankReconciliationBE { FileDataRow = string.Join(";", e.VoucherDate.ToString("dd.MM.yyyy"), e.VoucherNumber, e.Description, e.Amount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)) }).ToList() },
                 // The invoice lines of a case: its uninvoiced hours and costs in the dates, VAT and the sum to the receivables account.
                 { "GetInvoiceData", (store, op, args) => InvoiceData(store, args) },
-                // The invoice is numbered, stored with its lines, posted and gets its open post; a preview is only computed.
-                { "CreateInvoiceForPreview", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], false) },
+                // The invoice is numbered, stored with its lines, posted and gets its open post; a preview is stored
+                // unnumbered and unposted, so that its report can read it, until the client deletes it again.
+                { "CreateInvoiceForPreview", (store, op, args) => Preview(store, Invoice(store, (FM.OutgoingInvoiceBE)args[0], false)) },
+                // Deleting an invoice (a preview) answers the stored invoice with its lines, which the client takes back.
+                { "DeleteInvoice", (store, op, args) => DeleteInvoice(store, (FM.OutgoingInvoiceBE)args[0]) },
                 { "CreateNewInvoice", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
                 { "CreateNewInvoiceWithPDFsAndEHF", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
                 { "CreateNewInvoiceWithPDFsForDigipost", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
+                // The case's credit notes of an invoice (the client refuses to credit an invoice that has one).
+                { "GetOutgoingInvoicesByCaseAndCreditMemo", (store, op, args) => Stored<FM.OutgoingInvoiceBE>(store)
+                    .Where(i => i.CaseId == (Guid)args[0] && i.CreditMemoOutgoingInvoiceId == (Guid)args[1])
+                    .Select(i => (FM.OutgoingInvoiceLimitedBE)store.ShortForm(i, typeof(FM.OutgoingInvoiceLimitedBE))).ToList() },
                 // The case's parties as invoice addressees, with their contacts' names and numbers.
                 { "GetCaseInvoiceContacts", (store, op, args) => CaseInvoiceContacts(store, (Guid)args[0]) },
                 // The ledger's open posts in a stage of collection on the date: 0 overdue, 1 due for a reminder,
                 // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection.
                 { "GetOutgoingInvoiceOpenPostsByStatus", (store, op, args) => OpenPostsByStatus(store, (Guid?)args[0], (int)args[1], ((DateTime?)args[2] ?? DateTime.Today).Date) },
+                // An open post saved at a new level gets the stage's date, due date and charge from the ledger's reminder
+                // settings; one put back at invoice level loses them.
+                { "SaveOutgoingInvoiceOpenPosts", (store, op, args) => SaveOpenPost(store, (FM.OutgoingInvoiceOpenPostsBE)args[0]) },
                 // Open posts by invoice number or by the customer's name; only unpaid ones when asked for open posts.
                 { "SearchOutgoingInvoiceOpenPostByNumberOrName", (store, op, args) => Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p =>
                     (args[0] == null || p.AccountsId == (Guid)args[0]) && (args[1] == null || p.CaseId == (Guid?)args[1]) && (args[2] == null || p.ContactId == (Guid?)args[2])
@@ -328,6 +357,22 @@ namespace ZentezoServer
                 // ---- Area 24: registers ----
                 // Both callers ask for the texts of a category (invoice texts): the server lists them by TextCategoryId.
                 { "GetTexts", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Where(t => ContractStore.SameId(t.GetType().GetProperty("TextCategoryId").GetValue(t), args[0]))) },
+                // The country of a code; an empty code names none (the country card's in-use check asks with the empty field).
+                { "GetCountryByCode", (store, op, args) => string.IsNullOrEmpty((string)args[0]) ? null : Of<CountryBE>(store).FirstOrDefault(c => string.Equals(c.Code, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
+                // The ledger's voucher series; a series may be changed (UpdateAllowed) as long as no entry is posted in it.
+                { "GetVoucherSeriess", (store, op, args) => Of<VoucherSeriesBE>(store).Where(s => s.AccountsId == (Guid)args[0]).Select(s => MayChange(store, s)).ToList() },
+                { "SaveVoucherSeries", (store, op, args) => MayChange(store, (VoucherSeriesBE)store.Save(op.ReturnType, args)) },
+                // An interest or late-payment rate has no id of its own: a ledger has one rate a date, so saving the rate
+                // of a stored date changes that rate instead of adding a second.
+                { "SaveInterestRate", (store, op, args) => SaveRateOfDate(store, op.ReturnType, args[0]) },
+                { "SaveMoraInterestRate", (store, op, args) => SaveRateOfDate(store, op.ReturnType, args[0]) },
+                // The currencies as their list shows them, each with its rate of today (the latest of its rates from today or before).
+                { "GetCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
+                { "FindCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
+                // The postal codes of a country, each with its country's code and name (the list's Land column).
+                { "FindPostalAddresses", (store, op, args) => store.Filter(typeof(PostalAddressBE), op, args).Cast<PostalAddressBE>().Select(p => WithCountry(store, p)).ToList() },
+                // A role type is saved with the name of its category (the list's Kategori column).
+                { "SaveRoleType", (store, op, args) => store.Save(op.ReturnType, new object[] { WithCategoryName(store, (Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE)args[0]) }) },
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
@@ -554,15 +599,16 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// Generics of the type whose Code is the search text exactly (the client asks for the
-        /// user's key, then "All"); an empty text gives all of the type.
+        /// Generics of the type whose Code begins with the search text (the client asks for the
+        /// user's key, then "All"; for a ledger's id, whose approval settings are coded
+        /// "<id>_1" and "<id>_2"; for a message prefix "kundeid_"); an empty text gives all of the type.
         /// </summary>
         private static object FindGenerics(ContractStore store, Type result, string type, string code)
         {
             Type element = ContractStore.ElementType(result);
             Func<object, string, string> text = (item, name) => (string)element.GetProperty(name).GetValue(item);
             return ContractStore.ToList(element, store.Items(element).Where(g => string.Equals(text(g, "Type"), type, StringComparison.OrdinalIgnoreCase)
-                && (string.IsNullOrEmpty(code) || string.Equals(text(g, "Code"), code, StringComparison.OrdinalIgnoreCase))));
+                && (string.IsNullOrEmpty(code) || (text(g, "Code") ?? string.Empty).StartsWith(code, StringComparison.OrdinalIgnoreCase))));
         }
 
         #region Area 17: shared faults: sign-in, new items, ids, short forms, nested items
@@ -636,8 +682,8 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// Stores the user info and lists the login: the user's name and number, the calling
-        /// address, now as last used, active and logged in.
+        /// Stores the user info and lists the login: the user's name and number, its customer's
+        /// name, the calling address, now as last used, active, logged in and not locked.
         /// </summary>
         private static object SaveUserInfo(ContractStore store, Type type, object[] args)
         {
@@ -651,6 +697,9 @@ namespace ZentezoServer
             ContractStore.SetProperty(entry, "Username", Member(info, "Username") ?? (user == null ? null : Member(user, "Username")));
             ContractStore.SetProperty(entry, "UserId", Member(info, "UserId"));
             ContractStore.SetProperty(entry, "CustomerId", Member(info, "CustomerId"));
+            object customer = store.Items(store.Types["CustomerBE"]).FirstOrDefault(c => ContractStore.SameId(ContractStore.GetId(c), Member(info, "CustomerId")));
+            ContractStore.SetProperty(entry, "CustomerName", customer == null ? null : Member(customer, "Name"));
+            ContractStore.SetProperty(entry, "Locked", (bool?)false);
             ContractStore.SetProperty(entry, "ContactName", contact == null ? null : Member(contact, "Name"));
             ContractStore.SetProperty(entry, "ContactNumber", contact == null ? null : contact.GetType().GetProperty("Number")?.GetValue(contact));
             ContractStore.SetProperty(entry, "IpNumber", remote == null ? null : remote.Address);
@@ -659,6 +708,22 @@ namespace ZentezoServer
             ContractStore.SetProperty(entry, "Active", true);
             store.Add(entry);
             return info;
+        }
+
+        /// <summary>
+        /// Stores the user with its contact and full name; the answer carries the passwords as sent,
+        /// the stored user neither.
+        /// </summary>
+        private static object SaveUser(ContractStore store, Type type, object user)
+        {
+            object contact = SaveContact(store, store.Types["ContactBE"], new[] { Member(user, "UserContact") });
+            With(user, "ContactId", ContractStore.GetId(contact));
+            With(user, "FullName", ((string)Member(contact, "FirstName") + " " + (string)Member(contact, "LastName")).Trim());
+            object saved = store.Save(type, new[] { user });
+            object answer = ContractStore.Copy(saved, type);
+            With(saved, "NewPassword", null);
+            With(saved, "OldPassword", null);
+            return answer;
         }
 
         private static object DeactivateLogins(ContractStore store, Func<object, bool> which)
@@ -1115,6 +1180,53 @@ namespace ZentezoServer
             foreach (var cost in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store).Where(c => c.Id == outlay.Id))
                 cost.InvoiceTypeId = outlay.InvoiceTypeId ?? cost.InvoiceTypeId;
             return outlay;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE NumberedClaim(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE claim)
+        {
+            if (claim.ClaimNumber == 0)
+                claim.ClaimNumber = Stored<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE>(store)
+                    .Where(c => c.BankruptcyEstateId == claim.BankruptcyEstateId && c.Id != claim.Id).Select(c => c.ClaimNumber).DefaultIfEmpty(0).Max() + 1;
+            claim.CombinedClaimerName = string.IsNullOrEmpty(claim.OriginalClaimerContactName) ? claim.ClaimerContactName : claim.ClaimerContactName + " / " + claim.OriginalClaimerContactName;
+            return claim;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE WithUser(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE cost)
+        {
+            var user = UserOf(store, cost.UserLimitedId ?? cost.CompletedBy);
+            cost.UserLimitedInitials = user?.Shortform ?? cost.UserLimitedInitials;
+            cost.UserLimitedName = user?.ContactName ?? cost.UserLimitedName;
+            cost.UserLimitedNumber = user?.Number ?? cost.UserLimitedNumber;
+            cost.InvoiceTypeDescription = InvoiceTypeText(store, cost.InvoiceTypeId) ?? cost.InvoiceTypeDescription;
+            return cost;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE WithUser(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE hour)
+        {
+            var user = UserOf(store, hour.UserLimitedId ?? hour.CompletedBy);
+            hour.UserLimitedInitials = user?.Shortform ?? hour.UserLimitedInitials;
+            hour.UserLimitedName = user?.ContactName ?? hour.UserLimitedName;
+            hour.UserLimitedNumber = user?.Number ?? hour.UserLimitedNumber;
+            hour.InvoiceTypeDescription = hour.InvoiceTypeName = InvoiceTypeText(store, hour.InvoiceTypeId) ?? hour.InvoiceTypeDescription;
+            return hour;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE UserOf(ContractStore store, Guid? id)
+        {
+            return Stored<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE>(store).FirstOrDefault(u => u.Id == id);
+        }
+
+        private static string InvoiceTypeText(ContractStore store, Guid? id)
+        {
+            return Stored<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.InvoiceTypeBE>(store).Where(t => t.Id == id).Select(t => t.Description ?? t.Name).FirstOrDefault();
+        }
+
+        private static object ContactByNumberOrInitials(ContractStore store, MethodInfo op, object[] args)
+        {
+            string text = ((string)args[0] ?? "").Trim();
+            return Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactLimitedBE>(store).FirstOrDefault(c => c.Number.ToString() == text
+                    || string.Equals(c.Shortform, text, StringComparison.OrdinalIgnoreCase) || string.Equals(c.Name, text, StringComparison.OrdinalIgnoreCase))
+                ?? store.Filter(op.ReturnType, op, args).FirstOrDefault();
         }
 
         #endregion
@@ -1860,6 +1972,24 @@ namespace ZentezoServer
         /// amount), an open post, and its hours and costs are marked invoiced. A reversal also
         /// lowers the reversed invoice's open post. A stored invoice is only made again.
         /// </summary>
+        private static FM.OutgoingInvoiceBE Preview(ContractStore store, FM.OutgoingInvoiceBE invoice)
+        {
+            store.Add(invoice);
+            return invoice;
+        }
+
+        private static FM.OutgoingInvoiceBE DeleteInvoice(ContractStore store, FM.OutgoingInvoiceBE invoice)
+        {
+            FM.OutgoingInvoiceBE stored = Stored<FM.OutgoingInvoiceBE>(store).FirstOrDefault(i => i.Id == invoice.Id);
+            if (stored == null)
+                throw new FaultException("Fant ikke faktura " + invoice.Id);
+            if (!string.IsNullOrEmpty(stored.Number))
+                throw new FaultException("Faktura " + stored.Number + " er bokført og kan ikke slettes");
+            foreach (Guid id in (stored.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>()).Select(d => d.Id).Concat(new[] { stored.Id }))
+                Remove(store, id);
+            return stored;
+        }
+
         private static FM.OutgoingInvoiceBE Invoice(ContractStore store, FM.OutgoingInvoiceBE invoice, bool store_)
         {
             List<FM.OutgoingInvoiceDataBE> data = invoice.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>();
@@ -1991,12 +2121,46 @@ namespace ZentezoServer
             return new[] { new Dictionary<string, object> { { "SAFT", file.ToString(SaveOptions.DisableFormatting) } } };
         }
 
+        private static FM.OutgoingInvoiceOpenPostsBE SaveOpenPost(ContractStore store, FM.OutgoingInvoiceOpenPostsBE post)
+        {
+            FM.AccountsBE ledger = Stored<FM.AccountsBE>(store).FirstOrDefault(a => a.Id == post.AccountsId) ?? new FM.AccountsBE();
+            DateTime today = DateTime.Today;
+            if (post.InvoiceLevelId == DI.InvoiceLevel.Faktura)
+            {
+                post.ReminderDate = post.ReminderDueDate = post.NoticeOfDebtDate = post.NoticeOfDeptDueDate = post.DebtCollectionDate = null;
+                post.ReminderCharges = post.NoticeOfDeptCharges = null;
+            }
+            if (post.InvoiceLevelId == DI.InvoiceLevel.Betalingspaaminnelse && post.ReminderDate == null)
+            {
+                post.ReminderDate = today;
+                post.ReminderDueDate = today.AddDays(ledger.DaysReminderDue);
+                post.ReminderCharges = ledger.ReminderCharges;
+            }
+            if (post.InvoiceLevelId == DI.InvoiceLevel.Inkassovarsel)
+            {
+                if (post.NoticeOfDebtDate == null)
+                {
+                    post.NoticeOfDebtDate = today;
+                    post.NoticeOfDeptDueDate = today.AddDays(ledger.DaysNoticeOfDeptDue);
+                    post.NoticeOfDeptCharges = ledger.NoticeOfDeptCharges;
+                }
+                // Taken back from debt collection.
+                post.DebtCollectionDate = null;
+            }
+            if (post.InvoiceLevelId == DI.InvoiceLevel.SendtInkasso && post.DebtCollectionDate == null)
+                post.DebtCollectionDate = today;
+            post.IsNew = false;
+            store.Add(post);
+            return post;
+        }
+
         private static List<FM.OutgoingInvoiceOpenPostsBE> OpenPostsByStatus(ContractStore store, Guid? accountsId, int status, DateTime date)
         {
+            Func<FM.OutgoingInvoiceOpenPostsBE, int> daysBeforeReminder = p => Stored<FM.AccountsBE>(store).Where(a => a.Id == p.AccountsId).Select(a => a.DaysBeforeReminder).FirstOrDefault();
             Func<FM.OutgoingInvoiceOpenPostsBE, bool>[] stage =
             {
                 p => p.DueDate < date,
-                p => p.DueDate < date && p.ReminderDate == null,
+                p => p.DueDate.AddDays(daysBeforeReminder(p)) < date && p.ReminderDate == null,
                 p => p.ReminderDate != null && (p.ReminderDueDate ?? p.ReminderDate) < date && p.NoticeOfDebtDate == null,
                 p => p.NoticeOfDebtDate != null && (p.NoticeOfDeptDueDate ?? p.NoticeOfDebtDate) < date && p.DebtCollectionDate == null,
                 p => p.DebtCollectionDate != null
@@ -2540,6 +2704,52 @@ namespace ZentezoServer
         #endregion
 
         #region Area 24: registers
+
+        private static object SaveRateOfDate(ContractStore store, Type type, object rate)
+        {
+            Func<object, string, object> member = (item, name) => type.GetProperty(name).GetValue(item);
+            object stored = store.Items(type).FirstOrDefault(r => Equals(member(r, "AccountsId"), member(rate, "AccountsId")) && Equals(member(r, "ActiveFrom"), member(rate, "ActiveFrom")));
+            if (stored == null)
+                return store.Save(type, new[] { rate });
+            foreach (PropertyInfo property in type.GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0))
+                property.SetValue(stored, property.GetValue(rate));
+            return stored;
+        }
+
+        private static List<CurrencyCodeBE> CurrencyCodesWithRate(List<object> found)
+        {
+            List<CurrencyCodeBE> codes = found.Cast<CurrencyCodeBE>().ToList();
+            foreach (CurrencyCodeBE code in codes)
+            {
+                CurrencyRateBE rate = (code.Rates ?? new List<CurrencyRateBE>()).Where(r => r.DateFrom <= DateTime.Now).OrderBy(r => r.DateFrom).LastOrDefault();
+                if (rate != null)
+                    code.Rate = rate.Rate;
+            }
+            return codes;
+        }
+
+        private static PostalAddressBE WithCountry(ContractStore store, PostalAddressBE address)
+        {
+            CountryBE country = Of<CountryBE>(store).FirstOrDefault(c => c.Id == address.CountryId);
+            if (country != null)
+            {
+                address.CountryCode = country.Code;
+                address.CountryName = country.Name;
+            }
+            return address;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE WithCategoryName(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE type)
+        {
+            type.CategoryName = Of<Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeCategoryBE>(store).Where(c => c.Id == type.RoleTypeCategoryId).Select(c => c.Name).FirstOrDefault();
+            return type;
+        }
+
+        private static VoucherSeriesBE MayChange(ContractStore store, VoucherSeriesBE series)
+        {
+            series.UpdateAllowed = !Of<AccountsEntryBE>(store).Any(e => e.VoucherSeriesId == series.Id);
+            return series;
+        }
 
         #endregion
 
