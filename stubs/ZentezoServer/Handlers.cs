@@ -995,6 +995,12 @@ namespace ZentezoServer
                 int minutes = hours.Where(h => h.CaseId == entry.CaseId).Sum(h => h.HoursWorked * 60 + h.MinuttesWorked);
                 entry.Charged = string.Format("{0}:{1:00}", minutes / 60, minutes % 60);
                 entry.Fee = hours.Where(h => h.CaseId == entry.CaseId).Sum(h => h.Fee ?? 0);
+                // The case's client and its responsible's and handler's initials, as the case lists show them.
+                var parties = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => c.Id == entry.CaseId)
+                    .SelectMany(c => c.CaseContacts ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE>()).Where(p => !p.IsDeleted).ToList();
+                entry.CaseClient = parties.Where(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.KlientHovedadressat).Select(p => p.ContactName).FirstOrDefault();
+                entry.SA = parties.Where(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksansvarlig).Select(p => p.ContactInitials).FirstOrDefault();
+                entry.SB = parties.Where(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksbehandler).Select(p => p.ContactInitials).FirstOrDefault();
             }
             return list;
         }

@@ -364,6 +364,7 @@ namespace GarroRa.Tests
 
                 var today = log.GetByUserAndDate2(NorraVelontext.User.Id, DateTime.Today, false);
                 Assert.Equal(new[] { 1001, 1002 }, today.Select(e => e.Number).OrderBy(n => n));
+                Assert.Equal("DL", today.Single(e => e.Number == 1001).SA);
                 Assert.Empty(log.GetByUserAndDate2(NorraVelontext.User.Id, DateTime.Today.AddDays(-1), false));
             }
         }

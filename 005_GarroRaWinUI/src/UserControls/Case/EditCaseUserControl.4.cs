@@ -561,12 +561,17 @@ namespace GarroRa.WinUI.UserControls.Case
         }
 
         /// <summary>
-        /// The case card offers the case's detailed report, to show and to print.
+        /// The case card offers the case's detailed report, to show and to print. The header names
+        /// the case bound before the window was made.
         /// </summary>
         public override void Initialize()
         {
             ShowToolbarButtonCaseReport = true;
             ShowToolbarButtonPrintCaseReport = true;
+            if (bsrcSelectedCase.DataSource is CaseBE current)
+            {
+                HeaderElementName = current.Title;
+            }
         }
 
         /// <summary>
