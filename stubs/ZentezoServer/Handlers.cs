@@ -83,6 +83,8 @@ namespace ZentezoServer
                 // Each login's user info is stored, and the login is listed among the server's logins until deactivated.
                 { "SaveUserInfo", (store, op, args) => SaveUserInfo(store, op.ReturnType, args) },
                 { "RemoveLoginInfo", (store, op, args) => DeactivateLogins(store, e => (string)Member(e, "Key") == (string)args[0]) },
+                // The client's logout ends the signed-in user's logins.
+                { "RemoveServerLoginInfo", (store, op, args) => DeactivateLogins(store, e => Equals(Member(e, "UserId"), ContractStore.GetId(LoginUser(store)))) },
                 // Server updates whose name holds the search text (all when none), active or not as asked.
                 { "FindUtilServerUpdates", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
                     .Where(u => ((string)Member(u, "Name") ?? "").IndexOf((string)args[0] ?? "", StringComparison.OrdinalIgnoreCase) >= 0 && (args[1] == null || Equals(Member(u, "Active"), args[1])))) },
@@ -91,9 +93,9 @@ namespace ZentezoServer
                 { "GetMessagesByUserId", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
                     .Where(m => Equals(Member(m, "UserId"), args[0]) && (args[1] == null || (Member(m, "ReadDate") != null) == (bool)args[1]))) },
                 // A user's contact is a contact of the register: it is saved with the user (a new one gets
-                // the next contact number) and the user points at it.
-                { "SaveUser", (store, op, args) => store.Save(op.ReturnType, new[] { With(args[0], "ContactId",
-                    ContractStore.GetId(SaveContact(store, store.Types["ContactBE"], new[] { Member(args[0], "UserContact") }))) }) },
+                // the next contact number) and the user points at it. The user's full name is the contact's;
+                // a new password becomes the user's own and is not given out again.
+                { "SaveUser", (store, op, args) => SaveUser(store, op.ReturnType, args[0]) },
                 // ---- end of area 18 ----
 
                 // ---- Area 19: contacts and e-mail ----
@@ -208,6 +210,10 @@ namespace ZentezoServer
                 { "FindDocumentTemplates", (store, op, args) => FindDocumentTemplates(store, (string)args[0]) },
                 { "CreateCaseDocumentFromTemplate", (store, op, args) => DocumentFromTemplate(store, args) },
                 { "SaveLibraryDocument", (store, op, args) => SaveWithFile(store, (DM.LibraryDocumentBE)args[0], l => l.File, (l, id) => { }) },
+                // A customer's web addresses (the PDF web viewer's cookie names its web site); the store's
+                // one info belongs to its one customer.
+                { "GetCustomerInfoByCustomerId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.CustomerBE>(store).Any(c => c.CustomerId == (Guid)args[0])
+                    ? Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.CustomerInfoBE>(store).FirstOrDefault() : null },
                 // ---- end of area 21 ----
 
                 // ---- Area 22: outgoing invoices, receivables, vouchers and bookkeeping ----
@@ -248,16 +254,26 @@ namespace ZentezoServer
                     .OrderBy(e => e.VoucherDate).Select(e => new FM.BankReconciliationBE { FileDataRow = string.Join(";", e.VoucherDate.ToString("dd.MM.yyyy"), e.VoucherNumber, e.Description, e.Amount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)) }).ToList() },
                 // The invoice lines of a case: its uninvoiced hours and costs in the dates, VAT and the sum to the receivables account.
                 { "GetInvoiceData", (store, op, args) => InvoiceData(store, args) },
-                // The invoice is numbered, stored with its lines, posted and gets its open post; a preview is only computed.
-                { "CreateInvoiceForPreview", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], false) },
+                // The invoice is numbered, stored with its lines, posted and gets its open post; a preview is stored
+                // unnumbered and unposted, so that its report can read it, until the client deletes it again.
+                { "CreateInvoiceForPreview", (store, op, args) => Preview(store, Invoice(store, (FM.OutgoingInvoiceBE)args[0], false)) },
+                // Deleting an invoice (a preview) answers the stored invoice with its lines, which the client takes back.
+                { "DeleteInvoice", (store, op, args) => DeleteInvoice(store, (FM.OutgoingInvoiceBE)args[0]) },
                 { "CreateNewInvoice", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
                 { "CreateNewInvoiceWithPDFsAndEHF", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
                 { "CreateNewInvoiceWithPDFsForDigipost", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
+                // The case's credit notes of an invoice (the client refuses to credit an invoice that has one).
+                { "GetOutgoingInvoicesByCaseAndCreditMemo", (store, op, args) => Stored<FM.OutgoingInvoiceBE>(store)
+                    .Where(i => i.CaseId == (Guid)args[0] && i.CreditMemoOutgoingInvoiceId == (Guid)args[1])
+                    .Select(i => (FM.OutgoingInvoiceLimitedBE)store.ShortForm(i, typeof(FM.OutgoingInvoiceLimitedBE))).ToList() },
                 // The case's parties as invoice addressees, with their contacts' names and numbers.
                 { "GetCaseInvoiceContacts", (store, op, args) => CaseInvoiceContacts(store, (Guid)args[0]) },
                 // The ledger's open posts in a stage of collection on the date: 0 overdue, 1 due for a reminder,
                 // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection.
                 { "GetOutgoingInvoiceOpenPostsByStatus", (store, op, args) => OpenPostsByStatus(store, (Guid?)args[0], (int)args[1], ((DateTime?)args[2] ?? DateTime.Today).Date) },
+                // An open post saved at a new level gets the stage's date, due date and charge from the ledger's reminder
+                // settings; one put back at invoice level loses them.
+                { "SaveOutgoingInvoiceOpenPosts", (store, op, args) => SaveOpenPost(store, (FM.OutgoingInvoiceOpenPostsBE)args[0]) },
                 // Open posts by invoice number or by the customer's name; only unpaid ones when asked for open posts.
                 { "SearchOutgoingInvoiceOpenPostByNumberOrName", (store, op, args) => Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p =>
                     (args[0] == null || p.AccountsId == (Guid)args[0]) && (args[1] == null || p.CaseId == (Guid?)args[1]) && (args[2] == null || p.ContactId == (Guid?)args[2])
@@ -638,8 +654,8 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// Stores the user info and lists the login: the user's name and number, the calling
-        /// address, now as last used, active and logged in.
+        /// Stores the user info and lists the login: the user's name and number, its customer's
+        /// name, the calling address, now as last used, active, logged in and not locked.
         /// </summary>
         private static object SaveUserInfo(ContractStore store, Type type, object[] args)
         {
@@ -653,6 +669,9 @@ namespace ZentezoServer
             ContractStore.SetProperty(entry, "Username", Member(info, "Username") ?? (user == null ? null : Member(user, "Username")));
             ContractStore.SetProperty(entry, "UserId", Member(info, "UserId"));
             ContractStore.SetProperty(entry, "CustomerId", Member(info, "CustomerId"));
+            object customer = store.Items(store.Types["CustomerBE"]).FirstOrDefault(c => ContractStore.SameId(ContractStore.GetId(c), Member(info, "CustomerId")));
+            ContractStore.SetProperty(entry, "CustomerName", customer == null ? null : Member(customer, "Name"));
+            ContractStore.SetProperty(entry, "Locked", (bool?)false);
             ContractStore.SetProperty(entry, "ContactName", contact == null ? null : Member(contact, "Name"));
             ContractStore.SetProperty(entry, "ContactNumber", contact == null ? null : contact.GetType().GetProperty("Number")?.GetValue(contact));
             ContractStore.SetProperty(entry, "IpNumber", remote == null ? null : remote.Address);
@@ -661,6 +680,22 @@ namespace ZentezoServer
             ContractStore.SetProperty(entry, "Active", true);
             store.Add(entry);
             return info;
+        }
+
+        /// <summary>
+        /// Stores the user with its contact and full name; the answer carries the passwords as sent,
+        /// the stored user neither.
+        /// </summary>
+        private static object SaveUser(ContractStore store, Type type, object user)
+        {
+            object contact = SaveContact(store, store.Types["ContactBE"], new[] { Member(user, "UserContact") });
+            With(user, "ContactId", ContractStore.GetId(contact));
+            With(user, "FullName", ((string)Member(contact, "FirstName") + " " + (string)Member(contact, "LastName")).Trim());
+            object saved = store.Save(type, new[] { user });
+            object answer = ContractStore.Copy(saved, type);
+            With(saved, "NewPassword", null);
+            With(saved, "OldPassword", null);
+            return answer;
         }
 
         private static object DeactivateLogins(ContractStore store, Func<object, bool> which)
@@ -1905,6 +1940,24 @@ namespace ZentezoServer
         /// amount), an open post, and its hours and costs are marked invoiced. A reversal also
         /// lowers the reversed invoice's open post. A stored invoice is only made again.
         /// </summary>
+        private static FM.OutgoingInvoiceBE Preview(ContractStore store, FM.OutgoingInvoiceBE invoice)
+        {
+            store.Add(invoice);
+            return invoice;
+        }
+
+        private static FM.OutgoingInvoiceBE DeleteInvoice(ContractStore store, FM.OutgoingInvoiceBE invoice)
+        {
+            FM.OutgoingInvoiceBE stored = Stored<FM.OutgoingInvoiceBE>(store).FirstOrDefault(i => i.Id == invoice.Id);
+            if (stored == null)
+                throw new FaultException("Fant ikke faktura " + invoice.Id);
+            if (!string.IsNullOrEmpty(stored.Number))
+                throw new FaultException("Faktura " + stored.Number + " er bokført og kan ikke slettes");
+            foreach (Guid id in (stored.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>()).Select(d => d.Id).Concat(new[] { stored.Id }))
+                Remove(store, id);
+            return stored;
+        }
+
         private static FM.OutgoingInvoiceBE Invoice(ContractStore store, FM.OutgoingInvoiceBE invoice, bool store_)
         {
             List<FM.OutgoingInvoiceDataBE> data = invoice.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>();
@@ -2036,12 +2089,46 @@ namespace ZentezoServer
             return new[] { new Dictionary<string, object> { { "SAFT", file.ToString(SaveOptions.DisableFormatting) } } };
         }
 
+        private static FM.OutgoingInvoiceOpenPostsBE SaveOpenPost(ContractStore store, FM.OutgoingInvoiceOpenPostsBE post)
+        {
+            FM.AccountsBE ledger = Stored<FM.AccountsBE>(store).FirstOrDefault(a => a.Id == post.AccountsId) ?? new FM.AccountsBE();
+            DateTime today = DateTime.Today;
+            if (post.InvoiceLevelId == DI.InvoiceLevel.Faktura)
+            {
+                post.ReminderDate = post.ReminderDueDate = post.NoticeOfDebtDate = post.NoticeOfDeptDueDate = post.DebtCollectionDate = null;
+                post.ReminderCharges = post.NoticeOfDeptCharges = null;
+            }
+            if (post.InvoiceLevelId == DI.InvoiceLevel.Betalingspaaminnelse && post.ReminderDate == null)
+            {
+                post.ReminderDate = today;
+                post.ReminderDueDate = today.AddDays(ledger.DaysReminderDue);
+                post.ReminderCharges = ledger.ReminderCharges;
+            }
+            if (post.InvoiceLevelId == DI.InvoiceLevel.Inkassovarsel)
+            {
+                if (post.NoticeOfDebtDate == null)
+                {
+                    post.NoticeOfDebtDate = today;
+                    post.NoticeOfDeptDueDate = today.AddDays(ledger.DaysNoticeOfDeptDue);
+                    post.NoticeOfDeptCharges = ledger.NoticeOfDeptCharges;
+                }
+                // Taken back from debt collection.
+                post.DebtCollectionDate = null;
+            }
+            if (post.InvoiceLevelId == DI.InvoiceLevel.SendtInkasso && post.DebtCollectionDate == null)
+                post.DebtCollectionDate = today;
+            post.IsNew = false;
+            store.Add(post);
+            return post;
+        }
+
         private static List<FM.OutgoingInvoiceOpenPostsBE> OpenPostsByStatus(ContractStore store, Guid? accountsId, int status, DateTime date)
         {
+            Func<FM.OutgoingInvoiceOpenPostsBE, int> daysBeforeReminder = p => Stored<FM.AccountsBE>(store).Where(a => a.Id == p.AccountsId).Select(a => a.DaysBeforeReminder).FirstOrDefault();
             Func<FM.OutgoingInvoiceOpenPostsBE, bool>[] stage =
             {
                 p => p.DueDate < date,
-                p => p.DueDate < date && p.ReminderDate == null,
+                p => p.DueDate.AddDays(daysBeforeReminder(p)) < date && p.ReminderDate == null,
                 p => p.ReminderDate != null && (p.ReminderDueDate ?? p.ReminderDate) < date && p.NoticeOfDebtDate == null,
                 p => p.NoticeOfDebtDate != null && (p.NoticeOfDeptDueDate ?? p.NoticeOfDebtDate) < date && p.DebtCollectionDate == null,
                 p => p.DebtCollectionDate != null
