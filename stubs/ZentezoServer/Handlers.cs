@@ -281,7 +281,7 @@ namespace ZentezoServer
                     && (string.IsNullOrEmpty((string)args[4]) || (p.ContactName ?? "").IndexOf((string)args[4], StringComparison.OrdinalIgnoreCase) >= 0)
                     && ((bool?)args[5] != true || p.RemainingAmount.GetValueOrDefault() != 0)).ToList() },
                 // The ledger accounts with the given ids (one id: AccountsAccountSA.Get).
-                { "GetAccountsAccountsByIds", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => ((List<Guid>)args[0]).Contains(a.Id)).ToList() },
+                { "GetAccountsAccountsByIds", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => ((List<Guid>)args[0]).Contains(a.Id)).Select(a => WithFunction(store, a)).ToList() },
                 // The ledger's accounts that have a bank account number.
                 { "GetAccountsAccountsByAccountIdWithBankAccountNr", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && a.BankAccountNumber != null).OrderBy(a => a.AccountNumber).ToList() },
                 // Client funds of a case and contact: the balance up to the year on each of the ledger's client bank accounts.
@@ -317,7 +317,7 @@ namespace ZentezoServer
                 // The server copies one ledger's chart of accounts into another; numbers the target has stay as they are.
                 { "CopyAccountsAccount", (store, op, args) => CopyAccounts(store, (Guid)args[0], (Guid)args[1]) },
                 // A ledger's accounts; "active" true gives only the active ones, false or none all of them.
-                { "GetAccountsAccountsByAccountId", (store, op, args) => Of<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber).ToList() },
+                { "GetAccountsAccountsByAccountId", (store, op, args) => Of<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber).Select(a => WithFunction(store, a)).ToList() },
                 // The ledger's account that has the account function.
                 { "GetByAccountsFunctionId", (store, op, args) => Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
                 // The account functions, each with the ledger's account that has it (none where no account has it).
@@ -377,7 +377,7 @@ namespace ZentezoServer
 
                 // ---- Area 25: reports ----
                 // The ledger's account of a number (sent as text).
-                { "GetByAccountsIdAndAccountsNumber", (store, op, args) => LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Convert.ToString(a.GetType().GetProperty("AccountNumber").GetValue(a)) == (string)args[1]) },
+                { "GetByAccountsIdAndAccountsNumber", (store, op, args) => WithFunction(store, (FM.AccountsAccountBE)LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Convert.ToString(a.GetType().GetProperty("AccountNumber").GetValue(a)) == (string)args[1])) },
                 // ---- end of area 25 ----
             };
 
@@ -2272,6 +2272,17 @@ namespace ZentezoServer
         #endregion
 
         #region Area 22b: vouchers and bookkeeping
+
+        /// <summary>
+        /// A ledger account comes with its account function (the function's counter function
+        /// names the account a voucher posts against, e.g. the client liability of a client bank account).
+        /// </summary>
+        private static FM.AccountsAccountBE WithFunction(ContractStore store, FM.AccountsAccountBE account)
+        {
+            if (account != null)
+                account.AccountsAccountFunction = Of<FM.AccountsAccountFunctionBE>(store).FirstOrDefault(f => f.Id == account.AccountsAccountFunctionId);
+            return account;
+        }
 
         private static FM.PersonSalarySettingsBE NewSalarySettings(ContractStore store, Guid accountsId)
         {
