@@ -6,13 +6,18 @@ using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic;
 using GarroRa.BusinessLogic.Settings;
+using GarroRa.UI.Controllers.Factories;
+using GarroRa.UI.Controllers.UserControls.Finance.Vouchers;
+using GarroRa.UI.Interfaces.Managers;
+using GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Vouchers;
+using Moq;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 
 namespace GarroRa.Tests
 {
-    // Vouchers and bookkeeping (jobs 8.2/8.3 for an unpaid supplier invoice, 8.9, 8.13, 8.14 and the bookkeeping specification of 8.17)
+    // Vouchers and bookkeeping (jobs 8.2/8.3 for an unpaid supplier invoice, 8.4, 8.9, 8.13, 8.14 and the bookkeeping specification of 8.17)
     // through the program's adapters against the server stand-in; the other 8.x jobs are in
     // InvoicesVouchersTests.
     [Collection("Session")]
@@ -72,6 +77,19 @@ namespace GarroRa.Tests
             IncommingInvoiceExtendedBE found = invoices.SearchIncommingInvoiceByNumberOrName(Ledger, null, "K-88", null, true).Single();
             Assert.Equal(640m, found.RemaingingBalance);
             Assert.Equal(new[] { 2400, 1920 }, entries.GetAccountEntriesForPaymentToCreditor(Ledger, supplier, found.Id, null, 640m).Select(l => l.AccountNumber));
+        }
+
+        [Fact]
+        public void Job8_4_ClientBankAccountLooksUpItsClientLiabilityAsCounterAccount()
+        {
+            // As the client-account voucher fills "Konto Ansvar" once a client account is typed in.
+            Create.View = new Mock<IViewCreator> { DefaultValue = DefaultValue.Mock }.Object;
+            AccountsAccountBE client = new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountsIdAndAccountsNumber(Ledger, "1960");
+            using (VoucherClientsAccountPaymentController controller = new VoucherClientsAccountPaymentController(Ledger, null, ClientAccountVoucherType.inbound))
+            {
+                Assert.Equal(2900, controller.GetCounterAccountsAccount(client).AccountNumber);
+                Assert.Null(controller.GetCounterAccountsAccount(new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountsIdAndAccountsNumber(Ledger, "6800")));
+            }
         }
 
         [Fact]
