@@ -304,6 +304,10 @@ namespace ZentezoServer
                         && (string.IsNullOrEmpty((string)args[3]) || (i.ContactItem?.Name ?? "").IndexOf((string)args[3], StringComparison.OrdinalIgnoreCase) >= 0)).ToList() },
                 // New salary settings of the ledger start with their rates at 0 (the salary voucher reads each rate as a number).
                 { "NewPersonSalarySettings", (store, op, args) => NewSalarySettings(store, (Guid)args[0]) },
+                // The balance report: per account with entries (of the main group, the account number's first digit, when one is
+                // asked for) the balance before the year, the movement of the year up to the last period and in the chosen periods,
+                // the closing balance and last year's movement up to the same period.
+                { "ReportFinancialGBalance2Run", (store, op, args) => BalanceReport(store, (Guid)args[0], (int?)args[1], (short)args[2], (byte)args[3], (byte)args[4]) },
                 // ---- end of area 22b ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
@@ -2272,6 +2276,25 @@ namespace ZentezoServer
         #endregion
 
         #region Area 22b: vouchers and bookkeeping
+
+        private static List<FM.ReportFinancialGBalance2BE> BalanceReport(ContractStore store, Guid accountsId, int? mainGroup, int year, int periodFrom, int periodTo)
+        {
+            return Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == accountsId && (e.FinancialYear < year || (e.FinancialYear == year && e.FinancialPeriod <= periodTo)))
+                .GroupBy(e => e.AccountsAccountId).Select(g =>
+                {
+                    FM.AccountsAccountBE account = Stored<FM.AccountsAccountBE>(store).FirstOrDefault(a => a.Id == g.Key);
+                    int number = account?.AccountNumber ?? g.First().AccountNumber;
+                    decimal opening = g.Where(e => e.FinancialYear < year).Sum(e => e.Amount), movement = g.Where(e => e.FinancialYear == year).Sum(e => e.Amount);
+                    return new FM.ReportFinancialGBalance2BE
+                    {
+                        AccountsId = accountsId, AccountsAccountId = g.Key, AccountNumber = number, AccountName = account?.Name ?? g.First().AccountName,
+                        AccountGroup = number.ToString().Substring(0, 1), IB = opening.ToString("N2", Norwegian), Movement = movement.ToString("N2", Norwegian),
+                        OB = (opening + movement).ToString("N2", Norwegian),
+                        MovementInPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year && e.FinancialPeriod >= periodFrom).Sum(e => e.Amount)),
+                        LastYearHitherto = g.Where(e => e.FinancialYear == year - 1 && e.FinancialPeriod <= periodTo).Sum(e => e.Amount).ToString("N2", Norwegian)
+                    };
+                }).Where(r => mainGroup == null || r.AccountGroup == mainGroup.ToString()).OrderBy(r => r.AccountNumber).ToList();
+        }
 
         /// <summary>
         /// A ledger account comes with its account function (the function's counter function

@@ -17,7 +17,7 @@ using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 
 namespace GarroRa.Tests
 {
-    // Vouchers and bookkeeping (jobs 8.2/8.3 for an unpaid supplier invoice, 8.4, 8.9, 8.13, 8.14 and the bookkeeping specification of 8.17)
+    // Vouchers and bookkeeping (jobs 8.2/8.3 for an unpaid supplier invoice, 8.4, 8.9, 8.13, 8.14 and the bookkeeping specification and balance report of 8.17)
     // through the program's adapters against the server stand-in; the other 8.x jobs are in
     // InvoicesVouchersTests.
     [Collection("Session")]
@@ -90,6 +90,24 @@ namespace GarroRa.Tests
                 Assert.Equal(2900, controller.GetCounterAccountsAccount(client).AccountNumber);
                 Assert.Null(controller.GetCounterAccountsAccount(new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountsIdAndAccountsNumber(Ledger, "6800")));
             }
+        }
+
+        [Fact]
+        public void Job8_17_BalanceReportSumsThePostedEntriesOfTheMainGroup()
+        {
+            AccountsEntrySA entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger);
+            int number = series.GetVoucherNumber(2026) + 1;
+            List<AccountsEntryBE> lines = new[] { Tuple.Create(Bank, -75m), Tuple.Create(Office, 75m) }.Select(l => entries.CreateAccountsEntry(Ledger, l.Item1,
+                null, null, null, null, null, null, null, null, null, null, null, l.Item2, "Porto", null, null, null, null, null, null, null, new DateTime(2026, 6, 3)).Single()).ToList();
+            lines.ForEach(l => { l.VoucherSeriesId = series.Id; l.VoucherNumber = number; l.FinancialYear = 2026; l.FinancialPeriod = 6; });
+            entries.SaveList(lines);
+
+            // As the Saldorapport asks for main group 6, June only.
+            ReportFinancialGBalance2BE office = new ReportFinancialGSA(ServiceInfo.ActiveConnection).ReportFinancialGBalance2Run(Ledger, 6, 2026, 6, 6).Single();
+            Assert.Equal(6800, office.AccountNumber);
+            Assert.Equal(75, office.MovementInPeriod);
+            Assert.Contains(new ReportFinancialGSA(ServiceInfo.ActiveConnection).ReportFinancialGBalance2Run(Ledger, null, 2026, 6, 6), r => r.AccountNumber == 1920 && r.MovementInPeriod == -75);
         }
 
         [Fact]
