@@ -2277,6 +2277,17 @@ namespace ZentezoServer
 
         #region Area 22b: vouchers and bookkeeping
 
+        /// <summary>
+        /// A payment posted on the supplier debt of a stored supplier invoice (a line naming the
+        /// invoice without bringing it) lowers what is left to pay of it.
+        /// </summary>
+        private static void SettleIncomingInvoice(ContractStore store, FM.AccountsEntryBE entry, Guid? function)
+        {
+            if (entry.IncommingInvoiceId != null && entry.IncommingInvoiceItem == null && function == AF.Kreditorerleverandorgjeld)
+                foreach (FM.IncommingInvoiceBE invoice in Stored<FM.IncommingInvoiceBE>(store).Where(i => i.Id == entry.IncommingInvoiceId))
+                    invoice.RemittanceAmount = invoice.RemittanceAmount.GetValueOrDefault(invoice.InvoiceAmount) - entry.Amount;
+        }
+
         private static List<FM.ReportFinancialGBalance2BE> BalanceReport(ContractStore store, Guid accountsId, int? mainGroup, int year, int periodFrom, int periodTo)
         {
             return Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == accountsId && (e.FinancialYear < year || (e.FinancialYear == year && e.FinancialPeriod <= periodTo)))
