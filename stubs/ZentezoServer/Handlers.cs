@@ -1719,6 +1719,7 @@ namespace ZentezoServer
                 }
                 AdvanceSeries(store, entry.VoucherSeriesId, entry.FinancialYear, entry.VoucherNumber.GetValueOrDefault());
                 Guid? function = entry.AccountsAccountFunctionId ?? Stored<FM.AccountsAccountBE>(store).Where(a => a.Id == entry.AccountsAccountId).Select(a => a.AccountsAccountFunctionId).FirstOrDefault();
+                SettleIncomingInvoice(store, entry, function);
                 if (entry.OutgoingInvoiceId != null && function == AF.Debitorerkundefordringer)
                     foreach (FM.OutgoingInvoiceOpenPostsBE post in Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == entry.OutgoingInvoiceId))
                     {

@@ -76,7 +76,13 @@ namespace GarroRa.Tests
             entries.SaveList(new List<AccountsEntryBE> { debt, cost });
             IncommingInvoiceExtendedBE found = invoices.SearchIncommingInvoiceByNumberOrName(Ledger, null, "K-88", null, true).Single();
             Assert.Equal(640m, found.RemaingingBalance);
-            Assert.Equal(new[] { 2400, 1920 }, entries.GetAccountEntriesForPaymentToCreditor(Ledger, supplier, found.Id, null, 640m).Select(l => l.AccountNumber));
+            List<AccountsEntryBE> payment = entries.GetAccountEntriesForPaymentToCreditor(Ledger, supplier, found.Id, null, 640m);
+            Assert.Equal(new[] { 2400, 1920 }, payment.Select(l => l.AccountNumber));
+            // Once the payment is posted, nothing is left to pay and the invoice is not offered again.
+            payment.ForEach(l => { l.VoucherSeriesId = series.Id; l.VoucherNumber = number + 1; l.FinancialYear = 2026; l.FinancialPeriod = 4; l.VoucherDate = new DateTime(2026, 4, 20); });
+            entries.SaveList(payment);
+            Assert.Empty(invoices.SearchIncommingInvoiceByNumberOrName(Ledger, null, "K-88", null, true));
+            Assert.Equal(0m, invoices.SearchIncommingInvoiceByNumberOrName(Ledger, null, "K-88", null, false).Single().RemaingingBalance);
         }
 
         [Fact]
