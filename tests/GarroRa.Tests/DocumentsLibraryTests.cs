@@ -54,6 +54,7 @@ namespace GarroRa.Tests
     {
         private static readonly Guid Case1001 = new Guid("5eed0000-0000-0000-0020-000000000001");
         private static readonly Guid Prosesskriv = new Guid("5eed0000-0000-0000-0021-000000000002");
+        private static readonly Guid Brev = new Guid("5eed0000-0000-0000-0021-000000000001");
 
         private static List<DocumentLimitedBE> Find(DocumentSA documents, string word, List<Guid> types = null, DateTime? to = null)
         {
@@ -61,11 +62,11 @@ namespace GarroRa.Tests
                 word, "", "", false, "", true, true, true, true);
         }
 
-        private static DocumentLimitedBE Import(string title, byte[] data)
+        private static DocumentLimitedBE Import(string title, byte[] data, string extension = ".txt")
         {
-            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".txt");
+            string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
             File.WriteAllBytes(path, data);
-            DocumentUtilities.CreateDocument(path, title, title, ".txt", DataIdentificator.DocumentType.Diverse, Case1001, null, null, null, null, null);
+            DocumentUtilities.CreateDocument(path, title, title, extension, DataIdentificator.DocumentType.Diverse, Case1001, null, null, null, null, null);
             File.Delete(path);
             using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
                 return Find(documents, title).Single();
@@ -220,6 +221,21 @@ namespace GarroRa.Tests
                 Assert.False(saved.File.IsNew);
                 Assert.Equal(new byte[] { 4, 2 }, documents.GetFileData(null, 0, 100, saved.File.Id));
             }
+
+            // 14.1: the library search finds it by a word of its title, and nothing by another word.
+            var search = new Mock<GarroRa.UI.Interfaces.UserControls.Contracts.Library.ISearchLibraryDocumentContract>();
+            List<LibraryDocumentLimitedBE> found = null;
+            search.Setup(v => v.SetSearchDataSource(It.IsAny<List<LibraryDocumentLimitedBE>>())).Callback<List<LibraryDocumentLimitedBE>>(l => found = l);
+            var creator = new Mock<IViewCreator>();
+            creator.Setup(c => c.SearchLibraryDocumentUC()).Returns(search.Object);
+            Create.View = creator.Object;
+            var controller = new GarroRa.UI.Controllers.UserControls.Library.SearchLibraryDocumentController();
+            search.SetupGet(v => v.GetDocTitle).Returns("arverett");
+            controller.SearchClicked();
+            Assert.Contains(found, d => d.Title == "Arverett i praksis");
+            search.SetupGet(v => v.GetDocTitle).Returns("xyzzy");
+            controller.SearchClicked();
+            Assert.Empty(found);
         }
 
         // 4.6: a copy edited in the document's temp folder is saved back to the document.
@@ -242,6 +258,36 @@ namespace GarroRa.Tests
             }
         }
 
+        // 4.7: a PDF over the user's size limit opens locked in the web viewer, at the customer's web
+        // app with the document in its cookie; closing the viewer unlocks the file.
+        [Fact]
+        public void LargePdfOpensInTheWebViewerAndUnlocksOnClose()
+        {
+            Zentezo.Server.Communication.Data.Contracts.Common.GenericBE setting = TempFileOperations.NewGenericByUser("WebAppPDF");
+            setting.ValueB1 = true;
+            setting.ValueI1 = 2;
+            setting.ValueB2 = false;
+            TempFileOperations.SaveGeneric(setting);
+            DocumentLimitedBE row = Import("stor-pdf", new byte[] { 37, 80, 68, 70 }, ".pdf");
+            var viewer = new Mock<GarroRa.UI.Interfaces.UserControls.Contracts.Common.IWebAppContract>();
+            viewer.SetupProperty(v => v.IsSuccess, true);
+            var creator = new Mock<IViewCreator>();
+            creator.Setup(c => c.WebAppUC(It.IsAny<string>(), It.IsAny<string>())).Returns(viewer.Object);
+            Create.View = creator.Object;
+
+            new DocumentEditor(null, row.Id, false).Dispose();
+
+            viewer.Verify(v => v.Open("http://127.0.0.1/ZentezoWeb/pdfstandalone/",
+                It.Is<GarroRa.UI.Interfaces.UserControls.Contracts.Common.WebAppUCCookie>(c => c.url == "http://127.0.0.1/ZentezoWeb"
+                    && System.Text.Json.JsonSerializer.Serialize(c, c.GetType(), (System.Text.Json.JsonSerializerOptions)null).Contains(row.Id.ToString())), row.FileId));
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                Assert.NotNull(documents.GetFileLockByFileId(row.FileId.Value));
+                viewer.Raise(v => v.ClosedEvent += null, row.FileId);
+                Assert.Null(documents.GetFileLockByFileId(row.FileId.Value));
+            }
+        }
+
         // 4.13: a Word document converted to PDF is a new document of the case with a PDF file.
         [Fact]
         public void WordDocumentIsConvertedToPdfInTheCase()
@@ -253,6 +299,129 @@ namespace GarroRa.Tests
                 byte[] data = documents.Get(null, 0, 100, pdf.Id).File.FileData;
                 Assert.Equal("%PDF", System.Text.Encoding.ASCII.GetString(data, 0, 4));
             }
+        }
+
+        // 4.14: two Word documents compared: the first is copied, the copy opened in Word, and the
+        // second's differences are marked in it as tracked revisions.
+        [Fact]
+        public void ComparedDocumentsAreMarkedInACopyOfTheFirst()
+        {
+            var view = new Mock<ISearchDocumentContract> { DefaultValue = DefaultValue.Mock };
+            view.Setup(v => v.MultiSelect()).Returns(true);
+            SearchDocumentController controller;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                view.Setup(v => v.GetSelectedDocuments()).Returns(documents.FindLimitedForCase(Case1001)
+                    .Where(r => r.Id == Brev || r.Id == Prosesskriv).OrderBy(r => r.Id != Brev).ToList());
+                controller = new SearchDocumentController(cases.Get(Case1001, false), view.Object, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>());
+            }
+            controller.CompareClicked();
+
+            view.Verify(v => v.ShowCompareInfoMessage(), Times.Never());
+            OpenDocument copy = NorraVelontext.OpenDocuments.Last();
+            using (var word = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(copy.DocumentPath, false))
+            {
+                var body = word.MainDocumentPart.Document.Body;
+                Assert.Contains("arveoppgjøret", string.Concat(body.Descendants<DocumentFormat.OpenXml.Wordprocessing.DeletedText>().Select(t => t.Text)));
+                Assert.Contains("testamentet", string.Concat(body.Descendants<DocumentFormat.OpenXml.Wordprocessing.InsertedRun>().Select(r => r.InnerText)));
+            }
+            copy.Dispose();
+        }
+
+        // 4.10 / 4.4 / 4.11: a note made in the ledger's document list is saved as a fileless note of
+        // the ledger and listed there; the info dialog saves a document's changed title.
+        [Fact]
+        public void NoteAndDocumentInfoAreSavedFromTheInfoDialog()
+        {
+            Guid ledger = new Guid("5eed0000-0000-0000-0010-000000000001");
+            var dialog = new Mock<GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document.IDialogDocumentInfoContract>();
+            dialog.SetupProperty(d => d.Controller);
+            string title = null;
+            DocumentBE shown = null;
+            dialog.Setup(d => d.SetDatasource(It.IsAny<DocumentBE>())).Callback<DocumentBE>(d => shown = d);
+            dialog.Setup(d => d.ShowView()).Callback(() => { shown.Title = title; dialog.Object.Controller.SaveClicked(null); });
+            var creator = new Mock<IViewCreator>();
+            creator.Setup(c => c.DialogDocumentInfo()).Returns(dialog.Object);
+            Create.View = creator.Object;
+
+            title = "Notat om revisjon";
+            new DialogDocumentInfoController(null, null, ledger, null, null, 2026, null, null, null);
+            title = "Brev til Ola Hansen (rettet)";
+            new DialogDocumentInfoController(Brev, 1001);
+
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                DocumentLimitedBE note = documents.FindLimited(null, null, ledger, null, null, null, new List<Guid>(), null, null, null,
+                    "", "", "", false, "", true, true, true, true).Single();
+                Assert.Equal("Notat om revisjon", note.DocumentName);
+                Assert.Null(note.FileId);
+                Assert.Equal(DataIdentificator.DocumentType.Notat, note.DocumentTypeId);
+                Assert.Equal("Brev til Ola Hansen (rettet)", documents.GetWithoutFileData(Brev).Title);
+            }
+        }
+
+        // 4.15: a file of a kind that cannot be printed is not sent to the printer, and the user is told.
+        [Fact]
+        public void UnprintableFileIsReportedAndNotPrinted()
+        {
+            DocumentLimitedBE row = Import("opptak", new byte[] { 1, 2 }, ".mp3");
+            var view = new Mock<ISearchDocumentContract> { DefaultValue = DefaultValue.Mock };
+            SearchDocumentController controller;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+                controller = new SearchDocumentController(cases.Get(Case1001, false), view.Object, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>());
+            controller.SelectedDocumentLimited = row;
+
+            controller.PrintSelectedDocumentClicked();
+
+            view.Verify(v => v.ShowCannotPrintFileMessage(), Times.Once());
+        }
+
+        // 4.16: documents saved to disk land in their sub folder of the chosen folder with their
+        // stored data, and the chosen folder is kept for the next time.
+        [Fact]
+        public void DocumentsAreSavedAsFilesInTheChosenFolder()
+        {
+            string folder = FolderWith();
+            var view = new Mock<ISearchDocumentContract> { DefaultValue = DefaultValue.Mock };
+            view.SetupProperty(v => v.SaveAsFolder, folder);
+            SearchDocumentController controller;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+                controller = new SearchDocumentController(cases.Get(Case1001, false), view.Object, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>());
+
+            int saved = controller.SaveAs(new List<Tuple<Guid, string>> { Tuple.Create(Prosesskriv, "S00001001"), Tuple.Create(Brev, "S00001001") }, folder);
+
+            Assert.Equal(2, saved);
+            string[] files = Directory.GetFiles(Path.Combine(folder, "S00001001"));
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                Assert.Equal(documents.Get(null, 0, 100, Prosesskriv).File.FileData, File.ReadAllBytes(files.Single(f => f.EndsWith("prosesskriv-1001.docx"))));
+            Assert.Contains(files, f => f.EndsWith("brev-hansen.docx"));
+            Directory.Delete(folder, true);
+            view.Object.SaveAsFolder = null;
+            controller.GetSaveAsFolder();
+            Assert.Equal(folder, view.Object.SaveAsFolder);
+        }
+
+        // 4.19 / 4.20: secure sending and Digipost are outside services; with none activated for the
+        // customer (no provider, no Digipost sender) each asks for the service to be activated.
+        [Fact]
+        public void SecureSendingAndDigipostAskForTheServiceToBeActivated()
+        {
+            var sign = new Mock<ISignDocumentContract>();
+            var digipost = new Mock<IDigipostContract>();
+            var creator = new Mock<IViewCreator>();
+            creator.Setup(c => c.SignDocumentUC()).Returns(sign.Object);
+            creator.Setup(c => c.DigipostUC()).Returns(digipost.Object);
+            Create.View = creator.Object;
+
+            new SignDocumentController(Prosesskriv);
+            new DigipostController(Prosesskriv);
+
+            sign.Verify(v => v.ShowMessage("Sikker sending", It.Is<string>(m => m.Contains("aktivere denne tjenesten")), It.IsAny<MessageBoxButtons>(),
+                It.IsAny<RalriTia.WinForm.Forms.ProMessageBoxIcon>(), It.IsAny<MessageBoxDefaultButton>()));
+            digipost.Verify(v => v.ShowMessage("Digipost", It.Is<string>(m => m.Contains("aktive denne tjenesten")), It.IsAny<MessageBoxButtons>(),
+                It.IsAny<RalriTia.WinForm.Forms.ProMessageBoxIcon>(), It.IsAny<MessageBoxDefaultButton>()));
+            sign.Verify(v => v.ShowView(), Times.Never());
         }
 
         private static string FolderWith(params string[] names)

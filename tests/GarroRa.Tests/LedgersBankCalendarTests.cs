@@ -21,6 +21,8 @@ using GarroRa.UI.Interfaces.UserControls.Contracts.Calendar;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
 using GarroRa.WinUI.UserControls.Finance.Remittance;
 using Moq;
+using NorraVel.WinUI.Components.Search;
+using RalriTia.WinForm.Components;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts.Calendar;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
@@ -79,7 +81,7 @@ namespace GarroRa.Tests
         }
 
         // 9.2: a new ledger, its owner found by the owner search's lookup (users only), is saved
-        // from its card and listed with the other ledgers.
+        // from its card and listed with the other ledgers; its card opens again unchanged.
         [Fact]
         public void NewLedgerWithAUserAsOwnerIsSavedAndListed()
         {
@@ -98,6 +100,8 @@ namespace GarroRa.Tests
             controller.SaveClicked();
 
             Assert.Contains(Accounts().GetAllLimited(), l => l.Number == 3 && l.AccountsType == "Eiendomsforvaltning borettslag" && l.AccountsOwnerName == "Per Advokat");
+            // Opened again, the saved card finds the settings it saved and counts as unchanged.
+            Assert.False(new EditAccountsController(Accounts().Get(controller.CurrentElement.Id), EditAccountsController.StartMode.Normal).HasValueChanged);
         }
 
         // 9.3: a ledger deactivated as the picker's menu does it is listed as inactive.
@@ -217,6 +221,29 @@ namespace GarroRa.Tests
             Directory.Delete(folder, true);
         }
 
+        // 10.2: the remittance screen's "Generer remitteringsfil" lies on a button strip, a tab
+        // control whose pages the screen switches itself: the page takes the strip's whole height.
+        [Fact]
+        public void GenerateButtonPageFillsItsStrip()
+        {
+            int page = 0, strip = -1;
+            System.Threading.Thread thread = new System.Threading.Thread(() =>
+            {
+                using (GenerateRemittanceUC control = new GenerateRemittanceUC())
+                {
+                    System.Windows.Forms.Control button = control.Controls.Find("btnGenerateFile", true).Single();
+                    button.Parent.Parent.PerformLayout();
+                    page = button.Parent.Height;
+                    strip = button.Parent.Parent.ClientSize.Height;
+                }
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+
+            Assert.Equal(strip, page);
+        }
+
         // 10.3: a return file of the payment file's records pays the invoice a record names;
         // a record for no invoice of the ledger is reported by the check.
         [Fact]
@@ -256,6 +283,31 @@ namespace GarroRa.Tests
             thread.Join();
 
             Assert.True(inside.Contains(button), button + " outside " + inside);
+        }
+
+        // 10.4: the OCR tab's bank account box, a pop-up search box narrowed to the operating
+        // bank accounts, takes the account typed into it when it is left; one of another function not.
+        [Fact]
+        public void OcrBankAccountBoxTakesTheTypedAccountWhenLeft()
+        {
+            using (LeftBox box = new LeftBox { SearchMode = ProSearchTextBox.ProSearchTextBoxModes.ContextPopUp, AccountsId = LedgerSession.Main,
+                AccountsAccountFunctionId = DataIdentificator.AccountsAccountFunction.BankDriftskonto })
+            {
+                box.Text = "1500";
+                box.Leave();
+                Assert.Null(box.SelectedItem);
+                box.Text = "1920";
+                box.Leave();
+                Assert.Equal(1920, ((AccountsAccountBE)box.SelectedItem).AccountNumber);
+            }
+        }
+
+        private class LeftBox : AccountsAccountSearchTextBox
+        {
+            public void Leave()
+            {
+                OnLeave(EventArgs.Empty);
+            }
         }
 
         // 10.5: an OCR file in the program's own test file form pays the invoice its KID names;
