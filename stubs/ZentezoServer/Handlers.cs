@@ -298,6 +298,10 @@ namespace ZentezoServer
                 { "ReportFinancialGBookkeepingSpesificationRun", (store, op, args) => BookkeepingSpecification(store, args) },
                 // A budget line is stored with its total, the sum of its twelve periods.
                 { "SaveBudget", (store, op, args) => SaveBudget(store, (FM.BudgetBE)args[0]) },
+                // Supplier invoices by number or by the supplier's name (only unpaid ones when asked for open ones), as the invoice search lists them.
+                { "SearchIncommingInvoiceByNumberOrName", (store, op, args) => InvoicesToPay(store, (Guid?)args[0], null, null, (Guid?)args[1], (bool?)args[4] != true)
+                    .Where(i => (string.IsNullOrEmpty((string)args[2]) || i.Number == (string)args[2])
+                        && (string.IsNullOrEmpty((string)args[3]) || (i.ContactItem?.Name ?? "").IndexOf((string)args[3], StringComparison.OrdinalIgnoreCase) >= 0)).ToList() },
                 // New salary settings of the ledger start with their rates at 0 (the salary voucher reads each rate as a number).
                 { "NewPersonSalarySettings", (store, op, args) => NewSalarySettings(store, (Guid)args[0]) },
                 // ---- end of area 22b ----
@@ -353,6 +357,22 @@ namespace ZentezoServer
                 // ---- Area 24: registers ----
                 // Both callers ask for the texts of a category (invoice texts): the server lists them by TextCategoryId.
                 { "GetTexts", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Where(t => ContractStore.SameId(t.GetType().GetProperty("TextCategoryId").GetValue(t), args[0]))) },
+                // The country of a code; an empty code names none (the country card's in-use check asks with the empty field).
+                { "GetCountryByCode", (store, op, args) => string.IsNullOrEmpty((string)args[0]) ? null : Of<CountryBE>(store).FirstOrDefault(c => string.Equals(c.Code, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
+                // The ledger's voucher series; a series may be changed (UpdateAllowed) as long as no entry is posted in it.
+                { "GetVoucherSeriess", (store, op, args) => Of<VoucherSeriesBE>(store).Where(s => s.AccountsId == (Guid)args[0]).Select(s => MayChange(store, s)).ToList() },
+                { "SaveVoucherSeries", (store, op, args) => MayChange(store, (VoucherSeriesBE)store.Save(op.ReturnType, args)) },
+                // An interest or late-payment rate has no id of its own: a ledger has one rate a date, so saving the rate
+                // of a stored date changes that rate instead of adding a second.
+                { "SaveInterestRate", (store, op, args) => SaveRateOfDate(store, op.ReturnType, args[0]) },
+                { "SaveMoraInterestRate", (store, op, args) => SaveRateOfDate(store, op.ReturnType, args[0]) },
+                // The currencies as their list shows them, each with its rate of today (the latest of its rates from today or before).
+                { "GetCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
+                { "FindCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
+                // The postal codes of a country, each with its country's code and name (the list's Land column).
+                { "FindPostalAddresses", (store, op, args) => store.Filter(typeof(PostalAddressBE), op, args).Cast<PostalAddressBE>().Select(p => WithCountry(store, p)).ToList() },
+                // A role type is saved with the name of its category (the list's Kategori column).
+                { "SaveRoleType", (store, op, args) => store.Save(op.ReturnType, new object[] { WithCategoryName(store, (Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE)args[0]) }) },
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
@@ -1038,6 +1058,12 @@ namespace ZentezoServer
                 int minutes = hours.Where(h => h.CaseId == entry.CaseId).Sum(h => h.HoursWorked * 60 + h.MinuttesWorked);
                 entry.Charged = string.Format("{0}:{1:00}", minutes / 60, minutes % 60);
                 entry.Fee = hours.Where(h => h.CaseId == entry.CaseId).Sum(h => h.Fee ?? 0);
+                // The case's client and its responsible's and handler's initials, as the case lists show them.
+                var parties = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => c.Id == entry.CaseId)
+                    .SelectMany(c => c.CaseContacts ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE>()).Where(p => !p.IsDeleted).ToList();
+                entry.CaseClient = parties.Where(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.KlientHovedadressat).Select(p => p.ContactName).FirstOrDefault();
+                entry.SA = parties.Where(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksansvarlig).Select(p => p.ContactInitials).FirstOrDefault();
+                entry.SB = parties.Where(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksbehandler).Select(p => p.ContactInitials).FirstOrDefault();
             }
             return list;
         }
@@ -1681,6 +1707,12 @@ namespace ZentezoServer
                     entry.Id = Guid.NewGuid();
                 entry.IsNew = false;
                 store.Add(entry);
+                // A supplier's invoice posted with its voucher is stored with it (8.2), to be paid later (8.3).
+                if (entry.IncommingInvoiceItem != null && entry.IncommingInvoiceItem.Id != Guid.Empty && !Stored<FM.IncommingInvoiceBE>(store).Any(i => i.Id == entry.IncommingInvoiceItem.Id))
+                {
+                    entry.IncommingInvoiceItem.IsNew = false;
+                    store.Add(entry.IncommingInvoiceItem);
+                }
                 AdvanceSeries(store, entry.VoucherSeriesId, entry.FinancialYear, entry.VoucherNumber.GetValueOrDefault());
                 Guid? function = entry.AccountsAccountFunctionId ?? Stored<FM.AccountsAccountBE>(store).Where(a => a.Id == entry.AccountsAccountId).Select(a => a.AccountsAccountFunctionId).FirstOrDefault();
                 if (entry.OutgoingInvoiceId != null && function == AF.Debitorerkundefordringer)
@@ -1771,9 +1803,13 @@ namespace ZentezoServer
         {
             Guid accountsId = invoice.AccountsId.GetValueOrDefault();
             string text = "Faktura " + invoice.Number;
+            if (invoice.Id == Guid.Empty)
+                invoice.Id = Guid.NewGuid();
+            // Without a charged account only the supplier's debt is proposed; the cost is booked on the voucher's own lines.
             List<FM.AccountsEntryBE> lines = Lines(
-                With(Entry(store, accountsId, invoice.ChargedAccountsAccountId ?? Guid.Empty, invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null),
                 With(Entry(store, accountsId, Function(store, accountsId, AF.Kreditorerleverandorgjeld), -invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null));
+            if (invoice.ChargedAccountsAccountId != null)
+                lines.InsertRange(0, Lines(With(Entry(store, accountsId, invoice.ChargedAccountsAccountId.Value, invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null)));
             lines.ForEach(l => { l.IncommingInvoiceId = invoice.Id; l.IncommingInvoiceItem = invoice; });
             return lines;
         }
@@ -2674,6 +2710,52 @@ namespace ZentezoServer
         #endregion
 
         #region Area 24: registers
+
+        private static object SaveRateOfDate(ContractStore store, Type type, object rate)
+        {
+            Func<object, string, object> member = (item, name) => type.GetProperty(name).GetValue(item);
+            object stored = store.Items(type).FirstOrDefault(r => Equals(member(r, "AccountsId"), member(rate, "AccountsId")) && Equals(member(r, "ActiveFrom"), member(rate, "ActiveFrom")));
+            if (stored == null)
+                return store.Save(type, new[] { rate });
+            foreach (PropertyInfo property in type.GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0))
+                property.SetValue(stored, property.GetValue(rate));
+            return stored;
+        }
+
+        private static List<CurrencyCodeBE> CurrencyCodesWithRate(List<object> found)
+        {
+            List<CurrencyCodeBE> codes = found.Cast<CurrencyCodeBE>().ToList();
+            foreach (CurrencyCodeBE code in codes)
+            {
+                CurrencyRateBE rate = (code.Rates ?? new List<CurrencyRateBE>()).Where(r => r.DateFrom <= DateTime.Now).OrderBy(r => r.DateFrom).LastOrDefault();
+                if (rate != null)
+                    code.Rate = rate.Rate;
+            }
+            return codes;
+        }
+
+        private static PostalAddressBE WithCountry(ContractStore store, PostalAddressBE address)
+        {
+            CountryBE country = Of<CountryBE>(store).FirstOrDefault(c => c.Id == address.CountryId);
+            if (country != null)
+            {
+                address.CountryCode = country.Code;
+                address.CountryName = country.Name;
+            }
+            return address;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE WithCategoryName(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE type)
+        {
+            type.CategoryName = Of<Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeCategoryBE>(store).Where(c => c.Id == type.RoleTypeCategoryId).Select(c => c.Name).FirstOrDefault();
+            return type;
+        }
+
+        private static VoucherSeriesBE MayChange(ContractStore store, VoucherSeriesBE series)
+        {
+            series.UpdateAllowed = !Of<AccountsEntryBE>(store).Any(e => e.VoucherSeriesId == series.Id);
+            return series;
+        }
 
         #endregion
 
