@@ -143,6 +143,17 @@ namespace Infragistics.Win.Misc
 
         public Panel ClientArea { get { return clientArea; } }
 
+        /// <summary>
+        /// The client area takes the panel's size at once, also while layout is suspended, so that
+        /// controls placed and anchored in it afterwards measure from the panel's size.
+        /// </summary>
+        protected override void OnSizeChanged(System.EventArgs e)
+        {
+            if (clientArea != null)
+                clientArea.Bounds = DisplayRectangle;
+            base.OnSizeChanged(e);
+        }
+
         public AppearanceBase Appearance
         {
             get { return appearance.Appearance; }
