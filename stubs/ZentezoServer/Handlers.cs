@@ -308,6 +308,9 @@ namespace ZentezoServer
                 // asked for) the balance before the year, the movement of the year up to the last period and in the chosen periods,
                 // the closing balance and last year's movement up to the same period.
                 { "ReportFinancialGBalance2Run", (store, op, args) => BalanceReport(store, (Guid)args[0], (int?)args[1], (short)args[2], (byte)args[3], (byte)args[4]) },
+                // The balance of an account for a case and contact: the sum of its stored entries up to the year (all years when none).
+                { "GetAccountsBalance", (store, op, args) => (double)Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == (Guid)args[0] && ((short?)args[1] == null || e.FinancialYear <= (short)args[1])
+                    && e.AccountsAccountId == (Guid)args[2] && e.CaseId == (Guid)args[3] && e.ContactId == (Guid)args[4]).Sum(e => e.Amount) },
                 // ---- end of area 22b ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----

@@ -13,6 +13,8 @@ using GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Vouchers;
 using Moq;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts;
+using Zentezo.Server.Communication.Data.Contracts.Case;
+using Zentezo.Server.Communication.Data.Contracts.Contact;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 
 namespace GarroRa.Tests
@@ -91,10 +93,24 @@ namespace GarroRa.Tests
             // As the client-account voucher fills "Konto Ansvar" once a client account is typed in.
             Create.View = new Mock<IViewCreator> { DefaultValue = DefaultValue.Mock }.Object;
             AccountsAccountBE client = new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountsIdAndAccountsNumber(Ledger, "1960");
+            Mock.Get(Create.View.VoucherPaymentToClientsAccount()).SetupGet(v => v.AccountsAccountId).Returns(client.Id);
             using (VoucherClientsAccountPaymentController controller = new VoucherClientsAccountPaymentController(Ledger, null, ClientAccountVoucherType.inbound))
             {
-                Assert.Equal(2900, controller.GetCounterAccountsAccount(client).AccountNumber);
+                AccountsAccountBE liability = controller.GetCounterAccountsAccount(client);
+                Assert.Equal(2900, liability.AccountNumber);
                 Assert.Null(controller.GetCounterAccountsAccount(new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountsIdAndAccountsNumber(Ledger, "6800")));
+
+                // Once money is posted into the client account, the screen's Saldo shows the case and contact's balance on it.
+                Guid lawCase = new Guid("5eed0000-0000-0000-2204-000000000001"), contact = new Guid("5eed0000-0000-0000-2203-000000000001");
+                AccountsEntrySA entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+                VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger);
+                int number = series.GetVoucherNumber(DateTime.Now.Year) + 1;
+                List<AccountsEntryBE> lines = entries.GetAccountEntriesForPaymentToClientAccount(lawCase, contact, 3000m, client.Id, liability.Id, Ledger);
+                lines.ForEach(l => { l.VoucherSeriesId = series.Id; l.VoucherNumber = number; l.FinancialYear = DateTime.Now.Year; l.FinancialPeriod = DateTime.Now.Month; });
+                entries.SaveList(lines);
+                controller.SelectedCase = new CaseLimitedBE { Id = lawCase };
+                controller.SelectedContact = new ContactLimitedBE { Id = contact };
+                Assert.Equal("3000", controller.GetBalance());
             }
         }
 
