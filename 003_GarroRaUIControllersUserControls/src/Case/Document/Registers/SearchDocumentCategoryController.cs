@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document.Registers;
@@ -14,7 +15,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Registers
     /// common ones when no index is given; open and new go to the editor. A new category belongs
     /// to the same owner as the list.
     /// </summary>
-    public class SearchDocumentCategoryController : ISearchDocumentCategoryController, IDisposable
+    public class SearchDocumentCategoryController : ISearchDocumentCategoryController, IDisposable,
+        IServiceDataChangeListner<DocumentCategorySA, DocumentCategoryBE>
     {
         private DocumentCategorySA _serviceAdapter;
         private ISearchDocumentCategoryContract _iContract;
@@ -44,6 +46,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Registers
             _iContract = Create.View.SearchDocumentCategoryUC(indexId);
             _iContract.Controller = this;
             Search();
+            // A save or delete in an edit window refreshes the list, as the other register lists do.
+            _serviceAdapter.StartListeningForChanges(this);
             _iContract.ShowView();
         }
 
@@ -81,6 +85,18 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Registers
             }
         }
 
+        public void ItemChanged(ServiceDataChangeType changeType, DocumentCategorySA sender, DocumentCategoryBE entity)
+        {
+            if (_iContract != null && _serviceAdapter != null)
+                Search();
+        }
+
+        public void ItemDeleted(DocumentCategorySA sender, Guid id)
+        {
+            if (_iContract != null && _serviceAdapter != null)
+                Search();
+        }
+
         public void Dispose()
         {
             Dispose(true);
@@ -91,6 +107,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Registers
         {
             if (_serviceAdapter != null)
             {
+                _serviceAdapter.EndListeningForChanges(this);
                 _serviceAdapter.Dispose();
                 _serviceAdapter = null;
             }
