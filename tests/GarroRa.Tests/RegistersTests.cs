@@ -14,6 +14,7 @@ using GarroRa.UI.Controllers.UserControls.Common;
 using GarroRa.UI.Controllers.Dialogs;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Controllers.UserControls.Calendar;
+using GarroRa.UI.Controllers.UserControls.Case.Registers;
 using GarroRa.UI.Controllers.UserControls.Case.Debit.Registers;
 using GarroRa.UI.Controllers.UserControls.Case.Document.Registers;
 using GarroRa.UI.Controllers.UserControls.Contact.Registers;
@@ -21,6 +22,7 @@ using GarroRa.UI.Controllers.UserControls.Finance.Registers;
 using GarroRa.UI.Controllers.UserControls;
 using GarroRa.UI.Interfaces.Managers;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Calendar;
+using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Registers;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document.Registers;
 using GarroRa.WinUI.Forms.Base;
 using GarroRa.WinUI.Forms.Financial.Search;
@@ -143,7 +145,7 @@ namespace GarroRa.Tests
             var edit = new EditPostalAddressController(search.SelectedCountry, "0150");
             edit.CurrentElementCopy.PostOffice = "OSLO SENTRUM";
             edit.SaveClicked();
-            Assert.Contains(new PostalAddressSA(ServiceInfo.ActiveConnection).FindByCountryId("0150", DataIdentificator.Country.Norge), p => p.PostOffice == "OSLO SENTRUM");
+            Assert.Contains(new PostalAddressSA(ServiceInfo.ActiveConnection).FindByCountryId("0150", DataIdentificator.Country.Norge), p => p.PostOffice == "OSLO SENTRUM" && p.CountryCode == "NO");
         }
 
         // A new document template takes its file and is saved with it; a sub-category typed under
@@ -189,7 +191,8 @@ namespace GarroRa.Tests
             series.CurrentElementCopy.Code = "KR";
             series.CurrentElementCopy.Name = "Kreditnota";
             series.SaveClicked();
-            Assert.Contains(new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByAccountsId(NorraVelontext.Accounts.Id), s => s.Name == "Kreditnota");
+            // Listed again, and open to changes (the edit screen shows Lagre) while nothing is posted in it.
+            Assert.Contains(new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByAccountsId(NorraVelontext.Accounts.Id), s => s.Name == "Kreditnota" && s.UpdateAllowed);
         }
 
         // A new invoice text belongs to the list's category and is listed by it (15.17).
@@ -225,12 +228,87 @@ namespace GarroRa.Tests
                 screen.Controls.Find("mtxtRate", true).Single().Text = "10,25";
                 screen.Save();
                 form.Dispose();
+                Assert.Equal(10.25m, new MoraIntrestRateSA(ServiceInfo.ActiveConnection).GetAll(NorraVelontext.Accounts.Id).Single(r => r.ActiveFrom.Date == new DateTime(2026, 1, 1)).Rate);
+
+                // Opened again from the list and changed, the rate of that date is changed, not added a second time.
+                screen = new MoraInterestRateEditUC(new MoraIntrestRateSA(ServiceInfo.ActiveConnection).GetAll(NorraVelontext.Accounts.Id).Single(r => r.ActiveFrom.Date == new DateTime(2026, 1, 1)));
+                form = new Form();
+                form.Controls.Add(screen);
+                form.Show();
+                screen.Controls.Find("mtxtRate", true).Single().Text = "12,75";
+                screen.Save();
+                form.Dispose();
             }
             finally
             {
                 Thread.CurrentThread.CurrentCulture = culture;
             }
-            Assert.Equal(10.25m, new MoraIntrestRateSA(ServiceInfo.ActiveConnection).GetAll(NorraVelontext.Accounts.Id).Single(r => r.ActiveFrom.Date == new DateTime(2026, 1, 1)).Rate);
+            Assert.Equal(12.75m, new MoraIntrestRateSA(ServiceInfo.ActiveConnection).GetAll(NorraVelontext.Accounts.Id).Single(r => r.ActiveFrom.Date == new DateTime(2026, 1, 1)).Rate);
+        }
+
+        // The country card's in-use check (15.3): an empty code names no country, so the card's own
+        // required-code message stands; a stored code is in use for a new country, not for itself.
+        [Fact]
+        public void CountryCodeCheckFindsOnlyStoredCodes()
+        {
+            var countries = new CountrySA(ServiceInfo.ActiveConnection);
+            var card = new EditCountryController(countries.New());
+            Assert.False(card.IsCountryCodeInUse(""));
+            Assert.True(card.IsCountryCodeInUse("NO"));
+            card.CurrentElementCopy.Code = "DK";
+            card.CurrentElementCopy.Name = "Danmark";
+            card.SaveClicked();
+            Assert.Equal("Danmark", countries.GetByCountryCode("DK").Name);
+            Assert.False(card.IsCountryCodeInUse("DK"));
+        }
+
+        // Case registers (15.5-15.7, 15.10): the discipline and document category lists reload when
+        // an edit window saves, and a role type is listed with its category's name.
+        [Fact]
+        public void CaseRegisterListsShowWhatIsSaved()
+        {
+            List<DisciplineBE> disciplines = null;
+            var disciplineList = new Mock<ISearchDisciplineContract>();
+            disciplineList.Setup(v => v.SetDatasource(It.IsAny<List<DisciplineBE>>())).Callback<List<DisciplineBE>>(l => disciplines = l);
+            _view.Setup(v => v.SearchDisciplineUC()).Returns(disciplineList.Object);
+            List<DocumentCategoryBE> categories = null;
+            var categoryList = new Mock<ISearchDocumentCategoryContract>();
+            categoryList.Setup(v => v.SetDatasource(It.IsAny<List<DocumentCategoryBE>>())).Callback<List<DocumentCategoryBE>>(l => categories = l);
+            _view.Setup(v => v.SearchDocumentCategoryUC(It.IsAny<Guid?>())).Returns(categoryList.Object);
+            using (new SearchDisciplineController(SearchMode.Open))
+            using (new SearchDocumentCategoryController())
+            {
+                var discipline = new EditDisciplineController(new DisciplineSA(ServiceInfo.ActiveConnection).New());
+                discipline.CurrentElementCopy.Code = "ARB";
+                discipline.CurrentElementCopy.Name = "Arbeidsrett";
+                discipline.SaveClicked();
+                Assert.Contains(disciplines, d => d.Name == "Arbeidsrett");
+
+                var category = new EditDocumentCategoryController(new DocumentCategorySA(ServiceInfo.ActiveConnection).New(), categories);
+                category.CurrentElementCopy.Name = "Kontrakter";
+                category.SaveClicked();
+                Assert.Contains(categories, c => c.Name == "Kontrakter");
+            }
+
+            var roleType = new EditRoleTypeController(new RoleTypeSA(ServiceInfo.ActiveConnection).New());
+            roleType.CurrentElementCopy.Code = "ADV";
+            roleType.CurrentElementCopy.Name = "Advokat";
+            roleType.CurrentElementCopy.RoleTypeCategoryId = new Guid("1cbffce0-c0f0-4b90-9437-ecfbe08d96cf");
+            roleType.SaveClicked();
+            Assert.Equal("Klient", new RoleTypeSA(ServiceInfo.ActiveConnection).GetAll().Single(r => r.Code == "ADV").CategoryName);
+        }
+
+        // A new currency is listed with its rate of today (15.19).
+        [Fact]
+        public void CurrencyIsListedWithItsRate()
+        {
+            var currencies = new CurrencyCodeSA(ServiceInfo.ActiveConnection);
+            CurrencyCodeBE currency = currencies.New();
+            currency.Name = "Svenske kroner";
+            currency.ShortForm = "SEK";
+            currency.Rates.Add(new CurrencyRateBE { Id = Guid.NewGuid(), IsNew = true, CurrencyCodeId = currency.Id, DateFrom = DateTime.Today, Rate = 0.98m });
+            currencies.Save(currency);
+            Assert.Equal(0.98m, currencies.GetAll().Single(c => c.ShortForm == "SEK").Rate);
         }
 
         // The conference room list shows a room saved in its edit window (15.24, and 15.25 alike).
