@@ -369,6 +369,9 @@ namespace ZentezoServer
                 { "FindPostalAddresses", (store, op, args) => store.Filter(typeof(PostalAddressBE), op, args).Cast<PostalAddressBE>().Select(p => WithCountry(store, p)).ToList() },
                 // A role type is saved with the name of its category (the list's Kategori column).
                 { "SaveRoleType", (store, op, args) => store.Save(op.ReturnType, new object[] { WithCategoryName(store, (Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE)args[0]) }) },
+                // The fee and cost types, each with the codes of its main group and invoice type (the lists' Gruppe and Fakturatype).
+                { "GetHourRegistrationTypes", (store, op, args) => Of<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE>(store).Select(t => WithCodes(store, t)).ToList() },
+                { "GetCostRegistrationTypes", (store, op, args) => Of<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE>(store).Select(t => WithCodes(store, t)).ToList() },
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
@@ -2734,6 +2737,20 @@ namespace ZentezoServer
         private static Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE WithCategoryName(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE type)
         {
             type.CategoryName = Of<Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeCategoryBE>(store).Where(c => c.Id == type.RoleTypeCategoryId).Select(c => c.Name).FirstOrDefault();
+            return type;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE WithCodes(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE type)
+        {
+            type.HourRegistrationMaingroupCode = Of<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationMaingroupBE>(store).Where(g => g.Id == type.HourRegistrationMaingroupId).Select(g => g.Code).FirstOrDefault();
+            type.InvoiceTypeCode = Of<InvoiceTypeBE>(store).Where(i => i.Id == type.InvoiceTypeId).Select(i => i.Code).FirstOrDefault();
+            return type;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE WithCodes(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE type)
+        {
+            type.CostRegistrationMaingroupCode = Of<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationMaingroupBE>(store).Where(g => g.Id == type.CostRegistrationMaingroupId).Select(g => g.Code).FirstOrDefault();
+            type.InvoiceTypeCode = Of<InvoiceTypeBE>(store).Where(i => i.Id == type.InvoiceTypeId).Select(i => i.Code).FirstOrDefault();
             return type;
         }
 
