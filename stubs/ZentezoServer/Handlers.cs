@@ -298,6 +298,10 @@ namespace ZentezoServer
                 { "ReportFinancialGBookkeepingSpesificationRun", (store, op, args) => BookkeepingSpecification(store, args) },
                 // A budget line is stored with its total, the sum of its twelve periods.
                 { "SaveBudget", (store, op, args) => SaveBudget(store, (FM.BudgetBE)args[0]) },
+                // Supplier invoices by number or by the supplier's name (only unpaid ones when asked for open ones), as the invoice search lists them.
+                { "SearchIncommingInvoiceByNumberOrName", (store, op, args) => InvoicesToPay(store, (Guid?)args[0], null, null, (Guid?)args[1], (bool?)args[4] != true)
+                    .Where(i => (string.IsNullOrEmpty((string)args[2]) || i.Number == (string)args[2])
+                        && (string.IsNullOrEmpty((string)args[3]) || (i.ContactItem?.Name ?? "").IndexOf((string)args[3], StringComparison.OrdinalIgnoreCase) >= 0)).ToList() },
                 // New salary settings of the ledger start with their rates at 0 (the salary voucher reads each rate as a number).
                 { "NewPersonSalarySettings", (store, op, args) => NewSalarySettings(store, (Guid)args[0]) },
                 // ---- end of area 22b ----
@@ -1706,6 +1710,12 @@ namespace ZentezoServer
                     entry.Id = Guid.NewGuid();
                 entry.IsNew = false;
                 store.Add(entry);
+                // A supplier's invoice posted with its voucher is stored with it (8.2), to be paid later (8.3).
+                if (entry.IncommingInvoiceItem != null && entry.IncommingInvoiceItem.Id != Guid.Empty && !Stored<FM.IncommingInvoiceBE>(store).Any(i => i.Id == entry.IncommingInvoiceItem.Id))
+                {
+                    entry.IncommingInvoiceItem.IsNew = false;
+                    store.Add(entry.IncommingInvoiceItem);
+                }
                 AdvanceSeries(store, entry.VoucherSeriesId, entry.FinancialYear, entry.VoucherNumber.GetValueOrDefault());
                 Guid? function = entry.AccountsAccountFunctionId ?? Stored<FM.AccountsAccountBE>(store).Where(a => a.Id == entry.AccountsAccountId).Select(a => a.AccountsAccountFunctionId).FirstOrDefault();
                 if (entry.OutgoingInvoiceId != null && function == AF.Debitorerkundefordringer)
@@ -1796,9 +1806,13 @@ namespace ZentezoServer
         {
             Guid accountsId = invoice.AccountsId.GetValueOrDefault();
             string text = "Faktura " + invoice.Number;
+            if (invoice.Id == Guid.Empty)
+                invoice.Id = Guid.NewGuid();
+            // Without a charged account only the supplier's debt is proposed; the cost is booked on the voucher's own lines.
             List<FM.AccountsEntryBE> lines = Lines(
-                With(Entry(store, accountsId, invoice.ChargedAccountsAccountId ?? Guid.Empty, invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null),
                 With(Entry(store, accountsId, Function(store, accountsId, AF.Kreditorerleverandorgjeld), -invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null));
+            if (invoice.ChargedAccountsAccountId != null)
+                lines.InsertRange(0, Lines(With(Entry(store, accountsId, invoice.ChargedAccountsAccountId.Value, invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null)));
             lines.ForEach(l => { l.IncommingInvoiceId = invoice.Id; l.IncommingInvoiceItem = invoice; });
             return lines;
         }
