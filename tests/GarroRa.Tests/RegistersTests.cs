@@ -15,6 +15,7 @@ using GarroRa.UI.Controllers.Dialogs;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Controllers.UserControls.Calendar;
 using GarroRa.UI.Controllers.UserControls.Case.Registers;
+using GarroRa.UI.Controllers.UserControls.Library.Registers;
 using GarroRa.UI.Controllers.UserControls.Case.Debit.Registers;
 using GarroRa.UI.Controllers.UserControls.Case.Document.Registers;
 using GarroRa.UI.Controllers.UserControls.Contact.Registers;
@@ -296,6 +297,39 @@ namespace GarroRa.Tests
             roleType.CurrentElementCopy.RoleTypeCategoryId = new Guid("1cbffce0-c0f0-4b90-9437-ecfbe08d96cf");
             roleType.SaveClicked();
             Assert.Equal("Klient", new RoleTypeSA(ServiceInfo.ActiveConnection).GetAll().Single(r => r.Code == "ADV").CategoryName);
+        }
+
+        // The registers of a name and little else (15.1, 15.7, 15.9, 15.16, 15.26): each saves
+        // through its own edit controller and is listed by its adapter.
+        [Fact]
+        public void NameRegistersSaveThroughTheirControllers()
+        {
+            var sector = new EditBusinessSectorController(new BusinessSectorSA(ServiceInfo.ActiveConnection).New());
+            sector.CurrentElementCopy.Code = "BYGG";
+            sector.CurrentElementCopy.Name = "Bygg og anlegg";
+            sector.SaveClicked();
+            Assert.Contains(new BusinessSectorSA(ServiceInfo.ActiveConnection).GetAll(), b => b.Name == "Bygg og anlegg");
+
+            var category = new EditRoleTypeCategoryController(new RoleTypeCategorySA(ServiceInfo.ActiveConnection).New());
+            category.CurrentElementCopy.Code = "KS";
+            category.CurrentElementCopy.Name = "Klientside";
+            category.SaveClicked();
+            Assert.Contains(new RoleTypeCategorySA(ServiceInfo.ActiveConnection).GetAll(), c => c.Name == "Klientside");
+
+            var documentType = new EditDocumentTypeController(new DocumentTypeSA(ServiceInfo.ActiveConnection).New());
+            documentType.CurrentElementCopy.Name = "Stevning";
+            documentType.SaveClicked();
+            Assert.Contains(new DocumentTypeSA(ServiceInfo.ActiveConnection).GetAll(), d => d.Name == "Stevning");
+
+            var title = new EditInvoiceTitleController(new InvoiceTitleSA(ServiceInfo.ActiveConnection).New());
+            title.CurrentElementCopy.Line1 = "Kreditnota";
+            title.SaveClicked();
+            Assert.Contains(new InvoiceTitleSA(ServiceInfo.ActiveConnection).GetAll(), t => t.Line1 == "Kreditnota");
+
+            var publication = new EditPublicationTypeController(new PublicationTypeSA(ServiceInfo.ActiveConnection).New());
+            publication.CurrentElementCopy.Name = "Lovkommentar";
+            publication.SaveClicked();
+            Assert.Contains(new PublicationTypeSA(ServiceInfo.ActiveConnection).GetAll(), t => t.Name == "Lovkommentar");
         }
 
         // A new currency is listed with its rate of today (15.19).
