@@ -312,8 +312,10 @@ namespace ZentezoServer
                 { "GetRemittanceSettings", (store, op, args) => RemittanceSettings(store, (Guid)args[0]) },
                 // The server copies one ledger's chart of accounts into another; numbers the target has stay as they are.
                 { "CopyAccountsAccount", (store, op, args) => CopyAccounts(store, (Guid)args[0], (Guid)args[1]) },
-                // A ledger's accounts; "active" true gives only the active ones, false or none all of them.
-                { "GetAccountsAccountsByAccountId", (store, op, args) => Of<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber).ToList() },
+                // A ledger's accounts, each with its account function joined in; "active" true gives only the active ones,
+                // false or none all of them.
+                { "GetAccountsAccountsByAccountId", (store, op, args) => Of<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber)
+                    .Select(a => { a.AccountsAccountFunction = Of<AccountsAccountFunctionBE>(store).FirstOrDefault(f => f.Id == a.AccountsAccountFunctionId); return a; }).ToList() },
                 // The ledger's account that has the account function.
                 { "GetByAccountsFunctionId", (store, op, args) => Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
                 // The account functions, each with the ledger's account that has it (none where no account has it).

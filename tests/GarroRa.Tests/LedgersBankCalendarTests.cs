@@ -10,6 +10,7 @@ using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Dialogs;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Controllers.UserControls.Calendar;
+using GarroRa.UI.Controllers.UserControls.Finance;
 using GarroRa.UI.Controllers.UserControls.Finance.Accounts;
 using GarroRa.UI.Controllers.UserControls.Finance.Registers;
 using GarroRa.UI.Controllers.UserControls.Finance.Remittance;
@@ -18,6 +19,7 @@ using GarroRa.UI.Interfaces.Contracts.UserControls.Finance;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Finance.Registers;
 using GarroRa.UI.Interfaces.Managers;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Calendar;
+using GarroRa.UI.Interfaces.UserControls.Contracts.Finance;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
 using GarroRa.WinUI.UserControls.Finance.Remittance;
 using Moq;
@@ -141,6 +143,21 @@ namespace GarroRa.Tests
             Assert.Contains(types, t => t.Id == controller.CurrentElement.AccountsTypeId);
             Assert.NotEqual(Guid.Empty, controller.CurrentElement.AccountsOwnerId);
             Assert.Equal(14, controller.CurrentElement.DaysNoticeOfDeptDue);
+        }
+
+        // 9.5: the chart of accounts lists the ledger's accounts with their account functions.
+        [Fact]
+        public void ChartOfAccountsListsTheAccountsWithTheirFunctions()
+        {
+            var list = new Mock<IListAccountsAccountContract>();
+            List<AccountsAccountBE> shown = null;
+            list.Setup(l => l.SetDatasource(It.IsAny<List<AccountsAccountBE>>())).Callback<List<AccountsAccountBE>>(l => shown = l);
+            _view.Setup(v => v.AccountsAccountList()).Returns(list.Object);
+
+            new ListAccountsAccountController(GarroRa.UI.Controllers.UserControls.SearchMode.Open, LedgerSession.Main, null, false);
+
+            Assert.Equal("Bank driftskonto", shown.Single(a => a.AccountNumber == 1920).AccountsAccountFunctionName);
+            list.Verify(l => l.SetStatusBarText("Antall: " + shown.Count));
         }
 
         // 9.7: the chart of accounts is copied from the main ledger into the client ledger.
