@@ -356,6 +356,17 @@ namespace Infragistics.Win.UltraWinToolbars
                 items.Add(item);
                 ApplyProps(tool, item);
             }
+            // A group's line shows only between shown entries: a menu whose tools are all hidden
+            // (an edit window's Registre) is empty, not a stack of lines.
+            ToolStripItem[] all = items.Cast<ToolStripItem>().ToArray();
+            for (int i = 0; i < all.Length; i++)
+            {
+                if (all[i] is ToolStripSeparator)
+                {
+                    all[i].Visible = all.Take(i).Any(x => !(x is ToolStripSeparator) && x.Available)
+                        && all.Skip(i + 1).TakeWhile(x => !(x is ToolStripSeparator)).Any(x => x.Available);
+                }
+            }
         }
 
         private void ClearItems(ToolStripItemCollection items)
