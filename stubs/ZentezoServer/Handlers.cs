@@ -217,8 +217,13 @@ namespace ZentezoServer
                 { "GetAccountEntriesForPaymentToCreditor", (store, op, args) => PaymentToCreditor(store, (Guid)args[0], (Guid)args[1], (Guid)args[2], (Guid?)args[3], (decimal)args[4]) },
                 { "GetAccountEntriesForPaymentToClientAccount", (store, op, args) => ClientAccountLines(store, args, 1) },
                 { "GetAccountEntriesForOutgoingPaymentFromClientAccount", (store, op, args) => ClientAccountLines(store, args, -1) },
-                { "GetAccountEntriesForOutgoingInvoice", (store, op, args) => Lines(With(Entry(store, (Guid)args[6], Function(store, (Guid)args[6], AF.Debitorerkundefordringer), (decimal)args[3], "Faktura " + args[2]),
-                    (Guid?)args[0], (Guid?)args[1], (string)args[2], null)) },
+                // A manual outgoing invoice: the receivables line carries the new invoice (number, due date, KID), which
+                // is stored with its open post when the voucher is posted.
+                { "GetAccountEntriesForOutgoingInvoice", (store, op, args) => Lines(ManualInvoice(With(Entry(store, (Guid)args[6], Function(store, (Guid)args[6], AF.Debitorerkundefordringer), (decimal)args[3], "Faktura " + args[2]),
+                    (Guid?)args[0], (Guid?)args[1], (string)args[2], null), (DateTime)args[4], (string)args[5])) },
+                // The ledger's invoices with the number (in the case and for the contact when given).
+                { "GetOutgoingInvoiceByNumber", (store, op, args) => Stored<FM.OutgoingInvoiceBE>(store).Where(i => i.Number == args[0].ToString() && i.AccountsId == (Guid)args[1]
+                    && (args[2] == null || i.CaseId == (Guid?)args[2]) && (args[3] == null || i.ContactId == (Guid?)args[3])).ToList() },
                 { "GetAccountEntriesForIncomingPaymentToDebitors", (store, op, args) => Lines(
                     With(Entry(store, (Guid)args[0], (Guid)args[5], (decimal)args[7], "Innbetaling faktura " + args[2]), (Guid?)args[3], (Guid?)args[4], (string)args[2], (Guid?)args[1]),
                     With(Entry(store, (Guid)args[0], Function(store, (Guid)args[0], AF.Debitorerkundefordringer), -(decimal)args[7], "Innbetaling faktura " + args[2]), (Guid?)args[3], (Guid?)args[4], (string)args[2], (Guid?)args[1])) },
@@ -1582,15 +1587,28 @@ namespace ZentezoServer
             bool openingBalance = Stored<FM.VoucherSeriesBE>(store).Any(s => s.Id == list[0].VoucherSeriesId && s.IdForVoucheSeriesDI == DI.Voucher.InngaaendeSaldoVedOppstart);
             if (difference != 0 && !openingBalance)
                 throw new FaultException("Bilaget går ikke i balanse, differanse " + difference.ToString("N2"));
+            // A manual invoice carried by the lines is made once (the store keeps items nested in a stored line).
+            HashSet<Guid> invoicesBefore = new HashSet<Guid>(Stored<FM.OutgoingInvoiceBE>(store).Select(i => i.Id));
             foreach (FM.AccountsEntryBE entry in list)
             {
                 if (entry.Id == Guid.Empty)
                     entry.Id = Guid.NewGuid();
                 entry.IsNew = false;
+                FM.OutgoingInvoiceBE manual = entry.OutgoingInvoiceItem;
+                bool made = manual != null && invoicesBefore.Contains(manual.Id);
                 store.Add(entry);
                 AdvanceSeries(store, entry.VoucherSeriesId, entry.FinancialYear, entry.VoucherNumber.GetValueOrDefault());
                 Guid? function = entry.AccountsAccountFunctionId ?? Stored<FM.AccountsAccountBE>(store).Where(a => a.Id == entry.AccountsAccountId).Select(a => a.AccountsAccountFunctionId).FirstOrDefault();
-                if (entry.OutgoingInvoiceId != null && function == AF.Debitorerkundefordringer)
+                if (manual != null && function == AF.Debitorerkundefordringer && !made)
+                {
+                    manual.AccountsYear = entry.FinancialYear;
+                    manual.AccountsPeriod = entry.FinancialPeriod;
+                    manual.IsNew = false;
+                    entry.OutgoingInvoiceId = manual.Id;
+                    store.Add(manual);
+                    AddOpenPost(store, manual, Stored<FM.VoucherSeriesBE>(store).FirstOrDefault(v => v.Id == entry.VoucherSeriesId), entry.VoucherNumber.GetValueOrDefault());
+                }
+                else if (entry.OutgoingInvoiceId != null && function == AF.Debitorerkundefordringer)
                     foreach (FM.OutgoingInvoiceOpenPostsBE post in Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == entry.OutgoingInvoiceId))
                     {
                         post.RemainingAmount = post.RemainingAmount.GetValueOrDefault() + entry.Amount;
@@ -1936,6 +1954,32 @@ namespace ZentezoServer
             foreach (FM.OutgoingInvoiceOpenPostsBE reversed in Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == invoice.CreditMemoOutgoingInvoiceId))
                 reversed.RemainingAmount = reversed.RemainingAmount.GetValueOrDefault() + invoice.Amount;
             store.Add(invoice);
+            AddOpenPost(store, invoice, series, voucher);
+            return invoice;
+        }
+
+        /// <summary>
+        /// A manual invoice on a voucher's receivables line: the invoice the line carries, open for its amount.
+        /// </summary>
+        private static FM.AccountsEntryBE ManualInvoice(FM.AccountsEntryBE entry, DateTime dueDate, string kid)
+        {
+            entry.OutgoingInvoiceItem = new FM.OutgoingInvoiceBE
+            {
+                Id = Guid.NewGuid(), IsNew = true, AccountsId = entry.AccountsId, CaseId = entry.CaseId, ContactId = entry.ContactId.GetValueOrDefault(), Number = entry.InvoiceNumber,
+                InvoiceDate = DateTime.Today, DueDate = dueDate, CustomerIdentificationNumber = kid, Amount = entry.Amount, RemainingAmount = entry.Amount,
+                InvoiceMethodId = DI.InvoiceMethod.VanligFaktura, InvoiceContents = new List<FM.InvoiceContentBE>(), InvoiceData = new List<FM.OutgoingInvoiceDataBE>(),
+                OutgoingInvoiceLines = new List<FM.OutgoingInvoiceLineBE>()
+            };
+            entry.OutgoingInvoiceId = entry.OutgoingInvoiceItem.Id;
+            return entry;
+        }
+
+        /// <summary>
+        /// The invoice's open post in the customer ledger, with its case's and contact's names.
+        /// </summary>
+        private static void AddOpenPost(ContractStore store, FM.OutgoingInvoiceBE invoice, FM.VoucherSeriesBE series, int voucher)
+        {
+            Guid accountsId = invoice.AccountsId.GetValueOrDefault();
             var caseItem = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).FirstOrDefault(c => c.Id == invoice.CaseId);
             var contact = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).FirstOrDefault(c => c.Id == invoice.ContactId);
             store.Add(new FM.OutgoingInvoiceOpenPostsBE
@@ -1944,10 +1988,9 @@ namespace ZentezoServer
                 Amount = invoice.Amount, RemainingAmount = invoice.CreditMemoOutgoingInvoiceId == null ? invoice.Amount : 0, PaidAmount = 0,
                 InvoiceDate = invoice.InvoiceDate, DueDate = invoice.DueDate, CaseId = invoice.CaseId, CaseNumber = caseItem?.Number, CaseTitle = caseItem?.Title,
                 ContactId = invoice.ContactId, ContactName = contact?.Name, ContactNumber = contact?.Number, InvoiceMethodId = invoice.InvoiceMethodId,
-                FinancialYear = invoice.AccountsYear, FinancialPeriod = invoice.AccountsPeriod, VoucherSeriesId = series.Id, VoucherSeriesCode = series.Code, VoucherNumber = voucher,
+                FinancialYear = invoice.AccountsYear, FinancialPeriod = invoice.AccountsPeriod, VoucherSeriesId = series?.Id, VoucherSeriesCode = series?.Code, VoucherNumber = voucher,
                 PaymentAccountNumber = invoice.PaymentAccountNumber, PaymentAccountsAccountId = invoice.PaymentAccountsAccountId
             });
-            return invoice;
         }
 
         /// <summary>
