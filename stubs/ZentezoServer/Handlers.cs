@@ -83,6 +83,8 @@ namespace ZentezoServer
                 // Each login's user info is stored, and the login is listed among the server's logins until deactivated.
                 { "SaveUserInfo", (store, op, args) => SaveUserInfo(store, op.ReturnType, args) },
                 { "RemoveLoginInfo", (store, op, args) => DeactivateLogins(store, e => (string)Member(e, "Key") == (string)args[0]) },
+                // The client's logout ends the signed-in user's logins.
+                { "RemoveServerLoginInfo", (store, op, args) => DeactivateLogins(store, e => Equals(Member(e, "UserId"), ContractStore.GetId(LoginUser(store)))) },
                 // Server updates whose name holds the search text (all when none), active or not as asked.
                 { "FindUtilServerUpdates", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
                     .Where(u => ((string)Member(u, "Name") ?? "").IndexOf((string)args[0] ?? "", StringComparison.OrdinalIgnoreCase) >= 0 && (args[1] == null || Equals(Member(u, "Active"), args[1])))) },
@@ -91,9 +93,9 @@ namespace ZentezoServer
                 { "GetMessagesByUserId", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
                     .Where(m => Equals(Member(m, "UserId"), args[0]) && (args[1] == null || (Member(m, "ReadDate") != null) == (bool)args[1]))) },
                 // A user's contact is a contact of the register: it is saved with the user (a new one gets
-                // the next contact number) and the user points at it.
-                { "SaveUser", (store, op, args) => store.Save(op.ReturnType, new[] { With(args[0], "ContactId",
-                    ContractStore.GetId(SaveContact(store, store.Types["ContactBE"], new[] { Member(args[0], "UserContact") }))) }) },
+                // the next contact number) and the user points at it. The user's full name is the contact's;
+                // a new password becomes the user's own and is not given out again.
+                { "SaveUser", (store, op, args) => SaveUser(store, op.ReturnType, args[0]) },
                 // ---- end of area 18 ----
 
                 // ---- Area 19: contacts and e-mail ----
@@ -147,9 +149,11 @@ namespace ZentezoServer
                 { "SaveHourRegistration", (store, op, args) => store.Save(op.ReturnType, new object[] { WorkedTime((Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE)args[0]) }) },
                 { "SaveHourRegistrations", (store, op, args) => store.Save(op.ReturnType, new object[] { ((List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>)args[0]).Select(WorkedTime).ToList() }) },
                 // A case's hours of the user (when given) and invoice type; "all invoiceable" is both
-                // invoiceable types.
+                // invoiceable types. They come with their type's code and name, the user's initials and
+                // the invoice type's text, as the server joins them.
                 { "GetHourRegistrationByCaseIdUserIdInvoiceTypeId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
-                    .Where(h => h.CaseId == (Guid)args[0] && (args[1] == null || h.UserLimitedId == (Guid?)args[1] || h.CompletedBy == (Guid?)args[1]) && IsInvoiceType(h.InvoiceTypeId, (Guid)args[2])).ToList() },
+                    .Where(h => h.CaseId == (Guid)args[0] && (args[1] == null || h.UserLimitedId == (Guid?)args[1] || h.CompletedBy == (Guid?)args[1]) && IsInvoiceType(h.InvoiceTypeId, (Guid)args[2]))
+                    .Select(h => WithUser(store, WithType(store, h))).ToList() },
                 // Hours and costs not yet invoiced, of the case, user and type given, done within the dates.
                 // The server joins in the type's code, name and whether its rate may vary.
                 { "GetHourRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
@@ -158,6 +162,17 @@ namespace ZentezoServer
                 { "GetCostRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
                     .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId))
                     .Select(c => WithType(store, c)).ToList() },
+                // A case's costs (of the user when given) come with their type's code and name, the
+                // user's initials and name, and the invoice type's text, as the server joins them.
+                { "GetCostRegistrationByCaseIdAndUserId", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE), op, args)
+                    .Cast<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>().Select(c => WithUser(store, WithType(store, c))).ToList() },
+                // A contact looked up by number or initials is first the one with exactly that number,
+                // those initials or that name, then one whose name holds the text (a party typed on the
+                // case card as "DL" is Dag Lund, not a name that holds "dl").
+                { "GetContactByNumberOrInitials", (store, op, args) => ContactByNumberOrInitials(store, op, args) },
+                // A new claim gets the estate's next claim number; a claim is shown by its creditor's
+                // name, and its original creditor's after it.
+                { "SaveBankruptcyClaim", (store, op, args) => store.Save(op.ReturnType, new object[] { NumberedClaim(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE)args[0]) }) },
                 // ---- end of area 20 ----
 
                 // ---- Area 21: documents and library ----
@@ -195,6 +210,10 @@ namespace ZentezoServer
                 { "FindDocumentTemplates", (store, op, args) => FindDocumentTemplates(store, (string)args[0]) },
                 { "CreateCaseDocumentFromTemplate", (store, op, args) => DocumentFromTemplate(store, args) },
                 { "SaveLibraryDocument", (store, op, args) => SaveWithFile(store, (DM.LibraryDocumentBE)args[0], l => l.File, (l, id) => { }) },
+                // A customer's web addresses (the PDF web viewer's cookie names its web site); the store's
+                // one info belongs to its one customer.
+                { "GetCustomerInfoByCustomerId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.CustomerBE>(store).Any(c => c.CustomerId == (Guid)args[0])
+                    ? Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.CustomerInfoBE>(store).FirstOrDefault() : null },
                 // ---- end of area 21 ----
 
                 // ---- Area 22: outgoing invoices, receivables, vouchers and bookkeeping ----
@@ -279,6 +298,13 @@ namespace ZentezoServer
                 { "SaveVATSalesTask", (store, op, args) => SaveVatTask(store, (FM.VATSalesTaskBE)args[0]) },
                 // ---- end of area 22 ----
                 // ---- Area 22b: vouchers and bookkeeping ----
+                // The bookkeeping specification: the stored entries that meet the selection, each with its series, case, contact,
+                // department, profit center, VAT code and the number of documents of its voucher; or one line per account.
+                { "ReportFinancialGBookkeepingSpesificationRun", (store, op, args) => BookkeepingSpecification(store, args) },
+                // A budget line is stored with its total, the sum of its twelve periods.
+                { "SaveBudget", (store, op, args) => SaveBudget(store, (FM.BudgetBE)args[0]) },
+                // New salary settings of the ledger start with their rates at 0 (the salary voucher reads each rate as a number).
+                { "NewPersonSalarySettings", (store, op, args) => NewSalarySettings(store, (Guid)args[0]) },
                 // ---- end of area 22b ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----
@@ -332,6 +358,22 @@ namespace ZentezoServer
                 // ---- Area 24: registers ----
                 // Both callers ask for the texts of a category (invoice texts): the server lists them by TextCategoryId.
                 { "GetTexts", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Where(t => ContractStore.SameId(t.GetType().GetProperty("TextCategoryId").GetValue(t), args[0]))) },
+                // The country of a code; an empty code names none (the country card's in-use check asks with the empty field).
+                { "GetCountryByCode", (store, op, args) => string.IsNullOrEmpty((string)args[0]) ? null : Of<CountryBE>(store).FirstOrDefault(c => string.Equals(c.Code, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
+                // The ledger's voucher series; a series may be changed (UpdateAllowed) as long as no entry is posted in it.
+                { "GetVoucherSeriess", (store, op, args) => Of<VoucherSeriesBE>(store).Where(s => s.AccountsId == (Guid)args[0]).Select(s => MayChange(store, s)).ToList() },
+                { "SaveVoucherSeries", (store, op, args) => MayChange(store, (VoucherSeriesBE)store.Save(op.ReturnType, args)) },
+                // An interest or late-payment rate has no id of its own: a ledger has one rate a date, so saving the rate
+                // of a stored date changes that rate instead of adding a second.
+                { "SaveInterestRate", (store, op, args) => SaveRateOfDate(store, op.ReturnType, args[0]) },
+                { "SaveMoraInterestRate", (store, op, args) => SaveRateOfDate(store, op.ReturnType, args[0]) },
+                // The currencies as their list shows them, each with its rate of today (the latest of its rates from today or before).
+                { "GetCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
+                { "FindCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
+                // The postal codes of a country, each with its country's code and name (the list's Land column).
+                { "FindPostalAddresses", (store, op, args) => store.Filter(typeof(PostalAddressBE), op, args).Cast<PostalAddressBE>().Select(p => WithCountry(store, p)).ToList() },
+                // A role type is saved with the name of its category (the list's Kategori column).
+                { "SaveRoleType", (store, op, args) => store.Save(op.ReturnType, new object[] { WithCategoryName(store, (Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE)args[0]) }) },
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
@@ -558,15 +600,16 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// Generics of the type whose Code is the search text exactly (the client asks for the
-        /// user's key, then "All"); an empty text gives all of the type.
+        /// Generics of the type whose Code begins with the search text (the client asks for the
+        /// user's key, then "All"; for a ledger's id, whose approval settings are coded
+        /// "<id>_1" and "<id>_2"; for a message prefix "kundeid_"); an empty text gives all of the type.
         /// </summary>
         private static object FindGenerics(ContractStore store, Type result, string type, string code)
         {
             Type element = ContractStore.ElementType(result);
             Func<object, string, string> text = (item, name) => (string)element.GetProperty(name).GetValue(item);
             return ContractStore.ToList(element, store.Items(element).Where(g => string.Equals(text(g, "Type"), type, StringComparison.OrdinalIgnoreCase)
-                && (string.IsNullOrEmpty(code) || string.Equals(text(g, "Code"), code, StringComparison.OrdinalIgnoreCase))));
+                && (string.IsNullOrEmpty(code) || (text(g, "Code") ?? string.Empty).StartsWith(code, StringComparison.OrdinalIgnoreCase))));
         }
 
         #region Area 17: shared faults: sign-in, new items, ids, short forms, nested items
@@ -640,8 +683,8 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// Stores the user info and lists the login: the user's name and number, the calling
-        /// address, now as last used, active and logged in.
+        /// Stores the user info and lists the login: the user's name and number, its customer's
+        /// name, the calling address, now as last used, active, logged in and not locked.
         /// </summary>
         private static object SaveUserInfo(ContractStore store, Type type, object[] args)
         {
@@ -655,6 +698,9 @@ namespace ZentezoServer
             ContractStore.SetProperty(entry, "Username", Member(info, "Username") ?? (user == null ? null : Member(user, "Username")));
             ContractStore.SetProperty(entry, "UserId", Member(info, "UserId"));
             ContractStore.SetProperty(entry, "CustomerId", Member(info, "CustomerId"));
+            object customer = store.Items(store.Types["CustomerBE"]).FirstOrDefault(c => ContractStore.SameId(ContractStore.GetId(c), Member(info, "CustomerId")));
+            ContractStore.SetProperty(entry, "CustomerName", customer == null ? null : Member(customer, "Name"));
+            ContractStore.SetProperty(entry, "Locked", (bool?)false);
             ContractStore.SetProperty(entry, "ContactName", contact == null ? null : Member(contact, "Name"));
             ContractStore.SetProperty(entry, "ContactNumber", contact == null ? null : contact.GetType().GetProperty("Number")?.GetValue(contact));
             ContractStore.SetProperty(entry, "IpNumber", remote == null ? null : remote.Address);
@@ -663,6 +709,22 @@ namespace ZentezoServer
             ContractStore.SetProperty(entry, "Active", true);
             store.Add(entry);
             return info;
+        }
+
+        /// <summary>
+        /// Stores the user with its contact and full name; the answer carries the passwords as sent,
+        /// the stored user neither.
+        /// </summary>
+        private static object SaveUser(ContractStore store, Type type, object user)
+        {
+            object contact = SaveContact(store, store.Types["ContactBE"], new[] { Member(user, "UserContact") });
+            With(user, "ContactId", ContractStore.GetId(contact));
+            With(user, "FullName", ((string)Member(contact, "FirstName") + " " + (string)Member(contact, "LastName")).Trim());
+            object saved = store.Save(type, new[] { user });
+            object answer = ContractStore.Copy(saved, type);
+            With(saved, "NewPassword", null);
+            With(saved, "OldPassword", null);
+            return answer;
         }
 
         private static object DeactivateLogins(ContractStore store, Func<object, bool> which)
@@ -1119,6 +1181,53 @@ namespace ZentezoServer
             foreach (var cost in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store).Where(c => c.Id == outlay.Id))
                 cost.InvoiceTypeId = outlay.InvoiceTypeId ?? cost.InvoiceTypeId;
             return outlay;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE NumberedClaim(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE claim)
+        {
+            if (claim.ClaimNumber == 0)
+                claim.ClaimNumber = Stored<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE>(store)
+                    .Where(c => c.BankruptcyEstateId == claim.BankruptcyEstateId && c.Id != claim.Id).Select(c => c.ClaimNumber).DefaultIfEmpty(0).Max() + 1;
+            claim.CombinedClaimerName = string.IsNullOrEmpty(claim.OriginalClaimerContactName) ? claim.ClaimerContactName : claim.ClaimerContactName + " / " + claim.OriginalClaimerContactName;
+            return claim;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE WithUser(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE cost)
+        {
+            var user = UserOf(store, cost.UserLimitedId ?? cost.CompletedBy);
+            cost.UserLimitedInitials = user?.Shortform ?? cost.UserLimitedInitials;
+            cost.UserLimitedName = user?.ContactName ?? cost.UserLimitedName;
+            cost.UserLimitedNumber = user?.Number ?? cost.UserLimitedNumber;
+            cost.InvoiceTypeDescription = InvoiceTypeText(store, cost.InvoiceTypeId) ?? cost.InvoiceTypeDescription;
+            return cost;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE WithUser(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE hour)
+        {
+            var user = UserOf(store, hour.UserLimitedId ?? hour.CompletedBy);
+            hour.UserLimitedInitials = user?.Shortform ?? hour.UserLimitedInitials;
+            hour.UserLimitedName = user?.ContactName ?? hour.UserLimitedName;
+            hour.UserLimitedNumber = user?.Number ?? hour.UserLimitedNumber;
+            hour.InvoiceTypeDescription = hour.InvoiceTypeName = InvoiceTypeText(store, hour.InvoiceTypeId) ?? hour.InvoiceTypeDescription;
+            return hour;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE UserOf(ContractStore store, Guid? id)
+        {
+            return Stored<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE>(store).FirstOrDefault(u => u.Id == id);
+        }
+
+        private static string InvoiceTypeText(ContractStore store, Guid? id)
+        {
+            return Stored<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.InvoiceTypeBE>(store).Where(t => t.Id == id).Select(t => t.Description ?? t.Name).FirstOrDefault();
+        }
+
+        private static object ContactByNumberOrInitials(ContractStore store, MethodInfo op, object[] args)
+        {
+            string text = ((string)args[0] ?? "").Trim();
+            return Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactLimitedBE>(store).FirstOrDefault(c => c.Number.ToString() == text
+                    || string.Equals(c.Shortform, text, StringComparison.OrdinalIgnoreCase) || string.Equals(c.Name, text, StringComparison.OrdinalIgnoreCase))
+                ?? store.Filter(op.ReturnType, op, args).FirstOrDefault();
         }
 
         #endregion
@@ -2187,6 +2296,64 @@ namespace ZentezoServer
 
         #region Area 22b: vouchers and bookkeeping
 
+        private static FM.PersonSalarySettingsBE NewSalarySettings(ContractStore store, Guid accountsId)
+        {
+            FM.PersonSalarySettingsBE settings = (FM.PersonSalarySettingsBE)store.NewItem(typeof(FM.PersonSalarySettingsBE));
+            settings.AccountsId = accountsId;
+            settings.SalaryTaxDeductionPercent = settings.EmployerTaxPercent = settings.HolidayPayPercent = 0m;
+            return settings;
+        }
+
+        private static FM.BudgetBE SaveBudget(ContractStore store, FM.BudgetBE budget)
+        {
+            budget.Total = new[] { budget.Period01, budget.Period02, budget.Period03, budget.Period04, budget.Period05, budget.Period06,
+                budget.Period07, budget.Period08, budget.Period09, budget.Period10, budget.Period11, budget.Period12 }.Sum(p => p.GetValueOrDefault());
+            return (FM.BudgetBE)store.Save(typeof(FM.BudgetBE), new object[] { budget });
+        }
+
+        private static List<FM.ReportFinancialGBookkeepingSpesificationBE> BookkeepingSpecification(ContractStore store, object[] args)
+        {
+            Func<object, Guid?> id = value => (Guid?)value;
+            Func<Guid?, Guid?, bool> match = (value, wanted) => wanted == null || wanted == Guid.Empty || value == wanted;
+            Func<object, object, decimal, bool> within = (from, to, value) => (from == null || value >= Convert.ToDecimal(from)) && (to == null || value <= Convert.ToDecimal(to));
+            DateTime? dateFrom = (DateTime?)args[4], dateTo = (DateTime?)args[5];
+            string invoice = (string)args[18], text = (string)args[20];
+            IEnumerable<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == (Guid?)args[0]
+                && (args[1] == null || e.FinancialYear == (short)args[1]) && e.FinancialPeriod >= (byte)args[2] && e.FinancialPeriod <= (byte)args[3]
+                && (dateFrom == null || e.VoucherDate.Date >= dateFrom.Value.Date) && (dateTo == null || e.VoucherDate.Date <= dateTo.Value.Date)
+                && match(e.VoucherSeriesId, id(args[6])) && within(args[7], args[8], e.VoucherNumber.GetValueOrDefault())
+                && within(args[9], args[10], e.AccountNumber) && match(e.VatTypeId, id(args[11])) && within(args[12], args[13], e.Amount)
+                && match(e.DepartmentId, id(args[14])) && match(e.ProfitCenterId, id(args[15])) && match(e.CaseId, id(args[16])) && match(e.ContactId, id(args[17]))
+                && (string.IsNullOrEmpty(invoice) || e.InvoiceNumber == invoice)
+                && (string.IsNullOrEmpty(text) || (e.Description ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0));
+            List<FM.ReportFinancialGBookkeepingSpesificationBE> rows = entries.Select(e =>
+            {
+                var contact = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).FirstOrDefault(c => c.Id == e.ContactId);
+                var department = Stored<Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE>(store).FirstOrDefault(d => d.Id == e.DepartmentId);
+                FM.AccountsAccountBE account = Stored<FM.AccountsAccountBE>(store).FirstOrDefault(a => a.Id == e.AccountsAccountId);
+                return new FM.ReportFinancialGBookkeepingSpesificationBE
+                {
+                    AccountsId = e.AccountsId, AccountsAccountId = e.AccountsAccountId, AccountNumber = account?.AccountNumber ?? e.AccountNumber, AccountName = account?.Name ?? e.AccountName,
+                    Amount = e.Amount, CurrencyAmount = e.CurrencyAmount, Description = e.Description, InvoiceNumber = e.InvoiceNumber, CreatedDate = e.DatePosted,
+                    FinancialYear = e.FinancialYear, FinancialPeriod = e.FinancialPeriod, VoucherDate = e.VoucherDate, VoucherNumber = e.VoucherNumber.GetValueOrDefault(), VoucherSeriesId = e.VoucherSeriesId,
+                    Code = Stored<FM.VoucherSeriesBE>(store).Where(v => v.Id == e.VoucherSeriesId).Select(v => v.Code).FirstOrDefault(),
+                    CaseRef = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => c.Id == e.CaseId).Select(c => c.Number.ToString()).FirstOrDefault(),
+                    ContactName = contact?.Name, ObjNo = contact?.Number.ToString(), DepartmentCode = department?.Code, DepartmentName = department?.Name,
+                    ProCent = Stored<FM.ProfitCenterBE>(store).Where(p => p.Id == e.ProfitCenterId).Select(p => p.Code).FirstOrDefault(),
+                    VatCode = Stored<FM.ValueAddedTaxTypeBE>(store).Where(v => v.Id == e.VatTypeId).Select(v => v.Code).FirstOrDefault(),
+                    DocumentCount = Stored<DM.DocumentBE>(store).Count(d => d.VoucherSeriesId == e.VoucherSeriesId && d.VoucherNumber == e.VoucherNumber && d.FinancialYear == e.FinancialYear)
+                };
+            }).ToList();
+            if ((bool)args[21])
+                return rows.GroupBy(r => r.AccountsAccountId).Select(g => new FM.ReportFinancialGBookkeepingSpesificationBE
+                {
+                    AccountsId = g.First().AccountsId, AccountsAccountId = g.Key, AccountNumber = g.First().AccountNumber, AccountName = g.First().AccountName, Amount = g.Sum(r => r.Amount)
+                }).OrderBy(r => r.AccountNumber).ToList();
+            Func<FM.ReportFinancialGBookkeepingSpesificationBE, string>[] order = { r => r.VoucherDate.ToString("yyyyMMdd"), r => r.Code, r => r.CaseRef, r => r.ObjNo };
+            int sort = (int)args[22] >= 0 && (int)args[22] < order.Length ? (int)args[22] : 0;
+            return rows.OrderBy(order[sort]).ThenBy(r => r.Code).ThenBy(r => r.VoucherNumber).ThenBy(r => r.AccountNumber).ToList();
+        }
+
         #endregion
 
         #region Area 23: ledgers, remittance/OCR and calendar
@@ -2566,6 +2733,52 @@ namespace ZentezoServer
         #endregion
 
         #region Area 24: registers
+
+        private static object SaveRateOfDate(ContractStore store, Type type, object rate)
+        {
+            Func<object, string, object> member = (item, name) => type.GetProperty(name).GetValue(item);
+            object stored = store.Items(type).FirstOrDefault(r => Equals(member(r, "AccountsId"), member(rate, "AccountsId")) && Equals(member(r, "ActiveFrom"), member(rate, "ActiveFrom")));
+            if (stored == null)
+                return store.Save(type, new[] { rate });
+            foreach (PropertyInfo property in type.GetProperties().Where(p => p.CanWrite && p.GetIndexParameters().Length == 0))
+                property.SetValue(stored, property.GetValue(rate));
+            return stored;
+        }
+
+        private static List<CurrencyCodeBE> CurrencyCodesWithRate(List<object> found)
+        {
+            List<CurrencyCodeBE> codes = found.Cast<CurrencyCodeBE>().ToList();
+            foreach (CurrencyCodeBE code in codes)
+            {
+                CurrencyRateBE rate = (code.Rates ?? new List<CurrencyRateBE>()).Where(r => r.DateFrom <= DateTime.Now).OrderBy(r => r.DateFrom).LastOrDefault();
+                if (rate != null)
+                    code.Rate = rate.Rate;
+            }
+            return codes;
+        }
+
+        private static PostalAddressBE WithCountry(ContractStore store, PostalAddressBE address)
+        {
+            CountryBE country = Of<CountryBE>(store).FirstOrDefault(c => c.Id == address.CountryId);
+            if (country != null)
+            {
+                address.CountryCode = country.Code;
+                address.CountryName = country.Name;
+            }
+            return address;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE WithCategoryName(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE type)
+        {
+            type.CategoryName = Of<Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeCategoryBE>(store).Where(c => c.Id == type.RoleTypeCategoryId).Select(c => c.Name).FirstOrDefault();
+            return type;
+        }
+
+        private static VoucherSeriesBE MayChange(ContractStore store, VoucherSeriesBE series)
+        {
+            series.UpdateAllowed = !Of<AccountsEntryBE>(store).Any(e => e.VoucherSeriesId == series.Id);
+            return series;
+        }
 
         #endregion
 

@@ -12,6 +12,7 @@ using System.Windows.Forms;
 using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic.Cache;
+using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Dialogs;
 using GarroRa.UI.Controllers.UserControls.Contact;
@@ -42,6 +43,8 @@ namespace GarroRa.Tests
                 _host = StandIn.Start(out int port);
                 LoginController login = new LoginController { Login = "dladmin" };
                 Assert.True(login.TryLogin("dladmin", "secret", "http://127.0.0.1", port.ToString(), false), login.ErrorMessage);
+                // As the main window does after the login: the user's ledger is the current one.
+                NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(NorraVelontext.User.AccountsId.Value);
                 // The edit windows ask the main window whether it hosts them (MDI): it does not.
                 Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
             }
@@ -92,6 +95,34 @@ namespace GarroRa.Tests
             Assert.False(card.CurrentElementCopy.IsNew);
             Assert.True(card.CurrentElementCopy.Number > 103);
             Assert.Contains(Search("Testmann"), c => c.Id == card.CurrentElementCopy.Id && c.Number == card.CurrentElementCopy.Number);
+        }
+
+        // 2.3: a new company whose name is emptied is refused by the card's check before its
+        // save (the check EditBaseForm's Lagre runs), with the name's message in a message box.
+        [Fact]
+        public void NewCompanyWithoutANameIsRefused()
+        {
+            new EditContactController("", DataIdentificator.ContactSector.Naring);
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            // The card suggests "Ny kontakt"; the user empties it.
+            card.Controls.Find("txtName", true).Single().Text = "";
+            string shown = null;
+            // The message box is modal: a timer in its message loop reads it and presses OK.
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (box == null)
+                    return;
+                shown = string.Join("\n", All(box).Select(c => c.Text));
+                All(box).OfType<Button>().First().PerformClick();
+            };
+            answer.Start();
+            bool saved = card.ValidateUserdata().Ok;
+            answer.Dispose();
+
+            Assert.False(saved);
+            Assert.Contains("Navn må fylles ut", shown);
         }
 
         [Fact]
@@ -157,6 +188,60 @@ namespace GarroRa.Tests
         private static IEnumerable<Control> All(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        // 2.7: the Brønnøysund check of the card looks the organisation number up in the register
+        // at the address of the BRREGSettings generic (the register itself is on the internet).
+        [Fact]
+        public void BrregLookupReadsTheRegisterAtTheSettingsAddress()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            GenericSA generics = new GenericSA(ServiceInfo.ActiveConnection);
+            var setting = generics.New();
+            setting.Type = "BRREGSettings";
+            setting.Code = "Info";
+            setting.ValueS1 = "http://127.0.0.1:" + port + "/enheter/{0}";
+            setting.ValueI1 = 5;
+            generics.Save(setting);
+            ContactBE registered = Contacts.New();
+            registered.Name = "Fjord Bygg Vest";
+            registered.OrganizationNumber = "987 654 321";
+            registered.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            registered = Contacts.Save(registered);
+            using (HttpListener register = new HttpListener())
+            {
+                register.Prefixes.Add("http://127.0.0.1:" + port + "/enheter/");
+                register.Start();
+                register.BeginGetContext(r =>
+                {
+                    HttpListenerContext context = register.EndGetContext(r);
+                    byte[] body = Encoding.UTF8.GetBytes(context.Request.Url.AbsolutePath.EndsWith("/987654321") ? "{\"organisasjonsnummer\":\"987654321\",\"navn\":\"FJORD BYGG AS\"}" : "");
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }, null);
+
+                string shown = null;
+                // The card shows the register's entry in a modal dialog (an error in a message
+                // box): a timer in its message loop reads it and closes it.
+                var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible && (d is GarroRa.WinUI.Dialogs.Common.DynamicDialog || d is RalriTia.WinForm.Forms.ProMessageBoxDialog));
+                    if (box == null)
+                        return;
+                    shown = string.Join("\n", All(box).Select(c => c.Text));
+                    box.Close();
+                };
+                answer.Start();
+                new EditContactController(registered.Id).BRREGCheckContact();
+                answer.Dispose();
+
+                Assert.Contains("FJORD BYGG AS", shown);
+            }
+            generics.Delete(setting.Id);
         }
 
         [Fact]
@@ -236,6 +321,17 @@ namespace GarroRa.Tests
             }
         }
 
+        // 2.18: the card's Kontaktrapport of a company shows its page from the report server in
+        // the report window.
+        [Fact]
+        public void CompanyCardReportShowsItsPage()
+        {
+            GarroRa.WinUI.Forms.UI.Reports.ReportController.ContactReports.ShowContactCompanyPrintoutReport(Company);
+
+            Form report = Application.OpenForms.OfType<GarroRa.WinUI.Forms.Reports.ReportViewForm>().Last();
+            Assert.Contains(All(report), c => c is PictureBox && ((PictureBox)c).Image != null);
+        }
+
         [Fact]
         public void DistributionTypesAreOffered()
         {
@@ -263,19 +359,92 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void NewMailIsShownInOutlookWithItsBody()
+        public void NewMailIsSentFromOutlookWithItsBody()
         {
             RalriTia.API.Outlook.IOutlook outlook = RalriTia.API.Outlook.OutlookFactory.GetOutlook();
             RalriTia.API.Outlook.IOutlookEmail email = RalriTia.API.Outlook.OutlookFactory.CreateOutlookEmail();
             email.To = "ola.hansen@test.no";
-            email.Subject = "Arv etter Hansen (Zentezo ref: DL-1001)";
+            email.Subject = "Skifteoppgjør (Zentezo ref: DL-1001)";
             email.Body = "Hei Ola\r\nSe vedlagt.";
 
             outlook.ShowEmail(email, true);
 
-            var drafts = new Microsoft.Office.Interop.Outlook.Application().Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderDrafts);
-            var shown = drafts.Items.Cast<Microsoft.Office.Interop.Outlook.MailItem>().Single(m => m.Subject == email.Subject);
+            var shown = SentItems().Single(m => m.Subject == email.Subject);
             Assert.Contains("Hei Ola<br>Se vedlagt.", shown.HTMLBody);
+        }
+
+        // 5.3: the reply to a mail stored on the case goes to its sender, from the e-mail form's
+        // "Åpne i Outlook", and Outlook sends it.
+        [Fact]
+        public void ReplyToAStoredMailIsSentToItsSender()
+        {
+            var session = new Microsoft.Office.Interop.Outlook.Application().Session;
+            var received = session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderInbox).Items
+                .Cast<Microsoft.Office.Interop.Outlook.MailItem>().First(m => m.Subject.Contains("DL-1001"));
+            string file = Path.Combine(Path.GetTempPath(), "svar-" + Guid.NewGuid().ToString("N") + ".msg");
+            received.SaveAs(file);
+            Guid documentId;
+            using (DocumentSA documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                var document = documents.New();
+                document.CaseId = SeedCase;
+                document.DocumentTypeId = DataIdentificator.DocumentType.Epost;
+                document.Title = received.Subject;
+                document.File.FileData = File.ReadAllBytes(file);
+                document.File.Filename = Path.GetFileName(file);
+                document.File.Extension = ".msg";
+                documentId = documents.SaveWithNoFileDataReturn(null, 0, 100, document, true).Id;
+            }
+
+            new GarroRa.UI.Controllers.UserControls.Case.Document.Email.EditEmailController(new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase), documentId);
+            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last().OpenInOutlook();
+
+            var reply = SentItems().Single(m => m.Subject == "SV: " + received.Subject);
+            Assert.Equal("post@fjordbygg.no", reply.To);
+        }
+
+        // 5.6: an invoice made on the case from the invoice screen's "E-post faktura" is e-mailed to
+        // the client (who needs a postal address for the screen to accept him), and Outlook sends it.
+        [Fact]
+        public void InvoiceIsEmailedToTheClient()
+        {
+            var caseCard = new Moq.Mock<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase));
+            var invoicing = new GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceController(caseCard.Object, false);
+            var screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceUC>().Last();
+            ((Infragistics.Win.UltraWinEditors.UltraComboEditor)screen.Controls.Find("cboInvoiceAdressee", true).Single()).Value = Person;
+            Assert.True(invoicing.IsAddresseeAddressValid());
+            screen.OKClicked();
+
+            invoicing.CreateInvoiceClicked(false, true, false, false);
+            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last().OpenInOutlook();
+
+            var mail = SentItems().Single(m => m.Subject.StartsWith("Faktura nr. "));
+            Assert.Equal("ola.hansen@test.no", mail.To);
+        }
+
+        // 5.5: the e-mail of a party in the case's roles (the grid cell a click opens it from) gets
+        // the e-mail form, to that address with the case's reference, and Outlook sends it.
+        [Fact]
+        public void CasePartyIsEmailedFromTheRoles()
+        {
+            var caseCard = new Moq.Mock<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase));
+            var view = new GarroRa.WinUI.UserControls.Case.EditCaseRolesUserControl();
+            var roles = new GarroRa.UI.Controllers.UserControls.Case.EditCaseRolesController(view, caseCard.Object);
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)view.Controls.Find("gridCaseContacts", true).Single();
+            string address = Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i].Cells["Email"].Text).Single(t => t.StartsWith("post@"));
+
+            roles.OpenEmail(address);
+            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last().OpenInOutlook();
+
+            Assert.Contains(SentItems(), m => m.To == "post@fjordbygg.no" && m.Subject == "Arv etter Hansen (Zentezo ref: DL-1001)");
+        }
+
+        private static IEnumerable<Microsoft.Office.Interop.Outlook.MailItem> SentItems()
+        {
+            return new Microsoft.Office.Interop.Outlook.Application().Session.GetDefaultFolder(Microsoft.Office.Interop.Outlook.OlDefaultFolders.olFolderSentMail)
+                .Items.Cast<Microsoft.Office.Interop.Outlook.MailItem>();
         }
 
         [Fact]
