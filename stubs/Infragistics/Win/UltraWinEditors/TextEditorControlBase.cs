@@ -56,9 +56,9 @@ namespace Infragistics.Win.UltraWinEditors
                 object item = binding.BindingManagerBase != null && binding.BindingManagerBase.Count > 0 ? binding.BindingManagerBase.Current : null;
                 PropertyDescriptor member = item != null && binding.BindingMemberInfo.BindingPath.Length == 0 ? TypeDescriptor.GetProperties(item).Find(binding.BindingMemberInfo.BindingField, true) : null;
                 object current = member != null ? member.GetValue(item) : null;
-                // An empty value for a member that cannot be empty leaves the member as it was, as
-                // .NET's Binding fails to parse it (Mono's throws on DBNull for an int).
-                if (current != null && (current.Equals(e.Value) || e.Value is DBNull))
+                // An empty value (null or DBNull) for a member that cannot be empty leaves the member
+                // as it was, as .NET's Binding fails to parse it (Mono's throws on DBNull for an int).
+                if (current != null && (current.Equals(e.Value) || e.Value is DBNull || (e.Value == null && type == e.DesiredType && type.IsValueType)))
                     e.Value = current;
                 else if (current == null && member != null && string.Empty.Equals(e.Value))
                     e.Value = null;
