@@ -27,6 +27,8 @@ namespace GarroRa.Tests
 
                 string path = Path.Combine(folder, "Avtale.docx");
                 File.WriteAllText(path, "Avtale");
+                // The list is the session's: test classes run before this one may have left theirs in it.
+                NorraVelontext.RemoveAllDocuments();
 
                 // Opened twice, the second time under the name in other letter case.
                 NorraVelontext.OpenDocument(path, true);
