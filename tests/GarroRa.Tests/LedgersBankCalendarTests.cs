@@ -160,6 +160,43 @@ namespace GarroRa.Tests
             list.Verify(l => l.SetStatusBarText("Antall: " + shown.Count));
         }
 
+        // 9.6: a new account is refused while number and name are empty, with the card's own
+        // messages; 1930 "Bank sparekonto" is then saved and listed in the chart of accounts.
+        [Fact]
+        public void NewAccountIsRefusedEmptyThenSavedAndListed()
+        {
+            var card = new GarroRa.WinUI.UserControls.Finance.EditAccountsAccountUC();
+            _view.Setup(v => v.AccountsAccountEdit()).Returns(card);
+            _view.Setup(v => v.MainForm).Returns(new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object);
+            var controller = new EditAccountsAccountController(null, LedgerSession.Main);
+
+            // The card's own validator (its box aside) refuses the empty number and name.
+            var validator = (RalriTia.WinForm.Components.ProValidator)card.GetType()
+                .GetField("proValidator", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
+            var refused = validator.Validate(true, false);
+            Assert.False(refused.IsValid);
+            Assert.Equal(new[] { "Kontonavn må være utfylt", "Kontonummer må være utfylt" },
+                refused.Errors.Select(e => e.ValidationSettings.NotificationSettings.Text).OrderBy(t => t));
+
+            // Typed into the card's boxes, as a user does.
+            Box(card, "txtAccountNumber").Text = "1930";
+            Box(card, "txtName").Text = "Bank sparekonto";
+            Assert.True(validator.Validate(true, false).IsValid);
+            card.Save();
+
+            var list = new Mock<IListAccountsAccountContract>();
+            List<AccountsAccountBE> listed = null;
+            list.Setup(l => l.SetDatasource(It.IsAny<List<AccountsAccountBE>>())).Callback<List<AccountsAccountBE>>(l => listed = l);
+            _view.Setup(v => v.AccountsAccountList()).Returns(list.Object);
+            new ListAccountsAccountController(GarroRa.UI.Controllers.UserControls.SearchMode.Open, LedgerSession.Main, null, false);
+            Assert.Equal("Bank sparekonto", listed.Single(a => a.AccountNumber == 1930).Name);
+        }
+
+        private static System.Windows.Forms.Control Box(object card, string name)
+        {
+            return (System.Windows.Forms.Control)card.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
+        }
+
         // 9.7: the chart of accounts is copied from the main ledger into the client ledger.
         [Fact]
         public void ChartOfAccountsIsCopiedIntoTheOtherLedger()
