@@ -319,6 +319,9 @@ namespace GarroRa.Tests
             // Once posted, the case's client funds (7.5) hold the amount.
             Post(into.ToArray());
             Assert.Equal(3000m, Entries.GetCilentFunds(Ledger, 2026, Case, Client).Sum(b => b.ClosingBallance));
+            // Settling part of an invoice from them recomputes its VAT line, whose rate is looked up
+            // by the code's own identifier of the general rate (OutgoingInvoiceController.CalculatePostingAmount).
+            Assert.Equal(25m, new ValueAddedTaxTypeSA(ServiceInfo.ActiveConnection).Get(DataIdentificator.ValueAddedTaxType.UtgaaendeMvaAlminneligSats).Rate);
 
             // A manual invoice (8.6): once posted with its sales line it stands in the customer ledger,
             // and its number is taken.
