@@ -912,6 +912,47 @@ namespace ZentezoServer
             return null;
         }
 
+        /// <summary>
+        /// An invoice made with its PDFs: the server renders the invoice report (page 1) on the
+        /// report server and stores the PDF as an outgoing-invoice document on the invoice's case,
+        /// which the invoice names as its document (the e-mail of an invoice attaches it).
+        /// </summary>
+        private static FM.OutgoingInvoiceBE WithInvoiceDocument(ContractStore store, FM.OutgoingInvoiceBE invoice, bool createPDFs)
+        {
+            if (!createPDFs || invoice.InvoiceDocumentId != null || string.IsNullOrEmpty(invoice.Number))
+                return invoice;
+            const string report = "CaseF_InvoicePage1Report";
+            List<string> lines = new List<string> { report, "/ReportDefinitions/" + report, DateTime.Now.ToString("yyyy-MM-dd HH:mm", System.Globalization.CultureInfo.InvariantCulture), "",
+                "InvoiceId = " + invoice.Id, "InvoiceCopy = False" };
+            DM.DocumentBE document = (DM.DocumentBE)store.NewItem(typeof(DM.DocumentBE));
+            document.CaseId = invoice.CaseId;
+            document.DocumentTypeId = DI.DocumentType.UtgaaendeFakturaSystemgeneret;
+            document.Date = invoice.InvoiceDate;
+            document.Title = "Faktura " + invoice.Number;
+            document.IsOut = true;
+            document.File = new DM.FileBE { FileData = ReportServer.Pdf(lines), Filename = "Faktura " + invoice.Number + ".pdf", Extension = ".pdf", ChangedDate = DateTime.Now };
+            invoice.InvoiceDocumentId = SaveDocument(store, document).Id;
+            store.Add(invoice);
+            return invoice;
+        }
+
+        /// <summary>
+        /// The address an invoice goes to, as the invoice screen shows it (lines joined by CR LF):
+        /// the contact's invoice address, else its first address with a post code.
+        /// </summary>
+        private static ContactAddressBE InvoiceAddressOf(ContactBE contact)
+        {
+            List<ContactAddressBE> addresses = contact?.Addresses ?? new List<ContactAddressBE>();
+            return addresses.FirstOrDefault(a => a.AddressTypeId == DI.AddressType.Fakturaadresse) ?? addresses.FirstOrDefault(a => a.PostalAddress != null);
+        }
+
+        private static string AddressText(ContactAddressBE address)
+        {
+            if (address == null)
+                return null;
+            return string.Join("\r\n", new[] { address.Address, ((address.PostalAddress?.PostCode ?? "") + " " + (address.PostalAddress?.PostOffice ?? "")).Trim() }.Where(l => !string.IsNullOrEmpty(l)));
+        }
+
         #endregion
 
         #region Area 20: cases, hours and costs
