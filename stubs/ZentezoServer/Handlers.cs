@@ -265,13 +265,14 @@ namespace ZentezoServer
                 // Deleting an invoice (a preview) answers the stored invoice with its lines, which the client takes back.
                 { "DeleteInvoice", (store, op, args) => DeleteInvoice(store, (FM.OutgoingInvoiceBE)args[0]) },
                 { "CreateNewInvoice", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
-                { "CreateNewInvoiceWithPDFsAndEHF", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
-                { "CreateNewInvoiceWithPDFsForDigipost", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
+                // With its PDFs the invoice gets its document: the invoice report rendered and stored on the case.
+                { "CreateNewInvoiceWithPDFsAndEHF", (store, op, args) => WithInvoiceDocument(store, Invoice(store, (FM.OutgoingInvoiceBE)args[0], true), (bool)args[2]) },
+                { "CreateNewInvoiceWithPDFsForDigipost", (store, op, args) => WithInvoiceDocument(store, Invoice(store, (FM.OutgoingInvoiceBE)args[0], true), (bool)args[1]) },
                 // The case's credit notes of an invoice (the client refuses to credit an invoice that has one).
                 { "GetOutgoingInvoicesByCaseAndCreditMemo", (store, op, args) => Stored<FM.OutgoingInvoiceBE>(store)
                     .Where(i => i.CaseId == (Guid)args[0] && i.CreditMemoOutgoingInvoiceId == (Guid)args[1])
                     .Select(i => (FM.OutgoingInvoiceLimitedBE)store.ShortForm(i, typeof(FM.OutgoingInvoiceLimitedBE))).ToList() },
-                // The case's parties as invoice addressees, with their contacts' names and numbers.
+                // The case's parties as invoice addressees, with their contacts' names, numbers and invoice addresses.
                 { "GetCaseInvoiceContacts", (store, op, args) => CaseInvoiceContacts(store, (Guid)args[0]) },
                 // The ledger's open posts in a stage of collection on the date: 0 overdue, 1 due for a reminder,
                 // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection.
@@ -1944,9 +1945,11 @@ namespace ZentezoServer
             return (clients.Count > 0 ? clients : parties).Select(p =>
             {
                 var contact = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).FirstOrDefault(c => c.Id == p.ContactId);
+                var address = InvoiceAddressOf(contact);
                 return new Zentezo.Server.Communication.Data.Contracts.Case.CaseInvoiceContactBE
                 {
                     Id = p.Id, ContactId = p.ContactId, RoleTypeId = p.RoleTypeId, Reference = p.Reference,
+                    ContactAddress = AddressText(address), ContactCountryId = address?.PostalAddress?.CountryId,
                     ContactName = contact?.Name ?? p.ContactName, ContactNumber = contact?.Number ?? p.ContactNumber,
                     VatObligated = p.ContactVatObligated ?? true, PrePaidAmount = 0
                 };
