@@ -404,7 +404,8 @@ namespace GarroRa.Tests
         }
 
         // 5.6: an invoice made on the case from the invoice screen's "E-post faktura" is e-mailed to
-        // the client (who needs a postal address for the screen to accept him), and Outlook sends it.
+        // the client (who needs a postal address for the screen to accept him, and whose address it
+        // shows), from the ledger's remitter, with the invoice's PDF attached, and Outlook sends it.
         [Fact]
         public void InvoiceIsEmailedToTheClient()
         {
@@ -414,6 +415,7 @@ namespace GarroRa.Tests
             var screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceUC>().Last();
             ((Infragistics.Win.UltraWinEditors.UltraComboEditor)screen.Controls.Find("cboInvoiceAdressee", true).Single()).Value = Person;
             Assert.True(invoicing.IsAddresseeAddressValid());
+            Assert.StartsWith("Bygdøy allé 5", screen.Controls.Find("lblAdressText", true).Single().Text);
             screen.OKClicked();
 
             invoicing.CreateInvoiceClicked(false, true, false, false);
@@ -421,6 +423,10 @@ namespace GarroRa.Tests
 
             var mail = SentItems().Single(m => m.Subject.StartsWith("Faktura nr. "));
             Assert.Equal("ola.hansen@test.no", mail.To);
+            Assert.Contains("fra Advokatfirma AS.", mail.Body);
+            string pdf = Path.GetTempFileName();
+            mail.Attachments.Cast<Microsoft.Office.Interop.Outlook.Attachment>().Single().SaveAsFile(pdf);
+            Assert.Contains("CaseF_InvoicePage1Report", File.ReadAllText(pdf));
         }
 
         // 5.5: the e-mail of a party in the case's roles (the grid cell a click opens it from) gets
