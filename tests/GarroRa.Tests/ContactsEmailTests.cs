@@ -397,7 +397,7 @@ namespace GarroRa.Tests
             }
 
             new GarroRa.UI.Controllers.UserControls.Case.Document.Email.EditEmailController(new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase), documentId);
-            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last().OpenInOutlook();
+            SendOpenEmail();
 
             var reply = SentItems().Single(m => m.Subject == "SV: " + received.Subject);
             Assert.Equal("post@fjordbygg.no", reply.To);
@@ -419,7 +419,7 @@ namespace GarroRa.Tests
             screen.OKClicked();
 
             invoicing.CreateInvoiceClicked(false, true, false, false);
-            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last().OpenInOutlook();
+            SendOpenEmail();
 
             var mail = SentItems().Single(m => m.Subject.StartsWith("Faktura nr. "));
             Assert.Equal("ola.hansen@test.no", mail.To);
@@ -442,9 +442,19 @@ namespace GarroRa.Tests
             string address = Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i].Cells["Email"].Text).Single(t => t.StartsWith("post@"));
 
             roles.OpenEmail(address);
-            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last().OpenInOutlook();
+            SendOpenEmail();
 
             Assert.Contains(SentItems(), m => m.To == "post@fjordbygg.no" && m.Subject == "Arv etter Hansen (Zentezo ref: DL-1001)");
+        }
+
+        // The e-mail form opened by the test is sent through Outlook and then closed on the test's own
+        // thread: its controller closes the form through Invoke, which would wait forever when the
+        // class's last Dispose runs on another thread.
+        private static void SendOpenEmail()
+        {
+            var email = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last();
+            email.OpenInOutlook();
+            email.FindForm().Dispose();
         }
 
         private static IEnumerable<Microsoft.Office.Interop.Outlook.MailItem> SentItems()
