@@ -265,13 +265,14 @@ namespace ZentezoServer
                 // Deleting an invoice (a preview) answers the stored invoice with its lines, which the client takes back.
                 { "DeleteInvoice", (store, op, args) => DeleteInvoice(store, (FM.OutgoingInvoiceBE)args[0]) },
                 { "CreateNewInvoice", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
-                { "CreateNewInvoiceWithPDFsAndEHF", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
-                { "CreateNewInvoiceWithPDFsForDigipost", (store, op, args) => Invoice(store, (FM.OutgoingInvoiceBE)args[0], true) },
+                // With its PDFs the invoice gets its document: the invoice report rendered and stored on the case.
+                { "CreateNewInvoiceWithPDFsAndEHF", (store, op, args) => WithInvoiceDocument(store, Invoice(store, (FM.OutgoingInvoiceBE)args[0], true), (bool)args[2]) },
+                { "CreateNewInvoiceWithPDFsForDigipost", (store, op, args) => WithInvoiceDocument(store, Invoice(store, (FM.OutgoingInvoiceBE)args[0], true), (bool)args[1]) },
                 // The case's credit notes of an invoice (the client refuses to credit an invoice that has one).
                 { "GetOutgoingInvoicesByCaseAndCreditMemo", (store, op, args) => Stored<FM.OutgoingInvoiceBE>(store)
                     .Where(i => i.CaseId == (Guid)args[0] && i.CreditMemoOutgoingInvoiceId == (Guid)args[1])
                     .Select(i => (FM.OutgoingInvoiceLimitedBE)store.ShortForm(i, typeof(FM.OutgoingInvoiceLimitedBE))).ToList() },
-                // The case's parties as invoice addressees, with their contacts' names and numbers.
+                // The case's parties as invoice addressees, with their contacts' names, numbers and invoice addresses.
                 { "GetCaseInvoiceContacts", (store, op, args) => CaseInvoiceContacts(store, (Guid)args[0]) },
                 // The ledger's open posts in a stage of collection on the date: 0 overdue, 1 due for a reminder,
                 // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection.
@@ -920,6 +921,47 @@ namespace ZentezoServer
             job.GetType().GetProperty("Progress").SetValue(job, (int?)100);
             job.GetType().GetProperty("FinishedDate").SetValue(job, (DateTime?)DateTime.Now);
             return null;
+        }
+
+        /// <summary>
+        /// An invoice made with its PDFs: the server renders the invoice report (page 1) on the
+        /// report server and stores the PDF as an outgoing-invoice document on the invoice's case,
+        /// which the invoice names as its document (the e-mail of an invoice attaches it).
+        /// </summary>
+        private static FM.OutgoingInvoiceBE WithInvoiceDocument(ContractStore store, FM.OutgoingInvoiceBE invoice, bool createPDFs)
+        {
+            if (!createPDFs || invoice.InvoiceDocumentId != null || string.IsNullOrEmpty(invoice.Number))
+                return invoice;
+            const string report = "CaseF_InvoicePage1Report";
+            List<string> lines = new List<string> { report, "/ReportDefinitions/" + report, DateTime.Now.ToString("yyyy-MM-dd HH:mm", System.Globalization.CultureInfo.InvariantCulture), "",
+                "InvoiceId = " + invoice.Id, "InvoiceCopy = False" };
+            DM.DocumentBE document = (DM.DocumentBE)store.NewItem(typeof(DM.DocumentBE));
+            document.CaseId = invoice.CaseId;
+            document.DocumentTypeId = DI.DocumentType.UtgaaendeFakturaSystemgeneret;
+            document.Date = invoice.InvoiceDate;
+            document.Title = "Faktura " + invoice.Number;
+            document.IsOut = true;
+            document.File = new DM.FileBE { FileData = ReportServer.Pdf(lines), Filename = "Faktura " + invoice.Number + ".pdf", Extension = ".pdf", ChangedDate = DateTime.Now };
+            invoice.InvoiceDocumentId = SaveDocument(store, document).Id;
+            store.Add(invoice);
+            return invoice;
+        }
+
+        /// <summary>
+        /// The address an invoice goes to, as the invoice screen shows it (lines joined by CR LF):
+        /// the contact's invoice address, else its first address with a post code.
+        /// </summary>
+        private static ContactAddressBE InvoiceAddressOf(ContactBE contact)
+        {
+            List<ContactAddressBE> addresses = contact?.Addresses ?? new List<ContactAddressBE>();
+            return addresses.FirstOrDefault(a => a.AddressTypeId == DI.AddressType.Fakturaadresse) ?? addresses.FirstOrDefault(a => a.PostalAddress != null);
+        }
+
+        private static string AddressText(ContactAddressBE address)
+        {
+            if (address == null)
+                return null;
+            return string.Join("\r\n", new[] { address.Address, ((address.PostalAddress?.PostCode ?? "") + " " + (address.PostalAddress?.PostOffice ?? "")).Trim() }.Where(l => !string.IsNullOrEmpty(l)));
         }
 
         #endregion
@@ -1914,9 +1956,11 @@ namespace ZentezoServer
             return (clients.Count > 0 ? clients : parties).Select(p =>
             {
                 var contact = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).FirstOrDefault(c => c.Id == p.ContactId);
+                var address = InvoiceAddressOf(contact);
                 return new Zentezo.Server.Communication.Data.Contracts.Case.CaseInvoiceContactBE
                 {
                     Id = p.Id, ContactId = p.ContactId, RoleTypeId = p.RoleTypeId, Reference = p.Reference,
+                    ContactAddress = AddressText(address), ContactCountryId = address?.PostalAddress?.CountryId,
                     ContactName = contact?.Name ?? p.ContactName, ContactNumber = contact?.Number ?? p.ContactNumber,
                     VatObligated = p.ContactVatObligated ?? true, PrePaidAmount = 0
                 };

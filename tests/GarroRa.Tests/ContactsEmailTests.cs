@@ -397,14 +397,15 @@ namespace GarroRa.Tests
             }
 
             new GarroRa.UI.Controllers.UserControls.Case.Document.Email.EditEmailController(new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase), documentId);
-            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last().OpenInOutlook();
+            SendOpenEmail();
 
             var reply = SentItems().Single(m => m.Subject == "SV: " + received.Subject);
             Assert.Equal("post@fjordbygg.no", reply.To);
         }
 
         // 5.6: an invoice made on the case from the invoice screen's "E-post faktura" is e-mailed to
-        // the client (who needs a postal address for the screen to accept him), and Outlook sends it.
+        // the client (who needs a postal address for the screen to accept him, and whose address it
+        // shows), from the ledger's remitter, with the invoice's PDF attached, and Outlook sends it.
         [Fact]
         public void InvoiceIsEmailedToTheClient()
         {
@@ -414,13 +415,18 @@ namespace GarroRa.Tests
             var screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceUC>().Last();
             ((Infragistics.Win.UltraWinEditors.UltraComboEditor)screen.Controls.Find("cboInvoiceAdressee", true).Single()).Value = Person;
             Assert.True(invoicing.IsAddresseeAddressValid());
+            Assert.StartsWith("Bygdøy allé 5", screen.Controls.Find("lblAdressText", true).Single().Text);
             screen.OKClicked();
 
             invoicing.CreateInvoiceClicked(false, true, false, false);
-            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last().OpenInOutlook();
+            SendOpenEmail();
 
             var mail = SentItems().Single(m => m.Subject.StartsWith("Faktura nr. "));
             Assert.Equal("ola.hansen@test.no", mail.To);
+            Assert.Contains("fra Advokatfirma AS.", mail.Body);
+            string pdf = Path.GetTempFileName();
+            mail.Attachments.Cast<Microsoft.Office.Interop.Outlook.Attachment>().Single().SaveAsFile(pdf);
+            Assert.Contains("CaseF_InvoicePage1Report", File.ReadAllText(pdf));
         }
 
         // 5.5: the e-mail of a party in the case's roles (the grid cell a click opens it from) gets
@@ -436,9 +442,19 @@ namespace GarroRa.Tests
             string address = Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i].Cells["Email"].Text).Single(t => t.StartsWith("post@"));
 
             roles.OpenEmail(address);
-            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last().OpenInOutlook();
+            SendOpenEmail();
 
             Assert.Contains(SentItems(), m => m.To == "post@fjordbygg.no" && m.Subject == "Arv etter Hansen (Zentezo ref: DL-1001)");
+        }
+
+        // The e-mail form opened by the test is sent through Outlook and then closed on the test's own
+        // thread: its controller closes the form through Invoke, which would wait forever when the
+        // class's last Dispose runs on another thread.
+        private static void SendOpenEmail()
+        {
+            var email = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last();
+            email.OpenInOutlook();
+            email.FindForm().Dispose();
         }
 
         private static IEnumerable<Microsoft.Office.Interop.Outlook.MailItem> SentItems()
