@@ -190,6 +190,7 @@ namespace GarroRa.Tests
             _view.Setup(v => v.AccountsAccountList()).Returns(list.Object);
             new ListAccountsAccountController(GarroRa.UI.Controllers.UserControls.SearchMode.Open, LedgerSession.Main, null, false);
             Assert.Equal("Bank sparekonto", listed.Single(a => a.AccountNumber == 1930).Name);
+            card.FindForm()?.Dispose();
         }
 
         private static System.Windows.Forms.Control Box(object card, string name)
