@@ -546,9 +546,9 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
                     _contract.ShowInvoiceCounterNotSetMessage();
                     return;
                 }
-                // A Yes answer to the transfer warning aborts. Only other answers go on to create
-                // the invoice.
-                if (_useClientFunds && _contract.ShowTransferClientFundsWarning(_clientFundsAmount) == UserResponse.Yes)
+                // The transfer warning (OK/Avbryt) goes on to create the invoice on OK; any other
+                // answer aborts.
+                if (_useClientFunds && _contract.ShowTransferClientFundsWarning(_clientFundsAmount) != UserResponse.OK)
                 {
                     return;
                 }
