@@ -2118,6 +2118,10 @@ namespace ZentezoServer
                 e.IsNew = false;
                 store.Add(e);
             }
+            // What is left to pay is the invoice's balance on the receivables account: the sum row
+            // less a row that settles part of it at once (the client funds' "L" row).
+            Guid receivables = Function(store, accountsId, AF.Debitorerkundefordringer);
+            invoice.RemainingAmount = entries.Where(e => e.AccountsAccountId == receivables).Sum(e => e.Amount);
             AdvanceSeries(store, series.Id, invoice.AccountsYear.Value, voucher);
             // The invoiced hours and costs as the invoice carries them replace the stored ones.
             foreach (FM.OutgoingInvoiceDataBE d in data)
@@ -2171,7 +2175,7 @@ namespace ZentezoServer
             store.Add(new FM.OutgoingInvoiceOpenPostsBE
             {
                 Id = invoice.Id, AccountsId = accountsId, AccountsAccountId = Function(store, accountsId, AF.Debitorerkundefordringer), Number = invoice.Number,
-                Amount = invoice.Amount, RemainingAmount = invoice.CreditMemoOutgoingInvoiceId == null ? invoice.Amount : 0, PaidAmount = 0,
+                Amount = invoice.Amount, RemainingAmount = invoice.CreditMemoOutgoingInvoiceId == null ? invoice.RemainingAmount : 0, PaidAmount = 0,
                 InvoiceDate = invoice.InvoiceDate, DueDate = invoice.DueDate, CaseId = invoice.CaseId, CaseNumber = caseItem?.Number, CaseTitle = caseItem?.Title,
                 ContactId = invoice.ContactId, ContactName = contact?.Name, ContactNumber = contact?.Number, InvoiceMethodId = invoice.InvoiceMethodId,
                 FinancialYear = invoice.AccountsYear, FinancialPeriod = invoice.AccountsPeriod, VoucherSeriesId = series?.Id, VoucherSeriesCode = series?.Code, VoucherNumber = voucher,
