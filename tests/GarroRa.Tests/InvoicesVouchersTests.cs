@@ -335,6 +335,46 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void Job7_5_TransferWarningAvbrytMakesNoInvoiceAndOkGoesOn()
+        {
+            Guid clientBank = new Guid("5eed0000-0000-0000-2202-000000001960"), clientLiability = new Guid("5eed0000-0000-0000-2202-000000002900");
+            Post(Entries.GetAccountEntriesForPaymentToClientAccount(Case, Client, 3000m, clientBank, clientLiability, Ledger).ToArray());
+            // A cost of its own in November, out of the other tests' windows.
+            new CostRegistrationSA(ServiceInfo.ActiveConnection).Save(new CostRegistrationBE { CaseId = Case, UserLimitedId = NorraVelontext.User.Id, CostRegistrationTypeId = new Guid("5eed0000-0000-0000-0026-000000000001"),
+                Rate = 4000m, Fee = 4000m, Number = 1, CompletedDate = new DateTime(2026, 11, 2), InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres });
+            var screen = new Mock<GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.OutgoingInvoice.IOutgoingInvoiceContract>();
+            var view = new Mock<IViewCreator> { DefaultValue = DefaultValue.Mock };
+            view.Setup(v => v.OutgoingInvoice()).Returns(screen.Object);
+            GarroRa.UI.Controllers.Factories.Create.View = view.Object;
+            var caseCard = new Mock<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new Zentezo.Server.Communication.Data.Contracts.Case.CaseBE { Id = Case, AccountId = Ledger, Number = 2201, Title = "Berg Bygg, leiekontrakt" });
+            screen.Setup(c => c.GetSelectedInvoiceAdressee()).Returns(new Zentezo.Server.Communication.Data.Contracts.Case.CaseInvoiceContactBE { ContactId = Client, VatObligated = true });
+            screen.Setup(c => c.IsInvoiceValid()).Returns(true);
+            screen.Setup(c => c.GetRecordsFromDate()).Returns(new DateTime(2026, 11, 1));
+            screen.Setup(c => c.GetRecordsToDate()).Returns(new DateTime(2026, 11, 30));
+            screen.Setup(c => c.GetSelectedInvoiceMethod()).Returns(new InvoiceMethodBE { Id = DataIdentificator.InvoiceMethod.VanligFaktura });
+
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            var invoicing = new GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceController(caseCard.Object, false);
+            screen.Setup(c => c.CreateInvoiceEntity()).Returns(() => invoicing.GetNewInvoiceEntity());
+            invoicing.InvoiceAdresseChanged();
+            Assert.True(invoicing.FindPostingsClicked());
+            invoicing.EditClientFundsClicked(clientBank, 2000m);
+            int before = Invoices.GetOutgoingInvoicesByCaseOrContactId(Ledger, Case, null, true).Count;
+
+            screen.Setup(c => c.ShowTransferClientFundsWarning(2000m)).Returns(RalriTia.Enums.UserResponse.Cancel);
+            invoicing.CreateInvoiceClicked(false, false, false, false);
+            Assert.Equal(before, Invoices.GetOutgoingInvoicesByCaseOrContactId(Ledger, Case, null, true).Count);
+
+            screen.Setup(c => c.ShowTransferClientFundsWarning(2000m)).Returns(RalriTia.Enums.UserResponse.OK);
+            invoicing.CreateInvoiceClicked(false, false, false, false);
+            List<OutgoingInvoiceOpenPostsBE> posts = Invoices.GetOutgoingInvoicesByCaseOrContactId(Ledger, Case, null, true);
+            Assert.Equal(before + 1, posts.Count);
+            // The 2 000 taken from the client funds are paid at once: what is left is the giro amount.
+            Assert.Equal(posts.Last().Amount - 2000m, posts.Last().RemainingAmount);
+        }
+
+        [Fact]
         public void Job8_7_8_8_SalaryAndTaxSettlementProposalsBalance()
         {
             List<AccountsEntryBE> salary = Entries.GetAccountEntriesForSalaryBookkeeping(Client, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), DateTime.Today, 50000m, 30m, 14.1m, 12m, false, true, false, Ledger);
