@@ -332,7 +332,7 @@ namespace ZentezoServer
                 // A ledger's accounts, each with its account function joined in; "active" true gives only the active ones,
                 // false or none all of them.
                 { "GetAccountsAccountsByAccountId", (store, op, args) => Of<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber)
-                    .Select(a => { a.AccountsAccountFunction = Of<AccountsAccountFunctionBE>(store).FirstOrDefault(f => f.Id == a.AccountsAccountFunctionId); return a; }).ToList() },
+                    .Select(a => WithFunction(store, a)).ToList() },
                 // The ledger's account that has the account function.
                 { "GetByAccountsFunctionId", (store, op, args) => Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
                 // The account functions, each with the ledger's account that has it (none where no account has it).
