@@ -96,6 +96,12 @@ namespace ZentezoServer
                 // the next contact number) and the user points at it. The user's full name is the contact's;
                 // a new password becomes the user's own and is not given out again.
                 { "SaveUser", (store, op, args) => SaveUser(store, op.ReturnType, args[0]) },
+                // A customer's users are the user infos of its installation (the id is the customer's).
+                { "GetUserInfosByCustomerId", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
+                    .Where(i => ContractStore.SameId(Member(i, "CustomerId"), args[0]))) },
+                // The customers a server update goes to are named as their customer records name them.
+                { "GetUtilServerUpdateCustomersByUtilServerUpdateId", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Filter(ContractStore.ElementType(op.ReturnType), op, args)
+                    .Select(u => WithCustomerNames(store, u))) },
                 // ---- end of area 18 ----
 
                 // ---- Area 19: contacts and e-mail ----
@@ -771,6 +777,17 @@ namespace ZentezoServer
                 store.Add(copy);
             }
             return null;
+        }
+
+        /// <summary>
+        /// The row with the name and full name of the customer record whose CustomerId it holds.
+        /// </summary>
+        private static object WithCustomerNames(ContractStore store, object row)
+        {
+            object customer = store.Items(store.Types["CustomerBE"]).FirstOrDefault(c => ContractStore.SameId(Member(c, "CustomerId"), Member(row, "CustomerId")));
+            foreach (string name in new[] { "Name", "FullName" })
+                ContractStore.SetProperty(row, name, customer == null ? null : Member(customer, name));
+            return row;
         }
 
         private static IEnumerable<Dictionary<string, object>> ReportsForMenu(ContractStore store, Dictionary<string, object> values)

@@ -244,6 +244,58 @@ namespace GarroRa.Tests
             }
         }
 
+        // The visible view of the type among the open forms.
+        private static T Shown<T>() where T : System.Windows.Forms.Control
+        {
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            return System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<T>().LastOrDefault(v => v.Visible);
+        }
+
+        private static IEnumerable<string> Column(System.Windows.Forms.Control view, string grid, string column)
+        {
+            var rows = ((Infragistics.Win.UltraWinGrid.UltraGrid)view.Controls.Find(grid, true).Single()).Rows;
+            return Enumerable.Range(0, rows.Count).Select(i => rows[i].Cells[column].Text);
+        }
+
+        // 13.1: the customer card's Brukere tab lists the users of the customer's installation.
+        [Fact]
+        public void CustomerCardListsItsUsers()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(new Guid("5eed0000-0000-0000-0005-000000000001"));
+            var card = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+
+            Assert.Contains("advokat", Column(card, "gridUserInfo", "Username"));
+            card.FindForm().Dispose();
+        }
+
+        // 13.4: a customer chosen for a server update in the customer search is listed on the
+        // update's card by its name.
+        [Fact]
+        public void ServerUpdateListsItsCustomerByName()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            UtilServerUpdateBE update;
+            using (UtilServerUpdateSA updates = new UtilServerUpdateSA(ServiceInfo.ActiveConnection))
+            {
+                update = updates.NewUtilServerUpdate();
+                update.Name = "Oppdatering 26.7";
+                update = updates.SaveUtilServerUpdate(update);
+            }
+            var card = new GarroRa.UI.Controllers.UserControls.Customer.EditUtilServerUpdateController(update);
+            // The customer search is a modal dialog: a timer in its message loop chooses its first row.
+            var choose = new System.Windows.Forms.Timer { Interval = 100 };
+            choose.Tick += (s, e) => Shown<GarroRa.WinUI.UserControls.Customer.SearchCustomerUC>()?.CloseSearch();
+            choose.Start();
+            card.CreateNewUtilServerUpdateCustomer();
+            choose.Dispose();
+            var view = Shown<GarroRa.WinUI.UserControls.Customer.EditUtilServerUpdateUC>();
+
+            Assert.Equal(new[] { "Advokatfirma AS" }, Column(view, "gridUtilServerUpdateCustomer", "Name"));
+            view.FindForm().Dispose();
+        }
+
         // 1.3: the advanced login dialog tells that no server answers on a wrong port, and signs
         // in on the right one.
         [Fact]
