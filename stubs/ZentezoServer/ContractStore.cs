@@ -283,6 +283,15 @@ namespace ZentezoServer
                 list.RemoveAll(i => ids.Any(id => SameId(GetId(i), id)));
         }
 
+        /// <summary>
+        /// Removes the stored items that the rule picks (items kept under another member than an id).
+        /// </summary>
+        public void Remove(Func<object, bool> which)
+        {
+            foreach (List<object> list in _items.Values)
+                list.RemoveAll(i => which(i));
+        }
+
         private object GetOne(Type type, MethodInfo op, object[] args)
         {
             List<object> items = Items(type);

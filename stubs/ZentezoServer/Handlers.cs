@@ -119,6 +119,11 @@ namespace ZentezoServer
                 { "GetCaseByNumber", (store, op, args) => CaseWithResponsible(store, op.ReturnType, store.Filter(op.ReturnType, op, args).FirstOrDefault()) },
                 // The server runs a started job at once and marks it finished.
                 { "StartServerJob", (store, op, args) => RunServerJob(store, (Guid)args[0]) },
+                // A contact has one link to its parent, kept under the contact's id; a contact's
+                // connections are its whole tree, from the contact without a parent at its top.
+                { "GetContactConnectionsByContactId", (store, op, args) => ContactConnectionTree(store, (Guid)args[0]) },
+                { "SaveContactConnection", (store, op, args) => { store.Remove(c => c is ContactConnectionBE && ((ContactConnectionBE)c).ContactId == ((ContactConnectionBE)args[0]).ContactId); return store.Save(op.ReturnType, args); } },
+                { "DeleteContactConnections", (store, op, args) => { store.Remove(c => c is ContactConnectionBE && ((List<Guid>)args[0]).Contains(((ContactConnectionBE)c).ContactId ?? Guid.Empty)); return null; } },
                 // ---- end of area 19 ----
 
                 // ---- Area 20: cases, hours and costs ----
@@ -919,25 +924,96 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The job is done when it starts: a contact export ("ContactBETo...") counts the stored
-        /// contacts whose ids its parameters list (JSON arrays of ids); a job the stand-in cannot
-        /// run (an import reads a file of the server's own format) finishes as failed.
+        /// The job is done when it starts: a contact export ("ContactBETo" Excel or Json) writes the
+        /// stored contacts whose ids its parameters list (JSON arrays of ids) to its result file,
+        /// Contacts.xlsx or Contacts.json, and counts them; a job the stand-in cannot run (an import
+        /// reads a file of the server's own format) finishes as failed.
         /// </summary>
         private static object RunServerJob(ContractStore store, Guid id)
         {
             object job = store.Items(store.Types["ServerJobBE"]).FirstOrDefault(j => Equals(ContractStore.GetId(j), id));
             if (job == null)
                 throw new FaultException("Jobben finnes ikke.");
-            bool export = ((string)Member(job, "Name") ?? "").StartsWith("ContactBETo");
+            string format = ((string)Member(job, "Name") ?? "").StartsWith("ContactBETo") ? ((string)Member(job, "Name")).Substring("ContactBETo".Length) : null;
+            bool export = format == "Excel" || format == "Json";
             if (export)
             {
                 string ids = string.Join(",", store.Items(store.Types["ServerJobParameterBE"]).Where(p => Equals(Member(p, "ServerJobId"), (Guid?)id)).Select(p => (string)Member(p, "Value")));
-                job.GetType().GetProperty("RecordsAffected").SetValue(job, (int?)store.Items(store.Types["ContactBE"]).Count(c => ids.IndexOf(ContractStore.GetId(c).ToString(), StringComparison.OrdinalIgnoreCase) >= 0));
+                List<ContactBE> contacts = store.Items(typeof(ContactBE)).Cast<ContactBE>().Where(c => ids.IndexOf(c.Id.ToString(), StringComparison.OrdinalIgnoreCase) >= 0).ToList();
+                job.GetType().GetProperty("RecordsAffected").SetValue(job, (int?)contacts.Count);
+                byte[] data = format == "Excel" ? ContactSheet(contacts) : ContactJson(contacts);
+                var file = new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFileBE { Id = Guid.NewGuid(), Name = "Contacts", Filename = format == "Excel" ? "Contacts.xlsx" : "Contacts.json", Size = data.Length };
+                store.Add(file);
+                store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE { Id = Guid.NewGuid(), UtilFileId = file.Id, Number = 1, FileData = data });
+                store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.ServerJobResultBE { ServerJobId = id, Number = 1, Name = file.Filename, UtilFileId = file.Id });
             }
             job.GetType().GetProperty("Failed").SetValue(job, !export);
             job.GetType().GetProperty("Progress").SetValue(job, (int?)100);
             job.GetType().GetProperty("FinishedDate").SetValue(job, (DateTime?)DateTime.Now);
             return null;
+        }
+
+        /// <summary>
+        /// The contacts as a sheet: a row of the contact's member names, then a row per contact
+        /// with its values (lists and nested items left out).
+        /// </summary>
+        private static byte[] ContactSheet(List<ContactBE> contacts)
+        {
+            PropertyInfo[] columns = typeof(ContactBE).GetProperties().Where(p => p.GetCustomAttribute<System.Runtime.Serialization.DataMemberAttribute>() != null
+                && (p.PropertyType.IsValueType || p.PropertyType == typeof(string))).ToArray();
+            using (var stream = new System.IO.MemoryStream())
+            {
+                using (var document = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Create(stream, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
+                {
+                    var workbook = document.AddWorkbookPart();
+                    var worksheet = workbook.AddNewPart<DocumentFormat.OpenXml.Packaging.WorksheetPart>();
+                    var rows = new DocumentFormat.OpenXml.Spreadsheet.SheetData();
+                    worksheet.Worksheet = new DocumentFormat.OpenXml.Spreadsheet.Worksheet(rows);
+                    foreach (IEnumerable<object> values in new[] { columns.Select(c => (object)c.Name) }.Concat(contacts.Select(c => columns.Select(p => p.GetValue(c)))))
+                        rows.AppendChild(new DocumentFormat.OpenXml.Spreadsheet.Row(values.Select(v => new DocumentFormat.OpenXml.Spreadsheet.Cell
+                        {
+                            DataType = DocumentFormat.OpenXml.Spreadsheet.CellValues.InlineString,
+                            InlineString = new DocumentFormat.OpenXml.Spreadsheet.InlineString(new DocumentFormat.OpenXml.Spreadsheet.Text(Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture) ?? ""))
+                        })));
+                    workbook.Workbook = new DocumentFormat.OpenXml.Spreadsheet.Workbook(new DocumentFormat.OpenXml.Spreadsheet.Sheets(
+                        new DocumentFormat.OpenXml.Spreadsheet.Sheet { Id = workbook.GetIdOfPart(worksheet), SheetId = 1, Name = "Contacts" }));
+                }
+                return stream.ToArray();
+            }
+        }
+
+        private static byte[] ContactJson(List<ContactBE> contacts)
+        {
+            using (var stream = new System.IO.MemoryStream())
+            {
+                new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(List<ContactBE>)).WriteObject(stream, contacts);
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// The contact's tree of links: the contact at the top of its parents (an entry without a parent;
+        /// the contact itself when it has no links), then each link below it, with the contacts' names,
+        /// numbers and sectors.
+        /// </summary>
+        private static List<ContactConnectionBE> ContactConnectionTree(ContractStore store, Guid contactId)
+        {
+            List<ContactConnectionBE> links = store.Items(typeof(ContactConnectionBE)).Cast<ContactConnectionBE>().ToList();
+            Guid? top = contactId;
+            for (int up = 0; up < links.Count && links.Any(l => l.ContactId == top && l.ParentContactId != null); up++)
+                top = links.First(l => l.ContactId == top).ParentContactId;
+            List<ContactConnectionBE> tree = new List<ContactConnectionBE> { new ContactConnectionBE { ContactId = top } };
+            for (int n = 0; n < tree.Count; n++)
+                tree.AddRange(links.Where(l => l.ParentContactId == tree[n].ContactId && !tree.Any(t => t.ContactId == l.ContactId)).ToList()
+                    .Select(l => (ContactConnectionBE)ContractStore.Copy(l, typeof(ContactConnectionBE))));
+            foreach (ContactConnectionBE entry in tree)
+            {
+                ContactBE contact = store.Items(typeof(ContactBE)).Cast<ContactBE>().FirstOrDefault(c => c.Id == entry.ContactId);
+                entry.ContactName = contact?.Name;
+                entry.ContactNumber = contact?.Number.ToString();
+                entry.ContactSectorId = contact?.ContactSectorId ?? Guid.Empty;
+            }
+            return tree;
         }
 
         /// <summary>

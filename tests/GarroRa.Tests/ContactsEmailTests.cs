@@ -471,27 +471,66 @@ namespace GarroRa.Tests
             Assert.NotNull(attachments.CaseDocuments);
         }
 
+        // 2.19: Ctrl+T on the contact search's selected rows runs the server's export job, and its
+        // result file, a sheet of the listed contacts, is written to the temp folder.
         [Fact]
-        public void StartedExportJobFinishes()
+        public void HiddenExportWritesTheSelectedContactsToASheet()
         {
-            using (ServerJobSA jobs = new ServerJobSA(ServiceInfo.ActiveConnection))
-            using (ServerJobParameterSA parameters = new ServerJobParameterSA(ServiceInfo.ActiveConnection))
+            foreach (string name in new[] { "Eksport Nord AS", "Eksport Sør AS" })
             {
-                var job = jobs.New();
-                job.Name = "ContactBEToExcel";
-                job = jobs.Save(job);
-                var parameter = parameters.New();
-                parameter.ServerJobId = job.Id;
-                parameter.Value = "[\"" + Company + "\",\"" + Person + "\"]";
-                parameters.Save(parameter);
-
-                jobs.Start(job.Id);
-
-                job = jobs.Get(job.Id);
-                Assert.NotNull(job.FinishedDate);
-                Assert.False(job.Failed);
-                Assert.Equal(2, job.RecordsAffected);
+                ContactBE contact = Contacts.New();
+                contact.Name = name;
+                contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+                Contacts.Save(contact);
             }
+            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            screen.SearchType = "std";
+            screen.ContactName = "Eksport";
+            search.SearchClicked();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single();
+            for (int row = 0; row < grid.Rows.Count; row++)
+                grid.Rows[row].Selected = true;
+            grid.ActiveRow = grid.Rows[0];
+            // The program writes the result to c:\zentezo\temp\ (under Mono a folder "c:" here).
+            string written = new FileInfo(@"c:\zentezo\temp\Contacts.xlsx").FullName;
+            File.Delete(written);
+
+            search.PerformGridKeyPress(20);
+
+            using (var sheet = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(new MemoryStream(File.ReadAllBytes(written)), false))
+            {
+                string[] names = sheet.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Text>().Select(t => t.Text).ToArray();
+                Assert.Equal(new[] { "Eksport Nord AS", "Eksport Sør AS" }, names.Where(n => n.StartsWith("Eksport")).OrderBy(n => n));
+                Assert.DoesNotContain("Fjord Bygg AS", names);
+            }
+        }
+
+        // 2.12: a company linked to its parent company with a note, from the card's Koblinger tab,
+        // is shown under the parent in the connection tree; the card opened anew shows the link,
+        // its note and the count.
+        [Fact]
+        public void ContactConnectionIsShownInTheTreeAndAfterReopening()
+        {
+            ContactBE nordlys = Contacts.New();
+            nordlys.Name = "Nordlys Handel AS";
+            nordlys.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            nordlys = Contacts.Save(nordlys);
+            Func<EditContactUC> card = () => Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            Func<ContactConnectionsUC> tab = () => card().Controls.Find("contactConnectionsUC", true).OfType<ContactConnectionsUC>().Single();
+            Func<Infragistics.Win.UltraWinTabControl.UltraTabControl> tabs = () => (Infragistics.Win.UltraWinTabControl.UltraTabControl)card().Controls.Find("tabContact", true).Single();
+            new EditContactController(nordlys.Id);
+            tabs().SelectedTab = tabs().Tabs["tabContactConnection"];
+            tab().ParentContactId = Company;
+            tab().ConnectionText = "Morselskap";
+            tab().Controls.Find("btnUpdateConnection", true).OfType<Button>().Single().PerformClick();
+
+            new EditContactController(nordlys.Id);
+            var tree = (Infragistics.Win.UltraWinTree.UltraTree)tab().Controls.Find("treeContactConnection", true).Single();
+            Assert.Equal(Company, tab().ParentContactId);
+            Assert.Equal("Morselskap", tab().ConnectionText);
+            Assert.Equal(nordlys.Number + " - Nordlys Handel AS", tree.Nodes[0].Nodes[0].Text);
+            Assert.EndsWith("(1)", tabs().Tabs["tabContactConnection"].Text);
         }
     }
 }

@@ -16,6 +16,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private string ReturnValueField;
 
+        private System.Guid? ServerJobIdField;
+
         private System.Guid? UtilFileIdField;
 
         [DataMemberAttribute()]
@@ -65,6 +67,23 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
                 {
                     this.ReturnValueField = value;
                     this.RaisePropertyChanged("ReturnValue");
+                }
+            }
+        }
+
+        [DataMemberAttribute()]
+        public System.Guid? ServerJobId
+        {
+            get
+            {
+                return this.ServerJobIdField;
+            }
+            set
+            {
+                if ((this.ServerJobIdField.Equals(value) != true))
+                {
+                    this.ServerJobIdField = value;
+                    this.RaisePropertyChanged("ServerJobId");
                 }
             }
         }
