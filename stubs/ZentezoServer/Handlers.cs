@@ -19,6 +19,8 @@ namespace ZentezoServer
     using FM = Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
     using DI = CalteTix.DataIdentificators.DataIdentificator;
     using AF = CalteTix.DataIdentificators.DataIdentificator.AccountsAccountFunction;
+    // Area 25: short name of the hour and cost contracts its handlers use.
+    using HM = Zentezo.Server.Communication.Data.Contracts.HourManagement;
 
     /// <summary>
     /// One small handler per operation whose result the client needs to go on. As licence server
@@ -396,6 +398,23 @@ namespace ZentezoServer
                 // ---- Area 25: reports ----
                 // The ledger's account of a number (sent as text).
                 { "GetByAccountsIdAndAccountsNumber", (store, op, args) => WithFunction(store, (FM.AccountsAccountBE)LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Convert.ToString(a.GetType().GetProperty("AccountNumber").GetValue(a)) == (string)args[1])) },
+                // The report panels' tables ("Vis tabell", Excel), computed from the stored entries, hours and costs and the
+                // panel's choices. The result per account (and department and profit center when not accumulated per account):
+                // the chosen periods, the year and last year up to the period, and the budget.
+                { "ReportFinancialGResultRun", (store, op, args) => ResultReport(store, (Guid)args[0], (int)args[1], (int)args[2], (Guid?)args[3], (Guid?)args[4], (bool)args[5], (int?)args[6] ?? 1) },
+                // A customer account's balance per case and contact (details 1: per case, with its client; 2: per contact) before
+                // the year and its movement up to the period; settled rows (balance 0) only when asked for.
+                { "ReportFinancialGLedgerCustomerSpesificationAccruedRun", (store, op, args) => CustomerLedgerAccrued(store, (Guid)args[0], (short)args[1], (byte)args[2], (int)args[3], (byte)args[4], (Guid?)args[5], (bool?)args[6] == true) },
+                // The ledger's cases with what is not invoiced of their hours, costs and outlays up to the date, their open
+                // invoices and client funds up to the period.
+                { "ReportFinancialGCaseSettledLedgerRun", (store, op, args) => CaseSettledLedger(store, args) },
+                // A month's hours per user, day and case (per user and day when accumulated).
+                { "ReportFinancialHourMontlyRun", (store, op, args) => HourMonthly(store, (int?)args[0], (int?)args[1], (Guid?)args[2], (bool)args[3], (bool)args[4], (bool)args[5]) },
+                // The hour registrations, and the cost registrations, that meet the panel's choices, one row each.
+                { "ReportFinancialHourRegistrationsRun", (store, op, args) => HourRegistrations(store, args) },
+                { "ReportFinancialCostRegistrationsRun", (store, op, args) => CostRegistrations(store, args) },
+                // A case's hours, costs and outlays as its charge report lists them.
+                { "ReportFinancialGetAllRegistrationsRun", (store, op, args) => AllRegistrations(store, args) },
                 // ---- end of area 25 ----
             };
 
@@ -3013,6 +3032,242 @@ namespace ZentezoServer
                     { "FeeNotInvoiceable", fees(isNot) },
                 };
             }
+        }
+
+        /// <summary>
+        /// An hour (T), cost (O) or outlay (U: a cost booked as a cost entry) registration as the
+        /// report tables list it, with its case, its completer (and initials) and the invoice type it
+        /// stands at (invoiced once it is on an invoice).
+        /// </summary>
+        private class Registration
+        {
+            public string Kind, Initials, Description, TypeCode, TypeName;
+            public Guid InvoiceType;
+            public Guid? TypeId, InvoiceId;
+            public CaseBE Case;
+            public UserBE User;
+            public DateTime Completed;
+            public DateTime? Created, Changed, InvoiceDate;
+            public int Minutes;
+            public int? Number;
+            public decimal? Rate, Fee;
+        }
+
+        private static List<Registration> Registrations(ContractStore store)
+        {
+            List<CaseBE> cases = Stored<CaseBE>(store);
+            List<UserBE> users = Stored<UserBE>(store);
+            var hours = Stored<HM.HourRegistrationBE>(store).Select(h => WithType(store, h)).Select(h => new Registration
+            {
+                Kind = "T", Case = cases.FirstOrDefault(c => c.Id == h.CaseId), User = users.FirstOrDefault(u => u.Id == (h.CompletedBy ?? h.UserLimitedId)),
+                Completed = h.CompletedDate, Created = h.CreatedDate, Changed = h.ChangedDate, Minutes = h.HoursWorked * 60 + h.MinuttesWorked, Rate = h.Rate, Fee = h.Fee,
+                Description = h.Description, TypeId = h.HourRegistrationTypeId, TypeCode = h.HourRegistrationTypeCode, TypeName = h.HourRegistrationTypeName,
+                InvoiceId = h.InvoiceId, InvoiceDate = h.InvoiceDate, InvoiceType = h.InvoiceId != null ? DI.InvoiceType.Fakturert : h.InvoiceTypeId
+            });
+            var costs = Stored<HM.CostRegistrationBE>(store).Select(c => WithType(store, c)).Select(c => new Registration
+            {
+                Kind = c.IsCostEntry ? "U" : "O", Case = cases.FirstOrDefault(x => x.Id == c.CaseId), User = users.FirstOrDefault(u => u.Id == (c.CompletedBy ?? c.UserLimitedId)),
+                Completed = c.CompletedDate, Created = Given(c.CreatedDate), Changed = Given(c.ChangedDate), Number = c.Number, Rate = c.Rate, Fee = c.Fee,
+                Description = c.Description, TypeId = c.CostRegistrationTypeId, TypeCode = c.CostRegistrationTypeCode, TypeName = c.CostRegistrationTypeName,
+                InvoiceId = c.InvoiceId, InvoiceDate = c.InvoiceDate, InvoiceType = c.InvoiceId != null ? DI.InvoiceType.Fakturert : c.InvoiceTypeId
+            });
+            return hours.Concat(costs).Select(r => { r.Initials = UserOf(store, r.User?.Id)?.Shortform; return r; }).OrderBy(r => r.Completed).ThenBy(r => r.Case?.Number).ToList();
+        }
+
+        private static DateTime? Given(DateTime date)
+        {
+            return date == default(DateTime) ? (DateTime?)null : date;
+        }
+
+        /// <summary>
+        /// A registration done in the dates (to: the day after the last), by the user of the
+        /// contact, on the case, with the party, of the type, by a user of the department, on a
+        /// case of the responsible and of one of the invoice types; what is not given filters nothing.
+        /// </summary>
+        private static bool Chosen(Registration r, DateTime? from, DateTime? to, Guid? worker, Guid? party, Guid? caseId, Guid? type, Guid? department, Guid? responsible, IEnumerable<Guid> invoiceTypes)
+        {
+            return (from == null || r.Completed >= from) && (to == null || r.Completed < to) && (NoId(worker) || r.User?.ContactId == worker)
+                && (NoId(party) || (r.Case?.CaseContacts ?? new List<CaseContactBE>()).Any(p => p.ContactId == party)) && (NoId(caseId) || r.Case?.Id == caseId)
+                && (NoId(type) || r.TypeId == type) && (NoId(department) || r.User?.DepartmentId == department)
+                && (NoId(responsible) || Party(r.Case, DI.RoleType.Saksansvarlig)?.ContactId == responsible)
+                && (invoiceTypes == null || invoiceTypes.Any(t => IsInvoiceType(r.InvoiceType, t)));
+        }
+
+        /// <summary>
+        /// The case's party in the role; the client is its main addressee, else its first party of
+        /// the client category.
+        /// </summary>
+        private static CaseContactBE Party(CaseBE found, Guid role)
+        {
+            List<CaseContactBE> parties = (found?.CaseContacts ?? new List<CaseContactBE>()).Where(p => !p.IsDeleted).ToList();
+            return parties.FirstOrDefault(p => p.RoleTypeId == role)
+                ?? (role == DI.RoleType.KlientHovedadressat ? parties.FirstOrDefault(p => p.RoleTypeCategoryId == DI.RoleTypeCategory.Klient) : null);
+        }
+
+        /// <summary>
+        /// The initials of the user responsible for the case's client (the client contact's responsible user).
+        /// </summary>
+        private static string ClientResponsible(ContractStore store, CaseBE found)
+        {
+            Guid? client = Party(found, DI.RoleType.KlientHovedadressat)?.ContactId;
+            return UserOf(store, Stored<ContactBE>(store).Where(c => c.Id == client).Select(c => c.ResponsibleUserId).FirstOrDefault())?.Shortform;
+        }
+
+        private static string InvoiceTypeCode(ContractStore store, Guid id)
+        {
+            return Of<InvoiceTypeBE>(store).Where(i => i.Id == id).Select(i => i.Code).FirstOrDefault();
+        }
+
+        private static string InvoiceNumber(ContractStore store, Guid? id)
+        {
+            return Of<OutgoingInvoiceBE>(store).Where(i => i.Id == id).Select(i => i.Number).FirstOrDefault();
+        }
+
+        private static List<ReportFinancialGResultBE> ResultReport(ContractStore store, Guid accountsId, int year, int period, Guid? profitCenterId, Guid? departmentId, bool byAccount, int periodFrom)
+        {
+            Func<Guid?, Guid?, bool> match = (value, wanted) => NoId(wanted) || value == wanted;
+            Func<Guid?, Guid?> split = id => byAccount ? null : id;
+            List<AccountsAccountBE> accounts = Of<AccountsAccountBE>(store).Where(a => a.AccountsId == accountsId && a.AccountNumber >= 3000).ToList();
+            List<AccountsEntryBE> entries = Of<AccountsEntryBE>(store).Where(e => accounts.Any(a => a.Id == e.AccountsAccountId) && e.FinancialYear >= year - 1 && e.FinancialYear <= year
+                && e.FinancialPeriod <= period && match(e.DepartmentId, departmentId) && match(e.ProfitCenterId, profitCenterId)).ToList();
+            List<BudgetBE> budgets = Of<BudgetBE>(store).Where(b => b.AccountsYear == year && accounts.Any(a => a.Id == b.AccountsAccountId)
+                && match(b.DepartmentId, departmentId) && match(b.ProfitCenterId, profitCenterId)).ToList();
+            return entries.Select(e => new { Account = e.AccountsAccountId, Department = split(e.DepartmentId), ProfitCenter = split(e.ProfitCenterId) })
+                .Concat(budgets.Select(b => new { Account = b.AccountsAccountId, Department = split(b.DepartmentId), ProfitCenter = split(b.ProfitCenterId) })).Distinct().Select(k =>
+                {
+                    AccountsAccountBE account = accounts.First(a => a.Id == k.Account);
+                    Func<Guid?, Guid?, bool> mine = (department, profitCenter) => byAccount || (department == k.Department && profitCenter == k.ProfitCenter);
+                    Func<int, int, int> sum = (y, from) => (int)Math.Round(entries.Where(e => e.AccountsAccountId == k.Account && mine(e.DepartmentId, e.ProfitCenterId)
+                        && e.FinancialYear == y && e.FinancialPeriod >= from).Sum(e => e.Amount));
+                    int hitherto = sum(year, 1), lastYear = sum(year - 1, 1), budget = (int)Math.Round(budgets.Where(b => b.AccountsAccountId == k.Account && mine(b.DepartmentId, b.ProfitCenterId))
+                        .Sum(b => new[] { b.Period01, b.Period02, b.Period03, b.Period04, b.Period05, b.Period06, b.Period07, b.Period08, b.Period09, b.Period10, b.Period11, b.Period12 }.Take(period).Sum(p => p.GetValueOrDefault())));
+                    var department = Of<Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE>(store).FirstOrDefault(d => d.Id == k.Department);
+                    return new ReportFinancialGResultBE
+                    {
+                        AAId = k.Account, ACId = accountsId, AccountNumber = account.AccountNumber, Name = account.Name, AccountGroup = account.AccountNumber.ToString().Substring(0, 1),
+                        DepartmentId = k.Department, DepartmentCode = department?.Code, DepartmentName = department?.Name,
+                        ProCentId = k.ProfitCenter, ProCent = Of<ProfitCenterBE>(store).Where(p => p.Id == k.ProfitCenter).Select(p => p.Code).FirstOrDefault(),
+                        ThisPeriod = sum(year, periodFrom), Hitherto = hitherto, BudgetHitherto = budget, LastYearHitherto = lastYear,
+                        Difference1 = (hitherto - budget).ToString("N0", Norwegian), Difference2 = (hitherto - lastYear).ToString("N0", Norwegian)
+                    };
+                }).OrderBy(r => r.AccountNumber).ThenBy(r => r.DepartmentCode).ThenBy(r => r.ProCent).ToList();
+        }
+
+        private static List<ReportFinancialGLedgerCustomerSpesificationAccruedBE> CustomerLedgerAccrued(ContractStore store, Guid accountsId, int year, int period, int accountNumber, int details, Guid? responsibleId, bool settled)
+        {
+            List<CaseBE> cases = Stored<CaseBE>(store);
+            Guid? account = Of<AccountsAccountBE>(store).Where(a => a.AccountsId == accountsId && a.AccountNumber == accountNumber).Select(a => (Guid?)a.Id).FirstOrDefault();
+            return Of<AccountsEntryBE>(store).Where(e => e.AccountsAccountId == account && (e.FinancialYear < year || (e.FinancialYear == year && e.FinancialPeriod <= period))
+                    && (NoId(responsibleId) || Party(cases.FirstOrDefault(c => c.Id == e.CaseId), DI.RoleType.Saksansvarlig)?.ContactId == responsibleId))
+                .GroupBy(e => new { Case = details == 2 ? null : e.CaseId, Contact = details == 1 ? null : e.ContactId }).Select(g =>
+                {
+                    CaseBE found = cases.FirstOrDefault(c => c.Id == g.Key.Case);
+                    Guid? contactId = g.Key.Contact ?? Party(found, DI.RoleType.KlientHovedadressat)?.ContactId;
+                    ContactBE contact = Of<ContactBE>(store).FirstOrDefault(c => c.Id == contactId);
+                    decimal opening = g.Where(e => e.FinancialYear < year).Sum(e => e.Amount), change = g.Where(e => e.FinancialYear == year).Sum(e => e.Amount);
+                    return new ReportFinancialGLedgerCustomerSpesificationAccruedBE
+                    {
+                        CaseId = g.Key.Case, CaseNumber = found?.Number, ContactId = contactId, ContactName = contact?.Name, ContactNumber = contact?.Number,
+                        IngoingBalance = opening, ChangesInPeriod = (int)Math.Round(change), ClosingBalance = opening + change
+                    };
+                }).Where(r => settled || r.ClosingBalance != 0).OrderBy(r => r.ContactNumber).ThenBy(r => r.CaseNumber).ToList();
+        }
+
+        private static List<ReportFinancialGCaseSettledLedgerBE> CaseSettledLedger(ContractStore store, object[] a)
+        {
+            Guid? accountsId = (Guid?)a[0], clientResponsible = (Guid?)a[1], responsibleId = (Guid?)a[2], workerId = (Guid?)a[3];
+            short? year = (short?)a[4];
+            byte? period = (byte?)a[5];
+            DateTime? until = (DateTime?)a[10];
+            bool activeCases = (bool?)a[7] == true, withoutLedger = (bool?)a[8] != false, reserveOnly = (bool?)a[9] == true;
+            List<Registration> open = Registrations(store).Where(r => r.InvoiceId == null && r.InvoiceType != DI.InvoiceType.IkkeFakturerbart && (until == null || r.Completed.Date <= until.Value.Date)).ToList();
+            List<AccountsEntryBE> entries = Of<AccountsEntryBE>(store).Where(e => e.AccountsId == accountsId
+                && (year == null || e.FinancialYear < year || (e.FinancialYear == year && (period == null || e.FinancialPeriod <= period)))).ToList();
+            Guid? receivables = AccountByFunction(store, accountsId.GetValueOrDefault(), AF.Debitorerkundefordringer)?.Id;
+            HashSet<Guid?> clientBanks = new HashSet<Guid?>(typeof(AF).GetFields().Where(f => f.Name.StartsWith("BankKlientkonto")).Select(f => (Guid?)f.GetValue(null)));
+            List<Guid> clientAccounts = Of<AccountsAccountBE>(store).Where(x => x.AccountsId == accountsId && clientBanks.Contains(x.AccountsAccountFunctionId)).Select(x => x.Id).ToList();
+            var rows = new List<ReportFinancialGCaseSettledLedgerBE>();
+            foreach (CaseBE found in Stored<CaseBE>(store).Where(c => c.AccountId == accountsId))
+            {
+                CaseContactBE responsible = Party(found, DI.RoleType.Saksansvarlig), worker = Party(found, DI.RoleType.Saksbehandler), client = Party(found, DI.RoleType.KlientHovedadressat);
+                string clientWorker = ClientResponsible(store, found);
+                if ((!NoId(responsibleId) && responsible?.ContactId != responsibleId) || (!NoId(workerId) && worker?.ContactId != workerId)
+                    || (!NoId(clientResponsible) && clientWorker != Of<ContactBE>(store).Where(c => c.Id == clientResponsible).Select(c => c.Shortform).FirstOrDefault()))
+                    continue;
+                List<Registration> mine = open.Where(r => r.Case == found).ToList();
+                List<AccountsEntryBE> posted = entries.Where(e => e.CaseId == found.Id).ToList();
+                Func<string, decimal> fees = kind => mine.Where(r => r.Kind == kind).Sum(r => r.Fee ?? 0);
+                decimal reserve = fees("T") + fees("O") + fees("U"), openInvoices = posted.Where(e => e.AccountsAccountId == receivables).Sum(e => e.Amount),
+                    clientFunds = posted.Where(e => clientAccounts.Contains(e.AccountsAccountId)).Sum(e => e.Amount);
+                if (!((activeCases && found.CaseStatusTypeId == DI.CaseStatusType.Aktiv) || reserve != 0 || (!reserveOnly && (openInvoices != 0 || clientFunds != 0)))
+                    || (a[6] != null && reserve < (decimal)(double)a[6]) || (!withoutLedger && posted.Count == 0))
+                    continue;
+                rows.Add(new ReportFinancialGCaseSettledLedgerBE
+                {
+                    CaseId = found.Id, CaseNumber = found.Number, CaseTitle = found.Title, CaseDate = mine.Select(r => (DateTime?)r.Completed).Concat(posted.Select(e => (DateTime?)e.VoucherDate)).Max(),
+                    CaseResponsible = responsible?.ContactInitials, CaseWorker = worker?.ContactInitials, ClientResponsibleWorker = clientWorker, ContactName = client?.ContactName,
+                    AccHour = mine.Where(r => r.Kind == "T").Sum(r => r.Minutes), Fee = fees("T"), Cost = fees("O"), Outlay = fees("U"),
+                    OpenInvoice = openInvoices.ToString("N2", Norwegian), ClientTotal = clientFunds, MonthlyInvoice = found.MonthlyInvoice, ReadyForInvoicing = found.ReadyForInvoicing
+                });
+            }
+            return rows.OrderBy(r => r.CaseNumber).ToList();
+        }
+
+        private static List<ReportFinancialHourMontlyBE> HourMonthly(ContractStore store, int? year, int? month, Guid? contactId, bool internalHours, bool notInvoiceable, bool accumulated)
+        {
+            return Registrations(store).Where(r => r.Kind == "T" && r.Completed.Year == year && r.Completed.Month == month && (NoId(contactId) || r.User?.ContactId == contactId)
+                    && (internalHours || r.Case?.IsInternal != true) && (notInvoiceable || r.InvoiceType != DI.InvoiceType.IkkeFakturerbart))
+                .GroupBy(r => new { r.User, r.Completed.Date, Case = accumulated ? null : r.Case }).Select(g => new ReportFinancialHourMontlyBE
+                {
+                    Username = g.Key.User?.Username, CompletedByName = g.Key.User?.FullName, CompletedDate = g.Key.Date, CaseNumber = g.Key.Case?.Number,
+                    ClientName = Party(g.Key.Case, DI.RoleType.KlientHovedadressat)?.ContactName, WorkedHours = g.Sum(r => r.Minutes) / 60m, Fee = g.Sum(r => r.Fee ?? 0)
+                }).OrderBy(r => r.Username).ThenBy(r => r.CompletedDate).ThenBy(r => r.CaseNumber).ToList();
+        }
+
+        private static List<ReportFinancialHourRegistrationsBE> HourRegistrations(ContractStore store, object[] a)
+        {
+            DateTime? invoicedFrom = (DateTime?)a[2], invoicedTo = (DateTime?)a[3];
+            IEnumerable<Guid> invoiceTypes = string.IsNullOrEmpty((string)a[10]) ? null : ((string)a[10]).Split(',').Select(Guid.Parse).ToList();
+            return Registrations(store).Where(r => r.Kind == "T" && Chosen(r, (DateTime?)a[0], (DateTime?)a[1], (Guid?)a[4], (Guid?)a[5], (Guid?)a[6], (Guid?)a[7], (Guid?)a[8], (Guid?)a[9], invoiceTypes)
+                    && (invoicedFrom == null || r.InvoiceDate >= invoicedFrom) && (invoicedTo == null || r.InvoiceDate < invoicedTo)
+                    && (NoId(a[11]) || r.Case?.AccountId == (Guid?)a[11]) && (NoId(a[12]) || r.User?.UsergroupId == (Guid?)a[12])
+                    // The completer's own cases (where the completer is responsible) and the others', as asked for.
+                    && (Party(r.Case, DI.RoleType.Saksansvarlig)?.ContactId == r.User?.ContactId ? (bool?)a[13] != false : (bool?)a[14] != false)
+                    && (NoId(a[15]) || (r.Case?.CaseDisciplines ?? new List<CaseDisciplineBE>()).Any(d => d.DisciplineId == (Guid?)a[15])))
+                .Select(r => new ReportFinancialHourRegistrationsBE
+                {
+                    WorkedHours = r.Minutes / 60m, CaseNumber = r.Case?.Number, CaseClientName = Party(r.Case, DI.RoleType.KlientHovedadressat)?.ContactName,
+                    CaseClientNumber = Party(r.Case, DI.RoleType.KlientHovedadressat)?.ContactNumber, CaseResponsible = Party(r.Case, DI.RoleType.Saksansvarlig)?.ContactInitials,
+                    ClientResponsibleInitials = ClientResponsible(store, r.Case), CompleterInitials = r.Initials, CostRegistrationTypeCode = r.TypeCode, DateCompleted = r.Completed,
+                    Description = r.Description, Fee = r.Fee, InvoiceDate = r.InvoiceDate, InvoiceTypeCode = InvoiceTypeCode(store, r.InvoiceType), Rate = r.Rate, RegisteredDate = r.Created
+                }).ToList();
+        }
+
+        private static List<ReportFinancialCostRegistrationsBE> CostRegistrations(ContractStore store, object[] a)
+        {
+            return Registrations(store).Where(r => r.Kind != "T" && Chosen(r, (DateTime?)a[0], (DateTime?)a[1], (Guid?)a[2], (Guid?)a[4], (Guid?)a[3], (Guid?)a[5], (Guid?)a[6], (Guid?)a[7],
+                    NoId(a[8]) ? null : new[] { (Guid)a[8] }))
+                .Select(r => new ReportFinancialCostRegistrationsBE
+                {
+                    CaseClientName = Party(r.Case, DI.RoleType.KlientHovedadressat)?.ContactName, CaseNumber = r.Case?.Number, CaseResponsibleInitials = Party(r.Case, DI.RoleType.Saksansvarlig)?.ContactInitials,
+                    CompleterInitials = r.Initials, CostRegistrationTypeCode = r.TypeCode, DateCompleted = r.Completed, Description = r.Description, Fee = r.Fee, InvoiceDate = r.InvoiceDate,
+                    InvoiceNumber = InvoiceNumber(store, r.InvoiceId), InvoiceTypeCode = InvoiceTypeCode(store, r.InvoiceType), Number = r.Number ?? 0, Rate = r.Rate, RegisteredDate = r.Created ?? r.Completed
+                }).ToList();
+        }
+
+        private static List<ReportFinancialGetAllRegistrationsBE> AllRegistrations(ContractStore store, object[] a)
+        {
+            string[] kinds = { (bool?)a[1] != false ? "T" : null, (bool?)a[2] != false ? "O" : null, (bool?)a[3] != false ? "U" : null };
+            return Registrations(store).Where(r => kinds.Contains(r.Kind) && Chosen(r, (DateTime?)a[7], null, null, null, (Guid?)a[0], null, null, null, NoId(a[4]) ? null : new[] { (Guid)a[4] })
+                    && (NoId(a[5]) || r.User?.Id == (Guid?)a[5]) && (a[8] == null || r.Completed <= (DateTime)a[8])
+                    && (string.IsNullOrEmpty((string)a[6]) || InvoiceNumber(store, r.InvoiceId) == (string)a[6]))
+                .Select(r => new ReportFinancialGetAllRegistrationsBE
+                {
+                    RegistrationType = r.Kind, RegistrationType2 = r.Kind == "T" ? "Time" : r.Kind == "O" ? "Omkostning" : "Utlegg", RegistrationCode = r.TypeCode, RegistrationName = r.TypeName,
+                    DateCompleted = r.Completed, Description = r.Description, TimeInHours = r.Kind == "T" ? r.Minutes / 60m : (decimal?)null, TimeInMinuttes = r.Kind == "T" ? r.Minutes : (int?)null,
+                    Number = r.Number, Rate = r.Rate, Fee = r.Fee, UserInitials = r.Initials, UserName = r.User?.FullName, InvoiceCode = InvoiceTypeCode(store, r.InvoiceType),
+                    InvoiceDate = r.InvoiceDate, InvoiceNumber = InvoiceNumber(store, r.InvoiceId), CreatedDate = r.Created, ChangedDate = r.Changed
+                }).ToList();
         }
 
         #endregion

@@ -11,9 +11,14 @@ using GarroRa.UI.Controllers.Dialogs;
 using GarroRa.UI.Controllers.Factories;
 using NorraVel.GUI.Factories;
 using GarroRa.WinUI.Forms.Financial.Reports.General;
+using GarroRa.WinUI.Forms.Hourregistration.Report;
 using GarroRa.WinUI.Forms.Reports;
+using GarroRa.WinUI.xOLD.UserControls.Case.Report.Financial;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.HourManagement;
+using Control = System.Windows.Forms.Control;
 
 namespace GarroRa.Tests
 {
@@ -45,6 +50,8 @@ namespace GarroRa.Tests
         }
 
         private static readonly Guid SeedCase = new Guid("5eed0000-0000-0000-0020-000000000001");
+        private static readonly Guid Hansen = new Guid("5eed0000-0000-0000-0019-000000000002");
+        private static readonly Guid ToInvoice = new Guid("5005116d-c470-4f91-818b-599da5a76b28");
 
         [Fact]
         public void PrintingACaseReportSendsItsPageToThePrinterQueue()
@@ -133,6 +140,102 @@ namespace GarroRa.Tests
                 Assert.Equal(3000m, row.FeeInvoiceable);
                 Assert.Empty(adapter.ProductionReport(new DateTime(2026, 4, 1), new DateTime(2026, 4, 30), null, null, user, false, false, true, 1, false));
             }
+        }
+
+        [Fact]
+        public void LedgerReportTablesShowThePostedEntries()
+        {
+            // R3 and R5: an invoice of 1 000 to Hansen Ola on case 1001, posted in period 11 of 2026
+            // (receivables 1500, fee 3200), is in the result's and the customer ledger's tables.
+            Guid receivables = new Guid("5eed0000-0000-0023-0012-000000000002"), fee = new Guid("5eed0000-0000-0000-2202-000000003200");
+            var entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(CalteTix.DataIdentificators.DataIdentificator.Voucher.UtbetalingerElektronisk, NorraVelontext.Accounts.Id);
+            List<AccountsEntryBE> lines = new[] { Tuple.Create(receivables, 1000m), Tuple.Create(fee, -1000m) }.Select(l => entries.CreateAccountsEntry(NorraVelontext.Accounts.Id, l.Item1,
+                null, null, null, null, "77", SeedCase, null, null, null, null, Hansen, l.Item2, "Faktura 77", null, null, null, null, null, null, null, new DateTime(2026, 11, 20)).Single()).ToList();
+            lines.ForEach(l => { l.VoucherSeriesId = series.Id; l.VoucherNumber = series.GetVoucherNumber(2026) + 1; l.FinancialYear = 2026; l.FinancialPeriod = 11; });
+            entries.SaveList(lines);
+
+            ReportFinancialGResultBE result = Table<ReportFinancialGResultBE>(new ResultReportPUC(), "txtYear", "Text", "2026", "cboFinancialPeriodTo", "SelectedIndex", 11).Single();
+            Assert.Equal(new[] { 3200, -1000, -1000 }, new[] { result.AccountNumber, result.Hitherto, result.ThisPeriod.Value });
+            ReportFinancialGLedgerCustomerSpesificationAccruedBE customer = Table<ReportFinancialGLedgerCustomerSpesificationAccruedBE>(new LedgerCustomerspesificationAccruedReportPUC(),
+                "txtYear", "Text", "2026", "cboFinancialPeriod", "SelectedIndex", 11).Single();
+            Assert.Equal(new object[] { "Hansen Ola", 1001, 1000m }, new object[] { customer.ContactName, customer.CaseNumber, customer.ClosingBalance });
+        }
+
+        [Fact]
+        public void HourAndCostReportTablesListTheRegisteredHoursAndCosts()
+        {
+            // R8, R27, R28, R33 and R52: two hours (1:30 and 1:00) and a cost of the signed-in user on
+            // case 1001 in February 2026 are in each table.
+            using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
+                foreach (int day in new[] { 9, 10 })
+                {
+                    HourRegistrationBE hour = hours.New();
+                    hour.CaseId = SeedCase;
+                    hour.CompletedBy = NorraVelontext.User.Id;
+                    hour.CompletedDate = new DateTime(2026, 2, day);
+                    hour.HoursWorked = 1;
+                    hour.MinuttesWorked = day == 9 ? 30 : 0;
+                    hour.Fee = day == 9 ? 3000m : 2000m;
+                    hour.InvoiceTypeId = ToInvoice;
+                    hours.Save(hour);
+                }
+            using (var costs = new CostRegistrationSA(ServiceInfo.ActiveConnection))
+            {
+                CostRegistrationBE cost = costs.New();
+                cost.CaseId = SeedCase;
+                cost.CompletedBy = NorraVelontext.User.Id;
+                cost.CompletedDate = new DateTime(2026, 2, 10);
+                cost.Number = 2;
+                cost.Fee = 300m;
+                cost.InvoiceTypeId = ToInvoice;
+                costs.Save(cost);
+            }
+            object[] february = { "_dteRegFromDate", "Value", new DateTime(2026, 2, 1), "_dteRegToDate", "Value", new DateTime(2026, 2, 28) };
+
+            var monthly = Table<ReportFinancialHourMontlyBE>(new HourMonthlyReportPUC(), "_mtxtAccountsYear", "Text", "2026", "_cboMonth", "SelectedIndex", 1);
+            Assert.Equal(new[] { 1.5m, 1m }, monthly.Select(r => r.WorkedHours.Value));
+            Assert.All(monthly, r => Assert.Equal(new object[] { 1001, "Hansen Ola", "Dag Lund" }, new object[] { r.CaseNumber, r.ClientName, r.CompletedByName }));
+            var charged = Table<ReportFinancialHourRegistrationsBE>(new HourChargeReportPUC(), february);
+            Assert.Equal(new[] { 1.5m, 1m }, charged.Select(r => r.WorkedHours.Value));
+            Assert.All(charged, r => Assert.Equal(new object[] { 1001, "DL", "DL", "J" }, new object[] { r.CaseNumber, r.CaseResponsible, r.CompleterInitials, r.InvoiceTypeCode }));
+            var costed = Table<ReportFinancialCostRegistrationsBE>(new CostChargeReportPUC(), february).Single(r => r.CaseNumber == 1001);
+            Assert.Equal(new object[] { 2, 300m, "DL" }, new object[] { costed.Number, costed.Fee, costed.CompleterInitials });
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var all = Table<ReportFinancialGetAllRegistrationsBE>(new CaseChargeReportPUC(cases.Get(SeedCase, false)), "dateFromDate", "Value", new DateTime(2026, 2, 1), "dateToDate", "Value", new DateTime(2026, 2, 28));
+                Assert.Equal(new[] { "T", "T", "O" }, all.Select(r => r.RegistrationType));
+                Assert.Equal(5300m, all.Sum(r => r.Fee.Value));
+            }
+            ReportFinancialGCaseSettledLedgerBE open = Table<ReportFinancialGCaseSettledLedgerBE>(new CaseSettledLedgerReportPUC(), "_mtxtAccountsYear", "Text", "2026",
+                "_cboPeriod", "SelectedIndex", 11, "_dateFeeCost", "Value", new DateTime(2026, 2, 28)).Single(r => r.CaseNumber == 1001);
+            Assert.Equal(new object[] { 150, 5000m, 300m }, new object[] { open.AccHour, open.Fee, open.Cost });
+        }
+
+        // The panel in its report window, its fields set as a user fills them in (name, property,
+        // value), then "Vis tabell": the rows of the panel's table.
+        private static List<T> Table<T>(System.Windows.Forms.UserControl panel, params object[] input)
+        {
+            using (var form = new ReportViewForm((IReportParameterControl)panel))
+            {
+                for (int i = 0; i < input.Length; i += 3)
+                {
+                    Control field = panel.Controls.Find((string)input[i], true).Single();
+                    field.GetType().GetProperty((string)input[i + 1]).SetValue(field, input[i + 2]);
+                }
+                Button(form, "Vis tabell").PerformClick();
+                return ((UltraGrid)form.Controls.Find("gridReport", true).Single()).Rows.Select(r => (T)r.ListObject).ToList();
+            }
+        }
+
+        private static System.Windows.Forms.ToolStripItem Button(System.Windows.Forms.Form form, string text)
+        {
+            return All(form).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => t.Items.Cast<System.Windows.Forms.ToolStripItem>()).Single(i => i.Text == text);
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
     }
 }

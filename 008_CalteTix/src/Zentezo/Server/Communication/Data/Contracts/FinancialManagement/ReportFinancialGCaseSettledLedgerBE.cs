@@ -7,7 +7,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
     [System.Runtime.Serialization.DataContractAttribute(Name="ReportFinancialGCaseSettledLedgerBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.FinancialManagement")]
     public class ReportFinancialGCaseSettledLedgerBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
         
-        private string AccHourField;
+        private System.Nullable<int> AccHourField;
         
         private System.Nullable<System.DateTime> CaseDateField;
         
@@ -47,17 +47,17 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string OpenInvoiceField;
         
-        private Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE OutlayField;
+        private System.Nullable<decimal> OutlayField;
         
         private bool ReadyForInvoicingField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string AccHour {
+        public System.Nullable<int> AccHour {
             get {
                 return this.AccHourField;
             }
             set {
-                if ((object.ReferenceEquals(this.AccHourField, value) != true)) {
+                if ((this.AccHourField.Equals(value) != true)) {
                     this.AccHourField = value;
                     this.RaisePropertyChanged("AccHour");
                 }
@@ -312,12 +312,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public Zentezo.Server.Communication.Data.Contracts.FinancialManagement.OutlayBE Outlay {
+        public System.Nullable<decimal> Outlay {
             get {
                 return this.OutlayField;
             }
             set {
-                if ((object.ReferenceEquals(this.OutlayField, value) != true)) {
+                if ((this.OutlayField.Equals(value) != true)) {
                     this.OutlayField = value;
                     this.RaisePropertyChanged("Outlay");
                 }

@@ -9,9 +9,33 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string CaseClientNameField;
         
+        private System.Nullable<int> CaseClientNumberField;
+        
         private System.Nullable<int> CaseNumberField;
         
+        private string CaseResponsibleField;
+        
+        private string ClientResponsibleInitialsField;
+        
         private string CompleterInitialsField;
+        
+        private string CostRegistrationTypeCodeField;
+        
+        private System.DateTime DateCompletedField;
+        
+        private string DescriptionField;
+        
+        private System.Nullable<decimal> FeeField;
+        
+        private System.Nullable<System.DateTime> InvoiceDateField;
+        
+        private string InvoiceTypeCodeField;
+        
+        private System.Nullable<decimal> RateField;
+        
+        private System.Nullable<System.DateTime> RegisteredDateField;
+        
+        private System.Nullable<decimal> WorkedHoursField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string CaseClientName {
@@ -22,6 +46,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((object.ReferenceEquals(this.CaseClientNameField, value) != true)) {
                     this.CaseClientNameField = value;
                     this.RaisePropertyChanged("CaseClientName");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<int> CaseClientNumber {
+            get {
+                return this.CaseClientNumberField;
+            }
+            set {
+                if ((this.CaseClientNumberField.Equals(value) != true)) {
+                    this.CaseClientNumberField = value;
+                    this.RaisePropertyChanged("CaseClientNumber");
                 }
             }
         }
@@ -40,6 +77,32 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CaseResponsible {
+            get {
+                return this.CaseResponsibleField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CaseResponsibleField, value) != true)) {
+                    this.CaseResponsibleField = value;
+                    this.RaisePropertyChanged("CaseResponsible");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string ClientResponsibleInitials {
+            get {
+                return this.ClientResponsibleInitialsField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.ClientResponsibleInitialsField, value) != true)) {
+                    this.ClientResponsibleInitialsField = value;
+                    this.RaisePropertyChanged("ClientResponsibleInitials");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
         public string CompleterInitials {
             get {
                 return this.CompleterInitialsField;
@@ -48,6 +111,123 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((object.ReferenceEquals(this.CompleterInitialsField, value) != true)) {
                     this.CompleterInitialsField = value;
                     this.RaisePropertyChanged("CompleterInitials");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string CostRegistrationTypeCode {
+            get {
+                return this.CostRegistrationTypeCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.CostRegistrationTypeCodeField, value) != true)) {
+                    this.CostRegistrationTypeCodeField = value;
+                    this.RaisePropertyChanged("CostRegistrationTypeCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.DateTime DateCompleted {
+            get {
+                return this.DateCompletedField;
+            }
+            set {
+                if ((this.DateCompletedField.Equals(value) != true)) {
+                    this.DateCompletedField = value;
+                    this.RaisePropertyChanged("DateCompleted");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Fee {
+            get {
+                return this.FeeField;
+            }
+            set {
+                if ((this.FeeField.Equals(value) != true)) {
+                    this.FeeField = value;
+                    this.RaisePropertyChanged("Fee");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> InvoiceDate {
+            get {
+                return this.InvoiceDateField;
+            }
+            set {
+                if ((this.InvoiceDateField.Equals(value) != true)) {
+                    this.InvoiceDateField = value;
+                    this.RaisePropertyChanged("InvoiceDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string InvoiceTypeCode {
+            get {
+                return this.InvoiceTypeCodeField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InvoiceTypeCodeField, value) != true)) {
+                    this.InvoiceTypeCodeField = value;
+                    this.RaisePropertyChanged("InvoiceTypeCode");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> Rate {
+            get {
+                return this.RateField;
+            }
+            set {
+                if ((this.RateField.Equals(value) != true)) {
+                    this.RateField = value;
+                    this.RaisePropertyChanged("Rate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<System.DateTime> RegisteredDate {
+            get {
+                return this.RegisteredDateField;
+            }
+            set {
+                if ((this.RegisteredDateField.Equals(value) != true)) {
+                    this.RegisteredDateField = value;
+                    this.RaisePropertyChanged("RegisteredDate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public System.Nullable<decimal> WorkedHours {
+            get {
+                return this.WorkedHoursField;
+            }
+            set {
+                if ((this.WorkedHoursField.Equals(value) != true)) {
+                    this.WorkedHoursField = value;
+                    this.RaisePropertyChanged("WorkedHours");
                 }
             }
         }
