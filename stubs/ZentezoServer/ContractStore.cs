@@ -208,11 +208,16 @@ namespace ZentezoServer
                 if (fill != null)
                     to.SetValue(copy, fill);
             }
-            // A contact short form is a user's (IsUser) when a stored user points at the contact.
+            // A contact short form is a user's (IsUser, with that user's UserId) when a stored user points at the contact.
             Type user;
             PropertyInfo isUser = type.GetProperty("IsUser");
             if (isUser != null && isUser.PropertyType == typeof(bool) && Types.TryGetValue("UserBE", out user))
-                isUser.SetValue(copy, Items(user).Any(u => SameId(user.GetProperty("ContactId").GetValue(u), GetId(item))));
+            {
+                object owner = Items(user).FirstOrDefault(u => SameId(user.GetProperty("ContactId").GetValue(u), GetId(item)));
+                isUser.SetValue(copy, owner != null);
+                if (owner != null && type.GetProperty("UserId") != null)
+                    type.GetProperty("UserId").SetValue(copy, GetId(owner));
+            }
             return copy;
         }
 

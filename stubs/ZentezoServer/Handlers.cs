@@ -2983,10 +2983,12 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The production report: the hour registrations completed from @DateFrom to @DateTo, one row
-        /// per completer and month (or year when @GroupPeriod is 0): minutes and fees registered,
+        /// The production report: the hour registrations completed from @DateFrom to @DateTo (by users of
+        /// @DepartmentId and @UserGroupId when given), one row per month (or year when @GroupPeriod is 0)
+        /// and, as asked for, per department, user group and completer: minutes and fees registered,
         /// invoiceable (Skal faktureres / Alt fakturerbart), invoiced, not invoiceable and internal
-        /// (any other type), with the completer's name, initials, hourly cost and rate.
+        /// (any other type), with the department's code and name, the group's name and the completer's
+        /// name, initials, hourly cost and rate.
         /// </summary>
         private static IEnumerable<Dictionary<string, object>> ProductionReport(ContractStore store, Dictionary<string, object> values)
         {
@@ -2995,6 +2997,7 @@ namespace ZentezoServer
             Guid invoiceable = new Guid("5005116d-c470-4f91-818b-599da5a76b28"), all = new Guid("c9cbefc9-431a-4117-99fd-3b3a16f125a5");
             Guid invoiced = new Guid("ebae6251-b6e3-4a76-915c-68cf490a769c"), notInvoiceable = new Guid("0ebf192a-ee1c-4879-b7dd-9af5e5a5714d");
             Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name)?.GetValue(item);
+            bool byCompleter = !false.Equals(values["GroupByCompleter"]), byDepartment = true.Equals(values["GroupByDepartment"]), byGroup = true.Equals(values["GroupByUserGroup"]);
             List<object> users = store.Items(store.Types["UserBE"]);
             var hours = store.Items(store.Types["HourRegistrationBE"])
                 .Where(h => ((DateTime)member(h, "CompletedDate")).Date >= from.Date && ((DateTime)member(h, "CompletedDate")).Date <= to.Date
@@ -3005,11 +3008,22 @@ namespace ZentezoServer
                     Date = (DateTime)member(h, "CompletedDate"),
                     Minutes = (int)member(h, "HoursWorked") * 60 + (int)member(h, "MinuttesWorked"),
                     Fee = (decimal?)member(h, "Fee") ?? 0,
-                    Type = member(h, "InvoiceId") != null ? invoiced : (Guid)member(h, "InvoiceTypeId")
-                });
-            foreach (var group in hours.GroupBy(h => new { h.User, h.Date.Year, Period = byMonth ? h.Date.Month : 0 }).OrderBy(g => g.Key.Year).ThenBy(g => g.Key.Period))
+                    Type = member(h, "InvoiceId") != null ? invoiced : (Guid)member(h, "InvoiceTypeId"),
+                    Account = users.FirstOrDefault(u => Equals(ContractStore.GetId(u), member(h, "CompletedBy")))
+                })
+                .Where(h => (values["DepartmentId"] == null || Equals(h.Account == null ? null : member(h.Account, "DepartmentId"), values["DepartmentId"]))
+                    && (values["UserGroupId"] == null || Equals(h.Account == null ? null : member(h.Account, "UsergroupId"), values["UserGroupId"])));
+            foreach (var group in hours.GroupBy(h => new
+                {
+                    User = byCompleter ? h.User : Guid.Empty,
+                    Department = byDepartment && h.Account != null ? (Guid?)member(h.Account, "DepartmentId") : null,
+                    Group = byGroup && h.Account != null ? (Guid?)member(h.Account, "UsergroupId") : null,
+                    h.Date.Year,
+                    Period = byMonth ? h.Date.Month : 0
+                }).OrderBy(g => g.Key.Year).ThenBy(g => g.Key.Period))
             {
                 object user = users.FirstOrDefault(u => Equals(ContractStore.GetId(u), group.Key.User));
+                object department = store.Items(store.Types["DepartmentBE"]).FirstOrDefault(d => Equals(ContractStore.GetId(d), group.Key.Department));
                 Func<Func<Guid, bool>, int> minutes = type => group.Where(h => type(h.Type)).Sum(h => h.Minutes);
                 Func<Func<Guid, bool>, decimal> fees = type => group.Where(h => type(h.Type)).Sum(h => h.Fee);
                 Func<Guid, bool> isInvoiceable = t => t == invoiceable || t == all, isInvoiced = t => t == invoiced,
@@ -3017,8 +3031,13 @@ namespace ZentezoServer
                 yield return new Dictionary<string, object>
                 {
                     { "CompletedBy", group.Key.User },
+                    { "DepartmentId", group.Key.Department },
+                    { "DepartmentCode", department == null ? null : member(department, "Code") },
+                    { "DepartmentName", department == null ? null : member(department, "Name") },
+                    { "UserGroupId", group.Key.Group },
+                    { "UserGroup", store.Items(store.Types["UsergroupBE"]).Where(g => Equals(ContractStore.GetId(g), group.Key.Group)).Select(g => member(g, "Name")).FirstOrDefault() },
                     { "CompleterName", user == null ? null : member(user, "FullName") },
-                    { "CompleterINI", user == null ? null : member(user, "Initials") },
+                    { "CompleterINI", UserOf(store, group.Key.User)?.Shortform },
                     { "UserCost", user == null ? 0m : (decimal?)member(user, "HourlyCost") ?? 0m },
                     { "Year", group.Key.Year },
                     { "Period", group.Key.Period },

@@ -135,9 +135,11 @@ namespace GarroRa.Tests
             }
             using (var adapter = new GenericProcedureSA(ServiceInfo.ActiveConnection))
             {
-                var row = adapter.ProductionReport(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), null, null, user, false, false, true, 1, false).Single();
+                var row = adapter.ProductionReport(new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), null, null, user, false, true, true, 1, false).Single();
                 Assert.Equal(new[] { 2026, 3, 120, 120 }, new[] { row.Year, row.Period, row.MinRegistered, row.MinInvoiceable });
                 Assert.Equal(3000m, row.FeeInvoiceable);
+                // The Belaster and BrukerGrp columns: the completer (name, initials) and the completer's user group.
+                Assert.Equal(new[] { "Dag Lund", "DL", "Partner" }, new[] { row.CompleterName, row.CompleterINI, row.UserGroup });
                 Assert.Empty(adapter.ProductionReport(new DateTime(2026, 4, 1), new DateTime(2026, 4, 30), null, null, user, false, false, true, 1, false));
             }
         }
@@ -210,6 +212,14 @@ namespace GarroRa.Tests
             ReportFinancialGCaseSettledLedgerBE open = Table<ReportFinancialGCaseSettledLedgerBE>(new CaseSettledLedgerReportPUC(), "_mtxtAccountsYear", "Text", "2026",
                 "_cboPeriod", "SelectedIndex", 11, "_dateFeeCost", "Value", new DateTime(2026, 2, 28)).Single(r => r.CaseNumber == 1001);
             Assert.Equal(new object[] { 150, 5000m, 300m }, new object[] { open.AccHour, open.Fee, open.Cost });
+        }
+
+        [Fact]
+        public void DebtorsSharePanelSendsItsPresetCompleterAsTheUser()
+        {
+            // R35: the preset Belaster (the signed-in user's contact) goes to the report as that user's id.
+            var parameters = new DebitorsShareOfPaidInvoicesInAPeriodReportPUC().GetParameters();
+            Assert.Equal(NorraVelontext.User.Id.ToString(), parameters.Single(p => p.ParameterName == "Contact").ParameterValue);
         }
 
         // The panel in its report window, its fields set as a user fills them in (name, property,
