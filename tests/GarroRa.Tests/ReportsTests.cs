@@ -215,6 +215,45 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void AccumulatedHoursPanelAsksForADateBeforeItsReport()
+        {
+            // R28's own check: with neither a completed nor an invoiced from-date there is no report.
+            using (var form = new ReportViewForm(new HourChargeReportPUC()))
+            {
+                Control from = form.Controls.Find("_dteRegFromDate", true).Single();
+                from.GetType().GetProperty("Value").SetValue(from, null);
+                Exception refused = Assert.ThrowsAny<Exception>(() => Button(form, "Vis rapport").PerformClick());
+                Assert.Equal("Utført eller fakturert dato må være utfylt", refused.Message);
+            }
+        }
+
+        [Fact]
+        public void VatReturnPrintoutShowsTheChosenReturnAndAsksForOneInAYearWithout()
+        {
+            // R11: the panel lists the year's returns (the seed's of 2021, chosen); a year with none asks for one.
+            using (var form = new ReportViewForm(new VATSalesTaskReportPUC()))
+            {
+                form.CreateReport();
+                Assert.Contains(All(form), c => c is System.Windows.Forms.PictureBox && ((System.Windows.Forms.PictureBox)c).Image != null);
+                Control year = form.Controls.Find("txtYear", true).Single();
+                year.Text = "2020";
+                typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(year, new object[] { EventArgs.Empty });
+                string shown = null;
+                var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (sender, e) =>
+                {
+                    var box = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                    shown = box == null ? shown : string.Join("\n", All(box).Select(c => c.Text));
+                    box?.Close();
+                };
+                answer.Start();
+                Assert.ThrowsAny<Exception>(() => form.CreateReport());
+                answer.Dispose();
+                Assert.Contains("Du må velge omsetningsoppgaven som skal vises", shown);
+            }
+        }
+
+        [Fact]
         public void DebtorsSharePanelSendsItsPresetCompleterAsTheUser()
         {
             // R35: the preset Belaster (the signed-in user's contact) goes to the report as that user's id.
