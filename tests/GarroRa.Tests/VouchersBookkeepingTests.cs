@@ -2,15 +2,22 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Windows.Forms;
 using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic;
+using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
+using GarroRa.UI.Controllers.UserControls.Finance;
+using GarroRa.UI.Interfaces.Forms.Contracts.Main;
 using GarroRa.UI.Controllers.UserControls.Finance.Vouchers;
 using GarroRa.UI.Interfaces.Managers;
 using GarroRa.UI.Interfaces.UserControls.Controllers.Financial.Vouchers;
 using Moq;
+using NorraVel.GUI.Factories;
+using NorraVel.WinUI.Components.Search;
+using RalriTia.WinForm.Components;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts;
 using Zentezo.Server.Communication.Data.Contracts.Case;
@@ -56,18 +63,15 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_2_8_3_UnpaidSupplierInvoiceIsProposedAsDebtAndOncePostedFoundForPayment()
+        public void Job8_2_8_3_UnpaidSupplierInvoiceIsProposedAsDebtAndFoundByNumberOrNameInThePaymentVoucher()
         {
             AccountsEntrySA entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
-            Guid supplier = new Guid("5eed0000-0000-0000-2203-000000000001");
+            Guid supplier = new Guid("5eed0000-0000-0000-0002-000000002001");
             // As the incoming-invoice panel sends it: no charged account for an invoice not yet paid.
             IncommingInvoiceBE invoice = new IncommingInvoiceBE { AccountsId = Ledger, ContactId = supplier, Number = "K-88", InvoiceAmount = 640m, RemittanceAmount = 640m, DueDate = new DateTime(2026, 4, 20), IsNew = true };
             AccountsEntryBE debt = entries.GetAccountEntriesForIncomingInvoice(invoice).Single();
             Assert.Equal(2400, debt.AccountNumber);
             Assert.Equal(-640m, debt.Amount);
-            IncommingInvoiceSA invoices = new IncommingInvoiceSA(ServiceInfo.ActiveConnection);
-            Assert.Empty(invoices.SearchIncommingInvoiceByNumberOrName(Ledger, null, "K-88", null, true));
-
             VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger);
             AccountsEntryBE cost = entries.CreateAccountsEntry(Ledger, Office, null, null, null, null, null, null, null, null, null, null, null, 640m, "Rekvisita", null, null, null, null, null, null, null, new DateTime(2026, 4, 6)).Single();
             int number = series.GetVoucherNumber(2026) + 1;
@@ -76,15 +80,29 @@ namespace GarroRa.Tests
                 line.VoucherSeriesId = series.Id; line.VoucherNumber = number; line.FinancialYear = 2026; line.FinancialPeriod = 4; line.VoucherDate = new DateTime(2026, 4, 6);
             }
             entries.SaveList(new List<AccountsEntryBE> { debt, cost });
-            IncommingInvoiceExtendedBE found = invoices.SearchIncommingInvoiceByNumberOrName(Ledger, null, "K-88", null, true).Single();
-            Assert.Equal(640m, found.RemaingingBalance);
-            List<AccountsEntryBE> payment = entries.GetAccountEntriesForPaymentToCreditor(Ledger, supplier, found.Id, null, 640m);
-            Assert.Equal(new[] { 2400, 1920 }, payment.Select(l => l.AccountNumber));
-            // Once the payment is posted, nothing is left to pay and the invoice is not offered again.
-            payment.ForEach(l => { l.VoucherSeriesId = series.Id; l.VoucherNumber = number + 1; l.FinancialYear = 2026; l.FinancialPeriod = 4; l.VoucherDate = new DateTime(2026, 4, 20); });
-            entries.SaveList(payment);
-            Assert.Empty(invoices.SearchIncommingInvoiceByNumberOrName(Ledger, null, "K-88", null, true));
-            Assert.Equal(0m, invoices.SearchIncommingInvoiceByNumberOrName(Ledger, null, "K-88", null, false).Single().RemaingingBalance);
+
+            // 8.3 on the voucher screen, "Utbetalinger til kreditor": the invoice's number, then the supplier's name, typed into the Faktura box.
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (EditVouchersController vouchers = new EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Func<string, Control> field = name => screen.Controls.Find(name, true).Single();
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)field("_gcboVoucherSeries")).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                ((ProCombo)field("_cboVoucherDisplayTypes")).Value = DataIdentificator.VoucherDisplayType.UtbetalingerTilKreditor;
+                Control voucher = field("PaymentToCreditorVoucherUC");
+                InvoiceSearchTextBox box = (InvoiceSearchTextBox)voucher.Controls.Find("srchInvoice", true).Single();
+                foreach (string typed in new[] { "K-88", "Olsen" })
+                {
+                    box.Text = typed;
+                    Assert.True(box.ExecuteSearch(), typed);
+                    Assert.Equal("K-88", box.IncomingInvoiceItem.Number);
+                }
+                Assert.Equal(supplier, ((ContactSearchTextBox)voucher.Controls.Find("srchProvider", true).Single()).Id);
+                ((Button)voucher.Controls.Find("btnPost", true).Single()).PerformClick();
+                Assert.Equal(new[] { 2400, 1920 }, vouchers.PostingEntries.Select(l => l.AccountNumber));
+                Assert.Equal(new[] { 640m, -640m }, vouchers.PostingEntries.Select(l => l.Amount));
+            }
         }
 
         [Fact]

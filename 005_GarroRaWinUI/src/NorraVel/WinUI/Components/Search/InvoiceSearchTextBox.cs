@@ -121,18 +121,17 @@ namespace NorraVel.WinUI.Components.Search
         }
 
         /// <summary>
-        /// Open invoices whose number or name matches the text.
+        /// Open invoices whose number is the text (10003 as well as H5-77), or, when none has it,
+        /// whose contact's name holds the text.
         /// </summary>
         protected override IList FindItems(string text)
         {
-            string number = null;
-            string name = null;
-            long parsed;
-            if (long.TryParse(text, out parsed))
-                number = text;
-            else
-                name = text;
+            IList byNumber = FindItems(text, null);
+            return byNumber.Count > 0 || string.IsNullOrEmpty(text) ? byNumber : FindItems(null, text);
+        }
 
+        private IList FindItems(string number, string name)
+        {
             if (SearchesOutgoing)
             {
                 using (OutgoingInvoiceSA sa = new OutgoingInvoiceSA(ServiceInfo.ActiveConnection))
