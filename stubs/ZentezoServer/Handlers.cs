@@ -317,6 +317,9 @@ namespace ZentezoServer
                 // The balance of an account for a case and contact: the sum of its stored entries up to the year (all years when none).
                 { "GetAccountsBalance", (store, op, args) => (double)Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == (Guid)args[0] && ((short?)args[1] == null || e.FinancialYear <= (short)args[1])
                     && e.AccountsAccountId == (Guid)args[2] && e.CaseId == (Guid)args[3] && e.ContactId == (Guid)args[4]).Sum(e => e.Amount) },
+                // The ledger's last VAT return: the stored one (not a preview) of the latest year and term.
+                { "GetVATSalesTaskLast", (store, op, args) => Stored<FM.VATSalesTaskBE>(store).Where(t => t.AccountsId == (Guid)args[0] && !t.CreatedForPreview)
+                    .OrderBy(t => t.FinancialYear).ThenBy(t => t.SalesPeriod).LastOrDefault() },
                 // ---- end of area 22b ----
 
                 // ---- Area 23: ledgers, remittance/OCR and calendar ----

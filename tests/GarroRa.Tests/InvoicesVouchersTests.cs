@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
+using System.Windows.Forms;
 using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic.Authentication;
@@ -434,6 +435,43 @@ namespace GarroRa.Tests
             Assert.Contains(Entries.GetAccountEntriesLimitedVoucher(Ledger, 2026, series, 99), e => e.Amount == -250m && e.Description == "Mva termin 2");
             Assert.Empty(create().VATSalesTaskSpecs);
             Assert.ThrowsAny<FaultException>(() => tasks.Create(Ledger, series, 99, 2026, 7, false, "15030012345", "VAT2022"));
+        }
+
+        [Fact]
+        public void Job8_12_TermRunAfterALaterPostedTermIsWarnedThatALaterTermWasRun()
+        {
+            VATSalesTaskSA tasks = new VATSalesTaskSA(ServiceInfo.ActiveConnection);
+            Guid series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.MVAoppgjor, Ledger).Id;
+            tasks.Save(tasks.Create(Ledger, series, 1, 2026, 6, false, "15030012345", "VAT2022"));
+
+            // The VAT return screen opened anew, term 3 of 2026 chosen and "Generer oppgave" pressed.
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Reports.EditVATSalesTaskController();
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                // A term not after the last return first lists that term's returns (a modal dialog), where
+                // the user opens a new one; the warning is a modal message box, read and answered OK.
+                string shown = null;
+                answer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible && (d is GarroRa.WinUI.Dialogs.Common.DynamicDialog || d is RalriTia.WinForm.Forms.ProMessageBoxDialog));
+                    if (box == null)
+                        return;
+                    if (box is RalriTia.WinForm.Forms.ProMessageBoxDialog)
+                        shown = string.Join("\n", All(box).Select(c => c.Text));
+                    All(box).OfType<Button>().First(b => box is RalriTia.WinForm.Forms.ProMessageBoxDialog || b.Text.StartsWith("Opprett ny melding")).PerformClick();
+                };
+                answer.Start();
+                Func<string, Control> field = name => screen.Controls.Find(name, true).Single();
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)field("cboFinancialYear")).Value = 2026;
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)field("cboSalesTaskPeriod")).Value = 3;
+                ((Button)field("btnGenerateTask")).PerformClick();
+                Assert.Contains("MVA oppgave for senere termin er kjørt!", shown);
+            }
+
+            IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         [Fact]
