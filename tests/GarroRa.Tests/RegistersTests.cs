@@ -345,6 +345,31 @@ namespace GarroRa.Tests
             Assert.Equal(0.98m, currencies.GetAll().Single(c => c.ShortForm == "SEK").Rate);
         }
 
+        // A rate line added on the VAT type's card takes the typed Fra dato and Sats, is saved with
+        // the type by Lagre and shown again when the type is reopened (15.18).
+        [Fact]
+        public void VatRateAddedOnTheCardIsSavedWithItsDateAndRate()
+        {
+            var types = new ValueAddedTaxTypeSA(ServiceInfo.ActiveConnection);
+            Func<GarroRa.WinUI.UserControls.Finance.Registers.EditVatTypeUC> open = () =>
+            {
+                var card = new GarroRa.WinUI.UserControls.Finance.Registers.EditVatTypeUC();
+                _view.Setup(v => v.EditVatTypeUC()).Returns(card);
+                new EditVatTypeController(types.Get(DataIdentificator.ValueAddedTaxType.UtgaaendeMvaAlminneligSats));
+                return card;
+            };
+            var first = open();
+            ((ProDate)first.Controls.Find("dateDateFrom", true).Single()).DateTime = new DateTime(2026, 1, 1);
+            first.Controls.Find("txtRate", true).Single().Text = "25";
+            ((Button)first.Controls.Find("btnAddRate", true).Single()).PerformClick();
+            Items(first.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+
+            var rows = ((Infragistics.Win.UltraWinGrid.UltraGrid)open().Controls.Find("gridRates", true).Single()).Rows;
+            Assert.Equal(new DateTime(2026, 1, 1), rows.Single().Cells["DateFrom"].Value);
+            Assert.Equal(25m, rows.Single().Cells["Rate"].Value);
+            Assert.NotEqual(Guid.Empty, rows.Single().Cells["Id"].Value);
+        }
+
         // The conference room list shows a room saved in its edit window (15.24, and 15.25 alike).
         [Fact]
         public void ConferenceRoomListRefreshesAfterASave()

@@ -69,7 +69,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
 
         public void AddNewRateClicked()
         {
-            CurrentElementCopy.Rates.Add(new ValueAddedTaxRateBE { IsNew = true });
+            CurrentElementCopy.Rates.Add(new ValueAddedTaxRateBE { Id = Guid.NewGuid(), IsNew = true, ValueAddedTaxTypeId = CurrentElementCopy.Id, DateFrom = _iContract.DateFrom.Date, Rate = _iContract.Rate });
             HasValueChanged = true;
             SetDataSources();
         }
