@@ -384,7 +384,7 @@ namespace ZentezoServer
                 // of a stored date changes that rate instead of adding a second.
                 { "SaveInterestRate", (store, op, args) => SaveRateOfDate(store, op.ReturnType, args[0]) },
                 { "SaveMoraInterestRate", (store, op, args) => SaveRateOfDate(store, op.ReturnType, args[0]) },
-                // The currencies as their list shows them, each with its rate of today (the latest of its rates from today or before).
+                // The currencies as their list shows them, each with its rate of today (the latest of its rates from today or before) and that rate's date.
                 { "GetCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
                 { "FindCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
                 // The postal codes of a country, each with its country's code and name (the list's Land column).
@@ -1912,7 +1912,7 @@ namespace ZentezoServer
                 Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE contact = (Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE)find(typeof(Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE), e.ContactId);
                 return new FM.AccountsEntryLimitedBE
                 {
-                    Id = e.Id, AccountNumber = e.AccountNumber, Amount = e.Amount, Description = e.Description,
+                    Id = e.Id, AccountNumber = e.AccountNumber, Amount = e.Amount, Description = e.Description, InvoiceNumber2 = e.InvoiceNumber,
                     FinancialYear = e.FinancialYear, FinancialPeriod = e.FinancialPeriod, VoucherDate = e.VoucherDate, VoucherNumber = e.VoucherNumber,
                     VoucherSeriesCode = ((FM.VoucherSeriesBE)find(typeof(FM.VoucherSeriesBE), e.VoucherSeriesId))?.Code,
                     CaseNumber = ((Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)find(typeof(Zentezo.Server.Communication.Data.Contracts.Case.CaseBE), e.CaseId))?.Number,
@@ -2877,7 +2877,10 @@ namespace ZentezoServer
             {
                 CurrencyRateBE rate = (code.Rates ?? new List<CurrencyRateBE>()).Where(r => r.DateFrom <= DateTime.Now).OrderBy(r => r.DateFrom).LastOrDefault();
                 if (rate != null)
+                {
                     code.Rate = rate.Rate;
+                    code.RateFrom = rate.DateFrom.Value.ToString("dd.MM.yyyy");
+                }
             }
             return codes;
         }

@@ -287,13 +287,24 @@ namespace GarroRa.Tests
         [Fact]
         public void Job8_17_PostedEntriesShowInTheTrialBalanceAndDrillDown()
         {
-            Post(Line(Bank, -250m, "Frimerker"), Line(Supplies, 250m, "Frimerker"));
+            AccountsEntryBE stamps = Line(Supplies, 250m, "Frimerker");
+            stamps.InvoiceNumber = "F-250";
+            Post(Line(Bank, -250m, "Frimerker"), stamps);
             ReportFinancialGTrialBalance2BE row = new ReportFinancialGSA(ServiceInfo.ActiveConnection).ReportFinancialGTrialBalance2Run(Ledger, null, 2026, 1, 12)
                 .Single(r => r.AccountNumber == 6800);
             Assert.Equal(6800, new AccountsAccountSA(ServiceInfo.ActiveConnection).Get(row.AccountsAccountId).AccountNumber);
-            List<AccountsEntryLimitedBE> found = Entries.GetAccountEntriesLimitedSearch(Ledger, row.AccountsAccountId, 2026, 2026, 1, 12, null, null, null, null, null, null);
-            Assert.Contains(found, e => e.Description == "Frimerker" && e.Amount == 250m && e.VoucherSeriesCode == "UE");
-            Assert.Equal(found.Sum(e => e.Amount).ToString("N2", System.Globalization.CultureInfo.GetCultureInfo("nb-NO")), row.Movement);
+
+            // The account's entries in the window the trial balance opens on a double-click, with their voucher series and invoice number.
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.ShowAccountsEntryController(GarroRa.UI.Controllers.UserControls.SearchMode.CollectByAccountsIdAndAccountsAccountId,
+                Ledger, row.AccountsAccountId, 2026, 2026, 1, 12, null, null, null, null, null, null, true, true);
+            using (Form window = Application.OpenForms.Cast<Form>().Last())
+            {
+                var rows = ((Infragistics.Win.UltraWinGrid.UltraGrid)window.Controls.Find("_grid", true).Single()).Rows;
+                Assert.Contains(rows, r => "Frimerker".Equals(r.Cells["Description"].Value) && "UE".Equals(r.Cells["VoucherSeriesCode"].Value) && "F-250".Equals(r.Cells["InvoiceNumber2"].Value));
+                Assert.Equal(rows.Sum(r => (decimal)r.Cells["Amount"].Value).ToString("N2", System.Globalization.CultureInfo.GetCultureInfo("nb-NO")), row.Movement);
+            }
         }
 
         [Fact]

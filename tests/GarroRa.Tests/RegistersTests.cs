@@ -332,7 +332,7 @@ namespace GarroRa.Tests
             Assert.Contains(new PublicationTypeSA(ServiceInfo.ActiveConnection).GetAll(), t => t.Name == "Lovkommentar");
         }
 
-        // A new currency is listed with its rate of today (15.19).
+        // A new currency is listed with its rate of today and that rate's date, Kurs and Kursdato (15.19).
         [Fact]
         public void CurrencyIsListedWithItsRate()
         {
@@ -342,7 +342,12 @@ namespace GarroRa.Tests
             currency.ShortForm = "SEK";
             currency.Rates.Add(new CurrencyRateBE { Id = Guid.NewGuid(), IsNew = true, CurrencyCodeId = currency.Id, DateFrom = DateTime.Today, Rate = 0.98m });
             currencies.Save(currency);
-            Assert.Equal(0.98m, currencies.GetAll().Single(c => c.ShortForm == "SEK").Rate);
+            var list = new GarroRa.WinUI.UserControls.Finance.Registers.SearchCurrencyCodeUC();
+            _view.Setup(v => v.SearchCurrencyCode()).Returns(list);
+            new SearchCurrencyCodeController(SearchMode.Open);
+            var row = list.SearchGrid.Rows.Single(r => "SEK".Equals(r.Cells["ShortForm"].Value));
+            Assert.Equal(0.98m, row.Cells["Rate"].Value);
+            Assert.Equal(DateTime.Today.ToString("dd.MM.yyyy"), row.Cells["RateFrom"].Value);
         }
 
         // A rate line added on the VAT type's card takes the typed Fra dato and Sats, is saved with

@@ -27,6 +27,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private int FinancialYearField;
         
+        private string InvoiceNumber2Field;
+        
         private string ProfitCenterCodeField;
         
         private string VatTypeCodeField;
@@ -163,6 +165,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((this.FinancialYearField.Equals(value) != true)) {
                     this.FinancialYearField = value;
                     this.RaisePropertyChanged("FinancialYear");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string InvoiceNumber2 {
+            get {
+                return this.InvoiceNumber2Field;
+            }
+            set {
+                if ((object.ReferenceEquals(this.InvoiceNumber2Field, value) != true)) {
+                    this.InvoiceNumber2Field = value;
+                    this.RaisePropertyChanged("InvoiceNumber2");
                 }
             }
         }

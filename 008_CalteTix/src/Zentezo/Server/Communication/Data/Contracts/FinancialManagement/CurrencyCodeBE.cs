@@ -15,6 +15,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<decimal> RateField;
         
+        private string RateFromField;
+        
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.CurrencyRateBE> RatesField;
         
         private string ShortFormField;
@@ -67,6 +69,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
                 if ((this.RateField.Equals(value) != true)) {
                     this.RateField = value;
                     this.RaisePropertyChanged("Rate");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string RateFrom {
+            get {
+                return this.RateFromField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.RateFromField, value) != true)) {
+                    this.RateFromField = value;
+                    this.RaisePropertyChanged("RateFrom");
                 }
             }
         }
