@@ -332,7 +332,7 @@ namespace GarroRa.Tests
             Assert.Contains(new PublicationTypeSA(ServiceInfo.ActiveConnection).GetAll(), t => t.Name == "Lovkommentar");
         }
 
-        // A new currency is listed with its rate of today (15.19).
+        // A new currency is listed with its rate of today and that rate's date, Kurs and Kursdato (15.19).
         [Fact]
         public void CurrencyIsListedWithItsRate()
         {
@@ -342,7 +342,37 @@ namespace GarroRa.Tests
             currency.ShortForm = "SEK";
             currency.Rates.Add(new CurrencyRateBE { Id = Guid.NewGuid(), IsNew = true, CurrencyCodeId = currency.Id, DateFrom = DateTime.Today, Rate = 0.98m });
             currencies.Save(currency);
-            Assert.Equal(0.98m, currencies.GetAll().Single(c => c.ShortForm == "SEK").Rate);
+            var list = new GarroRa.WinUI.UserControls.Finance.Registers.SearchCurrencyCodeUC();
+            _view.Setup(v => v.SearchCurrencyCode()).Returns(list);
+            new SearchCurrencyCodeController(SearchMode.Open);
+            var row = list.SearchGrid.Rows.Single(r => "SEK".Equals(r.Cells["ShortForm"].Value));
+            Assert.Equal(0.98m, row.Cells["Rate"].Value);
+            Assert.Equal(DateTime.Today.ToString("dd.MM.yyyy"), row.Cells["RateFrom"].Value);
+        }
+
+        // A rate line added on the VAT type's card takes the typed Fra dato and Sats, is saved with
+        // the type by Lagre and shown again when the type is reopened (15.18).
+        [Fact]
+        public void VatRateAddedOnTheCardIsSavedWithItsDateAndRate()
+        {
+            var types = new ValueAddedTaxTypeSA(ServiceInfo.ActiveConnection);
+            Func<GarroRa.WinUI.UserControls.Finance.Registers.EditVatTypeUC> open = () =>
+            {
+                var card = new GarroRa.WinUI.UserControls.Finance.Registers.EditVatTypeUC();
+                _view.Setup(v => v.EditVatTypeUC()).Returns(card);
+                new EditVatTypeController(types.Get(DataIdentificator.ValueAddedTaxType.UtgaaendeMvaAlminneligSats));
+                return card;
+            };
+            var first = open();
+            ((ProDate)first.Controls.Find("dateDateFrom", true).Single()).DateTime = new DateTime(2026, 1, 1);
+            first.Controls.Find("txtRate", true).Single().Text = "25";
+            ((Button)first.Controls.Find("btnAddRate", true).Single()).PerformClick();
+            Items(first.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+
+            var rows = ((Infragistics.Win.UltraWinGrid.UltraGrid)open().Controls.Find("gridRates", true).Single()).Rows;
+            Assert.Equal(new DateTime(2026, 1, 1), rows.Single().Cells["DateFrom"].Value);
+            Assert.Equal(25m, rows.Single().Cells["Rate"].Value);
+            Assert.NotEqual(Guid.Empty, rows.Single().Cells["Id"].Value);
         }
 
         // The conference room list shows a room saved in its edit window (15.24, and 15.25 alike).
