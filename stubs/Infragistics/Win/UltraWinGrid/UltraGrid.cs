@@ -903,6 +903,17 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
 
+            // Mono's check box cell toggles on a click without marking the cell dirty: the tick is committed and raised here.
+            protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+            {
+                base.OnCellContentClick(e);
+                if (CurrentCell is DataGridViewCheckBoxCell check && check.EditingCellValueChanged)
+                {
+                    CommitEdit(DataGridViewDataErrorContexts.Commit);
+                    _grid.RaiseCellChange(_grid.CellAt(CurrentCell));
+                }
+            }
+
             protected override void OnCellValidating(DataGridViewCellValidatingEventArgs e)
             {
                 base.OnCellValidating(e);

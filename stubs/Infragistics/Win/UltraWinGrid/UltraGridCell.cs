@@ -235,10 +235,10 @@ namespace Infragistics.Win.UltraWinGrid
             return grid.ActiveCell == this;
         }
 
-        /// <summary>Puts back the value the cell had before the current edit.</summary>
+        /// <summary>Puts back the value the cell had before the edit in progress; a value set outside an edit stays.</summary>
         public void CancelUpdate()
         {
-            if (_hasOriginal)
+            if (_hasOriginal && IsInEditMode)
             {
                 object original = _originalValue;
                 PropertyDescriptor property = Column.PropertyDescriptor;
@@ -250,8 +250,8 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     _unboundValue = original;
                 }
-                _hasOriginal = false;
             }
+            _hasOriginal = false;
             DataChanged = false;
             if (Row.Grid != null)
             {
