@@ -131,16 +131,25 @@ namespace ZentezoServer
                 { "GetCaseCloseList", (store, op, args) => CasesLimited(store, (Guid?)args[0], (Guid?)args[2],
                     c => c.CaseStatusTypeId == CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Aktiv && (args[1] == null || c.StartedDate <= (DateTime)args[1])) },
                 { "CloseCases", (store, op, args) => CloseCases(store, (List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE>)args[0]) },
-                // Cases whose paper files are due for deletion on or before the date.
+                // Cases whose paper files are due for deletion on or before the date and not yet destroyed.
                 { "GetCaseDeleteList", (store, op, args) => CasesLimited(store, (Guid?)args[0], (Guid?)args[2],
-                    c => c.DeleteDate != null && (args[1] == null || c.DeleteDate <= (DateTime)args[1])) },
+                    c => c.DeleteDate != null && !c.IsPhysicalDocumentsDeleted && (args[1] == null || c.DeleteDate <= (DateTime)args[1])) },
                 // The given cases' paper files are marked destroyed; the marked ids are answered.
                 { "CasesSetIsPhysicalDocumentsDeleted", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store)
                     .Where(c => ((List<Guid>)args[0] ?? new List<Guid>()).Contains(c.Id)).Select(c => { c.IsPhysicalDocumentsDeleted = true; return c.Id; }).ToList() },
                 { "FindCaseArchives", (store, op, args) => CaseArchives(store, args) },
-                // Copy documents due for deletion on or before the date, on cases of the responsible when given.
+                // The case search: the cases its parameters pick, with client, responsible and handler joined in.
+                { "FindCasesNew", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE), op, args)
+                    .Cast<Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE>().Select(hit => CaseSearchHit(store, hit)).ToList() },
+                // Copy documents due for deletion on or before the date, on cases of the responsible when given;
+                // a document already blanked is not offered again.
                 { "FindCCDocumentDeleteList", (store, op, args) => store.Items(typeof(Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE)).Cast<Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE>()
-                    .Where(d => d.CaseDocDeleteDate <= (DateTime)args[1] && (args[0] == null || CasesLimited(store, (Guid?)args[0], null, c => c.Id == d.CaseId).Any())).ToList() },
+                    .Where(d => d.CaseDocDeleteDate <= (DateTime)args[1] && (args[0] == null || CasesLimited(store, (Guid?)args[0], null, c => c.Id == d.CaseId).Any())
+                        && !Stored<DM.DocumentBE>(store).Any(doc => doc.Id == d.DocumentId && doc.FileSize == 0)).ToList() },
+                // A copy document is blanked: its file keeps no data. The case's AML records keep who and what
+                // they assess, and lose the personal data.
+                { "DocumentBlanc", (store, op, args) => DocumentBlanc(store, (Guid)args[0]) },
+                { "MoneyLaunderingBlanc", (store, op, args) => MoneyLaunderingBlanc(store, (Guid)args[0]) },
                 { "MoneyLaunderingList", (store, op, args) => MoneyLaunderingList(store, args) },
                 // A case's outlays are its cost registrations booked as cost entries.
                 { "GetOutlayForCorrection", (store, op, args) => Outlays(store, (Guid?)args[0], (DateTime?)args[2]) },
@@ -155,13 +164,14 @@ namespace ZentezoServer
                     .Where(h => h.CaseId == (Guid)args[0] && (args[1] == null || h.UserLimitedId == (Guid?)args[1] || h.CompletedBy == (Guid?)args[1]) && IsInvoiceType(h.InvoiceTypeId, (Guid)args[2]))
                     .Select(h => WithUser(store, WithType(store, h))).ToList() },
                 // Hours and costs not yet invoiced, of the case, user and type given, done within the dates.
-                // The server joins in the type's code, name and whether its rate may vary.
+                // The server joins in the type's code, name and whether its rate may vary, the user, the
+                // case number and the invoice type's text.
                 { "GetHourRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
                     .Where(h => h.InvoiceId == null && ForCorrection(args, h.CaseId, h.UserLimitedId ?? h.CompletedBy, h.CompletedDate, h.HourRegistrationTypeId))
-                    .Select(h => WithType(store, h)).ToList() },
+                    .Select(h => WithUser(store, WithType(store, h))).ToList() },
                 { "GetCostRegistrationForCorrection", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
                     .Where(c => c.InvoiceId == null && !c.IsCostEntry && ForCorrection(args, c.CaseId, c.UserLimitedId ?? c.CompletedBy, c.CompletedDate, c.CostRegistrationTypeId))
-                    .Select(c => WithType(store, c)).ToList() },
+                    .Select(c => WithUser(store, WithType(store, c))).ToList() },
                 // A case's costs (of the user when given) come with their type's code and name, the
                 // user's initials and name, and the invoice type's text, as the server joins them.
                 { "GetCostRegistrationByCaseIdAndUserId", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE), op, args)
@@ -170,9 +180,10 @@ namespace ZentezoServer
                 // those initials or that name, then one whose name holds the text (a party typed on the
                 // case card as "DL" is Dag Lund, not a name that holds "dl").
                 { "GetContactByNumberOrInitials", (store, op, args) => ContactByNumberOrInitials(store, op, args) },
-                // A new claim gets the estate's next claim number; a claim is shown by its creditor's
-                // name, and its original creditor's after it.
+                // A new claim gets the estate's next claim number.
                 { "SaveBankruptcyClaim", (store, op, args) => store.Save(op.ReturnType, new object[] { NumberedClaim(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE)args[0]) }) },
+                // The recalculated estate comes with its claims as stored now (the client hands each one on to the estate's list).
+                { "GetUpdatedDividendAndTotals", (store, op, args) => WithClaims(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE)args[0]) },
                 // ---- end of area 20 ----
 
                 // ---- Area 21: documents and library ----
@@ -1022,12 +1033,14 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The case's hours and costs that are not invoiced get the new invoice type; the number
-        /// changed is answered.
+        /// The case's hours and costs that are not invoiced get the new invoice type ("all
+        /// invoiceable", the card's "to invoiceable", is "to be invoiced"); the number changed is answered.
         /// </summary>
         private static int ChangeInvoiceType(ContractStore store, Guid caseId, Guid invoiceTypeId)
         {
             Guid invoiced = CalteTix.DataIdentificators.DataIdentificator.InvoiceType.Fakturert;
+            if (invoiceTypeId == CalteTix.DataIdentificators.DataIdentificator.InvoiceType.AltFakturerbart)
+                invoiceTypeId = CalteTix.DataIdentificators.DataIdentificator.InvoiceType.SkalFaktureres;
             string name = Stored<Zentezo.Server.Communication.Data.Contracts.FinancialManagement.InvoiceTypeBE>(store).Where(t => t.Id == invoiceTypeId).Select(t => t.Name).FirstOrDefault();
             int changed = 0;
             foreach (var hour in Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store).Where(h => h.CaseId == caseId && h.InvoiceId == null && h.InvoiceTypeId != invoiced))
@@ -1111,7 +1124,7 @@ namespace ZentezoServer
                 foreach (var c in Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => c.CaseStatusTypeId == CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Aktiv
                     && (c.CaseContacts ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE>()).Any(p => p.ContactId == user.ContactId) && !list.Any(e => e.CaseId == c.Id)))
                     list.Add(new Zentezo.Server.Communication.Data.Contracts.Case.CaseAccessLogExtendedBE { Id = Guid.NewGuid(), CaseId = c.Id, UserId = userId, Username = user.Username, Number = c.Number, Title = c.Title });
-            var hours = Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store).Where(h => h.UserLimitedId == userId && h.CompletedDate.Date == date.Date).ToList();
+            var hours = Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store).Where(h => (h.UserLimitedId ?? h.CompletedBy) == userId && h.CompletedDate.Date == date.Date).ToList();
             foreach (var entry in list)
             {
                 int minutes = hours.Where(h => h.CaseId == entry.CaseId).Sum(h => h.HoursWorked * 60 + h.MinuttesWorked);
@@ -1147,13 +1160,28 @@ namespace ZentezoServer
                 {
                     Id = c.Id, Number = c.Number, Title = c.Title, Description = c.Description, Reference = c.Reference, CaseAccountsId = c.AccountId,
                     ArchiveName = c.ArchiveName, ArchiveNumber = c.ArchiveNumber, StartedDate = c.StartedDate, CloseDate = c.ClosedDate == default(DateTime) ? (DateTime?)null : c.ClosedDate,
-                    DeleteDate = c.DeleteDate, IsPhysicalDocumentsDeleted = c.IsPhysicalDocumentsDeleted, CaseStatusTypeName = statuses.Where(t => t.Id == c.CaseStatusTypeId).Select(t => t.Name).FirstOrDefault(),
+                    DeleteDate = c.DeleteDate, IsPhysicalDocumentsDeleted = c.IsPhysicalDocumentsDeleted, OK = false, CaseStatusTypeName = statuses.Where(t => t.Id == c.CaseStatusTypeId).Select(t => t.Name).FirstOrDefault(),
                     CaseResponsibleId = responsible?.ContactId, CaseResponsible = responsible?.ContactName, CaseHandlerId = handler?.ContactId, CaseHandler = handler?.ContactName,
                     CaseClientId = client?.ContactId, CaseClient = client?.ContactName,
                     CaseHandlerAndResponsibleInitials = string.Join("/", new[] { responsible?.ContactInitials, handler?.ContactInitials }.Where(i => !string.IsNullOrEmpty(i)))
                 });
             }
             return result;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE CaseSearchHit(ContractStore store, Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE hit)
+        {
+            foreach (var c in CasesLimited(store, null, null, c => c.Id == hit.Id))
+            {
+                hit.CaseClient = c.CaseClient;
+                hit.CaseClientId = c.CaseClientId;
+                hit.CaseResponsible = c.CaseResponsible;
+                hit.CaseResponsibleId = c.CaseResponsibleId;
+                hit.CaseHandler = c.CaseHandler;
+                hit.CaseHandlerId = c.CaseHandlerId;
+                hit.CaseStatusTypeName = c.CaseStatusTypeName;
+            }
+            return hit;
         }
 
         /// <summary>
@@ -1247,20 +1275,55 @@ namespace ZentezoServer
             return outlay;
         }
 
+        private static DM.DocumentBE DocumentBlanc(ContractStore store, Guid documentId)
+        {
+            DM.DocumentBE document = Stored<DM.DocumentBE>(store).FirstOrDefault(d => d.Id == documentId);
+            if (document == null)
+                return null;
+            DM.FileBE file = StoredFile(store, document.FileId);
+            if (file != null)
+            {
+                file.FileData = new byte[0];
+                file.FileSize = 0;
+            }
+            document.FileSize = 0;
+            return document;
+        }
+
+        /// <summary>
+        /// Each AML record of the case keeps its ids, contact, role, type and risk; its other texts, the
+        /// birth and foundation dates, gender and countries are emptied.
+        /// </summary>
+        private static object MoneyLaunderingBlanc(ContractStore store, Guid caseId)
+        {
+            var personal = typeof(Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingBE).GetProperties().Where(p => p.CanWrite && (p.PropertyType == typeof(string)
+                ? p.Name != "ContactName" && !p.Name.StartsWith("RoleType") && !p.Name.StartsWith("MoneyLaunderingType")
+                : p.PropertyType == typeof(DateTime?) || p.PropertyType == typeof(bool?) || p.Name.StartsWith("CountryId"))).ToList();
+            foreach (var record in Stored<Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingBE>(store).Where(m => m.CaseId == caseId))
+                personal.ForEach(p => p.SetValue(record, null));
+            return null;
+        }
+
         private static Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE NumberedClaim(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE claim)
         {
             if (claim.ClaimNumber == 0)
                 claim.ClaimNumber = Stored<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE>(store)
                     .Where(c => c.BankruptcyEstateId == claim.BankruptcyEstateId && c.Id != claim.Id).Select(c => c.ClaimNumber).DefaultIfEmpty(0).Max() + 1;
-            claim.CombinedClaimerName = string.IsNullOrEmpty(claim.OriginalClaimerContactName) ? claim.ClaimerContactName : claim.ClaimerContactName + " / " + claim.OriginalClaimerContactName;
             return claim;
+        }
+
+        private static Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE WithClaims(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE estate)
+        {
+            estate.BankruptcyEstateClaims = Stored<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE>(store).Where(c => c.BankruptcyEstateId == estate.Id).ToList();
+            return estate;
         }
 
         private static Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE WithUser(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE cost)
         {
             var user = UserOf(store, cost.UserLimitedId ?? cost.CompletedBy);
             cost.UserLimitedInitials = user?.Shortform ?? cost.UserLimitedInitials;
-            cost.UserLimitedName = user?.ContactName ?? cost.UserLimitedName;
+            cost.UserLimitedName = cost.CompletedByName = user?.ContactName ?? cost.UserLimitedName;
+            cost.CaseNumber = cost.CaseNumber ?? CaseNumberOf(store, cost.CaseId);
             cost.UserLimitedNumber = user?.Number ?? cost.UserLimitedNumber;
             cost.InvoiceTypeDescription = InvoiceTypeText(store, cost.InvoiceTypeId) ?? cost.InvoiceTypeDescription;
             return cost;
@@ -1270,7 +1333,8 @@ namespace ZentezoServer
         {
             var user = UserOf(store, hour.UserLimitedId ?? hour.CompletedBy);
             hour.UserLimitedInitials = user?.Shortform ?? hour.UserLimitedInitials;
-            hour.UserLimitedName = user?.ContactName ?? hour.UserLimitedName;
+            hour.UserLimitedName = hour.CompletedByName = user?.ContactName ?? hour.UserLimitedName;
+            hour.CaseNumber = hour.CaseNumber ?? CaseNumberOf(store, hour.CaseId);
             hour.UserLimitedNumber = user?.Number ?? hour.UserLimitedNumber;
             hour.InvoiceTypeDescription = hour.InvoiceTypeName = InvoiceTypeText(store, hour.InvoiceTypeId) ?? hour.InvoiceTypeDescription;
             return hour;
@@ -1279,6 +1343,11 @@ namespace ZentezoServer
         private static Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE UserOf(ContractStore store, Guid? id)
         {
             return Stored<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE>(store).FirstOrDefault(u => u.Id == id);
+        }
+
+        private static int? CaseNumberOf(ContractStore store, Guid caseId)
+        {
+            return Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => c.Id == caseId).Select(c => (int?)c.Number).FirstOrDefault();
         }
 
         private static string InvoiceTypeText(ContractStore store, Guid? id)

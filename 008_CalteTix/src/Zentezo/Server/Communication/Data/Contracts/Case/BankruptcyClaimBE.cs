@@ -44,8 +44,6 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private string ClaimersNotesField;
 
-        private string CombinedClaimerNameField;
-
         private decimal? FirstPriorityClaimField;
 
         private System.Guid IdField;
@@ -401,20 +399,15 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
         }
 
-        [DataMemberAttribute()]
+        /// <summary>
+        /// The creditor's name, and the original creditor's after it: it follows the two names as
+        /// the estate's claim list updates them.
+        /// </summary>
         public string CombinedClaimerName
         {
             get
             {
-                return this.CombinedClaimerNameField;
-            }
-            set
-            {
-                if ((object.ReferenceEquals(this.CombinedClaimerNameField, value) != true))
-                {
-                    this.CombinedClaimerNameField = value;
-                    this.RaisePropertyChanged("CombinedClaimerName");
-                }
+                return string.IsNullOrEmpty(this.OriginalClaimerContactName) ? this.ClaimerContactName : this.ClaimerContactName + " / " + this.OriginalClaimerContactName;
             }
         }
 
