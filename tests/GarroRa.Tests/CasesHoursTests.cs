@@ -10,6 +10,7 @@ using GarroRa.UI.Controllers.Dialogs;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Controllers.UserControls.Case;
 using GarroRa.UI.Controllers.UserControls.Case.Bankruptcy;
+using GarroRa.UI.Controllers.UserControls.Case.Debit;
 using GarroRa.UI.Controllers.UserControls.Case.Document;
 using GarroRa.UI.Controllers.UserControls.Case.MoneyLaundering;
 using GarroRa.UI.Controllers.UserControls.Finance.Accounts;
@@ -28,7 +29,10 @@ using GarroRa.WinUI.Forms.Financial.Reports.General;
 using GarroRa.WinUI.Forms.Reports;
 using GarroRa.WinUI.UserControls.Case;
 using GarroRa.WinUI.UserControls.Case.Bankruptcy;
+using GarroRa.WinUI.UserControls.Case.Debit;
+using Infragistics.Win.UltraWinGrid;
 using Moq;
+using NorraVel.GUI.Factories;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
@@ -65,6 +69,8 @@ namespace GarroRa.Tests
 
         public void Dispose()
         {
+            foreach (System.Windows.Forms.Form window in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().ToList())
+                window.Dispose();
             _host.Close();
         }
     }
@@ -83,6 +89,49 @@ namespace GarroRa.Tests
         public CasesHoursTests(CasesHoursServer server)
         {
             server.Connect();
+        }
+
+        // The program's own views; the main window hosts none of their windows.
+        private static FormCreator Views => new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+
+        // The screen of the type that the program opened last, in the windows it shows.
+        private static T Screen<T>() where T : System.Windows.Forms.Control
+        {
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            return System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<T>().Last();
+        }
+
+        private static T Part<T>(System.Windows.Forms.Control screen, string name) where T : System.Windows.Forms.Control
+        {
+            return (T)screen.Controls.Find(name, true).Single();
+        }
+
+        // The user's party on a case, in the role given.
+        private static CaseContactBE OfTheUser(Guid roleTypeId)
+        {
+            return new CaseContactBE { Id = Guid.NewGuid(), ContactId = NorraVelontext.User.ContactId, ContactName = "Dag Lund", RoleTypeId = roleTypeId, IsNew = true };
+        }
+
+        // 3.1: the case search screen finds a case by its title and shows its client.
+        [Fact]
+        public void CaseSearchFindsTheCaseWithItsClient()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Naboklage Olsen");
+                new SearchCaseController(GarroRa.UI.Controllers.UserControls.SearchMode.Open);
+                var search = Screen<SearchCaseUC>();
+                using (search.FindForm())
+                {
+                    Part<System.Windows.Forms.Control>(search, "txtTitleDescription").Text = "Naboklage";
+                    Part<System.Windows.Forms.Button>(search, "cmdSearchAdvanced").PerformClick();
+                    var hit = Assert.Single(Part<UltraGrid>(search, "gridCases").Rows);
+                    Assert.Equal(sak.Number.ToString(), hit.Cells["CaseNumber"].Text);
+                    Assert.Equal("Olsen Eiendom AS", hit.Cells["CaseClient"].Text);
+                }
+            }
         }
 
         // 3.3: the case card refuses an empty title with the designer's message.
@@ -255,8 +304,9 @@ namespace GarroRa.Tests
         }
 
         // 3.13, 3.14: a case's bankruptcy estate comes with its (empty) claims and is saved with the
-        // case; a claim's creditor is chosen on the claim card by contact number, becomes a party
-        // of the case in the creditor role, and the saved claim is numbered and named by it.
+        // case; a new claim saved empty is numbered and listed; its creditor, chosen on the claim
+        // card by contact number, becomes a party of the case in the creditor role, and saving the
+        // claim again shows the creditor and the amount in the estate's list.
         [Fact]
         public void EstateClaimGetsItsCreditorFromTheClaimCard()
         {
@@ -283,16 +333,18 @@ namespace GarroRa.Tests
                 estates.NewClaimClicked();
                 try
                 {
+                    claimCard.Save();
+                    Assert.Equal(1, Assert.Single(estates.CurrentElement.BankruptcyEstateClaims).ClaimNumber);
                     var creditor = claimCard.Controls.OfType<RalriTia.WinForm.Components.ProSearchTextBox>().First();
                     creditor.Text = "20001";
                     Assert.True(creditor.ExecuteSearch());
                     roles.Verify(r => r.AddCaseContact(It.Is<CaseContactBE>(c => c.ContactId == OlsenEiendom), DataIdentificator.RoleType.BoAnmelderAvFordring));
+                    claimCard.Controller.CurrentElementCopy.ClaimAmount = 50000;
 
                     claimCard.Save();
-                    var claim = claimCard.Controller.CurrentElementCopy;
-                    Assert.Equal(OlsenEiendom, claim.ClaimerContactId);
-                    Assert.Equal(1, claim.ClaimNumber);
-                    Assert.Equal("Olsen Eiendom AS", claim.CombinedClaimerName);
+                    Assert.Equal(OlsenEiendom, claimCard.Controller.CurrentElementCopy.ClaimerContactId);
+                    var listed = Assert.Single(estates.CurrentElement.BankruptcyEstateClaims);
+                    Assert.Equal(new object[] { 1, "Olsen Eiendom AS", 50000m }, new object[] { listed.ClaimNumber, listed.CombinedClaimerName, listed.ClaimAmount });
                 }
                 finally
                 {
@@ -352,75 +404,127 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.16: the time the card logs on a case comes back in the signed-in user's list of the day.
+        // 3.16: the cases the card logged today are listed on the recent-cases screen with their
+        // responsible and the hours the user charged on them today, as the hour card stores them.
         [Fact]
-        public void CaseAccessLogComesBackForTheDay()
+        public void CaseAccessLogShowsTheDaysCasesAndHours()
         {
+            Create.View = Views;
             using (var log = new CaseAccessLogSA(ServiceInfo.ActiveConnection))
+            using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
             {
                 log.Save(new CaseAccessLogBE { CaseId = Case1001, WorkedMinuttes = 20 });
-                log.Save(new CaseAccessLogBE { CaseId = Case1001, WorkedHours = 1 });
                 log.Save(new CaseAccessLogBE { CaseId = Case1002 });
+                hours.Save(new HourRegistrationBE { CaseId = Case1001, CompletedBy = NorraVelontext.User.Id, WorkedMinuttes = 90, Fee = 3000, CompletedDate = DateTime.Today,
+                    HourRegistrationTypeId = new Guid("5eed0000-0000-0000-0025-000000000001"), InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres });
 
-                var today = log.GetByUserAndDate2(NorraVelontext.User.Id, DateTime.Today, false);
-                Assert.Equal(new[] { 1001, 1002 }, today.Select(e => e.Number).OrderBy(n => n));
-                Assert.Equal("DL", today.Single(e => e.Number == 1001).SA);
-                Assert.Empty(log.GetByUserAndDate2(NorraVelontext.User.Id, DateTime.Today.AddDays(-1), false));
+                new CaseAccessLogController(ShortlistMode.Normal);
+                var recent = Screen<CaseAccessLogUC>();
+                using (recent.FindForm())
+                {
+                    var rows = Part<UltraGrid>(recent, "gridCaseAccessLog").Rows.ToDictionary(r => (int)r.Cells["Number"].Value);
+                    Assert.Equal(new[] { 1001, 1002 }, rows.Keys.OrderBy(n => n));
+                    Assert.Equal(new[] { "DL", "1:30" }, new[] { rows[1001].Cells["SA"].Text, rows[1001].Cells["Charged"].Text });
+                }
             }
         }
 
-        // 3.17, 3.19, 3.20, 3.21: the case report lists answer by what their parameters mean.
+        // 3.17, 3.21: the case report lists answer by what their parameters mean.
         [Fact]
         public void CaseListsFilterByTheirParameters()
         {
             using (var archive = new CaseArchiveSA(ServiceInfo.ActiveConnection))
-            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
-            using (var copies = new CCDocumentDeleteListSA(ServiceInfo.ActiveConnection))
             using (var aml = new MoneyLaunderingListSA(ServiceInfo.ActiveConnection))
             {
                 Assert.Equal(new[] { 1001 }, archive.Find("Hansen", null, null, null, null, new DateTime(2026, 1, 1), new DateTime(2026, 12, 13, 23, 59, 0), Guid.Empty, false).Select(c => c.Number));
                 Assert.Equal(new[] { 1002 }, archive.Find("", new DateTime(2016, 1, 1), new DateTime(2016, 12, 31), 10, 20, null, null, null, false).Select(c => c.Number));
-
-                Assert.Equal(new[] { 1002 }, cases.GetCaseDeleteList(KariContact, new DateTime(2026, 12, 13), null).Select(c => c.Number));
-                Assert.Empty(cases.GetCaseDeleteList(KariContact, new DateTime(2026, 6, 29), null));
-                Assert.Equal(new[] { Case1002 }, cases.CasesSetIsPhysicalDocumentsDeleted(new List<Guid> { Case1002 }));
-                Assert.True(cases.Get(Case1002).IsPhysicalDocumentsDeleted);
-
-                Assert.Single(copies.Find(null, new DateTime(2026, 12, 13)));
-                Assert.Empty(copies.Find(null, new DateTime(2021, 6, 29)));
 
                 Assert.Single(aml.Search(null, KariContact, new DateTime(2015, 1, 1), new DateTime(2015, 12, 31), -1, null));
                 Assert.Empty(aml.Search(null, KariContact, new DateTime(2015, 1, 1), new DateTime(2015, 12, 31), 3, null));
             }
         }
 
-        // 3.18: the close list offers the active cases started by the date, and Kjør closes them.
+        // 3.18: Oppdater in 'Lukkede saker' offers the user's active cases started by the date, each
+        // ticked; Kjør closes them and takes them off the list.
         [Fact]
         public void CloseListClosesTheOfferedCases()
         {
-            var contract = new Mock<ICaseCloseListContract>();
-            List<CaseLimitedBE> shown = null;
-            contract.Setup(c => c.SetGridDataSource(It.IsAny<List<CaseLimitedBE>>())).Callback<List<CaseLimitedBE>>(l => shown = l);
-            contract.Setup(c => c.startedDate).Returns(new DateTime(2025, 12, 13));
-            var view = new Mock<IViewCreator>();
-            view.Setup(v => v.CaseCloseList()).Returns(contract.Object);
-            Create.View = view.Object;
-
-            var controller = new CaseCloseListController();
-            controller.UpdateClicked();
-            Assert.Empty(shown);
-
-            var caseToClose = new CaseBE();
+            Create.View = Views;
             using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
             {
-                caseToClose = cases.Save(new CaseBE { Number = 1010, Title = "Gammel sak", StartedDate = new DateTime(2024, 5, 1), CaseStatusTypeId = DataIdentificator.CaseStatusType.Aktiv, CaseContacts = new List<CaseContactBE>() });
-                controller.UpdateClicked();
-                var row = Assert.Single(shown);
-                Assert.Equal(1010, row.Number);
+                var old = new[] { "Gammel sak", "Eldre sak" }.Select(t => cases.Save(new CaseBE { Title = t, StartedDate = new DateTime(2024, 5, 1),
+                    CaseContacts = new List<CaseContactBE> { OfTheUser(DataIdentificator.RoleType.Saksansvarlig) } }).Id).ToList();
+                new CaseCloseListController();
+                var list = Screen<CaseCloseListUC>();
+                using (list.FindForm())
+                {
+                    list.RefreshData();
+                    var grid = Part<UltraGrid>(list, "gridReport");
+                    Assert.Equal(old, grid.Rows.Select(r => ((CaseLimitedBE)r.ListObject).Id));
 
-                controller.RunClicked(shown);
-                contract.Verify(c => c.RemoveRows(It.Is<List<CaseLimitedBE>>(l => l.Single().Id == caseToClose.Id)));
-                Assert.Equal(DataIdentificator.CaseStatusType.Avsluttet, cases.Get(caseToClose.Id).CaseStatusTypeId);
+                    Part<System.Windows.Forms.Button>(list, "btnRun").PerformClick();
+                    Assert.Empty(grid.Rows);
+                    Assert.All(old, id => Assert.Equal(DataIdentificator.CaseStatusType.Avsluttet, cases.Get(id).CaseStatusTypeId));
+                }
+            }
+        }
+
+        // 3.19: Oppdater in 'Saker med dokumenter til sletting' lists the user's cases whose paper
+        // files are due, unticked; Kjør marks them destroyed, and the list no longer offers them.
+        [Fact]
+        public void PaperFilesOfTheListedCasesAreMarkedDestroyed()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var due = cases.Save(new CaseBE { Title = "Arkivert sak", DeleteDate = DateTime.Today.AddDays(-1),
+                    CaseContacts = new List<CaseContactBE> { OfTheUser(DataIdentificator.RoleType.Saksansvarlig) } });
+                new CaseDeletePDocListController();
+                var list = Screen<CaseDeletePDocListUC>();
+                using (list.FindForm())
+                {
+                    list.RefreshData();
+                    var grid = Part<UltraGrid>(list, "gridReport");
+                    Assert.Equal(due.Number.ToString(), Assert.Single(grid.Rows).Cells["Number"].Text);
+
+                    Part<System.Windows.Forms.Button>(list, "btnRun").PerformClick();
+                    Assert.True(cases.Get(due.Id).IsPhysicalDocumentsDeleted);
+                    list.RefreshData();
+                    Assert.Empty(grid.Rows);
+                }
+            }
+        }
+
+        // 3.20: Kjør in 'Kopidokumenter til sletting' blanks the ticked copy document of case 1002
+        // and the AML record of its client; the list no longer offers the document.
+        [Fact]
+        public void CopyDocumentsAreBlankedAndNoLongerOffered()
+        {
+            Create.View = Views;
+            var client = new Guid("5eed0000-0000-0000-0028-000000000001");
+            using (var aml = new MoneyLaunderingSA(ServiceInfo.ActiveConnection))
+            {
+                var record = aml.New();
+                record.CaseId = Case1002;
+                record.CaseContactId = client;
+                record.ContactName = "Olsen Eiendom AS";
+                record.OrganizationNumber = "912345678";
+                aml.Save(record);
+
+                new CCDocumentDeleteListController();
+                var list = Screen<CCDocumentDeleteListUC>();
+                using (list.FindForm())
+                {
+                    Part<System.Windows.Forms.Control>(list, "srchContact").Text = "";
+                    list.RefreshData();
+                    var grid = Part<UltraGrid>(list, "gridReport");
+                    Assert.Equal("Kopi av legitimasjon", Assert.Single(grid.Rows).Cells["DocumentTitle"].Text);
+
+                    Part<System.Windows.Forms.Button>(list, "btnRun").PerformClick();
+                    Assert.Equal(new object[] { "Olsen Eiendom AS", null }, new object[] { aml.GetByCaseContactId(client).ContactName, aml.GetByCaseContactId(client).OrganizationNumber });
+                    list.RefreshData();
+                    Assert.Empty(grid.Rows);
+                }
             }
         }
 
@@ -468,8 +572,33 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.3, 6.5, 6.6: saved hours are found for correction and change invoice type; an
-        // outlay's new type is kept.
+        // 6.5: the correction screen of a case lists its hours with the case number and their
+        // invoice type, also after the card set them back to invoiceable ("to invoiceable").
+        [Fact]
+        public void CorrectionScreenShowsTheHoursCaseNumberAndInvoiceType()
+        {
+            Create.View = Views;
+            using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Oppsigelse Olsen");
+                hours.Save(new HourRegistrationBE { CaseId = sak.Id, CompletedBy = NorraVelontext.User.Id, WorkedMinuttes = 60, Rate = 2000, Fee = 2000, CompletedDate = DateTime.Today,
+                    HourRegistrationTypeId = new Guid("5eed0000-0000-0000-0025-000000000001"), InvoiceTypeId = DataIdentificator.InvoiceType.IkkeFakturerbart });
+                cases.ChangeHourAndCostInvoiceType(sak.Id, DataIdentificator.InvoiceType.AltFakturerbart);
+
+                new CorrectHoursCostsOutlaysController(sak.Id);
+                var correct = Screen<CorrectHoursCostsOutlayUC>();
+                using (correct.FindForm())
+                {
+                    Part<System.Windows.Forms.Button>(correct, "btnGetRates").PerformClick();
+                    var row = Assert.Single(Part<UltraGrid>(correct, "gridHoursCosts").Rows);
+                    Assert.Equal(new[] { sak.Number.ToString(), "Skal faktureres" }, new[] { row.Cells["CaseNumber"].Text, row.Cells["InvoiceTypeId"].Text });
+                }
+            }
+        }
+
+        // 6.3, 6.6: saved hours are found for correction and change invoice type; an outlay's new
+        // type is kept.
         [Fact]
         public void SavedHoursAreCorrectedAndChangeInvoiceType()
         {
