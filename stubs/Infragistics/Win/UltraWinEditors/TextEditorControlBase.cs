@@ -30,6 +30,35 @@ namespace Infragistics.Win.UltraWinEditors
             buttonsLeft.Changed += (s, e) => LayoutButtons();
             DataBindings.CollectionChanged += (s, e) => ConvertLikeDotNet(e.Element as Binding);
             DataBindings.CollectionChanged += (s, e) => NestedMemberBinding.Hook(this, e.Element as Binding);
+            DataBindings.CollectionChanged += (s, e) => FollowItemChanges(this, e.Element as Binding);
+        }
+
+        /// <summary>
+        /// A change that a BindingSource's current item announces (INotifyPropertyChanged) is shown
+        /// in the editor, as .NET's BindingSource passes it on to its bindings; Mono's shows only the
+        /// value the item had when it became current. The box the user is typing in is left as it is.
+        /// </summary>
+        private static void FollowItemChanges(Control control, Binding binding)
+        {
+            BindingSource source = binding != null ? binding.DataSource as BindingSource : null;
+            if (source == null || !string.IsNullOrEmpty(binding.BindingMemberInfo.BindingPath))
+                return;
+            INotifyPropertyChanged item = null;
+            System.ComponentModel.PropertyChangedEventHandler changed = (s, e) =>
+            {
+                if (e.PropertyName == binding.BindingMemberInfo.BindingField && binding.IsBinding && !control.Focused)
+                    binding.ReadValue();
+            };
+            EventHandler follow = (s, e) =>
+            {
+                if (item != null)
+                    item.PropertyChanged -= changed;
+                item = source.Count > 0 ? source.Current as INotifyPropertyChanged : null;
+                if (item != null)
+                    item.PropertyChanged += changed;
+            };
+            source.CurrentChanged += follow;
+            follow(source, EventArgs.Empty);
         }
 
         /// <summary>
