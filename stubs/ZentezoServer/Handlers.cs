@@ -397,6 +397,21 @@ namespace ZentezoServer
                 // The ledger's account of a number (sent as text).
                 { "GetByAccountsIdAndAccountsNumber", (store, op, args) => WithFunction(store, (FM.AccountsAccountBE)LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Convert.ToString(a.GetType().GetProperty("AccountNumber").GetValue(a)) == (string)args[1])) },
                 // ---- end of area 25 ----
+
+                // ---- Area 31: outside services (registers, e-ID and delivery stand-ins) ----
+                // The e-ID service's plain stand-in: a customer due diligence of a contact (in a case) is made with the
+                // address of its form on this machine and no status yet, and kept with its case and contact.
+                { "SignantCDDCreateRequest", (store, op, args) => CreateCustomerDueDiligence(store, (Guid)args[0], (Guid?)args[1]) },
+                { "GetCustomerDueDiligencesByCaseId", (store, op, args) => CustomerDueDiligences(store, (Guid)args[0], (Guid)args[1], (string)args[2]) },
+                // Signed once the stored status says the signed form was fetched (no e-ID service here signs one).
+                { "SignantCDDGetRequest", (store, op, args) => Of<CustomerDueDiligenceBE>(store).Any(c => c.Id == (Guid)args[0] && "DOWNLOADED".Equals(c.Status, StringComparison.OrdinalIgnoreCase)) },
+                // A secure send's recipients and documents are its stored document-contact links, each shown with its
+                // contact's or document's own members.
+                { "GetSendSecureContactBySendSecureId", (store, op, args) => SendSecureLinks(store, op.ReturnType, (Guid)args[0], "Contact", typeof(ContactBE)) },
+                { "GetSendSecureDocumentBySendSecureId", (store, op, args) => SendSecureLinks(store, op.ReturnType, (Guid)args[0], "Document", typeof(DM.DocumentBE)) },
+                // Digipost delivers a send that has a recipient and a document: the send and its recipients get the time it went out.
+                { "SendDigipost", (store, op, args) => SendDigipost(store, (Guid)args[0]) },
+                // ---- end of area 31 ----
             };
 
         /// <summary>
@@ -542,11 +557,16 @@ namespace ZentezoServer
         /// The search arrives as "XML:&lt;StandardSearch&gt;&lt;ContactName&gt;...": a contact is found when
         /// each criterion with a text is in one of its texts or is its number; flags (True/False)
         /// filter nothing, and an empty sector means all sectors. All names are the contact's names.
+        /// A CaseId names the case the search is made for: an advanced search keeps that case's parties.
         /// </summary>
         private static object SearchContacts(ContractStore store, Type result, string searchText, Guid sector)
         {
             Type element = ContractStore.ElementType(result);
             XElement search = XElement.Parse(searchText.Substring(searchText.IndexOf(':') + 1));
+            XElement caseId = search.Element("CaseId");
+            caseId?.Remove();
+            List<object> parties = caseId == null || search.Name != "AdvancedSearch" ? null
+                : store.Items(store.Types["CaseContactBE"]).Where(p => Equals(Member(p, "CaseId"), new Guid(caseId.Value))).Select(p => Member(p, "ContactId")).ToList();
             string[] criteria = search.Elements().Select(e => e.Value.Trim())
                 .Where(v => v.Length > 0 && v != bool.TrueString && v != bool.FalseString).ToArray();
             PropertyInfo[] texts = element.GetProperties().Where(p => p.PropertyType == typeof(string)).ToArray();
@@ -557,7 +577,7 @@ namespace ZentezoServer
             {
                 if (allNames != null && allNames.GetValue(contact) == null)
                     allNames.SetValue(contact, string.Join(" ", new[] { "Name", "Name2" }.Select(n => (string)element.GetProperty(n)?.GetValue(contact)).Where(n => !string.IsNullOrEmpty(n))));
-                if (sector != Guid.Empty && !Equals(element.GetProperty("ContactSectorId")?.GetValue(contact), sector))
+                if ((sector != Guid.Empty && !Equals(element.GetProperty("ContactSectorId")?.GetValue(contact), sector)) || (parties != null && !parties.Contains(ContractStore.GetId(contact))))
                     continue;
                 if (criteria.All(c => texts.Any(t => ((string)t.GetValue(contact) ?? "").IndexOf(c, StringComparison.OrdinalIgnoreCase) >= 0)
                         || (number != null && Convert.ToString(number.GetValue(contact)) == c)))
@@ -2516,12 +2536,14 @@ namespace ZentezoServer
 
         /// <summary>
         /// Each account member of the ledger's settings (AccountsAccountRemittanceItem,
-        /// AccountsAccountBankItem ...) is the stored account its id member names.
+        /// AccountsAccountBankItem ...) is the stored account its id member names; the owner comes with its name.
         /// </summary>
         private static AccountsBE WithSettingsAccounts(ContractStore store, AccountsBE ledger)
         {
             if (ledger != null)
                 ledger.AccountsOwner = Of<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == ledger.AccountsOwnerId);
+            if (ledger?.AccountsOwner != null)
+                ledger.AccountsOwnerName = ledger.AccountsOwner.Name;
             foreach (object settings in new object[] { ledger?.RemittanceSettings, ledger?.BbsSettings }.Where(x => x != null))
                 foreach (PropertyInfo item in settings.GetType().GetProperties().Where(p => p.PropertyType == typeof(AccountsAccountBE) && p.Name.EndsWith("Item")))
                 {
@@ -3013,6 +3035,74 @@ namespace ZentezoServer
                     { "FeeNotInvoiceable", fees(isNot) },
                 };
             }
+        }
+
+        #endregion
+
+        #region Area 31: outside services (registers, e-ID and delivery stand-ins)
+
+        /// <summary>
+        /// The case and contact of each customer due diligence, which its contract does not carry.
+        /// </summary>
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<ContractStore, Dictionary<Guid, Tuple<Guid?, Guid>>> DueDiligenceParties =
+            new System.Runtime.CompilerServices.ConditionalWeakTable<ContractStore, Dictionary<Guid, Tuple<Guid?, Guid>>>();
+
+        private static CustomerDueDiligenceBE CreateCustomerDueDiligence(ContractStore store, Guid contactId, Guid? caseId)
+        {
+            Guid id = Guid.NewGuid();
+            CustomerDueDiligenceBE check = new CustomerDueDiligenceBE { Id = id, CreatedDate = DateTime.Now, FormUrl = "http://127.0.0.1/signant/cdd/" + id };
+            store.Add(check);
+            DueDiligenceParties.GetOrCreateValue(store)[id] = Tuple.Create(caseId, contactId);
+            return check;
+        }
+
+        /// <summary>
+        /// The stored checks of the case and contact (an empty contact id: of all its contacts), of the status when one is given, oldest first.
+        /// </summary>
+        private static List<CustomerDueDiligenceBE> CustomerDueDiligences(ContractStore store, Guid caseId, Guid contactId, string status)
+        {
+            Dictionary<Guid, Tuple<Guid?, Guid>> parties = DueDiligenceParties.GetOrCreateValue(store);
+            return Of<CustomerDueDiligenceBE>(store).Where(c => parties.ContainsKey(c.Id) && parties[c.Id].Item1 == caseId && (contactId == Guid.Empty || parties[c.Id].Item2 == contactId)
+                && (string.IsNullOrEmpty(status) || string.Equals(c.Status, status, StringComparison.OrdinalIgnoreCase))).OrderBy(c => c.CreatedDate).ToList();
+        }
+
+        /// <summary>
+        /// The send's links to a contact (or document), each as a row of the result's type: the link's own
+        /// members where it has a value (Id, Sign ...), else the item's, also under the part's prefix (ContactName: Name).
+        /// </summary>
+        private static IList SendSecureLinks(ContractStore store, Type result, Guid sendSecureId, string part, Type full)
+        {
+            Type row = ContractStore.ElementType(result);
+            List<object> rows = new List<object>();
+            foreach (DM.SendSecureDocumentContactBE link in Of<DM.SendSecureDocumentContactBE>(store).Where(l => l.SendSecureId == sendSecureId))
+            {
+                object item = store.Items(full).FirstOrDefault(i => Equals(ContractStore.GetId(i), part == "Contact" ? link.ContactId : link.DocumentId));
+                if (item == null)
+                    continue;
+                object shown = ContractStore.Copy(item, row);
+                foreach (PropertyInfo member in row.GetProperties().Where(p => p.CanWrite))
+                {
+                    PropertyInfo own = typeof(DM.SendSecureDocumentContactBE).GetProperty(member.Name);
+                    PropertyInfo prefixed = member.Name.StartsWith(part) ? full.GetProperty(member.Name.Substring(part.Length)) : null;
+                    if (own != null && own.GetValue(link) != null && member.PropertyType.IsAssignableFrom(own.PropertyType))
+                        member.SetValue(shown, own.GetValue(link));
+                    else if (prefixed != null && member.PropertyType.IsAssignableFrom(prefixed.PropertyType))
+                        member.SetValue(shown, prefixed.GetValue(item));
+                }
+                rows.Add(shown);
+            }
+            return ContractStore.ToList(row, rows);
+        }
+
+        private static bool SendDigipost(ContractStore store, Guid digipostId)
+        {
+            DM.DigipostBE send = Of<DM.DigipostBE>(store).FirstOrDefault(d => d.Id == digipostId);
+            List<DM.DigipostContactBE> recipients = Of<DM.DigipostContactBE>(store).Where(c => c.DigipostId == digipostId && c.ContactId != null && !c.IsDeleted).ToList();
+            if (send == null || recipients.Count == 0 || !Of<DM.DigipostDocumentBE>(store).Any(d => d.DigipostId == digipostId && !d.IsDeleted))
+                return false;
+            send.SentDate = DateTime.Now;
+            recipients.ForEach(r => r.SentDate = send.SentDate);
+            return true;
         }
 
         #endregion

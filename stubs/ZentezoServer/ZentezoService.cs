@@ -47,6 +47,7 @@ namespace ZentezoServer
             // The report catalogue lies beside the stand-in's assembly, whichever seed file a run gives.
             ReportServer.Start(store, port, Path.Combine(Path.GetDirectoryName(typeof(ReportServer).Assembly.Location), "ReportServerData.xml"), host, log);
             FeedbackServer.Start(port, host, log);
+            RegisterServer.Start(store, port, Path.Combine(Path.GetDirectoryName(typeof(RegisterServer).Assembly.Location), "RegisterServerData.xml"), host, log);
             return host;
         }
 
@@ -67,6 +68,11 @@ namespace ZentezoServer
         }
 
         public TextWriter Log { get; set; }
+
+        /// <summary>
+        /// The store behind the operations (a test stores there what no operation of the program saves).
+        /// </summary>
+        public ContractStore Store { get { return _store; } }
 
         public Message Process(Message m)
         {

@@ -495,5 +495,57 @@ namespace GarroRa.Tests
                 Assert.Empty(costs.GetOutlaysForCorrection(Case1002, null, null));
             }
         }
+
+        // 3.5: with the firm's Signant service on (its generic row, which the delivered seed leaves
+        // out, stored here), "Forme CDD" on a party of case 1001 makes a customer due diligence at the
+        // e-ID service's stand-in and opens the e-mail with its form's link; the next click finds
+        // it and shows its "Signant Kundekontroll" menu.
+        [Fact]
+        public void CustomerDueDiligenceMailCarriesTheFormLink()
+        {
+            Guid hansen = new Guid("5eed0000-0000-0000-0019-000000000002");
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(NorraVelontext.User.AccountsId.Value);
+            var generics = new GenericSA(ServiceInfo.ActiveConnection);
+            var signant = generics.New();
+            signant.Type = "SignantCDD";
+            signant.ValueB1 = true;
+            generics.Save(signant);
+            var caseCard = new Mock<IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(Case1001));
+            var view = new EditCaseRolesUserControl();
+            new EditCaseRolesController(view, caseCard.Object);
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)view.Controls.Find("gridCaseContacts", true).Single();
+            grid.ActiveRow = Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i]).Single(r => ((CaseContactBE)r.ListObject).ContactId == hansen);
+            Action formeCdd = () =>
+            {
+                grid.ContextMenuStrip.Show(grid, System.Drawing.Point.Empty);
+                grid.ContextMenuStrip.Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text == RalriTia.WinForm.Properties.Resources.GridMenuSignantCDDBtn).PerformClick();
+            };
+            string menu = null;
+            // The menu of a stored check is a modal dialog: a timer in its message loop reads and closes it.
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                var dialog = System.Windows.Forms.Application.OpenForms.OfType<GarroRa.WinUI.Dialogs.Common.DynamicDialog>().FirstOrDefault(d => d.Visible);
+                menu = dialog == null ? menu : dialog.Text + " " + string.Join(" ", dialog.Controls.Find("lblInfo", true).Select(c => c.Text));
+                dialog?.Close();
+            };
+
+            formeCdd();
+            var email = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(f => f.Controls.Find("EditEmailUC", true).Concat(new[] { f }))
+                .OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last();
+            string body = email.EmailHTMLBody ?? email.EmailBody;
+            email.FindForm().Dispose();
+            answer.Start();
+            formeCdd();
+            answer.Dispose();
+            generics.Delete(signant.Id);
+
+            var check = Assert.Single(new CustomerDueDiligenceSA(ServiceInfo.ActiveConnection).GetByCaseId(Case1001, hansen));
+            Assert.Contains(check.FormUrl, body);
+            Assert.Contains("Signant Kundekontroll", menu);
+            Assert.Contains(check.CreatedDate.ToString(), menu);
+        }
     }
 }

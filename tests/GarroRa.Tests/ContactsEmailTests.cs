@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using CalteTix.Adapters;
@@ -190,97 +187,59 @@ namespace GarroRa.Tests
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        // 2.7: the Brønnøysund check of the card looks the organisation number up in the register
-        // at the address of the BRREGSettings generic (the register itself is on the internet).
+        // 2.7: the card's Brønnøysund check looks its number up in the register (the register
+        // stand-in, at the seed's BRREGSettings address): "Oppdater alle" in "Oppdater kontakt"
+        // writes the register's name and business address into the card; an unknown number gets
+        // the program's own message.
         [Fact]
-        public void BrregLookupReadsTheRegisterAtTheSettingsAddress()
+        public void BrregCheckUpdatesTheCardFromTheRegister()
         {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            GenericSA generics = new GenericSA(ServiceInfo.ActiveConnection);
-            var setting = generics.New();
-            setting.Type = "BRREGSettings";
-            setting.Code = "Info";
-            setting.ValueS1 = "http://127.0.0.1:" + port + "/enheter/{0}";
-            setting.ValueI1 = 5;
-            generics.Save(setting);
-            ContactBE registered = Contacts.New();
-            registered.Name = "Fjord Bygg Vest";
-            registered.OrganizationNumber = "987 654 321";
-            registered.ContactSectorId = DataIdentificator.ContactSector.Naring;
-            registered = Contacts.Save(registered);
-            using (HttpListener register = new HttpListener())
+            EditContactController card = new EditContactController(Company);
+            EditContactUC view = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            List<string> shown = new List<string>();
+            // The card shows the register's entry in a modal dialog (an error in a message box): a
+            // timer in its message loop reads it, presses "Oppdater alle" and closes it.
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
             {
-                register.Prefixes.Add("http://127.0.0.1:" + port + "/enheter/");
-                register.Start();
-                register.BeginGetContext(r =>
-                {
-                    HttpListenerContext context = register.EndGetContext(r);
-                    byte[] body = Encoding.UTF8.GetBytes(context.Request.Url.AbsolutePath.EndsWith("/987654321") ? "{\"organisasjonsnummer\":\"987654321\",\"navn\":\"FJORD BYGG AS\"}" : "");
-                    context.Response.OutputStream.Write(body, 0, body.Length);
-                    context.Response.Close();
-                }, null);
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible && (d is GarroRa.WinUI.Dialogs.Common.DynamicDialog || d is RalriTia.WinForm.Forms.ProMessageBoxDialog));
+                if (box == null)
+                    return;
+                shown.Add(string.Join("\n", All(box).Select(c => c.Text)));
+                All(box).OfType<Button>().FirstOrDefault(b => b.Text == "Oppdater alle")?.PerformClick();
+                box.Close();
+            };
+            answer.Start();
+            card.BRREGCheckContact();
+            card.CurrentElementCopy.OrganizationNumber = "123456789";
+            card.BRREGCheckContact();
+            answer.Dispose();
+            string name = view.Controls.Find("txtName", true).Single().Text;
+            view.FindForm().Dispose();
 
-                string shown = null;
-                // The card shows the register's entry in a modal dialog (an error in a message
-                // box): a timer in its message loop reads it and closes it.
-                var answer = new System.Windows.Forms.Timer { Interval = 100 };
-                answer.Tick += (s, e) =>
-                {
-                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible && (d is GarroRa.WinUI.Dialogs.Common.DynamicDialog || d is RalriTia.WinForm.Forms.ProMessageBoxDialog));
-                    if (box == null)
-                        return;
-                    shown = string.Join("\n", All(box).Select(c => c.Text));
-                    box.Close();
-                };
-                answer.Start();
-                new EditContactController(registered.Id).BRREGCheckContact();
-                answer.Dispose();
-
-                Assert.Contains("FJORD BYGG AS", shown);
-            }
-            generics.Delete(setting.Id);
+            Assert.Contains("Bryggen 5" + Environment.NewLine + "5003 BERGEN", shown[0]);
+            Assert.Equal("FJORD BYGG AS", name);
+            ContactAddressBE visit = card.CurrentElementCopy.Addresses.Single(a => a.AddressTypeId == DataIdentificator.AddressType.Besoksadresse);
+            Assert.Equal("Bryggen 5 5003", visit.Address + " " + visit.PostalAddress.PostCode);
+            Assert.Contains("404 (Not Found)", shown[1]);
         }
 
+        // 2.8: leaving the card's Org.nr field looks the number up in the EHF register (the
+        // register stand-in, at the seed's EHFSettings address): the company receives EHF invoices
+        // and credit notes, so the EHF-faktura box is ticked, and its type is saved with the card.
         [Fact]
-        public void EhfLookupReadsTheRegistryAtTheSettingsAddress()
+        public void LeavingTheOrgNumberTicksEhfFromTheRegister()
         {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            GenericSA generics = new GenericSA(ServiceInfo.ActiveConnection);
-            var setting = generics.New();
-            setting.Type = "EHFSettings";
-            setting.Code = "Info";
-            setting.ValueS1 = "http://127.0.0.1:" + port + "/elma/{0}";
-            setting.ValueI1 = 5;
-            generics.Save(setting);
-            using (HttpListener registry = new HttpListener())
-            {
-                registry.Prefixes.Add("http://127.0.0.1:" + port + "/elma/");
-                registry.Start();
-                registry.BeginGetContext(r =>
-                {
-                    HttpListenerContext context = registry.EndGetContext(r);
-                    byte[] body = Encoding.UTF8.GetBytes("{\"entries\":[{\"identifier\":\"987654321\",\"name\":\"FJORD BYGG AS\",\"EHF_INVOICE_2\":\"Ja\",\"EHF_CREDITNOTE_2\":\"Ja\"}]}");
-                    context.Response.OutputStream.Write(body, 0, body.Length);
-                    context.Response.Close();
-                }, null);
+            new EditContactController(Company);
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            Control orgNumber = card.Controls.Find("txtOrgNumber", true).Single();
 
-                EHFELMASearch found = new EHFELMASearch("987654321");
-                found.Search();
+            typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(orgNumber, new object[] { EventArgs.Empty });
+            card.Save();
+            card.FindForm().Dispose();
 
-                Assert.False(found.Faulted, found.ErrorMessage);
-                Assert.True(found.InvoiceAndCreditNote);
-                Assert.Equal("EHF_INVOICE_2", found.Type);
-            }
-            EHFELMASearch unreachable = new EHFELMASearch("987654321");
-            unreachable.Search();
-            Assert.True(unreachable.Faulted);
-            generics.Delete(setting.Id);
+            Assert.True(card.AddressTlfUC.EHFInvoice == true);
+            Assert.Equal("EHF_INVOICE_2", Contacts.Get(Company).EHFInvoiceType);
         }
 
         [Fact]

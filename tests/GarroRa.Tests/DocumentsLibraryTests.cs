@@ -33,6 +33,9 @@ namespace GarroRa.Tests
     {
         private readonly ServiceHost _host;
 
+        // The stand-in's store, where a test keeps what no operation of the program saves.
+        public ZentezoServer.ContractStore Store => ((ZentezoServer.ZentezoService)_host.SingletonInstance).Store;
+
         public DocumentsStandIn()
         {
             _host = StandIn.Start(out int port);
@@ -55,6 +58,12 @@ namespace GarroRa.Tests
         private static readonly Guid Case1001 = new Guid("5eed0000-0000-0000-0020-000000000001");
         private static readonly Guid Prosesskriv = new Guid("5eed0000-0000-0000-0021-000000000002");
         private static readonly Guid Brev = new Guid("5eed0000-0000-0000-0021-000000000001");
+        private readonly DocumentsStandIn _server;
+
+        public DocumentsLibraryTests(DocumentsStandIn server)
+        {
+            _server = server;
+        }
 
         private static List<DocumentLimitedBE> Find(DocumentSA documents, string word, List<Guid> types = null, DateTime? to = null)
         {
@@ -422,6 +431,86 @@ namespace GarroRa.Tests
             digipost.Verify(v => v.ShowMessage("Digipost", It.Is<string>(m => m.Contains("aktive denne tjenesten")), It.IsAny<MessageBoxButtons>(),
                 It.IsAny<RalriTia.WinForm.Forms.ProMessageBoxIcon>(), It.IsAny<MessageBoxDefaultButton>()));
             sign.Verify(v => v.ShowView(), Times.Never());
+        }
+
+        // The program's own views, in windows of their own; the windows are disposed after the job
+        // (left to the finalizers, they keep the test domain from unloading).
+        private static void RealViews()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+        }
+
+        private static void CloseViews()
+        {
+            foreach (Form window in Application.OpenForms.Cast<Form>().ToList())
+                window.Dispose();
+        }
+
+        private static Infragistics.Win.UltraWinGrid.UltraGridRow Row(string grid, Func<Infragistics.Win.UltraWinGrid.UltraGridRow, bool> match)
+        {
+            var found = (Infragistics.Win.UltraWinGrid.UltraGrid)Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Find(grid, true)).Last(g => g.Visible);
+            return Enumerable.Range(0, found.Rows.Count).Select(i => found.Rows[i]).Single(match);
+        }
+
+        // 4.19: with an e-signing provider stored for the customer (the firm's paid service, which
+        // the delivered seed leaves out), a PDF of case 1001 is sent for signing from its screen:
+        // the party ticked to sign is checked and the send is saved ready for sending.
+        [Fact]
+        public void PdfSentForSigningIsSavedReadyForSending()
+        {
+            var provider = new SendSecureProviderBE { Id = Guid.NewGuid(), Code = "TEST", Name = "Test-signering", DefaultProvider = true };
+            _server.Store.Add(provider);
+            RealViews();
+            DocumentLimitedBE pdf = Import("Avtale til signering", System.Text.Encoding.ASCII.GetBytes("%PDF-1.4"), ".pdf");
+
+            var sending = new SignDocumentController(Case1001, "CA", new List<Guid> { pdf.Id });
+            Row("gridRecipients", r => r.Cells["ContactName"].Text == "Hansen Ola").Cells["Sign"].Value = true;
+            sending.SendClicked();
+            // The stand-in deletes an id wherever it is stored: the provider is gone again.
+            new SendSecureSA(ServiceInfo.ActiveConnection).DeleteSendSecure(provider.Id);
+            new DocumentSA(ServiceInfo.ActiveConnection).Delete(pdf.Id);
+            CloseViews();
+
+            var saved = new SendSecureSA(ServiceInfo.ActiveConnection).GetSendSecure(sending.CurrentSendSecure.Id);
+            Assert.Equal(DataIdentificator.SendSecureStatus.KlarForSending, saved.SendSecureStatusId);
+            Assert.Contains(new SendSecureSA(ServiceInfo.ActiveConnection).GetSendSecureDocumentContactBySendSecureId(saved.Id), c => c.DocumentId == pdf.Id);
+        }
+
+        // 4.20: with a Digipost sender stored for the ledger (the firm's paid service, which the
+        // delivered seed leaves out), a document of case 1001 goes by Digipost: the recipient search
+        // lists the case's parties, the one with Digipost is picked, and the send reaches all.
+        [Fact]
+        public void DocumentSentByDigipostReachesThePartyWithDigipost()
+        {
+            var generics = new GenericSA(ServiceInfo.ActiveConnection);
+            var sender = generics.New();
+            sender.Type = "DIGIPOST";
+            sender.ValueG1 = NorraVelontext.User.AccountsId;
+            sender.ValueS2 = "Advokatfirma AS";
+            generics.Save(sender);
+            RealViews();
+
+            var digipost = new DigipostController(Case1001, "CA", new List<Guid> { Brev });
+            // The recipient search is a modal dialog: a timer in its message loop picks the party.
+            var pick = new System.Windows.Forms.Timer { Interval = 100 };
+            pick.Tick += (s, e) =>
+            {
+                var search = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Controls.Find("gridContacts", true).Any());
+                if (search == null)
+                    return;
+                Row("gridContacts", r => r.Cells["Name"].Text == "Hansen Ola").Activate();
+                search.DialogResult = DialogResult.OK;
+            };
+            pick.Start();
+            digipost.AddRecipients();
+            pick.Dispose();
+            digipost.SendClicked();
+            generics.Delete(sender.Id);
+            string status = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Find("txtStatus", true)).Last().Text;
+            CloseViews();
+
+            Assert.NotNull(new DigipostSA(ServiceInfo.ActiveConnection).GetDigipost(digipost.CurrentDigipost.Id).SentDate);
+            Assert.Equal("Sendt til alle mottakere!", status);
         }
 
         private static string FolderWith(params string[] names)
