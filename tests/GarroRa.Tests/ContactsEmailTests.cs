@@ -170,19 +170,29 @@ namespace GarroRa.Tests
             Assert.True(card.AddressTlfUC.Digipost == true);
         }
 
-        // 2.13: a ledger's payment term typed on the card's accounting tab is saved with the
-        // contact and shown again when the card is opened anew.
+        // 2.13: a ledger's payment term and "Vårt kundenr." typed on the card's accounting tab are
+        // saved with the contact and shown again when the card is opened anew; the number, once
+        // emptied, keeps its value (it cannot be empty).
         [Fact]
         public void AccountingTabPaymentTermIsSavedAndShownAgain()
         {
             Func<EditContactUC> card = () => Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
             Func<Infragistics.Win.UltraWinGrid.UltraGrid> terms = () => (Infragistics.Win.UltraWinGrid.UltraGrid)card().Controls.Find("gridPaymentTerms", true).Single();
+            Func<Control> ourNumber = () => card().Controls.Find("txtOurCustomerNumber", true).Single();
             new EditContactController(Company);
             terms().Rows[0].Cells["OverriddenPaymentTerm"].Value = 14;
+            // As the user opens the Regnskap tab and its Annet page.
+            for (Control parent = ourNumber(); parent != null; parent = parent.Parent)
+                if (parent is Infragistics.Win.UltraWinTabControl.UltraTabPageControl page)
+                    page.Tab.Selected = true;
+            ourNumber().Text = "4711";
+            card().Save();
+            ourNumber().Text = "";
             card().Save();
 
             new EditContactController(Company);
             Assert.Equal("14", terms().Rows[0].Cells["OverriddenPaymentTerm"].Text);
+            Assert.Equal("4711", ourNumber().Text);
         }
 
         private static IEnumerable<Control> All(Control parent)

@@ -283,6 +283,35 @@ namespace GarroRa.Tests
             Assert.Equal(3, Entries.GetAccountEntriesLimitedVoucher(Ledger, 2026, series.Id, number).Count);
         }
 
+        // 8.1: on the voucher screen with Regnskapsår emptied, a series picked: the screen writes the
+        // latest open year into the year box (its own fallback) and goes on with that year, where the
+        // box grew by the year at each reading, without end.
+        [Fact]
+        public void Job8_1_SeriesPickedWithTheYearEmptiedTakesTheLatestYear()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (var voucher = new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+            {
+                System.Windows.Forms.Form form = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("_cboAccountsYear", true).Any());
+                var year = (RalriTia.WinForm.Components.ProCombo)form.Controls.Find("_cboAccountsYear", true).Single();
+                var series = (RalriTia.WinForm.Components.ProGridCombo)form.Controls.Find("_gcboVoucherSeries", true).Single();
+                year.TextChanged += (s, e) => Assert.True(year.Text.Length <= 4, "Regnskapsår " + year.Text);
+                // The screen warns that the latest year lies ahead: the warning is answered.
+                var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)?.Close();
+                answer.Start();
+                year.SelectedIndex = -1;
+                series.SelectedRow = series.Rows.Single(r => ((VoucherSeriesBE)r.ListObject).Name == "Bankinnbetaling");
+                answer.Dispose();
+
+                int latest = NorraVelontext.Accounts.AccountsYears.Max(y => y.OpenYear);
+                Assert.Equal(latest, year.Value);
+                Assert.Equal(latest.ToString(), year.Text);
+                form.Dispose();
+            }
+        }
+
         [Fact]
         public void Job8_17_PostedEntriesShowInTheTrialBalanceAndDrillDown()
         {

@@ -82,6 +82,40 @@ namespace GarroRa.Tests
             Assert.Equal("Andre", client.AccountsType);
         }
 
+        // 9.1: a ledger picked in the Regnskap menu's list stays the working ledger when the menu
+        // opens again (each drop-down shows the list in a new host: no choice of the user's).
+        [Fact]
+        public void LedgerPickedInTheMenuStaysWhenTheMenuOpensAgain()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            AccountsBE ledger = Accounts().New(DataIdentificator.AccountsCategory.Hovedregnskap);
+            ledger.Number = 4;
+            ledger.Name = "Eiendom Test";
+            ledger.AccountsTypeId = DataIdentificator.AccountsType.EiendomsforvaltningBorettslag;
+            Accounts().Save(ledger);
+            var controller = new Mock<GarroRa.UI.Interfaces.Forms.Controllers.Main.IMenuItemsController>();
+            controller.SetupProperty(c => c.CurrentAccountsSelection);
+            controller.Setup(c => c.SetSelectedAccounts(It.IsAny<AccountsLimitedBE>())).Callback<AccountsLimitedBE>(l => controller.Object.CurrentAccountsSelection = l);
+            var menu = new GarroRa.WinUI.Forms.Menubar.MenuItemsUC { Controller = controller.Object };
+            using (var form = new System.Windows.Forms.Form())
+            {
+                form.Controls.Add(menu);
+                form.Show();
+                menu.SetAccountCboDataSource(Accounts().GetAllLimited().Where(l => l.AccountsCategoryId == DataIdentificator.AccountsCategory.Hovedregnskap).ToList());
+                var accounting = menu.Controls.Cast<System.Windows.Forms.Control>().SelectMany(c => c.Controls.OfType<System.Windows.Forms.ToolStrip>())
+                    .SelectMany(s => s.Items.OfType<System.Windows.Forms.ToolStripDropDownItem>()).First(i => i.Text.StartsWith("Regnskap"));
+                accounting.ShowDropDown();
+                accounting.DropDownItems.OfType<System.Windows.Forms.ToolStripDropDownItem>().First(i => i.Text.StartsWith("Velg")).ShowDropDown();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)((System.Windows.Forms.Control)Box(menu, "selectAccountsUC")).Controls.Find("gridAccounts", true).Single();
+                grid.ActiveRow = grid.Rows.Single(r => ((AccountsLimitedBE)r.ListObject).Id == ledger.Id);
+                accounting.HideDropDown();
+                accounting.ShowDropDown();
+
+                Assert.Equal(ledger.Id, controller.Object.CurrentAccountsSelection.Id);
+                accounting.HideDropDown();
+            }
+        }
+
         // 9.2: a new ledger, its owner found by the owner search's lookup (users only), is saved
         // from its card and listed with the other ledgers; its card opens again unchanged.
         [Fact]
@@ -160,8 +194,9 @@ namespace GarroRa.Tests
             list.Verify(l => l.SetStatusBarText("Antall: " + shown.Count));
         }
 
-        // 9.6: a new account is refused while number and name are empty, with the card's own
-        // messages; 1930 "Bank sparekonto" is then saved and listed in the chart of accounts.
+        // 9.6: a new account is refused while number and name are empty (also when the number box
+        // is emptied and left), with the card's own messages; 1930 "Bank sparekonto" is then saved
+        // and listed in the chart of accounts.
         [Fact]
         public void NewAccountIsRefusedEmptyThenSavedAndListed()
         {
@@ -177,6 +212,11 @@ namespace GarroRa.Tests
             Assert.False(refused.IsValid);
             Assert.Equal(new[] { "Kontonavn må være utfylt", "Kontonummer må være utfylt" },
                 refused.Errors.Select(e => e.ValidationSettings.NotificationSettings.Text).OrderBy(t => t));
+
+            // An emptied number box, when left, answers a value the card can print (DBNull).
+            Box(card, "txtAccountNumber").Text = "";
+            Box(card, "txtAccountNumber").Focus();
+            Box(card, "txtName").Focus();
 
             // Typed into the card's boxes, as a user does.
             Box(card, "txtAccountNumber").Text = "1930";
@@ -246,11 +286,13 @@ namespace GarroRa.Tests
             screen.Verify(s => s.SetProtocolType("Filformat: ISO20022 Pain.001"));
         }
 
-        // 10.2: with Telepay 2.01 settings the remittance screen lists the seed's two invoices to pay
-        // and writes their payments from the remittance account where the settings say.
+        // 10.2: with Telepay 2.01 settings the remittance screen lists the seed's two invoices to pay;
+        // with BB-502 ticked and BB-501 left unticked, "Bekreft remittering" writes BB-502's payment
+        // from the remittance account where the settings say.
         [Fact]
-        public void PaymentFileIsWrittenForTheInvoicesToPay()
+        public void PaymentFileIsWrittenForTheTickedInvoice()
         {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
             string folder = Path.Combine(Path.GetTempPath(), "remit-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             AccountsSA accounts = Accounts();
@@ -258,21 +300,33 @@ namespace GarroRa.Tests
             ledger.RemittanceSettings = new RemittanceSettingsBE { AccountsId = ledger.Id, Divizion = "Telepay2:1", OurOrganisationNumber = "987654321", FolderOut = folder, FilenameOut = "telepay.txt",
                 AccountsAccountRemittance = new Guid("5eed0000-0000-0023-0012-000000000001") };
             accounts.Save(ledger);
-            var screen = new Mock<ISearchRemittanceContract>();
-            screen.SetupProperty(s => s.RemittanceCollection);
-            screen.Setup(s => s.SetGridDatasource(It.IsAny<List<IncommingInvoiceExtendedBE>>())).Callback<List<IncommingInvoiceExtendedBE>>(l => screen.Object.RemittanceCollection = l);
-            screen.Setup(s => s.TestModeStatus).Returns(true);
-            _view.Setup(v => v.Remittance()).Returns(screen.Object);
-
-            new SearchRemittanceController().GenerateRemittanceFileClicked();
+            var screen = new GenerateRemittanceUC();
+            _view.Setup(v => v.Remittance()).Returns(screen);
+            _view.Setup(v => v.MainForm).Returns(new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object);
+            new SearchRemittanceController();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridInvoices", true).Single();
+            grid.Rows.Single(r => ((IncommingInvoiceExtendedBE)r.ListObject).Number == "BB-502").Cells["chkRemittance"].Value = true;
+            ((RalriTia.WinForm.Components.ProCheckBox)screen.Controls.Find("chkTestMode", true).Single()).Checked = true;
+            ((System.Windows.Forms.Button)screen.Controls.Find("btnGenerateFile", true).Single()).PerformClick();
+            string shown = null;
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                var box = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                shown = box?.Controls.Find("_labMessage", true).FirstOrDefault()?.Text ?? shown;
+                box?.Close();
+            };
+            answer.Start();
+            ((System.Windows.Forms.Button)screen.Controls.Find("btnConfirmRemittance", true).Single()).PerformClick();
+            answer.Dispose();
 
             string file = Path.Combine(folder, "telepay.txt");
-            screen.Verify(s => s.ShowFileGeneratedMessage(file));
+            Assert.Contains(file, shown);
             string[] payments = File.ReadAllLines(file).Where(l => l.StartsWith("BETFOR21")).ToArray();
-            Assert.Equal(new[] { "BB-501", "BB-502" }, payments.Select(l => l.Substring(53, 20).Trim()));
-            Assert.All(payments, l => Assert.Equal("1234567890315031234562", l.Substring(8, 22)));
-            Assert.Equal("0002201002", payments[0].Substring(73, 25).Trim());
-            Assert.Equal("Faktura BB-502", payments[1].Substring(98).Trim());
+            Assert.Equal(new[] { "BB-502" }, payments.Select(l => l.Substring(53, 20).Trim()));
+            Assert.Equal("1234567890315031234562", payments[0].Substring(8, 22));
+            Assert.Equal("Faktura BB-502", payments[0].Substring(98).Trim());
+            screen.FindForm()?.Dispose();
             Directory.Delete(folder, true);
         }
 

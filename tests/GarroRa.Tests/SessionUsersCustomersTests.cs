@@ -187,6 +187,39 @@ namespace GarroRa.Tests
             }
         }
 
+        // 12.2, 12.3: in the rights grid of a group's card (as of a user's) a click only selects the
+        // row, and entering the grid puts the right cell the user is on into edit mode: Se → Full on
+        // an area is saved and shown when the card is opened again.
+        [Fact]
+        public void RightChangedInTheRightsGridIsSavedAndShownAgain()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (UsergroupSA groups = new UsergroupSA(ServiceInfo.ActiveConnection))
+            {
+                UsergroupBE group = groups.New();
+                group.Name = "Regnskap";
+                group.UsergroupRights.Single(r => r.UserAreaId == DataIdentificator.UserArea.Registre).UserRightTypeId = DataIdentificator.UserRightType.Se;
+                group = groups.Save(group);
+                Func<Infragistics.Win.UltraWinGrid.UltraGrid> grid = () => (Infragistics.Win.UltraWinGrid.UltraGrid)System.Windows.Forms.Application.OpenForms
+                    .Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("gridUIRights", true).Any()).Controls.Find("gridUIRights", true).Single();
+                Func<Infragistics.Win.UltraWinGrid.UltraGridCell> registre = () => grid().Rows
+                    .Single(r => (Guid)r.Cells["UserAreaId"].Value == DataIdentificator.UserArea.Registre).Cells["UserRightTypeId"];
+                var card = new GarroRa.UI.Controllers.UserControls.User.EditUsergroupController(group);
+                registre().Activate();
+                grid().Focus();
+                var view = grid().Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                view.EditingControl.Text = "Full";
+                view.EndEdit();
+                card.SaveClicked();
+
+                new GarroRa.UI.Controllers.UserControls.User.EditUsergroupController(groups.GetAll().Single(g => g.Id == group.Id));
+                Assert.Equal("Full", registre().Text);
+                foreach (System.Windows.Forms.Form form in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.Controls.Find("gridUIRights", true).Any()).ToList())
+                    form.Dispose();
+            }
+        }
+
         // 12.1: the user list finds a user by text with its name, group and ledger filled.
         [Fact]
         public void UserListShowsNameGroupAndLedger()

@@ -51,14 +51,14 @@ namespace Infragistics.Win.UltraWinEditors
                 Type type = System.Nullable.GetUnderlyingType(e.DesiredType) ?? e.DesiredType;
                 if (e.Value is DBNull && (!e.DesiredType.IsValueType || type != e.DesiredType))
                     e.Value = null;
-                else if (e.Value is IConvertible && !(e.Value is string) && !type.IsInstanceOfType(e.Value) && typeof(IConvertible).IsAssignableFrom(type) && !type.IsEnum)
+                else if (e.Value is IConvertible && !(e.Value is string || e.Value is DBNull) && !type.IsInstanceOfType(e.Value) && typeof(IConvertible).IsAssignableFrom(type) && !type.IsEnum)
                     e.Value = Convert.ChangeType(e.Value, type, System.Globalization.CultureInfo.CurrentCulture);
                 object item = binding.BindingManagerBase != null && binding.BindingManagerBase.Count > 0 ? binding.BindingManagerBase.Current : null;
                 PropertyDescriptor member = item != null && binding.BindingMemberInfo.BindingPath.Length == 0 ? TypeDescriptor.GetProperties(item).Find(binding.BindingMemberInfo.BindingField, true) : null;
                 object current = member != null ? member.GetValue(item) : null;
-                // An empty value (null or DBNull) for a member that cannot be empty leaves the member
-                // as it was, as .NET's Binding fails to parse it (Mono's throws on DBNull for an int).
-                if (current != null && (current.Equals(e.Value) || e.Value is DBNull || (e.Value == null && type == e.DesiredType && type.IsValueType)))
+                // An empty value (null, DBNull or an empty text) for a member that cannot be empty leaves
+                // the member as it was, as .NET's Binding fails to parse it (Mono's throws on it for an int).
+                if (current != null && (current.Equals(e.Value) || e.Value is DBNull || ((e.Value == null || string.Empty.Equals(e.Value)) && type == e.DesiredType && type.IsValueType)))
                     e.Value = current;
                 else if (current == null && member != null && string.Empty.Equals(e.Value))
                     e.Value = null;

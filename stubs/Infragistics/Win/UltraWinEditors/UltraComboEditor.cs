@@ -119,6 +119,17 @@ namespace Infragistics.Win.UltraWinEditors
             }
         }
 
+        /// <summary>
+        /// The program writes it to show a value it has chosen: the text becomes the combo's text and
+        /// selects the item it names, as setting Text does (Mono's combo adds it at the caret, so each
+        /// write changed the value again).
+        /// </summary>
+        public new string SelectedText
+        {
+            get { return base.SelectedText; }
+            set { Text = value; }
+        }
+
         /// <summary>A list (or IListSource) whose rows become the items.</summary>
         public new object DataSource
         {

@@ -20,6 +20,7 @@ namespace Infragistics.Win.UltraWinGrid
         private bool _layoutDirty = true;
         private TextBox _editingTextBox;
         private bool _refreshPending;
+        private bool _entered;
 
         private readonly Panel _filterPanel;
         private int _filterSyncing;
@@ -106,7 +107,14 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 case UltraGridAction.EnterEditMode:
                     SyncCurrentCell();
-                    return _view.CurrentCell != null && _view.BeginEdit(true);
+                    UltraGridCell cell = CellAt(_view.CurrentCell);
+                    // The program enters edit mode itself where a click only selects (RowSelect):
+                    // from then on that column is edited.
+                    if (cell != null && IsEditable(cell.Column, false))
+                    {
+                        _view.CurrentCell.OwningColumn.ReadOnly = false;
+                    }
+                    return cell != null && _view.BeginEdit(true);
                 case UltraGridAction.ExitEditMode:
                     return _view.EndEdit();
                 case UltraGridAction.NextRow:
@@ -278,6 +286,25 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>
+        /// Mono raises Enter again each time focus moves inside the grid (to a cell's editor and
+        /// back): the grid raises it once, when focus comes from outside.
+        /// </summary>
+        protected override void OnEnter(EventArgs e)
+        {
+            if (!_entered)
+            {
+                _entered = true;
+                base.OnEnter(e);
+            }
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            _entered = false;
+            base.OnLeave(e);
+        }
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
@@ -382,6 +409,8 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     _view.CancelEdit();
                 }
+                // Mono's view fails to remove its rows while a cell is current (after an edit).
+                _view.CurrentCell = null;
                 _view.RowCount = 0;
                 // Rows need a column to stand in (the view fails on rows without columns).
                 _view.RowCount = _view.ColumnCount > 0 ? _viewRows.Count : 0;
@@ -584,8 +613,8 @@ namespace Infragistics.Win.UltraWinGrid
             return DataGridViewContentAlignment.MiddleLeft;
         }
 
-        /// <summary>A column is edited in place unless the layout, the band or the column forbids it.</summary>
-        private bool IsEditable(UltraGridColumn column)
+        /// <summary>A column is edited in place unless the layout, the band or the column forbids it, or a click only selects.</summary>
+        private bool IsEditable(UltraGridColumn column, bool byClick = true)
         {
             UltraGridBand band = column.Band;
             if (DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False || (band != null && band.Override.AllowUpdate == DefaultableBoolean.False))
@@ -597,7 +626,7 @@ namespace Infragistics.Win.UltraWinGrid
                 return false;
             }
             CellClickAction action = column.CellClickAction;
-            if (action == CellClickAction.RowSelect || action == CellClickAction.CellSelect)
+            if (byClick && (action == CellClickAction.RowSelect || action == CellClickAction.CellSelect))
             {
                 return false;
             }
@@ -949,6 +978,44 @@ namespace Infragistics.Win.UltraWinGrid
                     {
                         _grid._syncing--;
                     }
+                }
+            }
+
+            protected override void OnHandleCreated(EventArgs e)
+            {
+                Rebind(() => base.OnHandleCreated(e));
+            }
+
+            protected override void OnBindingContextChanged(EventArgs e)
+            {
+                Rebind(() => base.OnBindingContextChanged(e));
+            }
+
+            /// <summary>
+            /// Mono's view makes its first cell current when it binds (its handle is made, or a menu
+            /// shows its picker in a new host). That is no choice of the user's: a grid with no active
+            /// row activates its first row, as it follows its list's position, and no cell; an active
+            /// row stays active.
+            /// </summary>
+            private void Rebind(Action bind)
+            {
+                UltraGridRow active = _grid.ActiveRow;
+                _grid._syncing++;
+                try
+                {
+                    bind();
+                }
+                finally
+                {
+                    _grid._syncing--;
+                }
+                if (active == null && CurrentCell != null)
+                {
+                    _grid.ActiveRow = _grid.RowAt(CurrentCell.RowIndex);
+                }
+                else
+                {
+                    _grid.SyncCurrentCell();
                 }
             }
 

@@ -52,7 +52,8 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     return property.GetValue(Row.ListObject);
                 }
-                return _unboundValue;
+                // An unbound check box cell never set is unticked.
+                return _unboundValue ?? (property == null && Column.DataType == typeof(bool) ? (object)false : null);
             }
             set { SetValue(value, true); }
         }

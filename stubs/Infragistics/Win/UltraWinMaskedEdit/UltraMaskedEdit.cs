@@ -86,7 +86,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
         }
 
-        /// <summary>The number (int, double or decimal by EditAs), or the text; null when empty.</summary>
+        /// <summary>The number (int, double or decimal by EditAs), null when empty; or the text, DBNull when empty.</summary>
         public override object Value
         {
             get
@@ -94,7 +94,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 if (!IsNumber)
                 {
                     string text = DataMode == MaskMode.Raw ? mask.Raw(Text) : Text;
-                    return text.Length == 0 ? null : text;
+                    return text.Length == 0 ? DBNull.Value : (object)text;
                 }
                 decimal? number = mask.ParseNumber(Text);
                 if (number == null)
