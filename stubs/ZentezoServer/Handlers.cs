@@ -411,6 +411,8 @@ namespace ZentezoServer
                 // The currencies as their list shows them, each with its rate of today (the latest of its rates from today or before) and that rate's date.
                 { "GetCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
                 { "FindCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
+                // The VAT types as their list shows them, each with its rate line in force today (the latest from today or before): its rate, date and id.
+                { "GetValueAddedTaxTypes", (store, op, args) => Of<ValueAddedTaxTypeBE>(store).Select(VatTypeWithRate).ToList() },
                 // The postal codes of a country, each with its country's code and name (the list's Land column).
                 { "FindPostalAddresses", (store, op, args) => store.Filter(typeof(PostalAddressBE), op, args).Cast<PostalAddressBE>().Select(p => WithCountry(store, p)).ToList() },
                 // A role type is saved with the name of its category (the list's Kategori column).
@@ -3086,6 +3088,18 @@ namespace ZentezoServer
                 }
             }
             return codes;
+        }
+
+        private static ValueAddedTaxTypeBE VatTypeWithRate(ValueAddedTaxTypeBE type)
+        {
+            ValueAddedTaxRateBE rate = (type.Rates ?? new List<ValueAddedTaxRateBE>()).Where(r => !r.IsDeleted && r.DateFrom <= DateTime.Now).OrderBy(r => r.DateFrom).LastOrDefault();
+            if (rate != null)
+            {
+                type.Rate = rate.Rate;
+                type.RateFrom = rate.DateFrom.Value.ToString("dd.MM.yyyy");
+                type.RateId = rate.Id;
+            }
+            return type;
         }
 
         private static PostalAddressBE WithCountry(ContractStore store, PostalAddressBE address)

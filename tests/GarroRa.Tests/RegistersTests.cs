@@ -375,6 +375,26 @@ namespace GarroRa.Tests
             Assert.NotEqual(Guid.Empty, rows.Single().Cells["Id"].Value);
         }
 
+        // The VAT types' list shows each type's rate line in force today, its Sats and Gjelder f.o.m.,
+        // not a later one (15.18).
+        [Fact]
+        public void VatTypeIsListedWithItsRateInForceToday()
+        {
+            var types = new ValueAddedTaxTypeSA(ServiceInfo.ActiveConnection);
+            ValueAddedTaxTypeBE type = types.New();
+            type.Code = "T1";
+            type.Name = "Redusert sats";
+            type.Rates.Add(new ValueAddedTaxRateBE { Id = Guid.NewGuid(), IsNew = true, ValueAddedTaxTypeId = type.Id, DateFrom = new DateTime(2024, 1, 1), Rate = 12m });
+            type.Rates.Add(new ValueAddedTaxRateBE { Id = Guid.NewGuid(), IsNew = true, ValueAddedTaxTypeId = type.Id, DateFrom = DateTime.Today.AddYears(1), Rate = 15m });
+            types.Save(type);
+            var list = new GarroRa.WinUI.UserControls.Finance.Registers.SearchVatTypeUC();
+            _view.Setup(v => v.SearchVatTypeUC()).Returns(list);
+            new SearchVatTypeController();
+            var row = list.SearchGrid.Rows.Single(r => "T1".Equals(r.Cells["Code"].Value));
+            Assert.Equal(12m, row.Cells["Rate"].Value);
+            Assert.Equal("01.01.2024", row.Cells["RateFrom"].Value);
+        }
+
         // The conference room list shows a room saved in its edit window (15.24, and 15.25 alike).
         [Fact]
         public void ConferenceRoomListRefreshesAfterASave()
