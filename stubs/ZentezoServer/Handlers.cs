@@ -111,6 +111,8 @@ namespace ZentezoServer
                 { "SaveContact", (store, op, args) => SaveContact(store, op.ReturnType, args) },
                 // A contact comes with the numbers of the cases it is a party to (its Cases text).
                 { "GetContactById", (store, op, args) => ContactWithCases(store, op.ReturnType, (Guid)args[0]) },
+                // A contact's search row (the open search's row is refreshed with it after a save) with its AllNames, as the search gives it.
+                { "GetContactExtendedById", (store, op, args) => WithAllNames(store.Items(op.ReturnType).FirstOrDefault(c => Equals(ContractStore.GetId(c), args[0]))) },
                 // Merging moves every link of the one contact to the other and deletes the one.
                 { "MergeContacts", (store, op, args) => MergeContacts(store, op, (Guid)args[0], (Guid)args[1]) },
                 // The Digipost register is the stand-in's data: a national id has a mailbox when a
@@ -622,7 +624,7 @@ namespace ZentezoServer
             foreach (object contact in store.Items(element))
             {
                 if (allNames != null && allNames.GetValue(contact) == null)
-                    allNames.SetValue(contact, string.Join(" ", new[] { "Name", "Name2" }.Select(n => (string)element.GetProperty(n)?.GetValue(contact)).Where(n => !string.IsNullOrEmpty(n))));
+                    WithAllNames(contact);
                 if ((sector != Guid.Empty && !Equals(element.GetProperty("ContactSectorId")?.GetValue(contact), sector)) || (parties != null && !parties.Contains(ContractStore.GetId(contact))))
                     continue;
                 if (criteria.All(c => texts.Any(t => ((string)t.GetValue(contact) ?? "").IndexOf(c, StringComparison.OrdinalIgnoreCase) >= 0)
@@ -911,6 +913,16 @@ namespace ZentezoServer
             if ((int)Member(contact, "Number") == 0)
                 type.GetProperty("Number").SetValue(contact, store.Items(type).Select(c => (int)Member(c, "Number")).DefaultIfEmpty(0).Max() + 1);
             return store.Save(type, args);
+        }
+
+        /// <summary>
+        /// A contact's search row gets its AllNames: its name and second name.
+        /// </summary>
+        private static object WithAllNames(object contact)
+        {
+            if (contact != null)
+                ContractStore.SetProperty(contact, "AllNames", string.Join(" ", new[] { "Name", "Name2" }.Select(n => (string)Member(contact, n)).Where(n => !string.IsNullOrEmpty(n))));
+            return contact;
         }
 
         /// <summary>

@@ -132,6 +132,29 @@ namespace GarroRa.Tests
             Assert.Equal("avd. Bergen", Contacts.Get(Company).Name2);
         }
 
+        // 2.4: after Lagre on a contact's card, the open search's row for it shows its names
+        // (Alle navn) as saved.
+        [Fact]
+        public void OpenSearchRowShowsTheNamesSavedOnTheCard()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Solbakken AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact = Contacts.Save(contact);
+            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            screen.SearchType = "std";
+            screen.ContactName = "Solbakken";
+            search.SearchClicked();
+
+            EditContactController card = new EditContactController(contact.Id);
+            card.CurrentElementCopy.Name2 = "avd. Hamar";
+            card.SaveClicked();
+
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single();
+            Assert.Equal("Solbakken AS avd. Hamar", grid.Rows.Single().Cells["AllNames"].Text);
+        }
+
         [Fact]
         public void DeletedContactIsGone()
         {
