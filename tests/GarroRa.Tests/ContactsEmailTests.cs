@@ -155,6 +155,23 @@ namespace GarroRa.Tests
             Assert.Equal("Solbakken AS avd. Hamar", grid.Rows.Single().Cells["AllNames"].Text);
         }
 
+        // 2.4: a contact saved on its card and opened anew has nothing to save: a ledger left
+        // without a payment term of its own on the Regnskap tab keeps none.
+        [Fact]
+        public void CardOpenedAgainAfterLagreHasNothingToSave()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Fosslia AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact = Contacts.Save(contact);
+            new EditContactController(contact.Id);
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            card.Save();
+            card.FindForm().Dispose();
+
+            Assert.False(new EditContactController(contact.Id).HasValueChanged);
+        }
+
         [Fact]
         public void DeletedContactIsGone()
         {

@@ -39,7 +39,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<int> NumberField;
         
-        private int OverriddenPaymentTermField;
+        private System.Nullable<int> OverriddenPaymentTermField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AccountTemplateType {
@@ -250,7 +250,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int OverriddenPaymentTerm {
+        public System.Nullable<int> OverriddenPaymentTerm {
             get {
                 return this.OverriddenPaymentTermField;
             }
