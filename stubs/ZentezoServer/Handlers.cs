@@ -111,6 +111,8 @@ namespace ZentezoServer
                 { "SaveContact", (store, op, args) => SaveContact(store, op.ReturnType, args) },
                 // A contact comes with the numbers of the cases it is a party to (its Cases text).
                 { "GetContactById", (store, op, args) => ContactWithCases(store, op.ReturnType, (Guid)args[0]) },
+                // A contact's search row (the open search's row is refreshed with it after a save) with its AllNames, as the search gives it.
+                { "GetContactExtendedById", (store, op, args) => WithAllNames(store.Items(op.ReturnType).FirstOrDefault(c => Equals(ContractStore.GetId(c), args[0]))) },
                 // Merging moves every link of the one contact to the other and deletes the one.
                 { "MergeContacts", (store, op, args) => MergeContacts(store, op, (Guid)args[0], (Guid)args[1]) },
                 // The Digipost register is the stand-in's data: a national id has a mailbox when a
@@ -411,6 +413,8 @@ namespace ZentezoServer
                 // The currencies as their list shows them, each with its rate of today (the latest of its rates from today or before) and that rate's date.
                 { "GetCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
                 { "FindCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
+                // The VAT types as their list shows them, each with its rate line in force today (the latest from today or before): its rate, date and id.
+                { "GetValueAddedTaxTypes", (store, op, args) => Of<ValueAddedTaxTypeBE>(store).Select(VatTypeWithRate).ToList() },
                 // The postal codes of a country, each with its country's code and name (the list's Land column).
                 { "FindPostalAddresses", (store, op, args) => store.Filter(typeof(PostalAddressBE), op, args).Cast<PostalAddressBE>().Select(p => WithCountry(store, p)).ToList() },
                 // A role type is saved with the name of its category (the list's Kategori column).
@@ -620,7 +624,7 @@ namespace ZentezoServer
             foreach (object contact in store.Items(element))
             {
                 if (allNames != null && allNames.GetValue(contact) == null)
-                    allNames.SetValue(contact, string.Join(" ", new[] { "Name", "Name2" }.Select(n => (string)element.GetProperty(n)?.GetValue(contact)).Where(n => !string.IsNullOrEmpty(n))));
+                    WithAllNames(contact);
                 if ((sector != Guid.Empty && !Equals(element.GetProperty("ContactSectorId")?.GetValue(contact), sector)) || (parties != null && !parties.Contains(ContractStore.GetId(contact))))
                     continue;
                 if (criteria.All(c => texts.Any(t => ((string)t.GetValue(contact) ?? "").IndexOf(c, StringComparison.OrdinalIgnoreCase) >= 0)
@@ -909,6 +913,16 @@ namespace ZentezoServer
             if ((int)Member(contact, "Number") == 0)
                 type.GetProperty("Number").SetValue(contact, store.Items(type).Select(c => (int)Member(c, "Number")).DefaultIfEmpty(0).Max() + 1);
             return store.Save(type, args);
+        }
+
+        /// <summary>
+        /// A contact's search row gets its AllNames: its name and second name.
+        /// </summary>
+        private static object WithAllNames(object contact)
+        {
+            if (contact != null)
+                ContractStore.SetProperty(contact, "AllNames", string.Join(" ", new[] { "Name", "Name2" }.Select(n => (string)Member(contact, n)).Where(n => !string.IsNullOrEmpty(n))));
+            return contact;
         }
 
         /// <summary>
@@ -3086,6 +3100,18 @@ namespace ZentezoServer
                 }
             }
             return codes;
+        }
+
+        private static ValueAddedTaxTypeBE VatTypeWithRate(ValueAddedTaxTypeBE type)
+        {
+            ValueAddedTaxRateBE rate = (type.Rates ?? new List<ValueAddedTaxRateBE>()).Where(r => !r.IsDeleted && r.DateFrom <= DateTime.Now).OrderBy(r => r.DateFrom).LastOrDefault();
+            if (rate != null)
+            {
+                type.Rate = rate.Rate;
+                type.RateFrom = rate.DateFrom.Value.ToString("dd.MM.yyyy");
+                type.RateId = rate.Id;
+            }
+            return type;
         }
 
         private static PostalAddressBE WithCountry(ContractStore store, PostalAddressBE address)
