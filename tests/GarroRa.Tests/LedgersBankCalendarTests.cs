@@ -83,7 +83,7 @@ namespace GarroRa.Tests
         }
 
         // 9.1: a ledger picked in the Regnskap menu's list stays the working ledger when the menu
-        // opens again (each drop-down shows the list in a new host: no choice of the user's).
+        // opens again (each drop-down shows the list, maybe fetched again, in a new host: no choice of the user's).
         [Fact]
         public void LedgerPickedInTheMenuStaysWhenTheMenuOpensAgain()
         {
@@ -109,6 +109,8 @@ namespace GarroRa.Tests
                 var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)((System.Windows.Forms.Control)Box(menu, "selectAccountsUC")).Controls.Find("gridAccounts", true).Single();
                 grid.ActiveRow = grid.Rows.Single(r => ((AccountsLimitedBE)r.ListObject).Id == ledger.Id);
                 accounting.HideDropDown();
+                // The list is fetched again, as a saved ledger has it, while the menu is closed.
+                menu.SetAccountCboDataSource(Accounts().GetAllLimited().Where(l => l.AccountsCategoryId == DataIdentificator.AccountsCategory.Hovedregnskap).ToList());
                 accounting.ShowDropDown();
 
                 Assert.Equal(ledger.Id, controller.Object.CurrentAccountsSelection.Id);

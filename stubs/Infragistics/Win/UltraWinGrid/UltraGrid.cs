@@ -1005,8 +1005,8 @@ namespace Infragistics.Win.UltraWinGrid
             /// <summary>
             /// Mono's view makes its first cell current when it binds (its handle is made, or a menu
             /// shows its picker in a new host). That is no choice of the user's: a grid with no active
-            /// row activates its first row, as it follows its list's position, and no cell; an active
-            /// row stays active.
+            /// row that was never shown activates its first row, as it follows its list's position, and
+            /// no cell; an active row stays active, and a grid shown before activates none.
             /// </summary>
             private void Rebind(Action bind)
             {
@@ -1020,7 +1020,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     _grid._syncing--;
                 }
-                if (active == null && CurrentCell != null)
+                if (active == null && CurrentCell != null && !_grid.WasShown)
                 {
                     _grid.ActiveRow = _grid.RowAt(CurrentCell.RowIndex);
                 }

@@ -329,10 +329,17 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>The grid was shown once: showing it again (a menu's picker) is no choice of the user's and activates no row.</summary>
+        internal bool WasShown { get; private set; }
+
         protected override void OnVisibleChanged(EventArgs e)
         {
             base.OnVisibleChanged(e);
-            FollowCurrencyManager();
+            if (!WasShown)
+            {
+                FollowCurrencyManager();
+            }
+            WasShown |= Visible;
         }
 
         private void FollowCurrencyManager()
