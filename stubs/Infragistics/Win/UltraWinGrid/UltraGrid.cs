@@ -414,6 +414,7 @@ namespace Infragistics.Win.UltraWinGrid
                 _view.RowCount = 0;
                 // Rows need a column to stand in (the view fails on rows without columns).
                 _view.RowCount = _view.ColumnCount > 0 ? _viewRows.Count : 0;
+                _view.FitFill();
                 _view.ColumnHeadersVisible = band.ColHeadersVisible;
                 _view.RowHeadersVisible = DisplayLayout.Override.RowSelectors == DefaultableBoolean.True;
                 SelectType selectType = band.Override.SelectTypeRowIfSet ?? DisplayLayout.Override.SelectTypeRow;
@@ -992,6 +993,33 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
 
+            protected override void OnLayout(LayoutEventArgs e)
+            {
+                base.OnLayout(e);
+                FitFill();
+            }
+
+            /// <summary>
+            /// Mono's fill (ResizeAllColumns) rounds each column's share, so the columns can end a few
+            /// pixels past the view, and a refresh that made a cell of the cut-off last column current
+            /// again scrolled the view sideways under the user's next click: the last column gives the
+            /// pixels back.
+            /// </summary>
+            internal void FitFill()
+            {
+                if (AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill || ColumnCount == 0)
+                {
+                    return;
+                }
+                DataGridViewColumn last = Columns[ColumnCount - 1];
+                int over = Columns.Cast<DataGridViewColumn>().Sum(c => c.Width) - ClientSize.Width + (RowHeadersVisible ? RowHeadersWidth : 0)
+                    + Controls.OfType<VScrollBar>().Where(b => b.Visible).Sum(b => b.Width);
+                if (over > 0 && last.Width - over >= last.MinimumWidth)
+                {
+                    last.Width -= over;
+                }
+            }
+
             protected override void OnHandleCreated(EventArgs e)
             {
                 Rebind(() => base.OnHandleCreated(e));
@@ -1093,7 +1121,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 base.OnColumnWidthChanged(e);
                 _grid.PlaceFilterBoxes();
-                if (_grid._syncing == 0 && e.Column.Index < _grid._viewColumns.Count)
+                // The widths a fill gives are the view's own (written back, each refilled the grid).
+                if (_grid._syncing == 0 && AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill && e.Column.Index < _grid._viewColumns.Count)
                 {
                     _grid._syncing++;
                     try
