@@ -405,7 +405,8 @@ namespace Infragistics.Win.UltraWinGrid
                     RebuildColumns(band);
                 }
                 _viewRows = Rows.List.Where(r => !r.IsFilteredOut && !r.Hidden).ToList();
-                if (_view.IsCurrentCellInEditMode)
+                bool editing = _view.IsCurrentCellInEditMode;
+                if (editing)
                 {
                     _view.CancelEdit();
                 }
@@ -421,6 +422,11 @@ namespace Infragistics.Win.UltraWinGrid
                 _view.MultiSelect = selectType == SelectType.Extended || selectType == SelectType.ExtendedAutoDrag;
                 SyncSelectionToView();
                 SyncCurrentCell();
+                // An edit in progress (the program's, on the next cell after a commit) goes on in the rows shown anew.
+                if (editing && _view.CurrentCell != null)
+                {
+                    _view.BeginEdit(false);
+                }
                 SyncFilterBoxes();
                 PlaceFilterBoxes();
                 _view.Invalidate();
@@ -614,7 +620,7 @@ namespace Infragistics.Win.UltraWinGrid
             return DataGridViewContentAlignment.MiddleLeft;
         }
 
-        /// <summary>A column is edited in place unless the layout, the band or the column forbids it, or a click only selects.</summary>
+        /// <summary>A column is edited in place unless the layout, the band or the column forbids it, or a click selects the row (a selected cell is edited by typing).</summary>
         private bool IsEditable(UltraGridColumn column, bool byClick = true)
         {
             UltraGridBand band = column.Band;
@@ -627,7 +633,7 @@ namespace Infragistics.Win.UltraWinGrid
                 return false;
             }
             CellClickAction action = column.CellClickAction;
-            if (byClick && (action == CellClickAction.RowSelect || action == CellClickAction.CellSelect))
+            if (byClick && action == CellClickAction.RowSelect)
             {
                 return false;
             }
@@ -1151,6 +1157,17 @@ namespace Infragistics.Win.UltraWinGrid
                     return;
                 }
                 base.OnKeyDown(e);
+            }
+
+            // The grid's KeyDown sees Tab before it moves the focus on (the program moves to its next cell to edit there).
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                KeyEventArgs e = new KeyEventArgs(keyData);
+                if ((keyData & Keys.KeyCode) == Keys.Tab)
+                {
+                    _grid.OnKeyDown(e);
+                }
+                return e.Handled || base.ProcessDialogKey(keyData);
             }
 
             protected override void OnKeyPress(KeyPressEventArgs e)
