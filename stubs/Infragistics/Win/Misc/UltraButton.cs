@@ -69,6 +69,22 @@ namespace Infragistics.Win.Misc
             get { return ShowFocusRect && base.ShowFocusCues; }
         }
 
+        /// <summary>
+        /// Mono draws a button's text only where a whole line fits 4 px inside the button, so one as
+        /// low as the designer's 21 px showed none: the text is drawn here then, across the button.
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs pevent)
+        {
+            base.OnPaint(pevent);
+            if (!string.IsNullOrEmpty(Text) && Image == null && TextRenderer.MeasureText(Text, Font).Height > ClientSize.Height - 8 - base.Padding.Vertical)
+            {
+                TextFormatFlags align = (TextAlign & (ContentAlignment.TopLeft | ContentAlignment.MiddleLeft | ContentAlignment.BottomLeft)) != 0 ? TextFormatFlags.Left
+                    : (TextAlign & (ContentAlignment.TopRight | ContentAlignment.MiddleRight | ContentAlignment.BottomRight)) != 0 ? TextFormatFlags.Right : TextFormatFlags.HorizontalCenter;
+                TextRenderer.DrawText(pevent.Graphics, Text, Font, Rectangle.Inflate(ClientRectangle, -4, 0), Enabled ? ForeColor : SystemColors.GrayText,
+                    align | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+            }
+        }
+
         private void ApplyImage()
         {
             if (!appearance.HasAppearance)
