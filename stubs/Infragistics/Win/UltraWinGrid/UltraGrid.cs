@@ -405,7 +405,8 @@ namespace Infragistics.Win.UltraWinGrid
                     RebuildColumns(band);
                 }
                 _viewRows = Rows.List.Where(r => !r.IsFilteredOut && !r.Hidden).ToList();
-                if (_view.IsCurrentCellInEditMode)
+                bool editing = _view.IsCurrentCellInEditMode;
+                if (editing)
                 {
                     _view.CancelEdit();
                 }
@@ -414,12 +415,18 @@ namespace Infragistics.Win.UltraWinGrid
                 _view.RowCount = 0;
                 // Rows need a column to stand in (the view fails on rows without columns).
                 _view.RowCount = _view.ColumnCount > 0 ? _viewRows.Count : 0;
+                _view.FitFill();
                 _view.ColumnHeadersVisible = band.ColHeadersVisible;
                 _view.RowHeadersVisible = DisplayLayout.Override.RowSelectors == DefaultableBoolean.True;
                 SelectType selectType = band.Override.SelectTypeRowIfSet ?? DisplayLayout.Override.SelectTypeRow;
                 _view.MultiSelect = selectType == SelectType.Extended || selectType == SelectType.ExtendedAutoDrag;
                 SyncSelectionToView();
                 SyncCurrentCell();
+                // An edit in progress (the program's, on the next cell after a commit) goes on in the rows shown anew.
+                if (editing && _view.CurrentCell != null)
+                {
+                    _view.BeginEdit(false);
+                }
                 SyncFilterBoxes();
                 PlaceFilterBoxes();
                 _view.Invalidate();
@@ -613,7 +620,7 @@ namespace Infragistics.Win.UltraWinGrid
             return DataGridViewContentAlignment.MiddleLeft;
         }
 
-        /// <summary>A column is edited in place unless the layout, the band or the column forbids it, or a click only selects.</summary>
+        /// <summary>A column is edited in place unless the layout, the band or the column forbids it, or a click selects the row (a selected cell is edited by typing).</summary>
         private bool IsEditable(UltraGridColumn column, bool byClick = true)
         {
             UltraGridBand band = column.Band;
@@ -626,7 +633,7 @@ namespace Infragistics.Win.UltraWinGrid
                 return false;
             }
             CellClickAction action = column.CellClickAction;
-            if (byClick && (action == CellClickAction.RowSelect || action == CellClickAction.CellSelect))
+            if (byClick && action == CellClickAction.RowSelect)
             {
                 return false;
             }
@@ -992,6 +999,33 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
 
+            protected override void OnLayout(LayoutEventArgs e)
+            {
+                base.OnLayout(e);
+                FitFill();
+            }
+
+            /// <summary>
+            /// Mono's fill (ResizeAllColumns) rounds each column's share, so the columns can end a few
+            /// pixels past the view, and a refresh that made a cell of the cut-off last column current
+            /// again scrolled the view sideways under the user's next click: the last column gives the
+            /// pixels back.
+            /// </summary>
+            internal void FitFill()
+            {
+                if (AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill || ColumnCount == 0)
+                {
+                    return;
+                }
+                DataGridViewColumn last = Columns[ColumnCount - 1];
+                int over = Columns.Cast<DataGridViewColumn>().Sum(c => c.Width) - ClientSize.Width + (RowHeadersVisible ? RowHeadersWidth : 0)
+                    + Controls.OfType<VScrollBar>().Where(b => b.Visible).Sum(b => b.Width);
+                if (over > 0 && last.Width - over >= last.MinimumWidth)
+                {
+                    last.Width -= over;
+                }
+            }
+
             protected override void OnHandleCreated(EventArgs e)
             {
                 Rebind(() => base.OnHandleCreated(e));
@@ -1005,8 +1039,8 @@ namespace Infragistics.Win.UltraWinGrid
             /// <summary>
             /// Mono's view makes its first cell current when it binds (its handle is made, or a menu
             /// shows its picker in a new host). That is no choice of the user's: a grid with no active
-            /// row activates its first row, as it follows its list's position, and no cell; an active
-            /// row stays active.
+            /// row that was never shown activates its first row, as it follows its list's position, and
+            /// no cell; an active row stays active, and a grid shown before activates none.
             /// </summary>
             private void Rebind(Action bind)
             {
@@ -1020,7 +1054,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     _grid._syncing--;
                 }
-                if (active == null && CurrentCell != null)
+                if (active == null && CurrentCell != null && !_grid.WasShown)
                 {
                     _grid.ActiveRow = _grid.RowAt(CurrentCell.RowIndex);
                 }
@@ -1093,7 +1127,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 base.OnColumnWidthChanged(e);
                 _grid.PlaceFilterBoxes();
-                if (_grid._syncing == 0 && e.Column.Index < _grid._viewColumns.Count)
+                // The widths a fill gives are the view's own (written back, each refilled the grid).
+                if (_grid._syncing == 0 && AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill && e.Column.Index < _grid._viewColumns.Count)
                 {
                     _grid._syncing++;
                     try
@@ -1122,6 +1157,17 @@ namespace Infragistics.Win.UltraWinGrid
                     return;
                 }
                 base.OnKeyDown(e);
+            }
+
+            // The grid's KeyDown sees Tab before it moves the focus on (the program moves to its next cell to edit there).
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                KeyEventArgs e = new KeyEventArgs(keyData);
+                if ((keyData & Keys.KeyCode) == Keys.Tab)
+                {
+                    _grid.OnKeyDown(e);
+                }
+                return e.Handled || base.ProcessDialogKey(keyData);
             }
 
             protected override void OnKeyPress(KeyPressEventArgs e)
