@@ -46,7 +46,7 @@ namespace ZentezoServer
             FeedbackServer server = new FeedbackServer { Log = log };
             server._listener.Prefixes.Add("http://+:" + port + Path + "/");
             server._listener.Start();
-            new Thread(server.Listen) { IsBackground = true }.Start();
+            new Thread(() => Listen(server._listener, server.Answer)) { IsBackground = true }.Start();
             host.Closed += (sender, e) => server._listener.Close();
             log?.WriteLine("Feedback service stand-in listening on http://127.0.0.1:{0}{1}", port, Path);
             return server;
@@ -62,14 +62,18 @@ namespace ZentezoServer
             return table;
         }
 
-        private void Listen()
+        /// <summary>
+        /// Answers the listener's requests one by one until it closes (the report and register
+        /// stand-ins listen the same way).
+        /// </summary>
+        internal static void Listen(HttpListener listener, Action<HttpListenerContext> answer)
         {
-            while (_listener.IsListening)
+            while (listener.IsListening)
             {
                 HttpListenerContext context;
-                try { context = _listener.GetContext(); }
+                try { context = listener.GetContext(); }
                 catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException || e is InvalidOperationException) { return; }
-                Answer(context);
+                answer(context);
             }
         }
 

@@ -50,21 +50,10 @@ namespace ZentezoServer
             server._listener.Prefixes.Add("http://+:" + port + BusinessPath + "/");
             server._listener.Prefixes.Add("http://+:" + port + EhfPath + "/");
             server._listener.Start();
-            new Thread(server.Listen) { IsBackground = true }.Start();
+            new Thread(() => FeedbackServer.Listen(server._listener, server.Answer)) { IsBackground = true }.Start();
             host.Closed += (sender, e) => server._listener.Close();
             log?.WriteLine("Register stand-in listening on http://127.0.0.1:{0}{1} and {2}", port, BusinessPath, EhfPath);
             return server;
-        }
-
-        private void Listen()
-        {
-            while (_listener.IsListening)
-            {
-                HttpListenerContext context;
-                try { context = _listener.GetContext(); }
-                catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException || e is InvalidOperationException) { return; }
-                Answer(context);
-            }
         }
 
         private void Answer(HttpListenerContext context)
