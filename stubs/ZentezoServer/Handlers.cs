@@ -360,10 +360,10 @@ namespace ZentezoServer
                 { "CopyAccountsAccount", (store, op, args) => CopyAccounts(store, (Guid)args[0], (Guid)args[1]) },
                 // A ledger's accounts, each with its account function joined in; "active" true gives only the active ones,
                 // false or none all of them.
-                { "GetAccountsAccountsByAccountId", (store, op, args) => Of<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber)
+                { "GetAccountsAccountsByAccountId", (store, op, args) => Stored<AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && ((bool?)args[1] != true || a.Active == true)).OrderBy(a => a.AccountNumber)
                     .Select(a => WithFunction(store, a)).ToList() },
                 // The ledger's account that has the account function.
-                { "GetByAccountsFunctionId", (store, op, args) => Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
+                { "GetByAccountsFunctionId", (store, op, args) => Stored<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
                 // The account functions, each with the ledger's account that has it (none where no account has it).
                 { "GetAvailableAccountsAccountFunctions", (store, op, args) => AccountFunctions(store, (Guid?)args[0]) },
                 // An OCR (BBS) file is checked, then its payments are booked on the open invoices their KID names.
@@ -402,9 +402,9 @@ namespace ZentezoServer
                 // Both callers ask for the texts of a category (invoice texts): the server lists them by TextCategoryId.
                 { "GetTexts", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Where(t => ContractStore.SameId(t.GetType().GetProperty("TextCategoryId").GetValue(t), args[0]))) },
                 // The country of a code; an empty code names none (the country card's in-use check asks with the empty field).
-                { "GetCountryByCode", (store, op, args) => string.IsNullOrEmpty((string)args[0]) ? null : Of<CountryBE>(store).FirstOrDefault(c => string.Equals(c.Code, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
+                { "GetCountryByCode", (store, op, args) => string.IsNullOrEmpty((string)args[0]) ? null : Stored<CountryBE>(store).FirstOrDefault(c => string.Equals(c.Code, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
                 // The ledger's voucher series; a series may be changed (UpdateAllowed) as long as no entry is posted in it.
-                { "GetVoucherSeriess", (store, op, args) => Of<VoucherSeriesBE>(store).Where(s => s.AccountsId == (Guid)args[0]).Select(s => MayChange(store, s)).ToList() },
+                { "GetVoucherSeriess", (store, op, args) => Stored<VoucherSeriesBE>(store).Where(s => s.AccountsId == (Guid)args[0]).Select(s => MayChange(store, s)).ToList() },
                 { "SaveVoucherSeries", (store, op, args) => MayChange(store, (VoucherSeriesBE)store.Save(op.ReturnType, args)) },
                 // An interest or late-payment rate has no id of its own: a ledger has one rate a date, so saving the rate
                 // of a stored date changes that rate instead of adding a second.
@@ -414,14 +414,14 @@ namespace ZentezoServer
                 { "GetCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
                 { "FindCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(store.Filter(typeof(CurrencyCodeBE), op, args)) },
                 // The VAT types as their list shows them, each with its rate line in force today (the latest from today or before): its rate, date and id.
-                { "GetValueAddedTaxTypes", (store, op, args) => Of<ValueAddedTaxTypeBE>(store).Select(VatTypeWithRate).ToList() },
+                { "GetValueAddedTaxTypes", (store, op, args) => Stored<ValueAddedTaxTypeBE>(store).Select(VatTypeWithRate).ToList() },
                 // The postal codes of a country, each with its country's code and name (the list's Land column).
                 { "FindPostalAddresses", (store, op, args) => store.Filter(typeof(PostalAddressBE), op, args).Cast<PostalAddressBE>().Select(p => WithCountry(store, p)).ToList() },
                 // A role type is saved with the name of its category (the list's Kategori column).
                 { "SaveRoleType", (store, op, args) => store.Save(op.ReturnType, new object[] { WithCategoryName(store, (Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE)args[0]) }) },
                 // The fee and cost types, each with the codes of its main group and invoice type (the lists' Gruppe and Fakturatype).
-                { "GetHourRegistrationTypes", (store, op, args) => Of<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE>(store).Select(t => WithCodes(store, t)).ToList() },
-                { "GetCostRegistrationTypes", (store, op, args) => Of<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE>(store).Select(t => WithCodes(store, t)).ToList() },
+                { "GetHourRegistrationTypes", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE>(store).Select(t => WithCodes(store, t)).ToList() },
+                { "GetCostRegistrationTypes", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE>(store).Select(t => WithCodes(store, t)).ToList() },
                 // ---- end of area 24 ----
 
                 // ---- Area 25: reports ----
@@ -452,7 +452,7 @@ namespace ZentezoServer
                 { "SignantCDDCreateRequest", (store, op, args) => CreateCustomerDueDiligence(store, (Guid)args[0], (Guid?)args[1]) },
                 { "GetCustomerDueDiligencesByCaseId", (store, op, args) => CustomerDueDiligences(store, (Guid)args[0], (Guid)args[1], (string)args[2]) },
                 // Signed once the stored status says the signed form was fetched (no e-ID service here signs one).
-                { "SignantCDDGetRequest", (store, op, args) => Of<CustomerDueDiligenceBE>(store).Any(c => c.Id == (Guid)args[0] && "DOWNLOADED".Equals(c.Status, StringComparison.OrdinalIgnoreCase)) },
+                { "SignantCDDGetRequest", (store, op, args) => Stored<CustomerDueDiligenceBE>(store).Any(c => c.Id == (Guid)args[0] && "DOWNLOADED".Equals(c.Status, StringComparison.OrdinalIgnoreCase)) },
                 // A secure send's recipients and documents are its stored document-contact links, each shown with its
                 // contact's or document's own members.
                 { "GetSendSecureContactBySendSecureId", (store, op, args) => SendSecureLinks(store, op.ReturnType, (Guid)args[0], "Contact", typeof(ContactBE)) },
@@ -2632,7 +2632,7 @@ namespace ZentezoServer
         private static FM.AccountsAccountBE WithFunction(ContractStore store, FM.AccountsAccountBE account)
         {
             if (account != null)
-                account.AccountsAccountFunction = Of<FM.AccountsAccountFunctionBE>(store).FirstOrDefault(f => f.Id == account.AccountsAccountFunctionId);
+                account.AccountsAccountFunction = Stored<FM.AccountsAccountFunctionBE>(store).FirstOrDefault(f => f.Id == account.AccountsAccountFunctionId);
             return account;
         }
 
@@ -2698,11 +2698,6 @@ namespace ZentezoServer
 
         #region Area 23: ledgers, remittance/OCR and calendar
 
-        private static IEnumerable<T> Of<T>(ContractStore store)
-        {
-            return store.Items(typeof(T)).Cast<T>();
-        }
-
         private static bool NoId(object id)
         {
             return id == null || Guid.Empty.Equals(id);
@@ -2710,7 +2705,7 @@ namespace ZentezoServer
 
         private static AccountsBE Ledger(ContractStore store, Guid id)
         {
-            return Of<AccountsBE>(store).FirstOrDefault(a => a.Id == id);
+            return Stored<AccountsBE>(store).FirstOrDefault(a => a.Id == id);
         }
 
         /// <summary>
@@ -2719,14 +2714,14 @@ namespace ZentezoServer
         private static List<AccountsLimitedBE> AccountsLimited(ContractStore store, Guid? category)
         {
             List<AccountsLimitedBE> list = new List<AccountsLimitedBE>();
-            foreach (AccountsBE ledger in Of<AccountsBE>(store).Where(a => category == null || a.AccountsCategoryId == category).OrderBy(a => a.Number))
+            foreach (AccountsBE ledger in Stored<AccountsBE>(store).Where(a => category == null || a.AccountsCategoryId == category).OrderBy(a => a.Number))
             {
                 AccountsLimitedBE item = (AccountsLimitedBE)ContractStore.Copy(ledger, typeof(AccountsLimitedBE));
                 item.AccountsCategoryId = ledger.AccountsCategoryId.GetValueOrDefault();
-                item.AccountsType = Of<AccountsTypeBE>(store).Where(t => t.Id == ledger.AccountsTypeId).Select(t => t.Name).FirstOrDefault();
-                item.AccountTemplateType = Of<AccountTypeBE>(store).Where(t => t.Id == ledger.AccountTypeId).Select(t => t.Name).FirstOrDefault();
-                item.AccountsOwnerName = Of<ContactBE>(store).Where(c => c.Id == ledger.AccountsOwnerId).Select(c => c.Name).FirstOrDefault() ?? ledger.AccountsOwnerName;
-                item.CountryName = Of<CountryBE>(store).Where(c => c.Id == ledger.CountryId).Select(c => c.Name).FirstOrDefault();
+                item.AccountsType = Stored<AccountsTypeBE>(store).Where(t => t.Id == ledger.AccountsTypeId).Select(t => t.Name).FirstOrDefault();
+                item.AccountTemplateType = Stored<AccountTypeBE>(store).Where(t => t.Id == ledger.AccountTypeId).Select(t => t.Name).FirstOrDefault();
+                item.AccountsOwnerName = Stored<ContactBE>(store).Where(c => c.Id == ledger.AccountsOwnerId).Select(c => c.Name).FirstOrDefault() ?? ledger.AccountsOwnerName;
+                item.CountryName = Stored<CountryBE>(store).Where(c => c.Id == ledger.CountryId).Select(c => c.Name).FirstOrDefault();
                 list.Add(item);
             }
             return list;
@@ -2739,7 +2734,7 @@ namespace ZentezoServer
         private static AccountsBE WithSettingsAccounts(ContractStore store, AccountsBE ledger)
         {
             if (ledger != null)
-                ledger.AccountsOwner = Of<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == ledger.AccountsOwnerId);
+                ledger.AccountsOwner = Stored<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == ledger.AccountsOwnerId);
             if (ledger?.AccountsOwner != null)
                 ledger.AccountsOwnerName = ledger.AccountsOwner.Name;
             foreach (object settings in new object[] { ledger?.RemittanceSettings, ledger?.BbsSettings }.Where(x => x != null))
@@ -2747,7 +2742,7 @@ namespace ZentezoServer
                 {
                     string name = item.Name.Substring(0, item.Name.Length - 4);
                     PropertyInfo id = settings.GetType().GetProperty(name) ?? settings.GetType().GetProperty(name + "Id");
-                    item.SetValue(settings, Of<AccountsAccountBE>(store).FirstOrDefault(a => Equals(a.Id, id?.GetValue(settings))));
+                    item.SetValue(settings, Stored<AccountsAccountBE>(store).FirstOrDefault(a => Equals(a.Id, id?.GetValue(settings))));
                 }
             return ledger;
         }
@@ -2761,8 +2756,8 @@ namespace ZentezoServer
         private static object CopyAccounts(ContractStore store, Guid from, Guid to)
         {
             AccountsBE target = Ledger(store, to);
-            List<int> numbers = Of<AccountsAccountBE>(store).Where(a => a.AccountsId == to).Select(a => a.AccountNumber).ToList();
-            foreach (AccountsAccountBE account in Of<AccountsAccountBE>(store).Where(a => a.AccountsId == from && !numbers.Contains(a.AccountNumber)).ToList())
+            List<int> numbers = Stored<AccountsAccountBE>(store).Where(a => a.AccountsId == to).Select(a => a.AccountNumber).ToList();
+            foreach (AccountsAccountBE account in Stored<AccountsAccountBE>(store).Where(a => a.AccountsId == from && !numbers.Contains(a.AccountNumber)).ToList())
             {
                 AccountsAccountBE copy = (AccountsAccountBE)ContractStore.Copy(account, typeof(AccountsAccountBE));
                 copy.Id = Guid.NewGuid();
@@ -2777,10 +2772,10 @@ namespace ZentezoServer
         private static List<AccountsAccountFunctionBE> AccountFunctions(ContractStore store, Guid? accountsId)
         {
             List<AccountsAccountFunctionBE> list = new List<AccountsAccountFunctionBE>();
-            foreach (AccountsAccountFunctionBE function in Of<AccountsAccountFunctionBE>(store).OrderBy(f => f.Name))
+            foreach (AccountsAccountFunctionBE function in Stored<AccountsAccountFunctionBE>(store).OrderBy(f => f.Name))
             {
                 AccountsAccountFunctionBE item = (AccountsAccountFunctionBE)ContractStore.Copy(function, typeof(AccountsAccountFunctionBE));
-                AccountsAccountBE account = Of<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == accountsId && a.AccountsAccountFunctionId == function.Id);
+                AccountsAccountBE account = Stored<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == accountsId && a.AccountsAccountFunctionId == function.Id);
                 item.AccountsAccountId = account != null ? account.Id : (Guid?)null;
                 item.AccountNumber = account != null ? account.AccountNumber : (int?)null;
                 item.AccountName = account != null ? account.Name : null;
@@ -2810,8 +2805,8 @@ namespace ZentezoServer
 
         private static OutgoingInvoiceOpenPostsBE OpenPost(ContractStore store, string kid)
         {
-            OutgoingInvoiceBE invoice = Of<OutgoingInvoiceBE>(store).FirstOrDefault(i => !string.IsNullOrEmpty(kid) && i.CustomerIdentificationNumber == kid);
-            return invoice == null ? null : Of<OutgoingInvoiceOpenPostsBE>(store).FirstOrDefault(p => p.Id == invoice.Id);
+            OutgoingInvoiceBE invoice = Stored<OutgoingInvoiceBE>(store).FirstOrDefault(i => !string.IsNullOrEmpty(kid) && i.CustomerIdentificationNumber == kid);
+            return invoice == null ? null : Stored<OutgoingInvoiceOpenPostsBE>(store).FirstOrDefault(p => p.Id == invoice.Id);
         }
 
         /// <summary>
@@ -2846,9 +2841,9 @@ namespace ZentezoServer
                 OutgoingInvoiceOpenPostsBE post = OpenPost(store, payment.Item3);
                 if (post == null)
                     continue;
-                VoucherSeriesBE series = Of<VoucherSeriesBE>(store).FirstOrDefault(v => v.AccountsId == post.AccountsId && v.Code == "IE");
+                VoucherSeriesBE series = Stored<VoucherSeriesBE>(store).FirstOrDefault(v => v.AccountsId == post.AccountsId && v.Code == "IE");
                 if (!vouchers.ContainsKey(post.AccountsId))
-                    vouchers[post.AccountsId] = Of<OutgoingInvoiceOpenPostsBE>(store).Where(p => p.AccountsId == post.AccountsId && p.VoucherSeriesCode == "IE").Select(p => p.VoucherNumber.GetValueOrDefault()).DefaultIfEmpty().Max() + 1;
+                    vouchers[post.AccountsId] = Stored<OutgoingInvoiceOpenPostsBE>(store).Where(p => p.AccountsId == post.AccountsId && p.VoucherSeriesCode == "IE").Select(p => p.VoucherNumber.GetValueOrDefault()).DefaultIfEmpty().Max() + 1;
                 post.PaidAmount = post.PaidAmount.GetValueOrDefault() + payment.Item2;
                 post.RemainingAmount = post.RemainingAmount.GetValueOrDefault(post.Amount) - payment.Item2;
                 post.FinancialYear = payment.Item1.Year;
@@ -2857,8 +2852,8 @@ namespace ZentezoServer
                 post.VoucherSeriesCode = "IE";
                 post.VoucherNumber = vouchers[post.AccountsId];
                 post.AccountsNumber = Ledger(store, post.AccountsId)?.Number;
-                post.ContactNumber = Of<ContactBE>(store).Where(c => c.Id == post.ContactId).Select(c => (int?)c.Number).FirstOrDefault();
-                Of<OutgoingInvoiceBE>(store).First(i => i.Id == post.Id).RemainingAmount = post.RemainingAmount;
+                post.ContactNumber = Stored<ContactBE>(store).Where(c => c.Id == post.ContactId).Select(c => (int?)c.Number).FirstOrDefault();
+                Stored<OutgoingInvoiceBE>(store).First(i => i.Id == post.Id).RemainingAmount = post.RemainingAmount;
                 paid.Add(post);
             }
             return paid;
@@ -2881,17 +2876,17 @@ namespace ZentezoServer
         private static List<CalendarAppointmentLimitedBE> FindAppointments(ContractStore store, Func<CalendarAppointmentBE, bool> match)
         {
             List<CalendarAppointmentLimitedBE> list = new List<CalendarAppointmentLimitedBE>();
-            foreach (CalendarAppointmentBE a in Of<CalendarAppointmentBE>(store).Where(match).OrderBy(a => a.DateFrom).ThenBy(a => a.HoursFrom))
+            foreach (CalendarAppointmentBE a in Stored<CalendarAppointmentBE>(store).Where(match).OrderBy(a => a.DateFrom).ThenBy(a => a.HoursFrom))
             {
-                CaseBE lawCase = Of<CaseBE>(store).FirstOrDefault(c => c.Id == a.CaseId);
+                CaseBE lawCase = Stored<CaseBE>(store).FirstOrDefault(c => c.Id == a.CaseId);
                 list.Add(new CalendarAppointmentLimitedBE
                 {
                     Id = a.Id,
                     Title = a.Title,
                     CalendarAppointmentTypeId = a.CalendarAppointmentTypeId,
-                    AppointmentTypeName = Of<CalendarAppointmentTypeBE>(store).Where(t => t.Id == a.CalendarAppointmentTypeId).Select(t => t.Name).FirstOrDefault(),
+                    AppointmentTypeName = Stored<CalendarAppointmentTypeBE>(store).Where(t => t.Id == a.CalendarAppointmentTypeId).Select(t => t.Name).FirstOrDefault(),
                     CalendarPriorityTypeId = a.CalendarPriorityTypeId,
-                    PriorityTypeName = Of<CalendarPriorityTypeBE>(store).Where(t => t.Id == a.CalendarPriorityTypeId).Select(t => t.Name).FirstOrDefault(),
+                    PriorityTypeName = Stored<CalendarPriorityTypeBE>(store).Where(t => t.Id == a.CalendarPriorityTypeId).Select(t => t.Name).FirstOrDefault(),
                     CaseId = a.CaseId,
                     CaseNr = lawCase != null ? lawCase.Number : 0,
                     CompletedDate = a.CompletedDate,
@@ -2903,7 +2898,7 @@ namespace ZentezoServer
                     OutlookEntryId = a.OutlookEntry != null ? a.OutlookEntry.EntryId : null,
                     IsSentToOutlook = a.OutlookEntry != null && !string.IsNullOrEmpty(a.OutlookEntry.EntryId),
                     OwnerId = a.OwnerId,
-                    OwnerInitials = Of<UserLimitedBE>(store).Where(u => u.Id == a.OwnerId).Select(u => u.Shortform).FirstOrDefault(),
+                    OwnerInitials = Stored<UserLimitedBE>(store).Where(u => u.Id == a.OwnerId).Select(u => u.Shortform).FirstOrDefault(),
                     ResourceUsage = a.ResourceUsage
                 });
             }
@@ -2938,11 +2933,11 @@ namespace ZentezoServer
         private static List<IncommingInvoiceExtendedBE> InvoicesToPay(ContractStore store, Guid? accountsId, DateTime? dueDate, Guid? remittanceTypeId, Guid? contactId, bool all)
         {
             List<IncommingInvoiceExtendedBE> list = new List<IncommingInvoiceExtendedBE>();
-            foreach (IncommingInvoiceBE invoice in Of<IncommingInvoiceBE>(store).Where(i => (NoId(accountsId) || i.AccountsId == accountsId)
+            foreach (IncommingInvoiceBE invoice in Stored<IncommingInvoiceBE>(store).Where(i => (NoId(accountsId) || i.AccountsId == accountsId)
                 && (dueDate.GetValueOrDefault() == DateTime.MinValue || i.DueDate.Date <= dueDate.Value.Date) && (NoId(remittanceTypeId) || i.RemittanceTypeId == remittanceTypeId)
                 && (NoId(contactId) || i.ContactId == contactId) && (all || i.RemittanceAmount.GetValueOrDefault(i.InvoiceAmount) != 0)).OrderBy(i => i.DueDate))
             {
-                invoice.ContactItem = Of<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == invoice.ContactId);
+                invoice.ContactItem = Stored<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == invoice.ContactId);
                 IncommingInvoiceExtendedBE line = (IncommingInvoiceExtendedBE)store.ShortForm(invoice, typeof(IncommingInvoiceExtendedBE));
                 line.ContactItem = invoice.ContactItem;
                 line.RemaingingBalance = invoice.RemittanceAmount.GetValueOrDefault(invoice.InvoiceAmount);
@@ -2955,7 +2950,7 @@ namespace ZentezoServer
         private static string RemittanceBankAccount(ContractStore store, Guid accountsId)
         {
             RemittanceSettingsBE settings = RemittanceSettings(store, accountsId);
-            return Of<AccountsAccountBE>(store).Where(a => settings != null && a.Id == settings.AccountsAccountRemittance).Select(a => a.BankAccountNumber.HasValue ? a.BankAccountNumber.Value.ToString("D11") : null).FirstOrDefault();
+            return Stored<AccountsAccountBE>(store).Where(a => settings != null && a.Id == settings.AccountsAccountRemittance).Select(a => a.BankAccountNumber.HasValue ? a.BankAccountNumber.Value.ToString("D11") : null).FirstOrDefault();
         }
 
         /// <summary>
@@ -3004,7 +2999,7 @@ namespace ZentezoServer
         {
             XNamespace ns = "urn:iso:std:iso:20022:tech:xsd:pain.001.001.03";
             AccountsBE ledger = Ledger(store, accountsId);
-            string currency = Of<CurrencyCodeBE>(store).Where(c => c.Id == ledger?.CurrencyCodeId).Select(c => c.ShortForm).FirstOrDefault() ?? "NOK";
+            string currency = Stored<CurrencyCodeBE>(store).Where(c => c.Id == ledger?.CurrencyCodeId).Select(c => c.ShortForm).FirstOrDefault() ?? "NOK";
             Func<string, XElement> account = number => new XElement(ns + "Id", new XElement(ns + "Othr", new XElement(ns + "Id", number), new XElement(ns + "SchmeNm", new XElement(ns + "Cd", "BBAN"))));
             string total = lines.Sum(l => l.RemittanceAmount.GetValueOrDefault()).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
             XElement transfer = new XElement(ns + "CstmrCdtTrfInitn",
@@ -3024,7 +3019,7 @@ namespace ZentezoServer
 
         private static IncommingInvoiceBE PaidInvoice(ContractStore store, Guid accountsId, Tuple<DateTime, decimal, string, string> payment)
         {
-            return Of<IncommingInvoiceBE>(store).FirstOrDefault(i => i.AccountsId == accountsId && i.Number == payment.Item3 && i.BankAccountNumber == payment.Item4);
+            return Stored<IncommingInvoiceBE>(store).FirstOrDefault(i => i.AccountsId == accountsId && i.Number == payment.Item3 && i.BankAccountNumber == payment.Item4);
         }
 
         /// <summary>
@@ -3052,8 +3047,8 @@ namespace ZentezoServer
         private static List<IncommingInvoiceBE> ImportReturnFile(ContractStore store, string content, Guid accountsId)
         {
             List<IncommingInvoiceBE> paid = new List<IncommingInvoiceBE>();
-            VoucherSeriesBE series = Of<VoucherSeriesBE>(store).FirstOrDefault(v => v.AccountsId == accountsId && v.Code == "UBE");
-            int voucher = Of<IncommingInvoiceBE>(store).Where(i => i.AccountsId == accountsId && i.VoucherSeriesCode == "UBE").Select(i => i.VoucherNumber.GetValueOrDefault()).DefaultIfEmpty().Max() + 1;
+            VoucherSeriesBE series = Stored<VoucherSeriesBE>(store).FirstOrDefault(v => v.AccountsId == accountsId && v.Code == "UBE");
+            int voucher = Stored<IncommingInvoiceBE>(store).Where(i => i.AccountsId == accountsId && i.VoucherSeriesCode == "UBE").Select(i => i.VoucherNumber.GetValueOrDefault()).DefaultIfEmpty().Max() + 1;
             foreach (Tuple<DateTime, decimal, string, string> payment in TelepayPayments(content))
             {
                 IncommingInvoiceBE invoice = PaidInvoice(store, accountsId, payment);
@@ -3066,7 +3061,7 @@ namespace ZentezoServer
                 invoice.VoucherSeriesId = series != null ? series.Id : (Guid?)null;
                 invoice.VoucherSeriesCode = "UBE";
                 invoice.VoucherNumber = voucher;
-                invoice.ContactItem = Of<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == invoice.ContactId);
+                invoice.ContactItem = Stored<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == invoice.ContactId);
                 paid.Add(invoice);
             }
             return paid;
@@ -3116,7 +3111,7 @@ namespace ZentezoServer
 
         private static PostalAddressBE WithCountry(ContractStore store, PostalAddressBE address)
         {
-            CountryBE country = Of<CountryBE>(store).FirstOrDefault(c => c.Id == address.CountryId);
+            CountryBE country = Stored<CountryBE>(store).FirstOrDefault(c => c.Id == address.CountryId);
             if (country != null)
             {
                 address.CountryCode = country.Code;
@@ -3127,27 +3122,27 @@ namespace ZentezoServer
 
         private static Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE WithCategoryName(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE type)
         {
-            type.CategoryName = Of<Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeCategoryBE>(store).Where(c => c.Id == type.RoleTypeCategoryId).Select(c => c.Name).FirstOrDefault();
+            type.CategoryName = Stored<Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeCategoryBE>(store).Where(c => c.Id == type.RoleTypeCategoryId).Select(c => c.Name).FirstOrDefault();
             return type;
         }
 
         private static Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE WithCodes(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE type)
         {
-            type.HourRegistrationMaingroupCode = Of<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationMaingroupBE>(store).Where(g => g.Id == type.HourRegistrationMaingroupId).Select(g => g.Code).FirstOrDefault();
-            type.InvoiceTypeCode = Of<InvoiceTypeBE>(store).Where(i => i.Id == type.InvoiceTypeId).Select(i => i.Code).FirstOrDefault();
+            type.HourRegistrationMaingroupCode = Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationMaingroupBE>(store).Where(g => g.Id == type.HourRegistrationMaingroupId).Select(g => g.Code).FirstOrDefault();
+            type.InvoiceTypeCode = Stored<InvoiceTypeBE>(store).Where(i => i.Id == type.InvoiceTypeId).Select(i => i.Code).FirstOrDefault();
             return type;
         }
 
         private static Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE WithCodes(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE type)
         {
-            type.CostRegistrationMaingroupCode = Of<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationMaingroupBE>(store).Where(g => g.Id == type.CostRegistrationMaingroupId).Select(g => g.Code).FirstOrDefault();
-            type.InvoiceTypeCode = Of<InvoiceTypeBE>(store).Where(i => i.Id == type.InvoiceTypeId).Select(i => i.Code).FirstOrDefault();
+            type.CostRegistrationMaingroupCode = Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationMaingroupBE>(store).Where(g => g.Id == type.CostRegistrationMaingroupId).Select(g => g.Code).FirstOrDefault();
+            type.InvoiceTypeCode = Stored<InvoiceTypeBE>(store).Where(i => i.Id == type.InvoiceTypeId).Select(i => i.Code).FirstOrDefault();
             return type;
         }
 
         private static VoucherSeriesBE MayChange(ContractStore store, VoucherSeriesBE series)
         {
-            series.UpdateAllowed = !Of<AccountsEntryBE>(store).Any(e => e.VoucherSeriesId == series.Id);
+            series.UpdateAllowed = !Stored<AccountsEntryBE>(store).Any(e => e.VoucherSeriesId == series.Id);
             return series;
         }
 
@@ -3350,22 +3345,22 @@ namespace ZentezoServer
 
         private static string InvoiceTypeCode(ContractStore store, Guid id)
         {
-            return Of<InvoiceTypeBE>(store).Where(i => i.Id == id).Select(i => i.Code).FirstOrDefault();
+            return Stored<InvoiceTypeBE>(store).Where(i => i.Id == id).Select(i => i.Code).FirstOrDefault();
         }
 
         private static string InvoiceNumber(ContractStore store, Guid? id)
         {
-            return Of<OutgoingInvoiceBE>(store).Where(i => i.Id == id).Select(i => i.Number).FirstOrDefault();
+            return Stored<OutgoingInvoiceBE>(store).Where(i => i.Id == id).Select(i => i.Number).FirstOrDefault();
         }
 
         private static List<ReportFinancialGResultBE> ResultReport(ContractStore store, Guid accountsId, int year, int period, Guid? profitCenterId, Guid? departmentId, bool byAccount, int periodFrom)
         {
             Func<Guid?, Guid?, bool> match = (value, wanted) => NoId(wanted) || value == wanted;
             Func<Guid?, Guid?> split = id => byAccount ? null : id;
-            List<AccountsAccountBE> accounts = Of<AccountsAccountBE>(store).Where(a => a.AccountsId == accountsId && a.AccountNumber >= 3000).ToList();
-            List<AccountsEntryBE> entries = Of<AccountsEntryBE>(store).Where(e => accounts.Any(a => a.Id == e.AccountsAccountId) && e.FinancialYear >= year - 1 && e.FinancialYear <= year
+            List<AccountsAccountBE> accounts = Stored<AccountsAccountBE>(store).Where(a => a.AccountsId == accountsId && a.AccountNumber >= 3000).ToList();
+            List<AccountsEntryBE> entries = Stored<AccountsEntryBE>(store).Where(e => accounts.Any(a => a.Id == e.AccountsAccountId) && e.FinancialYear >= year - 1 && e.FinancialYear <= year
                 && e.FinancialPeriod <= period && match(e.DepartmentId, departmentId) && match(e.ProfitCenterId, profitCenterId)).ToList();
-            List<BudgetBE> budgets = Of<BudgetBE>(store).Where(b => b.AccountsYear == year && accounts.Any(a => a.Id == b.AccountsAccountId)
+            List<BudgetBE> budgets = Stored<BudgetBE>(store).Where(b => b.AccountsYear == year && accounts.Any(a => a.Id == b.AccountsAccountId)
                 && match(b.DepartmentId, departmentId) && match(b.ProfitCenterId, profitCenterId)).ToList();
             return entries.Select(e => new { Account = e.AccountsAccountId, Department = split(e.DepartmentId), ProfitCenter = split(e.ProfitCenterId) })
                 .Concat(budgets.Select(b => new { Account = b.AccountsAccountId, Department = split(b.DepartmentId), ProfitCenter = split(b.ProfitCenterId) })).Distinct().Select(k =>
@@ -3376,12 +3371,12 @@ namespace ZentezoServer
                         && e.FinancialYear == y && e.FinancialPeriod >= from).Sum(e => e.Amount));
                     int hitherto = sum(year, 1), lastYear = sum(year - 1, 1), budget = (int)Math.Round(budgets.Where(b => b.AccountsAccountId == k.Account && mine(b.DepartmentId, b.ProfitCenterId))
                         .Sum(b => new[] { b.Period01, b.Period02, b.Period03, b.Period04, b.Period05, b.Period06, b.Period07, b.Period08, b.Period09, b.Period10, b.Period11, b.Period12 }.Take(period).Sum(p => p.GetValueOrDefault())));
-                    var department = Of<Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE>(store).FirstOrDefault(d => d.Id == k.Department);
+                    var department = Stored<Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE>(store).FirstOrDefault(d => d.Id == k.Department);
                     return new ReportFinancialGResultBE
                     {
                         AAId = k.Account, ACId = accountsId, AccountNumber = account.AccountNumber, Name = account.Name, AccountGroup = account.AccountNumber.ToString().Substring(0, 1),
                         DepartmentId = k.Department, DepartmentCode = department?.Code, DepartmentName = department?.Name,
-                        ProCentId = k.ProfitCenter, ProCent = Of<ProfitCenterBE>(store).Where(p => p.Id == k.ProfitCenter).Select(p => p.Code).FirstOrDefault(),
+                        ProCentId = k.ProfitCenter, ProCent = Stored<ProfitCenterBE>(store).Where(p => p.Id == k.ProfitCenter).Select(p => p.Code).FirstOrDefault(),
                         ThisPeriod = sum(year, periodFrom), Hitherto = hitherto, BudgetHitherto = budget, LastYearHitherto = lastYear,
                         Difference1 = (hitherto - budget).ToString("N0", Norwegian), Difference2 = (hitherto - lastYear).ToString("N0", Norwegian)
                     };
@@ -3391,14 +3386,14 @@ namespace ZentezoServer
         private static List<ReportFinancialGLedgerCustomerSpesificationAccruedBE> CustomerLedgerAccrued(ContractStore store, Guid accountsId, int year, int period, int accountNumber, int details, Guid? responsibleId, bool settled)
         {
             List<CaseBE> cases = Stored<CaseBE>(store);
-            Guid? account = Of<AccountsAccountBE>(store).Where(a => a.AccountsId == accountsId && a.AccountNumber == accountNumber).Select(a => (Guid?)a.Id).FirstOrDefault();
-            return Of<AccountsEntryBE>(store).Where(e => e.AccountsAccountId == account && (e.FinancialYear < year || (e.FinancialYear == year && e.FinancialPeriod <= period))
+            Guid? account = Stored<AccountsAccountBE>(store).Where(a => a.AccountsId == accountsId && a.AccountNumber == accountNumber).Select(a => (Guid?)a.Id).FirstOrDefault();
+            return Stored<AccountsEntryBE>(store).Where(e => e.AccountsAccountId == account && (e.FinancialYear < year || (e.FinancialYear == year && e.FinancialPeriod <= period))
                     && (NoId(responsibleId) || Party(cases.FirstOrDefault(c => c.Id == e.CaseId), DI.RoleType.Saksansvarlig)?.ContactId == responsibleId))
                 .GroupBy(e => new { Case = details == 2 ? null : e.CaseId, Contact = details == 1 ? null : e.ContactId }).Select(g =>
                 {
                     CaseBE found = cases.FirstOrDefault(c => c.Id == g.Key.Case);
                     Guid? contactId = g.Key.Contact ?? Party(found, DI.RoleType.KlientHovedadressat)?.ContactId;
-                    ContactBE contact = Of<ContactBE>(store).FirstOrDefault(c => c.Id == contactId);
+                    ContactBE contact = Stored<ContactBE>(store).FirstOrDefault(c => c.Id == contactId);
                     decimal opening = g.Where(e => e.FinancialYear < year).Sum(e => e.Amount), change = g.Where(e => e.FinancialYear == year).Sum(e => e.Amount);
                     return new ReportFinancialGLedgerCustomerSpesificationAccruedBE
                     {
@@ -3416,18 +3411,18 @@ namespace ZentezoServer
             DateTime? until = (DateTime?)a[10];
             bool activeCases = (bool?)a[7] == true, withoutLedger = (bool?)a[8] != false, reserveOnly = (bool?)a[9] == true;
             List<Registration> open = Registrations(store).Where(r => r.InvoiceId == null && r.InvoiceType != DI.InvoiceType.IkkeFakturerbart && (until == null || r.Completed.Date <= until.Value.Date)).ToList();
-            List<AccountsEntryBE> entries = Of<AccountsEntryBE>(store).Where(e => e.AccountsId == accountsId
+            List<AccountsEntryBE> entries = Stored<AccountsEntryBE>(store).Where(e => e.AccountsId == accountsId
                 && (year == null || e.FinancialYear < year || (e.FinancialYear == year && (period == null || e.FinancialPeriod <= period)))).ToList();
             Guid? receivables = AccountByFunction(store, accountsId.GetValueOrDefault(), AF.Debitorerkundefordringer)?.Id;
             HashSet<Guid?> clientBanks = new HashSet<Guid?>(typeof(AF).GetFields().Where(f => f.Name.StartsWith("BankKlientkonto")).Select(f => (Guid?)f.GetValue(null)));
-            List<Guid> clientAccounts = Of<AccountsAccountBE>(store).Where(x => x.AccountsId == accountsId && clientBanks.Contains(x.AccountsAccountFunctionId)).Select(x => x.Id).ToList();
+            List<Guid> clientAccounts = Stored<AccountsAccountBE>(store).Where(x => x.AccountsId == accountsId && clientBanks.Contains(x.AccountsAccountFunctionId)).Select(x => x.Id).ToList();
             var rows = new List<ReportFinancialGCaseSettledLedgerBE>();
             foreach (CaseBE found in Stored<CaseBE>(store).Where(c => c.AccountId == accountsId))
             {
                 CaseContactBE responsible = Party(found, DI.RoleType.Saksansvarlig), worker = Party(found, DI.RoleType.Saksbehandler), client = Party(found, DI.RoleType.KlientHovedadressat);
                 string clientWorker = ClientResponsible(store, found);
                 if ((!NoId(responsibleId) && responsible?.ContactId != responsibleId) || (!NoId(workerId) && worker?.ContactId != workerId)
-                    || (!NoId(clientResponsible) && clientWorker != Of<ContactBE>(store).Where(c => c.Id == clientResponsible).Select(c => c.Shortform).FirstOrDefault()))
+                    || (!NoId(clientResponsible) && clientWorker != Stored<ContactBE>(store).Where(c => c.Id == clientResponsible).Select(c => c.Shortform).FirstOrDefault()))
                     continue;
                 List<Registration> mine = open.Where(r => r.Case == found).ToList();
                 List<AccountsEntryBE> posted = entries.Where(e => e.CaseId == found.Id).ToList();
@@ -3530,7 +3525,7 @@ namespace ZentezoServer
         private static List<CustomerDueDiligenceBE> CustomerDueDiligences(ContractStore store, Guid caseId, Guid contactId, string status)
         {
             Dictionary<Guid, Tuple<Guid?, Guid>> parties = DueDiligenceParties.GetOrCreateValue(store);
-            return Of<CustomerDueDiligenceBE>(store).Where(c => parties.ContainsKey(c.Id) && parties[c.Id].Item1 == caseId && (contactId == Guid.Empty || parties[c.Id].Item2 == contactId)
+            return Stored<CustomerDueDiligenceBE>(store).Where(c => parties.ContainsKey(c.Id) && parties[c.Id].Item1 == caseId && (contactId == Guid.Empty || parties[c.Id].Item2 == contactId)
                 && (string.IsNullOrEmpty(status) || string.Equals(c.Status, status, StringComparison.OrdinalIgnoreCase))).OrderBy(c => c.CreatedDate).ToList();
         }
 
@@ -3542,7 +3537,7 @@ namespace ZentezoServer
         {
             Type row = ContractStore.ElementType(result);
             List<object> rows = new List<object>();
-            foreach (DM.SendSecureDocumentContactBE link in Of<DM.SendSecureDocumentContactBE>(store).Where(l => l.SendSecureId == sendSecureId))
+            foreach (DM.SendSecureDocumentContactBE link in Stored<DM.SendSecureDocumentContactBE>(store).Where(l => l.SendSecureId == sendSecureId))
             {
                 object item = store.Items(full).FirstOrDefault(i => Equals(ContractStore.GetId(i), part == "Contact" ? link.ContactId : link.DocumentId));
                 if (item == null)
@@ -3564,9 +3559,9 @@ namespace ZentezoServer
 
         private static bool SendDigipost(ContractStore store, Guid digipostId)
         {
-            DM.DigipostBE send = Of<DM.DigipostBE>(store).FirstOrDefault(d => d.Id == digipostId);
-            List<DM.DigipostContactBE> recipients = Of<DM.DigipostContactBE>(store).Where(c => c.DigipostId == digipostId && c.ContactId != null && !c.IsDeleted).ToList();
-            if (send == null || recipients.Count == 0 || !Of<DM.DigipostDocumentBE>(store).Any(d => d.DigipostId == digipostId && !d.IsDeleted))
+            DM.DigipostBE send = Stored<DM.DigipostBE>(store).FirstOrDefault(d => d.Id == digipostId);
+            List<DM.DigipostContactBE> recipients = Stored<DM.DigipostContactBE>(store).Where(c => c.DigipostId == digipostId && c.ContactId != null && !c.IsDeleted).ToList();
+            if (send == null || recipients.Count == 0 || !Stored<DM.DigipostDocumentBE>(store).Any(d => d.DigipostId == digipostId && !d.IsDeleted))
                 return false;
             send.SentDate = DateTime.Now;
             recipients.ForEach(r => r.SentDate = send.SentDate);
