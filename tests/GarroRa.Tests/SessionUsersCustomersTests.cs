@@ -319,10 +319,14 @@ namespace GarroRa.Tests
             var card = new GarroRa.UI.Controllers.UserControls.Customer.EditUtilServerUpdateController(update);
             // The customer search is a modal dialog: a timer in its message loop chooses its first row.
             var choose = new System.Windows.Forms.Timer { Interval = 100 };
-            choose.Tick += (s, e) => Shown<GarroRa.WinUI.UserControls.Customer.SearchCustomerUC>()?.CloseSearch();
+            GarroRa.WinUI.UserControls.Customer.SearchCustomerUC search = null;
+            choose.Tick += (s, e) => { search = Shown<GarroRa.WinUI.UserControls.Customer.SearchCustomerUC>() ?? search; search?.CloseSearch(); };
             choose.Start();
             card.CreateNewUtilServerUpdateCustomer();
             choose.Dispose();
+            // A closed modal dialog is not disposed: dispose it here, so that no finalizer of its controls outlives the test domain.
+            search.FindForm()?.Dispose();
+            search.Dispose();
             var view = Shown<GarroRa.WinUI.UserControls.Customer.EditUtilServerUpdateUC>();
 
             Assert.Equal(new[] { "Advokatfirma AS" }, Column(view, "gridUtilServerUpdateCustomer", "Name"));
