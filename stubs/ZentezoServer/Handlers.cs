@@ -240,6 +240,10 @@ namespace ZentezoServer
                 // one info belongs to its one customer.
                 { "GetCustomerInfoByCustomerId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.CustomerBE>(store).Any(c => c.CustomerId == (Guid)args[0])
                     ? Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.CustomerInfoBE>(store).FirstOrDefault() : null },
+                // A Digipost send's document and recipient have no id of their own: saving one again replaces the
+                // stored one of its send and document (contact).
+                { "SaveDigipostDocument", (store, op, args) => { var d = (DM.DigipostDocumentBE)args[0]; store.Remove(i => i is DM.DigipostDocumentBE o && o.DigipostId == d.DigipostId && o.DocumentId == d.DocumentId); return store.Save(op.ReturnType, args); } },
+                { "SaveDigipostContact", (store, op, args) => { var c = (DM.DigipostContactBE)args[0]; store.Remove(i => i is DM.DigipostContactBE o && o.DigipostId == c.DigipostId && o.ContactId == c.ContactId); return store.Save(op.ReturnType, args); } },
                 // ---- end of area 21 ----
 
                 // ---- Area 22: outgoing invoices, receivables, vouchers and bookkeeping ----
@@ -1753,7 +1757,7 @@ namespace ZentezoServer
             {
                 searchIn[0] == false ? null : d.Title,
                 searchIn[1] == false ? null : d.Description,
-                searchIn[2] == false ? null : System.Text.Encoding.UTF8.GetString(StoredFile(store, d.FileId)?.FileData ?? new byte[0]),
+                searchIn[2] == false ? null : FileText(StoredFile(store, d.FileId)?.FileData ?? new byte[0]),
                 searchIn[3] == false ? null : d.Filename
             }.Any(text => text != null && text.IndexOf(word, StringComparison.OrdinalIgnoreCase) >= 0);
             return Stored<DM.DocumentBE>(store).Where(d =>
@@ -1766,6 +1770,25 @@ namespace ZentezoServer
                     && (words.Length == 0 || (any == true ? words.Any(w => has(d, w)) : words.All(w => has(d, w))))
                     && (excluded.Length == 0 || !has(d, excluded)))
                 .Select(d => Limited(store, d)).ToList();
+        }
+
+        /// <summary>
+        /// A file's text as the server's index reads it: a Word file's (.docx) paragraphs from its
+        /// word/document.xml, any other file's bytes as UTF-8 text.
+        /// </summary>
+        private static string FileText(byte[] data)
+        {
+            try
+            {
+                using (var zip = new System.IO.Compression.ZipArchive(new System.IO.MemoryStream(data)))
+                using (System.IO.Stream xml = zip.GetEntry("word/document.xml")?.Open())
+                    if (xml != null)
+                        return string.Join("\n", XDocument.Load(xml).Descendants().Where(e => e.Name.LocalName == "p").Select(p => p.Value));
+            }
+            catch (System.IO.InvalidDataException)
+            {
+            }
+            return System.Text.Encoding.UTF8.GetString(data);
         }
 
         /// <summary>

@@ -98,6 +98,34 @@ namespace GarroRa.Tests
             }
         }
 
+        // 4.1: the search dialog's word is looked for inside a Word file (.docx): a word of its text
+        // finds the document, a word not in it does not.
+        [Fact]
+        public void SearchFindsAWordInsideAWordFile()
+        {
+            var file = new MemoryStream();
+            using (var word = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Create(file, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+                word.AddMainDocumentPart().Document = new DocumentFormat.OpenXml.Wordprocessing.Document(new DocumentFormat.OpenXml.Wordprocessing.Body(
+                    new DocumentFormat.OpenXml.Wordprocessing.Paragraph(new DocumentFormat.OpenXml.Wordprocessing.Run(new DocumentFormat.OpenXml.Wordprocessing.Text("Sommerhuset går til datteren.")))));
+            DocumentLimitedBE row = Import("testamentutkast", file.ToArray(), ".docx");
+            var dialog = new GarroRa.WinUI.UserControls.Case.Document.DialogSearchDocument();
+            var view = new Mock<ISearchDocumentContract> { DefaultValue = DefaultValue.Mock };
+            view.Setup(v => v.SearchDialogContract).Returns(dialog);
+            List<DocumentLimitedBE> shown = null;
+            view.Setup(v => v.SetDataSources(It.IsAny<List<DocumentLimitedBE>>())).Callback<List<DocumentLimitedBE>>(l => shown = l);
+            SearchDocumentController controller;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+                controller = new SearchDocumentController(cases.Get(Case1001, false), view.Object, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>());
+
+            foreach (string word in new[] { "sommerhuset", "hytta" })
+            {
+                dialog.Controls.Find("txtWord1", true).Single().Text = word;
+                controller.SearchClicked();
+                Assert.Equal(word == "sommerhuset", shown.Any(r => r.Id == row.Id));
+            }
+            dialog.Dispose();
+        }
+
         // 4.5: the case comes with its counters and its documents are counted and listed for it.
         [Fact]
         public void CaseDocumentsAreCountedAndListed()
@@ -504,6 +532,10 @@ namespace GarroRa.Tests
             pick.Start();
             digipost.AddRecipients();
             pick.Dispose();
+            // 4.20: saved again, the send still lists its document and its recipient once.
+            digipost.SaveClicked(false);
+            digipost.SaveClicked(false);
+            int[] listed = { digipost.CurrentDigipostDocuments.Count, digipost.CurrentDigipostContacts.Count };
             digipost.SendClicked();
             generics.Delete(sender.Id);
             string status = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Find("txtStatus", true)).Last().Text;
@@ -511,6 +543,7 @@ namespace GarroRa.Tests
 
             Assert.NotNull(new DigipostSA(ServiceInfo.ActiveConnection).GetDigipost(digipost.CurrentDigipost.Id).SentDate);
             Assert.Equal("Sendt til alle mottakere!", status);
+            Assert.Equal(new[] { 1, 1 }, listed);
         }
 
         private static string FolderWith(params string[] names)
