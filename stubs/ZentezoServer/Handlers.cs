@@ -1262,7 +1262,7 @@ namespace ZentezoServer
         /// <summary>
         /// The user's cases logged on the day (SaveCaseAccessLog keeps the time of the last visit)
         /// with the hours the user charged on them that day;
-        /// with all active cases, also the active cases the user is a party to.
+        /// with all active cases, also the active cases the user is a party to; a case on the user's shortlist is a favourite.
         /// </summary>
         private static object CaseAccessLog(ContractStore store, Guid userId, DateTime date, bool allActiveCases)
         {
@@ -1282,7 +1282,9 @@ namespace ZentezoServer
                 // The case's client and its responsible's and handler's initials, as the case lists show them.
                 var parties = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => c.Id == entry.CaseId)
                     .SelectMany(c => c.CaseContacts ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE>()).Where(p => !p.IsDeleted).ToList();
-                entry.CaseClient = parties.Where(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.KlientHovedadressat).Select(p => p.ContactName).FirstOrDefault();
+                entry.CaseClient = Party(Stored<CaseBE>(store).FirstOrDefault(c => c.Id == entry.CaseId), DI.RoleType.KlientHovedadressat)?.ContactName;
+                entry.ShortlistId = Stored<Zentezo.Server.Communication.Data.Contracts.CaseShortlistBE>(store).Where(s => s.CaseId == entry.CaseId && s.UserId == userId).Select(s => (Guid?)s.Id).FirstOrDefault();
+                entry.IsFavorite = entry.ShortlistId != null;
                 entry.SA = parties.Where(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksansvarlig).Select(p => p.ContactInitials).FirstOrDefault();
                 entry.SB = parties.Where(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksbehandler).Select(p => p.ContactInitials).FirstOrDefault();
             }
@@ -1291,7 +1293,7 @@ namespace ZentezoServer
 
         /// <summary>
         /// The stored cases that pass the test, of the responsible (a contact) and the ledger when
-        /// given (the empty id, as the lists' "all" rows send it, filters nothing), as the case lists show them: status, client, responsible and handler joined in.
+        /// given (the empty id, as the lists' "all" rows send it, filters nothing), as the case lists show them: status, client, counterparty, responsible and handler joined in.
         /// </summary>
         private static List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE> CasesLimited(ContractStore store, Guid? responsibleId, Guid? accountsId, Func<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE, bool> where)
         {
@@ -1302,7 +1304,8 @@ namespace ZentezoServer
                 var contacts = (c.CaseContacts ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseContactBE>()).Where(p => !p.IsDeleted).ToList();
                 var responsible = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksansvarlig);
                 var handler = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.Saksbehandler);
-                var client = contacts.FirstOrDefault(p => p.RoleTypeId == CalteTix.DataIdentificators.DataIdentificator.RoleType.KlientHovedadressat);
+                var client = Party(c, DI.RoleType.KlientHovedadressat);
+                var adversary = Party(c, DI.RoleType.MotpartHovedadressat);
                 if ((responsibleId.GetValueOrDefault() != Guid.Empty && responsible?.ContactId != responsibleId) || (accountsId.GetValueOrDefault() != Guid.Empty && c.AccountId != accountsId))
                     continue;
                 result.Add(new Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE
@@ -1311,7 +1314,7 @@ namespace ZentezoServer
                     ArchiveName = c.ArchiveName, ArchiveNumber = c.ArchiveNumber, StartedDate = c.StartedDate, CloseDate = c.ClosedDate == default(DateTime) ? (DateTime?)null : c.ClosedDate,
                     DeleteDate = c.DeleteDate, IsPhysicalDocumentsDeleted = c.IsPhysicalDocumentsDeleted, OK = false, CaseStatusTypeName = statuses.Where(t => t.Id == c.CaseStatusTypeId).Select(t => t.Name).FirstOrDefault(),
                     CaseResponsibleId = responsible?.ContactId, CaseResponsible = responsible?.ContactName, CaseHandlerId = handler?.ContactId, CaseHandler = handler?.ContactName,
-                    CaseClientId = client?.ContactId, CaseClient = client?.ContactName,
+                    CaseClientId = client?.ContactId, CaseClient = client?.ContactName, CaseAdversaryId = adversary?.ContactId, CaseAdversary = adversary?.ContactName,
                     CaseHandlerAndResponsibleInitials = string.Join("/", new[] { responsible?.ContactInitials, handler?.ContactInitials }.Where(i => !string.IsNullOrEmpty(i)))
                 });
             }
@@ -1324,6 +1327,8 @@ namespace ZentezoServer
             {
                 hit.CaseClient = c.CaseClient;
                 hit.CaseClientId = c.CaseClientId;
+                hit.CaseAdversary = c.CaseAdversary;
+                hit.CaseAdversaryContactId = c.CaseAdversaryId;
                 hit.CaseResponsible = c.CaseResponsible;
                 hit.CaseResponsibleId = c.CaseResponsibleId;
                 hit.CaseHandler = c.CaseHandler;
@@ -1364,6 +1369,7 @@ namespace ZentezoServer
                 {
                     Id = c.Id, Number = c.Number, Title = c.Title, Description = c.Description, ArchiveName = c.ArchiveName, ArchiveNumber = c.ArchiveNumber ?? 0,
                     ClosedDate = c.CloseDate, StartedDate = c.StartedDate, CaseClient = c.CaseClient, CaseResponsible = c.CaseResponsible,
+                    CaseAdversary = c.CaseAdversary, CaseResponsibleINI = Party(cases[c.Id], DI.RoleType.Saksansvarlig)?.ContactInitials,
                     HourlyRate = cases[c.Id].HourlyRate, IsInternal = cases[c.Id].IsInternal ?? false
                 }).ToList();
         }
@@ -3324,14 +3330,15 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The case's party in the role; the client is its main addressee, else its first party of
-        /// the client category.
+        /// The case's party in the role; the client (the counterparty) is its main addressee, else its
+        /// first party of the client (counterparty) category.
         /// </summary>
         private static CaseContactBE Party(CaseBE found, Guid role)
         {
             List<CaseContactBE> parties = (found?.CaseContacts ?? new List<CaseContactBE>()).Where(p => !p.IsDeleted).ToList();
             return parties.FirstOrDefault(p => p.RoleTypeId == role)
-                ?? (role == DI.RoleType.KlientHovedadressat ? parties.FirstOrDefault(p => p.RoleTypeCategoryId == DI.RoleTypeCategory.Klient) : null);
+                ?? (role == DI.RoleType.KlientHovedadressat ? parties.FirstOrDefault(p => p.RoleTypeCategoryId == DI.RoleTypeCategory.Klient)
+                    : role == DI.RoleType.MotpartHovedadressat ? parties.FirstOrDefault(p => p.RoleTypeCategoryId == DI.RoleTypeCategory.Motpart) : null);
         }
 
         /// <summary>

@@ -429,6 +429,30 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.16: a case made a favourite on the recent-cases screen is still one when the screen is
+        // opened again; 1001's client, a party of the client category, is named.
+        [Fact]
+        public void CaseAccessLogKeepsTheFavouriteOnReopening()
+        {
+            Create.View = Views;
+            using (var log = new CaseAccessLogSA(ServiceInfo.ActiveConnection))
+                log.Save(new CaseAccessLogBE { CaseId = Case1001 });
+            Func<UltraGrid> open = () => { new CaseAccessLogController(ShortlistMode.Normal); return Part<UltraGrid>(Screen<CaseAccessLogUC>(), "gridCaseAccessLog"); };
+            var grid = open();
+            using (grid.FindForm())
+            {
+                grid.Rows.Single(r => (int)r.Cells["Number"].Value == 1001).Activate();
+                grid.ContextMenuStrip.Show(grid, System.Drawing.Point.Empty);
+                grid.ContextMenuStrip.Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text == "Legg til som favoritt").PerformClick();
+            }
+            grid = open();
+            using (grid.FindForm())
+            {
+                var row = grid.Rows.Single(r => (int)r.Cells["Number"].Value == 1001);
+                Assert.Equal(new object[] { true, "Hansen Ola" }, new[] { row.Cells["IsFavorite"].Value, row.Cells["CaseClient"].Text });
+            }
+        }
+
         // 3.17, 3.21: the case report lists answer by what their parameters mean.
         [Fact]
         public void CaseListsFilterByTheirParameters()
@@ -466,6 +490,50 @@ namespace GarroRa.Tests
                     Assert.Empty(grid.Rows);
                     Assert.All(old, id => Assert.Equal(DataIdentificator.CaseStatusType.Avsluttet, cases.Get(id).CaseStatusTypeId));
                 }
+            }
+        }
+
+        // 3.1, 3.18, 3.17: a case's counterparty (a party of the Motpart category) is shown by the
+        // case search and the close list, and with the case's responsible by the archive list.
+        [Fact]
+        public void CaseListsShowTheCounterpartyAndResponsible()
+        {
+            Create.View = Views;
+            var sak = new CaseSA(ServiceInfo.ActiveConnection).New();
+            sak.Title = "Grensetvist Fjord";
+            sak.StartedDate = new DateTime(2024, 3, 1);
+            var responsible = OfTheUser(DataIdentificator.RoleType.Saksansvarlig);
+            responsible.ContactInitials = "DL";
+            sak.CaseContacts.Add(responsible);
+            sak.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), ContactId = new Guid("5eed0000-0000-0000-0019-000000000001"), ContactName = "Fjord Bygg AS",
+                RoleTypeId = new Guid("5eed0000-0000-0000-0019-000000000022"), RoleTypeCategoryId = DataIdentificator.RoleTypeCategory.Motpart, IsNew = true });
+            sak = new CaseSA(ServiceInfo.ActiveConnection).Save(sak);
+
+            new SearchCaseController(GarroRa.UI.Controllers.UserControls.SearchMode.Open);
+            var search = Screen<SearchCaseUC>();
+            using (search.FindForm())
+            {
+                Part<System.Windows.Forms.Control>(search, "txtTitleDescription").Text = "Grensetvist";
+                Part<System.Windows.Forms.Button>(search, "cmdSearchAdvanced").PerformClick();
+                Assert.Equal("Fjord Bygg AS", Assert.Single(Part<UltraGrid>(search, "gridCases").Rows).Cells["CaseAdversary"].Text);
+            }
+            new CaseCloseListController();
+            var close = Screen<CaseCloseListUC>();
+            using (close.FindForm())
+            {
+                close.RefreshData();
+                Assert.Equal("Fjord Bygg AS", Part<UltraGrid>(close, "gridReport").Rows.Single(r => ((CaseLimitedBE)r.ListObject).Id == sak.Id).Cells["CaseAdversary"].Text);
+                Part<System.Windows.Forms.Button>(close, "btnRun").PerformClick();
+            }
+            new SearchArchiveListController();
+            var archive = Screen<SearchArchiveListUC>();
+            using (archive.FindForm())
+            {
+                Part<System.Windows.Forms.Control>(archive, "txtSearch").Text = "Grensetvist";
+                Part<RalriTia.WinForm.Components.ProDate>(archive, "dateStartedFrom").Value = new DateTime(2024, 1, 1);
+                Part<System.Windows.Forms.Button>(archive, "btnSearch").PerformClick();
+                var row = Assert.Single(Part<UltraGrid>(archive, "gridArchive").Rows);
+                Assert.Equal(new[] { "Fjord Bygg AS", "DL" }, new[] { row.Cells["CaseAdversary"].Text, row.Cells["CaseResponsibleINI"].Text });
             }
         }
 
