@@ -153,9 +153,11 @@ namespace ZentezoServer
                 { "CasesSetIsPhysicalDocumentsDeleted", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store)
                     .Where(c => ((List<Guid>)args[0] ?? new List<Guid>()).Contains(c.Id)).Select(c => { c.IsPhysicalDocumentsDeleted = true; return c.Id; }).ToList() },
                 { "FindCaseArchives", (store, op, args) => CaseArchives(store, args) },
-                // The case search: the cases its parameters pick, with client, responsible and handler joined in.
+                // The case search: the cases its parameters pick, with client, responsible and handler joined in;
+                // a given responsible or handler picks the cases where that contact is one of the two.
                 { "FindCasesNew", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE), op, args)
-                    .Cast<Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE>().Select(hit => CaseSearchHit(store, hit)).ToList() },
+                    .Cast<Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE>().Select(hit => CaseSearchHit(store, hit))
+                    .Where(hit => ((Guid?)args[2]).GetValueOrDefault() == Guid.Empty || hit.CaseResponsibleId == (Guid?)args[2] || hit.CaseHandlerId == (Guid?)args[2]).ToList() },
                 // Copy documents due for deletion on or before the date, on cases of the responsible when given;
                 // a document already blanked is not offered again.
                 { "FindCCDocumentDeleteList", (store, op, args) => store.Items(typeof(Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE)).Cast<Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE>()
