@@ -1988,12 +1988,14 @@ namespace ZentezoServer
                 FM.OutgoingInvoiceBE manual = entry.OutgoingInvoiceItem;
                 bool made = manual != null && invoicesBefore.Contains(manual.Id);
                 store.Add(entry);
-                // A supplier's invoice posted with its voucher is stored with it (8.2), to be paid later (8.3).
+                // A supplier's invoice posted with its voucher is stored with it (8.2), to be paid later (8.3), and has its supplier joined in.
                 if (entry.IncommingInvoiceItem != null && entry.IncommingInvoiceItem.Id != Guid.Empty && !Stored<FM.IncommingInvoiceBE>(store).Any(i => i.Id == entry.IncommingInvoiceItem.Id))
                 {
                     entry.IncommingInvoiceItem.IsNew = false;
                     store.Add(entry.IncommingInvoiceItem);
                 }
+                if (entry.IncommingInvoiceItem != null && entry.IncommingInvoiceItem.ContactItem == null)
+                    entry.IncommingInvoiceItem.ContactItem = Stored<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == entry.IncommingInvoiceItem.ContactId);
                 AdvanceSeries(store, entry.VoucherSeriesId, entry.FinancialYear, entry.VoucherNumber.GetValueOrDefault());
                 Guid? function = entry.AccountsAccountFunctionId ?? Stored<FM.AccountsAccountBE>(store).Where(a => a.Id == entry.AccountsAccountId).Select(a => a.AccountsAccountFunctionId).FirstOrDefault();
                 SettleIncomingInvoice(store, entry, function);

@@ -106,6 +106,37 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void Job8_2_TwoSupplierInvoicesInARowAreEachProposedAndPosted()
+        {
+            // 8.2 on the voucher screen, "Inngående fakturaer": a supplier invoice is proposed (the supplier's debt) and
+            // posted with its cost line, then a second one of the same supplier, whose number is checked against the first.
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (EditVouchersController vouchers = new EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Func<Control, string, Control> field = (parent, name) => parent.Controls.Find(name, true).Single();
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)field(screen, "_gcboVoucherSeries")).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                ((ProCombo)field(screen, "_cboVoucherDisplayTypes")).Value = DataIdentificator.VoucherDisplayType.InngaaendeFakturaer;
+                foreach (Tuple<string, decimal> invoice in new[] { Tuple.Create("LF-71", 300m), Tuple.Create("LF-72", 120m) })
+                {
+                    Control panel = field(screen, "IncomingInvoiceVoucherControl");
+                    ((ContactSearchTextBox)field(panel, "srchProvider")).Id = new Guid("5eed0000-0000-0000-2203-000000000001");
+                    field(panel, "txtBankAccountNr").Text = "15031234562";
+                    field(panel, "txtProviderOrgNr").Text = "987654321";
+                    field(panel, "txtInvoiceNr").Text = invoice.Item1;
+                    field(panel, "txtAmount").Text = invoice.Item2.ToString();
+                    ((Button)field(panel, "btnPost")).PerformClick();
+                    AccountsEntryBE debt = vouchers.PostingEntries.Single();
+                    Assert.Equal(new object[] { 2400, -invoice.Item2, "Faktura " + invoice.Item1 }, new object[] { debt.AccountNumber, debt.Amount, debt.Description });
+                    vouchers.AddNewAccountsEntry(Office, null, null, null, null, null, null, null, null, null, invoice.Item2, "Rekvisita", null, null, null, null, null, null, null);
+                    vouchers.PostEntriesClicked();
+                    Assert.Empty(vouchers.PostingEntries);
+                }
+            }
+        }
+
+        [Fact]
         public void Job8_4_ClientBankAccountLooksUpItsClientLiabilityAsCounterAccount()
         {
             // As the client-account voucher fills "Konto Ansvar" once a client account is typed in.
