@@ -327,6 +327,7 @@ namespace ZentezoServer
                 // ---- Area 22b: vouchers and bookkeeping ----
                 // The bookkeeping specification: the stored entries that meet the selection, each with its series, case, contact,
                 // department, profit center, VAT code and the number of documents of its voucher; or one line per account.
+                // No ledger (a contact's or case's specification) means every ledger, year 0 (none typed) every year.
                 { "ReportFinancialGBookkeepingSpesificationRun", (store, op, args) => BookkeepingSpecification(store, args) },
                 // A budget line is stored with its total, the sum of its twelve periods.
                 { "SaveBudget", (store, op, args) => SaveBudget(store, (FM.BudgetBE)args[0]) },
@@ -2660,8 +2661,8 @@ namespace ZentezoServer
             Func<object, object, decimal, bool> within = (from, to, value) => (from == null || value >= Convert.ToDecimal(from)) && (to == null || value <= Convert.ToDecimal(to));
             DateTime? dateFrom = (DateTime?)args[4], dateTo = (DateTime?)args[5];
             string invoice = (string)args[18], text = (string)args[20];
-            IEnumerable<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == (Guid?)args[0]
-                && (args[1] == null || e.FinancialYear == (short)args[1]) && e.FinancialPeriod >= (byte)args[2] && e.FinancialPeriod <= (byte)args[3]
+            IEnumerable<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store).Where(e => match(e.AccountsId, id(args[0]))
+                && (args[1] == null || (short)args[1] == 0 || e.FinancialYear == (short)args[1]) && e.FinancialPeriod >= (byte)args[2] && e.FinancialPeriod <= (byte)args[3]
                 && (dateFrom == null || e.VoucherDate.Date >= dateFrom.Value.Date) && (dateTo == null || e.VoucherDate.Date <= dateTo.Value.Date)
                 && match(e.VoucherSeriesId, id(args[6])) && within(args[7], args[8], e.VoucherNumber.GetValueOrDefault())
                 && within(args[9], args[10], e.AccountNumber) && match(e.VatTypeId, id(args[11])) && within(args[12], args[13], e.Amount)

@@ -165,6 +165,25 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void ContactAndCaseBookkeepingSpecificationTablesShowTheirEntries()
+        {
+            // R47 and R59: the specification as the contact and the case open it (no ledger, no year) lists the
+            // entries posted on Hansen Ola and case 1001.
+            // (On the bank and supplier accounts, which the ledger reports of LedgerReportTablesShowThePostedEntries leave out.)
+            Guid bank = new Guid("5eed0000-0000-0023-0012-000000000001"), debt = new Guid("5eed0000-0000-0000-2202-000000002400");
+            var entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(CalteTix.DataIdentificators.DataIdentificator.Voucher.UtbetalingerElektronisk, NorraVelontext.Accounts.Id);
+            List<AccountsEntryBE> lines = new[] { Tuple.Create(bank, 500m), Tuple.Create(bank, 250m), Tuple.Create(debt, -750m) }.Select(l => entries.CreateAccountsEntry(NorraVelontext.Accounts.Id, l.Item1,
+                null, null, null, null, null, SeedCase, null, null, null, null, Hansen, l.Item2, "Spesifisert", null, null, null, null, null, null, null, new DateTime(2026, 10, 5)).Single()).ToList();
+            lines.ForEach(l => { l.VoucherSeriesId = series.Id; l.VoucherNumber = series.GetVoucherNumber(2026) + 1; l.FinancialYear = 2026; l.FinancialPeriod = 10; });
+            entries.SaveList(lines);
+
+            foreach (System.Windows.Forms.UserControl panel in new System.Windows.Forms.UserControl[] { new BookkeepingSpecificationReportPUC(Hansen, (Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE)null),
+                new BookkeepingSpecificationReportPUC(SeedCase, (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)null) })
+                Assert.Equal(new[] { -750m, 250m, 500m }, Table<ReportFinancialGBookkeepingSpesificationBE>(panel).Where(r => r.Description == "Spesifisert").Select(r => r.Amount).OrderBy(a => a));
+        }
+
+        [Fact]
         public void HourAndCostReportTablesListTheRegisteredHoursAndCosts()
         {
             // R8, R27, R28, R33 and R52: two hours (1:30 and 1:00) and a cost of the signed-in user on
