@@ -365,6 +365,8 @@ namespace ZentezoServer
                     .Select(a => WithFunction(store, a)).ToList() },
                 // The ledger's account that has the account function.
                 { "GetByAccountsFunctionId", (store, op, args) => Stored<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
+                // The entries posted on an account (such an account is not deleted, nor its function's ledger marks changed).
+                { "CountAccountEntriesForAccount", (store, op, args) => Stored<AccountsEntryBE>(store).Count(e => e.AccountsAccountId == (Guid)args[0]) },
                 // The account functions, each with the ledger's account that has it (none where no account has it).
                 { "GetAvailableAccountsAccountFunctions", (store, op, args) => AccountFunctions(store, (Guid?)args[0]) },
                 // An OCR (BBS) file is checked, then its payments are booked on the open invoices their KID names.

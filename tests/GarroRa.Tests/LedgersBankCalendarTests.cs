@@ -270,6 +270,33 @@ namespace GarroRa.Tests
             Assert.Contains(shown, f => f.Id == DataIdentificator.AccountsAccountFunction.BankDriftskonto && f.AccountNumber == 1920);
         }
 
+        // 9.6 and 9.8: an account with a posted entry (1580) is not deleted from its card, nor given to an account
+        // function whose ledger marks differ (Bank driftskonto).
+        [Fact]
+        public void AccountWithEntriesIsNeitherDeletedNorGivenAnotherFunction()
+        {
+            var entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            var accounts = new AccountsAccountSA(ServiceInfo.ActiveConnection);
+            AccountsAccountBE other = accounts.GetByAccountsIdAndAccountsNumber(LedgerSession.Main, "1580"), sales = accounts.GetByAccountsIdAndAccountsNumber(LedgerSession.Main, "3000");
+            VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, LedgerSession.Main);
+            List<AccountsEntryBE> lines = new[] { Tuple.Create(other.Id, 80m), Tuple.Create(sales.Id, -80m) }.Select(l => entries.CreateAccountsEntry(LedgerSession.Main, l.Item1,
+                null, null, null, null, null, null, null, null, null, null, null, l.Item2, "Gebyr", null, null, null, null, null, null, null, new DateTime(2026, 3, 2)).Single()).ToList();
+            lines.ForEach(l => { l.VoucherSeriesId = series.Id; l.VoucherNumber = series.GetVoucherNumber(2026) + 1; l.FinancialYear = 2026; l.FinancialPeriod = 3; });
+            entries.SaveList(lines);
+
+            var card = new Mock<IEditAccountsAccountContract>();
+            _view.Setup(v => v.AccountsAccountEdit()).Returns(card.Object);
+            new EditAccountsAccountController(other, LedgerSession.Main).DeleteClicked();
+            card.Verify(c => c.ShowErrorMessage("Kan ikke slette konto", "Det er bilagsført på kontoen 1580."));
+            Assert.Contains(accounts.GetByAccountId(LedgerSession.Main, false), a => a.Id == other.Id);
+
+            _view.Setup(v => v.EditAccountsAccountFunction()).Returns(Mock.Of<GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Registers.IEditAccountsAccountFunctionContract>());
+            var function = new EditAccountsAccountFunctionController(new AccountsAccountFunctionSA(ServiceInfo.ActiveConnection).GetAvailableByAccountsId(LedgerSession.Main)
+                .Single(f => f.Id == DataIdentificator.AccountsAccountFunction.BankDriftskonto));
+            function.SetSelectedAccountsAccount(other);
+            Assert.Contains("det er bilagsført på kontoen", Assert.Throws<InvalidOperationException>(() => function.SaveClicked()).Message);
+        }
+
         // 10.1 and 10.2: remittance settings saved in the ledger come back when the payment file
         // screen asks for them, and its format follows the division.
         [Fact]
