@@ -333,6 +333,7 @@ namespace ZentezoServer
                 // ---- Area 22b: vouchers and bookkeeping ----
                 // The bookkeeping specification: the stored entries that meet the selection, each with its series, case, contact,
                 // department, profit center, VAT code and the number of documents of its voucher; or one line per account.
+                // No ledger (a contact's or case's specification) means every ledger, year 0 (none typed) every year.
                 { "ReportFinancialGBookkeepingSpesificationRun", (store, op, args) => BookkeepingSpecification(store, args) },
                 // A budget line is stored with its total, the sum of its twelve periods.
                 { "SaveBudget", (store, op, args) => SaveBudget(store, (FM.BudgetBE)args[0]) },
@@ -370,6 +371,8 @@ namespace ZentezoServer
                     .Select(a => WithFunction(store, a)).ToList() },
                 // The ledger's account that has the account function.
                 { "GetByAccountsFunctionId", (store, op, args) => Stored<AccountsAccountBE>(store).FirstOrDefault(a => a.AccountsId == (Guid)args[0] && a.AccountsAccountFunctionId == (Guid)args[1]) },
+                // The entries posted on an account (such an account is not deleted, nor its function's ledger marks changed).
+                { "CountAccountEntriesForAccount", (store, op, args) => Stored<AccountsEntryBE>(store).Count(e => e.AccountsAccountId == (Guid)args[0]) },
                 // The account functions, each with the ledger's account that has it (none where no account has it).
                 { "GetAvailableAccountsAccountFunctions", (store, op, args) => AccountFunctions(store, (Guid?)args[0]) },
                 // An OCR (BBS) file is checked, then its payments are booked on the open invoices their KID names.
@@ -2019,12 +2022,14 @@ namespace ZentezoServer
                 FM.OutgoingInvoiceBE manual = entry.OutgoingInvoiceItem;
                 bool made = manual != null && invoicesBefore.Contains(manual.Id);
                 store.Add(entry);
-                // A supplier's invoice posted with its voucher is stored with it (8.2), to be paid later (8.3).
+                // A supplier's invoice posted with its voucher is stored with it (8.2), to be paid later (8.3), and has its supplier joined in.
                 if (entry.IncommingInvoiceItem != null && entry.IncommingInvoiceItem.Id != Guid.Empty && !Stored<FM.IncommingInvoiceBE>(store).Any(i => i.Id == entry.IncommingInvoiceItem.Id))
                 {
                     entry.IncommingInvoiceItem.IsNew = false;
                     store.Add(entry.IncommingInvoiceItem);
                 }
+                if (entry.IncommingInvoiceItem != null && entry.IncommingInvoiceItem.ContactItem == null)
+                    entry.IncommingInvoiceItem.ContactItem = Stored<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == entry.IncommingInvoiceItem.ContactId);
                 AdvanceSeries(store, entry.VoucherSeriesId, entry.FinancialYear, entry.VoucherNumber.GetValueOrDefault());
                 Guid? function = entry.AccountsAccountFunctionId ?? Stored<FM.AccountsAccountBE>(store).Where(a => a.Id == entry.AccountsAccountId).Select(a => a.AccountsAccountFunctionId).FirstOrDefault();
                 SettleIncomingInvoice(store, entry, function);
@@ -2689,8 +2694,8 @@ namespace ZentezoServer
             Func<object, object, decimal, bool> within = (from, to, value) => (from == null || value >= Convert.ToDecimal(from)) && (to == null || value <= Convert.ToDecimal(to));
             DateTime? dateFrom = (DateTime?)args[4], dateTo = (DateTime?)args[5];
             string invoice = (string)args[18], text = (string)args[20];
-            IEnumerable<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsId == (Guid?)args[0]
-                && (args[1] == null || e.FinancialYear == (short)args[1]) && e.FinancialPeriod >= (byte)args[2] && e.FinancialPeriod <= (byte)args[3]
+            IEnumerable<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store).Where(e => match(e.AccountsId, id(args[0]))
+                && (args[1] == null || (short)args[1] == 0 || e.FinancialYear == (short)args[1]) && e.FinancialPeriod >= (byte)args[2] && e.FinancialPeriod <= (byte)args[3]
                 && (dateFrom == null || e.VoucherDate.Date >= dateFrom.Value.Date) && (dateTo == null || e.VoucherDate.Date <= dateTo.Value.Date)
                 && match(e.VoucherSeriesId, id(args[6])) && within(args[7], args[8], e.VoucherNumber.GetValueOrDefault())
                 && within(args[9], args[10], e.AccountNumber) && match(e.VatTypeId, id(args[11])) && within(args[12], args[13], e.Amount)
