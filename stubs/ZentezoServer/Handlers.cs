@@ -192,8 +192,8 @@ namespace ZentezoServer
                 { "GetCostRegistrationByCaseIdAndUserId", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE), op, args)
                     .Cast<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>().Select(c => WithUser(store, WithType(store, c))).ToList() },
                 // A contact looked up by number or initials is first the one with exactly that number,
-                // those initials or that name, then one whose name holds the text (a party typed on the
-                // case card as "DL" is Dag Lund, not a name that holds "dl").
+                // those initials or that name, then the one whose name holds the text when it is the only
+                // one (a party typed on the case card as "DL" is Dag Lund, not a name that holds "dl").
                 { "GetContactByNumberOrInitials", (store, op, args) => ContactByNumberOrInitials(store, op, args) },
                 // A new claim gets the estate's next claim number.
                 { "SaveBankruptcyClaim", (store, op, args) => store.Save(op.ReturnType, new object[] { NumberedClaim(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE)args[0]) }) },
@@ -993,8 +993,9 @@ namespace ZentezoServer
         /// <summary>
         /// The job is done when it starts: a contact export ("ContactBETo" Excel or Json) writes the
         /// stored contacts whose ids its parameters list (JSON arrays of ids) to its result file,
-        /// Contacts.xlsx or Contacts.json, and counts them; a job the stand-in cannot run (an import
-        /// reads a file of the server's own format) finishes as failed.
+        /// Contacts.xlsx or Contacts.json, and counts them; a contact import ("ContactBEFrom" Excel or
+        /// Json) stores the contacts of its parameter's file and counts them; any other job finishes
+        /// as failed.
         /// </summary>
         private static object RunServerJob(ContractStore store, Guid id)
         {
@@ -1003,6 +1004,9 @@ namespace ZentezoServer
                 throw new FaultException("Jobben finnes ikke.");
             string format = ((string)Member(job, "Name") ?? "").StartsWith("ContactBETo") ? ((string)Member(job, "Name")).Substring("ContactBETo".Length) : null;
             bool export = format == "Excel" || format == "Json";
+            bool import = new[] { "ContactBEFromExcel", "ContactBEFromJson" }.Contains((string)Member(job, "Name"));
+            if (import)
+                job.GetType().GetProperty("RecordsAffected").SetValue(job, (int?)ImportContacts(store, id, (string)Member(job, "Arguments"), ((string)Member(job, "Name")).EndsWith("Excel")));
             if (export)
             {
                 string ids = string.Join(",", store.Items(store.Types["ServerJobParameterBE"]).Where(p => Equals(Member(p, "ServerJobId"), (Guid?)id)).Select(p => (string)Member(p, "Value")));
@@ -1014,7 +1018,7 @@ namespace ZentezoServer
                 store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE { Id = Guid.NewGuid(), UtilFileId = file.Id, Number = 1, FileData = data });
                 store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.ServerJobResultBE { ServerJobId = id, Number = 1, Name = file.Filename, UtilFileId = file.Id });
             }
-            job.GetType().GetProperty("Failed").SetValue(job, !export);
+            job.GetType().GetProperty("Failed").SetValue(job, !export && !import);
             job.GetType().GetProperty("Progress").SetValue(job, (int?)100);
             job.GetType().GetProperty("FinishedDate").SetValue(job, (DateTime?)DateTime.Now);
             return null;
@@ -1055,6 +1059,70 @@ namespace ZentezoServer
             {
                 new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(List<ContactBE>)).WriteObject(stream, contacts);
                 return stream.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// The import's arguments as the program writes them (SearchContactController, GenericReportController).
+        /// </summary>
+        private class ImportArguments
+        {
+            public bool Save { get; set; }
+            public int? NewCounter { get; set; }
+            public int? AddNumber { get; set; }
+        }
+
+        /// <summary>
+        /// The contacts of the job's file (a sheet or Json as the export writes them), each a new
+        /// contact with its addresses, phones and notes new too, numbered as the arguments say: from
+        /// NewCounter on (the next number not in use), the file's number plus AddNumber, or else the
+        /// next contact number; they are stored only when Save is set (else it is a test run).
+        /// </summary>
+        private static int ImportContacts(ContractStore store, Guid jobId, string arguments, bool sheet)
+        {
+            ImportArguments how = System.Text.Json.JsonSerializer.Deserialize<ImportArguments>(arguments ?? "{}");
+            Guid? fileId = Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.ServerJobParameterBE>(store).Where(p => p.ServerJobId == jobId).Select(p => p.UtilFileId).FirstOrDefault();
+            byte[] data = FileParts(store, fileId, null).SelectMany(p => p.FileData).ToArray();
+            List<ContactBE> contacts = sheet ? ContactsOfSheet(store, data)
+                : (List<ContactBE>)new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(List<ContactBE>)).ReadObject(new System.IO.MemoryStream(data));
+            int next = how.NewCounter ?? 0;
+            foreach (ContactBE contact in contacts)
+            {
+                contact.Id = Guid.NewGuid();
+                foreach (object member in typeof(ContactBE).GetProperties().Select(p => p.GetValue(contact)).OfType<IList>().SelectMany(l => l.Cast<object>()))
+                {
+                    ContractStore.SetProperty(member, "Id", Guid.NewGuid());
+                    ContractStore.SetProperty(member, "ContactId", contact.Id);
+                }
+                while (how.NewCounter != null && store.Items(typeof(ContactBE)).Any(c => ((ContactBE)c).Number == next))
+                    next++;
+                contact.Number = how.NewCounter != null ? next : how.AddNumber != null ? contact.Number + how.AddNumber.Value : 0;
+                if (how.Save)
+                    SaveContact(store, typeof(ContactBE), new object[] { contact });
+            }
+            return contacts.Count;
+        }
+
+        /// <summary>
+        /// A sheet as ContactSheet writes it: a row of member names, then a contact per row.
+        /// </summary>
+        private static List<ContactBE> ContactsOfSheet(ContractStore store, byte[] data)
+        {
+            using (var document = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(new System.IO.MemoryStream(data), false))
+            {
+                List<string[]> rows = document.WorkbookPart.WorksheetParts.First().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Row>()
+                    .Select(r => r.Elements<DocumentFormat.OpenXml.Spreadsheet.Cell>().Select(c => c.InnerText).ToArray()).ToList();
+                return rows.Skip(1).Select(row =>
+                {
+                    ContactBE contact = (ContactBE)store.NewItem(typeof(ContactBE));
+                    for (int n = 0; n < row.Length; n++)
+                    {
+                        PropertyInfo member = typeof(ContactBE).GetProperty(rows[0][n]);
+                        if (row[n] != "")
+                            member.SetValue(contact, System.ComponentModel.TypeDescriptor.GetConverter(member.PropertyType).ConvertFromInvariantString(row[n]));
+                    }
+                    return contact;
+                }).ToList();
             }
         }
 
@@ -1507,9 +1575,10 @@ namespace ZentezoServer
         private static object ContactByNumberOrInitials(ContractStore store, MethodInfo op, object[] args)
         {
             string text = ((string)args[0] ?? "").Trim();
+            List<object> hits = store.Filter(op.ReturnType, op, args);
             return Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactLimitedBE>(store).FirstOrDefault(c => c.Number.ToString() == text
                     || string.Equals(c.Shortform, text, StringComparison.OrdinalIgnoreCase) || string.Equals(c.Name, text, StringComparison.OrdinalIgnoreCase))
-                ?? store.Filter(op.ReturnType, op, args).FirstOrDefault();
+                ?? (hits.Count == 1 ? hits[0] : null);
         }
 
         #endregion

@@ -485,22 +485,7 @@ namespace GarroRa.Tests
         [Fact]
         public void HiddenExportWritesTheSelectedContactsToASheet()
         {
-            foreach (string name in new[] { "Eksport Nord AS", "Eksport Sør AS" })
-            {
-                ContactBE contact = Contacts.New();
-                contact.Name = name;
-                contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
-                Contacts.Save(contact);
-            }
-            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
-            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
-            screen.SearchType = "std";
-            screen.ContactName = "Eksport";
-            search.SearchClicked();
-            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single();
-            for (int row = 0; row < grid.Rows.Count; row++)
-                grid.Rows[row].Selected = true;
-            grid.ActiveRow = grid.Rows[0];
+            SearchContactController search = SearchWithAllSelected("Eksport", "Eksport Nord AS", "Eksport Sør AS");
             // The program writes the result to c:\zentezo\temp\ (under Mono a folder "c:" here).
             string written = new FileInfo(@"c:\zentezo\temp\Contacts.xlsx").FullName;
             File.Delete(written);
@@ -513,6 +498,81 @@ namespace GarroRa.Tests
                 Assert.Equal(new[] { "Eksport Nord AS", "Eksport Sør AS" }, names.Where(n => n.StartsWith("Eksport")).OrderBy(n => n));
                 Assert.DoesNotContain("Fjord Bygg AS", names);
             }
+        }
+
+        // 2.19: Ctrl+U on the contact search hands the sheet Ctrl+T wrote to the server's import
+        // job, which stores its contacts again as new contacts with numbers of their own.
+        [Fact]
+        public void HiddenImportStoresTheExportedSheetAsNewContacts()
+        {
+            SearchContactController search = SearchWithAllSelected("Reimport", "Reimport Nord AS", "Reimport Sør AS");
+            search.PerformGridKeyPress(20);
+
+            search.PerformGridKeyPress(21);
+
+            List<ContactExtendedBE> found = Search("Reimport");
+            Assert.Equal(new[] { "Reimport Nord AS", "Reimport Nord AS", "Reimport Sør AS", "Reimport Sør AS" }, found.Select(c => c.Name).OrderBy(n => n));
+            Assert.Equal(4, found.Select(c => c.Number).Distinct().Count());
+        }
+
+        // The contact search screen with new companies of the given names found by the text, all
+        // its rows selected.
+        private static SearchContactController SearchWithAllSelected(string text, params string[] names)
+        {
+            NewCompanies(names);
+            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            screen.SearchType = "std";
+            screen.ContactName = text;
+            search.SearchClicked();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single();
+            for (int row = 0; row < grid.Rows.Count; row++)
+                grid.Rows[row].Selected = true;
+            grid.ActiveRow = grid.Rows[0];
+            return search;
+        }
+
+        private static void NewCompanies(params string[] names)
+        {
+            foreach (string name in names)
+            {
+                ContactBE contact = Contacts.New();
+                contact.Name = name;
+                contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+                Contacts.Save(contact);
+            }
+        }
+
+        // 2.2: Enter in a contact box on a text that several contacts' names hold opens the contact
+        // search with them; a part of one name only takes that contact at once.
+        [Fact]
+        public void PartOfSeveralNamesOpensTheHitListAndOfOneTakesTheContact()
+        {
+            NewCompanies("Kystbygg Sunnmøre AS", "Kystbygg Nordfjord AS");
+            var box = new RalriTia.WinForm.Components.ProSearchTextBox();
+            // As the case's roles do: each search gets a new contact search (a closed one is disposed).
+            box.BeforeSearchExecute += (s, e) => box.ProSearchableUserControl = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Select, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            // The hit list is a modal dialog: a timer in its message loop reads its names and closes it.
+            SearchContactsUC list = null;
+            string[] hits = null;
+            var read = new System.Windows.Forms.Timer { Interval = 100 };
+            read.Tick += (s, e) =>
+            {
+                list = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().LastOrDefault(v => v.Visible);
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)list?.Controls.Find("gridContacts", true).Single();
+                hits = grid?.Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => r.Cells["Name"].Text).OrderBy(n => n).ToArray() ?? hits;
+                list?.CloseSearch();
+            };
+            read.Start();
+            box.Text = "Kystbygg";
+            box.ExecuteSearch();
+            read.Dispose();
+            list.FindForm()?.Dispose();
+            box.Text = "Sunnmøre";
+            box.ExecuteSearch();
+
+            Assert.Equal(new[] { "Kystbygg Nordfjord AS", "Kystbygg Sunnmøre AS" }, hits);
+            Assert.Equal("Kystbygg Sunnmøre AS", ((ContactLimitedBE)box.SelectedItem).Name);
         }
 
         // 2.12: a company linked to its parent company with a note, from the card's Koblinger tab,

@@ -902,7 +902,8 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 						throw new Exception("Feil format, må være Excel eller Json!");
 				}
 
-				byte[] file = FileOperations.StreamFile(@"C:\Zentezo\Temp\Contacts." + extension);
+				// The folder TestContactDump writes to, with / : under Mono file names are case-sensitive and FileInfo takes no \.
+				byte[] file = FileOperations.StreamFile(@"c:/zentezo/temp/Contacts." + extension);
 				int lines = file.Length;
 				// The count is the file size in bytes divided by the per-format size. A
 				// 250000-byte Json file gives 250 and a 1-second poll; the same size as Excel
