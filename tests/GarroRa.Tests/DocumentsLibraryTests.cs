@@ -310,24 +310,38 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.14: two Word documents compared: the first is copied, the copy opened in Word, and the
-        // second's differences are marked in it as tracked revisions.
+        // 4.14: two Word documents selected in the case's document list and compared from the
+        // list's right-click menu: the first is copied, the copy opened in Word, and the second's
+        // differences are marked in it as tracked revisions.
         [Fact]
         public void ComparedDocumentsAreMarkedInACopyOfTheFirst()
         {
-            var view = new Mock<ISearchDocumentContract> { DefaultValue = DefaultValue.Mock };
-            view.Setup(v => v.MultiSelect()).Returns(true);
-            SearchDocumentController controller;
-            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
-            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            var list = new GarroRa.WinUI.UserControls.Case.Document.SearchDocumentUC(null);
+            using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
             {
-                view.Setup(v => v.GetSelectedDocuments()).Returns(documents.FindLimitedForCase(Case1001)
-                    .Where(r => r.Id == Brev || r.Id == Prosesskriv).OrderBy(r => r.Id != Brev).ToList());
-                controller = new SearchDocumentController(cases.Get(Case1001, false), view.Object, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>());
-            }
-            controller.CompareClicked();
+                list.Dock = DockStyle.Fill;
+                form.Controls.Add(list);
+                form.Show();
+                using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+                    new SearchDocumentController(cases.Get(Case1001, false), list, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>()).SearchClicked();
+                Application.DoEvents();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)list.Controls.Find("gridDocuments", true).Single();
+                var rows = Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i]).ToList();
+                rows.Single(r => ((DocumentLimitedBE)r.ListObject).Id == Brev).Selected = true;
+                var second = rows.Single(r => ((DocumentLimitedBE)r.ListObject).Id == Prosesskriv);
+                second.Selected = true;
 
-            view.Verify(v => v.ShowCompareInfoMessage(), Times.Never());
+                // The right button goes down on the second row, and the menu it opens is used.
+                DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+                System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(0, rows.IndexOf(second), false);
+                var down = new MouseEventArgs(MouseButtons.Right, 1, cell.X + 5, cell.Y + 5, 0);
+                typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { down });
+                Assert.Equal(2, grid.Selected.Rows.Count);
+                grid.ContextMenuStrip.Show(view, down.Location);
+                grid.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Compare").PerformClick();
+                grid.ContextMenuStrip.Close();
+            }
+
             OpenDocument copy = NorraVelontext.OpenDocuments.Last();
             using (var word = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(copy.DocumentPath, false))
             {

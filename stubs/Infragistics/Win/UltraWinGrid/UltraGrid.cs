@@ -692,6 +692,11 @@ namespace Infragistics.Win.UltraWinGrid
                 if (_view.CurrentCell != target)
                 {
                     _view.CurrentCell = target;
+                    // Activating a row keeps the selection (Mono's view selects the current cell's row alone).
+                    if (Selected.Rows.Count > 0)
+                    {
+                        SyncSelectionToView();
+                    }
                 }
             }
             catch (InvalidOperationException)
@@ -1195,7 +1200,11 @@ namespace Infragistics.Win.UltraWinGrid
             protected override void OnMouseDown(MouseEventArgs e)
             {
                 _rightButtonDown = e.Button == MouseButtons.Right;
-                base.OnMouseDown(e);
+                // A right click selects and activates nothing (Mono's view would select the row under it alone).
+                if (!_rightButtonDown)
+                {
+                    base.OnMouseDown(e);
+                }
                 Size drag = SystemInformation.DragSize;
                 _dragBox = e.Button == MouseButtons.Left && HitTest(e.X, e.Y).RowIndex >= 0
                     ? new Rectangle(e.X - drag.Width / 2, e.Y - drag.Height / 2, drag.Width, drag.Height)
