@@ -200,6 +200,9 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
+        /// <summary>The character shown for each typed one (a password box); set on the manager's tool.</summary>
+        public char PasswordChar { get; set; }
+
         public bool IsInEditMode
         {
             get

@@ -407,6 +407,7 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 ToolStripTextBox box = new ToolTextBox(textTool);
                 box.Text = textTool.Text;
+                box.TextBox.PasswordChar = (textTool.RootTool as TextBoxTool ?? textTool).PasswordChar;
                 box.TextChanged += (sender, e) => textTool.SetTextFromItem(box.Text);
                 box.KeyDown += (sender, e) => ToolKeyDown?.Invoke(this, new ToolKeyEventArgs(textTool.RootTool ?? textTool, e.KeyData));
                 item = box;
