@@ -304,7 +304,7 @@ namespace GarroRa.Tests
         }
 
         // 13.4: a customer chosen for a server update in the customer search is listed on the
-        // update's card by its name.
+        // update's card by its name; the search is disposed when chosen from.
         [Fact]
         public void ServerUpdateListsItsCustomerByName()
         {
@@ -324,9 +324,8 @@ namespace GarroRa.Tests
             choose.Start();
             card.CreateNewUtilServerUpdateCustomer();
             choose.Dispose();
-            // A closed modal dialog is not disposed: dispose it here, so that no finalizer of its controls outlives the test domain.
-            search.FindForm()?.Dispose();
-            search.Dispose();
+            // The search is disposed with its controller: left to its dialog's finalizer, the program died at exit.
+            Assert.True(search.IsDisposed);
             var view = Shown<GarroRa.WinUI.UserControls.Customer.EditUtilServerUpdateUC>();
 
             Assert.Equal(new[] { "Advokatfirma AS" }, Column(view, "gridUtilServerUpdateCustomer", "Name"));

@@ -161,7 +161,13 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
                 _saRemoteCommand.Dispose();
                 _saRemoteCommand = null;
             }
-            _iContract = null;
+            if (_iContract != null)
+            {
+                // The view is disposed with its controller: left to its dialog's finalizer, its grid is disposed off the UI thread.
+                ISearchCustomerContract view = _iContract;
+                _iContract = null;
+                ((IDisposable)view).Dispose();
+            }
         }
     }
 }
