@@ -535,17 +535,21 @@ namespace GarroRa.Tests
             var digipost = new DigipostController(Case1001, "CA", new List<Guid> { Brev });
             // The recipient search is a modal dialog: a timer in its message loop picks the party.
             var pick = new System.Windows.Forms.Timer { Interval = 100 };
+            Form search = null;
             pick.Tick += (s, e) =>
             {
-                var search = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Controls.Find("gridContacts", true).Any());
-                if (search == null)
+                var shown = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Controls.Find("gridContacts", true).Any());
+                if (shown == null)
                     return;
                 Row("gridContacts", r => r.Cells["Name"].Text == "Hansen Ola").Activate();
+                search = shown;
                 search.DialogResult = DialogResult.OK;
             };
             pick.Start();
             digipost.AddRecipients();
             pick.Dispose();
+            // The closed search is disposed here: left to its finalizer, its controls time out the test domain's unload.
+            search.Dispose();
             // 4.20: saved again, the send still lists its document and its recipient once.
             digipost.SaveClicked(false);
             digipost.SaveClicked(false);
