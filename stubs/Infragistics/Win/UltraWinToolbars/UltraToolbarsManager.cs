@@ -15,6 +15,8 @@ namespace Infragistics.Win.UltraWinToolbars
     {
         private readonly List<KeyValuePair<ToolBase, ToolStripItem>> _items = new List<KeyValuePair<ToolBase, ToolStripItem>>();
         private readonly List<ToolStrip> _strips = new List<ToolStrip>();
+        // The popups made for container tools: Mono disposes no drop-down with its item, so they go with the manager.
+        private readonly List<ToolStripDropDown> _dropDowns = new List<ToolStripDropDown>();
         private readonly List<UltraToolbarsDockArea> _dockAreas = new List<UltraToolbarsDockArea>();
         private readonly Dictionary<Control, string> _contextMenus = new Dictionary<Control, string>();
         private readonly Dictionary<string, Control> _popupControls = new Dictionary<string, Control>();
@@ -445,6 +447,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 if (control != null)
                 {
                     ToolStripDropDown dropDown = new ToolStripDropDown();
+                    _dropDowns.Add(dropDown);
                     dropDown.Items.Add(new ToolStripControlHost(control) { ControlAlign = ContentAlignment.TopLeft });
                     button.DropDown = dropDown;
                     // It drops down at the size its contents need, not at its placeholder size on the form:
@@ -622,6 +625,11 @@ namespace Infragistics.Win.UltraWinToolbars
                 }
                 _strips.Clear();
                 _items.Clear();
+                foreach (ToolStripDropDown dropDown in _dropDowns)
+                {
+                    dropDown.Dispose();
+                }
+                _dropDowns.Clear();
             }
             base.Dispose(disposing);
         }
