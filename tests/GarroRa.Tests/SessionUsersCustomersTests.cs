@@ -332,6 +332,25 @@ namespace GarroRa.Tests
             view.FindForm().Dispose();
         }
 
+        // Exit: a dialog that nothing disposes (the day's cases shown at logout) is finalized; its
+        // disposer's finalizer leaves the view alone (disposed off its UI thread, the program died).
+        [Fact]
+        public void DisposerLeftToTheFinalizerDisposesNoView()
+        {
+            var view = new System.Windows.Forms.UserControl();
+            var left = new FinalizedDisposer();
+            left.AddItem(view);
+            left.Finalized();
+            Assert.False(view.IsDisposed);
+            left.Dispose();
+            Assert.True(view.IsDisposed);
+        }
+
+        private class FinalizedDisposer : RalriTia.WinForm.Components.ProDisposable
+        {
+            public void Finalized() => Dispose(false);
+        }
+
         // 1.3: the advanced login dialog tells that no server answers on a wrong port, and signs
         // in on the right one.
         [Fact]

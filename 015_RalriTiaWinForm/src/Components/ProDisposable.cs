@@ -36,9 +36,12 @@ namespace RalriTia.WinForm.Components
         protected override void Dispose(bool disposing)
         {
 
-            // Runs on both the disposing and finalizer paths, so registered items are disposed
-            // from a finalizer too.
-            DisposeCustomItems();
+            // Registered items (views and their controllers) are disposed on the disposing path only:
+            // from the finalizer thread a view's controls are disposed off their UI thread.
+            if (disposing)
+            {
+                DisposeCustomItems();
+            }
             if (disposing && components != null)
             {
                 components.Dispose();
