@@ -196,6 +196,41 @@ namespace GarroRa.Tests
             list.Verify(l => l.SetStatusBarText("Antall: " + shown.Count));
         }
 
+        // 9.5: with the chart of accounts filtered to 6800 in its filter row, a double-click on the
+        // one row shown opens 6800, not the row clicked before filtering (1920).
+        [Fact]
+        public void FilteredChartOfAccountsOpensTheShownAccount()
+        {
+            var list = new GarroRa.WinUI.UserControls.Finance.ListAccountsAccountUC();
+            _view.Setup(v => v.AccountsAccountList()).Returns(list);
+            _view.Setup(v => v.MainForm).Returns(new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object);
+            AccountsAccountBE opened = null;
+            var card = new Mock<IEditAccountsAccountContract>();
+            card.Setup(c => c.SetDatasource(It.IsAny<AccountsAccountBE>())).Callback<AccountsAccountBE>(a => opened = a);
+            _view.Setup(v => v.AccountsAccountEdit()).Returns(card.Object);
+            new ListAccountsAccountController(GarroRa.UI.Controllers.UserControls.SearchMode.Open, LedgerSession.Main, null, false);
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)Box(list, "_grid");
+            var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+            Action<int> click = row =>
+            {
+                System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(0, row, false);
+                var e = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                typeof(System.Windows.Forms.Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { e });
+                typeof(System.Windows.Forms.Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { e });
+            };
+            System.Windows.Forms.Application.DoEvents();
+            click(Enumerable.Range(0, view.RowCount).Single(i => view[0, i].Value.ToString() == "1920"));
+
+            grid.Controls.OfType<System.Windows.Forms.Panel>().Single().Controls[0].Text = "6800";
+            System.Windows.Forms.Application.DoEvents();
+            click(0);
+            typeof(System.Windows.Forms.DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(view, new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(0, 0) });
+
+            Assert.Equal(6800, opened.AccountNumber);
+            list.FindForm()?.Dispose();
+        }
+
         // 9.6: a new account is refused while number and name are empty (also when the number box
         // is emptied and left), with the card's own messages; 1930 "Bank sparekonto" is then saved
         // and listed in the chart of accounts.

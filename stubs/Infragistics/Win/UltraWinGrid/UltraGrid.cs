@@ -677,7 +677,8 @@ namespace Infragistics.Win.UltraWinGrid
                 int rowIndex = row != null ? _viewRows.IndexOf(row) : -1;
                 if (rowIndex < 0 || _view.ColumnCount == 0 || rowIndex >= _view.RowCount)
                 {
-                    if (_view.CurrentCell != null && row == null)
+                    // An active row not shown (filtered out) has no cell in the view: a click on a shown row activates that row.
+                    if (_view.CurrentCell != null)
                     {
                         _view.CurrentCell = null;
                     }
