@@ -336,6 +336,34 @@ namespace GarroRa.Tests
             }
         }
 
+        // R9: the overdue invoices' Forfallsdato typed as digits alone is read as the date mask takes
+        // them, day, month and year in turn, and goes to the report as that day.
+        [Fact]
+        public void R9_DueDateTypedAsDigitsIsReadDayMonthYear()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            // The program's culture, as it sets it at the start (its date mask dd.mm.yyyy).
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nb-NO");
+            var panel = new GarroRa.WinUI.Forms.Financial.Reports.General.OutgoingInvoicesOverDueReportPUC();
+            try
+            {
+                using (new GarroRa.WinUI.Forms.Reports.ReportViewForm(panel))
+                {
+                    var due = (TextBox)panel.Controls.Find("_dteDueDate", true).Single();
+                    foreach (char typed in "01112026")
+                        due.Text += typed;
+                    typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(due, new object[] { EventArgs.Empty });
+                    Assert.Equal("01.11.2026", due.Text);
+                    Assert.Equal("2026/11/1", panel.GetParameters().Single(p => p.ParameterName == "DueDate").ParameterValue);
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         [Fact]
         public void Job8_2_8_3_SupplierInvoiceIsProposedAndPaid()
         {
