@@ -1452,7 +1452,8 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The anti-money-laundering list: each client of a case with its assessment, filtered by
+        /// The anti-money-laundering list: each client of a case with its stored assessment (the
+        /// party's own fields when it has none), filtered by
         /// the client's and the case's responsible, the case's start, the risk (-1: all) and the type.
         /// </summary>
         private static object MoneyLaunderingList(ContractStore store, object[] args)
@@ -1463,8 +1464,10 @@ namespace ZentezoServer
             foreach (var c in CasesLimited(store, (Guid?)args[1], null, c => (args[2] == null || c.StartedDate >= (DateTime)args[2]) && (args[3] == null || c.StartedDate <= (DateTime)args[3])))
                 foreach (var client in cases[c.Id].CaseContacts.Where(p => !p.IsDeleted && p.RoleTypeCategoryId == CalteTix.DataIdentificators.DataIdentificator.RoleTypeCategory.Klient))
                 {
-                    int risk = client.MoneyLaunderingRiskType ?? client.MoneyLaundering?.RiskType ?? 0;
-                    Guid? type = client.MoneyLaundering?.MoneyLaunderingTypeId;
+                    var saved = Stored<Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingBE>(store).FirstOrDefault(m => m.CaseContactId == client.Id);
+                    int risk = saved?.RiskType ?? client.MoneyLaunderingRiskType ?? client.MoneyLaundering?.RiskType ?? 0;
+                    Guid? type = (saved ?? client.MoneyLaundering)?.MoneyLaunderingTypeId;
+                    string typeName = Stored<Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingTypeBE>(store).Where(t => saved != null && t.Id == type).Select(t => t.Name).FirstOrDefault();
                     if ((((Guid?)args[0]).GetValueOrDefault() != Guid.Empty && client.ResponsibleUserContactId != (Guid?)args[0]) || ((int)args[4] >= 0 && risk != (int)args[4]) || (((Guid?)args[5]).GetValueOrDefault() != Guid.Empty && type != (Guid?)args[5]))
                         continue;
                     list.Add(new Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingListBE
@@ -1474,8 +1477,8 @@ namespace ZentezoServer
                         CaseResponsibleId = c.CaseResponsibleId, CaseResponsibleName = c.CaseResponsible, ClientResponsibleId = client.ResponsibleUserContactId,
                         ClientResponsibleName = client.ResponsibleUserFullName, ClientResponsibleINI = client.ResponsibleUserInitials,
                         RiskType = risk.ToString(), RiskTypeName = riskNames[Math.Min(Math.Max(risk, 0), 4)], MoneyLaunderingTypeId = type,
-                        MoneyLaunderingTypeCode = client.MoneyLaunderingTypeCode, MoneyLaunderingTypeName = client.MoneyLaunderingTypeName,
-                        Conclusion = client.MoneyLaundering?.Conclusion, RoleTypeId = client.RoleTypeId, RoleTypeCode = client.RoleTypeCode, RoleTypeName = client.RoleTypeName
+                        MoneyLaunderingTypeCode = typeName ?? client.MoneyLaunderingTypeCode, MoneyLaunderingTypeName = typeName ?? client.MoneyLaunderingTypeName,
+                        Conclusion = (saved ?? client.MoneyLaundering)?.Conclusion, RoleTypeId = client.RoleTypeId, RoleTypeCode = client.RoleTypeCode, RoleTypeName = client.RoleTypeName
                     });
                 }
             return list;

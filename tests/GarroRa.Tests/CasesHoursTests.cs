@@ -179,12 +179,14 @@ namespace GarroRa.Tests
         {
             var sak = cases.New();
             sak.Title = title;
-            sak.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), ContactId = OlsenEiendom, ContactName = "Olsen Eiendom AS", RoleTypeId = DataIdentificator.RoleType.KlientHovedadressat, IsNew = true });
+            sak.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), ContactId = OlsenEiendom, ContactName = "Olsen Eiendom AS", RoleTypeId = DataIdentificator.RoleType.KlientHovedadressat,
+                RoleTypeCategoryId = DataIdentificator.RoleTypeCategory.Klient, IsNew = true });
             return cases.Save(sak);
         }
 
-        // 3.6: the AML assessment of a new case's client, as the case card opens it after the first
-        // save, is saved with its risk, handed on to the case's party list, and found again.
+        // 3.6, 3.21: the AML assessment of a new case's client, as the case card opens it after the
+        // first save, is saved with its risk, handed on to the case's party list, found again, and
+        // shown by the AML list although the case card was not saved after it.
         [Fact]
         public void AmlAssessmentOfTheClientIsSavedAndFoundAgain()
         {
@@ -207,6 +209,17 @@ namespace GarroRa.Tests
                 var again = new EditMoneyLaunderingController(caseCard.Object, client, sak.Number, false);
                 Assert.True(again.ShowDeleteButton);
                 Assert.Equal(1, again.CurrentElementCopy.RiskType);
+
+                Create.View = Views;
+                new MoneyLaunderingListController();
+                var list = Screen<MoneyLaunderingListUC>();
+                using (list.FindForm())
+                {
+                    Part<NorraVel.WinUI.Components.Search.ContactSearchTextBox>(list, "srchCaseResponsible").Id = null;
+                    list.RefreshData();
+                    var row = Part<UltraGrid>(list, "gridReport").Rows.Single(r => ((MoneyLaunderingListBE)r.ListObject).CaseNumber == sak.Number);
+                    Assert.Equal(new[] { "Lav", "Normal kontroll" }, new[] { row.Cells["RiskTypeName"].Text, row.Cells["MoneyLaunderingTypeName"].Text });
+                }
             }
         }
 
