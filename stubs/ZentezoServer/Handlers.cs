@@ -515,6 +515,12 @@ namespace ZentezoServer
                 { "[App_GP_GenericReportParameter]", (store, values) => GenericReportPart(store, values, "GenericReportParameters") },
                 { "[App_GP_ProductionReport]", ProductionReport },
                 // ---- end of area 25 ----
+
+                // ---- Procedures of area: cases and documents (issue 38) ----
+                // The financial years that have documents of the ledger (@AccountsId), one row (Year) each.
+                { "[App_GP_GetDocumentAccountsYears]", (store, values) => Stored<DM.DocumentBE>(store).Where(d => d.FinancialYear != null && Equals(d.AccountsId, values["AccountsId"]))
+                    .Select(d => d.FinancialYear.Value).Distinct().OrderBy(y => y).Select(y => new Dictionary<string, object> { { "Year", y } }).ToList() },
+                // ---- end of area ----
             };
 
         private static object LoginUser(ContractStore store)

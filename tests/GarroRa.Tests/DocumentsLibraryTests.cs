@@ -403,12 +403,33 @@ namespace GarroRa.Tests
 
             using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
             {
-                DocumentLimitedBE note = documents.FindLimited(null, null, ledger, null, null, null, new List<Guid>(), null, null, null,
+                DocumentLimitedBE note = documents.FindLimited(null, null, ledger, null, 2026, null, new List<Guid>(), null, null, null,
                     "", "", "", false, "", true, true, true, true).Single();
                 Assert.Equal("Notat om revisjon", note.DocumentName);
                 Assert.Null(note.FileId);
                 Assert.Equal(DataIdentificator.DocumentType.Notat, note.DocumentTypeId);
                 Assert.Equal("Brev til Ola Hansen (rettet)", documents.GetWithoutFileData(Brev).Title);
+            }
+        }
+
+        // 4.4: the ledger's document list (Regnskap ▸ Regnskapsdokumenter) offers in its year menu the
+        // years that have documents of the ledger; a year chosen there lists that year's documents.
+        [Fact]
+        public void LedgerDocumentsAreListedByTheYearsOfTheirMenu()
+        {
+            Guid ledger = new Guid("5eed0000-0000-0000-0010-000000000001");
+            DocumentUtilities.CreateDocument(new byte[] { 65 }, "Kontoutskrift 2024", "kontoutskrift", ".txt", DataIdentificator.DocumentType.Diverse, null, null, ledger, null, null, 2024);
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = Mock.Of<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>() };
+            new SearchDocumentController("AC", ledger, DateTime.Now.Year);
+            using (Form window = Application.OpenForms.Cast<Form>().Last())
+            {
+                Func<Control, IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                var years = all(window).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripDropDownButton>()).Single(b => b.Text.StartsWith("År ("));
+                years.ShowDropDown();
+                years.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "2024").PerformClick();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)window.Controls.Find("gridDocuments", true).Single();
+                Assert.Equal(new[] { "Kontoutskrift 2024" }, grid.Rows.Select(r => ((DocumentLimitedBE)r.ListObject).DocumentName));
             }
         }
 
