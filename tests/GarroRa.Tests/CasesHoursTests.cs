@@ -507,7 +507,8 @@ namespace GarroRa.Tests
         }
 
         // 3.1, 3.18, 3.17: a case's counterparty (a party of the Motpart category) is shown by the
-        // case search and the close list, and with the case's responsible by the archive list.
+        // case search and the close list, and with the case's responsible (Kari, as the role tab
+        // copies her contact) by the archive list.
         [Fact]
         public void CaseListsShowTheCounterpartyAndResponsible()
         {
@@ -515,8 +516,8 @@ namespace GarroRa.Tests
             var sak = new CaseSA(ServiceInfo.ActiveConnection).New();
             sak.Title = "Grensetvist Fjord";
             sak.StartedDate = new DateTime(2024, 3, 1);
-            var responsible = OfTheUser(DataIdentificator.RoleType.Saksansvarlig);
-            responsible.ContactInitials = "DL";
+            var responsible = new ContactSA(ServiceInfo.ActiveConnection).GetLimited(KariContact).ToCaseContactBE();
+            responsible.RoleTypeId = DataIdentificator.RoleType.Saksansvarlig;
             sak.CaseContacts.Add(responsible);
             sak.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), ContactId = new Guid("5eed0000-0000-0000-0019-000000000001"), ContactName = "Fjord Bygg AS",
                 RoleTypeId = new Guid("5eed0000-0000-0000-0019-000000000022"), RoleTypeCategoryId = DataIdentificator.RoleTypeCategory.Motpart, IsNew = true });
@@ -534,6 +535,7 @@ namespace GarroRa.Tests
             var close = Screen<CaseCloseListUC>();
             using (close.FindForm())
             {
+                Part<NorraVel.WinUI.Components.Search.ContactSearchTextBox>(close, "srchContact").Id = KariContact;
                 close.RefreshData();
                 Assert.Equal("Fjord Bygg AS", Part<UltraGrid>(close, "gridReport").Rows.Single(r => ((CaseLimitedBE)r.ListObject).Id == sak.Id).Cells["CaseAdversary"].Text);
                 Part<System.Windows.Forms.Button>(close, "btnRun").PerformClick();
@@ -546,7 +548,7 @@ namespace GarroRa.Tests
                 Part<RalriTia.WinForm.Components.ProDate>(archive, "dateStartedFrom").Value = new DateTime(2024, 1, 1);
                 Part<System.Windows.Forms.Button>(archive, "btnSearch").PerformClick();
                 var row = Assert.Single(Part<UltraGrid>(archive, "gridArchive").Rows);
-                Assert.Equal(new[] { "Fjord Bygg AS", "DL" }, new[] { row.Cells["CaseAdversary"].Text, row.Cells["CaseResponsibleINI"].Text });
+                Assert.Equal(new[] { "Fjord Bygg AS", "KS" }, new[] { row.Cells["CaseAdversary"].Text, row.Cells["CaseResponsibleINI"].Text });
             }
         }
 
