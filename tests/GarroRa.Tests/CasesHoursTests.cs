@@ -179,12 +179,14 @@ namespace GarroRa.Tests
         {
             var sak = cases.New();
             sak.Title = title;
-            sak.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), ContactId = OlsenEiendom, ContactName = "Olsen Eiendom AS", RoleTypeId = DataIdentificator.RoleType.KlientHovedadressat, IsNew = true });
+            sak.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), ContactId = OlsenEiendom, ContactName = "Olsen Eiendom AS", RoleTypeId = DataIdentificator.RoleType.KlientHovedadressat,
+                RoleTypeCategoryId = DataIdentificator.RoleTypeCategory.Klient, IsNew = true });
             return cases.Save(sak);
         }
 
-        // 3.6: the AML assessment of a new case's client, as the case card opens it after the first
-        // save, is saved with its risk, handed on to the case's party list, and found again.
+        // 3.6, 3.21: the AML assessment of a new case's client, as the case card opens it after the
+        // first save, is saved with its risk, handed on to the case's party list, found again, and
+        // shown by the AML list although the case card was not saved after it.
         [Fact]
         public void AmlAssessmentOfTheClientIsSavedAndFoundAgain()
         {
@@ -207,6 +209,17 @@ namespace GarroRa.Tests
                 var again = new EditMoneyLaunderingController(caseCard.Object, client, sak.Number, false);
                 Assert.True(again.ShowDeleteButton);
                 Assert.Equal(1, again.CurrentElementCopy.RiskType);
+
+                Create.View = Views;
+                new MoneyLaunderingListController();
+                var list = Screen<MoneyLaunderingListUC>();
+                using (list.FindForm())
+                {
+                    Part<NorraVel.WinUI.Components.Search.ContactSearchTextBox>(list, "srchCaseResponsible").Id = null;
+                    list.RefreshData();
+                    var row = Part<UltraGrid>(list, "gridReport").Rows.Single(r => ((MoneyLaunderingListBE)r.ListObject).CaseNumber == sak.Number);
+                    Assert.Equal(new[] { "Lav", "Normal kontroll" }, new[] { row.Cells["RiskTypeName"].Text, row.Cells["MoneyLaunderingTypeName"].Text });
+                }
             }
         }
 
@@ -494,7 +507,8 @@ namespace GarroRa.Tests
         }
 
         // 3.1, 3.18, 3.17: a case's counterparty (a party of the Motpart category) is shown by the
-        // case search and the close list, and with the case's responsible by the archive list.
+        // case search and the close list, and with the case's responsible (Kari, as the role tab
+        // copies her contact) by the archive list.
         [Fact]
         public void CaseListsShowTheCounterpartyAndResponsible()
         {
@@ -502,8 +516,8 @@ namespace GarroRa.Tests
             var sak = new CaseSA(ServiceInfo.ActiveConnection).New();
             sak.Title = "Grensetvist Fjord";
             sak.StartedDate = new DateTime(2024, 3, 1);
-            var responsible = OfTheUser(DataIdentificator.RoleType.Saksansvarlig);
-            responsible.ContactInitials = "DL";
+            var responsible = new ContactSA(ServiceInfo.ActiveConnection).GetLimited(KariContact).ToCaseContactBE();
+            responsible.RoleTypeId = DataIdentificator.RoleType.Saksansvarlig;
             sak.CaseContacts.Add(responsible);
             sak.CaseContacts.Add(new CaseContactBE { Id = Guid.NewGuid(), ContactId = new Guid("5eed0000-0000-0000-0019-000000000001"), ContactName = "Fjord Bygg AS",
                 RoleTypeId = new Guid("5eed0000-0000-0000-0019-000000000022"), RoleTypeCategoryId = DataIdentificator.RoleTypeCategory.Motpart, IsNew = true });
@@ -521,6 +535,7 @@ namespace GarroRa.Tests
             var close = Screen<CaseCloseListUC>();
             using (close.FindForm())
             {
+                Part<NorraVel.WinUI.Components.Search.ContactSearchTextBox>(close, "srchContact").Id = KariContact;
                 close.RefreshData();
                 Assert.Equal("Fjord Bygg AS", Part<UltraGrid>(close, "gridReport").Rows.Single(r => ((CaseLimitedBE)r.ListObject).Id == sak.Id).Cells["CaseAdversary"].Text);
                 Part<System.Windows.Forms.Button>(close, "btnRun").PerformClick();
@@ -533,7 +548,7 @@ namespace GarroRa.Tests
                 Part<RalriTia.WinForm.Components.ProDate>(archive, "dateStartedFrom").Value = new DateTime(2024, 1, 1);
                 Part<System.Windows.Forms.Button>(archive, "btnSearch").PerformClick();
                 var row = Assert.Single(Part<UltraGrid>(archive, "gridArchive").Rows);
-                Assert.Equal(new[] { "Fjord Bygg AS", "DL" }, new[] { row.Cells["CaseAdversary"].Text, row.Cells["CaseResponsibleINI"].Text });
+                Assert.Equal(new[] { "Fjord Bygg AS", "KS" }, new[] { row.Cells["CaseAdversary"].Text, row.Cells["CaseResponsibleINI"].Text });
             }
         }
 
