@@ -172,6 +172,33 @@ namespace GarroRa.Tests
             Assert.Equal("Stevninger", new DocumentSubCategorySA(ServiceInfo.ActiveConnection).GetDocumentSubCategorysByCategory(categories.CurrentElementCopy.Id).Single().Name);
         }
 
+        // Slett on a stored sub-category in the category's card, then Lagre, deletes it: reopened,
+        // the card lists only the other one (15.10).
+        [Fact]
+        public void SubCategoryDeletedOnTheCardIsGoneAfterLagre()
+        {
+            DocumentCategoryBE category = new DocumentCategorySA(ServiceInfo.ActiveConnection).New();
+            category.Name = "Oppgjor";
+            category = new DocumentCategorySA(ServiceInfo.ActiveConnection).Save(category);
+            var subs = new DocumentSubCategorySA(ServiceInfo.ActiveConnection);
+            foreach (string name in new[] { "Sluttoppgjor", "Forlik" })
+            {
+                DocumentSubCategoryBE sub = subs.New();
+                sub.Name = name;
+                sub.DocumentCategoryId = category.Id;
+                subs.Save(sub);
+            }
+            var card = new GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentCategoryUC();
+            _view.Setup(v => v.EditDocumentCategoryUC()).Returns(card);
+            new EditDocumentCategoryController(category, null);
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)card.Controls.Find("gridDocumentSubCategory", true).Single();
+            grid.ActiveRow = grid.Rows.Single(r => "Sluttoppgjor".Equals(r.Cells["Name"].Value));
+            card.DeleteSelected();
+            Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+
+            Assert.Equal("Forlik", subs.GetDocumentSubCategorysByCategory(category.Id).Single().Name);
+        }
+
         // A fee main group saves through its controller, which merges the saved group back
         // (MergeUtility threw "Ambiguous match found" on DeleteAllowed, 15.11).
         [Fact]

@@ -68,7 +68,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Registers
         }
 
         /// <summary>
-        /// Saves the category, then its new or changed sub categories under it.
+        /// Saves the category, then its new or changed sub categories under it; a stored sub category
+        /// that the view marked deleted (IsDeleted) is deleted.
         /// </summary>
         public void SaveClicked()
         {
@@ -81,6 +82,15 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Registers
             CurrentElementCopy = _saCategory.Save(CurrentElementCopy);
             foreach (var sub in subCategories.Where(s => s.IsNew || s.HasChanges))
             {
+                if (sub.IsDeleted)
+                {
+                    // A row added in the grid and deleted before it was saved has no id yet.
+                    if (!sub.IsNew && sub.Id != Guid.Empty)
+                    {
+                        _saSubCategory.Delete(sub.Id);
+                    }
+                    continue;
+                }
                 sub.DocumentCategoryId = CurrentElementCopy.Id;
                 _saSubCategory.Save(sub);
             }
