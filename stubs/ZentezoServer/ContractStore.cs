@@ -327,7 +327,8 @@ namespace ZentezoServer
                 IList values = value as IList;
                 if (value == null || "".Equals(value) || Guid.Empty.Equals(value) || (values != null && values.Count == 0))
                     continue;
-                string parameter = parameters[n].Name;
+                // The contract spells some main group ids "Registraion" (hourRegistraionMaingroupId).
+                string parameter = parameters[n].Name.Replace("Registraion", "Registration");
                 string bound = value is DateTime ? new[] { "From", "To" }.FirstOrDefault(b => parameter.EndsWith(b, StringComparison.OrdinalIgnoreCase)
                     || (parameter.StartsWith(b, StringComparison.OrdinalIgnoreCase) && parameter.Length > b.Length && char.IsUpper(parameter[b.Length]))) : null;
                 if (bound != null)

@@ -433,6 +433,11 @@ namespace ZentezoServer
                 { "GetCostRegistrationTypes", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE>(store).Select(t => WithCodes(store, t)).ToList() },
                 // ---- end of area 24 ----
 
+                // ---- area: registers (issue 38) ----
+                // A cost main group by its id; the empty id (the group of a new cost type, asked for by its card) names none.
+                { "GetCostRegistrationMaingroup", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationMaingroupBE>(store).FirstOrDefault(g => g.Id == (Guid)args[0]) },
+                // ---- end of area ----
+
                 // ---- Area 25: reports ----
                 // The ledger's account of a number (sent as text).
                 { "GetByAccountsIdAndAccountsNumber", (store, op, args) => WithFunction(store, (FM.AccountsAccountBE)LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Convert.ToString(a.GetType().GetProperty("AccountNumber").GetValue(a)) == (string)args[1])) },

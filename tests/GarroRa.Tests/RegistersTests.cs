@@ -25,6 +25,8 @@ using GarroRa.UI.Interfaces.Managers;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Calendar;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Registers;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Document.Registers;
+using GarroRa.UI.Interfaces.UserControls.Contracts.Case.Debit.Registers;
+using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Debit.Registers;
 using GarroRa.WinUI.Forms.Base;
 using GarroRa.WinUI.Forms.Financial.Search;
 using GarroRa.WinUI.UserControls.Contact.Registers;
@@ -37,6 +39,7 @@ using Zentezo.Server.Communication.Data.Contracts.Common;
 using Zentezo.Server.Communication.Data.Contracts.Contact;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
+using Zentezo.Server.Communication.Data.Contracts.HourManagement;
 
 namespace GarroRa.Tests
 {
@@ -197,6 +200,39 @@ namespace GarroRa.Tests
             Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
 
             Assert.Equal("Forlik", subs.GetDocumentSubCategorysByCategory(category.Id).Single().Name);
+        }
+
+        // The cost type list's Hovedgruppe keeps the types of that group only, and a new type's card
+        // offers each cost group once (15.14; the fee types' list, 15.12, alike).
+        [Fact]
+        public void CostTypesAreListedByTheirMainGroupOnly()
+        {
+            var groups = new CostRegistrationMaingroupSA(ServiceInfo.ActiveConnection);
+            CostRegistrationMaingroupBE group = groups.New();
+            group.Code = "GEB";
+            group.Name = "Rettsgebyr";
+            group = groups.Save(group);
+            var types = new CostRegistrationTypeSA(ServiceInfo.ActiveConnection);
+            CostRegistrationTypeBE type = types.New();
+            type.Code = "GEBR";
+            type.Name = "Rettsgebyr tingrett";
+            type.CostRegistrationMaingroupId = group.Id;
+            types.Save(type);
+            List<CostRegistrationTypeBE> listed = null;
+            var list = new Mock<ISearchCostRegistrationTypesContract>();
+            list.Setup(v => v.GetSearchText()).Returns("");
+            list.Setup(v => v.GetSelectedMaingroup()).Returns(group);
+            list.Setup(v => v.SetTypesDatasource(It.IsAny<List<CostRegistrationTypeBE>>())).Callback<List<CostRegistrationTypeBE>>(l => listed = l);
+            _view.Setup(v => v.CostRegistrationTypeSearch()).Returns(list.Object);
+            new SearchCostRegistrationTypesController(SearchMode.Open).SearchClicked();
+            Assert.Equal("GEBR", listed.Single().Code);
+
+            List<CostRegistrationMaingroupBE> offered = null;
+            var card = new Mock<IEditCostRegistrationTypeContract>();
+            card.Setup(v => v.SetMaingroupsDatasource(It.IsAny<List<CostRegistrationMaingroupBE>>())).Callback<List<CostRegistrationMaingroupBE>>(l => offered = l);
+            _view.Setup(v => v.CostRegistrationTypeEdit()).Returns(card.Object);
+            new EditCostRegistrationTypeController(types.New());
+            Assert.Equal(offered.Count, offered.Select(g => g.Id).Distinct().Count());
         }
 
         // A fee main group saves through its controller, which merges the saved group back
