@@ -575,6 +575,47 @@ namespace GarroRa.Tests
             Assert.Equal("Kystbygg Sunnmøre AS", ((ContactLimitedBE)box.SelectedItem).Name);
         }
 
+        // 39.4: Fil ▸ Lukk on Kari Saksbehandler's card and on case 1001's card, both opened and
+        // left unchanged, closes them without "Vil du lagre endringene?"; a changed second name line and
+        // a changed start date still ask (answered Nei).
+        [Fact]
+        public void UnchangedCardsCloseWithoutAskingToSave()
+        {
+            int asked = 0;
+            // The question is a modal message box: a timer in its message loop counts it and says Nei.
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (box == null)
+                    return;
+                asked++;
+                box.Controls.Find("btnNo", true).OfType<Button>().Single().PerformClick();
+            };
+            Action<Control> lukk = card =>
+            {
+                ToolStripMenuItem fil = All(card.FindForm()).OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == "Fil");
+                fil.ShowDropDown();
+                fil.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Lukk").PerformClick();
+            };
+            Func<Control> contact = () => { new EditContactController(new Guid("5eed0000-0000-0000-0002-000000000001")); return Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last(); };
+            Func<Control> sak = () => { new GarroRa.UI.Controllers.UserControls.Case.EditCaseController(SeedCase, false); return Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.EditCaseUserControl>().Last(); };
+            answer.Start();
+            lukk(contact());
+            lukk(sak());
+            int unchanged = asked;
+            Control card = contact();
+            card.Controls.Find("txtName2", true).Single().Text = "avd. Oslo";
+            lukk(card);
+            card = sak();
+            ((RalriTia.WinForm.Components.ProDate)card.Controls.Find("dateStartedDate", true).Single()).Value = new DateTime(2020, 1, 2);
+            lukk(card);
+            answer.Dispose();
+
+            Assert.Equal(0, unchanged);
+            Assert.Equal(2, asked);
+        }
+
         // 2.12: a company linked to its parent company with a note, from the card's Koblinger tab,
         // is shown under the parent in the connection tree; the card opened anew shows the link,
         // its note and the count.

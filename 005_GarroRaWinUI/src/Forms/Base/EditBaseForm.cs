@@ -1092,6 +1092,17 @@ namespace GarroRa.WinUI.Forms.Base
 			}
 		}
 
+		/// <summary>
+		/// Mono's Form.WmClose calls this before FormClosing, and the base validates every field,
+		/// also those never entered; .NET Framework validates only the active control there, as
+		/// leaving it for the header does (FormClosing then decides the close).
+		/// </summary>
+		public override bool ValidateChildren()
+		{
+			formHeader.Focus();
+			return true;
+		}
+
 		public void CancelFormClosing()
 		{
 			_formClosing = false;

@@ -871,12 +871,10 @@ namespace GarroRa.WinUI.UserControls.Case
             }
         }
 
+        // A changed date reaches the controller through the date's binding; leaving the field
+        // marks nothing by itself.
         private void dateStartedDate_Validating(object sender, CancelEventArgs e)
         {
-            if (!InitializeCase)
-            {
-                _controller?.ChangesMade();
-            }
         }
 
         private void chkIsPropertyAssignment_CheckedChanged(object sender, EventArgs e)
