@@ -97,6 +97,19 @@ namespace GarroRa.Tests
             }
         }
 
+        // 38.6: a report window closed as the exit closes it disposes its pages with their images (a
+        // page only taken off the panel was painted at exit with its disposed image).
+        [Fact]
+        public void ClosedReportWindowDisposesItsPages()
+        {
+            GarroRa.WinUI.Forms.UI.Reports.ReportController.CaseReports.ShowCasePropertyAssignmentReport();
+            var form = System.Windows.Forms.Application.OpenForms.OfType<ReportViewForm>().Last();
+            form.Controls.OfType<System.Windows.Forms.ToolStrip>().Single().Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text == "Vis rapport").PerformClick();
+            var page = form.Controls.Find("pnlReportView", true).Single().Controls.OfType<System.Windows.Forms.PictureBox>().Single();
+            form.Close();
+            Assert.True(page.IsDisposed);
+        }
+
         [Fact]
         public void GenericReportListsItsColumnsAndRowsFilteredByItsParameter()
         {

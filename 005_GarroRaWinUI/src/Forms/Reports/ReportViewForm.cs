@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.WinUI.Forms.Base;
@@ -167,13 +168,13 @@ namespace GarroRa.WinUI.Forms.Reports
 
         private void ClearPages()
         {
-            foreach (Control page in _pnlReportView.Controls)
+            // A page is disposed with its image: a page only taken off the panel could still be painted.
+            foreach (Control page in _pnlReportView.Controls.Cast<Control>().ToList())
             {
-                PictureBox pictureBox = page as PictureBox;
-                if (pictureBox != null && pictureBox.Image != null)
-                    pictureBox.Image.Dispose();
+                Image image = (page as PictureBox)?.Image;
+                page.Dispose();
+                image?.Dispose();
             }
-            _pnlReportView.Controls.Clear();
         }
 
         private void btnShowReport_Click(object sender, EventArgs e)
