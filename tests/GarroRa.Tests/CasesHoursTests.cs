@@ -453,6 +453,27 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.16 at exit (39.5): the day's cases still open from the menu are the exit's dialog, shown
+        // enabled (Mono's ShowDialog disabled the open window too, and the exit hung).
+        [Fact]
+        public void OpenCaseAccessLogIsTheExitsDialog()
+        {
+            Create.View = Views;
+            using (var log = new CaseAccessLogSA(ServiceInfo.ActiveConnection))
+                log.Save(new CaseAccessLogBE { CaseId = Case1001 });
+            new CaseAccessLogController(ShortlistMode.Normal);
+            var open = Screen<CaseAccessLogUC>().FindForm();
+            bool? enabled = null;
+            var close = new System.Windows.Forms.Timer { Interval = 100 };
+            close.Tick += (s, e) => { if (open.Modal) { enabled = open.Enabled; open.Hide(); } };
+            close.Start();
+            using (open)
+            using (var exit = new CaseAccessLogController(ShortlistMode.Close))
+                exit.ShowSearchAsDialog();
+            close.Dispose();
+            Assert.True(enabled);
+        }
+
         // 3.17, 3.21: the case report lists answer by what their parameters mean.
         [Fact]
         public void CaseListsFilterByTheirParameters()

@@ -108,6 +108,9 @@ namespace GarroRa.WinUI.Forms.Base
                 {
                     var openForm = WindowControl.GetOpenElement(this.Name);
                     openForm.Visible = false;
+                    // Mono's ShowDialog disables every open form, this hidden one too, and maps it again
+                    // under the windows opened after it: once its modal loop runs, it is enabled and raised.
+                    openForm.BeginInvoke((Action)(() => { openForm.Enabled = true; openForm.BringToFront(); }));
                     return openForm.ShowDialog();
                 }
 				this.Close();
