@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
@@ -218,21 +218,18 @@ namespace GarroRa.Tests
             type.Name = "Rettsgebyr tingrett";
             type.CostRegistrationMaingroupId = group.Id;
             types.Save(type);
-            List<CostRegistrationTypeBE> listed = null;
-            var list = new Mock<ISearchCostRegistrationTypesContract>();
-            list.Setup(v => v.GetSearchText()).Returns("");
-            list.Setup(v => v.GetSelectedMaingroup()).Returns(group);
-            list.Setup(v => v.SetTypesDatasource(It.IsAny<List<CostRegistrationTypeBE>>())).Callback<List<CostRegistrationTypeBE>>(l => listed = l);
-            _view.Setup(v => v.CostRegistrationTypeSearch()).Returns(list.Object);
-            new SearchCostRegistrationTypesController(SearchMode.Open).SearchClicked();
-            Assert.Equal("GEBR", listed.Single().Code);
+            var list = new GarroRa.WinUI.UserControls.Case.Debit.Registers.SearchCostRegistrationTypesUC();
+            _view.Setup(v => v.CostRegistrationTypeSearch()).Returns(list);
+            new SearchCostRegistrationTypesController(SearchMode.Open);
+            ((ProGridCombo)list.Controls.Find("_cboMaingroups", true).Single()).Value = group.Id;
+            ((Button)list.Controls.Find("_btnSearch", true).Single()).PerformClick();
+            Assert.Equal("GEBR", list.SearchGrid.Rows.Single().Cells["Code"].Value);
 
-            List<CostRegistrationMaingroupBE> offered = null;
-            var card = new Mock<IEditCostRegistrationTypeContract>();
-            card.Setup(v => v.SetMaingroupsDatasource(It.IsAny<List<CostRegistrationMaingroupBE>>())).Callback<List<CostRegistrationMaingroupBE>>(l => offered = l);
-            _view.Setup(v => v.CostRegistrationTypeEdit()).Returns(card.Object);
+            var card = new GarroRa.WinUI.UserControls.Case.Debit.Registers.EditCostRegistrationTypeUC();
+            _view.Setup(v => v.CostRegistrationTypeEdit()).Returns(card);
             new EditCostRegistrationTypeController(types.New());
-            Assert.Equal(offered.Count, offered.Select(g => g.Id).Distinct().Count());
+            var offered = ((ProGridCombo)card.Controls.Find("_cboCostGroup", true).Single()).Rows.Select(r => r.Cells["Id"].Value).ToList();
+            Assert.Equal(offered.Count, offered.Distinct().Count());
         }
 
         // A fee main group saves through its controller, which merges the saved group back
