@@ -1427,15 +1427,18 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The given cases are closed today; the closed ones are answered.
+        /// The given cases are closed today with the archive number sent, or without one (automatic)
+        /// the next (the highest stored + 1); the closed ones are answered.
         /// </summary>
         private static object CloseCases(ContractStore store, List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE> cases)
         {
-            var ids = (cases ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE>()).Select(c => c.Id).ToList();
+            cases = cases ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE>();
+            var ids = cases.Select(c => c.Id).ToList();
             foreach (var c in Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => ids.Contains(c.Id)))
             {
                 c.CaseStatusTypeId = CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Avsluttet;
                 c.ClosedDate = DateTime.Today;
+                c.ArchiveNumber = cases.First(l => l.Id == c.Id).ArchiveNumber ?? (Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Max(s => s.ArchiveNumber) ?? 0) + 1;
             }
             return CasesLimited(store, null, null, c => ids.Contains(c.Id));
         }

@@ -527,6 +527,42 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.18, 3.17 (issue 42): Kjør in 'Lukkede saker' keeps the archive number typed in the list,
+        // and with "Automatisk arkivnr" gives the next one; the archive list shows both.
+        [Fact]
+        public void CloseListKeepsTheTypedAndTheAutomaticArchiveNumber()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                Func<string, Guid> open = t => cases.Save(new CaseBE { Title = t, StartedDate = new DateTime(2023, 4, 1),
+                    CaseContacts = new List<CaseContactBE> { OfTheUser(DataIdentificator.RoleType.Saksansvarlig) } }).Id;
+                new CaseCloseListController();
+                var list = Screen<CaseCloseListUC>();
+                using (list.FindForm())
+                {
+                    var typed = open("Arkivsak med nummer");
+                    list.RefreshData();
+                    Part<System.Windows.Forms.CheckBox>(list, "chkAutomaticArchiveNumber").Checked = false;
+                    Part<UltraGrid>(list, "gridReport").Rows.Single(r => ((CaseLimitedBE)r.ListObject).Id == typed).Cells["ArchiveNumber"].Value = 4711;
+                    Part<System.Windows.Forms.Button>(list, "btnRun").PerformClick();
+                    open("Arkivsak uten nummer");
+                    list.RefreshData();
+                    Part<System.Windows.Forms.CheckBox>(list, "chkAutomaticArchiveNumber").Checked = true;
+                    Part<System.Windows.Forms.Button>(list, "btnRun").PerformClick();
+                }
+            }
+            new SearchArchiveListController();
+            var archive = Screen<SearchArchiveListUC>();
+            using (archive.FindForm())
+            {
+                Part<System.Windows.Forms.Control>(archive, "txtSearch").Text = "Arkivsak";
+                Part<RalriTia.WinForm.Components.ProDate>(archive, "dateStartedFrom").Value = new DateTime(2023, 1, 1);
+                Part<System.Windows.Forms.Button>(archive, "btnSearch").PerformClick();
+                Assert.Equal(new[] { "4711", "4712" }, Part<UltraGrid>(archive, "gridArchive").Rows.Select(r => r.Cells["ArchiveNumber"].Text).OrderBy(n => n));
+            }
+        }
+
         // 3.1, 3.18, 3.17: a case's counterparty (a party of the Motpart category) is shown by the
         // case search and the close list, and with the case's responsible (Kari, as the role tab
         // copies her contact) by the archive list.
