@@ -1705,7 +1705,8 @@ namespace ZentezoServer
 
         /// <summary>
         /// The document's file is stored apart and the document keeps its id, name and size; a new
-        /// document gets the next document number and its index, and its case number from the case.
+        /// document gets the next document number (past those in the trash too) and its index, and
+        /// its case number from the case.
         /// </summary>
         private static DM.DocumentBE SaveDocument(ContractStore store, DM.DocumentBE document)
         {
@@ -1719,7 +1720,7 @@ namespace ZentezoServer
                 document.File = null;
             }
             if (document.DocumentNr == null)
-                document.DocumentNr = (Stored<DM.DocumentBE>(store).Max(d => d.DocumentNr) ?? 0) + 1;
+                document.DocumentNr = (Stored<DM.DocumentBE>(store).Concat(DeletedDocuments.GetOrCreateValue(store).Values).Max(d => d.DocumentNr) ?? 0) + 1;
             if (document.DateChanged == default(DateTime))
                 document.DateChanged = DateTime.Now;
             document.IndexId = IndexOf(document);

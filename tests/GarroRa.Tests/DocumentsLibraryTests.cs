@@ -204,6 +204,34 @@ namespace GarroRa.Tests
             }
         }
 
+        // 4.24 (issue 42): a document added while the case's last one lay in the trash bin gets a
+        // number past it, so the one restored from the trash bin screen shares its number with none.
+        [Fact]
+        public void RestoredDocumentSharesItsNumberWithNoOther()
+        {
+            DocumentLimitedBE deleted = Import("kastet brev", new byte[] { 5 });
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                documents.Delete(deleted.Id);
+                Import("nytt brev", new byte[] { 6 });
+                Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = Mock.Of<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>() };
+                new SearchTrashBinController(GarroRa.UI.Controllers.UserControls.SearchMode.Open);
+                using (Form window = Application.OpenForms.Cast<Form>().Last())
+                {
+                    window.Controls.Find("txtSearch", true).Single().Text = "kastet";
+                    window.Controls.Find("btnSearch", true).OfType<Button>().Single().PerformClick();
+                    var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)window.Controls.Find("gridTrashBins", true).Single();
+                    grid.Rows.Single().Activate();
+                    grid.ContextMenuStrip.Show(grid, System.Drawing.Point.Empty);
+                    grid.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Restore fil").PerformClick();
+                    grid.ContextMenuStrip.Close();
+                }
+                List<int?> numbers = documents.FindLimitedForCase(Case1001).Select(r => r.DocumentNr).ToList();
+                Assert.Contains(deleted.DocumentNr, numbers);
+                Assert.Equal(numbers.Count, numbers.Distinct().Count());
+            }
+        }
+
         // 4.12: a copy in another case has a file of its own; a move takes the document there.
         [Fact]
         public void DocumentIsCopiedAndMovedToAnotherCase()
