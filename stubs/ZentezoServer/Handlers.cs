@@ -474,6 +474,11 @@ namespace ZentezoServer
                 // Digipost delivers a send that has a recipient and a document: the send and its recipients get the time it went out.
                 { "SendDigipost", (store, op, args) => SendDigipost(store, (Guid)args[0]) },
                 // ---- end of area 31 ----
+
+                // ---- Area: cases and documents (issue 42) ----
+                // A case comes with its parties' stored AML assessments, as the case card shows them.
+                { "GetCase", (store, op, args) => WithAssessments(store, Stored<CaseBE>(store).FirstOrDefault(c => c.Id == (Guid)args[0])) },
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -1488,7 +1493,7 @@ namespace ZentezoServer
                     {
                         CaseId = c.Id, CaseNumber = c.Number, CaseTitle = c.Title, CaseContactId = client.Id, ContactName = client.ContactName, ContactNumber = client.ContactNumber,
                         StartedDate = c.StartedDate, CaseStatusTypeId = cases[c.Id].CaseStatusTypeId, CaseStatusTypeName = c.CaseStatusTypeName,
-                        CaseResponsibleId = c.CaseResponsibleId, CaseResponsibleName = c.CaseResponsible, ClientResponsibleId = client.ResponsibleUserContactId,
+                        CaseResponsibleId = c.CaseResponsibleId, CaseResponsibleName = c.CaseResponsible, CaseResponsibleINI = Party(cases[c.Id], DI.RoleType.Saksansvarlig)?.ContactInitials, ClientResponsibleId = client.ResponsibleUserContactId,
                         ClientResponsibleName = client.ResponsibleUserFullName, ClientResponsibleINI = client.ResponsibleUserInitials,
                         RiskType = risk.ToString(), RiskTypeName = riskNames[Math.Min(Math.Max(risk, 0), 4)], MoneyLaunderingTypeId = type,
                         MoneyLaunderingTypeCode = typeName ?? client.MoneyLaunderingTypeCode, MoneyLaunderingTypeName = typeName ?? client.MoneyLaunderingTypeName,
@@ -3690,6 +3695,30 @@ namespace ZentezoServer
             send.SentDate = DateTime.Now;
             recipients.ForEach(r => r.SentDate = send.SentDate);
             return true;
+        }
+
+        #endregion
+
+        #region Area: cases and documents (issue 42)
+
+        /// <summary>
+        /// Each party of the case with a stored AML assessment gets its id, risk (with the risk's
+        /// short name) and type, as the assessment's card hands them to the case card.
+        /// </summary>
+        private static CaseBE WithAssessments(ContractStore store, CaseBE found)
+        {
+            string[] riskNames = { "Ikke vurdert", "Lav", "Medium", "Høy", "Ikke rel." };
+            foreach (CaseContactBE party in found?.CaseContacts ?? new List<CaseContactBE>())
+            {
+                MoneyLaunderingBE saved = Stored<MoneyLaunderingBE>(store).FirstOrDefault(m => m.CaseContactId == party.Id);
+                if (saved == null)
+                    continue;
+                party.MoneyLaunderingId = saved.Id;
+                party.MoneyLaunderingRiskType = saved.RiskType;
+                party.MoneyLaunderingRiskTypeCode = saved.RiskType >= 0 && saved.RiskType < riskNames.Length ? riskNames[saved.RiskType] : null;
+                party.MoneyLaunderingTypeCode = party.MoneyLaunderingTypeName = Stored<MoneyLaunderingTypeBE>(store).Where(t => t.Id == saved.MoneyLaunderingTypeId).Select(t => t.Name).FirstOrDefault();
+            }
+            return found;
         }
 
         #endregion

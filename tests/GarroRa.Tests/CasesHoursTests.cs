@@ -223,6 +223,47 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.21, 3.6 (issue 42): the AML list names the case's responsible (Ansv.), and the case card
+        // opened from it, not saved since its client's assessment was, shows that assessment.
+        [Fact]
+        public void AmlListNamesTheResponsibleAndTheCardShowsTheAssessment()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Salg av gårdsbruk");
+                var client = sak.CaseContacts.Single();
+                var responsible = new ContactSA(ServiceInfo.ActiveConnection).GetLimited(KariContact).ToCaseContactBE();
+                responsible.RoleTypeId = DataIdentificator.RoleType.Saksansvarlig;
+                sak.CaseContacts.Add(responsible);
+                sak = cases.Save(sak);
+                var assessment = new EditMoneyLaunderingController((Guid?)null, client, sak.Number, false);
+                using (Screen<GarroRa.WinUI.UserControls.Case.MoneyLaundering.EditMoneyLaunderingUC>().FindForm())
+                {
+                    assessment.CurrentElementCopy.RiskType = 3;
+                    assessment.SaveClicked();
+                }
+
+                new MoneyLaunderingListController();
+                var list = Screen<MoneyLaunderingListUC>();
+                using (list.FindForm())
+                {
+                    Part<NorraVel.WinUI.Components.Search.ContactSearchTextBox>(list, "srchCaseResponsible").Id = null;
+                    list.RefreshData();
+                    var row = Part<UltraGrid>(list, "gridReport").Rows.Single(r => ((MoneyLaunderingListBE)r.ListObject).CaseNumber == sak.Number);
+                    Assert.Equal("KS", row.Cells["CaseResponsibleINI"].Text);
+                    row.Activate();
+                    list.OpenCase();
+                }
+                var card = Screen<EditCaseUserControl>();
+                using (card.FindForm())
+                {
+                    var party = Part<UltraGrid>(card, "gridCaseContacts").Rows.Single(r => ((CaseContactBE)r.ListObject).Id == client.Id);
+                    Assert.Equal(new[] { "Høy", "Høy" }, new[] { Part<System.Windows.Forms.Control>(card, "lblRisk").Text, party.Cells["MoneyLaunderingRiskTypeCode"].Text });
+                }
+            }
+        }
+
         // 3.7: the order confirmation window, as the case card opens it after a new case's first
         // save, offers the firm's template and the case's parties, and makes the letter on the case.
         [Fact]
