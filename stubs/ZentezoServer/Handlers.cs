@@ -474,6 +474,11 @@ namespace ZentezoServer
                 // Digipost delivers a send that has a recipient and a document: the send and its recipients get the time it went out.
                 { "SendDigipost", (store, op, args) => SendDigipost(store, (Guid)args[0]) },
                 // ---- end of area 31 ----
+
+                // ---- Area: cases and documents (issue 42) ----
+                // A case comes with its parties' stored AML assessments, as the case card shows them.
+                { "GetCase", (store, op, args) => WithAssessments(store, Stored<CaseBE>(store).FirstOrDefault(c => c.Id == (Guid)args[0])) },
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -1427,15 +1432,18 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The given cases are closed today; the closed ones are answered.
+        /// The given cases are closed today with the archive number sent, or without one (automatic)
+        /// the next (the highest stored + 1); the closed ones are answered.
         /// </summary>
         private static object CloseCases(ContractStore store, List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE> cases)
         {
-            var ids = (cases ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE>()).Select(c => c.Id).ToList();
+            cases = cases ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE>();
+            var ids = cases.Select(c => c.Id).ToList();
             foreach (var c in Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => ids.Contains(c.Id)))
             {
                 c.CaseStatusTypeId = CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Avsluttet;
                 c.ClosedDate = DateTime.Today;
+                c.ArchiveNumber = cases.First(l => l.Id == c.Id).ArchiveNumber ?? (Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Max(s => s.ArchiveNumber) ?? 0) + 1;
             }
             return CasesLimited(store, null, null, c => ids.Contains(c.Id));
         }
@@ -1485,7 +1493,7 @@ namespace ZentezoServer
                     {
                         CaseId = c.Id, CaseNumber = c.Number, CaseTitle = c.Title, CaseContactId = client.Id, ContactName = client.ContactName, ContactNumber = client.ContactNumber,
                         StartedDate = c.StartedDate, CaseStatusTypeId = cases[c.Id].CaseStatusTypeId, CaseStatusTypeName = c.CaseStatusTypeName,
-                        CaseResponsibleId = c.CaseResponsibleId, CaseResponsibleName = c.CaseResponsible, ClientResponsibleId = client.ResponsibleUserContactId,
+                        CaseResponsibleId = c.CaseResponsibleId, CaseResponsibleName = c.CaseResponsible, CaseResponsibleINI = Party(cases[c.Id], DI.RoleType.Saksansvarlig)?.ContactInitials, ClientResponsibleId = client.ResponsibleUserContactId,
                         ClientResponsibleName = client.ResponsibleUserFullName, ClientResponsibleINI = client.ResponsibleUserInitials,
                         RiskType = risk.ToString(), RiskTypeName = riskNames[Math.Min(Math.Max(risk, 0), 4)], MoneyLaunderingTypeId = type,
                         MoneyLaunderingTypeCode = typeName ?? client.MoneyLaunderingTypeCode, MoneyLaunderingTypeName = typeName ?? client.MoneyLaunderingTypeName,
@@ -1702,7 +1710,8 @@ namespace ZentezoServer
 
         /// <summary>
         /// The document's file is stored apart and the document keeps its id, name and size; a new
-        /// document gets the next document number and its index, and its case number from the case.
+        /// document gets the next document number (past those in the trash too) and its index, and
+        /// its case number from the case.
         /// </summary>
         private static DM.DocumentBE SaveDocument(ContractStore store, DM.DocumentBE document)
         {
@@ -1716,7 +1725,7 @@ namespace ZentezoServer
                 document.File = null;
             }
             if (document.DocumentNr == null)
-                document.DocumentNr = (Stored<DM.DocumentBE>(store).Max(d => d.DocumentNr) ?? 0) + 1;
+                document.DocumentNr = (Stored<DM.DocumentBE>(store).Concat(DeletedDocuments.GetOrCreateValue(store).Values).Max(d => d.DocumentNr) ?? 0) + 1;
             if (document.DateChanged == default(DateTime))
                 document.DateChanged = DateTime.Now;
             document.IndexId = IndexOf(document);
@@ -3686,6 +3695,30 @@ namespace ZentezoServer
             send.SentDate = DateTime.Now;
             recipients.ForEach(r => r.SentDate = send.SentDate);
             return true;
+        }
+
+        #endregion
+
+        #region Area: cases and documents (issue 42)
+
+        /// <summary>
+        /// Each party of the case with a stored AML assessment gets its id, risk (with the risk's
+        /// short name) and type, as the assessment's card hands them to the case card.
+        /// </summary>
+        private static CaseBE WithAssessments(ContractStore store, CaseBE found)
+        {
+            string[] riskNames = { "Ikke vurdert", "Lav", "Medium", "Høy", "Ikke rel." };
+            foreach (CaseContactBE party in found?.CaseContacts ?? new List<CaseContactBE>())
+            {
+                MoneyLaunderingBE saved = Stored<MoneyLaunderingBE>(store).FirstOrDefault(m => m.CaseContactId == party.Id);
+                if (saved == null)
+                    continue;
+                party.MoneyLaunderingId = saved.Id;
+                party.MoneyLaunderingRiskType = saved.RiskType;
+                party.MoneyLaunderingRiskTypeCode = saved.RiskType >= 0 && saved.RiskType < riskNames.Length ? riskNames[saved.RiskType] : null;
+                party.MoneyLaunderingTypeCode = party.MoneyLaunderingTypeName = Stored<MoneyLaunderingTypeBE>(store).Where(t => t.Id == saved.MoneyLaunderingTypeId).Select(t => t.Name).FirstOrDefault();
+            }
+            return found;
         }
 
         #endregion
