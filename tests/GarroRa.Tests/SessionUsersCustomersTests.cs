@@ -236,6 +236,19 @@ namespace GarroRa.Tests
             }
         }
 
+        // 12.1: the user list (Brukere) shows each user's Ansatt fra.
+        [Fact]
+        public void UserListShowsWhenTheUserWasEmployed()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.User.SearchUserController(SearchMode.Open);
+            var list = Shown<GarroRa.WinUI.UserControls.User.SearchUserUC>();
+            var rows = list.SearchGrid.Rows;
+
+            Assert.Equal(new DateTime(2026, 1, 1), rows.Single(r => "dladmin".Equals(r.Cells["Username"].Value)).Cells["EmployedFrom"].Value);
+            list.FindForm().Dispose();
+        }
+
         // 12.2: a new user comes with a named rights row on every user area.
         [Fact]
         public void NewUserHasARightOnEveryArea()

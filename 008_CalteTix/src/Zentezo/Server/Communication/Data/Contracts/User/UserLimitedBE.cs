@@ -16,7 +16,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
 
         private string ContactNameField;
 
-        private string EmployedFromField;
+        private System.DateTime? EmployedFromField;
 
         private System.DateTime? EmployedToField;
 
@@ -98,7 +98,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
         }
 
         [DataMemberAttribute()]
-        public string EmployedFrom
+        public System.DateTime? EmployedFrom
         {
             get
             {
@@ -106,7 +106,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
             }
             set
             {
-                if ((object.ReferenceEquals(this.EmployedFromField, value) != true))
+                if ((this.EmployedFromField.Equals(value) != true))
                 {
                     this.EmployedFromField = value;
                     this.RaisePropertyChanged("EmployedFrom");
