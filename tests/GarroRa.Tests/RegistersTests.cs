@@ -202,6 +202,46 @@ namespace GarroRa.Tests
             Assert.Equal("Forlik", subs.GetDocumentSubCategorysByCategory(category.Id).Single().Name);
         }
 
+        // Søk in the role type, business sector and publication type lists keeps the items whose
+        // text holds the typed search text (15.6, 15.1, 15.26).
+        [Fact]
+        public void RegisterListsKeepWhatTheSearchTextNames()
+        {
+            var roleType = new RoleTypeSA(ServiceInfo.ActiveConnection).New();
+            roleType.Code = "TOL";
+            roleType.Name = "Tolk";
+            roleType.RoleTypeCategoryId = new Guid("1cbffce0-c0f0-4b90-9437-ecfbe08d96cf");
+            new RoleTypeSA(ServiceInfo.ActiveConnection).Save(roleType);
+            foreach (string name in new[] { "Havbruk", "Fiskeri" })
+            {
+                var sector = new BusinessSectorSA(ServiceInfo.ActiveConnection).New();
+                sector.Code = name.Substring(0, 3).ToUpper();
+                sector.Name = name;
+                new BusinessSectorSA(ServiceInfo.ActiveConnection).Save(sector);
+                var publication = new PublicationTypeSA(ServiceInfo.ActiveConnection).New();
+                publication.Name = name + "stidsskrift";
+                new PublicationTypeSA(ServiceInfo.ActiveConnection).Save(publication);
+            }
+            Func<GarroRa.WinUI.UserControls.Base.SearchBaseUserControl, string, string, IEnumerable<object>> search = (list, box, text) =>
+            {
+                list.Controls.Find(box, true).Single().Text = text;
+                ((Button)list.Controls.Find("btnSearch", true).Single()).PerformClick();
+                return list.SearchGrid.Rows.Select(r => r.Cells["Name"].Value);
+            };
+            var roleTypes = new GarroRa.WinUI.UserControls.Case.Registers.SearchRoleTypeUC();
+            _view.Setup(v => v.SearchRoleTypeUC()).Returns(roleTypes);
+            new SearchRoleTypeController();
+            Assert.Equal(new object[] { "Tolk" }, search(roleTypes, "txtSearch", "TOL"));
+            var sectors = new GarroRa.WinUI.UserControls.Contact.Registers.SearchBusinessSectorsUC();
+            _view.Setup(v => v.SearchBusinessSectorUC()).Returns(sectors);
+            new SearchBusinessSectorController();
+            Assert.Equal(new object[] { "Havbruk" }, search(sectors, "txtSearchText", "havb"));
+            var publications = new GarroRa.WinUI.UserControls.Library.Registers.SearchPublicationTypeUC();
+            _view.Setup(v => v.SearchPublicationTypeUC()).Returns(publications);
+            new SearchPublicationTypeController();
+            Assert.Equal(new object[] { "Fiskeristidsskrift" }, search(publications, "txtSearchText", "Fisk"));
+        }
+
         // The cost type list's Hovedgruppe keeps the types of that group only, and a new type's card
         // offers each cost group once (15.14; the fee types' list, 15.12, alike).
         [Fact]
