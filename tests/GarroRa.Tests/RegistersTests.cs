@@ -242,6 +242,40 @@ namespace GarroRa.Tests
             Assert.Equal(new object[] { "Fiskeristidsskrift" }, search(publications, "txtSearchText", "Fisk"));
         }
 
+        // A new document template closes unchanged without "Vil du lagre endringene?" (its Brev
+        // default is no change), and asks once its name is typed (15.8).
+        [Fact]
+        public void NewDocumentTemplateAsksToSaveOnlyAfterAChange()
+        {
+            int asked = 0;
+            // The question is a modal message box: a timer in its message loop counts it and says Nei.
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (box == null)
+                    return;
+                asked++;
+                box.Controls.Find("btnNo", true).OfType<Button>().Single().PerformClick();
+            };
+            Func<string, int> lukk = name =>
+            {
+                new EditDocumentTemplateController(new DocumentTemplateSA(ServiceInfo.ActiveConnection).New());
+                var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentTemplateUC>().Last();
+                if (name != null)
+                    card.Controls.Find("txtName", true).Single().Text = name;
+                ToolStripMenuItem fil = AllControls(card.FindForm()).OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == "Fil");
+                fil.ShowDropDown();
+                fil.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Lukk").PerformClick();
+                return asked;
+            };
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            answer.Start();
+            Assert.Equal(0, lukk(null));
+            Assert.Equal(1, lukk("Prosessskriv"));
+            answer.Dispose();
+        }
+
         // The cost type list's Hovedgruppe keeps the types of that group only, and a new type's card
         // offers each cost group once (15.14; the fee types' list, 15.12, alike).
         [Fact]

@@ -59,6 +59,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Registers
             }
             _iContract.Initialize();
             SetDatasources();
+            // Changes count once the view is filled: its Brev default for a new template is none.
+            HasValueChanged = false;
         }
 
         private void SetDatasources()
