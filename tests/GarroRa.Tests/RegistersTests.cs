@@ -202,6 +202,80 @@ namespace GarroRa.Tests
             Assert.Equal("Forlik", subs.GetDocumentSubCategorysByCategory(category.Id).Single().Name);
         }
 
+        // Søk in the role type, business sector and publication type lists keeps the items whose
+        // text holds the typed search text (15.6, 15.1, 15.26).
+        [Fact]
+        public void RegisterListsKeepWhatTheSearchTextNames()
+        {
+            var roleType = new RoleTypeSA(ServiceInfo.ActiveConnection).New();
+            roleType.Code = "TOL";
+            roleType.Name = "Tolk";
+            roleType.RoleTypeCategoryId = new Guid("1cbffce0-c0f0-4b90-9437-ecfbe08d96cf");
+            new RoleTypeSA(ServiceInfo.ActiveConnection).Save(roleType);
+            foreach (string name in new[] { "Havbruk", "Fiskeri" })
+            {
+                var sector = new BusinessSectorSA(ServiceInfo.ActiveConnection).New();
+                sector.Code = name.Substring(0, 3).ToUpper();
+                sector.Name = name;
+                new BusinessSectorSA(ServiceInfo.ActiveConnection).Save(sector);
+                var publication = new PublicationTypeSA(ServiceInfo.ActiveConnection).New();
+                publication.Name = name + "stidsskrift";
+                new PublicationTypeSA(ServiceInfo.ActiveConnection).Save(publication);
+            }
+            Func<GarroRa.WinUI.UserControls.Base.SearchBaseUserControl, string, string, IEnumerable<object>> search = (list, box, text) =>
+            {
+                list.Controls.Find(box, true).Single().Text = text;
+                ((Button)list.Controls.Find("btnSearch", true).Single()).PerformClick();
+                return list.SearchGrid.Rows.Select(r => r.Cells["Name"].Value);
+            };
+            var roleTypes = new GarroRa.WinUI.UserControls.Case.Registers.SearchRoleTypeUC();
+            _view.Setup(v => v.SearchRoleTypeUC()).Returns(roleTypes);
+            new SearchRoleTypeController();
+            Assert.Equal(new object[] { "Tolk" }, search(roleTypes, "txtSearch", "TOL"));
+            var sectors = new GarroRa.WinUI.UserControls.Contact.Registers.SearchBusinessSectorsUC();
+            _view.Setup(v => v.SearchBusinessSectorUC()).Returns(sectors);
+            new SearchBusinessSectorController();
+            Assert.Equal(new object[] { "Havbruk" }, search(sectors, "txtSearchText", "havb"));
+            var publications = new GarroRa.WinUI.UserControls.Library.Registers.SearchPublicationTypeUC();
+            _view.Setup(v => v.SearchPublicationTypeUC()).Returns(publications);
+            new SearchPublicationTypeController();
+            Assert.Equal(new object[] { "Fiskeristidsskrift" }, search(publications, "txtSearchText", "Fisk"));
+        }
+
+        // A new document template closes unchanged without "Vil du lagre endringene?" (its Brev
+        // default is no change), and asks once its name is typed (15.8).
+        [Fact]
+        public void NewDocumentTemplateAsksToSaveOnlyAfterAChange()
+        {
+            int asked = 0;
+            // The question is a modal message box: a timer in its message loop counts it and says Nei.
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (box == null)
+                    return;
+                asked++;
+                box.Controls.Find("btnNo", true).OfType<Button>().Single().PerformClick();
+            };
+            Func<string, int> lukk = name =>
+            {
+                new EditDocumentTemplateController(new DocumentTemplateSA(ServiceInfo.ActiveConnection).New());
+                var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentTemplateUC>().Last();
+                if (name != null)
+                    card.Controls.Find("txtName", true).Single().Text = name;
+                ToolStripMenuItem fil = AllControls(card.FindForm()).OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == "Fil");
+                fil.ShowDropDown();
+                fil.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Lukk").PerformClick();
+                return asked;
+            };
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            answer.Start();
+            Assert.Equal(0, lukk(null));
+            Assert.Equal(1, lukk("Prosessskriv"));
+            answer.Dispose();
+        }
+
         // The cost type list's Hovedgruppe keeps the types of that group only, and a new type's card
         // offers each cost group once (15.14; the fee types' list, 15.12, alike).
         [Fact]
