@@ -313,6 +313,57 @@ namespace GarroRa.Tests
             }
         }
 
+        // 8.1: Bilagsdato typed key by key over the selected date is taken once typed in full, with no
+        // future-date warning (its day alone was read as this month's, and a later day warned and lost
+        // the typing); a date left with its year half typed is no date and the box keeps its date (it
+        // became the year's first day, the box's MinDate).
+        [Fact]
+        public void Job8_1_VoucherDateTypedKeyByKeyIsTakenWithoutAFutureWarning()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nb-NO");
+            List<string> warnings = new List<string>();
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (box != null)
+                    warnings.Add(box.Text);
+                box?.Close();
+            };
+            try
+            {
+                using (new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+                using (Form form = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("_dateVoucher", true).Any()))
+                {
+                    var date = (RalriTia.WinForm.Components.ProDate)form.Controls.Find("_dateVoucher", true).Single();
+                    Action<string> type = keys =>
+                    {
+                        date.SelectAll();
+                        foreach (char key in keys)
+                            date.SelectedText = key.ToString();
+                        typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(date, new object[] { EventArgs.Empty });
+                    };
+                    answer.Start();
+                    // The last day of last month: a day after today's (on most days), in the past.
+                    DateTime typed = DateTime.Today.AddDays(-DateTime.Today.Day);
+                    type(typed.ToString("dd.MM.yyyy"));
+                    Assert.Empty(warnings);
+                    Assert.Equal(typed, date.DateTime.Date);
+                    Assert.Equal(typed.Month.ToString(), form.Controls.Find("_cboAccountsPeriod", true).Single().Text);
+                    type(typed.ToString("dd.MM.yyyy").Substring(0, 9));
+                    Assert.Equal(typed.ToString("dd.MM.yyyy"), date.Text);
+                }
+            }
+            finally
+            {
+                answer.Dispose();
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         [Fact]
         public void Job8_17_PostedEntriesShowInTheTrialBalanceAndDrillDown()
         {
