@@ -62,6 +62,47 @@ namespace GarroRa.Tests
             Assert.Empty(report.ReportFinancialGBookkeepingSpesificationRun(Ledger, 2026, 5, 12, null, null, series.Id, number, number, null, null, null, null, null, null, null, null, null, null, null, null, false, 0));
         }
 
+        // 8.9: in the voucher's document list a row picked by its row selector is the one "Fjern valgte
+        // dokument" removes (the selector selected the row without making it active, and Fjern did nothing).
+        [Fact]
+        public void Job8_9_DocumentPickedByItsRowSelectorIsRemoved()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            string[] files = { System.IO.Path.GetTempFileName(), System.IO.Path.GetTempFileName() };
+            using (EditVouchersController vouchers = new EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                // As "Legg til dokument" lists the files it has copied.
+                vouchers.FilePaths.AddRange(files);
+                var answer = new Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.OfType<GarroRa.WinUI.Dialogs.Common.DynamicDialog>().FirstOrDefault(d => d.Visible);
+                    if (dialog == null)
+                        return;
+                    answer.Stop();
+                    DataGridView view = All(dialog).OfType<DataGridView>().First();
+                    System.Drawing.Rectangle row = view.GetRowDisplayRectangle(1, false);
+                    var click = new MouseEventArgs(MouseButtons.Left, 1, view.RowHeadersWidth / 2, row.Y + row.Height / 2, 0);
+                    typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { click });
+                    typeof(Control).GetMethod("OnMouseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { click });
+                    All(dialog).OfType<Button>().Single(b => b.Text == "Fjern valgte dokument").PerformClick();
+                    dialog.Close();
+                };
+                answer.Start();
+                vouchers.ListDocuments();
+                answer.Dispose();
+                Assert.Equal(new[] { files[0] }, vouchers.FilePaths);
+                System.IO.File.Delete(files[0]);
+            }
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
         [Fact]
         public void Job8_2_8_3_UnpaidSupplierInvoiceIsProposedAsDebtAndFoundByNumberOrNameInThePaymentVoucher()
         {

@@ -1206,8 +1206,14 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     base.OnMouseDown(e);
                 }
+                // A row selector's click activates its row, as a cell click does (Mono's view only selects it).
+                HitTestInfo hit = HitTest(e.X, e.Y);
+                if (e.Button == MouseButtons.Left && hit.Type == DataGridViewHitTestType.RowHeader && _grid.RowAt(hit.RowIndex) != null)
+                {
+                    _grid.ActiveRow = _grid.RowAt(hit.RowIndex);
+                }
                 Size drag = SystemInformation.DragSize;
-                _dragBox = e.Button == MouseButtons.Left && HitTest(e.X, e.Y).RowIndex >= 0
+                _dragBox = e.Button == MouseButtons.Left && hit.RowIndex >= 0
                     ? new Rectangle(e.X - drag.Width / 2, e.Y - drag.Height / 2, drag.Width, drag.Height)
                     : Rectangle.Empty;
                 _grid.OnMouseDown(e);
