@@ -347,8 +347,8 @@ namespace GarroRa.Tests
                         typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(date, new object[] { EventArgs.Empty });
                     };
                     answer.Start();
-                    // The last day of last month: a day after today's (on most days), in the past.
-                    DateTime typed = DateTime.Today.AddDays(-DateTime.Today.Day);
+                    // The last day of last month: a day after today's (on most days), in the past (in January, today).
+                    DateTime typed = DateTime.Today.Month > 1 ? DateTime.Today.AddDays(-DateTime.Today.Day) : DateTime.Today;
                     type(typed.ToString("dd.MM.yyyy"));
                     Assert.Empty(warnings);
                     Assert.Equal(typed, date.DateTime.Date);
