@@ -616,6 +616,46 @@ namespace GarroRa.Tests
             Assert.Equal(2, asked);
         }
 
+        // Fil ▸ Lukk on a card: whether it asks "Vil du lagre endringene?" (answered Nei).
+        private static bool AsksOnLukk(Control card)
+        {
+            bool asked = false;
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                asked |= box != null;
+                box?.Controls.Find("btnNo", true).OfType<Button>().Single().PerformClick();
+            };
+            answer.Start();
+            ToolStripMenuItem fil = All(card.FindForm()).OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == "Fil");
+            fil.ShowDropDown();
+            fil.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Lukk").PerformClick();
+            answer.Dispose();
+            return asked;
+        }
+
+        // 42.9: looking at the Adresse/telefon tab of Ola Hansen (no phone stored) is no change;
+        // a phone number typed there is.
+        [Fact]
+        public void LookingAtTheAddressTabIsNoChangeButATypedPhoneNumberIs()
+        {
+            Func<EditContactUC> open = () =>
+            {
+                new EditContactController(Person);
+                EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+                var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)card.Controls.Find("tabContact", true).Single();
+                tabs.SelectedTab = tabs.Tabs["tabAddressTlf"];
+                return card;
+            };
+            bool looked = AsksOnLukk(open());
+            EditContactUC typed = open();
+            typed.Controls.Find("txtNumber", true).Single().Text = "91234567";
+
+            Assert.False(looked);
+            Assert.True(AsksOnLukk(typed));
+        }
+
         // 2.12: a company linked to its parent company with a note, from the card's Koblinger tab,
         // is shown under the parent in the connection tree; the card opened anew shows the link,
         // its note and the count.

@@ -15,8 +15,9 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Edit
 {
     /// <summary>
     /// Addresses, phone numbers, e-mail, homepage and invoicing choices of a contact. Each address
-    /// type and phone type has one row on the contact; rows for types the contact lacks are added
-    /// as new, empty rows (EditContactController drops the empty ones before saving).
+    /// type and phone type has one row on the contact; address rows for types the contact lacks are
+    /// added as new, empty rows (EditContactController drops the empty ones before saving), phone
+    /// rows once a number is typed.
     /// </summary>
     public class AddressTlfController : IAddressTlfController
     {
@@ -111,11 +112,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Edit
 
             List<IProSplitDropDownButtonItem> phoneItems = new List<IProSplitDropDownButtonItem>();
             foreach (PhoneTypeBE phoneType in NorraVelache.PhoneTypes ?? new List<PhoneTypeBE>())
-            {
-                if (!_contact.Phones.Exists(p => p.PhoneTypeId == phoneType.Id))
-                    _contact.Phones.Add(new ContactPhoneBE { IsNew = true, PhoneTypeId = phoneType.Id });
                 phoneItems.Add(new PhoneTypeItem(phoneType));
-            }
 
             _iContract.SetTypesDataSources(addressItems, phoneItems);
 
@@ -164,6 +161,14 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Edit
             if (selectedPhoneType == null || _contact == null)
                 return;
             _selectedPhone = _contact.Phones.Find(p => p.PhoneTypeId == selectedPhoneType.PhoneType.Id);
+            if (_selectedPhone == null)
+            {
+                // A type the contact lacks shows a new row, which joins the contact's phones once a
+                // number is typed into it.
+                ContactPhoneBE phone = _selectedPhone = new ContactPhoneBE { IsNew = true, PhoneTypeId = selectedPhoneType.PhoneType.Id };
+                List<ContactPhoneBE> phones = _contact.Phones;
+                phone.PropertyChanged += (s, e) => { if (!string.IsNullOrEmpty(phone.Number) && !phones.Contains(phone)) phones.Add(phone); };
+            }
             _iContract.SetSelectedPhoneDataSource(_selectedPhone);
         }
 
