@@ -656,6 +656,27 @@ namespace GarroRa.Tests
             Assert.True(AsksOnLukk(typed));
         }
 
+        // 43.3: clicking into Navn and leaving it is no change; a new name typed there is.
+        [Fact]
+        public void NameClickedAndLeftIsNoChangeButANewNameIs()
+        {
+            Func<string, EditContactUC> open = typed =>
+            {
+                new EditContactController(new Guid("5eed0000-0000-0000-0002-000000000001"));
+                EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+                card.FindForm().Show();
+                Control name = card.Controls.Find("txtName", true).Single();
+                name.Focus();
+                if (typed != null)
+                    name.Text = typed;
+                card.FindForm().SelectNextControl(name, true, true, true, true);
+                return card;
+            };
+
+            Assert.False(AsksOnLukk(open(null)));
+            Assert.True(AsksOnLukk(open("Kari Saksbehandler avd. Nord")));
+        }
+
         // 2.12: a company linked to its parent company with a note, from the card's Koblinger tab,
         // is shown under the parent in the connection tree; the card opened anew shows the link,
         // its note and the count.

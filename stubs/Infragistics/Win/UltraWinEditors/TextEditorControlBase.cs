@@ -20,6 +20,7 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly EditorButtonsHost buttonsHost;
         private bool initializing;
         private string lastText = string.Empty;
+        private string heldText;
 
         protected TextEditorControlBase()
         {
@@ -136,6 +137,16 @@ namespace Infragistics.Win.UltraWinEditors
         {
             get { return Text; }
             set { Text = value == null || value is DBNull ? string.Empty : Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture); }
+        }
+
+        /// <summary>
+        /// The text; while it is not edited, the very string it was given: Mono's TextBox makes a
+        /// new string at each read, and the program's setters compare strings by reference.
+        /// </summary>
+        public override string Text
+        {
+            get { string text = base.Text; return text == heldText ? heldText : text; }
+            set { heldText = value; base.Text = value; }
         }
 
         public AppearanceBase Appearance
