@@ -616,6 +616,67 @@ namespace GarroRa.Tests
             Assert.Equal(2, asked);
         }
 
+        // Fil ▸ Lukk on a card: whether it asks "Vil du lagre endringene?" (answered Nei).
+        private static bool AsksOnLukk(Control card)
+        {
+            bool asked = false;
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                asked |= box != null;
+                box?.Controls.Find("btnNo", true).OfType<Button>().Single().PerformClick();
+            };
+            answer.Start();
+            ToolStripMenuItem fil = All(card.FindForm()).OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == "Fil");
+            fil.ShowDropDown();
+            fil.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Lukk").PerformClick();
+            answer.Dispose();
+            return asked;
+        }
+
+        // 42.9: looking at the Adresse/telefon tab of Ola Hansen (no phone stored) is no change;
+        // a phone number typed there is.
+        [Fact]
+        public void LookingAtTheAddressTabIsNoChangeButATypedPhoneNumberIs()
+        {
+            Func<EditContactUC> open = () =>
+            {
+                new EditContactController(Person);
+                EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+                var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)card.Controls.Find("tabContact", true).Single();
+                tabs.SelectedTab = tabs.Tabs["tabAddressTlf"];
+                return card;
+            };
+            bool looked = AsksOnLukk(open());
+            EditContactUC typed = open();
+            typed.Controls.Find("txtNumber", true).Single().Text = "91234567";
+
+            Assert.False(looked);
+            Assert.True(AsksOnLukk(typed));
+        }
+
+        // 43.3: clicking into Navn and leaving it is no change; a new name typed there is.
+        [Fact]
+        public void NameClickedAndLeftIsNoChangeButANewNameIs()
+        {
+            Func<string, EditContactUC> open = typed =>
+            {
+                new EditContactController(new Guid("5eed0000-0000-0000-0002-000000000001"));
+                EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+                card.FindForm().Show();
+                Control name = card.Controls.Find("txtName", true).Single();
+                name.Focus();
+                if (typed != null)
+                    name.Text = typed;
+                card.FindForm().SelectNextControl(name, true, true, true, true);
+                return card;
+            };
+
+            Assert.False(AsksOnLukk(open(null)));
+            Assert.True(AsksOnLukk(open("Kari Saksbehandler avd. Nord")));
+        }
+
         // 2.12: a company linked to its parent company with a note, from the card's Koblinger tab,
         // is shown under the parent in the connection tree; the card opened anew shows the link,
         // its note and the count.
