@@ -2327,7 +2327,7 @@ namespace ZentezoServer
             {
                 Id = Guid.NewGuid(), Type = type, AccountId = acc.Id, AccountNumber = acc.AccountNumber, AccountName = name ?? acc.Name,
                 Amount = amount, PostingAmount = -amount, ValueAddedTax = vat ? "25" : "0", ProfitCenter = string.Empty,
-                VatTypeId = vat ? DI.ValueAddedTaxType.UtgaaendeMvaAlminneligSats : (Guid?)null,
+                VatTypeId = vat && (type == "T" || type == "O") ? DI.ValueAddedTaxType.UtgaaendeMvaAlminneligSats : (Guid?)null,
                 HourRegistrations = new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(),
                 CostRegistrations = new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(),
                 Outlays = new List<FM.OutlayBE>(), CostEntries = new List<FM.CostEntryBE>()
@@ -2340,7 +2340,7 @@ namespace ZentezoServer
                 {
                     FM.OutgoingInvoiceDataBE back = line(old.Type == "S" ? "S" : "R", Stored<FM.AccountsAccountBE>(store).First(a => a.Id == old.AccountId), -old.Amount, old.AccountName);
                     back.PostingAmount = -old.PostingAmount;
-                    back.VatTypeId = old.VatTypeId;
+                    back.VatTypeId = old.Type == "M" ? null : old.VatTypeId;
                     data.Add(back);
                 }
                 return data;
@@ -2441,7 +2441,7 @@ namespace ZentezoServer
             List<FM.AccountsEntryBE> entries = data.Where(d => d.PostingAmount != 0).Select(d =>
             {
                 FM.AccountsEntryBE e = With(Entry(store, accountsId, d.AccountId, d.PostingAmount, "Faktura " + invoice.Number + " " + d.AccountName), invoice.CaseId, invoice.ContactId, invoice.Number, invoice.Id);
-                e.VatTypeId = d.VatTypeId;
+                e.VatTypeId = d.Type == "M" ? null : d.VatTypeId;
                 e.VoucherSeriesId = series.Id;
                 e.VoucherNumber = voucher;
                 e.VoucherDate = invoice.InvoiceDate;

@@ -66,13 +66,13 @@ namespace GarroRa.Tests
             return Invoices.GetInvoiceData(Ledger, Case, Client, from, to, true, null, true, true, null, false, null, false, 0m, method, reversed, false, DataIdentificator.InvoiceLanguage.Norsk);
         }
 
-        private static OutgoingInvoiceBE Create(List<OutgoingInvoiceDataBE> data, DateTime due, Guid method, Guid? reversed = null)
+        private static OutgoingInvoiceBE Create(List<OutgoingInvoiceDataBE> data, DateTime due, Guid method, Guid? reversed = null, DateTime? dated = null)
         {
             OutgoingInvoiceBE invoice = Invoices.New();
             invoice.AccountsId = Ledger;
             invoice.CaseId = Case;
             invoice.ContactId = Client;
-            invoice.InvoiceDate = DateTime.Today;
+            invoice.InvoiceDate = dated ?? DateTime.Today;
             invoice.DueDate = due;
             invoice.InvoiceMethodId = method;
             invoice.CreditMemoOutgoingInvoiceId = reversed;
@@ -80,8 +80,8 @@ namespace GarroRa.Tests
             return Invoices.Create(invoice, false, false, false);
         }
 
-        // An invoice of one hour registration of the given fee, made on its own day.
-        private static OutgoingInvoiceBE InvoiceOf(decimal fee, DateTime day, DateTime due)
+        // An invoice of one hour registration of the given fee, made on its own day (dated today unless given).
+        private static OutgoingInvoiceBE InvoiceOf(decimal fee, DateTime day, DateTime due, DateTime? dated = null)
         {
             using (HourRegistrationSA hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
             {
@@ -93,7 +93,7 @@ namespace GarroRa.Tests
                 hour.InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres;
                 hours.Save(hour);
             }
-            return Create(InvoiceData(day, day, DataIdentificator.InvoiceMethod.VanligFaktura), due, DataIdentificator.InvoiceMethod.VanligFaktura);
+            return Create(InvoiceData(day, day, DataIdentificator.InvoiceMethod.VanligFaktura), due, DataIdentificator.InvoiceMethod.VanligFaktura, null, dated);
         }
 
         private static AccountsEntryBE Line(Guid account, decimal amount, string text)
@@ -540,6 +540,38 @@ namespace GarroRa.Tests
             }
 
             IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        // 8.12: an invoice's sales are in the term's VAT return with their VAT, its VAT and receivable rows not.
+        [Fact]
+        public void Job8_12_VatReturnCountsTheInvoicesSalesAndTheirVat()
+        {
+            // An hour of 2 000 invoiced in July with 25 % VAT: 3200 -2 000, 2700 -500, 1500 +2 500.
+            InvoiceOf(2000m, new DateTime(2026, 7, 6), new DateTime(2026, 8, 6), new DateTime(2026, 7, 6));
+
+            // MVA-salgsoppgave, 2026 term 4, "Generer oppgave"; a list of the term's returns or a warning answered as above.
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Reports.EditVATSalesTaskController();
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible && (d is GarroRa.WinUI.Dialogs.Common.DynamicDialog || d is RalriTia.WinForm.Forms.ProMessageBoxDialog));
+                    All(box).OfType<Button>().FirstOrDefault(b => box is RalriTia.WinForm.Forms.ProMessageBoxDialog || b.Text.StartsWith("Opprett ny melding"))?.PerformClick();
+                };
+                answer.Start();
+                Func<string, Control> field = name => screen.Controls.Find(name, true).Single();
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)field("cboFinancialYear")).Value = 2026;
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)field("cboSalesTaskPeriod")).Value = 4;
+                ((Button)field("btnGenerateTask")).PerformClick();
+                VATSalesTaskSpecBE high = All(field("grpSalesTask")).OfType<Infragistics.Win.UltraWinGrid.UltraGrid>().Single().Rows.Select(r => (VATSalesTaskSpecBE)r.ListObject).Single(v => v.Code == "3");
+                Assert.Equal(2000m, high.BaseAmount);
+                Assert.Equal(500m, high.Amount);
+            }
+
+            IEnumerable<Control> All(Control parent) => parent == null ? new Control[0] : parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         [Fact]
