@@ -287,7 +287,7 @@ namespace ZentezoServer
                 { "ReportFinancialGTrialBalance2Run", (store, op, args) => TrialBalance(store, (Guid)args[0], (short)args[2], (byte)args[3], (byte)args[4]) },
                 // Bank reconciliation file: one line per stored entry of the bank account in the dates.
                 { "LookupBankReconciliation", (store, op, args) => Stored<FM.AccountsEntryBE>(store)
-                    .Where(e => e.AccountsId == (Guid)args[0] && e.AccountsAccountId == (Guid)args[1] && e.VoucherDate >= (DateTime)args[4] && e.VoucherDate <= (DateTime)args[5])
+                    .Where(e => e.AccountsId == (Guid)args[0] && e.AccountsAccountId == (Guid)args[1] && e.VoucherDate.Date >= ((DateTime)args[4]).Date && e.VoucherDate.Date <= ((DateTime)args[5]).Date)
                     .OrderBy(e => e.VoucherDate).Select(e => new FM.BankReconciliationBE { FileDataRow = string.Join(";", e.VoucherDate.ToString("dd.MM.yyyy"), e.VoucherNumber, e.Description, e.Amount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)) }).ToList() },
                 // The invoice lines of a case: its uninvoiced hours and costs in the dates, VAT and the sum to the receivables account.
                 { "GetInvoiceData", (store, op, args) => InvoiceData(store, args) },

@@ -80,8 +80,8 @@ namespace GarroRa.Tests
             return Invoices.Create(invoice, false, false, false);
         }
 
-        // An invoice of one hour registration of the given fee, made on its own day (dated today unless given).
-        private static OutgoingInvoiceBE InvoiceOf(decimal fee, DateTime day, DateTime due, DateTime? dated = null)
+        // An invoice of one hour registration of the given fee, made on its own day (dated today unless given), with more rows if given.
+        private static OutgoingInvoiceBE InvoiceOf(decimal fee, DateTime day, DateTime due, DateTime? dated = null, params OutgoingInvoiceDataBE[] more)
         {
             using (HourRegistrationSA hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
             {
@@ -93,7 +93,7 @@ namespace GarroRa.Tests
                 hour.InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres;
                 hours.Save(hour);
             }
-            return Create(InvoiceData(day, day, DataIdentificator.InvoiceMethod.VanligFaktura), due, DataIdentificator.InvoiceMethod.VanligFaktura, null, dated);
+            return Create(InvoiceData(day, day, DataIdentificator.InvoiceMethod.VanligFaktura).Concat(more).ToList(), due, DataIdentificator.InvoiceMethod.VanligFaktura, null, dated);
         }
 
         private static AccountsEntryBE Line(Guid account, decimal amount, string text)
@@ -473,6 +473,35 @@ namespace GarroRa.Tests
             Post(Line(Bank, -75m, "Gebyr bank"), Line(Office, 75m, "Gebyr bank"));
             List<BankReconciliationBE> rows = new BankReconciliationSA(ServiceInfo.ActiveConnection).LookupBankReconciliation(Ledger, Bank, 2026, 3, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31));
             Assert.Contains(rows, r => r.FileDataRow.Contains("Gebyr bank") && r.FileDataRow.EndsWith("-75.00"));
+        }
+
+        // 8.15: the invoice screen dates an invoice at the end of its day (OutgoingInvoiceUC.GetInvoiceDate); a bank file to that day holds
+        // the invoice's entry on the bank account (here 600 of it paid from client funds: "D" and "L" rows).
+        [Fact]
+        public void Job8_15_BankFileToTheInvoicesDayHoldsItsBankEntry()
+        {
+            DateTime dated = RalriTia.Extensions.DateTimeExtensions.EndOfDay(new DateTime(2026, 5, 12));
+            OutgoingInvoiceBE invoice = InvoiceOf(1000m, dated.Date, dated.Date.AddDays(14), dated, new OutgoingInvoiceDataBE { Type = "D", AccountId = Bank, PostingAmount = 600m },
+                new OutgoingInvoiceDataBE { Type = "L", AccountId = new Guid("5eed0000-0000-0023-0012-000000000002"), PostingAmount = -600m });
+
+            // Bankavstemming for the operating account, 01.05.2026 to 12.05.2026, "Generer fil"; its message answered.
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.EditBankReconciliationController();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "BA-" + Guid.NewGuid() + ".txt");
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                answer.Tick += (s, e) => Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)?.Close();
+                answer.Start();
+                Func<string, Control> field = name => screen.Controls.Find(name, true).Single();
+                ((RalriTia.WinForm.Components.ProDate)field("dateFrom")).DateTime = new DateTime(2026, 5, 1);
+                ((RalriTia.WinForm.Components.ProDate)field("dateTo")).DateTime = new DateTime(2026, 5, 12);
+                field("txtFilepath").Text = file;
+                ((Button)field("btnGenerate")).PerformClick();
+            }
+            Assert.Contains(System.IO.File.Exists(file) ? System.IO.File.ReadAllLines(file) : new string[0], l => l.StartsWith("12.05.2026;" + invoice.Number + ";Faktura") && l.EndsWith(";600.00"));
+            System.IO.File.Delete(file);
         }
 
         [Fact]
