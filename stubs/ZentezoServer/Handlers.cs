@@ -287,7 +287,7 @@ namespace ZentezoServer
                 { "ReportFinancialGTrialBalance2Run", (store, op, args) => TrialBalance(store, (Guid)args[0], (short)args[2], (byte)args[3], (byte)args[4]) },
                 // Bank reconciliation file: one line per stored entry of the bank account in the dates.
                 { "LookupBankReconciliation", (store, op, args) => Stored<FM.AccountsEntryBE>(store)
-                    .Where(e => e.AccountsId == (Guid)args[0] && e.AccountsAccountId == (Guid)args[1] && e.VoucherDate >= (DateTime)args[4] && e.VoucherDate <= (DateTime)args[5])
+                    .Where(e => e.AccountsId == (Guid)args[0] && e.AccountsAccountId == (Guid)args[1] && e.VoucherDate.Date >= ((DateTime)args[4]).Date && e.VoucherDate.Date <= ((DateTime)args[5]).Date)
                     .OrderBy(e => e.VoucherDate).Select(e => new FM.BankReconciliationBE { FileDataRow = string.Join(";", e.VoucherDate.ToString("dd.MM.yyyy"), e.VoucherNumber, e.Description, e.Amount.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture)) }).ToList() },
                 // The invoice lines of a case: its uninvoiced hours and costs in the dates, VAT and the sum to the receivables account.
                 { "GetInvoiceData", (store, op, args) => InvoiceData(store, args) },
@@ -2336,7 +2336,7 @@ namespace ZentezoServer
             {
                 Id = Guid.NewGuid(), Type = type, AccountId = acc.Id, AccountNumber = acc.AccountNumber, AccountName = name ?? acc.Name,
                 Amount = amount, PostingAmount = -amount, ValueAddedTax = vat ? "25" : "0", ProfitCenter = string.Empty,
-                VatTypeId = vat ? DI.ValueAddedTaxType.UtgaaendeMvaAlminneligSats : (Guid?)null,
+                VatTypeId = vat && (type == "T" || type == "O") ? DI.ValueAddedTaxType.UtgaaendeMvaAlminneligSats : (Guid?)null,
                 HourRegistrations = new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(),
                 CostRegistrations = new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(),
                 Outlays = new List<FM.OutlayBE>(), CostEntries = new List<FM.CostEntryBE>()
@@ -2349,7 +2349,7 @@ namespace ZentezoServer
                 {
                     FM.OutgoingInvoiceDataBE back = line(old.Type == "S" ? "S" : "R", Stored<FM.AccountsAccountBE>(store).First(a => a.Id == old.AccountId), -old.Amount, old.AccountName);
                     back.PostingAmount = -old.PostingAmount;
-                    back.VatTypeId = old.VatTypeId;
+                    back.VatTypeId = old.Type == "M" ? null : old.VatTypeId;
                     data.Add(back);
                 }
                 return data;
@@ -2450,7 +2450,7 @@ namespace ZentezoServer
             List<FM.AccountsEntryBE> entries = data.Where(d => d.PostingAmount != 0).Select(d =>
             {
                 FM.AccountsEntryBE e = With(Entry(store, accountsId, d.AccountId, d.PostingAmount, "Faktura " + invoice.Number + " " + d.AccountName), invoice.CaseId, invoice.ContactId, invoice.Number, invoice.Id);
-                e.VatTypeId = d.VatTypeId;
+                e.VatTypeId = d.Type == "M" ? null : d.VatTypeId;
                 e.VoucherSeriesId = series.Id;
                 e.VoucherNumber = voucher;
                 e.VoucherDate = invoice.InvoiceDate;

@@ -66,13 +66,13 @@ namespace GarroRa.Tests
             return Invoices.GetInvoiceData(Ledger, Case, Client, from, to, true, null, true, true, null, false, null, false, 0m, method, reversed, false, DataIdentificator.InvoiceLanguage.Norsk);
         }
 
-        private static OutgoingInvoiceBE Create(List<OutgoingInvoiceDataBE> data, DateTime due, Guid method, Guid? reversed = null)
+        private static OutgoingInvoiceBE Create(List<OutgoingInvoiceDataBE> data, DateTime due, Guid method, Guid? reversed = null, DateTime? dated = null)
         {
             OutgoingInvoiceBE invoice = Invoices.New();
             invoice.AccountsId = Ledger;
             invoice.CaseId = Case;
             invoice.ContactId = Client;
-            invoice.InvoiceDate = DateTime.Today;
+            invoice.InvoiceDate = dated ?? DateTime.Today;
             invoice.DueDate = due;
             invoice.InvoiceMethodId = method;
             invoice.CreditMemoOutgoingInvoiceId = reversed;
@@ -80,8 +80,8 @@ namespace GarroRa.Tests
             return Invoices.Create(invoice, false, false, false);
         }
 
-        // An invoice of one hour registration of the given fee, made on its own day.
-        private static OutgoingInvoiceBE InvoiceOf(decimal fee, DateTime day, DateTime due)
+        // An invoice of one hour registration of the given fee, made on its own day (dated today unless given), with more rows if given.
+        private static OutgoingInvoiceBE InvoiceOf(decimal fee, DateTime day, DateTime due, DateTime? dated = null, params OutgoingInvoiceDataBE[] more)
         {
             using (HourRegistrationSA hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
             {
@@ -93,7 +93,7 @@ namespace GarroRa.Tests
                 hour.InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres;
                 hours.Save(hour);
             }
-            return Create(InvoiceData(day, day, DataIdentificator.InvoiceMethod.VanligFaktura), due, DataIdentificator.InvoiceMethod.VanligFaktura);
+            return Create(InvoiceData(day, day, DataIdentificator.InvoiceMethod.VanligFaktura).Concat(more).ToList(), due, DataIdentificator.InvoiceMethod.VanligFaktura, null, dated);
         }
 
         private static AccountsEntryBE Line(Guid account, decimal amount, string text)
@@ -526,6 +526,35 @@ namespace GarroRa.Tests
             Assert.Contains(rows, r => r.FileDataRow.Contains("Gebyr bank") && r.FileDataRow.EndsWith("-75.00"));
         }
 
+        // 8.15: the invoice screen dates an invoice at the end of its day (OutgoingInvoiceUC.GetInvoiceDate); a bank file to that day holds
+        // the invoice's entry on the bank account (here 600 of it paid from client funds: "D" and "L" rows).
+        [Fact]
+        public void Job8_15_BankFileToTheInvoicesDayHoldsItsBankEntry()
+        {
+            DateTime dated = RalriTia.Extensions.DateTimeExtensions.EndOfDay(new DateTime(2026, 5, 12));
+            OutgoingInvoiceBE invoice = InvoiceOf(1000m, dated.Date, dated.Date.AddDays(14), dated, new OutgoingInvoiceDataBE { Type = "D", AccountId = Bank, PostingAmount = 600m },
+                new OutgoingInvoiceDataBE { Type = "L", AccountId = new Guid("5eed0000-0000-0023-0012-000000000002"), PostingAmount = -600m });
+
+            // Bankavstemming for the operating account, 01.05.2026 to 12.05.2026, "Generer fil"; its message answered.
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.EditBankReconciliationController();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "BA-" + Guid.NewGuid() + ".txt");
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                answer.Tick += (s, e) => Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)?.Close();
+                answer.Start();
+                Func<string, Control> field = name => screen.Controls.Find(name, true).Single();
+                ((RalriTia.WinForm.Components.ProDate)field("dateFrom")).DateTime = new DateTime(2026, 5, 1);
+                ((RalriTia.WinForm.Components.ProDate)field("dateTo")).DateTime = new DateTime(2026, 5, 12);
+                field("txtFilepath").Text = file;
+                ((Button)field("btnGenerate")).PerformClick();
+            }
+            Assert.Contains(System.IO.File.Exists(file) ? System.IO.File.ReadAllLines(file) : new string[0], l => l.StartsWith("12.05.2026;" + invoice.Number + ";Faktura") && l.EndsWith(";600.00"));
+            System.IO.File.Delete(file);
+        }
+
         [Fact]
         public void Job8_16_SaftFileHoldsTheLedgersEntries()
         {
@@ -591,6 +620,38 @@ namespace GarroRa.Tests
             }
 
             IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        // 8.12: an invoice's sales are in the term's VAT return with their VAT, its VAT and receivable rows not.
+        [Fact]
+        public void Job8_12_VatReturnCountsTheInvoicesSalesAndTheirVat()
+        {
+            // An hour of 2 000 invoiced in July with 25 % VAT: 3200 -2 000, 2700 -500, 1500 +2 500.
+            InvoiceOf(2000m, new DateTime(2026, 7, 6), new DateTime(2026, 8, 6), new DateTime(2026, 7, 6));
+
+            // MVA-salgsoppgave, 2026 term 4, "Generer oppgave"; a list of the term's returns or a warning answered as above.
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Reports.EditVATSalesTaskController();
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(d => d.Visible && (d is GarroRa.WinUI.Dialogs.Common.DynamicDialog || d is RalriTia.WinForm.Forms.ProMessageBoxDialog));
+                    All(box).OfType<Button>().FirstOrDefault(b => box is RalriTia.WinForm.Forms.ProMessageBoxDialog || b.Text.StartsWith("Opprett ny melding"))?.PerformClick();
+                };
+                answer.Start();
+                Func<string, Control> field = name => screen.Controls.Find(name, true).Single();
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)field("cboFinancialYear")).Value = 2026;
+                ((Infragistics.Win.UltraWinEditors.UltraComboEditor)field("cboSalesTaskPeriod")).Value = 4;
+                ((Button)field("btnGenerateTask")).PerformClick();
+                VATSalesTaskSpecBE high = All(field("grpSalesTask")).OfType<Infragistics.Win.UltraWinGrid.UltraGrid>().Single().Rows.Select(r => (VATSalesTaskSpecBE)r.ListObject).Single(v => v.Code == "3");
+                Assert.Equal(2000m, high.BaseAmount);
+                Assert.Equal(500m, high.Amount);
+            }
+
+            IEnumerable<Control> All(Control parent) => parent == null ? new Control[0] : parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         [Fact]
