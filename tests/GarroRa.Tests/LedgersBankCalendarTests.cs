@@ -270,6 +270,23 @@ namespace GarroRa.Tests
             card.FindForm()?.Dispose();
         }
 
+        // 9.6: a new account card left untouched has no VAT type and nothing to save; a name typed is a change.
+        [Fact]
+        public void UntouchedNewAccountCardHasNoVatTypeAndClosesWithoutAsking()
+        {
+            var card = new GarroRa.WinUI.UserControls.Finance.EditAccountsAccountUC();
+            _view.Setup(v => v.AccountsAccountEdit()).Returns(card);
+            _view.Setup(v => v.MainForm).Returns(new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object);
+            var controller = new EditAccountsAccountController(null, LedgerSession.Main);
+            System.Windows.Forms.Application.DoEvents();
+
+            Assert.Null(controller.CurrentEntityCopy.DefaultVatTypeId);
+            Assert.False(card.AskUserToSaveChangesOnFormClosing);
+            Box(card, "txtName").Text = "Bank sparekonto";
+            Assert.True(card.AskUserToSaveChangesOnFormClosing);
+            card.FindForm()?.Dispose();
+        }
+
         private static System.Windows.Forms.Control Box(object card, string name)
         {
             return (System.Windows.Forms.Control)card.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);

@@ -106,7 +106,7 @@ namespace Infragistics.Win.UltraWinEditors
                         if (value != null && !(value is DBNull) && base.DropDownStyle != ComboBoxStyle.DropDownList)
                             Text = value.ToString();
                         else
-                            Text = string.Empty;
+                            Text = null; // an empty text would select an item shown empty (Mono's combo matches it)
                     }
                 }
                 finally
