@@ -304,6 +304,10 @@ namespace GarroRa.Tests
             new EditCostRegistrationTypeController(types.New());
             var offered = ((ProGridCombo)card.Controls.Find("_cboCostGroup", true).Single()).Rows.Select(r => r.Cells["Id"].Value).ToList();
             Assert.Equal(offered.Count, offered.Distinct().Count());
+            // Untouched, the new card has nothing to save (its empty Sats showed "0,00" and set the rate 0).
+            System.Windows.Forms.Application.DoEvents();
+            Assert.False(card.AskUserToSaveChangesOnFormClosing);
+            card.FindForm()?.Dispose();
         }
 
         // A fee main group saves through its controller, which merges the saved group back

@@ -67,8 +67,8 @@ namespace Infragistics.Win.UltraWinEditors
         /// member's type and an empty value as null: Mono's Binding passes DBNull and a value of
         /// another type (a decimal for an int?) on as they are, and the member refuses them. Mono's
         /// Binding also writes back the value it has just shown; an equal value is handed on as
-        /// the member's own, and the empty text shown for a null member as null, so the item sees
-        /// no change (its setters compare strings by reference).
+        /// the member's own, and the empty text (or the binding's NullValue text) shown for a null
+        /// member as null, so the item sees no change (its setters compare strings by reference).
         /// A member that cannot be empty keeps its value while the box is empty.
         /// </summary>
         internal static void ConvertLikeDotNet(Binding binding)
@@ -90,7 +90,7 @@ namespace Infragistics.Win.UltraWinEditors
                 // the member as it was, as .NET's Binding fails to parse it (Mono's throws on it for an int).
                 if (current != null && (current.Equals(e.Value) || e.Value is DBNull || ((e.Value == null || string.Empty.Equals(e.Value)) && type == e.DesiredType && type.IsValueType)))
                     e.Value = current;
-                else if (current == null && member != null && string.Empty.Equals(e.Value))
+                else if (current == null && member != null && (string.Empty.Equals(e.Value) || (binding.NullValue is string && binding.NullValue.Equals(binding.Control.Text))))
                     e.Value = null;
             };
         }
