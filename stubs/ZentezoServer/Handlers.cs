@@ -307,8 +307,8 @@ namespace ZentezoServer
                 // The case's parties as invoice addressees, with their contacts' names, numbers and invoice addresses.
                 { "GetCaseInvoiceContacts", (store, op, args) => CaseInvoiceContacts(store, (Guid)args[0]) },
                 // The ledger's open posts in a stage of collection on the date: 0 overdue, 1 due for a reminder,
-                // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection.
-                { "GetOutgoingInvoiceOpenPostsByStatus", (store, op, args) => OpenPostsByStatus(store, (Guid?)args[0], (int)args[1], ((DateTime?)args[2] ?? DateTime.Today).Date) },
+                // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection; each with its interest to the date.
+                { "GetOutgoingInvoiceOpenPostsByStatus", (store, op, args) => WithInterests(store, OpenPostsByStatus(store, (Guid?)args[0], (int)args[1], ((DateTime?)args[2] ?? DateTime.Today).Date), ((DateTime?)args[2] ?? DateTime.Today).Date) },
                 // An open post saved at a new level gets the stage's date, due date and charge from the ledger's reminder
                 // settings; one put back at invoice level loses them.
                 { "SaveOutgoingInvoiceOpenPosts", (store, op, args) => SaveOpenPost(store, (FM.OutgoingInvoiceOpenPostsBE)args[0]) },
@@ -3719,6 +3719,36 @@ namespace ZentezoServer
                 party.MoneyLaunderingTypeCode = party.MoneyLaunderingTypeName = Stored<MoneyLaunderingTypeBE>(store).Where(t => t.Id == saved.MoneyLaunderingTypeId).Select(t => t.Name).FirstOrDefault();
             }
             return found;
+        }
+
+        #endregion
+
+        // ---- Area: reminder interest (issue 46) ----
+        #region Area: reminder interest (issue 46)
+
+        /// <summary>
+        /// Each open post as a copy with its late-payment interest to the date: the remaining amount at the
+        /// ledger's stored rates (15.22), each for the days from the due date to the date that it was in force.
+        /// The days are counted as the interest calculator (7.9) counts them, both ends included, on a 365-day
+        /// year: amount × rate / 100 / 365 × days, rounded to øre.
+        /// </summary>
+        private static List<FM.OutgoingInvoiceOpenPostsBE> WithInterests(ContractStore store, List<FM.OutgoingInvoiceOpenPostsBE> posts, DateTime date)
+        {
+            return posts.Select(p =>
+            {
+                FM.OutgoingInvoiceOpenPostsBE post = (FM.OutgoingInvoiceOpenPostsBE)ContractStore.Copy(p, p.GetType());
+                List<FM.MoraInterestRateBE> rates = Stored<FM.MoraInterestRateBE>(store).Where(r => r.AccountsId == p.AccountsId).OrderBy(r => r.ActiveFrom).ToList();
+                decimal interest = 0;
+                for (int i = 0; i < rates.Count; i++)
+                {
+                    DateTime from = rates[i].ActiveFrom.Date > p.DueDate.Date ? rates[i].ActiveFrom.Date : p.DueDate.Date;
+                    DateTime to = i + 1 < rates.Count && rates[i + 1].ActiveFrom.Date <= date ? rates[i + 1].ActiveFrom.Date.AddDays(-1) : date;
+                    if (to >= from)
+                        interest += p.RemainingAmount.GetValueOrDefault() * rates[i].Rate / 100 / 365 * ((to - from).Days + 1);
+                }
+                post.Interests = Math.Round(interest, 2, MidpointRounding.AwayFromZero);
+                return post;
+            }).ToList();
         }
 
         #endregion

@@ -254,6 +254,26 @@ namespace GarroRa.Tests
             Assert.Contains(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 1, DateTime.Today), p => p.Id == invoice.Id);
         }
 
+        // 7.7: Inkasso og purringer shows an overdue post's interest at the ledger's rates, each for its days.
+        [Fact]
+        public void Job7_7_RemindersScreenShowsInterestAtTheRatesInForce()
+        {
+            // 2 500 due 20 days ago: 10 days at 7,3 % and 11 (today counted) at 14,6 %: 2 500 × (73 + 160,6) / 100 / 365 = 16.
+            OutgoingInvoiceBE invoice = InvoiceOf(2000m, new DateTime(2026, 3, 9), DateTime.Today.AddDays(-20));
+            MoraIntrestRateSA rates = new MoraIntrestRateSA(ServiceInfo.ActiveConnection);
+            rates.Save(new MoraInterestRateBE { IsNew = true, AccountsId = Ledger, ActiveFrom = DateTime.Today.AddDays(-400), Rate = 7.3m });
+            rates.Save(new MoraInterestRateBE { IsNew = true, AccountsId = Ledger, ActiveFrom = DateTime.Today.AddDays(-10), Rate = 14.6m });
+
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (new GarroRa.UI.Controllers.UserControls.Finance.OutgoingInvoiceOpenPostController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridReport", true).Single();
+                Assert.Equal(16m, grid.Rows.Select(r => (OutgoingInvoiceOpenPostsBE)r.ListObject).Single(p => p.Id == invoice.Id).Interests);
+            }
+        }
+
         [Fact]
         public void Job8_5_IncomingPaymentSettlesTheInvoice()
         {
