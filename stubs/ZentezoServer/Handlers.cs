@@ -132,8 +132,8 @@ namespace ZentezoServer
 
                 // ---- Area 20: cases, hours and costs ----
                 // A new case gets the next case number (numbering is automatic), and is active, started
-                // today and in the user's ledger unless the card says otherwise.
-                { "SaveCase", (store, op, args) => SaveCase(store, op, args) },
+                // today and in the user's ledger unless the card says otherwise. Its estate comes reckoned (issue 46).
+                { "SaveCase", (store, op, args) => WithEstateReckoned(store, SaveCase(store, op, args) as CaseBE) },
                 // A user by initials is the user whose short form (its contact's) has exactly those initials.
                 { "GetUserByInitials", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE>(store)
                     .FirstOrDefault(u => string.Equals(u.Shortform, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
@@ -199,8 +199,8 @@ namespace ZentezoServer
                 { "GetContactByNumberOrInitials", (store, op, args) => ContactByNumberOrInitials(store, op, args) },
                 // A new claim gets the estate's next claim number.
                 { "SaveBankruptcyClaim", (store, op, args) => store.Save(op.ReturnType, new object[] { NumberedClaim(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE)args[0]) }) },
-                // The recalculated estate comes with its claims as stored now (the client hands each one on to the estate's list).
-                { "GetUpdatedDividendAndTotals", (store, op, args) => WithClaims(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE)args[0]) },
+                // The recalculated estate comes with its claims as stored now, reckoned (issue 46; the client hands each one on to the estate's list).
+                { "GetUpdatedDividendAndTotals", (store, op, args) => EstateReckoned(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE)args[0]) },
                 // ---- end of area 20 ----
 
                 // ---- Area 21: documents and library ----
@@ -478,6 +478,11 @@ namespace ZentezoServer
                 // ---- Area: cases and documents (issue 42) ----
                 // A case comes with its parties' stored AML assessments, as the case card shows them.
                 { "GetCase", (store, op, args) => WithAssessments(store, Stored<CaseBE>(store).FirstOrDefault(c => c.Id == (Guid)args[0])) },
+                // ---- end of area ----
+
+                // ---- Area: bankruptcy estate (issue 46) ----
+                // The estate's totals: the number of its claims (the card counts the classes itself).
+                { "GetTotalsByEstateId", (store, op, args) => new BankruptcyClaimTotalsBE { AntallTotalt = Stored<BankruptcyClaimBE>(store).Count(c => c.BankruptcyEstateId == (Guid)args[0]) } },
                 // ---- end of area ----
             };
 
@@ -3722,5 +3727,93 @@ namespace ZentezoServer
         }
 
         #endregion
+
+        // ---- Area: bankruptcy estate (issue 46) ----
+        #region Area: bankruptcy estate (issue 46)
+
+        /// <summary>
+        /// The saved case's estate, reckoned as the card loads it with the case.
+        /// </summary>
+        private static CaseBE WithEstateReckoned(ContractStore store, CaseBE saved)
+        {
+            EstateReckoned(store, saved?.BankruptcyEstateItem);
+            return saved;
+        }
+
+        /// <summary>
+        /// The approved claims' parts of each class are covered from Sum utdeling in the order the
+        /// card lists the classes (mortgage, mass, 1st and 2nd priority, unprioritised, after
+        /// priority): a class the rest covers in full has full coverage, the first it covers in part
+        /// a dividend of that share (in per cent), those after it none; a class no approved claim
+        /// has a part in gets no type. An approved claim gets its parts in fully covered classes,
+        /// its part in the dividend class times the share (in øre, rounded down; none below the
+        /// estate's minimum dividend), and both together in whole kroner, rounded down as the card
+        /// rounds; what that leaves of Sum utdeling is rounded off in the estate. The claims so
+        /// reckoned and the coverage are stored with the estate and with its case.
+        /// </summary>
+        private static BankruptcyEstateBE EstateReckoned(ContractStore store, BankruptcyEstateBE estate)
+        {
+            if (estate == null)
+                return null;
+            List<BankruptcyClaimBE> claims = WithClaims(store, estate).BankruptcyEstateClaims;
+            List<BankruptcyClaimBE> approved = claims.Where(c => c.StatusId == DI.BankruptcyStatus.Godkjent).ToList();
+            Func<BankruptcyClaimBE, decimal>[] parts = { c => c.MortgageClaim ?? 0, c => c.MassClaim ?? 0, c => c.FirstPriorityClaim ?? 0,
+                c => c.SecondPriorityClaim ?? 0, c => c.UnprioritiedClaim ?? 0, c => c.AfterPriority ?? 0 };
+            var types = new Guid?[parts.Length];
+            decimal rest = estate.DistributionAmount ?? 0, share = 0;
+            int dividendClass = -1;
+            for (int i = 0; i < parts.Length; i++)
+            {
+                decimal sum = approved.Sum(parts[i]);
+                if (sum <= 0)
+                    continue;
+                if (rest >= sum)
+                {
+                    types[i] = DI.BankruptcyClaimCoverageType.FullDekning;
+                    rest -= sum;
+                }
+                else if (rest > 0)
+                {
+                    types[i] = DI.BankruptcyClaimCoverageType.Dividende;
+                    share = rest / sum;
+                    dividendClass = i;
+                    rest = 0;
+                }
+                else
+                    types[i] = DI.BankruptcyClaimCoverageType.Intet;
+            }
+            foreach (BankruptcyClaimBE claim in claims)
+            {
+                if (!approved.Contains(claim))
+                {
+                    claim.PaymentOnlyFullCoverage = claim.PaymentOnlyDividend = claim.PaymentAmount = null;
+                    continue;
+                }
+                decimal full = Enumerable.Range(0, parts.Length).Where(i => types[i] == DI.BankruptcyClaimCoverageType.FullDekning).Sum(i => parts[i](claim));
+                decimal dividend = dividendClass < 0 ? 0 : Math.Floor(parts[dividendClass](claim) * share * 100) / 100;
+                if (dividend < (estate.MinimumDividendAmount ?? 0))
+                    dividend = 0;
+                claim.PaymentOnlyFullCoverage = full;
+                claim.PaymentOnlyDividend = dividend;
+                claim.PaymentAmount = Math.Floor(full + dividend);
+            }
+            var coverage = new Zentezo.Server.Communication.Data.Contracts.Utilities.BankruptcyClaimCoverageBE
+            {
+                MortageClaimCoverageTypeId = types[0], MassClaimCoverageTypeId = types[1], FirstPriClaimCoverageTypeId = types[2],
+                SecondPriClaimCoverageTypeId = types[3], UnPriClaimCoverageTypeId = types[4], AfterPriClaimCoverageTypeId = types[5],
+                DividenPercentage = dividendClass < 0 ? (decimal?)null : Math.Round(share * 100, 2),
+                RoundedOfInEstate = (estate.DistributionAmount ?? 0) - claims.Sum(c => c.PaymentAmount ?? 0)
+            };
+            foreach (BankruptcyEstateBE held in Stored<BankruptcyEstateBE>(store).Concat(Stored<CaseBE>(store).Select(c => c.BankruptcyEstateItem)).Where(e => e?.Id == estate.Id))
+            {
+                held.BankruptcyCoverage = coverage;
+                held.BankruptcyEstateClaims = claims;
+            }
+            estate.BankruptcyCoverage = coverage;
+            return estate;
+        }
+
+        #endregion
+        // ---- end of area ----
     }
 }

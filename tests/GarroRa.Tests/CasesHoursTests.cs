@@ -407,6 +407,44 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.13 (issue 46): the estate's card, after its claims are approved and the case saved,
+        // shows the number of claims, each class's result, the payments and what is rounded off.
+        // Sum utdeling 100 000; A approved 30 000 (20 000 1. prioritet), B approved 120 000.
+        [Fact]
+        public void EstateCardShowsTheDividendOfItsApprovedClaims()
+        {
+            var card = new EditBankruptcyEstateUC();
+            var caseCard = new Mock<IEditCaseContract>();
+            caseCard.Setup(c => c.GetBankruptcyEstateContract).Returns(card);
+            caseCard.Setup(c => c.CaseRolesContract).Returns(new Mock<IEditCaseRolesContract>().Object);
+            using (card)
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var claims = new BankruptcyClaimSA(ServiceInfo.ActiveConnection))
+            using (var estates = new EditBankruptcyEstateController(null, caseCard.Object))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Konkursbo utdeling");
+                sak.BankruptcyEstateItem = estates.NewClicked(sak.Id);
+                sak.BankruptcyEstateItem.DistributionAmount = 100000;
+                estates.UpdateBankruptcyEstateControllerAfterCaseSave((sak = cases.Save(sak)).BankruptcyEstateItem);
+                foreach (var amounts in new[] { new[] { 30000m, 20000m }, new[] { 120000m, 0m } })
+                {
+                    var claim = claims.New();
+                    claim.BankruptcyEstateId = estates.CurrentElement.Id;
+                    claim.ClaimAmount = amounts[0];
+                    claim.FirstPriorityClaim = amounts[1];
+                    claims.Save(claim);
+                    estates.SelectedClaim = estates.CurrentElement.BankruptcyEstateClaims.Last();
+                    estates.ApproveAmountClicked(GarroRa.UI.Interfaces.Misc.Enums.BankruptcyApproveAmountType.Claim);
+                }
+                sak.BankruptcyEstateItem = estates.CurrentElement;
+                estates.UpdateBankruptcyEstateControllerAfterCaseSave(cases.Save(sak).BankruptcyEstateItem);
+
+                Assert.Equal(new[] { "2", "Full dekning", "Dividende " + 61.54m + " %", "", "1" },
+                    new[] { "mtxtClaimsCount", "txtFirstPriResult", "txtNonPriResult", "txtMortageResultText", "mtxtRoundedOfInEstate" }.Select(n => Part<System.Windows.Forms.Control>(card, n).Text));
+                Assert.Equal(new decimal?[] { 26153, 73846 }, estates.CurrentElement.BankruptcyEstateClaims.Select(c => c.PaymentAmount));
+            }
+        }
+
         // 3.15: the case card shows its report tools, and the detailed report of the case shows its
         // page in the report window.
         [Fact]

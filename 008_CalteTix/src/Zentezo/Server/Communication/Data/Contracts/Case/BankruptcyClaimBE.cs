@@ -78,9 +78,9 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private decimal? PaymentAmountField;
 
-        private string PaymentOnlyDividendField;
+        private decimal? PaymentOnlyDividendField;
 
-        private string PaymentOnlyFullCoverageField;
+        private decimal? PaymentOnlyFullCoverageField;
 
         private System.DateTime ReceivedDateField;
 
@@ -701,7 +701,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public string PaymentOnlyDividend
+        public decimal? PaymentOnlyDividend
         {
             get
             {
@@ -709,7 +709,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
             set
             {
-                if ((object.ReferenceEquals(this.PaymentOnlyDividendField, value) != true))
+                if ((this.PaymentOnlyDividendField.Equals(value) != true))
                 {
                     this.PaymentOnlyDividendField = value;
                     this.RaisePropertyChanged("PaymentOnlyDividend");
@@ -718,7 +718,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public string PaymentOnlyFullCoverage
+        public decimal? PaymentOnlyFullCoverage
         {
             get
             {
@@ -726,7 +726,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
             }
             set
             {
-                if ((object.ReferenceEquals(this.PaymentOnlyFullCoverageField, value) != true))
+                if ((this.PaymentOnlyFullCoverageField.Equals(value) != true))
                 {
                     this.PaymentOnlyFullCoverageField = value;
                     this.RaisePropertyChanged("PaymentOnlyFullCoverage");
