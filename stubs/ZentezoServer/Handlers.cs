@@ -2271,8 +2271,9 @@ namespace ZentezoServer
 
         /// <summary>
         /// Per account with entries: the balance before the year (IB), the year up to the last
-        /// period (Movement), the chosen periods (MovementInPeriod) and the closing balance (OB),
-        /// amounts as the program shows them (Norwegian).
+        /// period (Movement), the chosen periods (MovementInPeriod), the closing balance (OB) and
+        /// last year up to the same period (LastYearToPeriod), amounts as the program shows them
+        /// (Norwegian).
         /// </summary>
         private static List<FM.ReportFinancialGTrialBalance2BE> TrialBalance(ContractStore store, Guid accountsId, int year, int periodFrom, int periodTo)
         {
@@ -2286,7 +2287,8 @@ namespace ZentezoServer
                         AccountsId = accountsId, AccountsAccountId = g.Key, AccountNumber = account?.AccountNumber ?? g.First().AccountNumber, AccountName = account?.Name ?? g.First().AccountName,
                         AccountGroup = (account?.AccountNumber ?? 0).ToString().Substring(0, 1), IB = opening.ToString("N2", Norwegian), Movement = movement.ToString("N2", Norwegian),
                         OB = (opening + movement).ToString("N2", Norwegian),
-                        MovementInPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year && e.FinancialPeriod >= periodFrom).Sum(e => e.Amount))
+                        MovementInPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year && e.FinancialPeriod >= periodFrom).Sum(e => e.Amount)),
+                        LastYearToPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year - 1 && e.FinancialPeriod <= periodTo).Sum(e => e.Amount))
                     };
                 }).OrderBy(r => r.AccountNumber).ToList();
         }

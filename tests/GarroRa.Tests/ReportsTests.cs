@@ -158,6 +158,22 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void TrialBalanceShowsLastYearsMovementUpToTheSamePeriod()
+        {
+            // 8.17 "US hittil i fjor": 300 on 6800 in period 2 of 2024 and 200 in period 5; the trial balance of 2025, periods 1-3.
+            Guid office = new Guid("5eed0000-0000-0000-2202-000000006800"), bank = new Guid("5eed0000-0000-0023-0012-000000000001");
+            var entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(CalteTix.DataIdentificators.DataIdentificator.Voucher.UtbetalingerElektronisk, NorraVelontext.Accounts.Id);
+            List<AccountsEntryBE> lines = new[] { Tuple.Create(office, 300m, 2), Tuple.Create(bank, -300m, 2), Tuple.Create(office, 200m, 5), Tuple.Create(bank, -200m, 5) }.Select(l => entries.CreateAccountsEntry(NorraVelontext.Accounts.Id, l.Item1,
+                null, null, null, null, null, null, null, null, null, null, null, l.Item2, "I fjor", null, null, null, null, null, null, null, new DateTime(2024, l.Item3, 10)).Single()).ToList();
+            lines.ForEach(l => { l.VoucherSeriesId = series.Id; l.VoucherNumber = series.GetVoucherNumber(2024) + 1; l.FinancialYear = 2024; l.FinancialPeriod = l.VoucherDate.Month; });
+            entries.SaveList(lines);
+
+            ReportFinancialGTrialBalance2BE row = Table<ReportFinancialGTrialBalance2BE>(new TrialBalanceReportPUC(), "txtYear", "Text", "2025", "cboFinancialPeriodTo", "SelectedIndex", 2).Single(r => r.AccountNumber == 6800);
+            Assert.Equal(new int?[] { 300, 0 }, new[] { row.LastYearToPeriod, row.MovementInPeriod });
+        }
+
+        [Fact]
         public void LedgerReportTablesShowThePostedEntries()
         {
             // R3 and R5: an invoice of 1 000 to Hansen Ola on case 1001, posted in period 11 of 2026
