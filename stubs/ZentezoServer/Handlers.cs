@@ -3325,7 +3325,7 @@ namespace ZentezoServer
 
         /// <summary>
         /// The production report: the hour registrations completed from @DateFrom to @DateTo (by users of
-        /// @DepartmentId and @UserGroupId when given), one row per month (or year when @GroupPeriod is 0)
+        /// @DepartmentId and @UserGroupId when given), one row per month (per week when @GroupPeriod is 2, per year when 0)
         /// and, as asked for, per department, user group and completer: minutes and fees registered,
         /// invoiceable (Skal faktureres / Alt fakturerbart), invoiced, not invoiceable and internal
         /// (any other type), with the department's code and name, the group's name and the completer's
@@ -3360,7 +3360,7 @@ namespace ZentezoServer
                     Department = byDepartment && h.Account != null ? (Guid?)member(h.Account, "DepartmentId") : null,
                     Group = byGroup && h.Account != null ? (Guid?)member(h.Account, "UsergroupId") : null,
                     h.Date.Year,
-                    Period = byMonth ? h.Date.Month : 0
+                    Period = 2.Equals(values["GroupPeriod"]) ? IsoWeek(h.Date) : byMonth ? h.Date.Month : 0
                 }).OrderBy(g => g.Key.Year).ThenBy(g => g.Key.Period))
             {
                 object user = users.FirstOrDefault(u => Equals(ContractStore.GetId(u), group.Key.User));
@@ -3724,5 +3724,19 @@ namespace ZentezoServer
         }
 
         #endregion
+
+        // ---- Area: ledger reports (issue 46) ----
+
+        /// <summary>
+        /// The ISO week of a day (weeks begin on Monday; week 1 holds the year's first Thursday):
+        /// the week of the Thursday of its week.
+        /// </summary>
+        private static int IsoWeek(DateTime day)
+        {
+            DateTime thursday = day.AddDays(3 - ((int)day.DayOfWeek + 6) % 7);
+            return (thursday.DayOfYear - 1) / 7 + 1;
+        }
+
+        // ---- end of area: ledger reports (issue 46) ----
     }
 }

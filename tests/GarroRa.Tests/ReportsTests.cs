@@ -158,6 +158,31 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void ProductionReportByWeekGivesEachWeekItsRow()
+        {
+            // R61 "Uke": an hour on Tuesday 5 May 2026 (week 19) and one on Tuesday 12 May (week 20) are two rows.
+            using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
+                foreach (int day in new[] { 5, 12 })
+                {
+                    HourRegistrationBE hour = hours.New();
+                    hour.CaseId = SeedCase;
+                    hour.CompletedBy = NorraVelontext.User.Id;
+                    hour.CompletedDate = new DateTime(2026, 5, day);
+                    hour.HoursWorked = 1;
+                    hour.InvoiceTypeId = ToInvoice;
+                    hours.Save(hour);
+                }
+            Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Reports.ProductionReportController(new DateTime(2026, 5, 1), new DateTime(2026, 5, 31), null, null, NorraVelontext.User.Id, false, false, true, 2, false);
+            using (System.Windows.Forms.Form screen = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last())
+            {
+                var rows = ((UltraGrid)screen.Controls.Find("gridReport", true).Single()).Rows.Select(r => (Zentezo.Server.Communication.Data.Contracts.Reports.Financial.ProductionReportBE)r.ListObject);
+                Assert.Equal(new[] { 19, 20 }, rows.Select(r => r.Period));
+                Assert.All(rows, r => Assert.Equal(60, r.MinRegistered));
+            }
+        }
+
+        [Fact]
         public void TrialBalanceShowsLastYearsMovementUpToTheSamePeriod()
         {
             // 8.17 "US hittil i fjor": 300 on 6800 in period 2 of 2024 and 200 in period 5; the trial balance of 2025, periods 1-3.
