@@ -479,6 +479,11 @@ namespace ZentezoServer
                 // A case comes with its parties' stored AML assessments, as the case card shows them.
                 { "GetCase", (store, op, args) => WithAssessments(store, Stored<CaseBE>(store).FirstOrDefault(c => c.Id == (Guid)args[0])) },
                 // ---- end of area ----
+
+                // ---- Area: ledger reports (issue 46) ----
+                // The budget's history of an account: its stored entries per year from yearFrom to yearTo.
+                { "GetAccountsBalanceLimited", (store, op, args) => AccountsBalanceLimited(store, (int)args[0], (int)args[1], (Guid)args[2], (Guid?)args[3], (Guid?)args[4]) },
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -3726,6 +3731,30 @@ namespace ZentezoServer
         #endregion
 
         // ---- Area: ledger reports (issue 46) ----
+
+        /// <summary>
+        /// One row per year of the range in which the account (of the department and profit centre
+        /// when given) has stored entries: the change in each period in whole kroner, the balance
+        /// before the year and after it, and the year's total.
+        /// </summary>
+        private static List<FM.AccountsBalanceLimitedBE> AccountsBalanceLimited(ContractStore store, int yearFrom, int yearTo, Guid accountsAccountId, Guid? departmentId, Guid? profitCenterId)
+        {
+            List<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsAccountId == accountsAccountId
+                && (departmentId == null || e.DepartmentId == departmentId) && (profitCenterId == null || e.ProfitCenterId == profitCenterId)).ToList();
+            return entries.Where(e => e.FinancialYear >= yearFrom && e.FinancialYear <= yearTo).GroupBy(e => e.FinancialYear).OrderBy(g => g.Key).Select(g =>
+            {
+                decimal opening = entries.Where(e => e.FinancialYear < g.Key).Sum(e => e.Amount), total = g.Sum(e => e.Amount);
+                string[] changes = Enumerable.Range(1, 13).Select(p => Math.Round(g.Where(e => e.FinancialPeriod == p).Sum(e => e.Amount)).ToString("N0", Norwegian)).ToArray();
+                return new FM.AccountsBalanceLimitedBE
+                {
+                    AccountsId = g.First().AccountsId, AccountsAccountId = accountsAccountId, DepartmentId = departmentId, ProfitCenterId = profitCenterId, Year = (short)g.Key,
+                    ChangesInPeriod01 = changes[0], ChangesInPeriod02 = changes[1], ChangesInPeriod03 = changes[2], ChangesInPeriod04 = changes[3],
+                    ChangesInPeriod05 = changes[4], ChangesInPeriod06 = changes[5], ChangesInPeriod07 = changes[6], ChangesInPeriod08 = changes[7],
+                    ChangesInPeriod09 = changes[8], ChangesInPeriod10 = changes[9], ChangesInPeriod11 = changes[10], ChangesInPeriod12 = changes[11],
+                    ChangesInPeriod13 = changes[12], OpeningBallance = opening.ToString("N2", Norwegian), ClosingBallance = opening + total, Total = total
+                };
+            }).ToList();
+        }
 
         /// <summary>
         /// The ISO week of a day (weeks begin on Monday; week 1 holds the year's first Thursday):

@@ -254,5 +254,34 @@ namespace GarroRa.Tests
             Assert.Equal(2000m, budgets.Save(read).Total);
             Assert.Empty(budgets.GetBudget(Ledger, 2027, Office, null, null));
         }
+
+        // 8.14 Regnskapshistorikk: a row per year with the account's entries (1 200 on 6800 in March 2024,
+        // 800 in June 2025); "Bruk regnskapstall" copies the chosen year's change per period into the budget.
+        [Fact]
+        public void Job8_14_AccountHistoryOfAYearIsCopiedIntoTheBudget()
+        {
+            AccountsEntrySA entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger);
+            List<AccountsEntryBE> lines = new[] { Tuple.Create(Office, 1200m, 2024, 3), Tuple.Create(Bank, -1200m, 2024, 3), Tuple.Create(Office, 800m, 2025, 6), Tuple.Create(Bank, -800m, 2025, 6) }
+                .Select(l => entries.CreateAccountsEntry(Ledger, l.Item1, null, null, null, null, null, null, null, null, null, null, null, l.Item2, "Historikk", null, null, null, null, null, null, null, new DateTime(l.Item3, l.Item4, 10)).Single()).ToList();
+            lines.ForEach(l => { l.VoucherSeriesId = series.Id; l.VoucherNumber = series.GetVoucherNumber(l.VoucherDate.Year) + 1; l.FinancialYear = l.VoucherDate.Year; l.FinancialPeriod = l.VoucherDate.Month; });
+            entries.SaveList(lines);
+
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (EditBudgetController budget = new EditBudgetController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                screen.Controls.Find("mtxtAccountsYear", true).Single().Text = "2026";
+                // As the account search hands on the account picked, then Hent.
+                budget.SelectedAccountsAccount = new AccountsAccountSA(ServiceInfo.ActiveConnection).Get(Office);
+                ((Button)screen.Controls.Find("btnGetBudget", true).Single()).PerformClick();
+                ProGrid history = (ProGrid)screen.Controls.Find("gridAccountsBalance", true).Single();
+                Assert.Equal(new short[] { 2024, 2025 }, history.Rows.Select(r => ((AccountsBalanceLimitedBE)r.ListObject).Year).Take(2));
+                history.ActiveRow = history.Rows.First();
+                ((Button)screen.Controls.Find("btnGetAccountNumbers", true).Single()).PerformClick();
+                Assert.Equal(new[] { 1200m, 0m }, new[] { budget.CurrentEntityCopy.Period03, budget.CurrentEntityCopy.Period06 }.Select(p => p.GetValueOrDefault()));
+            }
+        }
     }
 }
