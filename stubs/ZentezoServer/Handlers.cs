@@ -484,6 +484,11 @@ namespace ZentezoServer
                 // The estate's totals: the number of its claims (the card counts the classes itself).
                 { "GetTotalsByEstateId", (store, op, args) => new BankruptcyClaimTotalsBE { AntallTotalt = Stored<BankruptcyClaimBE>(store).Count(c => c.BankruptcyEstateId == (Guid)args[0]) } },
                 // ---- end of area ----
+
+                // ---- Area: ledger reports (issue 46) ----
+                // The budget's history of an account: its stored entries per year from yearFrom to yearTo.
+                { "GetAccountsBalanceLimited", (store, op, args) => AccountsBalanceLimited(store, (int)args[0], (int)args[1], (Guid)args[2], (Guid?)args[3], (Guid?)args[4]) },
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -2276,8 +2281,9 @@ namespace ZentezoServer
 
         /// <summary>
         /// Per account with entries: the balance before the year (IB), the year up to the last
-        /// period (Movement), the chosen periods (MovementInPeriod) and the closing balance (OB),
-        /// amounts as the program shows them (Norwegian).
+        /// period (Movement), the chosen periods (MovementInPeriod), the closing balance (OB) and
+        /// last year up to the same period (LastYearToPeriod), amounts as the program shows them
+        /// (Norwegian).
         /// </summary>
         private static List<FM.ReportFinancialGTrialBalance2BE> TrialBalance(ContractStore store, Guid accountsId, int year, int periodFrom, int periodTo)
         {
@@ -2291,7 +2297,8 @@ namespace ZentezoServer
                         AccountsId = accountsId, AccountsAccountId = g.Key, AccountNumber = account?.AccountNumber ?? g.First().AccountNumber, AccountName = account?.Name ?? g.First().AccountName,
                         AccountGroup = (account?.AccountNumber ?? 0).ToString().Substring(0, 1), IB = opening.ToString("N2", Norwegian), Movement = movement.ToString("N2", Norwegian),
                         OB = (opening + movement).ToString("N2", Norwegian),
-                        MovementInPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year && e.FinancialPeriod >= periodFrom).Sum(e => e.Amount))
+                        MovementInPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year && e.FinancialPeriod >= periodFrom).Sum(e => e.Amount)),
+                        LastYearToPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year - 1 && e.FinancialPeriod <= periodTo).Sum(e => e.Amount))
                     };
                 }).OrderBy(r => r.AccountNumber).ToList();
         }
@@ -3328,7 +3335,7 @@ namespace ZentezoServer
 
         /// <summary>
         /// The production report: the hour registrations completed from @DateFrom to @DateTo (by users of
-        /// @DepartmentId and @UserGroupId when given), one row per month (or year when @GroupPeriod is 0)
+        /// @DepartmentId and @UserGroupId when given), one row per month (per week when @GroupPeriod is 2, per year when 0)
         /// and, as asked for, per department, user group and completer: minutes and fees registered,
         /// invoiceable (Skal faktureres / Alt fakturerbart), invoiced, not invoiceable and internal
         /// (any other type), with the department's code and name, the group's name and the completer's
@@ -3363,7 +3370,7 @@ namespace ZentezoServer
                     Department = byDepartment && h.Account != null ? (Guid?)member(h.Account, "DepartmentId") : null,
                     Group = byGroup && h.Account != null ? (Guid?)member(h.Account, "UsergroupId") : null,
                     h.Date.Year,
-                    Period = byMonth ? h.Date.Month : 0
+                    Period = 2.Equals(values["GroupPeriod"]) ? IsoWeek(h.Date) : byMonth ? h.Date.Month : 0
                 }).OrderBy(g => g.Key.Year).ThenBy(g => g.Key.Period))
             {
                 object user = users.FirstOrDefault(u => Equals(ContractStore.GetId(u), group.Key.User));
@@ -3845,5 +3852,43 @@ namespace ZentezoServer
 
         #endregion
         // ---- end of area ----
+
+        // ---- Area: ledger reports (issue 46) ----
+
+        /// <summary>
+        /// One row per year of the range in which the account (of the department and profit centre
+        /// when given) has stored entries: the change in each period in whole kroner, the balance
+        /// before the year and after it, and the year's total.
+        /// </summary>
+        private static List<FM.AccountsBalanceLimitedBE> AccountsBalanceLimited(ContractStore store, int yearFrom, int yearTo, Guid accountsAccountId, Guid? departmentId, Guid? profitCenterId)
+        {
+            List<FM.AccountsEntryBE> entries = Stored<FM.AccountsEntryBE>(store).Where(e => e.AccountsAccountId == accountsAccountId
+                && (departmentId == null || e.DepartmentId == departmentId) && (profitCenterId == null || e.ProfitCenterId == profitCenterId)).ToList();
+            return entries.Where(e => e.FinancialYear >= yearFrom && e.FinancialYear <= yearTo).GroupBy(e => e.FinancialYear).OrderBy(g => g.Key).Select(g =>
+            {
+                decimal opening = entries.Where(e => e.FinancialYear < g.Key).Sum(e => e.Amount), total = g.Sum(e => e.Amount);
+                string[] changes = Enumerable.Range(1, 13).Select(p => Math.Round(g.Where(e => e.FinancialPeriod == p).Sum(e => e.Amount)).ToString("N0", Norwegian)).ToArray();
+                return new FM.AccountsBalanceLimitedBE
+                {
+                    AccountsId = g.First().AccountsId, AccountsAccountId = accountsAccountId, DepartmentId = departmentId, ProfitCenterId = profitCenterId, Year = (short)g.Key,
+                    ChangesInPeriod01 = changes[0], ChangesInPeriod02 = changes[1], ChangesInPeriod03 = changes[2], ChangesInPeriod04 = changes[3],
+                    ChangesInPeriod05 = changes[4], ChangesInPeriod06 = changes[5], ChangesInPeriod07 = changes[6], ChangesInPeriod08 = changes[7],
+                    ChangesInPeriod09 = changes[8], ChangesInPeriod10 = changes[9], ChangesInPeriod11 = changes[10], ChangesInPeriod12 = changes[11],
+                    ChangesInPeriod13 = changes[12], OpeningBallance = opening.ToString("N2", Norwegian), ClosingBallance = opening + total, Total = total
+                };
+            }).ToList();
+        }
+
+        /// <summary>
+        /// The ISO week of a day (weeks begin on Monday; week 1 holds the year's first Thursday):
+        /// the week of the Thursday of its week.
+        /// </summary>
+        private static int IsoWeek(DateTime day)
+        {
+            DateTime thursday = day.AddDays(3 - ((int)day.DayOfWeek + 6) % 7);
+            return (thursday.DayOfYear - 1) / 7 + 1;
+        }
+
+        // ---- end of area: ledger reports (issue 46) ----
     }
 }
