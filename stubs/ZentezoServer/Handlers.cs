@@ -111,8 +111,8 @@ namespace ZentezoServer
                 { "SaveContact", (store, op, args) => SaveContact(store, op.ReturnType, args) },
                 // A contact comes with the numbers of the cases it is a party to (its Cases text).
                 { "GetContactById", (store, op, args) => ContactWithCases(store, op.ReturnType, (Guid)args[0]) },
-                // A contact's search row (the open search's row is refreshed with it after a save) with its AllNames, as the search gives it.
-                { "GetContactExtendedById", (store, op, args) => WithAllNames(store.Items(op.ReturnType).FirstOrDefault(c => Equals(ContractStore.GetId(c), args[0]))) },
+                // A contact's search row (the open search's row is refreshed with it after a save) with its AllNames, phones and address, as the search gives it.
+                { "GetContactExtendedById", (store, op, args) => WithPhonesAndAddress(store, WithAllNames(store.Items(op.ReturnType).FirstOrDefault(c => Equals(ContractStore.GetId(c), args[0]))), args[0]) },
                 // Merging moves every link of the one contact to the other and deletes the one.
                 { "MergeContacts", (store, op, args) => MergeContacts(store, op, (Guid)args[0], (Guid)args[1]) },
                 // The Digipost register is the stand-in's data: a national id has a mailbox when a
@@ -477,7 +477,13 @@ namespace ZentezoServer
 
                 // ---- Area: cases and documents (issue 42) ----
                 // A case comes with its parties' stored AML assessments, as the case card shows them.
-                { "GetCase", (store, op, args) => WithAssessments(store, Stored<CaseBE>(store).FirstOrDefault(c => c.Id == (Guid)args[0])) },
+                { "GetCase", (store, op, args) => WithPartyPhones(store, WithAssessments(store, Stored<CaseBE>(store).FirstOrDefault(c => c.Id == (Guid)args[0]))) },
+                // ---- end of area ----
+
+                // ---- Area: contact search and customers (issue 46) ----
+                // The customers, and a customer's card, come with the counts of what the installation stores.
+                { "GetCustomers", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Select(c => WithStatistics(store, c))) },
+                { "GetCustomerByIdWithStat", (store, op, args) => WithStatistics(store, store.Items(op.ReturnType).FirstOrDefault(c => ContractStore.SameId(ContractStore.GetId(c), args[0]))) },
                 // ---- end of area ----
             };
 
@@ -650,6 +656,7 @@ namespace ZentezoServer
             {
                 if (allNames != null && allNames.GetValue(contact) == null)
                     WithAllNames(contact);
+                WithPhonesAndAddress(store, contact, ContractStore.GetId(contact));
                 if ((sector != Guid.Empty && !Equals(element.GetProperty("ContactSectorId")?.GetValue(contact), sector)) || (parties != null && !parties.Contains(ContractStore.GetId(contact))))
                     continue;
                 if (criteria.All(c => texts.Any(t => ((string)t.GetValue(contact) ?? "").IndexOf(c, StringComparison.OrdinalIgnoreCase) >= 0)
@@ -3719,6 +3726,62 @@ namespace ZentezoServer
                 party.MoneyLaunderingTypeCode = party.MoneyLaunderingTypeName = Stored<MoneyLaunderingTypeBE>(store).Where(t => t.Id == saved.MoneyLaunderingTypeId).Select(t => t.Name).FirstOrDefault();
             }
             return found;
+        }
+
+        #endregion
+
+        #region Area: contact search and customers (issue 46)
+
+        /// <summary>
+        /// A contact's row (a search hit, a case's party) gets its Telefonnumre and Adresse from the
+        /// stored contact: its phone numbers, and each address as "Address PostCode PostOffice",
+        /// joined by ", " as the program's reports join them.
+        /// </summary>
+        private static object WithPhonesAndAddress(ContractStore store, object row, object contactId)
+        {
+            ContactBE contact = Stored<ContactBE>(store).FirstOrDefault(c => ContractStore.SameId(c.Id, contactId));
+            if (row == null || contact == null)
+                return row;
+            ContractStore.SetProperty(row, "AllPhoneNumbers", string.Join(", ", (contact.Phones ?? new List<ContactPhoneBE>()).Select(p => p.Number).Where(n => !string.IsNullOrEmpty(n))));
+            ContractStore.SetProperty(row, "Address", string.Join(", ", (contact.Addresses ?? new List<ContactAddressBE>())
+                .Select(a => string.Join(" ", new[] { a.Address, a.PostalAddress?.PostCode, a.PostalAddress?.PostOffice }.Where(p => !string.IsNullOrEmpty(p))).Replace("\r\n", " ").Replace('\n', ' '))
+                .Where(a => a.Length > 0)));
+            return row;
+        }
+
+        /// <summary>
+        /// Each party of the case gets its contact's phones and address, as the Roller grid shows them.
+        /// </summary>
+        private static CaseBE WithPartyPhones(ContractStore store, CaseBE found)
+        {
+            foreach (CaseContactBE party in found?.CaseContacts ?? new List<CaseContactBE>())
+                WithPhonesAndAddress(store, party, party.ContactId);
+            return found;
+        }
+
+        /// <summary>
+        /// A copy of the customer record (the stored one, with its seal, stays as it is) with the
+        /// counts of what the installation stores; its active users are its users whose last login
+        /// (stored by the sign-in in their user info) lies within three months.
+        /// </summary>
+        private static object WithStatistics(ContractStore store, object stored)
+        {
+            if (stored == null)
+                return null;
+            var customer = (Zentezo.Server.Communication.Data.Contracts.Utilities.CustomerBE)ContractStore.Copy(stored, stored.GetType());
+            DateTime from = DateTime.Now.AddMonths(-3);
+            List<FM.AccountsBE> ledgers = Stored<FM.AccountsBE>(store);
+            customer.CountActiveUsers = Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.UserInfoBE>(store)
+                .Where(i => ContractStore.SameId(i.CustomerId, customer.CustomerId) && i.LastLoginDate >= from).Select(i => i.UserId).Distinct().Count().ToString();
+            customer.CountCases = Stored<CaseBE>(store).Count.ToString();
+            customer.CountContacts = Stored<ContactBE>(store).Count.ToString();
+            customer.CountUsers = Stored<UserBE>(store).Count.ToString();
+            customer.CountDocuments = Stored<DM.DocumentBE>(store).Count.ToString();
+            customer.CountMainAccounts = ledgers.Count(l => l.AccountsCategoryId == DI.AccountsCategory.Hovedregnskap).ToString();
+            customer.CountOtherAccounts = ledgers.Count(l => l.AccountsCategoryId != DI.AccountsCategory.Hovedregnskap).ToString();
+            customer.CountBankruptcyEstates = Stored<BankruptcyEstateBE>(store).Count.ToString();
+            customer.CountPropertyAssignments = Stored<CaseBE>(store).Count(c => c.IsPropertyAssignment).ToString();
+            return customer;
         }
 
         #endregion

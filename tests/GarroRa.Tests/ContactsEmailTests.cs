@@ -155,6 +155,33 @@ namespace GarroRa.Tests
             Assert.Equal("Solbakken AS avd. Hamar", grid.Rows.Single().Cells["AllNames"].Text);
         }
 
+        // 2.1: a number saved on a contact, typed in Telefon/e-post, finds it; its row shows its
+        // phones (Telefonnumre) and address, as a case's Roller grid shows its parties' addresses.
+        [Fact]
+        public void SavedNumberFindsTheContactWithItsPhonesAndAddress()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Nordlys AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact.Phones.Add(new ContactPhoneBE { Number = "47112233", PhoneTypeId = DataIdentificator.PhoneType.Mobil });
+            contact.Addresses.Add(new ContactAddressBE { Address = "Strandgata 3", PostalAddress = new PostalAddressBE { PostCode = "9008", PostOffice = "TROMSØ" } });
+            Contacts.Save(contact);
+            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            screen.SearchType = "std";
+            screen.Controls.Find("txtCom", true).Single().Text = "47112233";
+            search.SearchClicked();
+            var caseCard = new Moq.Mock<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase));
+            var roles = new GarroRa.WinUI.UserControls.Case.EditCaseRolesUserControl();
+            new GarroRa.UI.Controllers.UserControls.Case.EditCaseRolesController(roles, caseCard.Object);
+            var parties = ((Infragistics.Win.UltraWinGrid.UltraGrid)roles.Controls.Find("gridCaseContacts", true).Single()).Rows;
+
+            var row = ((Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single()).Rows.Single();
+            Assert.Equal(new[] { "Nordlys AS", "47112233", "Strandgata 3 9008 TROMSØ" }, new[] { "AllNames", "AllPhoneNumbers", "Address" }.Select(c => row.Cells[c].Text));
+            Assert.Equal("Bygdøy allé 5 0150 OSLO", Enumerable.Range(0, parties.Count).Select(i => parties[i]).Single(r => r.Cells["ContactNumber"].Text == "102").Cells["Address"].Text);
+        }
+
         // 2.4: a contact saved on its card and opened anew has nothing to save: a ledger left
         // without a payment term of its own on the Regnskap tab keeps none.
         [Fact]

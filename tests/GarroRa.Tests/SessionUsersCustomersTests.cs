@@ -316,6 +316,31 @@ namespace GarroRa.Tests
             card.FindForm().Dispose();
         }
 
+        // 13.1: the customer card's Statistikk counts what the installation stores (a contact saved
+        // since is counted); its active users are those signed in within three months: this session's.
+        [Fact]
+        public void CustomerCardCountsWhatIsStored()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            Func<string, string> shown = box =>
+            {
+                new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(new Guid("5eed0000-0000-0000-0005-000000000001"));
+                var card = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+                string text = card.Controls.Find(box, true).Single().Text;
+                card.FindForm().Dispose();
+                return text;
+            };
+            string contacts = shown("txtCountContacts");
+            var saved = new ContactSA(ServiceInfo.ActiveConnection);
+            var contact = saved.New();
+            contact.Name = "Tellesen AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            saved.Save(contact);
+
+            Assert.Equal(int.Parse(contacts) + 1, int.Parse(shown("txtCountContacts")));
+            Assert.Equal("1", shown("txtCountActiveUsers"));
+        }
+
         // 13.4: a customer chosen for a server update in the customer search is listed on the
         // update's card by its name; the search is disposed when chosen from.
         [Fact]
