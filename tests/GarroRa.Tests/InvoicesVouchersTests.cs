@@ -695,5 +695,52 @@ namespace GarroRa.Tests
                 Assert.Equal(0m, calculator.calculateResult());
             }
         }
+
+        // 47.1: typed over after a click (the caret at the start), a date box takes the typed date with
+        // no time of day, so 7.9 gives the exact figure after tabbing through; a date box left unedited
+        // changes nothing, so the voucher screen closed from its date box, as 8.10's import closes it, throws nothing.
+        [Fact]
+        public void Job7_9_8_10_DateTypedOverIsTakenExactlyAndAnUneditedOneLeftAsItIs()
+        {
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nb-NO");
+            try
+            {
+                var calculator = new GarroRa.WinUI.UserControls.Finance.InterestCalculatorUC();
+                Form form = new Form();
+                form.Controls.Add(calculator);
+                form.Show();
+                Func<string, Control> field = name => calculator.Controls.Find(name, true).Single();
+                Action<string, string> typeOver = (name, keys) =>
+                {
+                    field(name).Focus();
+                    ((TextBox)field(name)).Select(0, 0);
+                    foreach (char key in keys)
+                        typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(field(name), new object[] { Message.Create(field(name).Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+                };
+                field("mtxtAmount").Text = "36500";
+                field("mtxtInterest").Text = "3";
+                typeOver("dateFromDate", "01062026");
+                typeOver("dateToDate", "15102026");
+                field("dateFromDate").Focus();
+                field("btnCalculate").Focus();
+                Assert.Equal(411m, calculator.calculateResult());
+                form.Dispose();
+
+                NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+                GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+                new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController();
+                Control date = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("_dateVoucher", true).Any()).Controls.Find("_dateVoucher", true).Single();
+                date.Focus();
+                Control screen = date;
+                while (!(screen is GarroRa.UI.Interfaces.UserControls.Contracts.Finance.IEditVouchersContract))
+                    screen = screen.Parent;
+                ((GarroRa.UI.Interfaces.UserControls.Contracts.Finance.IEditVouchersContract)screen).QuitForm();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
     }
 }

@@ -63,7 +63,8 @@ namespace Infragistics.Win.UltraWinMaskedEdit
 
     public enum AutoFillTime
     {
-        CurrentTime,
-        Midnight
+        None,
+        Midnight,
+        CurrentTime
     }
 }
