@@ -656,6 +656,32 @@ namespace GarroRa.Tests
             Assert.True(AsksOnLukk(typed));
         }
 
+        // 2.10 (issue 47.2): on a contact with stored phones, switching the phone type to look at the
+        // other number is no change (the rebound box wrote the shown number back as a new string).
+        [Fact]
+        public void SwitchingThePhoneTypeOfStoredPhonesIsNoChange()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Telefon Testesen";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Person;
+            contact.Phones.Add(new ContactPhoneBE { IsNew = true, PhoneTypeId = DataIdentificator.PhoneType.Mobil, Number = "91234567" });
+            contact.Phones.Add(new ContactPhoneBE { IsNew = true, PhoneTypeId = DataIdentificator.PhoneType.TelefonArbeid, Number = "22334455" });
+            contact = Contacts.Save(contact);
+            new EditContactController(contact.Id);
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)card.Controls.Find("tabContact", true).Single();
+            tabs.SelectedTab = tabs.Tabs["tabAddressTlf"];
+            var phones = (RalriTia.WinForm.Components.ProSplitDropDownButton)card.Controls.Find("btnPhones", true).Single();
+            Control number = card.Controls.Find("txtNumber", true).Single();
+            string shown = number.Text;
+            phones.PerformClick();
+            var menu = (ContextMenuStrip)typeof(RalriTia.WinForm.Components.ProSplitDropDownButton).GetField("_menu", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(phones);
+            menu.Items.OfType<ToolStripMenuItem>().First(i => !i.Checked).PerformClick();
+            menu.Close();
+            Assert.NotEqual(shown, number.Text);
+            Assert.False(AsksOnLukk(card));
+        }
+
         // 43.3: clicking into Navn and leaving it is no change; a new name typed there is.
         [Fact]
         public void NameClickedAndLeftIsNoChangeButANewNameIs()

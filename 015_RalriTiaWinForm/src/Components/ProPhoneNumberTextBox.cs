@@ -20,6 +20,18 @@ namespace RalriTia.WinForm.Components
         public string InfoField { get; set; }
         public bool UseEnterAsTab { get; set; }
 
+        /// <summary>
+        /// While not edited, the very string it was given: Mono's TextBox makes a new string at each
+        /// read, its Binding writes the shown number back, and ContactPhoneBE.Number compares by reference.
+        /// </summary>
+        public override string Text
+        {
+            get { string text = base.Text; return text == heldText ? heldText : text; }
+            set { heldText = value; base.Text = value; }
+        }
+
+        private string heldText;
+
         #endregion
         #region Constructors
 
