@@ -276,6 +276,33 @@ namespace GarroRa.Tests
             answer.Dispose();
         }
 
+        // 15.17 (issue 47.3): a text typed into Fakturatekster's Tekst, still focused at Fil ▸ Lukk, asks
+        // to save: the close validates the focused box, whose binding writes back OnValidation.
+        [Fact]
+        public void InvoiceTextTypedInTheFocusedBoxAsksOnLukk()
+        {
+            bool asked = false;
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                asked |= box != null;
+                box?.Controls.Find("btnNo", true).OfType<Button>().Single().PerformClick();
+            };
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditTextsController(new TextsSA(ServiceInfo.ActiveConnection).New());
+            var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Common.EditTextsUC>().Last();
+            Control text = card.Controls.Find("txtValue", true).Single();
+            text.Focus();
+            text.Text = "Court fees and copies";
+            answer.Start();
+            ToolStripMenuItem fil = AllControls(card.FindForm()).OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == "Fil");
+            fil.ShowDropDown();
+            fil.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Lukk").PerformClick();
+            answer.Dispose();
+            Assert.True(asked);
+        }
+
         // The cost type list's Hovedgruppe keeps the types of that group only, and a new type's card
         // offers each cost group once (15.14; the fee types' list, 15.12, alike).
         [Fact]

@@ -1099,7 +1099,7 @@ namespace GarroRa.WinUI.Forms.Base
 		/// </summary>
 		public override bool ValidateChildren()
 		{
-			formHeader.Focus();
+			ActiveControl = formHeader;
 			return true;
 		}
 
