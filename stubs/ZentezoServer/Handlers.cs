@@ -479,6 +479,11 @@ namespace ZentezoServer
                 // A case comes with its parties' stored AML assessments, as the case card shows them.
                 { "GetCase", (store, op, args) => WithAssessments(store, Stored<CaseBE>(store).FirstOrDefault(c => c.Id == (Guid)args[0])) },
                 // ---- end of area ----
+
+                // ---- Area: case key figures and ledger numbers (issue 46) ----
+                // The case card's key figures, reckoned from the case's stored hours, costs, outlays, open posts and entries.
+                { "GetCaseFinanceNumbers", (store, op, args) => CaseKeyFigures(store, (Guid)args[0]) },
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -3719,6 +3724,41 @@ namespace ZentezoServer
                 party.MoneyLaunderingTypeCode = party.MoneyLaunderingTypeName = Stored<MoneyLaunderingTypeBE>(store).Where(t => t.Id == saved.MoneyLaunderingTypeId).Select(t => t.Name).FirstOrDefault();
             }
             return found;
+        }
+
+        #endregion
+
+        #region Area: case key figures and ledger numbers (issue 46)
+
+        /// <summary>
+        /// A case's key figures as its card shows them, amounts as Norwegian text: what is charged
+        /// (hours, costs and outlays), of it what is not invoiceable and what is; what is neither
+        /// invoiced nor set not invoiceable, per kind; the client funds (the case's entries on the
+        /// client bank accounts); the ledger balance (what is left of the case's open posts); the
+        /// case's hourly rate; the budget of the case's separate ledger for this year.
+        /// </summary>
+        private static CaseKeyFiguresBE CaseKeyFigures(ContractStore store, Guid caseId)
+        {
+            CaseBE found = Stored<CaseBE>(store).FirstOrDefault(c => c.Id == caseId);
+            if (found == null)
+                return null;
+            List<Registration> mine = Registrations(store).Where(r => r.Case?.Id == caseId).ToList();
+            Func<IEnumerable<Registration>, string> amount = rs => rs.Sum(r => r.Fee ?? 0).ToString("N2", Norwegian);
+            Func<string, IEnumerable<Registration>> open = kind => mine.Where(r => r.Kind == kind && r.InvoiceId == null && r.InvoiceType != DI.InvoiceType.IkkeFakturerbart);
+            HashSet<Guid?> clientBanks = new HashSet<Guid?>(typeof(AF).GetFields().Where(f => f.Name.StartsWith("BankKlientkonto")).Select(f => (Guid?)f.GetValue(null)));
+            List<Guid> clientAccounts = Stored<AccountsAccountBE>(store).Where(a => clientBanks.Contains(a.AccountsAccountFunctionId)).Select(a => a.Id).ToList();
+            List<BudgetBE> budgets = Stored<BudgetBE>(store).Where(b => found.SecondAccountsId != null && b.AccountsId == found.SecondAccountsId && b.AccountsYear == DateTime.Today.Year).ToList();
+            return new CaseKeyFiguresBE
+            {
+                CaseId = caseId, CaseHourlyRate = found.HourlyRate,
+                CaseBudget = budgets.Count == 0 ? null : budgets.Sum(b => new[] { b.Period01, b.Period02, b.Period03, b.Period04, b.Period05, b.Period06, b.Period07, b.Period08, b.Period09, b.Period10, b.Period11, b.Period12 }
+                    .Sum(p => p.GetValueOrDefault())).ToString("N2", Norwegian),
+                TotalCharged = amount(mine), TotalChargedNotInvoiceable = amount(mine.Where(r => r.InvoiceType == DI.InvoiceType.IkkeFakturerbart)),
+                TotalChargedWithoutNotInvoiceable = amount(mine.Where(r => r.InvoiceType != DI.InvoiceType.IkkeFakturerbart)),
+                NotInvoicedHourRegistrations = amount(open("T")), NotInvoicedCostRegistrations = amount(open("O")), NotInvoicedOutlay = amount(open("U")),
+                CaseClientFunds = Stored<AccountsEntryBE>(store).Where(e => e.CaseId == caseId && clientAccounts.Contains(e.AccountsAccountId)).Sum(e => e.Amount).ToString("N2", Norwegian),
+                CaseLedgerBalance = Stored<OutgoingInvoiceOpenPostsBE>(store).Where(p => p.CaseId == caseId).Sum(p => p.RemainingAmount.GetValueOrDefault())
+            };
         }
 
         #endregion

@@ -357,6 +357,38 @@ namespace GarroRa.Tests
             }
         }
 
+        // Case card Nøkkeltall (issue 46.2): a case holding client funds shows them among its key
+        // figures, and may not be closed.
+        [Fact]
+        public void CaseCardShowsTheClientFundsAndRefusesClosing()
+        {
+            Create.View = Views;
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nb-NO");
+            try
+            {
+                using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+                using (var entries = new AccountsEntrySA(ServiceInfo.ActiveConnection))
+                {
+                    var sak = SavedCaseOfOlsen(cases, "Oppgjør Olsen");
+                    Guid ledger = new Guid("5eed0000-0000-0000-0010-000000000001"), clientBank = new Guid("5eed0000-0000-0000-2202-000000001960"), liability = new Guid("5eed0000-0000-0000-2202-000000002900");
+                    entries.SaveList(entries.GetAccountEntriesForPaymentToClientAccount(sak.Id, OlsenEiendom, 1250m, clientBank, liability, ledger));
+                    var controller = new EditCaseController(sak.Id);
+                    var card = Screen<EditCaseUserControl>();
+                    using (card.FindForm())
+                    {
+                        var figures = Part<UltraGrid>(card, "gridKeyFigures").Rows.Single();
+                        Assert.Equal(1250m, decimal.Parse(figures.Cells["CaseClientFunds"].Text));
+                        Assert.False(controller.CanCaseBeDeletedOrClosed());
+                    }
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         // 3.13, 3.14: a case's bankruptcy estate comes with its (empty) claims and is saved with the
         // case; a new claim saved empty is numbered and listed; its creditor, chosen on the claim
         // card by contact number, becomes a party of the case in the creditor role, and saving the
