@@ -483,6 +483,8 @@ namespace ZentezoServer
                 // ---- Area: case key figures and ledger numbers (issue 46) ----
                 // The case card's key figures, reckoned from the case's stored hours, costs, outlays, open posts and entries.
                 { "GetCaseFinanceNumbers", (store, op, args) => CaseKeyFigures(store, (Guid)args[0]) },
+                // A new ledger (a case's separate ledger too) gets the next ledger number; a number given on the card stays.
+                { "SaveAccounts", (store, op, args) => SaveLedger(store, op.ReturnType, args) },
                 // ---- end of area ----
             };
 
@@ -3759,6 +3761,14 @@ namespace ZentezoServer
                 CaseClientFunds = Stored<AccountsEntryBE>(store).Where(e => e.CaseId == caseId && clientAccounts.Contains(e.AccountsAccountId)).Sum(e => e.Amount).ToString("N2", Norwegian),
                 CaseLedgerBalance = Stored<OutgoingInvoiceOpenPostsBE>(store).Where(p => p.CaseId == caseId).Sum(p => p.RemainingAmount.GetValueOrDefault())
             };
+        }
+
+        private static object SaveLedger(ContractStore store, Type type, object[] args)
+        {
+            AccountsBE ledger = (AccountsBE)args[0];
+            if (ledger.Number == 0)
+                ledger.Number = Stored<AccountsBE>(store).Select(a => a.Number).DefaultIfEmpty(0).Max() + 1;
+            return store.Save(type, args);
         }
 
         #endregion

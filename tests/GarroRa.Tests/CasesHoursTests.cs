@@ -357,6 +357,29 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.12 (issue 46.7): a case's new separate ledger, saved from its card, gets the next
+        // ledger number, and its card shows it.
+        [Fact]
+        public void SeparateLedgerOfACaseGetsTheNextNumber()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var ledgers = new AccountsSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Dødsbo Olsen II");
+                int next = ledgers.GetAll().Max(l => l.Number) + 1;
+                var controller = new EditAccountsController(ledgers.New(DataIdentificator.AccountsCategory.AndreRegnskap), sak.Id, OlsenEiendom, EditAccountsController.StartMode.Normal);
+                var card = Screen<GarroRa.WinUI.UserControls.Finance.Accounts.EditAccountsUC>();
+                using (card.FindForm())
+                {
+                    controller.CurrentElement.DefaultPaymentTerm = "14";
+                    controller.SaveClicked();
+                    Assert.Equal(next, ledgers.Get(controller.CurrentElement.Id).Number);
+                    Assert.Equal(next.ToString(), Part<System.Windows.Forms.Control>(card, "txtAccountsNumber").Text);
+                }
+            }
+        }
+
         // Case card Nøkkeltall (issue 46.2): a case holding client funds shows them among its key
         // figures, and may not be closed.
         [Fact]
