@@ -495,6 +495,13 @@ namespace ZentezoServer
                 // The budget's history of an account: its stored entries per year from yearFrom to yearTo.
                 { "GetAccountsBalanceLimited", (store, op, args) => AccountsBalanceLimited(store, (int)args[0], (int)args[1], (Guid)args[2], (Guid?)args[3], (Guid?)args[4]) },
                 // ---- end of area ----
+
+                // ---- Area: case key figures and ledger numbers (issue 46) ----
+                // The case card's key figures, reckoned from the case's stored hours, costs, outlays, open posts and entries.
+                { "GetCaseFinanceNumbers", (store, op, args) => CaseKeyFigures(store, (Guid)args[0]) },
+                // A new ledger (a case's separate ledger too) gets the next ledger number; a number given on the card stays.
+                { "SaveAccounts", (store, op, args) => SaveLedger(store, op.ReturnType, args) },
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -3950,6 +3957,46 @@ namespace ZentezoServer
             customer.CountBankruptcyEstates = Stored<BankruptcyEstateBE>(store).Count.ToString();
             customer.CountPropertyAssignments = Stored<CaseBE>(store).Count(c => c.IsPropertyAssignment).ToString();
             return customer;
+
+        #region Area: case key figures and ledger numbers (issue 46)
+
+        /// <summary>
+        /// A case's key figures as its card shows them, amounts as Norwegian text: what is charged
+        /// (hours, costs and outlays), of it what is not invoiceable and what is; what is neither
+        /// invoiced nor set not invoiceable, per kind; the client funds (the case's entries on the
+        /// client bank accounts); the ledger balance (what is left of the case's open posts); the
+        /// case's hourly rate; the budget of the case's separate ledger for this year.
+        /// </summary>
+        private static CaseKeyFiguresBE CaseKeyFigures(ContractStore store, Guid caseId)
+        {
+            CaseBE found = Stored<CaseBE>(store).FirstOrDefault(c => c.Id == caseId);
+            if (found == null)
+                return null;
+            List<Registration> mine = Registrations(store).Where(r => r.Case?.Id == caseId).ToList();
+            Func<IEnumerable<Registration>, string> amount = rs => rs.Sum(r => r.Fee ?? 0).ToString("N2", Norwegian);
+            Func<string, IEnumerable<Registration>> open = kind => mine.Where(r => r.Kind == kind && r.InvoiceId == null && r.InvoiceType != DI.InvoiceType.IkkeFakturerbart);
+            HashSet<Guid?> clientBanks = new HashSet<Guid?>(typeof(AF).GetFields().Where(f => f.Name.StartsWith("BankKlientkonto")).Select(f => (Guid?)f.GetValue(null)));
+            List<Guid> clientAccounts = Stored<AccountsAccountBE>(store).Where(a => clientBanks.Contains(a.AccountsAccountFunctionId)).Select(a => a.Id).ToList();
+            List<BudgetBE> budgets = Stored<BudgetBE>(store).Where(b => found.SecondAccountsId != null && b.AccountsId == found.SecondAccountsId && b.AccountsYear == DateTime.Today.Year).ToList();
+            return new CaseKeyFiguresBE
+            {
+                CaseId = caseId, CaseHourlyRate = found.HourlyRate,
+                CaseBudget = budgets.Count == 0 ? null : budgets.Sum(b => new[] { b.Period01, b.Period02, b.Period03, b.Period04, b.Period05, b.Period06, b.Period07, b.Period08, b.Period09, b.Period10, b.Period11, b.Period12 }
+                    .Sum(p => p.GetValueOrDefault())).ToString("N2", Norwegian),
+                TotalCharged = amount(mine), TotalChargedNotInvoiceable = amount(mine.Where(r => r.InvoiceType == DI.InvoiceType.IkkeFakturerbart)),
+                TotalChargedWithoutNotInvoiceable = amount(mine.Where(r => r.InvoiceType != DI.InvoiceType.IkkeFakturerbart)),
+                NotInvoicedHourRegistrations = amount(open("T")), NotInvoicedCostRegistrations = amount(open("O")), NotInvoicedOutlay = amount(open("U")),
+                CaseClientFunds = Stored<AccountsEntryBE>(store).Where(e => e.CaseId == caseId && clientAccounts.Contains(e.AccountsAccountId)).Sum(e => e.Amount).ToString("N2", Norwegian),
+                CaseLedgerBalance = Stored<OutgoingInvoiceOpenPostsBE>(store).Where(p => p.CaseId == caseId).Sum(p => p.RemainingAmount.GetValueOrDefault())
+            };
+        }
+
+        private static object SaveLedger(ContractStore store, Type type, object[] args)
+        {
+            AccountsBE ledger = (AccountsBE)args[0];
+            if (ledger.Number == 0)
+                ledger.Number = Stored<AccountsBE>(store).Select(a => a.Number).DefaultIfEmpty(0).Max() + 1;
+            return store.Save(type, args);
         }
 
         #endregion
