@@ -3957,6 +3957,9 @@ namespace ZentezoServer
             customer.CountBankruptcyEstates = Stored<BankruptcyEstateBE>(store).Count.ToString();
             customer.CountPropertyAssignments = Stored<CaseBE>(store).Count(c => c.IsPropertyAssignment).ToString();
             return customer;
+        }
+
+        #endregion
 
         #region Area: case key figures and ledger numbers (issue 46)
 
