@@ -501,6 +501,11 @@ namespace ZentezoServer
                 { "GetCaseFinanceNumbers", (store, op, args) => CaseKeyFigures(store, (Guid)args[0]) },
                 // A new ledger (a case's separate ledger too) gets the next ledger number; a number given on the card stays.
                 { "SaveAccounts", (store, op, args) => SaveLedger(store, op.ReturnType, args) },
+                // The case's registrations still to invoice (neither invoiced nor set not invoiceable), which keep it from being closed.
+                { "GetHourRegistrationInvoicableByCaseId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationBE>(store)
+                    .Where(h => h.CaseId == (Guid)args[0] && h.InvoiceId == null && h.InvoiceTypeId != DI.InvoiceType.IkkeFakturerbart).ToList() },
+                { "GetCostRegistrationInvoicableByCaseId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
+                    .Where(c => c.CaseId == (Guid)args[0] && c.InvoiceId == null && c.InvoiceTypeId != DI.InvoiceType.IkkeFakturerbart).ToList() },
                 // ---- end of area ----
             };
 

@@ -412,6 +412,27 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.1: a case whose hours are all invoiced or set not invoiceable has nothing left to invoice and may be closed.
+        [Fact]
+        public void CaseWithOnlyInvoicedHoursMayBeClosed()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Avsluttet Olsen");
+                foreach (var hour in new[] { new HourRegistrationBE { InvoiceId = Guid.NewGuid(), InvoiceTypeId = DataIdentificator.InvoiceType.Fakturert },
+                                             new HourRegistrationBE { InvoiceTypeId = DataIdentificator.InvoiceType.IkkeFakturerbart } })
+                {
+                    hour.CaseId = sak.Id; hour.CompletedBy = NorraVelontext.User.Id; hour.WorkedMinuttes = 60; hour.Fee = 2000; hour.CompletedDate = DateTime.Today;
+                    hours.Save(hour);
+                }
+                var controller = new EditCaseController(sak.Id);
+                using (Screen<EditCaseUserControl>().FindForm())
+                    Assert.True(controller.CanCaseBeDeletedOrClosed());
+            }
+        }
+
         // 3.13, 3.14: a case's bankruptcy estate comes with its (empty) claims and is saved with the
         // case; a new claim saved empty is numbered and listed; its creditor, chosen on the claim
         // card by contact number, becomes a party of the case in the creditor role, and saving the
