@@ -323,6 +323,31 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.8: on the card of a stored case of the user's, a user given access after a first Lagre is
+        // kept by the next.
+        [Fact]
+        public void CaseAccessGivenAfterASaveIsKept()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = cases.New();
+                sak.Title = "Arv etter Hansen";
+                sak.CaseContacts.Add(OfTheUser(DataIdentificator.RoleType.Saksansvarlig));
+                sak = cases.Save(sak);
+                new EditCaseController(sak.Id);
+                var card = Screen<EditCaseUserControl>();
+                card.Save();
+                Assert.True(card.SetCaseTabAsActive("tabAccessRights"));
+                var tab = Screen<CaseUserRightUserControl>();
+                Part<UltraGrid>(tab, "gridEmployees").Rows.Single(r => ((UserLimitedBE)r.ListObject).Id == Kari).Activate();
+                Part<System.Windows.Forms.Button>(tab, "btnAddUser").PerformClick();
+                card.Save();
+                Assert.Contains(cases.Get(sak.Id).CaseUserRights, r => r.UserId == Kari);
+                card.FindForm().Dispose();
+            }
+        }
+
         // 3.12: a separate ledger opened from a case's card comes with the client's ledger type
         // and chart template the card's lists offer, and is saved as the case's.
         [Fact]

@@ -877,8 +877,12 @@ namespace GarroRa.UI.Controllers.UserControls.Case
                 _iContract.InitializeBankruptcyEstateUI();
                 _iContract.InitializeSecondAccountsUI();
 
-                // Calendar, documents, user rights and bankruptcy estate need a stored case Id.
-                // For a new case they are created here, matching the Id check in InitializeCase.
+                // The access tab edits the returned case's list, a stored case's too.
+                _caseUserRightsController?.Dispose();
+                _caseUserRightsController = new EditCaseUserRightController(CurrentElement, _iContract.CaseUserRightsContract);
+
+                // Calendar, documents and bankruptcy estate need a stored case Id. For a new case
+                // they are created here, matching the Id check in InitializeCase.
                 if (isNew)
                 {
                     if (_caseLedgerController != null)
@@ -889,7 +893,6 @@ namespace GarroRa.UI.Controllers.UserControls.Case
 
                     _searchDocumentController = new SearchDocumentController(CurrentElement, _iContract.DocumentContract, this);
                     _searchCalendarController = new SearchCalendarController(CurrentElement.Id, _iContract.CalendarContract, this);
-                    _caseUserRightsController = new EditCaseUserRightController(CurrentElement, _iContract.CaseUserRightsContract);
                     _caseBankruptcyEstateController = new EditBankruptcyEstateController(CurrentElement.BankruptcyEstateItem, _iContract);
 
                     // Read from brukerstandard the confirmations that should be made
