@@ -242,6 +242,27 @@ namespace GarroRa.Tests
             Assert.Equal(new object[] { "Fiskeristidsskrift" }, search(publications, "txtSearchText", "Fisk"));
         }
 
+        // Søk in the country and role type category lists keeps the items whose text holds the
+        // typed search text (15.3, 15.7).
+        [Fact]
+        public void CountryAndRoleTypeCategoryListsKeepWhatTheSearchTextNames()
+        {
+            Func<GarroRa.WinUI.UserControls.Base.SearchBaseUserControl, string, string, IEnumerable<object>> search = (list, box, text) =>
+            {
+                list.Controls.Find(box, true).Single().Text = text;
+                ((Button)list.Controls.Find("btnSearch", true).Single()).PerformClick();
+                return list.SearchGrid.Rows.Select(r => r.Cells["Name"].Value);
+            };
+            var countries = new GarroRa.WinUI.UserControls.Contact.Registers.SearchCountryUC();
+            _view.Setup(v => v.SearchCountryUC()).Returns(countries);
+            new SearchCountryController(SearchMode.Open);
+            Assert.Equal(new object[] { "Sverige" }, search(countries, "_txtFreeText", "sver"));
+            var categories = new GarroRa.WinUI.UserControls.Case.Registers.SearchRoleTypeCategoryUC();
+            _view.Setup(v => v.SearchRoleTypeCategoryUC()).Returns(categories);
+            new SearchRoleTypeCategoryController();
+            Assert.Equal(new object[] { "Motpart" }, search(categories, "txtSearch", "mot"));
+        }
+
         // A new document template closes unchanged without "Vil du lagre endringene?" (its Brev
         // default is no change), and asks once its name is typed (15.8).
         [Fact]

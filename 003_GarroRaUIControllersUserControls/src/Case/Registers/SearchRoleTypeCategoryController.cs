@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using CalteTix.Adapters;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
@@ -32,7 +33,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Registers
 
         private void Search()
         {
-            _collection = _serviceAdapter.GetAll();
+            // The adapter has no Find: the categories whose name or code holds the text are kept.
+            var text = _iContract.SearchText ?? string.Empty;
+            _collection = _serviceAdapter.GetAll().Where(c => (c.Name ?? string.Empty).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0
+                || (c.Code ?? string.Empty).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
             _iContract.SetDatasource(_collection);
         }
 

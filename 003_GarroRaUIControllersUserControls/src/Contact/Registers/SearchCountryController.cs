@@ -42,7 +42,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
 
         private void Search()
         {
-            _collection = _serviceAdapter.GetAll();
+            _collection = _serviceAdapter.Find(_iContract.SearchText);
             _iContract.SetDatasource(_collection);
         }
 
