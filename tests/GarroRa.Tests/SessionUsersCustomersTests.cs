@@ -290,6 +290,23 @@ namespace GarroRa.Tests
             }
         }
 
+        // 13.2: a new remote command's card, opened with the customer card's Ny, closes untouched
+        // without a question, and asks once a name is typed.
+        [Fact]
+        public void NewRemoteCommandAsksToSaveOnlyAfterAChange()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(new Guid("5eed0000-0000-0000-0005-000000000001"));
+            var customer = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+            customer.CreateNewRemoteCommand();
+            var card = Shown<GarroRa.WinUI.UserControls.Customer.EditRemoteCommandUC>();
+            Assert.False(card.AskUserToSaveChangesOnFormClosing);
+            card.Controls.Find("txtName", true).Single().Text = "Rydd logg";
+            Assert.True(card.AskUserToSaveChangesOnFormClosing);
+            card.FindForm().Dispose();
+            customer.FindForm().Dispose();
+        }
+
         // The visible view of the type among the open forms.
         private static T Shown<T>() where T : System.Windows.Forms.Control
         {

@@ -51,6 +51,8 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
             _iContract.SetCurrentElementDatasource(CurrentElementCopy);
             _iContract.IsLoaded = true;
             _iContract.ShowView();
+            // Changes count once the view is filled: what it writes back while filling is none.
+            HasValueChanged = false;
         }
 
         private void CurrentElementCopy_PropertyChanged(object sender, PropertyChangedEventArgs e)
