@@ -571,5 +571,22 @@ namespace GarroRa.Tests
                 Assert.Contains(listed, r => r.RoomName == "Store moterom");
             }
         }
+
+        // A change made on a conference room's card after Fil > Lagre is asked about on closing (15.24).
+        [Fact]
+        public void ConferenceRoomChangedAfterLagreAsksToSave()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditConferenceRoomController(new ConferenceRoomSA(ServiceInfo.ActiveConnection).New());
+            var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Calendar.Registers.EditConferenceRoomUC>().Last();
+            card.Controls.Find("txtRoomName", true).Single().Text = "Lille moterom";
+            card.Controls.Find("txtCapacity", true).Single().Text = "4";
+            ToolStripMenuItem fil = AllControls(card.FindForm()).OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == "Fil");
+            fil.ShowDropDown();
+            fil.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Lagre").PerformClick();
+            Assert.False(card.AskUserToSaveChangesOnFormClosing);
+            card.Controls.Find("txtCapacity", true).Single().Text = "6";
+            Assert.True(card.AskUserToSaveChangesOnFormClosing);
+        }
     }
 }

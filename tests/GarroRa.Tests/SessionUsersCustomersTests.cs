@@ -290,6 +290,26 @@ namespace GarroRa.Tests
             }
         }
 
+        // 12.2: a change made on a user's card after Fil > Lagre is asked about on closing.
+        [Fact]
+        public void UserChangedAfterLagreAsksToSave()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (UserSA users = new UserSA(ServiceInfo.ActiveConnection))
+                new GarroRa.UI.Controllers.UserControls.User.EditUserController(users.Get(new Guid("5eed0000-0000-0000-0001-000000000002")));
+            var card = Shown<GarroRa.WinUI.UserControls.User.EditUserUC>();
+            card.Controls.Find("txtTitle", true).Single().Text = "Partner";
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            var fil = all(card.FindForm()).OfType<System.Windows.Forms.MenuStrip>().SelectMany(m => m.Items.OfType<System.Windows.Forms.ToolStripMenuItem>()).First(i => i.Text == "Fil");
+            fil.ShowDropDown();
+            fil.DropDownItems.Cast<System.Windows.Forms.ToolStripItem>().First(i => i.Text == "Lagre").PerformClick();
+            Assert.False(card.AskUserToSaveChangesOnFormClosing);
+            card.Controls.Find("txtTitle", true).Single().Text = "Advokatfullmektig";
+            Assert.True(card.AskUserToSaveChangesOnFormClosing);
+            card.FindForm().Dispose();
+        }
+
         // 13.2: a new remote command's card, opened with the customer card's Ny, closes untouched
         // without a question, and asks once a name is typed.
         [Fact]

@@ -99,11 +99,11 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
         {
             MergeUtility.Merge(CurrentElementCopy, CurrentElement);//Merges changes into the current element.
             var returnedBe = _saConference.Save(CurrentElement);
-            // The returned copy becomes the working copy, and the flag and equipment baseline are
-            // reset against it.
+            // The returned copy becomes the working copy; it is hooked for changes, and the flag and
+            // equipment baseline are reset against it.
             CurrentElementCopy = returnedBe.Copy();
             _iContract.SetCurrentElementDatasource(CurrentElementCopy);
-            ResetHasChanges();
+            InitializationHasChangesEvent();
         }
         /// <summary>
         /// Deletes the conference room.

@@ -470,6 +470,8 @@ namespace GarroRa.UI.Controllers.UserControls.User
                 }
 
                 _iContract.SetCurrentElementDatasource(CurrentElementCopy);
+                // The returned copy is hooked for changes as the first one was.
+                this.InitializationHasChangesEvent();
 
                 // Runs after the copy has been replaced by the saved result, so the Code uses the
                 // Id returned by the server. A fault skips it.
