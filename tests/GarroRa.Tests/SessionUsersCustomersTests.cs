@@ -327,6 +327,23 @@ namespace GarroRa.Tests
             customer.FindForm().Dispose();
         }
 
+        // 13.3: a new file transfer's card, opened with the customer card's Ny, closes untouched
+        // without a question, and asks once a name is typed.
+        [Fact]
+        public void NewFileTransferAsksToSaveOnlyAfterAChange()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(new Guid("5eed0000-0000-0000-0005-000000000001"));
+            var customer = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+            customer.CreateNewFileCopy();
+            var card = Shown<GarroRa.WinUI.UserControls.Customer.EditFileTransferUC>();
+            Assert.False(card.AskUserToSaveChangesOnFormClosing);
+            card.Controls.Find("txtName", true).Single().Text = "Logg";
+            Assert.True(card.AskUserToSaveChangesOnFormClosing);
+            card.FindForm().Dispose();
+            customer.FindForm().Dispose();
+        }
+
         // The visible view of the type among the open forms.
         private static T Shown<T>() where T : System.Windows.Forms.Control
         {

@@ -283,5 +283,29 @@ namespace GarroRa.Tests
                 Assert.Equal(new[] { 1200m, 0m }, new[] { budget.CurrentEntityCopy.Period03, budget.CurrentEntityCopy.Period06 }.Select(p => p.GetValueOrDefault()));
             }
         }
+
+        // 8.14: a budget changed after Fil > Lagre is asked about on closing.
+        [Fact]
+        public void Job8_14_BudgetChangedAfterLagreAsksToSave()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (EditBudgetController budget = new EditBudgetController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                screen.Controls.Find("mtxtAccountsYear", true).Single().Text = "2029";
+                budget.SelectedAccountsAccount = new AccountsAccountSA(ServiceInfo.ActiveConnection).Get(Office);
+                ((Button)screen.Controls.Find("btnGetBudget", true).Single()).PerformClick();
+                screen.Controls.Find("mtxtPeriod01", true).Single().Text = "1500";
+                Func<Control, IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                ToolStripMenuItem fil = all(screen).OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == "Fil");
+                fil.ShowDropDown();
+                fil.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Lagre").PerformClick();
+                Assert.False(budget.HasValueChanged);
+                screen.Controls.Find("mtxtPeriod02", true).Single().Text = "700";
+                Assert.True(budget.HasValueChanged);
+            }
+        }
     }
 }

@@ -51,12 +51,16 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
             CustomerName = customerName;
             CurrentElementCopy = (UtilFileTransferBE)be.Clone();
             CurrentFileCopy = be.UtilFileId.HasValue ? _saFile.GetUtilFileById(be.UtilFileId.Value) : _saFile.NewUtilFile();
+            // The name box edits the file copy, so its changes count too.
+            CurrentFileCopy.PropertyChanged += CurrentElementCopy_PropertyChanged;
             _iContract = Create.View.EditFileTransfer();
             _iContract.Controller = this;
             _iContract.SetCurrentElementDatasource(CurrentElementCopy);
             _iContract.SetCurrentFileDatasource(CurrentFileCopy);
             _iContract.IsLoaded = true;
             _iContract.ShowView();
+            // Changes count once the view is filled: what it writes back while filling is none.
+            HasValueChanged = false;
         }
 
         private void CurrentElementCopy_PropertyChanged(object sender, PropertyChangedEventArgs e)
@@ -72,6 +76,7 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
             if (CurrentFileCopy != null && (CurrentFileCopy.IsNew || CurrentFileCopy.HasChanges))
             {
                 CurrentFileCopy = _saFile.SaveUtilFile(CurrentFileCopy);
+                CurrentFileCopy.PropertyChanged += CurrentElementCopy_PropertyChanged;
                 CurrentElementCopy.UtilFileId = CurrentFileCopy.Id;
             }
             CurrentElementCopy = _saFileTransfer.SaveUtilFileTransfer(CurrentElementCopy);

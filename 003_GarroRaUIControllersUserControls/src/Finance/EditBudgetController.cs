@@ -137,6 +137,8 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       this._iContract.ShowToolbarButtonDelete = true;
       this._iContract.SetDataSources(this.CurrentEntityCopy);
       this.UpdateHistoryClicked();
+      // The returned copy is hooked for changes as the first one was.
+      this.InitializationHasChangesEvent();
       this._hasValueChanged = false;
     }
 
