@@ -118,6 +118,47 @@ namespace GarroRa.Tests
             }
         }
 
+        // 9.1: after a card's Fil menu has been opened a few times and the card closed, a key typed
+        // in the ledger picker's filter (the picker drops down from the Regnskap menu) goes to the
+        // filter box; it ended the program when the menu's entries counted as Mono shortcut items.
+        [Fact]
+        public void LedgerPickerFilterTakesTypingAfterACardMenuWasOpened()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            var card = new GarroRa.WinUI.UserControls.Finance.EditAccountsAccountUC();
+            _view.Setup(v => v.AccountsAccountEdit()).Returns(card);
+            _view.Setup(v => v.MainForm).Returns(new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object);
+            new EditAccountsAccountController(null, LedgerSession.Main);
+            card.FindForm().Show();
+            var file = card.FindForm().Controls.Cast<System.Windows.Forms.Control>().SelectMany(c => c.Controls.OfType<System.Windows.Forms.MenuStrip>())
+                .SelectMany(s => s.Items.OfType<System.Windows.Forms.ToolStripDropDownItem>()).First(i => i.Text == "Fil");
+            for (int i = 0; i < 3; i++)
+            {
+                file.ShowDropDown();
+                file.HideDropDown();
+            }
+            card.FindForm().Dispose();
+
+            var controller = new Mock<GarroRa.UI.Interfaces.Forms.Controllers.Main.IMenuItemsController>();
+            var menu = new GarroRa.WinUI.Forms.Menubar.MenuItemsUC { Controller = controller.Object };
+            using (var form = new System.Windows.Forms.Form())
+            {
+                form.Controls.Add(menu);
+                form.Show();
+                menu.SetAccountCboDataSource(Accounts().GetAllLimited());
+                var accounting = menu.Controls.Cast<System.Windows.Forms.Control>().SelectMany(c => c.Controls.OfType<System.Windows.Forms.ToolStrip>())
+                    .SelectMany(s => s.Items.OfType<System.Windows.Forms.ToolStripDropDownItem>()).First(i => i.Text.StartsWith("Regnskap"));
+                accounting.ShowDropDown();
+                accounting.DropDownItems.OfType<System.Windows.Forms.ToolStripDropDownItem>().First(i => i.Text.StartsWith("Velg")).ShowDropDown();
+                var grid = ((System.Windows.Forms.Control)Box(menu, "selectAccountsUC")).Controls.Find("gridAccounts", true).Single();
+                var filter = grid.Controls.OfType<System.Windows.Forms.Panel>().Single().Controls[1];
+                var key = System.Windows.Forms.Message.Create(filter.Handle, 0x0100, (IntPtr)System.Windows.Forms.Keys.H, IntPtr.Zero);
+
+                Assert.False(filter.PreProcessMessage(ref key));
+                accounting.HideDropDown();
+            }
+        }
+
         // 9.2: a new ledger, its owner found by the owner search's lookup (users only), is saved
         // from its card and listed with the other ledgers; its card opens again unchanged.
         [Fact]

@@ -597,7 +597,9 @@ namespace Infragistics.Win.UltraWinToolbars
                 Keys keys = (Keys)props.Shortcut;
                 if (ToolStripManager.IsValidShortcut(keys))
                 {
-                    menuItem.ShortcutKeys = keys;
+                    // Shown only (Form_KeyDown runs it): Mono keeps an item with ShortcutKeys in a list
+                    // whose key check fails on a key typed in a drop-down, e.g. the ledger picker's filter.
+                    menuItem.ShortcutKeyDisplayString = new KeysConverter().ConvertToString(keys);
                 }
             }
             else if (item is ToolStripButton button && tool is StateButtonTool state)
