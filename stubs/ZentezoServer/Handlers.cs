@@ -4004,7 +4004,7 @@ namespace ZentezoServer
             AccountsBE ledger = (AccountsBE)args[0];
             if (ledger.Number == 0)
                 ledger.Number = Stored<AccountsBE>(store).Select(a => a.Number).DefaultIfEmpty(0).Max() + 1;
-            return store.Save(type, args);
+            return WithSettingsAccounts(store, (AccountsBE)store.Save(type, args));
         }
 
         #endregion

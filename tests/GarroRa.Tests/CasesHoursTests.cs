@@ -405,6 +405,27 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.12 (issue 50.4): a separate ledger made from the case card's Sekundærregnskap shows
+        // its owner, the case's client, on the card's tab.
+        [Fact]
+        public void SeparateLedgerMadeOnTheCaseCardShowsItsOwner()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Dødsbo Olsen III");
+                new EditCaseController(sak.Id);
+                var card = Screen<EditCaseUserControl>();
+                Part<System.Windows.Forms.CheckBox>(card, "chkSecondAccounts").Checked = true;
+                var ledger = Screen<GarroRa.WinUI.UserControls.Finance.Accounts.EditAccountsUC>();
+                ledger.Controller.CurrentElement.Name = "Dødsbo Olsen III";
+                ledger.Save();
+                Assert.Equal("Olsen Eiendom AS", Part<System.Windows.Forms.Control>(card, "vlblAccountsOwner").Text);
+                ledger.FindForm().Dispose();
+                card.FindForm().Dispose();
+            }
+        }
+
         // Case card Nøkkeltall (issue 46.2): a case holding client funds shows them among its key
         // figures, and may not be closed.
         [Fact]
