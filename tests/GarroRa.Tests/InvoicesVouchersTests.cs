@@ -384,6 +384,51 @@ namespace GarroRa.Tests
             }
         }
 
+        // 8.1: a click after the text of Bilagsdato, coming from Bilagsnummer, leaves the whole date
+        // selected, so a typed date replaces it; in another year than today's the screen selects the
+        // day and month alone on entering, and the click's caret after the text stood: the typing was
+        // appended and the old date stayed.
+        [Fact]
+        public void Job8_1_DateTypedAfterAClickIntoBilagsdatoReplacesIt()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nb-NO");
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) => Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)?.Close();
+            Action<Control, int, int, int> send = (control, message, wParam, lParam) => typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(control, new object[] { Message.Create(control.Handle, message, (IntPtr)wParam, (IntPtr)lParam) });
+            try
+            {
+                using (new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+                using (Form form = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("_dateVoucher", true).Any()))
+                {
+                    var date = (RalriTia.WinForm.Components.ProDate)form.Controls.Find("_dateVoucher", true).Single();
+                    Control number = form.Controls.Find("_mtxtVoucherNumber", true).Single();
+                    var series = (RalriTia.WinForm.Components.ProGridCombo)form.Controls.Find("_gcboVoucherSeries", true).Single();
+                    answer.Start();
+                    series.SelectedRow = series.Rows.Single(r => ((VoucherSeriesBE)r.ListObject).Name == "Bankinnbetaling");
+                    int year = NorraVelontext.Accounts.AccountsYears.Select(y => y.OpenYear).First(y => y != DateTime.Today.Year);
+                    ((RalriTia.WinForm.Components.ProCombo)form.Controls.Find("_cboAccountsYear", true).Single()).Value = year;
+                    number.Focus();
+                    int point = (date.Height / 2 << 16) | (date.Width - 24);
+                    send(date, 0x201, 1, point);
+                    Application.DoEvents();
+                    send(date, 0x202, 0, point);
+                    foreach (char key in "1002" + year)
+                        send(date, 0x102, key, 0);
+                    number.Focus();
+                    Assert.Equal(new DateTime(year, 2, 10), date.DateTime);
+                }
+            }
+            finally
+            {
+                answer.Dispose();
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
         [Fact]
         public void Job8_17_PostedEntriesShowInTheTrialBalanceAndDrillDown()
         {

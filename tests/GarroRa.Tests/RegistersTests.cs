@@ -433,6 +433,42 @@ namespace GarroRa.Tests
             Assert.Equal(12.75m, new MoraIntrestRateSA(ServiceInfo.ActiveConnection).GetAll(NorraVelontext.Accounts.Id).Single(r => r.ActiveFrom.Date == new DateTime(2026, 1, 1)).Rate);
         }
 
+        // The late-payment rate box (15.22, mask nn.nn) takes two digits before the decimal comma and two
+        // after: "1050" is 10 %, not 1 050 %; "10,50" is 10,50 %.
+        [Fact]
+        public void LatePaymentRateBoxTakesNoMoreDigitsThanItsMaskHolds()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("nb-NO");
+            try
+            {
+                var screen = new MoraInterestRateEditUC(new MoraInterestRateBE { IsNew = true, AccountsId = NorraVelontext.Accounts.Id, ActiveFrom = new DateTime(2026, 3, 1) });
+                using (var form = new Form())
+                {
+                    form.Controls.Add(screen);
+                    form.Show();
+                    var rate = (TextBox)screen.Controls.Find("mtxtRate", true).Single();
+                    Action<string> type = keys =>
+                    {
+                        rate.Focus();
+                        rate.SelectAll();
+                        foreach (char key in keys)
+                            typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(rate, new object[] { Message.Create(rate.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+                    };
+                    type("1050");
+                    Assert.Equal("10", rate.Text);
+                    type("10,505");
+                    Assert.Equal("10,50", rate.Text);
+                    screen.Save();
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(10.50m, new MoraIntrestRateSA(ServiceInfo.ActiveConnection).GetAll(NorraVelontext.Accounts.Id).Single(r => r.ActiveFrom.Date == new DateTime(2026, 3, 1)).Rate);
+        }
+
         // The country card's in-use check (15.3): an empty code names no country, so the card's own
         // required-code message stands; a stored code is in use for a new country, not for itself.
         [Fact]

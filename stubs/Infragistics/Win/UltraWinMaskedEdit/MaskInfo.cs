@@ -1,6 +1,7 @@
 // Stand-in for the Infragistics control library, written from this program's calls.
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 
 namespace Infragistics.Win.UltraWinMaskedEdit
@@ -123,7 +124,13 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             {
                 NumberFormatInfo format = NumberFormatInfo.CurrentInfo;
                 if (char.IsDigit(c))
-                    return c.ToString();
+                {
+                    // A digit goes into the integer or the fraction part at the caret, while that part has a free place.
+                    int point = text.IndexOf(format.NumberDecimalSeparator, StringComparison.Ordinal);
+                    bool fraction = point >= 0 && caret > point;
+                    string part = point < 0 ? text : fraction ? text.Substring(point + 1) : text.Substring(0, point);
+                    return part.Count(char.IsDigit) < (fraction ? FractionDigits : IntegerDigits) ? c.ToString() : null;
+                }
                 if ((c == '-' || c == '+') && Signed && caret == 0 && !text.StartsWith("-"))
                     return c == '-' ? "-" : null;
                 if ((c == '.' || c == ',' || c.ToString() == format.NumberDecimalSeparator) && FractionDigits > 0
