@@ -132,8 +132,8 @@ namespace ZentezoServer
 
                 // ---- Area 20: cases, hours and costs ----
                 // A new case gets the next case number (numbering is automatic), and is active, started
-                // today and in the user's ledger unless the card says otherwise. Its estate comes reckoned (issue 46).
-                { "SaveCase", (store, op, args) => WithEstateReckoned(store, SaveCase(store, op, args) as CaseBE) },
+                // today and in the user's ledger unless the card says otherwise. Its estate comes reckoned (issue 46), its parties with their phones and address as GetCase gives them (issue 50).
+                { "SaveCase", (store, op, args) => WithPartyPhones(store, WithEstateReckoned(store, SaveCase(store, op, args) as CaseBE)) },
                 // A user by initials is the user whose short form (its contact's) has exactly those initials.
                 { "GetUserByInitials", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE>(store)
                     .FirstOrDefault(u => string.Equals(u.Shortform, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
@@ -506,6 +506,12 @@ namespace ZentezoServer
                     .Where(h => h.CaseId == (Guid)args[0] && h.InvoiceId == null && h.InvoiceTypeId != DI.InvoiceType.IkkeFakturerbart).ToList() },
                 { "GetCostRegistrationInvoicableByCaseId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
                     .Where(c => c.CaseId == (Guid)args[0] && c.InvoiceId == null && c.InvoiceTypeId != DI.InvoiceType.IkkeFakturerbart).ToList() },
+                // ---- end of area ----
+
+                // ---- Area: contact links and case parties (issue 50) ----
+                // A deleted contact's links (its own to its parent, and those of the contacts under it) go with it.
+                { "DeleteContact", (store, op, args) => { store.Remove(c => ContractStore.SameId(ContractStore.GetId(c), args[0])
+                    || c is ContactConnectionBE && (((ContactConnectionBE)c).ContactId == (Guid)args[0] || ((ContactConnectionBE)c).ParentContactId == (Guid)args[0])); return null; } },
                 // ---- end of area ----
             };
 

@@ -348,6 +348,34 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.2 (issue 50): a party added on a stored case's card shows its phones and address in the
+        // Roller grid right after Lagre, as when the case is opened anew.
+        [Fact]
+        public void PartyAddedShowsItsPhonesRightAfterLagre()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var contacts = new ContactSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Veirett Olsen");
+                var neighbour = contacts.New();
+                neighbour.Name = "Nabohuset AS";
+                neighbour.ContactSectorId = DataIdentificator.ContactSector.Naring;
+                neighbour.Phones.Add(new Zentezo.Server.Communication.Data.Contracts.Contact.ContactPhoneBE { Number = "22334455", PhoneTypeId = DataIdentificator.PhoneType.Mobil });
+                neighbour.Addresses.Add(new Zentezo.Server.Communication.Data.Contracts.Contact.ContactAddressBE { Address = "Kirkeveien 9",
+                    PostalAddress = new Zentezo.Server.Communication.Data.Contracts.Contact.PostalAddressBE { PostCode = "0368", PostOffice = "OSLO" } });
+                neighbour = contacts.Save(neighbour);
+                new EditCaseController(sak.Id);
+                var card = Screen<EditCaseUserControl>();
+                var roles = Screen<EditCaseRolesUserControl>();
+                Assert.True(roles.Controller.AddCaseContact(contacts.GetLimited(neighbour.Id).ToCaseContactBE(), DataIdentificator.RoleType.MotpartHovedadressat));
+                card.Save();
+                var party = Part<UltraGrid>(roles, "gridCaseContacts").Rows.Single(r => ((CaseContactBE)r.ListObject).ContactId == neighbour.Id);
+                Assert.Equal(new[] { "22334455", "Kirkeveien 9 0368 OSLO" }, new[] { "AllPhoneNumbers", "Address" }.Select(c => party.Cells[c].Text));
+                card.FindForm().Dispose();
+            }
+        }
+
         // 3.12: a separate ledger opened from a case's card comes with the client's ledger type
         // and chart template the card's lists offer, and is saved as the case's.
         [Fact]

@@ -212,6 +212,36 @@ namespace GarroRa.Tests
             Assert.Null(Contacts.Get(contact.Id));
         }
 
+        // 2.5, 2.12 (issue 50): two companies linked under a third on their cards; the one deleted
+        // takes its link along, and the third's card opens with the other link left.
+        [Fact]
+        public void DeletedLinkedContactLeavesTheOthersCardWithItsOtherLinks()
+        {
+            ContactBE[] made = new[] { "Konsern AS", "Datter AS", "Søster AS" }.Select(name =>
+            {
+                ContactBE contact = Contacts.New();
+                contact.Name = name;
+                contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+                return Contacts.Save(contact);
+            }).ToArray();
+            foreach (ContactBE child in made.Skip(1))
+            {
+                new EditContactController(child.Id);
+                ContactConnectionsUC links = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<ContactConnectionsUC>().Last();
+                links.ParentContactId = made[0].Id;
+                links.Controller.UpdateConnectionClicked();
+                links.FindForm().Dispose();
+            }
+
+            new EditContactController(made[1].Id).DeleteClicked();
+            new EditContactController(made[0].Id);
+
+            ContactConnectionsUC tab = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<ContactConnectionsUC>().Last();
+            var top = ((Infragistics.Win.UltraWinTree.UltraTree)tab.Controls.Find("treeContactConnection", true).Single()).Nodes.Single();
+            Assert.Equal(new[] { made[0].Number.ToString(), made[2].Number.ToString() }, new[] { top.Key, top.Nodes.Single().Key });
+            tab.FindForm().Dispose();
+        }
+
         [Fact]
         public void MergeMovesTheContactsLinksToTheOther()
         {
