@@ -1461,13 +1461,13 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The given cases are closed today with the archive number sent, or without one (automatic)
-        /// the next (the highest stored + 1); the closed ones are answered.
+        /// The given cases that may be closed (MayBeClosed) are closed today with the archive number sent,
+        /// or without one (automatic) the next (the highest stored + 1); the closed ones are answered.
         /// </summary>
         private static object CloseCases(ContractStore store, List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE> cases)
         {
             cases = cases ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseLimitedBE>();
-            var ids = cases.Select(c => c.Id).ToList();
+            var ids = cases.Select(c => c.Id).Where(id => MayBeClosed(store, id)).ToList();
             foreach (var c in Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).Where(c => ids.Contains(c.Id)))
             {
                 c.CaseStatusTypeId = CalteTix.DataIdentificators.DataIdentificator.CaseStatusType.Avsluttet;
@@ -4008,5 +4008,26 @@ namespace ZentezoServer
         }
 
         #endregion
+
+        // ---- Area: bulk close (issue 50) ----
+        #region Area: bulk close (issue 50)
+
+        /// <summary>
+        /// The case card's rule for closing (EditCaseController.CanCaseBeDeletedOrClosed) on the
+        /// case's key figures: nothing unbilled, no client funds, a ledger balance of 0 and no hour
+        /// or cost registration still to invoice.
+        /// </summary>
+        private static bool MayBeClosed(ContractStore store, Guid caseId)
+        {
+            CaseKeyFiguresBE figures = CaseKeyFigures(store, caseId);
+            return figures != null && figures.CaseLedgerBalance == 0
+                && new[] { figures.NotInvoicedCostRegistrations, figures.NotInvoicedHourRegistrations, figures.NotInvoicedOutlay, figures.CaseClientFunds }
+                    .All(a => string.IsNullOrEmpty(a) || decimal.Parse(a, Norwegian) == 0)
+                && new[] { "GetHourRegistrationInvoicableByCaseId", "GetCostRegistrationInvoicableByCaseId" }
+                    .All(op => ((System.Collections.IList)All[op](store, null, new object[] { caseId })).Count == 0);
+        }
+
+        #endregion
+        // ---- end of area ----
     }
 }

@@ -683,7 +683,8 @@ namespace GarroRa.Tests
         }
 
         // 3.18: Oppdater in 'Lukkede saker' offers the user's active cases started by the date, each
-        // ticked; Kjør closes them and takes them off the list.
+        // ticked; Kjør closes those the case card would let close and takes them off the list; a
+        // case with unbilled hours stays active and listed.
         [Fact]
         public void CloseListClosesTheOfferedCases()
         {
@@ -692,6 +693,8 @@ namespace GarroRa.Tests
             {
                 var old = new[] { "Gammel sak", "Eldre sak" }.Select(t => cases.Save(new CaseBE { Title = t, StartedDate = new DateTime(2024, 5, 1),
                     CaseContacts = new List<CaseContactBE> { OfTheUser(DataIdentificator.RoleType.Saksansvarlig) } }).Id).ToList();
+                new HourRegistrationSA(ServiceInfo.ActiveConnection).Save(new HourRegistrationBE { CaseId = old[0], CompletedBy = NorraVelontext.User.Id,
+                    WorkedMinuttes = 60, Fee = 2000, CompletedDate = DateTime.Today, InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres });
                 new CaseCloseListController();
                 var list = Screen<CaseCloseListUC>();
                 using (list.FindForm())
@@ -701,8 +704,8 @@ namespace GarroRa.Tests
                     Assert.Equal(old, grid.Rows.Select(r => ((CaseLimitedBE)r.ListObject).Id));
 
                     Part<System.Windows.Forms.Button>(list, "btnRun").PerformClick();
-                    Assert.Empty(grid.Rows);
-                    Assert.All(old, id => Assert.Equal(DataIdentificator.CaseStatusType.Avsluttet, cases.Get(id).CaseStatusTypeId));
+                    Assert.Equal(old[0], ((CaseLimitedBE)Assert.Single(grid.Rows).ListObject).Id);
+                    Assert.Equal(new[] { DataIdentificator.CaseStatusType.Aktiv, DataIdentificator.CaseStatusType.Avsluttet }, old.Select(id => cases.Get(id).CaseStatusTypeId));
                 }
             }
         }
