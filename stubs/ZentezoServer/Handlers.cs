@@ -507,6 +507,11 @@ namespace ZentezoServer
                 { "GetCostRegistrationInvoicableByCaseId", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(store)
                     .Where(c => c.CaseId == (Guid)args[0] && c.InvoiceId == null && c.InvoiceTypeId != DI.InvoiceType.IkkeFakturerbart).ToList() },
                 // ---- end of area ----
+
+                // ---- Area: meeting rooms (issue 50) ----
+                // The rooms for an appointment's day and hours, each free unless a stored appointment's reservation holds it then.
+                { "GetConferenceRoomsForAppointment", (store, op, args) => RoomsForAppointment(store, (DateTime)args[0], (DateTime?)args[1], (DateTime?)args[2]) },
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -4008,5 +4013,28 @@ namespace ZentezoServer
         }
 
         #endregion
+
+        // ---- Area: meeting rooms (issue 50) ----
+        #region Area: meeting rooms (issue 50)
+
+        /// <summary>
+        /// Every stored room, RoomAvailable unless the (not cancelled) room reservation of a stored
+        /// appointment holds it on the day at hours that overlap timeFrom–timeTo; a missing hour is
+        /// the day's start or end.
+        /// </summary>
+        private static List<ConferenceRoomBE> RoomsForAppointment(ContractStore store, DateTime date, DateTime? timeFrom, DateTime? timeTo)
+        {
+            Func<DateTime?, TimeSpan, TimeSpan> hour = (time, missing) => time.HasValue ? time.Value.TimeOfDay : missing;
+            List<Guid?> taken = Stored<CalendarAppointmentBE>(store).Where(a => a.ConferenceRoomId != null).Select(a => a.ConferenceRoomReservation)
+                .Where(r => r != null && !r.IsDeleted && r.Date.Date == date.Date && hour(r.TimeFrom, TimeSpan.Zero) < hour(timeTo, TimeSpan.FromDays(1))
+                    && hour(timeFrom, TimeSpan.Zero) < hour(r.TimeTo, TimeSpan.FromDays(1)))
+                .Select(r => r.ConferenceRoomId).ToList();
+            List<ConferenceRoomBE> rooms = Stored<ConferenceRoomBE>(store).Select(r => (ConferenceRoomBE)r.Clone()).ToList();
+            rooms.ForEach(r => r.RoomAvailable = !taken.Contains(r.Id));
+            return rooms;
+        }
+
+        #endregion
+        // ---- end of area ----
     }
 }

@@ -21,7 +21,9 @@ using GarroRa.UI.Interfaces.Managers;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Calendar;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Finance.Accounts;
+using GarroRa.WinUI.UserControls.Calendar;
 using GarroRa.WinUI.UserControls.Finance.Remittance;
+using Infragistics.Win.UltraWinGrid;
 using Moq;
 using NorraVel.WinUI.Components.Search;
 using RalriTia.WinForm.Components;
@@ -551,6 +553,112 @@ namespace GarroRa.Tests
             CalendarAppointmentLimitedBE shown = startup.Collection.Single(a => a.Title == "Styremøte");
             Assert.Equal("Møte", shown.AppointmentTypeName);
             reminder.Verify(r => r.ShowView());
+        }
+
+        // 11.4: Reserver on the appointment card's Møte tab books a room that no other appointment
+        // holds that day at those hours: free at 10–11, refused ("Møterom opptatt", the combo emptied)
+        // for another appointment at 10:30–11:30, free for it at 12–13.
+        [Fact]
+        public void MeetingRoomIsReservedWhereNoOtherAppointmentHoldsIt()
+        {
+            Guid room = NewRoom("Møterom 11.4");
+            DateTime day = DateTime.Today.AddDays(40);
+            EditCalendarUC first = Appointment("Styremøte", day, 10, 11), second = Appointment("Kundemøte", day, 10.5, 11.5);
+            try
+            {
+                Assert.Equal("", Reserve(first, room) + Shown(first.Save));
+                Assert.Equal("Møterommet er allerede reservert i dette tidsrommet.", Reserve(second, room));
+                Assert.Null(((UltraCombo)Box(second, "cboMeetingRom")).Value);
+                second.Controller.CurrentElementCopy.HoursFrom = day.AddHours(12);
+                second.Controller.CurrentElementCopy.HoursTo = day.AddHours(13);
+                Assert.Equal("", Reserve(second, room));
+                Assert.Equal(room, second.Controller.CurrentElementCopy.ConferenceRoomReservation.ConferenceRoomId);
+            }
+            finally
+            {
+                first.FindForm().Dispose();
+                second.FindForm().Dispose();
+            }
+        }
+
+        // 11.4: Avbestill reservasjon and Lagre on a booked appointment empty the card's room combo
+        // without an error and store the appointment without its room.
+        [Fact]
+        public void CancelledReservationIsSavedWithoutTheRoom()
+        {
+            Guid room = NewRoom("Møterom avbestilt");
+            EditCalendarUC card = Appointment("Planleggingsmøte", DateTime.Today.AddDays(41), 9, 10);
+            try
+            {
+                Assert.Equal("", Reserve(card, room) + Shown(card.Save));
+                ((System.Windows.Forms.Button)Box(card, "btnCancelReservation")).PerformClick();
+                Assert.Equal("", Shown(card.Save));
+
+                Assert.Null(((UltraCombo)Box(card, "cboMeetingRom")).Value);
+                Assert.Null(new CalendarAppointmentSA(ServiceInfo.ActiveConnection).Get(card.Controller.CurrentElementCopy.Id).ConferenceRoomId);
+            }
+            finally
+            {
+                card.FindForm().Dispose();
+            }
+        }
+
+        private static Guid NewRoom(string name)
+        {
+            var rooms = new ConferenceRoomSA(ServiceInfo.ActiveConnection);
+            ConferenceRoomBE room = rooms.New();
+            room.RoomName = name;
+            room.Capacity = "8";
+            return rooms.Save(room).Id;
+        }
+
+        // A new appointment's card with its title and hours typed, after Lagre (the Møte tab then opens).
+        private static EditCalendarUC Appointment(string title, DateTime day, double from, double to)
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditCalendarController(new CalendarAppointmentSA(ServiceInfo.ActiveConnection).New(), null, null);
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            EditCalendarUC card = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<EditCalendarUC>().Last();
+            card.Controller.CurrentElementCopy.Title = title;
+            card.Controller.CurrentElementCopy.DateFrom = card.Controller.CurrentElementCopy.DateTo = day;
+            card.Controller.CurrentElementCopy.HoursFrom = day.AddHours(from);
+            card.Controller.CurrentElementCopy.HoursTo = day.AddHours(to);
+            card.Save();
+            return card;
+        }
+
+        // The Møte tab: Møterom opened (the list is asked for again), the room picked, Reserver: the message it gives, if any.
+        private static string Reserve(EditCalendarUC card, Guid room)
+        {
+            var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Box(card, "appointmentTabs");
+            tabs.SelectedTab = tabs.Tabs["tabMeeting"];
+            var combo = (UltraCombo)Box(card, "cboMeetingRom");
+            System.Windows.Forms.ComboBox list = combo.Controls.OfType<System.Windows.Forms.ComboBox>().Single();
+            list.DroppedDown = true;
+            list.DroppedDown = false;
+            combo.SelectedRow = combo.Rows.Single(r => ((ConferenceRoomBE)r.ListObject).Id == room);
+            return Shown(((System.Windows.Forms.Button)Box(card, "btnReserve")).PerformClick);
+        }
+
+        // The messages an action shows (each modal box is read by a timer in its loop and answered OK, else Nei or Avbryt).
+        private static string Shown(Action action)
+        {
+            var shown = new List<string>();
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                var box = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (box == null)
+                    return;
+                shown.Add(box.Controls.Find("_labMessage", true).Single().Text);
+                new[] { "btnOk", "btnNo", "btnCancel" }.SelectMany(b => box.Controls.Find(b, true)).OfType<System.Windows.Forms.Button>().First(b => b.Visible).PerformClick();
+            };
+            answer.Start();
+            action();
+            answer.Dispose();
+            return string.Join("\n", shown);
         }
     }
 }

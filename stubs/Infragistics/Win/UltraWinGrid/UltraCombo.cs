@@ -38,6 +38,7 @@ namespace Infragistics.Win.UltraWinGrid
             _buttonsHost = new EditorButtonsHost(this, button => OnEditorButtonClick(new EditorButtonEventArgs(button)));
             _buttonsHost.RightInset = SystemInformation.VerticalScrollBarWidth + 2;
             ButtonsRight.Changed += (sender, e) => _buttonsHost.Show(ButtonsRight, new EditorButtonsCollection());
+            DataBindings.CollectionChanged += (sender, e) => TextEditorControlBase.ConvertLikeDotNet(e.Element as Binding);
         }
 
         private readonly EditorButtonsHost _buttonsHost;
