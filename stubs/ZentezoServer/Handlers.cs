@@ -513,6 +513,11 @@ namespace ZentezoServer
                 { "DeleteContact", (store, op, args) => { store.Remove(c => ContractStore.SameId(ContractStore.GetId(c), args[0])
                     || c is ContactConnectionBE && (((ContactConnectionBE)c).ContactId == (Guid)args[0] || ((ContactConnectionBE)c).ParentContactId == (Guid)args[0])); return null; } },
                 // ---- end of area ----
+
+                // ---- Area: meeting rooms (issue 50) ----
+                // The rooms for an appointment's day and hours, each free unless a stored appointment's reservation holds it then.
+                { "GetConferenceRoomsForAppointment", (store, op, args) => RoomsForAppointment(store, (DateTime)args[0], (DateTime?)args[1], (DateTime?)args[2]) },
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -4031,6 +4036,29 @@ namespace ZentezoServer
                     .All(a => string.IsNullOrEmpty(a) || decimal.Parse(a, Norwegian) == 0)
                 && new[] { "GetHourRegistrationInvoicableByCaseId", "GetCostRegistrationInvoicableByCaseId" }
                     .All(op => ((System.Collections.IList)All[op](store, null, new object[] { caseId })).Count == 0);
+        }
+
+        #endregion
+        // ---- end of area ----
+
+        // ---- Area: meeting rooms (issue 50) ----
+        #region Area: meeting rooms (issue 50)
+
+        /// <summary>
+        /// Every stored room, RoomAvailable unless the (not cancelled) room reservation of a stored
+        /// appointment holds it on the day at hours that overlap timeFrom–timeTo; a missing hour is
+        /// the day's start or end.
+        /// </summary>
+        private static List<ConferenceRoomBE> RoomsForAppointment(ContractStore store, DateTime date, DateTime? timeFrom, DateTime? timeTo)
+        {
+            Func<DateTime?, TimeSpan, TimeSpan> hour = (time, missing) => time.HasValue ? time.Value.TimeOfDay : missing;
+            List<Guid?> taken = Stored<CalendarAppointmentBE>(store).Where(a => a.ConferenceRoomId != null).Select(a => a.ConferenceRoomReservation)
+                .Where(r => r != null && !r.IsDeleted && r.Date.Date == date.Date && hour(r.TimeFrom, TimeSpan.Zero) < hour(timeTo, TimeSpan.FromDays(1))
+                    && hour(timeFrom, TimeSpan.Zero) < hour(r.TimeTo, TimeSpan.FromDays(1)))
+                .Select(r => r.ConferenceRoomId).ToList();
+            List<ConferenceRoomBE> rooms = Stored<ConferenceRoomBE>(store).Select(r => (ConferenceRoomBE)r.Clone()).ToList();
+            rooms.ForEach(r => r.RoomAvailable = !taken.Contains(r.Id));
+            return rooms;
         }
 
         #endregion
