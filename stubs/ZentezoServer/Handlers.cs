@@ -477,7 +477,7 @@ namespace ZentezoServer
 
                 // ---- Area: cases and documents (issue 42) ----
                 // A case comes with its parties' stored AML assessments, as the case card shows them.
-                { "GetCase", (store, op, args) => WithPartyPhones(store, WithAssessments(store, Stored<CaseBE>(store).FirstOrDefault(c => c.Id == (Guid)args[0]))) },
+                { "GetCase", (store, op, args) => WithDocumentCount(store, WithPartyPhones(store, WithAssessments(store, Stored<CaseBE>(store).FirstOrDefault(c => c.Id == (Guid)args[0])))) },
                 // ---- end of area ----
 
                 // ---- Area: contact search and customers (issue 46) ----
@@ -517,6 +517,13 @@ namespace ZentezoServer
                 // ---- Area: meeting rooms (issue 50) ----
                 // The rooms for an appointment's day and hours, each free unless a stored appointment's reservation holds it then.
                 { "GetConferenceRoomsForAppointment", (store, op, args) => RoomsForAppointment(store, (DateTime)args[0], (DateTime?)args[1], (DateTime?)args[2]) },
+                // ---- end of area ----
+
+                // ---- Area: currency rates and case document count (issue 54) ----
+                // The saved currencies, and a single currency, come with their rate in force, as the lists give them.
+                { "SaveCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(((IList)store.Save(op.ReturnType, args)).Cast<object>().ToList()) },
+                { "GetCurrencyCode", (store, op, args) => CurrencyCodesWithRate(store.Items(op.ReturnType).Where(c => ContractStore.SameId(ContractStore.GetId(c), args[0])).ToList()).FirstOrDefault() },
+                // GetCase (issue 42's entry) answers the case's counters as GetCaseCounters counts them (WithDocumentCount).
                 // ---- end of area ----
             };
 
@@ -4063,5 +4070,20 @@ namespace ZentezoServer
 
         #endregion
         // ---- end of area ----
+
+        #region Area: currency rates and case document count (issue 54)
+
+        /// <summary>
+        /// The case's counters as GetCaseCounters counts them: its Dokumenter tab shows the number of
+        /// its stored documents.
+        /// </summary>
+        private static CaseBE WithDocumentCount(ContractStore store, CaseBE found)
+        {
+            if (found != null)
+                found.CaseCounters = (CaseTabCountBE)All["GetCaseCounters"](store, null, new object[] { found.Id });
+            return found;
+        }
+
+        #endregion
     }
 }

@@ -376,6 +376,23 @@ namespace GarroRa.Tests
             }
         }
 
+        // 4.5 (issue 54.2): a case with documents added opens with their number on its Dokumenter tab.
+        [Fact]
+        public void CaseOpensWithTheNumberOfItsDocuments()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Skifte Olsen");
+                foreach (string title in new[] { "Skifteattest", "Arveoppgjør" })
+                    GarroRa.BusinessLogic.DocumentUtilities.CreateDocument(new byte[] { 65 }, title, title, ".txt", DataIdentificator.DocumentType.Diverse, sak.Id, null, null, null, null, null);
+                new EditCaseController(sak.Id);
+                var card = Screen<EditCaseUserControl>();
+                Assert.Equal("Dokumenter (2)", Part<RalriTia.WinForm.Components.ProTabs>(card, "tabCase").Tabs["tabDocuments"].Text);
+                card.FindForm().Dispose();
+            }
+        }
+
         // 3.12: a separate ledger opened from a case's card comes with the client's ledger type
         // and chart template the card's lists offer, and is saved as the case's.
         [Fact]

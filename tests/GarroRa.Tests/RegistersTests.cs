@@ -572,6 +572,29 @@ namespace GarroRa.Tests
             Assert.Equal(DateTime.Today.ToString("dd.MM.yyyy"), row.Cells["RateFrom"].Value);
         }
 
+        // A new currency saved on its card with a rate shows Kurs and Kursdato in the open list at
+        // once, without Søk (issue 54.1).
+        [Fact]
+        public void SavedCurrencyShowsItsRateInTheListAtOnce()
+        {
+            var list = new GarroRa.WinUI.UserControls.Finance.Registers.SearchCurrencyCodeUC();
+            _view.Setup(v => v.SearchCurrencyCode()).Returns(list);
+            var card = new GarroRa.WinUI.UserControls.Finance.Registers.EditCurrencyCodeUC();
+            _view.Setup(v => v.EditCurrencyCode()).Returns(card);
+            using (var search = new SearchCurrencyCodeController(SearchMode.Open))
+            {
+                search.NewClicked();
+                card.Controls.Find("_txtShortForm", true).Single().Text = "DKK";
+                card.Controls.Find("_txtName", true).Single().Text = "Danske kroner";
+                ((ProMaskedTextBox)card.Controls.Find("txtCurrencyRate", true).Single()).Value = 1.45m;
+                ((Button)card.Controls.Find("btnAddRate", true).Single()).PerformClick();
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                var row = list.SearchGrid.Rows.Single(r => "DKK".Equals(r.Cells["ShortForm"].Value));
+                Assert.Equal(1.45m, row.Cells["Rate"].Value);
+                Assert.Equal(DateTime.Today.ToString("dd.MM.yyyy"), row.Cells["RateFrom"].Value);
+            }
+        }
+
         // A rate line added on the VAT type's card takes the typed Fra dato and Sats, is saved with
         // the type by Lagre and shown again when the type is reopened (15.18).
         [Fact]
