@@ -713,6 +713,29 @@ namespace GarroRa.Tests
             Assert.True(AsksOnLukk(typed));
         }
 
+        // 2.10 (issue 55.5): a Hjemmeside typed on a saved contact's card asks on Lukk; so does an
+        // address typed, after a Lagre on the card, into the blank row of an address type.
+        [Fact]
+        public void TypedHomepageAndAnAddressTypedAfterLagreAskOnLukk()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Vevside AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact = Contacts.Save(contact);
+            Func<EditContactUC> open = () => { new EditContactController(contact.Id); return Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last(); };
+            EditContactUC card = open();
+            card.Controls.Find("txtHomepage", true).Single().Text = "www.vevside.no";
+            bool homepage = AsksOnLukk(card);
+            card = open();
+            card.Save();
+            var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)card.Controls.Find("tabContact", true).Single();
+            tabs.SelectedTab = tabs.Tabs["tabAddressTlf"];
+            card.Controls.Find("txtAddress", true).Single().Text = "Kaigata 1";
+
+            Assert.True(homepage);
+            Assert.True(AsksOnLukk(card));
+        }
+
         // 2.10 (issue 47.2): on a contact with stored phones, switching the phone type to look at the
         // other number is no change (the rebound box wrote the shown number back as a new string).
         [Fact]

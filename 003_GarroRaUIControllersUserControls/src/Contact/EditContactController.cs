@@ -556,10 +556,10 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 
                
                 _iContract.ContactNrText = CurrentElementCopy.Number.ToString();
-				// The new copy carries no handler yet. The baselines and flags are then reset so
+				// The new copy carries no handler yet: it and its rows, with the blank address rows
+				// just added, are hooked as on opening. The baselines and flags are then reset so
 				// the screen counts as unchanged.
-				CurrentElementCopy.PropertyChanged += this_PropertyChanged;
-				InitializeHasChangesCounts();
+				InitializationHasChangesEvent();
 				_hasValueChanged = false;
 				_accountsInfoController.HasValueChanged = false;
 				_iContract.SetInitialFocus();

@@ -199,8 +199,9 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Edit
         }
 
         /// <summary>
-        /// Called with the name of the field the user changed. A change of VAT obligation on a saved
-        /// contact must be confirmed; a refused change is put back.
+        /// Called with the name of the field the user changed; its value is taken into the contact,
+        /// so the card sees the change. A change of VAT obligation on a saved contact must be
+        /// confirmed; a refused change is put back.
         /// </summary>
         public void GetValues(string control)
         {
@@ -213,6 +214,27 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Edit
                     : ContactResource.ChangeVatObligatedMessageForeign;
                 if (!_iContract.ShowChangeVatObligatedMessage(message))
                     _iContract.VatObligated = _contact.VatObligated;
+            }
+            switch (control)
+            {
+                case "txtEmail":
+                    _contact.EmailAddress = _iContract.Email;
+                    break;
+                case "txtEmailAddressInvoice":
+                    _contact.EmailAddressInvoice = _iContract.EmailAddressInvoice;
+                    break;
+                case "txtHomepage":
+                    _contact.WebAddress = _iContract.Homepage;
+                    break;
+                case "chkEmailInvoice":
+                    _contact.EmailInvoice = _iContract.EmailInvoice;
+                    break;
+                case "chkDigipostInvoice":
+                    _contact.DigipostInvoice = _iContract.DigipostInvoice;
+                    break;
+                case "chkVatObligated":
+                    _contact.VatObligated = _iContract.VatObligated;
+                    break;
             }
         }
         #endregion
