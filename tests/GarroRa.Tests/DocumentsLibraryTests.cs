@@ -408,6 +408,67 @@ namespace GarroRa.Tests
             copy.Dispose();
         }
 
+        // 4.1 / 4.5: the case's document list exported with its Excel button: the workbook holds the
+        // export's own Fil type column, filled with each document's file extension.
+        [Fact]
+        public void ExportedDocumentListHoldsTheFileType()
+        {
+            var list = new GarroRa.WinUI.UserControls.Case.Document.SearchDocumentUC(null);
+            using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
+            {
+                list.Dock = DockStyle.Fill;
+                form.Controls.Add(list);
+                form.Show();
+                using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+                    new SearchDocumentController(cases.Get(Case1001, false), list, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>()).SearchClicked();
+                ClickToolbarButton(form, "Excel");
+            }
+
+            string[] sheet = ExportedSheet();
+            Assert.Contains("Fil type", sheet);
+            Assert.Contains(".docx", sheet);
+        }
+
+        // 14.1: the library search exported with Eksporter: the workbook shows each item's
+        // Beskrivelse, which the on-screen list hides.
+        [Fact]
+        public void ExportedLibrarySearchHoldsTheDescription()
+        {
+            using (var library = new LibraryDocumentSA(ServiceInfo.ActiveConnection))
+            {
+                LibraryDocumentBE item = library.New();
+                item.Title = "Skifterett i korthet";
+                item.Description = "Om offentlig skifte";
+                library.Save(item);
+            }
+            RealViews();
+            var search = new GarroRa.UI.Controllers.UserControls.Library.SearchLibraryDocumentController();
+            Form window = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("txtDocTitle", true).Any());
+            window.Controls.Find("txtDocTitle", true).Single().Text = "Skifterett";
+            search.SearchClicked();
+            ClickToolbarButton(window, "Eksporter");
+            CloseViews();
+
+            string[] sheet = ExportedSheet();
+            Assert.Contains("Beskrivelse", sheet);
+            Assert.Contains("Om offentlig skifte", sheet);
+        }
+
+        // Clicks the toolbar button of that text in the window, as the user does.
+        private static void ClickToolbarButton(Control window, string text)
+        {
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            all(window).OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).First(i => i.Text == text).PerformClick();
+        }
+
+        // The texts of the workbook the last export opened.
+        private static string[] ExportedSheet()
+        {
+            using (var workbook = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(new MemoryStream(File.ReadAllBytes(NorraVelontext.OpenDocuments.Last().DocumentPath)), false))
+                return workbook.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Text>().Select(t => t.Text).ToArray();
+        }
+
         // 4.10 / 4.4 / 4.11: a note made in the ledger's document list is saved as a fileless note of
         // the ledger and listed there; the info dialog saves a document's changed title.
         [Fact]

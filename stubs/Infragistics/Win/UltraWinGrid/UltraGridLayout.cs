@@ -27,7 +27,7 @@ namespace Infragistics.Win.UltraWinGrid
         public BandsSerializer BandsSerializer { get; private set; }
         public RowsCollection Rows { get { return ExportRows ?? (Grid != null ? Grid.Rows : null); } }
 
-        /// <summary>For a copy of a grid's layout made for an export: the grid's rows.</summary>
+        /// <summary>For a copy of a grid's layout made for an export: copies of the grid's rows over the copied band.</summary>
         internal RowsCollection ExportRows { get; set; }
         public UltraGridOverride Override { get; } = new UltraGridOverride();
         public GroupByBox GroupByBox { get; } = new GroupByBox();
@@ -82,7 +82,7 @@ namespace Infragistics.Win.UltraWinGrid
         public static UltraGridLayout CopyForExport(UltraGridBase grid)
         {
             UltraGridLayout copy = new UltraGridLayout();
-            copy.ExportRows = grid.Rows;
+            copy.ExportRows = new RowsCollection(grid);
             UltraGridBand source = grid.DisplayLayout.Bands[0];
             UltraGridBand band = new UltraGridBand(source.Key, -1);
             copy.Bands.Add(band);
@@ -99,6 +99,16 @@ namespace Infragistics.Win.UltraWinGrid
                 clone.Header.Caption = column.Header.Caption;
                 clone.Header.VisiblePosition = column.Header.VisiblePosition;
                 band.Columns.Add(clone);
+            }
+            // The export's rows see the copied band's columns, those an exporter adds too; unbound values go along.
+            foreach (UltraGridRow row in grid.Rows)
+            {
+                UltraGridRow exportRow = new UltraGridRow(band, row.ListObject, row.ListIndex) { IsFilteredOut = row.IsFilteredOut, Hidden = row.Hidden };
+                foreach (UltraGridColumn column in source.Columns.Where(c => c.PropertyDescriptor == null))
+                {
+                    exportRow.Cells[column.Key].Value = row.Cells[column].Value;
+                }
+                copy.ExportRows.List.Add(exportRow);
             }
             return copy;
         }

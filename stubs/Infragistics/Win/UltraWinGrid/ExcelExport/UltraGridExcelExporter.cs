@@ -73,7 +73,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
                 columnIndex++;
             }
             int rowIndex = startRow;
-            foreach (UltraGridRow row in grid.Rows.Where(r => !r.IsFilteredOut && !r.Hidden))
+            foreach (UltraGridRow row in layout.Rows.Where(r => !r.IsFilteredOut && !r.Hidden))
             {
                 rowIndex++;
                 for (int i = 0; i < columns.Count; i++)

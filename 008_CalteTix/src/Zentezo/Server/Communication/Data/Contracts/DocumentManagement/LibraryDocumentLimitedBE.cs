@@ -17,6 +17,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private string AuthorField;
         
+        private string DescriptionField;
+        
         private string DisciplineField;
         
         private string IssueField;
@@ -96,6 +98,19 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
                 if ((object.ReferenceEquals(this.AuthorField, value) != true)) {
                     this.AuthorField = value;
                     this.RaisePropertyChanged("Author");
+                }
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Description {
+            get {
+                return this.DescriptionField;
+            }
+            set {
+                if ((object.ReferenceEquals(this.DescriptionField, value) != true)) {
+                    this.DescriptionField = value;
+                    this.RaisePropertyChanged("Description");
                 }
             }
         }
