@@ -183,6 +183,40 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void ReportExcelExportsOpenTheFinishedWorkbook()
+        {
+            // 55.2: R61's Eksporter (July hours of the user and of no one: two completers, so a chart
+            // sheet too) and the general report's Excel export save the sheet as "Rapport" with its
+            // header filter and open it (the Excel stand-in's objects are no COM objects to release).
+            using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
+                foreach (Guid? user in new Guid?[] { NorraVelontext.User.Id, null })
+                {
+                    HourRegistrationBE hour = hours.New();
+                    hour.CaseId = SeedCase;
+                    hour.CompletedBy = user;
+                    hour.CompletedDate = new DateTime(2026, 7, 7);
+                    hour.HoursWorked = 1;
+                    hour.InvoiceTypeId = ToInvoice;
+                    hours.Save(hour);
+                }
+            Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Reports.ProductionReportController(new DateTime(2026, 7, 1), new DateTime(2026, 7, 31), null, null, null, false, false, true, 1, false);
+            new GarroRa.UI.Controllers.UserControls.Finance.Reports.GenericReportController();
+            foreach (var report in new[] { new[] { "ProductionReportUC", "Rapport", "Diagram" }, new[] { "GenericReportUC", "Rapport" } })
+                using (System.Windows.Forms.Form screen = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find(report[0], true).Any()))
+                {
+                    var panel = (GarroRa.WinUI.UserControls.Base.SearchBaseUserControl)screen.Controls.Find(report[0], true).Single();
+                    panel.RefreshData();
+                    panel.Export();
+                    using (var book = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(NorraVelontext.OpenDocuments.Last().DocumentPath, false))
+                    {
+                        Assert.Equal(report.Skip(1), book.WorkbookPart.Workbook.Descendants<DocumentFormat.OpenXml.Spreadsheet.Sheet>().Select(s => s.Name.Value));
+                        Assert.NotEmpty(book.WorkbookPart.WorksheetParts.SelectMany(p => p.Worksheet.Elements<DocumentFormat.OpenXml.Spreadsheet.AutoFilter>()));
+                    }
+                }
+        }
+
+        [Fact]
         public void TrialBalanceShowsLastYearsMovementUpToTheSamePeriod()
         {
             // 8.17 "US hittil i fjor": 300 on 6800 in period 2 of 2024 and 200 in period 5; the trial balance of 2025, periods 1-3.

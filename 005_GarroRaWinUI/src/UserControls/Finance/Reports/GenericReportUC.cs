@@ -1640,7 +1640,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
                     // Turns on AutoFilter for the header row.
                     Range filterRange = (Range)exSheet.Rows[1];
                     filterRange.AutoFilter(1, Type.Missing, XlAutoFilterOperator.xlAnd, Type.Missing, true);
-                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(filterRange);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(filterRange)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(filterRange);
                 }
 
                 if ((GetExcelFlagKey("SplitAndFreezeHeader") as bool?).GetValueOrDefault(true))
@@ -1678,9 +1678,9 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
                 exBook.Save();
                 exBook.Close();
                 // COM references are released after Close and Quit, so the Excel process can end.
-                System.Runtime.InteropServices.Marshal.FinalReleaseComObject(exBook);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(exBook)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(exBook);
                 exApp.Quit();
-                System.Runtime.InteropServices.Marshal.FinalReleaseComObject(exApp);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(exApp)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(exApp);
 
                 NorraVelontext.OpenDocument(tempFile.FullPath, true, false, true);
                 // Restores the grid summaries removed before export. They are rebuilt from the

@@ -248,7 +248,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
             // here so Excel can quit at the end.
             Microsoft.Office.Interop.Excel.Range cell = workSheet.Cells[row, col] as Microsoft.Office.Interop.Excel.Range;
             string value = (cell?.Value)?.ToString() ?? defaultValue;
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(cell);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(cell)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(cell);
             return value;
         }
         private int GetCellIntValue(Microsoft.Office.Interop.Excel.Worksheet workSheet, int row, int col, int defaultValue)
@@ -266,7 +266,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
             {
                 intValue = defaultValue;
             }
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(cell);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(cell)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(cell);
             return intValue;
         }
         private double GetCellDoubleValue(Microsoft.Office.Interop.Excel.Worksheet workSheet, int row, int col, double defaultValue)
@@ -281,7 +281,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
             {
                 intValue = defaultValue;
             }
-            System.Runtime.InteropServices.Marshal.FinalReleaseComObject(cell);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(cell)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(cell);
             return intValue;
         }
 
@@ -347,7 +347,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
                         // Filtering field 1 without criteria turns on the filter buttons without
                         // hiding any row.
                         top.AutoFilter(1, Type.Missing, Microsoft.Office.Interop.Excel.XlAutoFilterOperator.xlAnd, Type.Missing, true);
-                        System.Runtime.InteropServices.Marshal.FinalReleaseComObject(top);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(top)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(top);
                         // Splitting below row 1 and freezing keeps the header row in view while
                         // scrolling.
                         workSheet.Application.ActiveWindow.SplitRow = 1;
@@ -383,7 +383,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
                                 int periodCol = headerSearchRange.Find(periodCaption, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSearchDirection.xlNext, Type.Missing, Type.Missing, Type.Missing).Column;
                                 int valueCol = headerSearchRange.Find(graphHeaderText, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSearchDirection.xlNext, Type.Missing, Type.Missing, Type.Missing).Column;
                                 int splitCol = headerSearchRange.Find(graphColText, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSearchDirection.xlNext, Type.Missing, Type.Missing, Type.Missing).Column;
-                                Marshal.FinalReleaseComObject(headerSearchRange);
+                                if (Marshal.IsComObject(headerSearchRange)) Marshal.FinalReleaseComObject(headerSearchRange);
                                 Microsoft.Office.Interop.Excel.Range periodSearchRange = workSheet.get_Range(workSheet.Cells[2, periodCol], workSheet.Cells[lastRow, periodCol]);
                                 // The period range comes from the data. Weeks 10 to 13 give
                                 // periodColSpan 4 and headers in columns 2 to 5 of row 1, leaving
@@ -391,7 +391,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
                                 int minPeriod = (int)oExcel.WorksheetFunction.Min(periodSearchRange);
                                 int maxPeriod = (int)oExcel.WorksheetFunction.Max(periodSearchRange);
                                 int periodColSpan = maxPeriod - minPeriod + 1;
-                                Marshal.FinalReleaseComObject(periodSearchRange);
+                                if (Marshal.IsComObject(periodSearchRange)) Marshal.FinalReleaseComObject(periodSearchRange);
                                 int dataCol = 2;
                                 for (int period = minPeriod; period <= maxPeriod; period++) // Build grid
                                 {
@@ -421,7 +421,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
                                         }
                                         Microsoft.Office.Interop.Excel.Range fillRange = workSheet2.get_Range(workSheet2.Cells[dataRow, 2], workSheet2.Cells[dataRow, periodColSpan + 1]);
                                         fillRange.Value = cellValues.ToArray();
-                                        Marshal.FinalReleaseComObject(fillRange);
+                                        if (Marshal.IsComObject(fillRange)) Marshal.FinalReleaseComObject(fillRange);
                                     }
                                     int period = GetCellIntValue(workSheet, splitSourceRow, periodCol, 0);
                                     double value = GetCellDoubleValue(workSheet, splitSourceRow, valueCol, 0);
@@ -448,23 +448,23 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
                                 valueAxis.HasTitle = true;
                                 valueAxis.AxisTitle.Text = graphHeaderText;
                                 valueAxis.AxisTitle.Orientation = Microsoft.Office.Interop.Excel.XlOrientation.xlUpward;
-                                Marshal.FinalReleaseComObject(valueAxis);
+                                if (Marshal.IsComObject(valueAxis)) Marshal.FinalReleaseComObject(valueAxis);
                                 Microsoft.Office.Interop.Excel.Axis categoryAxis = chartPage.Axes(Microsoft.Office.Interop.Excel.XlAxisType.xlCategory, Microsoft.Office.Interop.Excel.XlAxisGroup.xlPrimary) as Microsoft.Office.Interop.Excel.Axis;
                                 categoryAxis.HasTitle = true;
                                 categoryAxis.AxisTitle.Text = periodCaption;
                                 categoryAxis.AxisTitle.Orientation = Microsoft.Office.Interop.Excel.XlOrientation.xlHorizontal;
-                                Marshal.FinalReleaseComObject(categoryAxis);
-                                Marshal.FinalReleaseComObject(chartRange);
-                                Marshal.FinalReleaseComObject(xlCharts);
-                                Marshal.FinalReleaseComObject(myChart);
-                                Marshal.FinalReleaseComObject(chartPage);
+                                if (Marshal.IsComObject(categoryAxis)) Marshal.FinalReleaseComObject(categoryAxis);
+                                if (Marshal.IsComObject(chartRange)) Marshal.FinalReleaseComObject(chartRange);
+                                if (Marshal.IsComObject(xlCharts)) Marshal.FinalReleaseComObject(xlCharts);
+                                if (Marshal.IsComObject(myChart)) Marshal.FinalReleaseComObject(myChart);
+                                if (Marshal.IsComObject(chartPage)) Marshal.FinalReleaseComObject(chartPage);
                             }
                             else // Without extra data
                             {
                                 Microsoft.Office.Interop.Excel.Range headerSearchRange = workSheet.get_Range(workSheet.Cells[1, 1], workSheet.Cells[1, lastCol]);
                                 int valueCol = headerSearchRange.Find(graphHeaderText, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSearchDirection.xlNext, Type.Missing, Type.Missing, Type.Missing).Column;
                                 int splitCol = headerSearchRange.Find(graphColText, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Microsoft.Office.Interop.Excel.XlSearchDirection.xlNext, Type.Missing, Type.Missing, Type.Missing).Column;
-                                Marshal.FinalReleaseComObject(headerSearchRange);
+                                if (Marshal.IsComObject(headerSearchRange)) Marshal.FinalReleaseComObject(headerSearchRange);
                                 Microsoft.Office.Interop.Excel.ChartObjects xlCharts = workSheet2.ChartObjects(Type.Missing) as Microsoft.Office.Interop.Excel.ChartObjects;
                                 Microsoft.Office.Interop.Excel.ChartObject myChart = xlCharts.Add(5, 5, 1000, 300);
                                 Microsoft.Office.Interop.Excel.Chart chartPage = myChart.Chart;
@@ -481,29 +481,29 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
                                 valueAxis.HasTitle = true;
                                 valueAxis.AxisTitle.Text = graphHeaderText;
                                 valueAxis.AxisTitle.Orientation = Microsoft.Office.Interop.Excel.XlOrientation.xlUpward;
-                                Marshal.FinalReleaseComObject(valueAxis);
+                                if (Marshal.IsComObject(valueAxis)) Marshal.FinalReleaseComObject(valueAxis);
                                 Microsoft.Office.Interop.Excel.Axis categoryAxis = chartPage.Axes(Microsoft.Office.Interop.Excel.XlAxisType.xlCategory, Microsoft.Office.Interop.Excel.XlAxisGroup.xlPrimary) as Microsoft.Office.Interop.Excel.Axis;
                                 categoryAxis.HasTitle = true;
                                 categoryAxis.AxisTitle.Text = graphColText;
                                 categoryAxis.AxisTitle.Orientation = Microsoft.Office.Interop.Excel.XlOrientation.xlHorizontal;
                                 categoryAxis.CategoryNames = chartRange2;
-                                Marshal.FinalReleaseComObject(categoryAxis);
-                                Marshal.FinalReleaseComObject(chartRange1);
-                                Marshal.FinalReleaseComObject(chartRange2);
-                                Marshal.FinalReleaseComObject(xlCharts);
-                                Marshal.FinalReleaseComObject(myChart);
-                                Marshal.FinalReleaseComObject(chartPage);
+                                if (Marshal.IsComObject(categoryAxis)) Marshal.FinalReleaseComObject(categoryAxis);
+                                if (Marshal.IsComObject(chartRange1)) Marshal.FinalReleaseComObject(chartRange1);
+                                if (Marshal.IsComObject(chartRange2)) Marshal.FinalReleaseComObject(chartRange2);
+                                if (Marshal.IsComObject(xlCharts)) Marshal.FinalReleaseComObject(xlCharts);
+                                if (Marshal.IsComObject(myChart)) Marshal.FinalReleaseComObject(myChart);
+                                if (Marshal.IsComObject(chartPage)) Marshal.FinalReleaseComObject(chartPage);
                             }
-                            Marshal.FinalReleaseComObject(workSheet2);
+                            if (Marshal.IsComObject(workSheet2)) Marshal.FinalReleaseComObject(workSheet2);
                         }
                         // The book is saved before Close, then Excel is quit and released so its
                         // process can end.
                         oBook.Save();
-                        System.Runtime.InteropServices.Marshal.FinalReleaseComObject(top);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(top)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(top);
                         oBook.Close();
-                        System.Runtime.InteropServices.Marshal.FinalReleaseComObject(oBook);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(oBook)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(oBook);
                         oExcel.Quit();
-                        System.Runtime.InteropServices.Marshal.FinalReleaseComObject(oExcel);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(oExcel)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(oExcel);
                         NorraVelontext.OpenDocument(tempFile.FullPath, true, false, true);
                         AddSummaryColumns();
                     }
