@@ -382,6 +382,27 @@ namespace GarroRa.Tests
             Assert.Contains(new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByAccountsId(NorraVelontext.Accounts.Id), s => s.Name == "Kreditnota" && s.UpdateAllowed);
         }
 
+        // 15.15 (issue 55.4): Posteringshjelp picked, then its text erased in the box, is saved empty.
+        [Fact]
+        public void EmptiedPostingHelpIsSavedEmpty()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditVoucherSeriesController(new VoucherSeriesSA(ServiceInfo.ActiveConnection).New());
+            var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.EditVoucherSeriesUC>().Last();
+            card.Controller.CurrentElementCopy.Code = "LO";
+            card.Controller.CurrentElementCopy.Name = "Lonnsbilag";
+            var help = (ProGridCombo)card.Controls.Find("gCboVoucherDisplayType", true).Single();
+            help.SelectedRow = help.Rows.Single(r => ((VoucherDisplayTypeBE)r.ListObject).Name == "Lønnsposteringer");
+            ComboBox box = help.Controls.OfType<ComboBox>().Single();
+            box.Focus();
+            box.SelectAll();
+            typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(box, new object[] { Message.Create(box.Handle, 0x0100, (IntPtr)Keys.Delete, IntPtr.Zero) });
+            card.Save();
+            card.FindForm().Dispose();
+            Assert.Null(new VoucherSeriesSA(ServiceInfo.ActiveConnection).Get(card.Controller.CurrentElementCopy.Id).VoucherDisplayTypeId);
+        }
+
         // A new invoice text belongs to the list's category and is listed by it (15.17).
         [Fact]
         public void SavedInvoiceTextIsListedByItsCategory()

@@ -334,6 +334,23 @@ namespace GarroRa.Tests
             Assert.Equal(NorraVelontext.User.Id.ToString(), parameters.Single(p => p.ParameterName == "Contact").ParameterValue);
         }
 
+        // 55.3: "6" typed into R16's editable Periode fra is period 6, as picking it from the list is.
+        [Fact]
+        public void AccountBookSpecificationTakesAPeriodTypedIntoItsCombo()
+        {
+            var panel = new AccountsBookSpecificationReportPUC();
+            using (var form = new ReportViewForm(panel))
+            {
+                form.Show();
+                var from = (System.Windows.Forms.ComboBox)panel.Controls.Find("cboFinancialPeriodFrom", true).Single();
+                from.Focus();
+                from.SelectAll();
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(from, new object[] { System.Windows.Forms.Message.Create(from.Handle, 0x0102, (IntPtr)'6', IntPtr.Zero) });
+                Assert.Equal("6", panel.GetParameters().Single(p => p.ParameterName == "FinancialPeriodFrom").ParameterValue);
+            }
+        }
+
         // The panel in its report window, its fields set as a user fills them in (name, property,
         // value), then "Vis tabell": the rows of the panel's table.
         private static List<T> Table<T>(System.Windows.Forms.UserControl panel, params object[] input)

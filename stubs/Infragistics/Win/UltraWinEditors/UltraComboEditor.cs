@@ -178,7 +178,7 @@ namespace Infragistics.Win.UltraWinEditors
 
         public AutoSuggestFilterMode AutoSuggestFilterMode { get; set; }
 
-        /// <summary>With a typed text that is one of the items, that item is selected when focus leaves.</summary>
+        /// <summary>Set by the designers; a typed text that is one of the items selects that item either way.</summary>
         public bool LimitToList { get; set; }
 
         /// <summary>Read-only keeps the selection: typing and dropping down are refused.</summary>
@@ -292,7 +292,17 @@ namespace Infragistics.Win.UltraWinEditors
             if (syncing || settingValue)
                 return;
             if (SelectedIndex < 0)
+            {
                 pendingValue = null;
+                // A typed text that is an item's text selects that item; the caret stays where it was.
+                int index = base.DropDownStyle == ComboBoxStyle.DropDownList || string.IsNullOrEmpty(Text) ? -1 : FindStringExact(Text);
+                if (index >= 0)
+                {
+                    int caret = SelectionStart;
+                    SelectedIndex = index;
+                    Select(caret, 0);
+                }
+            }
             if (base.DropDownStyle != ComboBoxStyle.DropDownList)
                 RaiseValueChangedIfChanged();
         }
@@ -324,17 +334,6 @@ namespace Infragistics.Win.UltraWinEditors
             if (ReadOnly && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back || e.KeyCode == Keys.F4))
                 e.Handled = e.SuppressKeyPress = true;
             base.OnKeyDown(e);
-        }
-
-        protected override void OnValidating(CancelEventArgs e)
-        {
-            if (LimitToList && base.DropDownStyle != ComboBoxStyle.DropDownList && SelectedIndex < 0 && !string.IsNullOrEmpty(Text))
-            {
-                int index = FindStringExact(Text);
-                if (index >= 0)
-                    SelectedIndex = index;
-            }
-            base.OnValidating(e);
         }
 
         protected virtual void OnValueChanged(EventArgs e)

@@ -28,7 +28,7 @@ namespace Infragistics.Win.UltraWinGrid
             _box.Dock = DockStyle.Fill;
             _box.DropDownStyle = ComboBoxStyle.DropDown;
             _box.SelectedIndexChanged += Box_SelectedIndexChanged;
-            _box.TextChanged += (sender, e) => OnTextChanged(e);
+            _box.TextChanged += Box_TextChanged;
             _box.KeyDown += (sender, e) => OnKeyDown(e);
             _box.KeyPress += (sender, e) => OnKeyPress(e);
             _box.KeyUp += (sender, e) => OnKeyUp(e);
@@ -272,6 +272,16 @@ namespace Infragistics.Win.UltraWinGrid
             }
             _hasPendingValue = false;
             SelectRow(row);
+        }
+
+        /// <summary>A text erased in the box selects no row, so the value is empty.</summary>
+        private void Box_TextChanged(object sender, EventArgs e)
+        {
+            if (_syncing == 0 && _selectedRow != null && _box.Text.Length == 0)
+            {
+                SelectRow(null);
+            }
+            OnTextChanged(e);
         }
 
         /// <summary>A checked list shows the checked rows' texts joined by the list separator.</summary>
