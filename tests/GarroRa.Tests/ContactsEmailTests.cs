@@ -513,6 +513,27 @@ namespace GarroRa.Tests
             Assert.Contains(SentItems(), m => m.To == "post@fjordbygg.no" && m.Subject == "Arv etter Hansen (Zentezo ref: DL-1001)");
         }
 
+        // 5.1 with Saksstruktur: Hent e-post for sak files the mails of the mailbox's folder
+        // "saker\1001\Korrespondanse" on case 1001 with the sub-folder as their category; a second
+        // run finds each one stored: none filed twice, none failed.
+        [Fact]
+        public void CaseFolderMailsAreFiledOnTheirCaseOnceWithTheirCategory()
+        {
+            var fetch = new GarroRa.UI.Controllers.UserControls.Case.Document.DialogGetEmailForCaseController(false);
+            var dialog = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.DialogGetEmailForCase>().Last();
+            Func<string, int> rows = grid => ((Infragistics.Win.UltraWinGrid.UltraGrid)dialog.Controls.Find(grid, true).Single()).Rows.Count;
+
+            fetch.ReadEmailStoreToCase();
+            Assert.Equal(2, rows("gridMovedFiles"));
+            fetch.ReadEmailStoreToCase();
+
+            Assert.Equal(0, rows("gridMovedFiles"));
+            Assert.Equal(0, rows("gridFaultedEmails"));
+            var filed = new DocumentSA(ServiceInfo.ActiveConnection).FindLimited(null, null, SeedCase, null, null, null, new List<Guid>(), null, null, null, "Skifteoppgjør etter Hansen", null, null, true, null, true, false, false, false);
+            Assert.Equal(new[] { "Korrespondanse", "Korrespondanse" }, filed.Select(d => d.DocumentCategoryName));
+            dialog.FindForm().Dispose();
+        }
+
         // The e-mail form opened by the test is sent through Outlook and then closed on the test's own
         // thread: its controller closes the form through Invoke, which would wait forever when the
         // class's last Dispose runs on another thread.

@@ -1,10 +1,11 @@
 // Stand-in for Outlook's Application, NameSpace, Explorer and Account (Microsoft.Office.Interop.Outlook).
 // No Outlook runs here: one in-memory mail store per process holds the folders and items that the
-// program creates, saves, sends and reads back by EntryID, and starts with the mails of OutlookData.xml.
+// program creates, saves, sends and reads back by EntryID, and starts with the folders and mails of OutlookData.xml.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Xml.Linq;
 
@@ -53,12 +54,27 @@ namespace Microsoft.Office.Interop.Outlook
                 _defaultFolders[f.Item1] = (Folder)root.Folders.Add(f.Item2, f.Item1);
             }
             // The mailbox's mail: OutlookData.xml beside this assembly, one Folder element per
-            // folder of the store, holding mails as MailItem.SaveAs writes them.
+            // folder of the store, holding mails as MailItem.SaveAs writes them and its sub-folders.
             var data = Path.Combine(Path.GetDirectoryName(typeof(NameSpace).Assembly.Location), "OutlookData.xml");
             if (File.Exists(data))
-                foreach (var folder in XElement.Load(data).Elements("Folder"))
-                    foreach (var mail in folder.Elements("OutlookMailItem"))
-                        ((MAPIFolder)root.Folders[(string)folder.Attribute("Name")]).Store(MailFile.Read(mail));
+                Load(root, XElement.Load(data));
+        }
+
+        /// <summary>
+        /// Each Folder element under the given one: the store's folder of that name (made when the
+        /// store has none), with its mails and, nested, its own folders.
+        /// </summary>
+        private static void Load(MAPIFolder parent, XElement data)
+        {
+            foreach (var element in data.Elements("Folder"))
+            {
+                var name = (string)element.Attribute("Name");
+                var folder = parent.Folders.Cast<MAPIFolder>().FirstOrDefault(f => string.Equals(f.Name, name, StringComparison.CurrentCultureIgnoreCase))
+                    ?? parent.Folders.Add(name);
+                foreach (var mail in element.Elements("OutlookMailItem"))
+                    folder.Store(MailFile.Read(mail));
+                Load(folder, element);
+            }
         }
 
         internal static string NewId() => Guid.NewGuid().ToString("N").ToUpperInvariant();

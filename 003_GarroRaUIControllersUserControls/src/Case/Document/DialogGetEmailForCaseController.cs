@@ -989,7 +989,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                                 finally
                                 {
                                     // Close with olDiscard leaves the opened .msg unchanged.
-                                    // ReleaseComObject is called until it returns 0 so every
+                                    // ReleaseComObject is called on a COM object until it returns 0 so every
                                     // runtime-callable-wrapper reference is dropped. The forced
                                     // collection then finalizes what is left, so Outlook lets go
                                     // of the file before DeleteTempFile removes it.
@@ -997,7 +997,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                                     {
                                         itemC.Close(Microsoft.Office.Interop.Outlook.OlInspectorClose.olDiscard);
                                         int iReleaseCount = 1;
-                                        while (iReleaseCount != 0)
+                                        while (iReleaseCount != 0 && Marshal.IsComObject(itemC))
                                         {
                                             iReleaseCount = Marshal.ReleaseComObject(itemC);
                                         }
@@ -1042,7 +1042,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                             {
                                 itemB.Close(Microsoft.Office.Interop.Outlook.OlInspectorClose.olDiscard);
                                 int iReleaseCount = 1;
-                                while (iReleaseCount != 0)
+                                while (iReleaseCount != 0 && Marshal.IsComObject(itemB))
                                 {
                                     iReleaseCount = Marshal.ReleaseComObject(itemB);
                                 }
