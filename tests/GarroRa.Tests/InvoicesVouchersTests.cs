@@ -807,5 +807,37 @@ namespace GarroRa.Tests
                 System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             }
         }
+
+        // 55.1: the shortcut of a toolbar docked in a control acts while the focus is within it, as a form's do on the
+        // form: Ctrl+F on the open-post list's right-clicked row opens Endre forfallsdato (its context menu's entry) for that invoice.
+        [Fact]
+        public void Job7_8_CtrlFOnTheOpenPostListOpensTheDueDateChange()
+        {
+            OutgoingInvoiceBE invoice = InvoiceOf(300m, new DateTime(2026, 4, 7), DateTime.Today.AddDays(-3));
+            var list = new GarroRa.WinUI.UserControls.Finance.OutgoingInvoiceOpenPostUC();
+            var dialog = new Mock<GarroRa.UI.Interfaces.Dialogs.IDynamicContract>();
+            var view = new Mock<IViewCreator> { DefaultValue = DefaultValue.Mock };
+            view.Setup(v => v.OutgoingInvoiceOpenPost()).Returns(() => { GarroRa.WinUI.Forms.Factories.FormFactory.CreateBaseSearchForm(list).Show(); return list; });
+            view.Setup(v => v.DynamicDialog()).Returns(dialog.Object);
+            GarroRa.UI.Controllers.Factories.Create.View = view.Object;
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            new GarroRa.UI.Controllers.UserControls.Finance.OutgoingInvoiceOpenPostController();
+            using (Form form = list.FindForm())
+            {
+                Application.DoEvents();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)list.Controls.Find("gridReport", true).Single();
+                DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
+                int index = grid.Rows.Single(r => ((OutgoingInvoiceOpenPostsBE)r.ListObject).Id == invoice.Id).Index;
+                rows.FirstDisplayedScrollingRowIndex = index;
+                System.Drawing.Rectangle cell = rows.GetCellDisplayRectangle(0, index, false);
+                rows.Focus();
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                typeof(Control).GetMethod("OnMouseDown", flags).Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Right, 1, cell.X + 5, cell.Y + 5, 0) });
+                typeof(Control).GetMethod("OnKeyDown", flags).Invoke(form, new object[] { new KeyEventArgs(Keys.Control | Keys.F) });
+
+                dialog.VerifySet(d => d.Title = "Fakturanummer: " + invoice.Number);
+                dialog.Verify(d => d.ShowDialog());
+            }
+        }
     }
 }

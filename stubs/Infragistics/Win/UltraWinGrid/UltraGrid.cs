@@ -311,6 +311,11 @@ namespace Infragistics.Win.UltraWinGrid
             _view.Focus();
         }
 
+        internal bool PreviewKey(ref Message m)
+        {
+            return ProcessKeyPreview(ref m);
+        }
+
         internal override bool IsCellInEditMode(UltraGridCell cell)
         {
             return _view.IsCurrentCellInEditMode && CellAt(_view.CurrentCell) == cell;
@@ -976,6 +981,23 @@ namespace Infragistics.Win.UltraWinGrid
                     _grid._editingTextBox = null;
                 }
                 _grid.AfterExitEditMode?.Invoke(_grid, EventArgs.Empty);
+                // Mono puts the editor away after the focus left it for another control and leaves the focus
+                // nowhere (keys then go nowhere, wherever the user clicks): that control takes it.
+                if (IsHandleCreated)
+                {
+                    BeginInvoke(new MethodInvoker(() =>
+                    {
+                        Control active = FindForm()?.ActiveControl;
+                        while (active is ContainerControl container && container.ActiveControl != null)
+                        {
+                            active = container.ActiveControl;
+                        }
+                        if (active != null && !active.Focused)
+                        {
+                            active.Focus();
+                        }
+                    }));
+                }
             }
 
             protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
@@ -1165,6 +1187,18 @@ namespace Infragistics.Win.UltraWinGrid
                 base.OnKeyDown(e);
             }
 
+            // Mono's grid keeps a key that its cell editor takes from the form's KeyPreview (a toolbar's
+            // shortcut, e.g. Ctrl+E): the form sees it first, as it sees a text box's.
+            protected override bool ProcessKeyPreview(ref Message m)
+            {
+                if (m.Msg == 0x100 && EditingControl is IDataGridViewEditingControl editor
+                    && editor.EditingControlWantsInputKey((Keys)m.WParam.ToInt32() | ModifierKeys, false))
+                {
+                    return _grid.PreviewKey(ref m);
+                }
+                return base.ProcessKeyPreview(ref m);
+            }
+
             // The grid's KeyDown sees Tab before it moves the focus on (the program moves to its next cell to edit there).
             protected override bool ProcessDialogKey(Keys keyData)
             {
@@ -1173,7 +1207,14 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     _grid.OnKeyDown(e);
                 }
-                return e.Handled || base.ProcessDialogKey(keyData);
+                bool editorFocused = keyData == Keys.Escape && IsCurrentCellInEditMode && EditingControl.ContainsFocus;
+                bool handled = e.Handled || base.ProcessDialogKey(keyData);
+                // Mono leaves the focus on the editor that Escape put away (keys then go nowhere): the grid takes it.
+                if (editorFocused && !IsCurrentCellInEditMode)
+                {
+                    Focus();
+                }
+                return handled;
             }
 
             protected override void OnKeyPress(KeyPressEventArgs e)

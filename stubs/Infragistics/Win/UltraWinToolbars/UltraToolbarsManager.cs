@@ -264,16 +264,12 @@ namespace Infragistics.Win.UltraWinToolbars
                     _popupControls[popupControl.Name] = popupControl;
                 }
             }
-            if (_dockWithinContainer is Form keyForm && _keyForm != keyForm)
+            HookKeyForm(null, EventArgs.Empty);
+            if (!(_dockWithinContainer is Form))
             {
-                // Tools' shortcut keys work anywhere on the form, as menu shortcuts do.
-                if (_keyForm != null)
-                {
-                    _keyForm.KeyDown -= Form_KeyDown;
-                }
-                _keyForm = keyForm;
-                keyForm.KeyPreview = true;
-                keyForm.KeyDown += Form_KeyDown;
+                // A control's toolbar finds its form when the control is shown on it.
+                _dockWithinContainer.HandleCreated -= HookKeyForm;
+                _dockWithinContainer.HandleCreated += HookKeyForm;
             }
             foreach (ToolStrip strip in _strips)
             {
@@ -312,9 +308,32 @@ namespace Infragistics.Win.UltraWinToolbars
             RefreshItems();
         }
 
+        /// <summary>
+        /// Tools' shortcut keys work anywhere on the form, as menu shortcuts do; those of a toolbar
+        /// docked in a control work while the focus is within that control (its form's KeyDown runs them).
+        /// </summary>
+        private void HookKeyForm(object sender, EventArgs e)
+        {
+            Form keyForm = _dockWithinContainer as Form ?? _dockWithinContainer?.FindForm();
+            if (_keyForm == keyForm)
+            {
+                return;
+            }
+            if (_keyForm != null)
+            {
+                _keyForm.KeyDown -= Form_KeyDown;
+            }
+            _keyForm = keyForm;
+            if (keyForm != null)
+            {
+                keyForm.KeyPreview = true;
+                keyForm.KeyDown += Form_KeyDown;
+            }
+        }
+
         private void Form_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Handled || !Enabled || e.KeyData == Keys.None)
+            if (e.Handled || !Enabled || e.KeyData == Keys.None || !(_dockWithinContainer is Form || _dockWithinContainer.ContainsFocus))
             {
                 return;
             }
@@ -620,6 +639,10 @@ namespace Infragistics.Win.UltraWinToolbars
                 {
                     _keyForm.KeyDown -= Form_KeyDown;
                     _keyForm = null;
+                }
+                if (_dockWithinContainer != null)
+                {
+                    _dockWithinContainer.HandleCreated -= HookKeyForm;
                 }
                 foreach (ToolStrip strip in _strips)
                 {
