@@ -68,8 +68,8 @@ namespace ZentezoServer
                 { "NewAccounts", (store, op, args) => NewWith(store, op.ReturnType, "RemittanceSettings", "BbsSettings") },
                 // A new template has no file yet: its FileId is the empty id, as its screen tests.
                 { "NewDocumentTemplate", (store, op, args) => With(NewWith(store, op.ReturnType), "FileId", Guid.Empty) },
-                // A new voucher series is for the ledger the user works in.
-                { "NewVoucherSeries", (store, op, args) => With(NewWith(store, op.ReturnType), "AccountsId", LoginUser(store).GetType().GetProperty("AccountsId").GetValue(LoginUser(store))) },
+                // A new voucher series is for the ledger the user works in, and may be changed as a saved one (MayChange).
+                { "NewVoucherSeries", (store, op, args) => MayChange(store, (VoucherSeriesBE)With(NewWith(store, op.ReturnType), "AccountsId", LoginUser(store).GetType().GetProperty("AccountsId").GetValue(LoginUser(store)))) },
                 // The server logs who opened a case and when: one row per user and case, as the access log lists it.
                 { "SaveCaseAccessLog", (store, op, args) => LogCaseAccess(store, args[0]) },
                 // ---- end of area 17 ----
@@ -524,6 +524,10 @@ namespace ZentezoServer
                 { "SaveCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(((IList)store.Save(op.ReturnType, args)).Cast<object>().ToList()) },
                 { "GetCurrencyCode", (store, op, args) => CurrencyCodesWithRate(store.Items(op.ReturnType).Where(c => ContractStore.SameId(ContractStore.GetId(c), args[0])).ToList()).FirstOrDefault() },
                 // GetCase (issue 42's entry) answers the case's counters as GetCaseCounters counts them (WithDocumentCount).
+                // ---- end of area ----
+
+                // ---- Area: new voucher series (issue 58) ----
+                // NewVoucherSeries (area 17's entry) answers UpdateAllowed by MayChange's rule, as Get/SaveVoucherSeriess do.
                 // ---- end of area ----
             };
 

@@ -403,6 +403,46 @@ namespace GarroRa.Tests
             Assert.Null(new VoucherSeriesSA(ServiceInfo.ActiveConnection).Get(card.Controller.CurrentElementCopy.Id).VoucherDisplayTypeId);
         }
 
+        // 15.15 (issue 58.2): a new series with a year added by Legg til still takes its name.
+        [Fact]
+        public void NewVoucherSeriesWithAYearStaysEditable()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditVoucherSeriesController(new VoucherSeriesSA(ServiceInfo.ActiveConnection).New());
+            var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.EditVoucherSeriesUC>().Last();
+            card.Controls.Find("mtxtFinancialYear", true).Single().Text = "2027";
+            card.Controls.Find("mtxtVoucherNr", true).Single().Text = "500";
+            ((Button)card.Controls.Find("btnAdd", true).Single()).PerformClick();
+            Assert.Single(card.Controller.CurrentElementCopy.VoucherNumbers);
+            Assert.True(card.Controls.Find("txtName", true).Single().Enabled);
+        }
+
+        // 15.15 (issue 59.5): a Posteringshjelp saved on a series opened from the list is shown
+        // when the series is opened again from the same list.
+        [Fact]
+        public void PostingHelpSavedIsShownWhenReopenedFromTheList()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new VoucherSeriesSA(ServiceInfo.ActiveConnection).Save(new VoucherSeriesBE { IsNew = true, Id = Guid.NewGuid(), AccountsId = NorraVelontext.Accounts.Id, Code = "AV", Name = "Avskrivningsbilag", Active = true });
+            using (var search = new SearchVoucherSeriesController())
+            {
+                Func<GarroRa.WinUI.UserControls.Finance.Registers.EditVoucherSeriesUC> open = () =>
+                {
+                    var grid = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.SearchVoucherSeriesUC>().Last().SearchGrid;
+                    grid.ActiveRow = grid.Rows.Single(r => "AV".Equals(r.Cells["Code"].Value));
+                    search.OpenClicked();
+                    return Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.EditVoucherSeriesUC>().Last();
+                };
+                var card = open();
+                var help = (ProGridCombo)card.Controls.Find("gCboVoucherDisplayType", true).Single();
+                help.SelectedRow = help.Rows.Single(r => ((VoucherDisplayTypeBE)r.ListObject).Name == "Generell postering");
+                card.Save();
+                card.FindForm().Dispose();
+                help = (ProGridCombo)open().Controls.Find("gCboVoucherDisplayType", true).Single();
+                Assert.Equal("Generell postering", help.Text);
+            }
+        }
+
         // A new invoice text belongs to the list's category and is listed by it (15.17).
         [Fact]
         public void SavedInvoiceTextIsListedByItsCategory()

@@ -112,6 +112,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
                                 be.LockedByName = entity.LockedByName;
                                 be.Name = entity.Name;
                                 be.Timestamp = entity.Timestamp;
+                                be.VoucherDisplayTypeId = entity.VoucherDisplayTypeId;
                             }
                         }
                         _iContract.SetDataSource(_collection);
