@@ -154,6 +154,26 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.3 (issue 59.4): "Skjul" hides the case information and key figures, the link stays to show them again.
+        [Fact]
+        public void SkjulClickedTwiceShowsTheCaseInformationAgain()
+        {
+            Create.View = Views;
+            new EditCaseController(Case1001);
+            var card = Screen<EditCaseUserControl>();
+            using (var form = card.FindForm())
+            {
+                form.Show();
+                var link = Part<RalriTia.WinForm.Components.ProLinkLabel>(card, "btnHide");
+                var click = typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                click.Invoke(link, new object[] { EventArgs.Empty });
+                Assert.False(Part<System.Windows.Forms.Control>(card, "grpCaseInfo").Visible || Part<System.Windows.Forms.Control>(card, "grpKeyNumbers").Visible);
+                Assert.True(link.Visible);
+                click.Invoke(link, new object[] { EventArgs.Empty });
+                Assert.True(Part<System.Windows.Forms.Control>(card, "grpCaseInfo").Visible && Part<System.Windows.Forms.Control>(card, "grpKeyNumbers").Visible);
+            }
+        }
+
         // 3.2: a new case comes active and started today, and its first save gives it the next
         // case number.
         [Fact]

@@ -1011,7 +1011,7 @@ namespace GarroRa.WinUI.UserControls.Case
         /// </summary>
         private void btnHide_Click(object sender, EventArgs e)
         {
-            panelTop.Visible = !panelTop.Visible;
+            grpCaseInfo.Visible = grpKeyNumbers.Visible = !grpCaseInfo.Visible;
         }
 
         private void toolbarCharge_ToolClick(object sender, ToolClickEventArgs e)
