@@ -274,6 +274,25 @@ namespace GarroRa.Tests
             }
         }
 
+        // 59.1: the open-post list's Excel export writes its totals below the rows they sum, not inside their own range.
+        [Fact]
+        public void Job7_7_OpenPostExportTotalsSumOnlyTheRowsAbove()
+        {
+            InvoiceOf(700m, new DateTime(2026, 5, 6), DateTime.Today.AddDays(-5));
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (new GarroRa.UI.Controllers.UserControls.Finance.OutgoingInvoiceOpenPostController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+                ((GarroRa.WinUI.UserControls.Base.SearchBaseUserControl)screen.Controls.Find("OutgoingInvoiceOpenPostUC", true).Single()).Export();
+            using (var book = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(NorraVelontext.OpenDocuments.Last().DocumentPath, false))
+            {
+                var totals = book.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Cell>().Where(c => c.CellFormula != null).ToList();
+                Assert.NotEmpty(totals);
+                Assert.All(totals, c => Assert.True(int.Parse(System.Text.RegularExpressions.Regex.Match(c.CellFormula.Text, @"(\d+)\)$").Groups[1].Value)
+                    < int.Parse(System.Text.RegularExpressions.Regex.Match(c.CellReference.Value, @"\d+").Value), c.CellFormula.Text + " in " + c.CellReference.Value));
+            }
+        }
+
         [Fact]
         public void Job8_5_IncomingPaymentSettlesTheInvoice()
         {

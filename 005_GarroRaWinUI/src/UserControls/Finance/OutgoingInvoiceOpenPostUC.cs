@@ -654,7 +654,7 @@ namespace GarroRa.WinUI.UserControls.Finance
                 }
             }
 
-            // Adds worksheet SUBTOTAL totals one row below the last exported row. The sums run
+            // Adds worksheet SUBTOTAL totals two rows below the last exported row. The sums run
             // from row 2 to numRows + 1, so the header row is never summed. Columns 6, 7, 14 and
             // 15 are fixed zero-based indexes; reordering the grid columns moves the totals onto
             // other data.

@@ -560,7 +560,7 @@ namespace GarroRa.WinUI.UserControls.Finance
             for (int i = 0; i < columns; i++)
                 e.CurrentWorksheet.Columns[i].CellFormat.Font.Name = fontName;
 
-            // The sum goes one row below the last exported row. Data is taken to start on
+            // The sum goes two rows below the last exported row. Data is taken to start on
             // spreadsheet row 2, under the header, so it spans rows 2 to rows+1; with 50 visible
             // rows that is M2:M51. Column 12 is passed as a fixed index and is not looked up from
             // the Amount column's position.

@@ -1738,8 +1738,8 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
                 // key to sums twice, and Dictionary.Add throws.
                 foreach (WorksheetCell cell in e.CurrentWorksheet.Rows[0].Cells.Where(c => ((object)c.Value).ToString().Equals(reportColumn.NameLanguage, StringComparison.CurrentCultureIgnoreCase)))
                 {
-                    // CurrentRowIndex is the zero-based last row the exporter wrote. The summary
-                    // goes in the row right after it.
+                    // CurrentRowIndex is the zero-based row after the last one the exporter wrote.
+                    // The summary goes in the row after that, leaving one empty row.
                     int rowIndex = e.CurrentRowIndex + 1;
                     int columnIndex = cell.ColumnIndex;
 

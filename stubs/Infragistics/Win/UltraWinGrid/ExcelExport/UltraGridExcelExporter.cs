@@ -95,7 +95,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
                     CellExported?.Invoke(this, new CellExportedEventArgs(workbook, sheet, rowIndex, sheetColumn, row, column, value));
                 }
             }
-            ExportEndingEventArgs ending = new ExportEndingEventArgs(workbook, sheet, rowIndex, startColumn + Math.Max(0, columns.Count - 1));
+            ExportEndingEventArgs ending = new ExportEndingEventArgs(workbook, sheet, rowIndex + 1, startColumn + Math.Max(0, columns.Count - 1));
             ExportEnding?.Invoke(this, ending);
             return ending.Cancel ? null : workbook;
         }
@@ -212,7 +212,7 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
         public Workbook Workbook { get; private set; }
         public Worksheet CurrentWorksheet { get; private set; }
 
-        /// <summary>The last row the export wrote.</summary>
+        /// <summary>The row after the last one the export wrote.</summary>
         public int CurrentRowIndex { get; private set; }
         public int CurrentColumnIndex { get; private set; }
     }

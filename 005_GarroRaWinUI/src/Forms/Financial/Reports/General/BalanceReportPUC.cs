@@ -510,7 +510,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                 e.CurrentWorksheet.Columns[i].CellFormat.Font.Name = DefaultFontName;
             }
 
-            // Sums go one row below the last exported row, over sheet rows 2..visibleRows+1, since
+            // Sums go two rows below the last exported row, over sheet rows 2..visibleRows+1, since
             // row 1 holds the headers. Columns 2..6 are fixed positions and assume the exported
             // visible column order matches the grid's VisiblePosition layout.
             ExcelAddSum(e.CurrentWorksheet, e.CurrentRowIndex + 1, 2, 2, visibleRows + 1,80);

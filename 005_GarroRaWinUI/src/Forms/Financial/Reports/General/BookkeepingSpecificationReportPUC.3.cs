@@ -523,7 +523,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                 e.CurrentWorksheet.Columns[i].CellFormat.Font.Name = fontName;
             }
 
-            // The sum goes one row below the last written row. The range starts at Excel row 2,
+            // The sum goes two rows below the last written row. The range starts at Excel row 2,
             // below the header, and ends at rowCount + 1. Example: with 10 visible rows the range
             // is N2:N11. Column 13 is assumed to be the amount column in the exported order.
             ExcelAddSum(e.CurrentWorksheet, e.CurrentRowIndex + 1, 13, 2, rowCount + 1, 80);

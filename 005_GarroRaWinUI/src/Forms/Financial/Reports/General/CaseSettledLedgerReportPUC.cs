@@ -871,7 +871,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                 worksheet.Columns[column].CellFormat.Font.Name = fontName;
             }
 
-            // The sum row goes one row below the last row the exporter wrote.
+            // The sum row goes two rows below the last row the exporter wrote.
             int sumRow = e.CurrentRowIndex + 1;
             // In extended mode four client columns are shown and the sum columns shift one step
             // left, so indexes 5 to 13 are summed; the compact layout sums 6 to 11. These ranges

@@ -373,7 +373,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
         }
 
         /// <summary>
-        /// Runs after the grid rows are written. It adds a sum row directly below the last exported
+        /// Runs after the grid rows are written. It adds a sum row two rows below the last exported
         /// row for the five amount columns.
         /// </summary>
         private void geExporter_ExportEnding(object sender, Infragistics.Win.UltraWinGrid.ExcelExport.ExportEndingEventArgs e)
