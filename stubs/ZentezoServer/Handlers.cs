@@ -525,6 +525,13 @@ namespace ZentezoServer
                 { "GetCurrencyCode", (store, op, args) => CurrencyCodesWithRate(store.Items(op.ReturnType).Where(c => ContractStore.SameId(ContractStore.GetId(c), args[0])).ToList()).FirstOrDefault() },
                 // GetCase (issue 42's entry) answers the case's counters as GetCaseCounters counts them (WithDocumentCount).
                 // ---- end of area ----
+
+                // ---- Area: AML form change stamp (issue 58) ----
+                // A saved AML form carries who made it and when, and who changed it last and when (Stamped).
+                { "SaveMoneyLaundering", (store, op, args) => store.Save(op.ReturnType, new object[] { Stamped(store, (MoneyLaunderingBE)args[0]) }) },
+                // A user's contact, by the user's ContactId.
+                { "GetContactByUserId", (store, op, args) => Stored<ContactBE>(store).FirstOrDefault(c => Stored<UserBE>(store).Any(u => u.Id == (Guid)args[0] && u.ContactId == c.Id)) },
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -4082,6 +4089,26 @@ namespace ZentezoServer
             if (found != null)
                 found.CaseCounters = (CaseTabCountBE)All["GetCaseCounters"](store, null, new object[] { found.Id });
             return found;
+        }
+
+        #endregion
+
+        #region Area: AML form change stamp (issue 58)
+
+        /// <summary>
+        /// The form as saved now by the signed-in user; a new one also as made now by that user.
+        /// </summary>
+        private static MoneyLaunderingBE Stamped(ContractStore store, MoneyLaunderingBE form)
+        {
+            Guid user = (Guid)ContractStore.GetId(LoginUser(store));
+            if (form.IsNew)
+            {
+                form.CreatedDate = DateTime.Now;
+                form.CreatedBy = user;
+            }
+            form.ChangedDate = DateTime.Now;
+            form.ChangedBy = user;
+            return form;
         }
 
         #endregion

@@ -264,6 +264,29 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.6 (issue 58): the AML card shows when and by whom its form was last saved, also reopened.
+        [Fact]
+        public void AmlCardShowsWhenAndByWhomItWasSaved()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Fusjon Olsen");
+                for (int opened = 0; opened < 2; opened++)
+                {
+                    var assessment = new EditMoneyLaunderingController((Guid?)null, sak.CaseContacts.Single(), sak.Number, false);
+                    var card = Screen<GarroRa.WinUI.UserControls.Case.MoneyLaundering.EditMoneyLaunderingUC>();
+                    using (card.FindForm())
+                    {
+                        if (opened == 0)
+                            assessment.SaveClicked();
+                        Assert.InRange(DateTime.Parse(Part<System.Windows.Forms.Control>(card, "txtLastChangedDate").Text), DateTime.Now.AddMinutes(-1), DateTime.Now);
+                        Assert.Equal("Dag Lund", Part<System.Windows.Forms.Control>(card, "lblChangedBy").Text);
+                    }
+                }
+            }
+        }
+
         // 3.7: the order confirmation window, as the case card opens it after a new case's first
         // save, offers the firm's template and the case's parties, and makes the letter on the case.
         [Fact]

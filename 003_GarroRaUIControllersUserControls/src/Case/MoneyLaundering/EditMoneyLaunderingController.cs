@@ -192,6 +192,11 @@ namespace GarroRa.UI.Controllers.UserControls.Case.MoneyLaundering
                 return;
             DateTime changed = CurrentElementCopy.ChangedDate != DateTime.MinValue ? CurrentElementCopy.ChangedDate : CurrentElementCopy.CreatedDate;
             _iContract.LastChangedDate = changed == DateTime.MinValue ? string.Empty : changed.ToString("g");
+            // Who changed it (else made it), by the name of the user's contact.
+            Guid? user = CurrentElementCopy.ChangedDate != DateTime.MinValue ? CurrentElementCopy.ChangedBy : CurrentElementCopy.CreatedBy;
+            if (user.HasValue)
+                using (ContactSA saContact = new ContactSA(ServiceInfo.ActiveConnection))
+                    _iContract.ChangedBy = saContact.GetByUserId(user.Value)?.Name;
         }
 
         #region IEditMoneyLaunderingController
