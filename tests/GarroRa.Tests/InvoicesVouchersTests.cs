@@ -839,5 +839,78 @@ namespace GarroRa.Tests
                 dialog.Verify(d => d.ShowDialog());
             }
         }
+
+        // Case 2201's invoice screen as its card's Send Faktura opens it, with a cost of 1 000 on the day found by Finn poster.
+        private static Form InvoiceScreenWithPosts(DateTime day)
+        {
+            new CostRegistrationSA(ServiceInfo.ActiveConnection).Save(new CostRegistrationBE { CaseId = Case, UserLimitedId = NorraVelontext.User.Id, CostRegistrationTypeId = new Guid("5eed0000-0000-0000-0026-000000000001"),
+                Rate = 1000m, Fee = 1000m, Number = 1, CompletedDate = day, InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres });
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            var caseCard = new Mock<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(Case));
+            new GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceController(caseCard.Object, false);
+            Form screen = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("btnFindPosts", true).Any());
+            ((RalriTia.WinForm.Components.ProDate)screen.Controls.Find("dateRecordsFromDate", true).Single()).DateTime = day;
+            ((RalriTia.WinForm.Components.ProDate)screen.Controls.Find("dateRecordsToDate", true).Single()).DateTime = day;
+            ((Button)screen.Controls.Find("btnFindPosts", true).Single()).PerformClick();
+            return screen;
+        }
+
+        private static void Press(Control focused, Keys key)
+        {
+            focused.Focus();
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(focused.FindForm(), new object[] { new KeyEventArgs(key) });
+        }
+
+        // 59.2: F6 (Skriv ut Faktura) acts with the focus in Tittel, outside the panel its toolbar docks in: it asks whether
+        // to go on without the printers (none here; the only Ja/Nei question of the print path), and on Ja makes the invoice.
+        [Fact]
+        public void Job7_1_F6FromTheTitleMakesAndPrintsTheInvoice()
+        {
+            int before = Invoices.GetOutgoingInvoicesByCaseOrContactId(Ledger, Case, null, true).Count;
+            bool askedToPrint = false;
+            using (Form screen = InvoiceScreenWithPosts(new DateTime(2026, 10, 5)))
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                    Button yes = box == null ? null : All(box).OfType<Button>().FirstOrDefault(b => b.Text == "Ja");
+                    askedToPrint |= yes != null;
+                    if (yes != null)
+                        yes.PerformClick();
+                    else
+                        box?.Close();
+                };
+                answer.Start();
+                Press(screen.Controls.Find("txtInvoiceTitleLineTwo", true).Single(), Keys.F6);
+            }
+            Assert.True(askedToPrint);
+            List<OutgoingInvoiceOpenPostsBE> posts = Invoices.GetOutgoingInvoicesByCaseOrContactId(Ledger, Case, null, true);
+            Assert.Equal(before + 1, posts.Count);
+            Assert.Equal(1250m, posts.Last().Amount);
+
+            IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
+        // 58.1: E-post Faktura (F8) on case 2201 makes the invoice and opens the e-mail window with it attached, its
+        // reference naming the case's Saksansvarlig.
+        [Fact]
+        public void Job7_1_EmailInvoiceOnCase2201OpensTheEmailWindowWithTheInvoice()
+        {
+            using (Form screen = InvoiceScreenWithPosts(new DateTime(2026, 10, 6)))
+            {
+                Control grid = screen.Controls.Find("gridInvoiceRecords", true).Single();
+                Press(grid.Controls.OfType<DataGridView>().Single(), Keys.F8);
+            }
+            string number = Invoices.GetOutgoingInvoicesByCaseOrContactId(Ledger, Case, null, true).Last().Number;
+            var email = Application.OpenForms.Cast<Form>().SelectMany(f => f.Controls.Find("EditEmailUC", true).Concat(new[] { f }))
+                .OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last();
+            var attached = (Infragistics.Win.UltraWinListView.UltraListView)email.Controls.Find("listAttachments", true).Single();
+            Assert.Equal("Faktura nr. " + number + " (Zentezo ref: DL-2201)", email.EmailSubject);
+            Assert.Contains("Faktura " + number + ".pdf", attached.Items.Select(i => i.Text));
+            email.FindForm().Dispose();
+        }
     }
 }

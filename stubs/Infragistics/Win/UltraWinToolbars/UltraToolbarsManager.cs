@@ -310,7 +310,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
         /// <summary>
         /// Tools' shortcut keys work anywhere on the form, as menu shortcuts do; those of a toolbar
-        /// docked in a control work while the focus is within that control (its form's KeyDown runs them).
+        /// docked in a control work while the focus is within that control, or within the user control
+        /// that the control sits in (its form's KeyDown runs them).
         /// </summary>
         private void HookKeyForm(object sender, EventArgs e)
         {
@@ -333,7 +334,12 @@ namespace Infragistics.Win.UltraWinToolbars
 
         private void Form_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.Handled || !Enabled || e.KeyData == Keys.None || !(_dockWithinContainer is Form || _dockWithinContainer.ContainsFocus))
+            Control within = _dockWithinContainer;
+            while (!(within is UserControl) && within.Parent != null && !(within.Parent is Form))
+            {
+                within = within.Parent;
+            }
+            if (e.Handled || !Enabled || e.KeyData == Keys.None || !(_dockWithinContainer is Form || (within is UserControl ? within : _dockWithinContainer).ContainsFocus))
             {
                 return;
             }
