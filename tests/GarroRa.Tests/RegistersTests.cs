@@ -542,6 +542,25 @@ namespace GarroRa.Tests
             Assert.Equal("Klient", new RoleTypeSA(ServiceInfo.ActiveConnection).GetAll().Single(r => r.Code == "ADV").CategoryName);
         }
 
+        // "Motpart" typed letter by letter into a role type's Kategori (bound to a Guid) raises no
+        // error on the letters that are no category's name, and the whole name selects it (15.6).
+        [Fact]
+        public void CategoryTypedIntoARoleTypesKategoriIsSaved()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            var roleType = new EditRoleTypeController(new RoleTypeSA(ServiceInfo.ActiveConnection).New());
+            var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Case.Registers.EditRoleTypeUC>().Last();
+            var category = (ComboBox)card.Controls.Find("cboCategory", true).Single();
+            category.Focus();
+            foreach (char letter in "Motpart")
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(category, new object[] { Message.Create(category.Handle, 0x0102, (IntPtr)letter, IntPtr.Zero) });
+            roleType.CurrentElementCopy.Code = "SAK";
+            roleType.CurrentElementCopy.Name = "Sakkyndig";
+            roleType.SaveClicked();
+            Assert.Equal("Motpart", new RoleTypeSA(ServiceInfo.ActiveConnection).GetAll().Single(r => r.Code == "SAK").CategoryName);
+        }
+
         // The registers of a name and little else (15.1, 15.7, 15.9, 15.16, 15.26): each saves
         // through its own edit controller and is listed by its adapter.
         [Fact]

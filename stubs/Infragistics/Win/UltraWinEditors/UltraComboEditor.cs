@@ -43,6 +43,9 @@ namespace Infragistics.Win.UltraWinEditors
             buttonsRight.Changed += (s, e) => ShowButtons();
             DataBindings.CollectionChanged += (s, e) => TextEditorControlBase.ConvertLikeDotNet(e.Element as Binding);
             DataBindings.CollectionChanged += (s, e) => NestedMemberBinding.Hook(this, e.Element as Binding);
+            // Mono's Binding drops the formattingEnabled its constructor is given (the program's all give true): with it, a typed
+            // text that the member's type cannot parse (a Guid) leaves the member as it was, as in .NET, where Mono's threw.
+            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding) ((Binding)e.Element).FormattingEnabled = true; };
         }
 
         /// <summary>A transparent colour keeps the box's own background: a WinForms combo box has none.</summary>
