@@ -372,14 +372,9 @@ namespace GarroRa.Tests
         [Fact]
         public void ComparedDocumentsAreMarkedInACopyOfTheFirst()
         {
-            var list = new GarroRa.WinUI.UserControls.Case.Document.SearchDocumentUC(null);
             using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
             {
-                list.Dock = DockStyle.Fill;
-                form.Controls.Add(list);
-                form.Show();
-                using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
-                    new SearchDocumentController(cases.Get(Case1001, false), list, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>()).SearchClicked();
+                var list = Case1001Documents(form);
                 Application.DoEvents();
                 var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)list.Controls.Find("gridDocuments", true).Single();
                 var rows = Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i]).ToList();
@@ -408,19 +403,25 @@ namespace GarroRa.Tests
             copy.Dispose();
         }
 
+        // Case 1001's document list, searched, shown filling the form.
+        private static GarroRa.WinUI.UserControls.Case.Document.SearchDocumentUC Case1001Documents(Form form)
+        {
+            var list = new GarroRa.WinUI.UserControls.Case.Document.SearchDocumentUC(null) { Dock = DockStyle.Fill };
+            form.Controls.Add(list);
+            form.Show();
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+                new SearchDocumentController(cases.Get(Case1001, false), list, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>()).SearchClicked();
+            return list;
+        }
+
         // 4.1 / 4.5: the case's document list exported with its Excel button: the workbook holds the
         // export's own Fil type column, filled with each document's file extension.
         [Fact]
         public void ExportedDocumentListHoldsTheFileType()
         {
-            var list = new GarroRa.WinUI.UserControls.Case.Document.SearchDocumentUC(null);
             using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
             {
-                list.Dock = DockStyle.Fill;
-                form.Controls.Add(list);
-                form.Show();
-                using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
-                    new SearchDocumentController(cases.Get(Case1001, false), list, Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>()).SearchClicked();
+                Case1001Documents(form);
                 ClickToolbarButton(form, "Excel");
             }
 
