@@ -536,6 +536,11 @@ namespace ZentezoServer
                 // A user's contact, by the user's ContactId.
                 { "GetContactByUserId", (store, op, args) => Stored<ContactBE>(store).FirstOrDefault(c => Stored<UserBE>(store).Any(u => u.Id == (Guid)args[0] && u.ContactId == c.Id)) },
                 // ---- end of area ----
+
+                // ---- Area: invoice margins (issue 62) ----
+                // The system settings' six margin adjustments go to the invoice users of every ledger at once.
+                { "UpdateMarginsGlobally", (store, op, args) => UpdateMargins(store, args) },
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -4113,6 +4118,28 @@ namespace ZentezoServer
             form.ChangedDate = DateTime.Now;
             form.ChangedBy = user;
             return form;
+        }
+
+        #endregion
+
+        #region Area: invoice margins (issue 62)
+
+        /// <summary>
+        /// Each invoice user of each stored ledger takes the adjustments in the operation's order:
+        /// top, left, address box, receipt, giro and amount line.
+        /// </summary>
+        private static object UpdateMargins(ContractStore store, object[] args)
+        {
+            foreach (InvoiceUserInfoBE user in Stored<AccountsBE>(store).Where(a => a.InvoiceUserInfos != null).SelectMany(a => a.InvoiceUserInfos))
+            {
+                user.AdjustTop = (int)args[0];
+                user.AdjustLeft = (int)args[1];
+                user.AdjustAdressBox = (int)args[2];
+                user.AdjustReciept = (int)args[3];
+                user.AdjustGiro = (int)args[4];
+                user.AdjustHLine = (int)args[5];
+            }
+            return null;
         }
 
         #endregion

@@ -23,10 +23,12 @@ using GarroRa.UI.Interfaces.UserControls.Contracts.User;
 using GarroRa.WinUI.Dialogs;
 using GarroRa.WinUI.Dialogs.Common;
 using GarroRa.WinUI.Exceptions.ErrorFeedbackService;
+using GarroRa.WinUI.UserControls.Finance.Printer;
 using Moq;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts;
 using Zentezo.Server.Communication.Data.Contracts.Common;
+using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 using Zentezo.Server.Communication.Data.Contracts.User;
 using Zentezo.Server.Communication.Data.Contracts.Utilities;
 
@@ -553,6 +555,25 @@ namespace GarroRa.Tests
             Assert.Equal("987654321", NorraVelontext.Settings.OwnerCompanyOrgNr);
             using (AppSettingsDialog reopened = new AppSettingsDialog())
                 Assert.Equal("987654321", reopened.SystemSettingElement.OwnerCompanyOrgNr);
+        }
+
+        // 12.5: "Oppdater marger" stores the six margins on the ledger's invoice users, whose
+        // invoice printer settings then show them.
+        [Fact]
+        public void UpdatedMarginsShowInTheInvoicePrinterSettings()
+        {
+            string[] margins = { "_txtJustToppkant", "_txtJustVenstrekant", "_txtJustAdressat", "_txtJustKvittering", "_txtJustGiro", "_txtJustBelop" };
+            using (AppSettingsDialog dialog = new AppSettingsDialog())
+            {
+                dialog.Show();
+                for (int i = 0; i < margins.Length; i++)
+                    dialog.Controls.Find(margins[i], true).Single().Text = (i + 4).ToString();
+                ((System.Windows.Forms.Button)dialog.Controls.Find("btnUpdateMargins", true).Single()).PerformClick();
+            }
+
+            InvoiceUserInfoBE user = new AccountsSA(ServiceInfo.ActiveConnection).Get(NorraVelontext.User.AccountsId.Value).InvoiceUserInfos.First();
+            using (EditInvoicePrinterSettings printer = new EditInvoicePrinterSettings(user))
+                Assert.Equal(new[] { "4", "5", "6", "7", "8", "9" }, margins.Select(m => printer.Controls.Find(m, true).Single().Text));
         }
 
         // 13.5: the trace list lists the logged messages, and one opens by its id.
