@@ -513,6 +513,25 @@ namespace GarroRa.Tests
             Assert.Contains(SentItems(), m => m.To == "post@fjordbygg.no" && m.Subject == "Arv etter Hansen (Zentezo ref: DL-1001)");
         }
 
+        // 5.2: a new e-mail from the case with Kategori "Avtaler" picked is sent from Outlook tagged
+        // with that category, and the mail sync (the scheduler's OutlookMailSync) files it on the case
+        // with it.
+        [Fact]
+        public void NewCaseMailIsFiledWithItsPickedCategory()
+        {
+            new GarroRa.UI.Controllers.UserControls.Case.Document.Email.EditEmailController(new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase));
+            var email = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last();
+            email.EmailMainRecipient = "per@test.no";
+            var category = (RalriTia.WinForm.Components.ProCombo)email.Controls.Find("cboCategoryChoose", true).Single();
+            category.SelectedIndex = category.FindStringExact("Avtaler");
+
+            SendOpenEmail();
+
+            var sent = SentItems().Single(m => m.To == "per@test.no");
+            GarroRa.BusinessLogic.OutlookIntegration.AddEmails(new[] { sent.EntryID }, false);
+            Assert.Equal(new Guid("5eed0000-0000-0000-0024-000000000002"), new DocumentSA(ServiceInfo.ActiveConnection).GetByOutlookEntryId(sent.EntryID).DocumentCategoryId);
+        }
+
         // 5.1 with Saksstruktur: Hent e-post for sak files the mails of the mailbox's folder
         // "saker\1001\Korrespondanse" on case 1001 with the sub-folder as their category; a second
         // run finds each one stored: none filed twice, none failed.
