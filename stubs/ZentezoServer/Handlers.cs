@@ -197,7 +197,7 @@ namespace ZentezoServer
                 // those initials or that name, then the one whose name holds the text when it is the only
                 // one (a party typed on the case card as "DL" is Dag Lund, not a name that holds "dl").
                 { "GetContactByNumberOrInitials", (store, op, args) => ContactByNumberOrInitials(store, op, args) },
-                // A new claim gets the estate's next claim number.
+                // A new claim gets the estate's next claim number; a claim comes with its status's name.
                 { "SaveBankruptcyClaim", (store, op, args) => store.Save(op.ReturnType, new object[] { NumberedClaim(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE)args[0]) }) },
                 // The recalculated estate comes with its claims as stored now, reckoned (issue 46; the client hands each one on to the estate's list).
                 { "GetUpdatedDividendAndTotals", (store, op, args) => EstateReckoned(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE)args[0]) },
@@ -1621,6 +1621,7 @@ namespace ZentezoServer
             if (claim.ClaimNumber == 0)
                 claim.ClaimNumber = Stored<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE>(store)
                     .Where(c => c.BankruptcyEstateId == claim.BankruptcyEstateId && c.Id != claim.Id).Select(c => c.ClaimNumber).DefaultIfEmpty(0).Max() + 1;
+            claim.StatusName = NameOf<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyStatusBE>(store, claim.StatusId, s => s.Id, s => s.Name) ?? claim.StatusName;
             return claim;
         }
 

@@ -617,6 +617,42 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.13, 3.14 (issue 62.9): Godkjent picked in a saved claim's Status and saved again is shown
+        // in the status column of the estate card's claims list.
+        [Fact]
+        public void ClaimSavedAsGodkjentShowsItsStatusInTheEstatesList()
+        {
+            var card = new EditBankruptcyEstateUC();
+            var caseCard = new Mock<IEditCaseContract>();
+            caseCard.Setup(c => c.GetBankruptcyEstateContract).Returns(card);
+            caseCard.Setup(c => c.CaseRolesContract).Returns(new Mock<IEditCaseRolesContract>().Object);
+            var claimCard = new EditBankruptcyClaimUC();
+            var view = new Mock<IViewCreator>();
+            view.Setup(v => v.EditBankruptcyClaimUC()).Returns(claimCard);
+            view.Setup(v => v.MainForm).Returns(new Mock<IStartupFormContract>().Object);
+            Create.View = view.Object;
+            using (card)
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var estates = new EditBankruptcyEstateController(null, caseCard.Object))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Konkursbo status");
+                sak.BankruptcyEstateItem = estates.NewClicked(sak.Id);
+                estates.UpdateBankruptcyEstateControllerAfterCaseSave(cases.Save(sak).BankruptcyEstateItem);
+                estates.NewClaimClicked();
+                try
+                {
+                    claimCard.Save();
+                    claimCard.Controls.OfType<RalriTia.WinForm.Components.ProCombo>().Single().Text = "Godkjent";
+                    claimCard.Save();
+                    Assert.Equal("Godkjent", Part<UltraGrid>(card, "gridClaims").Rows.Single().Cells["StatusName"].Value);
+                }
+                finally
+                {
+                    claimCard.FindForm()?.Dispose();
+                }
+            }
+        }
+
         // 3.13 (issue 46): the estate's card, after its claims are approved and the case saved,
         // shows the number of claims, each class's result, the payments and what is rounded off.
         // Sum utdeling 100 000; A approved 30 000 (20 000 1. prioritet), B approved 120 000.

@@ -546,6 +546,27 @@ namespace GarroRa.Tests
             Assert.False(card.IsCountryCodeInUse("DK"));
         }
 
+        // A country's Fakturaspråk lists the invoice languages; the one picked is saved with the
+        // country by Lagre and shown when the country is opened again (15.3, issue 62.6).
+        [Fact]
+        public void CountrySavedWithAnInvoiceLanguageShowsItWhenReopened()
+        {
+            var countries = new CountrySA(ServiceInfo.ActiveConnection);
+            Func<CountryBE, EditCountryUC> open = country =>
+            {
+                var card = new EditCountryUC();
+                _view.Setup(v => v.EditCountryUC()).Returns(card);
+                new EditCountryController(country);
+                return card;
+            };
+            var first = open(countries.New());
+            first.Controls.Find("_txtCode", true).Single().Text = "FI";
+            first.Controls.Find("_txtName", true).Single().Text = "Finland";
+            first.Controls.Find("cboInvoiceLanguage", true).Single().Text = "Engelsk";
+            Items(first.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+            Assert.Equal("Engelsk", open(countries.GetByCountryCode("FI")).Controls.Find("cboInvoiceLanguage", true).Single().Text);
+        }
+
         // Case registers (15.5-15.7, 15.10): the discipline and document category lists reload when
         // an edit window saves, and a role type is listed with its category's name.
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using CalteTix.Adapters;
+using GarroRa.BusinessLogic.Cache;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Contact.Registers;
@@ -44,6 +45,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
             CurrentElementCopy = (CountryBE)be.Clone();
             _iContract = Create.View.EditCountryUC();
             _iContract.Controller = this;
+            _iContract.SetDatasourceForInvoiceLanguage(NorraVelache.InvoiceLanguages);
             _iContract.SetDatasource(CurrentElementCopy);
             _iContract.ShowView();
         }
