@@ -185,6 +185,24 @@ namespace GarroRa.Tests
             Assert.False(new EditAccountsController(Accounts().Get(controller.CurrentElement.Id), EditAccountsController.StartMode.Normal).HasValueChanged);
         }
 
+        // 9.2 (issue 62.3): "Andre" typed into a new ledger's Regnskapstype, a drop-down list that appends, selects Andre;
+        // each letter picked the first type it began with alone, and the last one, "e", an Eiendomsforvaltning type.
+        [Fact]
+        public void NewLedgersTypeIsPickedByItsTypedName()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            var controller = new EditAccountsController(Accounts().New(DataIdentificator.AccountsCategory.Hovedregnskap), EditAccountsController.StartMode.Normal);
+            using (var card = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("cboAccountsType", true).Any()))
+            {
+                var type = (ProCombo)card.Controls.Find("cboAccountsType", true).Single();
+                type.Focus();
+                foreach (char key in "Andre")
+                    typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(type, new object[] { System.Windows.Forms.Message.Create(type.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+                Assert.Equal(DataIdentificator.AccountsType.Andre, controller.CurrentElement.AccountsTypeId);
+            }
+        }
+
         // 9.3: a ledger deactivated as the picker's menu does it is listed as inactive.
         [Fact]
         public void DeactivatedLedgerIsListedInactive()

@@ -386,6 +386,20 @@ namespace GarroRa.Tests
         [Fact]
         public void EmptiedPostingHelpIsSavedEmpty()
         {
+            Assert.Null(PostingHelpSavedAfter(0x0100, (char)Keys.Delete));
+        }
+
+        // 15.15 (issue 62.3): an item's whole text typed over the picked Posteringshjelp is the one saved.
+        [Fact]
+        public void PostingHelpTypedInFullIsSaved()
+        {
+            Assert.Equal(new Guid("0d48420b-ba0f-4484-8456-1c2bef0f33da"), PostingHelpSavedAfter(0x0102, "Generell postering".ToCharArray()));
+        }
+
+        // A new series' card, Posteringshjelp picked "Lønnsposteringer" and the text in its box selected, then a
+        // key message (key down or character) for each key: the Posteringshjelp stored on Lagre.
+        private static Guid? PostingHelpSavedAfter(int message, params char[] keys)
+        {
             Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
             new EditVoucherSeriesController(new VoucherSeriesSA(ServiceInfo.ActiveConnection).New());
             var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.EditVoucherSeriesUC>().Last();
@@ -396,11 +410,12 @@ namespace GarroRa.Tests
             ComboBox box = help.Controls.OfType<ComboBox>().Single();
             box.Focus();
             box.SelectAll();
-            typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(box, new object[] { Message.Create(box.Handle, 0x0100, (IntPtr)Keys.Delete, IntPtr.Zero) });
+            foreach (char key in keys)
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(box, new object[] { Message.Create(box.Handle, message, (IntPtr)key, IntPtr.Zero) });
             card.Save();
             card.FindForm().Dispose();
-            Assert.Null(new VoucherSeriesSA(ServiceInfo.ActiveConnection).Get(card.Controller.CurrentElementCopy.Id).VoucherDisplayTypeId);
+            return new VoucherSeriesSA(ServiceInfo.ActiveConnection).Get(card.Controller.CurrentElementCopy.Id).VoucherDisplayTypeId;
         }
 
         // 15.15 (issue 58.2): a new series with a year added by Legg til still takes its name.

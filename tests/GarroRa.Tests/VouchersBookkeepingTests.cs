@@ -177,6 +177,28 @@ namespace GarroRa.Tests
             }
         }
 
+        // 8.2 (issue 62.3): "M" typed over Remitteringstype (SuggestAppend) completes to "Manuelt" and selects it,
+        // and the screen shows the Manuell tab; the letter alone was the combo's value and the screen's cast threw.
+        [Fact]
+        public void Job8_2_RemittanceTypeCompletesATypedLetter()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (new EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)screen.Controls.Find("_gcboVoucherSeries", true).Single()).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                ((ProCombo)screen.Controls.Find("_cboVoucherDisplayTypes", true).Single()).Value = DataIdentificator.VoucherDisplayType.InngaaendeFakturaer;
+                var remittance = (ProCombo)screen.Controls.Find("cboRemittanceType", true).Single();
+                remittance.Focus();
+                remittance.SelectAll();
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(remittance, new object[] { Message.Create(remittance.Handle, 0x0102, (IntPtr)'M', IntPtr.Zero) });
+                Assert.Equal(new object[] { DataIdentificator.RemittanceType.Manuelt, "Manuelt", "anuelt" }, new object[] { remittance.Value, remittance.Text, remittance.SelectedText });
+                Assert.Equal("tabManual", ((Infragistics.Win.UltraWinTabControl.UltraTabControl)screen.Controls.Find("tabRemitanceType", true).Single()).SelectedTab.Key);
+            }
+        }
+
         [Fact]
         public void Job8_4_ClientBankAccountLooksUpItsClientLiabilityAsCounterAccount()
         {

@@ -33,6 +33,7 @@ namespace Infragistics.Win.UltraWinEditors
         private object valueOnEnter;
         private object pendingValue;
         private bool settingValue;
+        private int typedLength;
 
         public UltraComboEditor()
         {
@@ -329,7 +330,39 @@ namespace Infragistics.Win.UltraWinEditors
         {
             if (ReadOnly)
                 e.Handled = true;
+            else if (AppendTyped(this, AutoCompleteMode, e.KeyChar, ref typedLength))
+            {
+                e.Handled = true;
+                if (base.DropDownStyle == ComboBoxStyle.DropDownList)
+                    return; // the combo box's own search would pick the first item with this one character
+            }
             base.OnKeyPress(e);
+        }
+
+        /// <summary>
+        /// With Append or SuggestAppend, a typed character completes the text typed so far with the rest of the first item
+        /// whose text begins with it, the rest selected so that typing on replaces it, and that item is selected. A text
+        /// that no item begins with stays as typed; a drop-down list, whose text is always an item's, starts anew from the
+        /// character. False when nothing was completed.
+        /// </summary>
+        internal static bool AppendTyped(ComboBox box, AutoCompleteMode mode, char key, ref int typedLength)
+        {
+            if ((mode != AutoCompleteMode.Append && mode != AutoCompleteMode.SuggestAppend) || char.IsControl(key))
+                return false;
+            bool list = box.DropDownStyle == ComboBoxStyle.DropDownList;
+            if (!list && box.SelectionStart + box.SelectionLength < box.Text.Length)
+                return false;
+            string typed = box.Text.Substring(0, list ? (box.SelectedIndex < 0 ? 0 : Math.Min(typedLength, box.Text.Length)) : box.SelectionStart) + key;
+            int index = box.FindString(typed);
+            if (index < 0 && list)
+                index = box.FindString(typed = key.ToString());
+            if (index < 0)
+                return false;
+            box.SelectedIndex = index;
+            typedLength = typed.Length;
+            if (!list)
+                box.Select(typed.Length, box.Text.Length - typed.Length);
+            return true;
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

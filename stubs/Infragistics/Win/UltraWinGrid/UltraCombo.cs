@@ -12,7 +12,8 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraCombo : UltraGridBase
     {
-        private readonly ComboBox _box;
+        private readonly TypingBox _box;
+        private int _typedLength;
         private List<UltraGridRow> _items = new List<UltraGridRow>();
         private UltraGridRow _selectedRow;
         private object _pendingValue;
@@ -24,7 +25,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraCombo()
         {
-            _box = new ComboBox();
+            _box = new TypingBox { Completes = key => UltraComboEditor.AppendTyped(_box, AutoCompleteMode, key, ref _typedLength) };
             _box.Dock = DockStyle.Fill;
             _box.DropDownStyle = ComboBoxStyle.DropDown;
             _box.SelectedIndexChanged += Box_SelectedIndexChanged;
@@ -274,14 +275,43 @@ namespace Infragistics.Win.UltraWinGrid
             SelectRow(row);
         }
 
-        /// <summary>A text erased in the box selects no row, so the value is empty.</summary>
+        /// <summary>A text erased in the box selects no row, so the value is empty; a typed text that is a row's text selects that row.</summary>
         private void Box_TextChanged(object sender, EventArgs e)
         {
             if (_syncing == 0 && _selectedRow != null && _box.Text.Length == 0)
             {
                 SelectRow(null);
             }
+            else if (_syncing == 0 && _box.SelectedIndex < 0 && _box.Text.Length > 0 && _box.DropDownStyle != ComboBoxStyle.DropDownList)
+            {
+                int index = _box.FindStringExact(_box.Text);
+                if (index >= 0)
+                {
+                    int caret = _box.SelectionStart;
+                    _box.SelectedIndex = index;
+                    _box.Select(caret, 0);
+                }
+            }
             OnTextChanged(e);
+        }
+
+        /// <summary>The combo's box: a typed character is first offered to the completion that AutoCompleteMode asks for.</summary>
+        private sealed class TypingBox : ComboBox
+        {
+            internal Func<char, bool> Completes;
+
+            protected override void OnKeyPress(KeyPressEventArgs e)
+            {
+                if (Completes(e.KeyChar))
+                {
+                    e.Handled = true;
+                    if (DropDownStyle == ComboBoxStyle.DropDownList)
+                    {
+                        return; // the box's own search would pick the first row with this one character
+                    }
+                }
+                base.OnKeyPress(e);
+            }
         }
 
         /// <summary>A checked list shows the checked rows' texts joined by the list separator.</summary>
