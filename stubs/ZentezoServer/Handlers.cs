@@ -2330,8 +2330,7 @@ namespace ZentezoServer
         /// <summary>
         /// Per account with entries: the balance before the year (IB), the year up to the last
         /// period (Movement), the chosen periods (MovementInPeriod), the closing balance (OB) and
-        /// last year up to the same period (LastYearToPeriod), amounts as the program shows them
-        /// (Norwegian).
+        /// last year up to the same period (LastYearToPeriod).
         /// </summary>
         private static List<FM.ReportFinancialGTrialBalance2BE> TrialBalance(ContractStore store, Guid accountsId, int year, int periodFrom, int periodTo)
         {
@@ -2343,10 +2342,9 @@ namespace ZentezoServer
                     return new FM.ReportFinancialGTrialBalance2BE
                     {
                         AccountsId = accountsId, AccountsAccountId = g.Key, AccountNumber = account?.AccountNumber ?? g.First().AccountNumber, AccountName = account?.Name ?? g.First().AccountName,
-                        AccountGroup = (account?.AccountNumber ?? 0).ToString().Substring(0, 1), IB = opening.ToString("N2", Norwegian), Movement = movement.ToString("N2", Norwegian),
-                        OB = (opening + movement).ToString("N2", Norwegian),
-                        MovementInPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year && e.FinancialPeriod >= periodFrom).Sum(e => e.Amount)),
-                        LastYearToPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year - 1 && e.FinancialPeriod <= periodTo).Sum(e => e.Amount))
+                        AccountGroup = (account?.AccountNumber ?? 0).ToString().Substring(0, 1), IB = opening, Movement = movement, OB = opening + movement,
+                        MovementInPeriod = g.Where(e => e.FinancialYear == year && e.FinancialPeriod >= periodFrom).Sum(e => e.Amount),
+                        LastYearToPeriod = g.Where(e => e.FinancialYear == year - 1 && e.FinancialPeriod <= periodTo).Sum(e => e.Amount)
                     };
                 }).OrderBy(r => r.AccountNumber).ToList();
         }
@@ -2805,10 +2803,9 @@ namespace ZentezoServer
                     return new FM.ReportFinancialGBalance2BE
                     {
                         AccountsId = accountsId, AccountsAccountId = g.Key, AccountNumber = number, AccountName = account?.Name ?? g.First().AccountName,
-                        AccountGroup = number.ToString().Substring(0, 1), IB = opening.ToString("N2", Norwegian), Movement = movement.ToString("N2", Norwegian),
-                        OB = (opening + movement).ToString("N2", Norwegian),
-                        MovementInPeriod = (int)Math.Round(g.Where(e => e.FinancialYear == year && e.FinancialPeriod >= periodFrom).Sum(e => e.Amount)),
-                        LastYearHitherto = g.Where(e => e.FinancialYear == year - 1 && e.FinancialPeriod <= periodTo).Sum(e => e.Amount).ToString("N2", Norwegian)
+                        AccountGroup = number.ToString().Substring(0, 1), IB = opening, Movement = movement, OB = opening + movement,
+                        MovementInPeriod = g.Where(e => e.FinancialYear == year && e.FinancialPeriod >= periodFrom).Sum(e => e.Amount),
+                        LastYearHitherto = g.Where(e => e.FinancialYear == year - 1 && e.FinancialPeriod <= periodTo).Sum(e => e.Amount)
                     };
                 }).Where(r => mainGroup == null || r.AccountGroup == mainGroup.ToString()).OrderBy(r => r.AccountNumber).ToList();
         }
@@ -3626,7 +3623,7 @@ namespace ZentezoServer
                     CaseId = found.Id, CaseNumber = found.Number, CaseTitle = found.Title, CaseDate = mine.Select(r => (DateTime?)r.Completed).Concat(posted.Select(e => (DateTime?)e.VoucherDate)).Max(),
                     CaseResponsible = responsible?.ContactInitials, CaseWorker = worker?.ContactInitials, ClientResponsibleWorker = clientWorker, ContactName = client?.ContactName,
                     AccHour = mine.Where(r => r.Kind == "T").Sum(r => r.Minutes), Fee = fees("T"), Cost = fees("O"), Outlay = fees("U"),
-                    OpenInvoice = openInvoices.ToString("N2", Norwegian), ClientTotal = clientFunds, MonthlyInvoice = found.MonthlyInvoice, ReadyForInvoicing = found.ReadyForInvoicing
+                    OpenInvoice = openInvoices, ClientTotal = clientFunds, MonthlyInvoice = found.MonthlyInvoice, ReadyForInvoicing = found.ReadyForInvoicing
                 });
             }
             return rows.OrderBy(r => r.CaseNumber).ToList();

@@ -467,7 +467,7 @@ namespace GarroRa.Tests
             {
                 var rows = ((Infragistics.Win.UltraWinGrid.UltraGrid)window.Controls.Find("_grid", true).Single()).Rows;
                 Assert.Contains(rows, r => "Frimerker".Equals(r.Cells["Description"].Value) && "UE".Equals(r.Cells["VoucherSeriesCode"].Value) && "F-250".Equals(r.Cells["InvoiceNumber2"].Value));
-                Assert.Equal(rows.Sum(r => (decimal)r.Cells["Amount"].Value).ToString("N2", System.Globalization.CultureInfo.GetCultureInfo("nb-NO")), row.Movement);
+                Assert.Equal(rows.Sum(r => (decimal)r.Cells["Amount"].Value), row.Movement);
             }
         }
 

@@ -229,7 +229,7 @@ namespace GarroRa.Tests
             entries.SaveList(lines);
 
             ReportFinancialGTrialBalance2BE row = Table<ReportFinancialGTrialBalance2BE>(new TrialBalanceReportPUC(), "txtYear", "Text", "2025", "cboFinancialPeriodTo", "SelectedIndex", 2).Single(r => r.AccountNumber == 6800);
-            Assert.Equal(new int?[] { 300, 0 }, new[] { row.LastYearToPeriod, row.MovementInPeriod });
+            Assert.Equal(new decimal?[] { 300, 0 }, new[] { row.LastYearToPeriod, row.MovementInPeriod });
         }
 
         [Fact]
@@ -321,6 +321,41 @@ namespace GarroRa.Tests
             Assert.Equal(new object[] { 150, 5000m, 300m }, new object[] { open.AccHour, open.Fee, open.Cost });
         }
 
+        // 62.4 (R1, R4, R8): 1 680,50 owed on case 2201 in December. The trial balance shows its øre, and the
+        // Balance, Trial balance and Settled case ledger exports write it, as every amount their totals sum, as a
+        // number (text, which SUBTOTAL skips, before).
+        [Fact]
+        public void BalanceExportsWriteTheAmountsTheirTotalsSumAsNumbers()
+        {
+            Guid receivables = new Guid("5eed0000-0000-0023-0012-000000000002"), bank = new Guid("5eed0000-0000-0023-0012-000000000001"), bergBygg = new Guid("5eed0000-0000-0000-2204-000000000001");
+            var entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(CalteTix.DataIdentificators.DataIdentificator.Voucher.UtbetalingerElektronisk, NorraVelontext.Accounts.Id);
+            List<AccountsEntryBE> lines = new[] { Tuple.Create(receivables, 1680.50m), Tuple.Create(bank, -1680.50m) }.Select(l => entries.CreateAccountsEntry(NorraVelontext.Accounts.Id, l.Item1,
+                null, null, null, null, "78", bergBygg, null, null, null, null, null, l.Item2, "Faktura 78", null, null, null, null, null, null, null, new DateTime(2026, 12, 3)).Single()).ToList();
+            lines.ForEach(l => { l.VoucherSeriesId = series.Id; l.VoucherNumber = series.GetVoucherNumber(2026) + 1; l.FinancialYear = 2026; l.FinancialPeriod = 12; });
+            entries.SaveList(lines);
+            object[] december = { "txtYear", "Text", "2026", "cboFinancialPeriodFrom", "SelectedIndex", 11, "cboFinancialPeriodTo", "SelectedIndex", 11 };
+
+            Assert.Equal(1680.50m, (decimal)Table<ReportFinancialGTrialBalance2BE>(new TrialBalanceReportPUC(), december).Single(r => r.AccountNumber == 1500).MovementInPeriod);
+            var exports = new Dictionary<System.Windows.Forms.UserControl, object[]> { { new BalanceReportPUC(), december }, { new TrialBalanceReportPUC(), december },
+                { new CaseSettledLedgerReportPUC(), new object[] { "_mtxtAccountsYear", "Text", "2026", "_cboPeriod", "SelectedIndex", 11 } } };
+            foreach (var report in exports)
+            {
+                int opened = NorraVelontext.OpenDocuments.Count;
+                string file = Shown(report.Key, report.Value, form => { form.Show(); Button(form, "Excel").PerformClick(); return NorraVelontext.OpenDocuments.Skip(opened).Single().DocumentPath; });
+                using (var book = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(file, false))
+                {
+                    var cells = book.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Cell>().ToList();
+                    Func<DocumentFormat.OpenXml.Spreadsheet.Cell, int> row = c => int.Parse(c.CellReference.Value.Substring(1));
+                    // Each total, e.g. SUBTOTAL(109,C2:C5): the cells of its range (the sheets' columns are A to P).
+                    var summed = cells.Where(c => c.CellFormula != null).Select(c => System.Text.RegularExpressions.Regex.Match(c.CellFormula.Text, @"([A-Z])(\d+):[A-Z](\d+)")).SelectMany(m => cells.Where(c =>
+                        c.CellReference.Value.Substring(0, 1) == m.Groups[1].Value && row(c) >= int.Parse(m.Groups[2].Value) && row(c) <= int.Parse(m.Groups[3].Value))).ToList();
+                    Assert.All(summed, c => Assert.True(c.DataType == null, c.CellReference + " is " + c.InnerText));
+                    Assert.Contains(summed, c => c.CellValue != null && decimal.Parse(c.CellValue.Text, System.Globalization.CultureInfo.InvariantCulture) == 1680.50m);
+                }
+            }
+        }
+
         [Fact]
         public void AccumulatedHoursPanelAsksForADateBeforeItsReport()
         {
@@ -389,6 +424,12 @@ namespace GarroRa.Tests
         // value), then "Vis tabell": the rows of the panel's table.
         private static List<T> Table<T>(System.Windows.Forms.UserControl panel, params object[] input)
         {
+            return Shown(panel, input, form => ((UltraGrid)form.Controls.Find("gridReport", true).Single()).Rows.Select(r => (T)r.ListObject).ToList());
+        }
+
+        // The same, then what the window gives after its table.
+        private static TResult Shown<TResult>(System.Windows.Forms.UserControl panel, object[] input, Func<ReportViewForm, TResult> read)
+        {
             using (var form = new ReportViewForm((IReportParameterControl)panel))
             {
                 for (int i = 0; i < input.Length; i += 3)
@@ -397,7 +438,7 @@ namespace GarroRa.Tests
                     field.GetType().GetProperty((string)input[i + 1]).SetValue(field, input[i + 2]);
                 }
                 Button(form, "Vis tabell").PerformClick();
-                return ((UltraGrid)form.Controls.Find("gridReport", true).Single()).Rows.Select(r => (T)r.ListObject).ToList();
+                return read(form);
             }
         }
 

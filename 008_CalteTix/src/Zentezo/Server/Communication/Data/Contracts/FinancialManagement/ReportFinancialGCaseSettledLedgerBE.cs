@@ -45,7 +45,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string OBSField;
         
-        private string OpenInvoiceField;
+        private System.Nullable<decimal> OpenInvoiceField;
         
         private System.Nullable<decimal> OutlayField;
         
@@ -299,12 +299,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string OpenInvoice {
+        public System.Nullable<decimal> OpenInvoice {
             get {
                 return this.OpenInvoiceField;
             }
             set {
-                if ((object.ReferenceEquals(this.OpenInvoiceField, value) != true)) {
+                if ((this.OpenInvoiceField.Equals(value) != true)) {
                     this.OpenInvoiceField = value;
                     this.RaisePropertyChanged("OpenInvoice");
                 }

@@ -17,15 +17,15 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<System.Guid> AccountsIdField;
         
-        private string IBField;
+        private System.Nullable<decimal> IBField;
         
-        private System.Nullable<int> LastYearToPeriodField;
+        private System.Nullable<decimal> LastYearToPeriodField;
         
-        private string MovementField;
+        private System.Nullable<decimal> MovementField;
         
-        private System.Nullable<int> MovementInPeriodField;
+        private System.Nullable<decimal> MovementInPeriodField;
         
-        private string OBField;
+        private System.Nullable<decimal> OBField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public string AccountGroup {
@@ -93,12 +93,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string IB {
+        public System.Nullable<decimal> IB {
             get {
                 return this.IBField;
             }
             set {
-                if ((object.ReferenceEquals(this.IBField, value) != true)) {
+                if ((this.IBField.Equals(value) != true)) {
                     this.IBField = value;
                     this.RaisePropertyChanged("IB");
                 }
@@ -106,7 +106,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> LastYearToPeriod {
+        public System.Nullable<decimal> LastYearToPeriod {
             get {
                 return this.LastYearToPeriodField;
             }
@@ -119,12 +119,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Movement {
+        public System.Nullable<decimal> Movement {
             get {
                 return this.MovementField;
             }
             set {
-                if ((object.ReferenceEquals(this.MovementField, value) != true)) {
+                if ((this.MovementField.Equals(value) != true)) {
                     this.MovementField = value;
                     this.RaisePropertyChanged("Movement");
                 }
@@ -132,7 +132,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> MovementInPeriod {
+        public System.Nullable<decimal> MovementInPeriod {
             get {
                 return this.MovementInPeriodField;
             }
@@ -145,12 +145,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string OB {
+        public System.Nullable<decimal> OB {
             get {
                 return this.OBField;
             }
             set {
-                if ((object.ReferenceEquals(this.OBField, value) != true)) {
+                if ((this.OBField.Equals(value) != true)) {
                     this.OBField = value;
                     this.RaisePropertyChanged("OB");
                 }
