@@ -345,11 +345,11 @@ namespace GarroRa.Tests
         }
 
         // The visible view of the type among the open forms.
-        private static T Shown<T>() where T : System.Windows.Forms.Control
+        private static T Shown<T>(Func<T, bool> match = null) where T : System.Windows.Forms.Control
         {
             Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
             all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-            return System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<T>().LastOrDefault(v => v.Visible);
+            return System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<T>().LastOrDefault(v => v.Visible && (match == null || match(v)));
         }
 
         private static IEnumerable<string> Column(System.Windows.Forms.Control view, string grid, string column)
@@ -537,6 +537,45 @@ namespace GarroRa.Tests
             Assert.Contains(listed, d => d.Code == "OSL" && d.Name == "Oslo kontor");
             Assert.Contains(listed, d => d.Code == "BRG" && d.Name == "Bergen kontor");
             Assert.False(((EditDepartmentController)cards.Last().Object.Controller).CodeAvailable("OSL"));
+        }
+
+        // 12.4: after a department's card over Avdelinger closed (no window then holds the keys), a click on a row and
+        // Ctrl+E, sent as the message loop sends them, export the list.
+        [Fact]
+        public void CtrlEOnAClickedDepartmentRowExportsTheList()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            SearchDepartmentController search = new SearchDepartmentController(SearchMode.Open);
+            search.NewClicked();
+            var card = Shown<GarroRa.WinUI.UserControls.User.Registers.EditDepartmentUC>();
+            card.Controller.CurrentElementCopy.Code = "TRH";
+            card.Controller.CurrentElementCopy.Name = "Trondheim kontor";
+            card.Controller.SaveClicked();
+            card.FindForm().Close();
+            search.SearchClikced();
+            var list = Shown<GarroRa.WinUI.UserControls.User.Registers.SearchDepartmentUC>();
+            var rows = list.SearchGrid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+            System.Drawing.Rectangle cell = rows.GetCellDisplayRectangle(0, list.SearchGrid.Rows.Single(r => ((DepartmentBE)r.ListObject).Code == "TRH").Index, false);
+            Send(rows, 0x201, (IntPtr)1, (IntPtr)((cell.Y + 5) << 16 | cell.X + 5));
+            Send(rows, 0x202, IntPtr.Zero, (IntPtr)((cell.Y + 5) << 16 | cell.X + 5));
+            int opened = NorraVelontext.OpenDocuments.Count;
+
+            System.Windows.Forms.Control focused = Shown<System.Windows.Forms.Control>(c => c.Focused);
+            Assert.NotNull(focused); // the keyboard's keys go to the control that holds the focus
+            System.Windows.Forms.Message key = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.E), IntPtr.Zero);
+            if (!focused.PreProcessMessage(ref key))
+                Send(focused, key.Msg, key.WParam, key.LParam);
+
+            Assert.Equal(opened + 1, NorraVelontext.OpenDocuments.Count);
+            using (var workbook = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(NorraVelontext.OpenDocuments.Last().DocumentPath, false))
+                Assert.Contains("Trondheim kontor", workbook.WorkbookPart.WorksheetParts.Single().Worksheet.InnerText);
+            list.FindForm().Dispose();
+        }
+
+        private static void Send(System.Windows.Forms.Control control, int msg, IntPtr wParam, IntPtr lParam)
+        {
+            typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(control, new object[] { System.Windows.Forms.Message.Create(control.Handle, msg, wParam, lParam) });
         }
 
         // 12.5: the system settings dialog saves what it shows, and opens with it again.

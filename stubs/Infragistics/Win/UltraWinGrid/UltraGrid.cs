@@ -1241,6 +1241,9 @@ namespace Infragistics.Win.UltraWinGrid
 
             protected override void OnMouseDown(MouseEventArgs e)
             {
+                // A click gives the grid the keys, as a text box's does: Mono's click selects it only in a form that holds
+                // the focus, none after a window over it closed (a selected row's Ctrl+E then went nowhere).
+                Focus();
                 _rightButtonDown = e.Button == MouseButtons.Right;
                 // A right click selects and activates nothing (Mono's view would select the row under it alone).
                 if (!_rightButtonDown)
