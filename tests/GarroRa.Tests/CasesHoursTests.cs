@@ -154,7 +154,8 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.3 (issue 59.4): "Skjul" hides the case information and key figures, the link stays to show them again.
+        // 3.3 (issue 59.4, 62.1): "Skjul" hides the case information and key figures and the tabs move
+        // up to the link, which stays to show them again and move the tabs back.
         [Fact]
         public void SkjulClickedTwiceShowsTheCaseInformationAgain()
         {
@@ -165,12 +166,43 @@ namespace GarroRa.Tests
             {
                 form.Show();
                 var link = Part<RalriTia.WinForm.Components.ProLinkLabel>(card, "btnHide");
+                var tabs = Part<System.Windows.Forms.Control>(card, "tabCase");
+                int top = tabs.Top;
                 var click = typeof(System.Windows.Forms.Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                 click.Invoke(link, new object[] { EventArgs.Empty });
                 Assert.False(Part<System.Windows.Forms.Control>(card, "grpCaseInfo").Visible || Part<System.Windows.Forms.Control>(card, "grpKeyNumbers").Visible);
-                Assert.True(link.Visible);
+                Assert.True(link.Visible && link.Parent.ClientRectangle.Contains(link.Bounds));
+                Assert.True(tabs.Top < Part<System.Windows.Forms.Control>(card, "grpCaseInfo").Bottom, "the tabs take the room of the hidden boxes");
                 click.Invoke(link, new object[] { EventArgs.Empty });
                 Assert.True(Part<System.Windows.Forms.Control>(card, "grpCaseInfo").Visible && Part<System.Windows.Forms.Control>(card, "grpKeyNumbers").Visible);
+                Assert.Equal(top, tabs.Top);
+            }
+        }
+
+        // 6.1, 6.2 (issue 62.1): the hour and the cost entry lie within the case card as it opens,
+        // Lagre included: their grid gives way.
+        [Fact]
+        public void HourAndCostEntryHaveLagreWithinTheCaseCard()
+        {
+            Create.View = Views;
+            new EditCaseController(Case1001);
+            var card = Screen<EditCaseUserControl>();
+            using (var form = card.FindForm())
+            {
+                form.Show();
+                var tabs = Part<Infragistics.Win.UltraWinTabControl.UltraTabControl>(card, "tabCase");
+                tabs.SelectedTab = tabs.Tabs["tabCharging"];
+                var charge = Part<Infragistics.Win.UltraWinTabControl.UltraTabControl>(card, "tabCaseCharge");
+                foreach (var entry in new[] { "tabHourRegistration", "tabCosts" })
+                {
+                    charge.SelectedTab = charge.Tabs[entry];
+                    var save = Part<System.Windows.Forms.Control>(charge.SelectedTab.TabPage, "btnSave");
+                    var centre = save.PointToScreen(new System.Drawing.Point(save.Width / 2, save.Height / 2));
+                    System.Windows.Forms.Control shown = form, next;
+                    while ((next = shown.GetChildAtPoint(shown.PointToClient(centre), System.Windows.Forms.GetChildAtPointSkip.Invisible)) != null)
+                        shown = next;
+                    Assert.Same(save, shown);
+                }
             }
         }
 

@@ -1007,11 +1007,13 @@ namespace GarroRa.WinUI.UserControls.Case
         }
 
         /// <summary>
-        /// Hides or shows the case information and key figures at the top.
+        /// Hides or shows the case information and key figures at the top; the top panel gives
+        /// their room to the tabs and keeps the link.
         /// </summary>
         private void btnHide_Click(object sender, EventArgs e)
         {
             grpCaseInfo.Visible = grpKeyNumbers.Visible = !grpCaseInfo.Visible;
+            panelTop.Height += grpCaseInfo.Visible ? grpCaseInfo.Bottom : -grpCaseInfo.Bottom;
         }
 
         private void toolbarCharge_ToolClick(object sender, ToolClickEventArgs e)
