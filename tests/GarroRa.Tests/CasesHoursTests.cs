@@ -206,6 +206,27 @@ namespace GarroRa.Tests
             }
         }
 
+        // Issue 62.2: the Fakturering toolbar's state buttons show their tabs.
+        [Fact]
+        public void ChargeToolbarButtonsShowTheirTabs()
+        {
+            Create.View = Views;
+            new EditCaseController(Case1001);
+            var card = Screen<EditCaseUserControl>();
+            using (var form = card.FindForm())
+            {
+                form.Show();
+                var charge = Part<Infragistics.Win.UltraWinTabControl.UltraTabControl>(card, "tabCaseCharge");
+                var toolbar = Part<System.Windows.Forms.Control>(card, "_panelTabCharging_Toolbars_Dock_Area_Top").Controls.OfType<System.Windows.Forms.ToolStrip>().Single();
+                foreach (var buttonAndTab in new[] { "Kostnader:tabCosts", "Outlay:tabOutlay", "Time Kostnader:tabHourCosts", "Time Registration:tabHourRegistration" })
+                {
+                    var pair = buttonAndTab.Split(':');
+                    toolbar.Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text == pair[0]).PerformClick();
+                    Assert.Equal(pair[1], charge.SelectedTab.Key);
+                }
+            }
+        }
+
         // 3.2: a new case comes active and started today, and its first save gives it the next
         // case number.
         [Fact]

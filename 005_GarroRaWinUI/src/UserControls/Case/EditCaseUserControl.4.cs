@@ -816,6 +816,12 @@ namespace GarroRa.WinUI.UserControls.Case
                 case "btnHoursToSpecial":
                     _controller.NewInvoiceTypeForHoursAndCosts(DataIdentificator.InvoiceType.FaktureresSeparat);
                     break;
+                case "btnHourRegistration":
+                case "btnHourCosts":
+                case "btnCosts":
+                case "btnOutlay":
+                    tabCaseCharge.SelectedTab = tabCaseCharge.Tabs["tab" + key.Substring("btn".Length)];
+                    break;
                 default:
                     ShowDebitReport(key);
                     break;
