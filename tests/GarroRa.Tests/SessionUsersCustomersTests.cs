@@ -597,7 +597,7 @@ namespace GarroRa.Tests
         }
 
         // 12.5: "Oppdater marger" stores the six margins on the ledger's invoice users, whose
-        // invoice printer settings then show them.
+        // invoice printer settings then show them and close with the paper type picked.
         [Fact]
         public void UpdatedMarginsShowInTheInvoicePrinterSettings()
         {
@@ -612,7 +612,12 @@ namespace GarroRa.Tests
 
             InvoiceUserInfoBE user = new AccountsSA(ServiceInfo.ActiveConnection).Get(NorraVelontext.User.AccountsId.Value).InvoiceUserInfos.First();
             using (EditInvoicePrinterSettings printer = new EditInvoicePrinterSettings(user))
+            {
+                printer.Show();
                 Assert.Equal(new[] { "4", "5", "6", "7", "8", "9" }, margins.Select(m => printer.Controls.Find(m, true).Single().Text));
+                printer.Close(); // as OK: the settings go back to the user with the picked paper type's code
+            }
+            Assert.Equal("IF", user.PrepressedPaperTypeCode);
         }
 
         // 13.5: the trace list lists the logged messages, and one opens by its id.
