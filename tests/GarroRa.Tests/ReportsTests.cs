@@ -61,10 +61,12 @@ namespace GarroRa.Tests
 
             Create.Report.Print.PrintCaseDetailedReport(SeedCase);
 
-            for (int i = 0; i < 120 && (!Directory.Exists(queue) || Directory.GetFiles(queue, "*.pdf").Length == before); i++)
+            // The queue's converter creates the file first and writes the page into it afterwards.
+            Func<long> newest = () => Directory.GetFiles(queue, "*.pdf").Select(f => new FileInfo(f)).OrderBy(f => f.LastWriteTimeUtc).Last().Length;
+            for (int i = 0; i < 120 && (!Directory.Exists(queue) || Directory.GetFiles(queue, "*.pdf").Length == before || newest() <= 1000); i++)
                 Thread.Sleep(250);
             Assert.True(Directory.Exists(queue) && Directory.GetFiles(queue, "*.pdf").Length > before, "the printer queue wrote no page");
-            Assert.True(Directory.GetFiles(queue, "*.pdf").Select(f => new FileInfo(f)).OrderBy(f => f.LastWriteTimeUtc).Last().Length > 1000);
+            Assert.True(newest() > 1000, "the printed page is empty");
         }
     
 
