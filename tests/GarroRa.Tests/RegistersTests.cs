@@ -562,24 +562,34 @@ namespace GarroRa.Tests
         }
 
         // A country's Fakturaspråk lists the invoice languages; the one picked is saved with the
-        // country by Lagre and shown when the country is opened again (15.3, issue 62.6).
+        // country by Lagre and shown when the country is opened again from the list still open,
+        // after it was made there and after it was changed (15.3, issues 62.6, 65.3).
         [Fact]
         public void CountrySavedWithAnInvoiceLanguageShowsItWhenReopened()
         {
-            var countries = new CountrySA(ServiceInfo.ActiveConnection);
-            Func<CountryBE, EditCountryUC> open = country =>
+            var list = new SearchCountryUC();
+            _view.Setup(v => v.SearchCountryUC()).Returns(list);
+            using (var search = new SearchCountryController(SearchMode.Open))
             {
-                var card = new EditCountryUC();
-                _view.Setup(v => v.EditCountryUC()).Returns(card);
-                new EditCountryController(country);
-                return card;
-            };
-            var first = open(countries.New());
-            first.Controls.Find("_txtCode", true).Single().Text = "FI";
-            first.Controls.Find("_txtName", true).Single().Text = "Finland";
-            first.Controls.Find("cboInvoiceLanguage", true).Single().Text = "Engelsk";
-            Items(first.FindForm()).First(i => i.Text == "Lagre").PerformClick();
-            Assert.Equal("Engelsk", open(countries.GetByCountryCode("FI")).Controls.Find("cboInvoiceLanguage", true).Single().Text);
+                Action<Action, string> save = (open, language) =>
+                {
+                    var card = new EditCountryUC();
+                    _view.Setup(v => v.EditCountryUC()).Returns(card);
+                    open();
+                    card.Controls.Find("_txtCode", true).Single().Text = "FI";
+                    card.Controls.Find("_txtName", true).Single().Text = "Finland";
+                    card.Controls.Find("cboInvoiceLanguage", true).Single().Text = language;
+                    Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                    card.FindForm().Dispose();
+                    list.SearchGrid.ActiveRow = list.SearchGrid.Rows.Single(r => "FI".Equals(r.Cells["Code"].Value));
+                };
+                save(search.NewClicked, "Engelsk");
+                save(search.OpenClicked, "Norsk");
+                var again = new EditCountryUC();
+                _view.Setup(v => v.EditCountryUC()).Returns(again);
+                search.OpenClicked();
+                Assert.Equal("Norsk", again.Controls.Find("cboInvoiceLanguage", true).Single().Text);
+            }
         }
 
         // Case registers (15.5-15.7, 15.10): the discipline and document category lists reload when

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using RalriTia.Extensions;
@@ -13,7 +14,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
     /// <summary>
     /// Lists the countries; open and new go to the editor, or in a modal search return the chosen one.
     /// </summary>
-    public class SearchCountryController : ISearchCountryController, IDisposable, RalriTia.WinForm.Interfaces.Components.IProSearchable
+    public class SearchCountryController : ISearchCountryController, IDisposable, RalriTia.WinForm.Interfaces.Components.IProSearchable, IServiceDataChangeListner<CountrySA, CountryBE>
     {
         private readonly SearchMode _searchMode;
         private CountrySA _serviceAdapter;
@@ -31,6 +32,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
         {
             _searchMode = searchMode;
             _serviceAdapter = new CountrySA(ServiceInfo.ActiveConnection);
+            _serviceAdapter.StartListeningForChanges(this);
             _iContract = Create.View.SearchCountryUC();
             _iContract.Controller = this;
             Search();
@@ -56,8 +58,6 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
             if (SelectedRow != null)
             {
                 _serviceAdapter.Delete(SelectedRow.Id);
-                _collection.Remove(SelectedRow.Id);
-                _iContract.SetDatasource(_collection);
                 SelectedRow = null;
             }
         }
@@ -116,10 +116,48 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
         {
             if (_serviceAdapter != null)
             {
+                _serviceAdapter.EndListeningForChanges(this);
                 _serviceAdapter.Dispose();
                 _serviceAdapter = null;
             }
             _iContract = null;
+        }
+
+        /// <summary>
+        /// A country saved from an editor is put into the list, or its row takes the saved values, so a
+        /// row opened again shows them.
+        /// </summary>
+        public void ItemChanged(ServiceDataChangeType changeType, CountrySA sender, CountryBE entity)
+        {
+            switch (changeType)
+            {
+                case ServiceDataChangeType.Create:
+                    _collection.Insert(0, (CountryBE)entity.Clone());
+                    break;
+                case ServiceDataChangeType.Update:
+                    foreach (CountryBE item in _collection)
+                    {
+                        if (item.Id == entity.Id)
+                        {
+                            item.Code = entity.Code;
+                            item.Name = entity.Name;
+                            item.InternationalName = entity.InternationalName;
+                            item.Nationality = entity.Nationality;
+                            item.CountryCodePhone = entity.CountryCodePhone;
+                            item.PostCodeCharacterNumber = entity.PostCodeCharacterNumber;
+                            item.InvoiceLanguageId = entity.InvoiceLanguageId;
+                            item.Timestamp = entity.Timestamp;
+                        }
+                    }
+                    break;
+            }
+            _iContract.SetDatasource(_collection);
+        }
+
+        public void ItemDeleted(CountrySA sender, Guid id)
+        {
+            _collection.Remove(id);
+            _iContract.SetDatasource(_collection);
         }
     }
 }
