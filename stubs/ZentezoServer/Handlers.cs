@@ -3559,10 +3559,10 @@ namespace ZentezoServer
                 {
                     AccountsAccountBE account = accounts.First(a => a.Id == k.Account);
                     Func<Guid?, Guid?, bool> mine = (department, profitCenter) => byAccount || (department == k.Department && profitCenter == k.ProfitCenter);
-                    Func<int, int, int> sum = (y, from) => (int)Math.Round(entries.Where(e => e.AccountsAccountId == k.Account && mine(e.DepartmentId, e.ProfitCenterId)
-                        && e.FinancialYear == y && e.FinancialPeriod >= from).Sum(e => e.Amount));
-                    int hitherto = sum(year, 1), lastYear = sum(year - 1, 1), budget = (int)Math.Round(budgets.Where(b => b.AccountsAccountId == k.Account && mine(b.DepartmentId, b.ProfitCenterId))
-                        .Sum(b => new[] { b.Period01, b.Period02, b.Period03, b.Period04, b.Period05, b.Period06, b.Period07, b.Period08, b.Period09, b.Period10, b.Period11, b.Period12 }.Take(period).Sum(p => p.GetValueOrDefault())));
+                    Func<int, int, decimal> sum = (y, from) => entries.Where(e => e.AccountsAccountId == k.Account && mine(e.DepartmentId, e.ProfitCenterId)
+                        && e.FinancialYear == y && e.FinancialPeriod >= from).Sum(e => e.Amount);
+                    decimal hitherto = sum(year, 1), lastYear = sum(year - 1, 1), budget = budgets.Where(b => b.AccountsAccountId == k.Account && mine(b.DepartmentId, b.ProfitCenterId))
+                        .Sum(b => new[] { b.Period01, b.Period02, b.Period03, b.Period04, b.Period05, b.Period06, b.Period07, b.Period08, b.Period09, b.Period10, b.Period11, b.Period12 }.Take(period).Sum(p => p.GetValueOrDefault()));
                     var department = Stored<Zentezo.Server.Communication.Data.Contracts.Common.DepartmentBE>(store).FirstOrDefault(d => d.Id == k.Department);
                     return new ReportFinancialGResultBE
                     {
@@ -3570,7 +3570,7 @@ namespace ZentezoServer
                         DepartmentId = k.Department, DepartmentCode = department?.Code, DepartmentName = department?.Name,
                         ProCentId = k.ProfitCenter, ProCent = Stored<ProfitCenterBE>(store).Where(p => p.Id == k.ProfitCenter).Select(p => p.Code).FirstOrDefault(),
                         ThisPeriod = sum(year, periodFrom), Hitherto = hitherto, BudgetHitherto = budget, LastYearHitherto = lastYear,
-                        Difference1 = (hitherto - budget).ToString("N0", Norwegian), Difference2 = (hitherto - lastYear).ToString("N0", Norwegian)
+                        Difference1 = hitherto - budget, Difference2 = hitherto - lastYear
                     };
                 }).OrderBy(r => r.AccountNumber).ThenBy(r => r.DepartmentCode).ThenBy(r => r.ProCent).ToList();
         }
@@ -3590,7 +3590,7 @@ namespace ZentezoServer
                     return new ReportFinancialGLedgerCustomerSpesificationAccruedBE
                     {
                         CaseId = g.Key.Case, CaseNumber = found?.Number, ContactId = contactId, ContactName = contact?.Name, ContactNumber = contact?.Number,
-                        IngoingBalance = opening, ChangesInPeriod = (int)Math.Round(change), ClosingBalance = opening + change
+                        IngoingBalance = opening, ChangesInPeriod = change, ClosingBalance = opening + change
                     };
                 }).Where(r => settled || r.ClosingBalance != 0).OrderBy(r => r.ContactNumber).ThenBy(r => r.CaseNumber).ToList();
         }

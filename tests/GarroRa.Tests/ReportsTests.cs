@@ -248,7 +248,7 @@ namespace GarroRa.Tests
             entries.SaveList(lines);
 
             ReportFinancialGResultBE result = Table<ReportFinancialGResultBE>(new ResultReportPUC(), "txtYear", "Text", "2026", "cboFinancialPeriodTo", "SelectedIndex", 11).Single();
-            Assert.Equal(new[] { 3200, -1000, -1000 }, new[] { result.AccountNumber, result.Hitherto, result.ThisPeriod.Value });
+            Assert.Equal(new[] { 3200, -1000m, -1000m }, new[] { result.AccountNumber, result.Hitherto, result.ThisPeriod.Value });
             ReportFinancialGLedgerCustomerSpesificationAccruedBE customer = Table<ReportFinancialGLedgerCustomerSpesificationAccruedBE>(new LedgerCustomerspesificationAccruedReportPUC(),
                 "txtYear", "Text", "2026", "cboFinancialPeriod", "SelectedIndex", 11).Single();
             Assert.Equal(new object[] { "Hansen Ola", 1001, 1000m }, new object[] { customer.ContactName, customer.CaseNumber, customer.ClosingBalance });
@@ -356,6 +356,40 @@ namespace GarroRa.Tests
                     Assert.Contains(summed, c => c.CellValue != null && decimal.Parse(c.CellValue.Text, System.Globalization.CultureInfo.InvariantCulture) == 1680.50m);
                 }
             }
+        }
+
+        // 65.2 (R3, R5): one voucher in period 2 of 2027, 1 691,34 owed by Hansen Ola on case 1001 for two fees on 3200,
+        // 456,78 and 1 234,56. The result's and the accrued customer ledger's tables and Excel files show the øre, as numbers:
+        // 3200 -1 691,34 in the period, hitherto and as the difference to last year, Hansen Ola's movement 1 691,34 (whole
+        // kroner before, the difference as text).
+        [Fact]
+        public void ResultAndAccruedCustomerLedgerShowTheOere()
+        {
+            Guid receivables = new Guid("5eed0000-0000-0023-0012-000000000002"), fee = new Guid("5eed0000-0000-0000-2202-000000003200");
+            var entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(CalteTix.DataIdentificators.DataIdentificator.Voucher.UtbetalingerElektronisk, NorraVelontext.Accounts.Id);
+            List<AccountsEntryBE> lines = new[] { Tuple.Create(receivables, 1691.34m), Tuple.Create(fee, -456.78m), Tuple.Create(fee, -1234.56m) }.Select(l => entries.CreateAccountsEntry(NorraVelontext.Accounts.Id, l.Item1,
+                null, null, null, null, "79", SeedCase, null, null, null, null, Hansen, l.Item2, "Faktura 79", null, null, null, null, null, null, null, new DateTime(2027, 2, 5)).Single()).ToList();
+            lines.ForEach(l => { l.VoucherSeriesId = series.Id; l.VoucherNumber = series.GetVoucherNumber(2027) + 1; l.FinancialYear = 2027; l.FinancialPeriod = 2; });
+            entries.SaveList(lines);
+            // The table's rows, and the numbers of its Excel file.
+            Func<ReportViewForm, Tuple<List<object>, List<decimal>>> shown = form =>
+            {
+                var rows = ((UltraGrid)form.Controls.Find("gridReport", true).Single()).Rows.Select(r => r.ListObject).ToList();
+                form.Show();
+                Button(form, "Excel").PerformClick();
+                using (var book = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(NorraVelontext.OpenDocuments.Last().DocumentPath, false))
+                    return Tuple.Create(rows, book.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Cell>().Where(c => c.DataType == null && c.CellValue != null)
+                        .Select(c => decimal.Parse(c.CellValue.Text, System.Globalization.CultureInfo.InvariantCulture)).ToList());
+            };
+
+            var result = Shown(new ResultReportPUC(), new object[] { "txtYear", "Text", "2027", "cboFinancialPeriodFrom", "SelectedIndex", 1, "cboFinancialPeriodTo", "SelectedIndex", 1 }, shown);
+            ReportFinancialGResultBE fees = result.Item1.Cast<ReportFinancialGResultBE>().Single();
+            Assert.Equal(new object[] { -1691.34m, -1691.34m, -1691.34m }, new object[] { fees.ThisPeriod, fees.Hitherto, fees.Difference2 });
+            Assert.Equal(3, result.Item2.Count(v => v == -1691.34m));
+            var customer = Shown(new LedgerCustomerspesificationAccruedReportPUC(), new object[] { "txtYear", "Text", "2027", "cboFinancialPeriod", "SelectedIndex", 1 }, shown);
+            Assert.Equal((object)1691.34m, customer.Item1.Cast<ReportFinancialGLedgerCustomerSpesificationAccruedBE>().Single(r => r.ChangesInPeriod != 0).ChangesInPeriod);
+            Assert.Contains(1691.34m, customer.Item2);
         }
 
         [Fact]

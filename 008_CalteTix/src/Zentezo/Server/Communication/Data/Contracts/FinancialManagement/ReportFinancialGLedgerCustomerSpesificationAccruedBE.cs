@@ -11,7 +11,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<int> CaseNumberField;
         
-        private System.Nullable<int> ChangesInPeriodField;
+        private System.Nullable<decimal> ChangesInPeriodField;
         
         private System.Nullable<decimal> ClosingBalanceField;
         
@@ -50,7 +50,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> ChangesInPeriod {
+        public System.Nullable<decimal> ChangesInPeriod {
             get {
                 return this.ChangesInPeriodField;
             }

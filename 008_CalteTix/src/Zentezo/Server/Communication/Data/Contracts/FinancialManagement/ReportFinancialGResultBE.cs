@@ -15,7 +15,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private int AccountNumberField;
         
-        private int BudgetHithertoField;
+        private decimal BudgetHithertoField;
         
         private string DepartmentCodeField;
         
@@ -23,13 +23,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string DepartmentNameField;
         
-        private string Difference1Field;
+        private System.Nullable<decimal> Difference1Field;
         
-        private string Difference2Field;
+        private System.Nullable<decimal> Difference2Field;
         
-        private int HithertoField;
+        private decimal HithertoField;
         
-        private int LastYearHithertoField;
+        private decimal LastYearHithertoField;
         
         private string NameField;
         
@@ -39,7 +39,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private System.Nullable<System.Guid> ProCentIdField;
         
-        private System.Nullable<int> ThisPeriodField;
+        private System.Nullable<decimal> ThisPeriodField;
         
         [System.Runtime.Serialization.DataMemberAttribute()]
         public System.Nullable<System.Guid> AAId {
@@ -94,7 +94,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int BudgetHitherto {
+        public decimal BudgetHitherto {
             get {
                 return this.BudgetHithertoField;
             }
@@ -146,12 +146,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Difference1 {
+        public System.Nullable<decimal> Difference1 {
             get {
                 return this.Difference1Field;
             }
             set {
-                if ((object.ReferenceEquals(this.Difference1Field, value) != true)) {
+                if ((this.Difference1Field.Equals(value) != true)) {
                     this.Difference1Field = value;
                     this.RaisePropertyChanged("Difference1");
                 }
@@ -159,12 +159,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public string Difference2 {
+        public System.Nullable<decimal> Difference2 {
             get {
                 return this.Difference2Field;
             }
             set {
-                if ((object.ReferenceEquals(this.Difference2Field, value) != true)) {
+                if ((this.Difference2Field.Equals(value) != true)) {
                     this.Difference2Field = value;
                     this.RaisePropertyChanged("Difference2");
                 }
@@ -172,7 +172,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int Hitherto {
+        public decimal Hitherto {
             get {
                 return this.HithertoField;
             }
@@ -185,7 +185,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public int LastYearHitherto {
+        public decimal LastYearHitherto {
             get {
                 return this.LastYearHithertoField;
             }
@@ -250,7 +250,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<int> ThisPeriod {
+        public System.Nullable<decimal> ThisPeriod {
             get {
                 return this.ThisPeriodField;
             }
