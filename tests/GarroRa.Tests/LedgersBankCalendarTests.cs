@@ -187,6 +187,7 @@ namespace GarroRa.Tests
 
         // 9.2 (issue 62.3): "Andre" typed into a new ledger's Regnskapstype, a drop-down list that appends, selects Andre;
         // each letter picked the first type it began with alone, and the last one, "e", an Eiendomsforvaltning type.
+        // (issue 65.4) An "S" typed before the box was left and entered again counts no more.
         [Fact]
         public void NewLedgersTypeIsPickedByItsTypedName()
         {
@@ -196,9 +197,13 @@ namespace GarroRa.Tests
             {
                 var type = (ProCombo)card.Controls.Find("cboAccountsType", true).Single();
                 type.Focus();
-                foreach (char key in "Andre")
+                foreach (char key in "S\tAndre")
+                {
+                    if (key == '\t' && card.SelectNextControl(type, true, true, true, true) && type.Focus())
+                        continue; // the box left and entered again
                     typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                         .Invoke(type, new object[] { System.Windows.Forms.Message.Create(type.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+                }
                 Assert.Equal(DataIdentificator.AccountsType.Andre, controller.CurrentElement.AccountsTypeId);
             }
         }

@@ -276,11 +276,19 @@ namespace Infragistics.Win.UltraWinEditors
         protected override void OnEnter(EventArgs e)
         {
             valueOnEnter = Value;
+            typedLength = 0; // typing in the box entered again, or after an item was picked, starts anew
             base.OnEnter(e);
+        }
+
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            typedLength = 0;
+            base.OnSelectionChangeCommitted(e);
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
+            typedLength = 0; // Mono's arrow keys pick without committing; a completion sets its own length after this
             base.OnSelectedIndexChanged(e);
             if (syncing)
                 return;

@@ -34,6 +34,10 @@ namespace Infragistics.Win.UltraWinGrid
             _box.KeyPress += (sender, e) => OnKeyPress(e);
             _box.KeyUp += (sender, e) => OnKeyUp(e);
             _box.DropDown += Box_DropDown;
+            EventHandler startAnew = (sender, e) => _typedLength = 0; // typing in the box entered again, or after a row was picked, starts anew
+            _box.Enter += startAnew;
+            _box.SelectionChangeCommitted += startAnew;
+            _box.SelectedIndexChanged += startAnew; // Mono's arrow keys pick without committing; a completion sets its own length after this
             Controls.Add(_box);
             Height = _box.PreferredHeight;
             _buttonsHost = new EditorButtonsHost(this, button => OnEditorButtonClick(new EditorButtonEventArgs(button)));
