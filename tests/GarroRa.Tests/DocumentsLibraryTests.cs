@@ -403,6 +403,41 @@ namespace GarroRa.Tests
             copy.Dispose();
         }
 
+        // 4.6: Enter on a clicked row of the case's document list opens that row's document, not the
+        // one below it.
+        [Fact]
+        public void EnterOnAClickedDocumentRowOpensThatDocument()
+        {
+            DocumentLimitedBE clicked;
+            using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
+            {
+                var list = Case1001Documents(form);
+                Application.DoEvents();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)list.Controls.Find("gridDocuments", true).Single();
+                int row = Enumerable.Range(0, grid.Rows.Count).First(i => new[] { Brev, Prosesskriv }.Contains(((DocumentLimitedBE)grid.Rows[i].ListObject).Id));
+                clicked = (DocumentLimitedBE)grid.Rows[row].ListObject;
+                DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+                System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(0, row, false);
+                Send(view, 0x201, (IntPtr)1, (IntPtr)((cell.Y + 5) << 16 | cell.X + 5));
+                Send(view, 0x202, IntPtr.Zero, (IntPtr)((cell.Y + 5) << 16 | cell.X + 5));
+                Control focused = AllControls(form).Single(c => c.Focused);
+                Message key = Message.Create(focused.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);
+                if (!focused.PreProcessMessage(ref key))
+                    Send(focused, key.Msg, key.WParam, key.LParam);
+                Send(focused, 0x102, (IntPtr)13, IntPtr.Zero);
+            }
+
+            OpenDocument opened = NorraVelontext.OpenDocuments.Last();
+            Assert.StartsWith(Path.GetFileNameWithoutExtension(clicked.Filename), Path.GetFileName(opened.DocumentPath));
+            opened.Dispose();
+        }
+
+        private static void Send(Control control, int msg, IntPtr wParam, IntPtr lParam)
+        {
+            typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(control, new object[] { Message.Create(control.Handle, msg, wParam, lParam) });
+        }
+
         // Case 1001's document list, searched, shown filling the form.
         private static GarroRa.WinUI.UserControls.Case.Document.SearchDocumentUC Case1001Documents(Form form)
         {

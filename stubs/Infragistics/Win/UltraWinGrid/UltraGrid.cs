@@ -1187,6 +1187,17 @@ namespace Infragistics.Win.UltraWinGrid
                 base.OnKeyDown(e);
             }
 
+            // Enter ends a cell's edit and stays on the row (Mono's grid moves down a row, so a list's Enter opened the row below).
+            protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+            {
+                if (e.KeyCode != Keys.Enter)
+                {
+                    return base.ProcessDataGridViewKey(e);
+                }
+                EndEdit();
+                return true;
+            }
+
             // Mono's grid keeps a key that its cell editor takes from the form's KeyPreview (a toolbar's
             // shortcut, e.g. Ctrl+E): the form sees it first, as it sees a text box's.
             protected override bool ProcessKeyPreview(ref Message m)
