@@ -235,6 +235,13 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void TrialBalanceWithTheYearEmptiedShowsNoRows()
+        {
+            // 65.1 (R4): an emptied Regnskapsår reads as year 0, "not set", so Vis tabell fetches nothing.
+            Assert.Empty(Table<ReportFinancialGTrialBalance2BE>(new TrialBalanceReportPUC(), "txtYear", "Text", ""));
+        }
+
+        [Fact]
         public void LedgerReportTablesShowThePostedEntries()
         {
             // R3 and R5: an invoice of 1 000 to Hansen Ola on case 1001, posted in period 11 of 2026

@@ -86,7 +86,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
         }
 
-        /// <summary>The number (int, double or decimal by EditAs), null when empty; or the text, DBNull when empty.</summary>
+        /// <summary>The number (int, double or decimal by EditAs) or the text; DBNull when empty (a number only while Nullable, as by default), null for a number that does not parse.</summary>
         public override object Value
         {
             get
@@ -98,7 +98,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 }
                 decimal? number = mask.ParseNumber(Text);
                 if (number == null)
-                    return null;
+                    return Text.Length == 0 && Nullable ? DBNull.Value : null;
                 switch (editAs)
                 {
                     case EditAsType.Integer:

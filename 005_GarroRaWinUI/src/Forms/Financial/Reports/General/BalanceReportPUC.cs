@@ -43,7 +43,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             {
                 int year;
                 // Returns 0 when the masked text is not a whole number; callers treat 0 as "no
-                // year". txtYear.Value must be non-null here.
+                // year".
                 return int.TryParse(txtYear.Value.ToString(), out year) ? year : 0;
             }
             

@@ -664,7 +664,7 @@ public partial class OutgoingInvoiceUC : EditBaseUserControl, IOutgoingInvoiceCo
 	/// </summary>
 	public decimal GetPrepaidAmount()
 	{
-		return Convert.ToDecimal(mtxtPrepaid.Value);
+		return mtxtPrepaid.Value is DBNull ? 0m : Convert.ToDecimal(mtxtPrepaid.Value);
 	}
 
 	public Guid GetInvoiceSpecification()
