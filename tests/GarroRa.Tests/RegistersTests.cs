@@ -592,6 +592,26 @@ namespace GarroRa.Tests
             }
         }
 
+        // A fee type's Mva-type picked after a Lagre on its card is stored and shown when the card
+        // is opened again (15.12): the save binds the server's copy, which the combo must follow.
+        [Fact]
+        public void FeeTypesMvaTypePickedAfterLagreIsShownWhenReopened()
+        {
+            var meeting = new HourRegistrationTypeBE { Id = new Guid("5eed0000-0000-0000-0025-000000000002") };
+            Func<GarroRa.WinUI.UserControls.Case.Debit.Registers.EditHourRegistrationTypeUC> open = () =>
+            {
+                var card = new GarroRa.WinUI.UserControls.Case.Debit.Registers.EditHourRegistrationTypeUC();
+                _view.Setup(v => v.HourRegistrationTypeEdit()).Returns(card);
+                new EditHourRegistrationTypeController(meeting);
+                return card;
+            };
+            var first = open();
+            Items(first.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+            ((ProGridCombo)first.Controls.Find("_cboValueAddedTaxTypes", true).Single()).Value = DataIdentificator.ValueAddedTaxType.UtgaaendeMvaAlminneligSats;
+            Items(first.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+            Assert.Equal(DataIdentificator.ValueAddedTaxType.UtgaaendeMvaAlminneligSats, ((ProGridCombo)open().Controls.Find("_cboValueAddedTaxTypes", true).Single()).Value);
+        }
+
         // Case registers (15.5-15.7, 15.10): the discipline and document category lists reload when
         // an edit window saves, and a role type is listed with its category's name.
         [Fact]

@@ -44,6 +44,7 @@ namespace Infragistics.Win.UltraWinGrid
             _buttonsHost.RightInset = SystemInformation.VerticalScrollBarWidth + 2;
             ButtonsRight.Changed += (sender, e) => _buttonsHost.Show(ButtonsRight, new EditorButtonsCollection());
             DataBindings.CollectionChanged += (sender, e) => TextEditorControlBase.ConvertLikeDotNet(e.Element as Binding);
+            DataBindings.CollectionChanged += (sender, e) => NestedMemberBinding.Hook(this, e.Element as Binding);
         }
 
         private readonly EditorButtonsHost _buttonsHost;
