@@ -242,6 +242,24 @@ namespace GarroRa.Tests
         }
 
         [Fact]
+        public void BookkeepingSpecificationWithTheYearEmptiedAndNoOtherFilterAsksForOne()
+        {
+            // 69.2 (R15): the empty Fakturanummer reads as null, so Vis tabell gives the program's message, not every year's lines.
+            string shown = null;
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (sender, e) =>
+            {
+                var box = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                shown = box == null ? shown : string.Join("\n", All(box).Select(c => c.Text));
+                box?.Close();
+            };
+            answer.Start();
+            Assert.ThrowsAny<Exception>(() => Table<ReportFinancialGBookkeepingSpesificationBE>(new BookkeepingSpecificationReportPUC(), "_mtxtAccountsYear", "Text", ""));
+            answer.Dispose();
+            Assert.Contains("Uten regnskapsår må du fylle inn", shown);
+        }
+
+        [Fact]
         public void LedgerReportTablesShowThePostedEntries()
         {
             // R3 and R5: an invoice of 1 000 to Hansen Ola on case 1001, posted in period 11 of 2026

@@ -68,7 +68,8 @@ namespace Infragistics.Win.UltraWinEditors
         /// another type (a decimal for an int?) on as they are, and the member refuses them. Mono's
         /// Binding also writes back the value it has just shown; an equal value is handed on as
         /// the member's own, and the empty text (or the binding's NullValue text) shown for a null
-        /// member as null, so the item sees no change (its setters compare strings by reference).
+        /// member as null, and an empty box (null) shown for an empty text as that text, so the item
+        /// sees no change (its setters compare strings by reference).
         /// A member that cannot be empty keeps its value while the box is empty.
         /// </summary>
         internal static void ConvertLikeDotNet(Binding binding)
@@ -88,7 +89,7 @@ namespace Infragistics.Win.UltraWinEditors
                 object current = member != null ? member.GetValue(item) : null;
                 // An empty value (null, DBNull or an empty text) for a member that cannot be empty leaves
                 // the member as it was, as .NET's Binding fails to parse it (Mono's throws on it for an int).
-                if (current != null && (current.Equals(e.Value) || e.Value is DBNull || ((e.Value == null || string.Empty.Equals(e.Value)) && type == e.DesiredType && type.IsValueType)))
+                if (current != null && (current.Equals(e.Value ?? string.Empty) || e.Value is DBNull || ((e.Value == null || string.Empty.Equals(e.Value)) && type == e.DesiredType && type.IsValueType)))
                     e.Value = current;
                 else if (current == null && member != null && (string.Empty.Equals(e.Value) || (binding.NullValue is string && binding.NullValue.Equals(binding.Control.Text))))
                     e.Value = null;
@@ -132,10 +133,10 @@ namespace Infragistics.Win.UltraWinEditors
 
         public event EventHandler AfterExitEditMode;
 
-        /// <summary>The edited value; the text itself for a plain text editor.</summary>
+        /// <summary>The edited value; the text itself for a plain text editor, null while it is empty and Nullable (as by default).</summary>
         public virtual object Value
         {
-            get { return Text; }
+            get { return Text.Length == 0 && Nullable ? null : Text; }
             set { Text = value == null || value is DBNull ? string.Empty : Convert.ToString(value, System.Globalization.CultureInfo.CurrentCulture); }
         }
 
