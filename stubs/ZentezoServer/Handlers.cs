@@ -2372,7 +2372,7 @@ namespace ZentezoServer
                     Id = p.Id, ContactId = p.ContactId, RoleTypeId = p.RoleTypeId, Reference = p.Reference,
                     ContactAddress = AddressText(address), ContactCountryId = address?.PostalAddress?.CountryId,
                     ContactName = contact?.Name ?? p.ContactName, ContactNumber = contact?.Number ?? p.ContactNumber,
-                    VatObligated = p.ContactVatObligated ?? true, PrePaidAmount = 0
+                    VatObligated = p.ContactVatObligated ?? true, PrePaidAmount = PrePaid(store, caseId, p.ContactId)
                 };
             }).ToList();
         }
@@ -2380,8 +2380,10 @@ namespace ZentezoServer
         /// <summary>
         /// The case's hours ("T") and costs ("O") not yet invoiced in the dates, one line per
         /// type, credited to the fee and cost accounts of the general VAT rate; VAT ("M") on them
-        /// when the addressee pays VAT; the sum ("S") debited to receivables. A reversal ("R")
-        /// credits the reversed invoice's stored lines back.
+        /// when the addressee pays VAT; what the addressee has prepaid ("F"), at most the total, when
+        /// it is to be used; the sum ("S") debited to receivables. A reversal ("R") credits the
+        /// reversed invoice's stored lines back; a prepayment invoice credits only the amount asked
+        /// for ("F") to the prepaid customers' account.
         /// </summary>
         private static List<FM.OutgoingInvoiceDataBE> InvoiceData(ContractStore store, object[] args)
         {
@@ -2405,6 +2407,26 @@ namespace ZentezoServer
                 CostRegistrations = new List<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE>(),
                 Outlays = new List<FM.OutlayBE>(), CostEntries = new List<FM.CostEntryBE>()
             };
+            Func<decimal, FM.OutgoingInvoiceDataBE> prepaid = amount =>
+            {
+                FM.OutgoingInvoiceDataBE f = line("F", account(AF.ForskuddsfakturertKunder), amount, null);
+                f.PostingAmount = amount;
+                return f;
+            };
+            Func<List<FM.OutgoingInvoiceDataBE>> summed = () =>
+            {
+                FM.OutgoingInvoiceDataBE sum = line("S", account(AF.Debitorerkundefordringer), 0, null);
+                sum.Amount = sum.PostingAmount = -data.Sum(d => d.PostingAmount);
+                sum.ContactNumber = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).Where(c => c.Id == (Guid)args[2]).Select(c => (int?)c.Number).FirstOrDefault();
+                data.Add(sum);
+                return data;
+            };
+            if ((Guid)args[14] == DI.InvoiceMethod.Forskuddsfaktura)
+            {
+                if ((decimal)args[13] > 0)
+                    data.Add(prepaid(-(decimal)args[13]));
+                return data.Count == 0 ? data : summed();
+            }
             Guid? reversed = (Guid?)args[15];
             if ((Guid)args[14] == DI.InvoiceMethod.ReverseringAvFaktura)
             {
@@ -2450,11 +2472,10 @@ namespace ZentezoServer
                 m.VatTypeId = DI.ValueAddedTaxType.UtgaaendeMvaAlminneligSats;
                 data.Add(m);
             }
-            FM.OutgoingInvoiceDataBE sum = line("S", account(AF.Debitorerkundefordringer), 0, null);
-            sum.Amount = sum.PostingAmount = -data.Sum(d => d.PostingAmount);
-            sum.ContactNumber = Stored<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store).Where(c => c.Id == (Guid)args[2]).Select(c => (int?)c.Number).FirstOrDefault();
-            data.Add(sum);
-            return data;
+            decimal deducted = (bool)args[16] ? Math.Min(PrePaid(store, caseId, (Guid)args[2]), -data.Sum(d => d.PostingAmount)) : 0;
+            if (deducted > 0)
+                data.Add(prepaid(deducted));
+            return summed();
         }
 
         /// <summary>
@@ -4138,6 +4159,20 @@ namespace ZentezoServer
                 user.AdjustHLine = (int)args[5];
             }
             return null;
+        }
+
+        #endregion
+
+        #region Area: Prepayment invoices (issue 68.2)
+
+        /// <summary>
+        /// What the addressee has prepaid on the case: the prepaid lines ("F") of its stored invoices,
+        /// credited by a prepayment invoice and debited by a deduction, turned around.
+        /// </summary>
+        private static decimal PrePaid(ContractStore store, Guid caseId, Guid contactId)
+        {
+            return -Stored<FM.OutgoingInvoiceBE>(store).Where(i => i.CaseId == caseId && i.ContactId == contactId && !string.IsNullOrEmpty(i.Number))
+                .SelectMany(i => i.InvoiceData ?? new List<FM.OutgoingInvoiceDataBE>()).Where(d => d.Type == "F").Sum(d => d.Amount);
         }
 
         #endregion

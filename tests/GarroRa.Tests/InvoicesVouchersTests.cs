@@ -913,6 +913,38 @@ namespace GarroRa.Tests
             IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
+        // 68.2: a prepayment invoice of 500 holds its prepaid line and is stored; Finn poster on the case's next
+        // invoice asks whether to use the 500, on Ja deducts them from its 1 250, and F7 makes it (so none is left).
+        [Fact]
+        public void Job7_1_PrepaymentIsDeductedFromTheNextInvoiceOnJa()
+        {
+            List<OutgoingInvoiceDataBE> prepayment = Invoices.GetInvoiceData(Ledger, Case, Client, DateTime.Today, DateTime.Today, true, null, true, true, null, false, null, false,
+                500m, DataIdentificator.InvoiceMethod.Forskuddsfaktura, null, false, DataIdentificator.InvoiceLanguage.Norsk);
+            Assert.Equal(-500m, prepayment.GetPrepaidAmount());
+            Assert.Equal(500m, Create(prepayment, DateTime.Today.AddDays(1), DataIdentificator.InvoiceMethod.Forskuddsfaktura).Amount);
+            string asked = null;
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                answer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                    Button yes = box == null ? null : All(box).OfType<Button>().FirstOrDefault(b => b.Text == "Ja");
+                    asked = yes == null ? asked : string.Join(" ", All(box).Select(c => c.Text));
+                    yes?.PerformClick();
+                };
+                answer.Start();
+                using (Form screen = InvoiceScreenWithPosts(new DateTime(2026, 10, 7)))
+                {
+                    Assert.Equal(750m, decimal.Parse(screen.Controls.Find("txtGiroAmount", true).Single().Text));
+                    Press(screen.Controls.Find("txtInvoiceTitleLineTwo", true).Single(), Keys.F7);
+                }
+            }
+            Assert.Contains("500", asked);
+            Assert.Equal(750m, Invoices.GetOutgoingInvoicesByCaseOrContactId(Ledger, Case, null, true).Last().Amount);
+
+            IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
         // 58.1: E-post Faktura (F8) on case 2201 makes the invoice and opens the e-mail window with it attached, its
         // reference naming the case's Saksansvarlig.
         [Fact]
