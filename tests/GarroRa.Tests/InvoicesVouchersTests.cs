@@ -639,6 +639,36 @@ namespace GarroRa.Tests
             System.IO.File.Delete(file);
         }
 
+        // 8.15: Regnskapsår emptied, then Tab as the message loop passes it on; the year's Validated
+        // handler throws (Convert.ToInt32("")), and the exception goes to the program's
+        // Application.ThreadException handler, as on .NET, instead of out of the loop.
+        [Fact]
+        public void Job8_15_TabFromAnEmptiedYearGoesToThreadException()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.EditBankReconciliationController();
+            Exception handled = null;
+            System.Threading.ThreadExceptionEventHandler handler = (s, e) => handled = e.Exception;
+            Application.ThreadException += handler;
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                try
+                {
+                    Control year = screen.Controls.Find("mtxtYear", true).Single();
+                    year.Focus();
+                    year.Text = "";
+                    Message tab = Message.Create(year.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                    year.PreProcessControlMessage(ref tab);
+                }
+                finally
+                {
+                    Application.ThreadException -= handler;
+                }
+            }
+            Assert.IsType<FormatException>(handled);
+        }
+
         [Fact]
         public void Job8_16_SaftFileHoldsTheLedgersEntries()
         {

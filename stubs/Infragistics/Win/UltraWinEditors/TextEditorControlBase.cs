@@ -272,6 +272,24 @@ namespace Infragistics.Win.UltraWinEditors
             AfterExitEditMode?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>
+        /// An exception from a Validated handler while the focus moves goes to
+        /// Application.ThreadException, as .NET's focus change hands it there (ValidateChildren still
+        /// gets it back). Mono's lets it through, and on Tab, which its message loop handles outside
+        /// any window procedure, it ended the program.
+        /// </summary>
+        protected override void OnValidated(EventArgs e)
+        {
+            try
+            {
+                base.OnValidated(e);
+            }
+            catch (Exception ex) when (new System.Diagnostics.StackTrace().ToString().Contains("System.Windows.Forms.ContainerControl.PerformValidation"))
+            {
+                Application.OnThreadException(ex);
+            }
+        }
+
         private void LayoutButtons()
         {
             if (!initializing)
