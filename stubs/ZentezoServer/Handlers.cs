@@ -154,10 +154,10 @@ namespace ZentezoServer
                     .Where(c => ((List<Guid>)args[0] ?? new List<Guid>()).Contains(c.Id)).Select(c => { c.IsPhysicalDocumentsDeleted = true; return c.Id; }).ToList() },
                 { "FindCaseArchives", (store, op, args) => CaseArchives(store, args) },
                 // The case search: the cases its parameters pick, with client, responsible and handler joined in;
-                // a given responsible or handler picks the cases where that contact is one of the two.
+                // a given responsible or handler picks the cases where that contact is one of the two; the status ticks pick (CaseStatusTicked).
                 { "FindCasesNew", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE), op, args)
                     .Cast<Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE>().Select(hit => CaseSearchHit(store, hit))
-                    .Where(hit => ((Guid?)args[2]).GetValueOrDefault() == Guid.Empty || hit.CaseResponsibleId == (Guid?)args[2] || hit.CaseHandlerId == (Guid?)args[2]).ToList() },
+                    .Where(hit => (((Guid?)args[2]).GetValueOrDefault() == Guid.Empty || hit.CaseResponsibleId == (Guid?)args[2] || hit.CaseHandlerId == (Guid?)args[2]) && CaseStatusTicked(store, hit.Id, args)).ToList() },
                 // Copy documents due for deletion on or before the date, on cases of the responsible when given;
                 // a document already blanked is not offered again.
                 { "FindCCDocumentDeleteList", (store, op, args) => store.Items(typeof(Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE)).Cast<Zentezo.Server.Communication.Data.Contracts.Case.CCDocumentDeleteListBE>()
@@ -1521,7 +1521,7 @@ namespace ZentezoServer
             Func<DateTime?, int, bool> inRange = (value, n) => (args[n] == null || value >= (DateTime)args[n]) && (args[n + 1] == null || value <= (DateTime)args[n + 1]);
             var cases = Stored<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>(store).ToDictionary(c => c.Id);
             return CasesLimited(store, null, null, c => (args[7] == null || (Guid)args[7] == Guid.Empty || (c.CaseDisciplines ?? new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseDisciplineBE>()).Any(d => d.DisciplineId == (Guid)args[7]))
-                    && (c.IsInternal ?? false) == (bool)args[8])
+                    && (c.IsInternal ?? false) == (bool)args[8] && c.CaseStatusTypeId == DI.CaseStatusType.Avsluttet)
                 .Where(c => (string.IsNullOrEmpty(text) || new[] { c.Title, c.Description, c.CaseClient, c.ArchiveName, c.Number.ToString() }.Any(t => (t ?? "").IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0))
                     && inRange(c.CloseDate, 1) && (args[3] == null || c.ArchiveNumber >= (int)args[3]) && (args[4] == null || c.ArchiveNumber <= (int)args[4]) && inRange(c.StartedDate, 5))
                 .Select(c => new Zentezo.Server.Communication.Data.Contracts.Case.CaseArchiveBE
@@ -4138,6 +4138,21 @@ namespace ZentezoServer
                 user.AdjustHLine = (int)args[5];
             }
             return null;
+        }
+
+        #endregion
+
+        #region Area: Case search status (issue 68.1)
+
+        /// <summary>
+        /// The case search keeps a case whose status is ticked (Aktiv; Sperret for the restricted
+        /// tick; Avsluttet for Lukket), and with Intern ticked only an internal one.
+        /// </summary>
+        private static bool CaseStatusTicked(ContractStore store, Guid id, object[] args)
+        {
+            var c = Stored<CaseBE>(store).FirstOrDefault(s => s.Id == id);
+            return c != null && new[] { DI.CaseStatusType.Aktiv, DI.CaseStatusType.Sperret, DI.CaseStatusType.Avsluttet }.Where((status, n) => (bool)args[9 + n]).Contains(c.CaseStatusTypeId)
+                && (!(bool)args[12] || (c.IsInternal ?? false));
         }
 
         #endregion

@@ -134,6 +134,47 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.1, 3.17 (issue 68): the case search lists the cases whose status is ticked, with Intern
+        // (the program ticks Aktiv with it) only the internal ones; the archive list only closed ones.
+        [Fact]
+        public void CaseSearchAndArchiveListKeepTheTickedStatus()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+                foreach (var title in new[] { "Statussak aktiv", "Statussak intern", "Statussak lukket" })
+                {
+                    var sak = cases.New();
+                    sak.Title = title;
+                    sak.IsInternal = title.EndsWith("intern");
+                    sak.CaseStatusTypeId = title.EndsWith("lukket") ? DataIdentificator.CaseStatusType.Avsluttet : DataIdentificator.CaseStatusType.Aktiv;
+                    cases.Save(sak);
+                }
+            new SearchCaseController(GarroRa.UI.Controllers.UserControls.SearchMode.Open);
+            var search = Screen<SearchCaseUC>();
+            using (search.FindForm())
+            {
+                Func<string, string[]> found = ticked =>
+                {
+                    foreach (var tick in new[] { "chkActive", "chkRestricted", "chkClosed", "chkInternalCases" })
+                        Part<RalriTia.WinForm.Components.ProCheckBox>(search, tick).Checked = ticked.Contains(tick);
+                    Part<System.Windows.Forms.Control>(search, "txtTitleDescription").Text = "Statussak";
+                    Part<System.Windows.Forms.Button>(search, "cmdSearchAdvanced").PerformClick();
+                    return Part<UltraGrid>(search, "gridCases").Rows.Select(r => r.Cells["Title"].Text).OrderBy(t => t).ToArray();
+                };
+                Assert.Equal(new[] { "Statussak aktiv", "Statussak intern" }, found("chkActive"));
+                Assert.Equal(new[] { "Statussak lukket" }, found("chkClosed"));
+                Assert.Equal(new[] { "Statussak intern" }, found("chkInternalCases"));
+            }
+            new SearchArchiveListController();
+            var archive = Screen<SearchArchiveListUC>();
+            using (archive.FindForm())
+            {
+                Part<System.Windows.Forms.Control>(archive, "txtSearch").Text = "Statussak";
+                Part<System.Windows.Forms.Button>(archive, "btnSearch").PerformClick();
+                Assert.Equal("Statussak lukket", Assert.Single(Part<UltraGrid>(archive, "gridArchive").Rows).Cells["Title"].Text);
+            }
+        }
+
         // 3.3: the case card refuses an empty title with the designer's message.
         [Fact]
         public void CaseCardRefusesAnEmptyTitle()
@@ -872,7 +913,7 @@ namespace GarroRa.Tests
             using (var archive = new CaseArchiveSA(ServiceInfo.ActiveConnection))
             using (var aml = new MoneyLaunderingListSA(ServiceInfo.ActiveConnection))
             {
-                Assert.Equal(new[] { 1001 }, archive.Find("Hansen", null, null, null, null, new DateTime(2026, 1, 1), new DateTime(2026, 12, 13, 23, 59, 0), Guid.Empty, false).Select(c => c.Number));
+                Assert.Equal(new[] { 1002 }, archive.Find("Olsen", null, null, null, null, new DateTime(2015, 1, 1), new DateTime(2015, 12, 31, 23, 59, 0), Guid.Empty, false).Select(c => c.Number));
                 Assert.Equal(new[] { 1002 }, archive.Find("", new DateTime(2016, 1, 1), new DateTime(2016, 12, 31), 10, 20, null, null, null, false).Select(c => c.Number));
 
                 Assert.Single(aml.Search(null, KariContact, new DateTime(2015, 1, 1), new DateTime(2015, 12, 31), -1, null));

@@ -59,14 +59,14 @@ namespace NorraVel.WinUI.Components.Search
         }
 
         /// <summary>
-        /// Active and internal cases whose title or people match the text.
+        /// Active cases, internal ones among them, whose title or people match the text.
         /// </summary>
         protected override IList FindItems(string text)
         {
             List<CaseSearchResultBE> results;
             using (CaseSA sa = new CaseSA(ServiceInfo.ActiveConnection))
             {
-                results = sa.FindSearchResult(null, text, null, null, null, null, null, text, true, true, false, false, true, false);
+                results = sa.FindSearchResult(null, text, null, null, null, null, null, text, true, true, false, false, false, false);
             }
             if (results == null)
                 return new List<CaseSearchResultBE>();
