@@ -199,6 +199,45 @@ namespace GarroRa.Tests
             }
         }
 
+        // 8.2 (issue 68.3): a supplier invoice in EUR lists the foreign payment types (Betalingsartkode), and the one
+        // picked is stored with the posted invoice and shown again when the invoice is opened (Remittering ▸ Rediger).
+        [Fact]
+        public void Job8_2_ForeignPaymentTypePickedIsStoredAndShownAgain()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            Guid? invoiceId;
+            using (EditVouchersController vouchers = new EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Control panel = screen;
+                Func<string, Control> field = name => panel.Controls.Find(name, true).Single();
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)field("_gcboVoucherSeries")).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                ((ProCombo)field("_cboVoucherDisplayTypes")).Value = DataIdentificator.VoucherDisplayType.InngaaendeFakturaer;
+                panel = field("IncomingInvoiceVoucherControl");
+                ((ContactSearchTextBox)field("srchProvider")).Id = new Guid("5eed0000-0000-0000-2203-000000000001");
+                field("txtBankAccountNr").Text = "DE89370400440532013000";
+                field("txtProviderOrgNr").Text = "987654321";
+                field("txtInvoiceNr").Text = "EU-683";
+                ((CurrencySearchTextBox)field("searchCurrency")).Id = new Guid("5eed0000-0000-0000-0021-000000000002");
+                field("txtAmount").Text = "1150";
+                ProGridCombo types = (ProGridCombo)field("cboForeignPaymentType");
+                Assert.Equal("Kjøp/salg av varer", types.Text);
+                Assert.Contains("Leie", types.Rows.Select(r => ((ForeignPaymentTypeBE)r.ListObject).Name));
+                types.Value = DataIdentificator.ForeignPaymentType.Leie;
+                ((Button)field("btnPost")).PerformClick();
+                invoiceId = vouchers.PostingEntries.Single().IncommingInvoiceId;
+                vouchers.AddNewAccountsEntry(Office, null, null, null, null, null, null, null, null, null, 1150m, "Leie lokaler", null, null, null, null, null, null, null);
+                vouchers.PostEntriesClicked();
+            }
+            using (new VoucherIncomminInvoiceController(invoiceId.Value))
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                ProGridCombo types = (ProGridCombo)screen.Controls.Find("cboForeignPaymentType", true).Single();
+                Assert.Equal(new object[] { DataIdentificator.ForeignPaymentType.Leie, "Leie" }, new object[] { types.Value, types.Text });
+            }
+        }
+
         [Fact]
         public void Job8_4_ClientBankAccountLooksUpItsClientLiabilityAsCounterAccount()
         {
