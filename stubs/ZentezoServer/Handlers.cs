@@ -541,6 +541,11 @@ namespace ZentezoServer
                 // The system settings' six margin adjustments go to the invoice users of every ledger at once.
                 { "UpdateMarginsGlobally", (store, op, args) => UpdateMargins(store, args) },
                 // ---- end of area ----
+
+                // ---- Area: invoice due date (issue 69) ----
+                // A saved invoice's due date is its open post's (the same id), which the ledgers list.
+                { "SaveOutgoingInvoice", (store, op, args) => DueDateToOpenPost(store, (FM.OutgoingInvoiceBE)store.Save(op.ReturnType, args)) },
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -4138,6 +4143,20 @@ namespace ZentezoServer
                 user.AdjustHLine = (int)args[5];
             }
             return null;
+        }
+
+        #endregion
+
+        #region Area: invoice due date (issue 69)
+
+        /// <summary>
+        /// The open post of a saved invoice (the same id) takes the invoice's due date.
+        /// </summary>
+        private static FM.OutgoingInvoiceBE DueDateToOpenPost(ContractStore store, FM.OutgoingInvoiceBE invoice)
+        {
+            foreach (FM.OutgoingInvoiceOpenPostsBE post in Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == invoice.Id))
+                post.DueDate = invoice.DueDate;
+            return invoice;
         }
 
         #endregion

@@ -795,6 +795,35 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.10: a due date typed into the case ledger after Endre forfallsdato is saved when the
+        // edit ends.
+        [Fact]
+        public void DueDateTypedIntoTheCaseLedgerIsSaved()
+        {
+            var caseCard = new Mock<IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(Case1001));
+            var ledger = new EditCaseLedgerUC { Dock = System.Windows.Forms.DockStyle.Fill };
+            DateTime due = DateTime.Today.AddDays(10);
+            Guid invoice;
+            using (var form = new System.Windows.Forms.Form { ClientSize = new System.Drawing.Size(1200, 600) })
+            {
+                form.Controls.Add(ledger);
+                form.Show();
+                new EditCaseLedgerController(ledger, caseCard.Object);
+                System.Windows.Forms.Application.DoEvents();
+                var grid = Part<UltraGrid>(ledger, "gridOpenPosts");
+                grid.Rows[0].Activate();
+                invoice = ((OutgoingInvoiceOpenPostsBE)grid.Rows[0].ListObject).Id;
+                ledger.ChangeDueDate();
+                grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single().EditingControl.Text = due.ToShortDateString();
+                grid.ActiveCell.IsInEditMode = false;
+                Assert.Equal(due, ((OutgoingInvoiceOpenPostsBE)grid.Rows[0].ListObject).DueDate);
+            }
+
+            using (var invoices = new OutgoingInvoiceSA(ServiceInfo.ActiveConnection))
+                Assert.Equal(due, invoices.GetOutgoingInvoice(invoice).DueDate);
+        }
+
         // 3.16: the cases the card logged today are listed on the recent-cases screen with their
         // responsible and the hours the user charged on them today, as the hour card stores them.
         [Fact]

@@ -432,6 +432,43 @@ namespace GarroRa.Tests
             opened.Dispose();
         }
 
+        // 4.5: a title typed into the Dokumentnavn cell of the case's document list is offered as
+        // a file name too when the edit ends, and both are stored.
+        [Fact]
+        public void TitleTypedIntoTheListIsStoredWithItsFileName()
+        {
+            DocumentLimitedBE row = Import("tittel i listen", new byte[] { 3 });
+            string question = null;
+            var answer = new Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (dialog == null)
+                    return;
+                question = string.Join(" ", AllControls(dialog).Select(c => c.Text));
+                AllControls(dialog).OfType<Button>().First(b => b.Text == "Ja").PerformClick();
+            };
+            using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
+            {
+                var list = Case1001Documents(form);
+                Application.DoEvents();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)list.Controls.Find("gridDocuments", true).Single();
+                var cell = Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i]).Single(r => ((DocumentLimitedBE)r.ListObject).Id == row.Id).Cells["DocumentName"];
+                cell.IsInEditMode = true;
+                grid.Controls.OfType<DataGridView>().Single().EditingControl.Text = "Svar til namsmann";
+                answer.Start();
+                cell.IsInEditMode = false;
+                answer.Dispose();
+            }
+
+            Assert.Contains("Svar til namsmann.txt", question);
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                DocumentBE stored = documents.GetWithoutFileData(row.Id);
+                Assert.Equal(new[] { "Svar til namsmann", "Svar til namsmann.txt" }, new[] { stored.Title, stored.File.Filename });
+            }
+        }
+
         private static void Send(Control control, int msg, IntPtr wParam, IntPtr lParam)
         {
             typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)

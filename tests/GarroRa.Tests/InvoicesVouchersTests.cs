@@ -529,13 +529,13 @@ namespace GarroRa.Tests
 
             // A manual invoice (8.6): once posted with its sales line it stands in the customer ledger,
             // and its number is taken.
-            Assert.Empty(Invoices.GetOutgoingInvoiceByNumber(5001, Ledger, null, null));
-            AccountsEntryBE receivable = Entries.GetAccountEntriesForOutgoingInvoice(Case, Client, "5001", 1250m, DateTime.Today.AddDays(10), null, Ledger).Single();
+            Assert.Empty(Invoices.GetOutgoingInvoiceByNumber(5002, Ledger, null, null));
+            AccountsEntryBE receivable = Entries.GetAccountEntriesForOutgoingInvoice(Case, Client, "5002", 1250m, DateTime.Today.AddDays(10), null, Ledger).Single();
             Assert.Equal(1500, receivable.AccountNumber);
-            Assert.Equal("5001", receivable.InvoiceNumber);
-            Post(receivable, Line(new Guid("5eed0000-0000-0000-2202-000000003200"), -1250m, "Salær 5001"));
-            Assert.Equal(1250m, Invoices.SearchOutgoingInvoiceOpenPostByNumberOrName(Ledger, Case, null, "5001", null, true).Single().RemainingAmount);
-            Assert.Single(Invoices.GetOutgoingInvoiceByNumber(5001, Ledger, null, null));
+            Assert.Equal("5002", receivable.InvoiceNumber);
+            Post(receivable, Line(new Guid("5eed0000-0000-0000-2202-000000003200"), -1250m, "Salær 5002"));
+            Assert.Equal(1250m, Invoices.SearchOutgoingInvoiceOpenPostByNumberOrName(Ledger, Case, null, "5002", null, true).Single().RemainingAmount);
+            Assert.Single(Invoices.GetOutgoingInvoiceByNumber(5002, Ledger, null, null));
         }
 
         [Fact]

@@ -856,7 +856,8 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 try
                 {
-                    cell.Value = cell.ValueFromText(e.Value);
+                    // The editor's text as the edit ends: a value the program set or put back while the edit ended shows there.
+                    cell.Value = cell.ValueFromText(_grid.EditingTextBoxOf(cell)?.Text ?? e.Value);
                 }
                 catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException)
                 {

@@ -12,6 +12,7 @@ namespace Infragistics.Win.UltraWinGrid
         private object _originalValue;
         private bool _hasOriginal;
         private Activation? _activation;
+        private bool _dataChanged;
 
         internal UltraGridCell(UltraGridRow row, UltraGridColumn column)
         {
@@ -29,7 +30,12 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnStyle Style { get; set; }
         /// <summary>A ValueList, an UltraDropDown or another value list whose texts the cells show.</summary>
         public object ValueList { get; set; }
-        public bool DataChanged { get; internal set; }
+        /// <summary>Whether the value was set, or, while the cell is edited, whether the text being edited differs from the value's.</summary>
+        public bool DataChanged
+        {
+            get { return _dataChanged || (EditText != null && EditText != ValueText); }
+            internal set { _dataChanged = value; }
+        }
         public bool IsDataCell { get { return Row.IsDataRow; } }
         public int SelStart { get; set; }
         public int SelLength { get; set; }
@@ -99,6 +105,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             DataChanged = true;
             Row.DataChanged = true;
+            ShowInEditor();
             UltraGridBase grid = Row.Grid;
             if (grid != null)
             {
@@ -133,8 +140,29 @@ namespace Infragistics.Win.UltraWinGrid
             return Convert.ChangeType(value, target, CultureInfo.CurrentCulture);
         }
 
-        /// <summary>The value as shown: the value list's text, or the value formatted with the column's format.</summary>
+        /// <summary>The text being edited while the cell is edited, otherwise the value as shown.</summary>
         public string Text
+        {
+            get { return EditText ?? ValueText; }
+        }
+
+        private string EditText
+        {
+            get { return (Row.Grid as UltraGrid)?.EditingTextBoxOf(this)?.Text; }
+        }
+
+        /// <summary>While the cell is edited, its editor shows the value set (or put back), which the end of the edit keeps.</summary>
+        private void ShowInEditor()
+        {
+            System.Windows.Forms.TextBox box = (Row.Grid as UltraGrid)?.EditingTextBoxOf(this);
+            if (box != null)
+            {
+                box.Text = ValueText;
+            }
+        }
+
+        /// <summary>The value as shown: the value list's text, or the value formatted with the column's format.</summary>
+        private string ValueText
         {
             get
             {
@@ -254,6 +282,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             _hasOriginal = false;
             DataChanged = false;
+            ShowInEditor();
             if (Row.Grid != null)
             {
                 Row.Grid.OnRowsChanged();
