@@ -245,17 +245,7 @@ namespace GarroRa.Tests
         public void BookkeepingSpecificationWithTheYearEmptiedAndNoOtherFilterAsksForOne()
         {
             // 69.2 (R15): the empty Fakturanummer reads as null, so Vis tabell gives the program's message, not every year's lines.
-            string shown = null;
-            var answer = new System.Windows.Forms.Timer { Interval = 100 };
-            answer.Tick += (sender, e) =>
-            {
-                var box = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
-                shown = box == null ? shown : string.Join("\n", All(box).Select(c => c.Text));
-                box?.Close();
-            };
-            answer.Start();
-            Assert.ThrowsAny<Exception>(() => Table<ReportFinancialGBookkeepingSpesificationBE>(new BookkeepingSpecificationReportPUC(), "_mtxtAccountsYear", "Text", ""));
-            answer.Dispose();
+            string shown = MessagesWhile(() => Assert.ThrowsAny<Exception>(() => Table<ReportFinancialGBookkeepingSpesificationBE>(new BookkeepingSpecificationReportPUC(), "_mtxtAccountsYear", "Text", "")));
             Assert.Contains("Uten regnskapsår må du fylle inn", shown);
         }
 
@@ -441,17 +431,7 @@ namespace GarroRa.Tests
                 Control year = form.Controls.Find("txtYear", true).Single();
                 year.Text = "2020";
                 typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(year, new object[] { EventArgs.Empty });
-                string shown = null;
-                var answer = new System.Windows.Forms.Timer { Interval = 100 };
-                answer.Tick += (sender, e) =>
-                {
-                    var box = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
-                    shown = box == null ? shown : string.Join("\n", All(box).Select(c => c.Text));
-                    box?.Close();
-                };
-                answer.Start();
-                Assert.ThrowsAny<Exception>(() => form.CreateReport());
-                answer.Dispose();
+                string shown = MessagesWhile(() => Assert.ThrowsAny<Exception>(() => form.CreateReport()));
                 Assert.Contains("Du må velge omsetningsoppgaven som skal vises", shown);
             }
         }
@@ -506,6 +486,24 @@ namespace GarroRa.Tests
         private static System.Windows.Forms.ToolStripItem Button(System.Windows.Forms.Form form, string text)
         {
             return All(form).OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => t.Items.Cast<System.Windows.Forms.ToolStripItem>()).Single(i => i.Text == text);
+        }
+
+        /// <summary>The texts of the program's message boxes shown while the action runs; each box is closed.</summary>
+        private static string MessagesWhile(Action action)
+        {
+            string shown = null;
+            using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                answer.Tick += (sender, e) =>
+                {
+                    var box = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                    shown = box == null ? shown : string.Join("\n", All(box).Select(c => c.Text));
+                    box?.Close();
+                };
+                answer.Start();
+                action();
+            }
+            return shown;
         }
 
         private static IEnumerable<Control> All(Control parent)
