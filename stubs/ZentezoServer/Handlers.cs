@@ -45,8 +45,8 @@ namespace ZentezoServer
                 // (a new appointment: area 23).
                 { "NewConferenceRoom", (store, op, args) => NewWith(store, op.ReturnType, "Equipment") },
                 // An hour or cost type has its VAT accounts per ledger and its descriptions, built with a new type.
-                { "NewHourRegistrationType", (store, op, args) => NewWith(store, op.ReturnType, "HourTypeVatItem", "HourRegistrationTypeDescriptions") },
-                { "NewCostRegistrationType", (store, op, args) => NewWith(store, op.ReturnType, "CostTypeVatItem", "CostRegistrationTypeDescriptions") },
+                { "NewHourRegistrationType", (store, op, args) => WithDescriptions(store, (HM.HourRegistrationTypeBE)NewWith(store, op.ReturnType, "HourTypeVatItem", "HourRegistrationTypeDescriptions")) },
+                { "NewCostRegistrationType", (store, op, args) => WithDescriptions(store, (HM.CostRegistrationTypeBE)NewWith(store, op.ReturnType, "CostTypeVatItem", "CostRegistrationTypeDescriptions")) },
                 { "GetHourRegistrationTypeVatItem", (store, op, args) => VatItem(store, op.ReturnType, "HourRegistrationTypeBE", "HourTypeVatItem", (Guid)args[0], (Guid)args[1]) },
                 { "GetCostRegistrationTypeVatItem", (store, op, args) => VatItem(store, op.ReturnType, "CostRegistrationTypeBE", "CostTypeVatItem", (Guid)args[0], (Guid)args[1]) },
                 { "SearchContacts", (store, op, args) => SearchContacts(store, op.ReturnType, (string)args[0], (Guid)args[1]) },
@@ -545,6 +545,11 @@ namespace ZentezoServer
                 // ---- Area: invoice due date (issue 69) ----
                 // A saved invoice's due date is its open post's (the same id), which the ledgers list.
                 { "SaveOutgoingInvoice", (store, op, args) => DueDateToOpenPost(store, (FM.OutgoingInvoiceBE)store.Save(op.ReturnType, args)) },
+                // ---- end of area ----
+
+                // ---- Area: fee and cost type descriptions (issue 73.1) ----
+                // NewHourRegistrationType and NewCostRegistrationType (the entries at the top) build one description per
+                // invoice language (WithDescriptions): the card keeps a typed Beskrivelse in the chosen language's.
                 // ---- end of area ----
             };
 
@@ -4207,6 +4212,31 @@ namespace ZentezoServer
             foreach (FM.OutgoingInvoiceOpenPostsBE post in Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == invoice.Id))
                 post.DueDate = invoice.DueDate;
             return invoice;
+        }
+
+        #endregion
+
+        #region Area: fee and cost type descriptions (issue 73.1)
+
+        /// <summary>
+        /// A new fee type has an empty description for each stored invoice language, its country
+        /// (both members the client reads) carrying the language's code.
+        /// </summary>
+        private static HM.HourRegistrationTypeBE WithDescriptions(ContractStore store, HM.HourRegistrationTypeBE type)
+        {
+            foreach (CountryBE country in Stored<InvoiceLanguageBE>(store).Select(l => new CountryBE { Code = l.Code }))
+                type.HourRegistrationTypeDescriptions.Add(new HM.HourRegistrationTypeDescriptionBE { Country = country, CountryEntity = country, Description = "" });
+            return type;
+        }
+
+        /// <summary>
+        /// A new cost type has an empty description for each stored invoice language, as the seed's cost types have.
+        /// </summary>
+        private static HM.CostRegistrationTypeBE WithDescriptions(ContractStore store, HM.CostRegistrationTypeBE type)
+        {
+            foreach (InvoiceLanguageBE language in Stored<InvoiceLanguageBE>(store))
+                type.CostRegistrationTypeDescriptions.Add(new HM.CostRegistrationTypeDescriptionBE { Country = new CountryBE { Code = language.Code }, Description = "" });
+            return type;
         }
 
         #endregion

@@ -612,6 +612,25 @@ namespace GarroRa.Tests
             Assert.Equal(DataIdentificator.ValueAddedTaxType.UtgaaendeMvaAlminneligSats, ((ProGridCombo)open().Controls.Find("_cboValueAddedTaxTypes", true).Single()).Value);
         }
 
+        // A Beskrivelse typed on a new fee type's card (Ny) is stored and shown when the card is
+        // opened again (15.12): the card keeps it in the new type's description of its language.
+        [Fact]
+        public void NewFeeTypesBeskrivelseIsShownWhenReopened()
+        {
+            var card = new GarroRa.WinUI.UserControls.Case.Debit.Registers.EditHourRegistrationTypeUC();
+            _view.Setup(v => v.HourRegistrationTypeEdit()).Returns(card);
+            var controller = new EditHourRegistrationTypeController(new HourRegistrationTypeSA(ServiceInfo.ActiveConnection).New());
+            card.Controls.Find("txtCode", true).Single().Text = "TVI";
+            card.Controls.Find("_txtName", true).Single().Text = "Tvist";
+            ((ProGridCombo)card.Controls.Find("_cboHourGroup", true).Single()).Value = new Guid("5eed0000-0000-0000-0027-000000000001");
+            card.Controls.Find("_txtDescription", true).Single().Text = "Tvistesak time";
+            Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+            var again = new GarroRa.WinUI.UserControls.Case.Debit.Registers.EditHourRegistrationTypeUC();
+            _view.Setup(v => v.HourRegistrationTypeEdit()).Returns(again);
+            new EditHourRegistrationTypeController(controller.CurrentEntity);
+            Assert.Equal("Tvistesak time", again.Controls.Find("_txtDescription", true).Single().Text);
+        }
+
         // Case registers (15.5-15.7, 15.10): the discipline and document category lists reload when
         // an edit window saves, and a role type is listed with its category's name.
         [Fact]
