@@ -458,6 +458,49 @@ namespace GarroRa.Tests
             }
         }
 
+        // 15.15, 15.4 (issue 72.5): a name emptied on a card after its Lagre and never saved stays
+        // the card's own; the open list, and a series card reopened from it, keep the stored name.
+        [Fact]
+        public void NameEmptiedAfterLagreStaysOutOfTheOpenList()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (var search = new SearchVoucherSeriesController())
+            {
+                search.NewClicked();
+                var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.EditVoucherSeriesUC>().Last();
+                card.Controller.CurrentElementCopy.Code = "KN";
+                card.Controller.CurrentElementCopy.Name = "Kreditnota";
+                card.Save();
+                card.Controller.CurrentElementCopy.Name = "";
+                var grid = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.SearchVoucherSeriesUC>().Last().SearchGrid;
+                grid.ActiveRow = grid.Rows.Single(r => "KN".Equals(r.Cells["Code"].Value));
+                search.OpenClicked();
+                Assert.Equal("Kreditnota", Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.EditVoucherSeriesUC>().Last().Controls.Find("txtName", true).Single().Text);
+            }
+            using (var search = new SearchPostalAddressController(SearchMode.Open))
+            {
+                search.NewClicked();
+                var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<EditPostalAddressUC>().Last();
+                card.Controller.CurrentElementCopy.PostCode = "7010";
+                card.Controller.CurrentElementCopy.PostOffice = "TRONDHEIM";
+                card.Save();
+                card.Controls.Find("_txtPostOffice", true).Single().Text = "";
+                var grid = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<SearchPostalAddressesUC>().Last().SearchGrid;
+                Assert.Equal("TRONDHEIM", ((PostalAddressBE)grid.Rows.Single(r => "7010".Equals(r.Cells["PostCode"].Value)).ListObject).PostOffice);
+            }
+        }
+
+        // 15.4 (issue 72.5): Tab from Land goes to Postnr, the box below it, before Poststed.
+        [Fact]
+        public void PostalCodeCardTabsFromLandToPostnr()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditPostalAddressController(new CountryBE { Id = DataIdentificator.Country.Norge, Name = "Norge" }, "");
+            var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<EditPostalAddressUC>().Last();
+            card.SelectNextControl(card.Controls.Find("srchCountry", true).Single(), true, true, false, false);
+            Assert.Same(card.Controls.Find("txtPostnr", true).Single(), card.ActiveControl);
+        }
+
         // A new invoice text belongs to the list's category and is listed by it (15.17).
         [Fact]
         public void SavedInvoiceTextIsListedByItsCategory()

@@ -72,7 +72,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
 
         public void SaveClicked()
         {
-            CurrentElementCopy = _saPostal.Save(CurrentElementCopy);
+            CurrentElementCopy = (PostalAddressBE)_saPostal.Save(CurrentElementCopy).Clone();
             _iContract.SetDatasource(CurrentElementCopy);
             _iContract.ShowDeleteButton = true;
         }

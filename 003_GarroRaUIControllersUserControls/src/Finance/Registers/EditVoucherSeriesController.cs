@@ -14,7 +14,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
 {
     /// <summary>
     /// Edits a voucher series and its numbering per financial year. The view works on a copy; the
-    /// saved series replaces it.
+    /// copy of the saved series replaces it.
     /// </summary>
     public class EditVoucherSeriesController : IEditVoucherSeriesController, IDisposable
     {
@@ -88,7 +88,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
 
         public void SaveClicked()
         {
-            CurrentElementCopy = _saVoucherSeries.Save(CurrentElementCopy);
+            CurrentElementCopy = (VoucherSeriesBE)_saVoucherSeries.Save(CurrentElementCopy).Clone();
             _iContract.SetDataSource(CurrentElementCopy);
             _iContract.ShowToolbarButtonDelete = true;
             _iContract.SetMessagebarText("Bilagsserien er lagret", MessageIcons.Success);
