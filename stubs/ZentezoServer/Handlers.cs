@@ -391,8 +391,8 @@ namespace ZentezoServer
                 { "FindCalendarAppointmentsForStartup", (store, op, args) => FindAppointments(store, a =>
                     a.OwnerId == (Guid?)args[0] && !a.IsCompleted.GetValueOrDefault() && a.DateFrom < DateTime.Today.AddDays(1)) },
                 // Incoming invoices to pay from the ledger: due by the date (none before the screen sets one), of the remittance type and contact asked
-                // for, with something left to pay (all of them when asked), each with its contact and the remaining
-                // amount as the amount to pay (the contact joined in; an invoice's RemittanceAmount is what is left, its RemainingAmount; none: all of it).
+                // for, with something left to pay (all of them when asked), each with its contact and as the amount to pay the one saved
+                // for it from the list, else the remaining amount (an invoice's RemittanceAmount is what is left, its RemainingAmount; none: all of it).
                 { "FindIncommingInvoiceExtendeds", (store, op, args) => InvoicesToPay(store, (Guid?)args[0], (DateTime?)args[1], (Guid?)args[2], (Guid?)args[3], (bool)args[4]) },
                 // A Telepay 2.01 payment file (Telepay records below) is checked, then written, from the lines to pay and
                 // the ledger's remittance account.
@@ -3158,7 +3158,7 @@ namespace ZentezoServer
                 IncommingInvoiceExtendedBE line = (IncommingInvoiceExtendedBE)store.ShortForm(invoice, typeof(IncommingInvoiceExtendedBE));
                 line.ContactItem = invoice.ContactItem;
                 line.RemaingingBalance = invoice.RemittanceAmount.GetValueOrDefault(invoice.InvoiceAmount);
-                line.RemittanceAmount = line.RemaingingBalance;
+                line.RemittanceAmount = Stored<IncommingInvoiceExtendedBE>(store).Where(s => s.Id == invoice.Id).Select(s => s.RemittanceAmount).FirstOrDefault() ?? line.RemaingingBalance;
                 list.Add(line);
             }
             return list;

@@ -477,6 +477,25 @@ namespace GarroRa.Tests
             Directory.Delete(folder, true);
         }
 
+        // 10.2 (issue 73.4): a Rem. Bel. (NOK) typed into the remittance list is saved, and "Hent"
+        // lists it again as the amount to pay, not the invoice's remaining balance.
+        [Fact]
+        public void RemittanceAmountTypedIntoTheListComesBackOnHent()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            var screen = new GenerateRemittanceUC();
+            _view.Setup(v => v.Remittance()).Returns(screen);
+            new SearchRemittanceController();
+            var grid = (UltraGrid)screen.Controls.Find("gridInvoices", true).Single();
+            Func<UltraGridRow> invoice = () => grid.Rows.Single(r => ((IncommingInvoiceExtendedBE)r.ListObject).Number == "BB-501");
+            invoice().Activate();
+            invoice().Cells["RemittanceAmount"].Value = 1200m;
+            ((System.Windows.Forms.Button)screen.Controls.Find("btnSearch", true).Single()).PerformClick();
+
+            Assert.Equal(1200m, invoice().Cells["RemittanceAmount"].Value);
+            screen.FindForm()?.Dispose();
+        }
+
         // 10.2: the remittance screen's "Generer remitteringsfil" lies on a button strip, a tab
         // control whose pages the screen switches itself: the page takes the strip's whole height.
         [Fact]
