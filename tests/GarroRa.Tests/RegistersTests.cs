@@ -612,6 +612,31 @@ namespace GarroRa.Tests
             Assert.Equal(DataIdentificator.ValueAddedTaxType.UtgaaendeMvaAlminneligSats, ((ProGridCombo)open().Controls.Find("_cboValueAddedTaxTypes", true).Single()).Value);
         }
 
+        // A fee type's Hovedbokskonto 3200, a result account, is saved and shown when the card is
+        // opened again (15.12, issue 72.3): the card's check "above 2999" reads the account's number.
+        [Fact]
+        public void FeeTypesResultAccountIsSavedAndShownWhenReopened()
+        {
+            var advice = new HourRegistrationTypeBE { Id = new Guid("5eed0000-0000-0000-0025-000000000001") };
+            Func<NorraVel.WinUI.Components.Search.AccountsAccountSearchTextBox> open = () =>
+            {
+                var card = new GarroRa.WinUI.UserControls.Case.Debit.Registers.EditHourRegistrationTypeUC();
+                _view.Setup(v => v.HourRegistrationTypeEdit()).Returns(card);
+                new EditHourRegistrationTypeController(advice);
+                return (NorraVel.WinUI.Components.Search.AccountsAccountSearchTextBox)card.Controls.Find("srchMasterAccount", true).Single();
+            };
+            // A refusal is a modal message box: the timer closes it, so the test fails instead of waiting.
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) => Application.OpenForms.OfType<ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)?.Close();
+            var account = open();
+            account.Text = "3200";
+            account.TrySingleSearch();
+            answer.Start();
+            Items(account.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+            answer.Dispose();
+            Assert.Equal("3200 Honorar, høy sats", open().Text);
+        }
+
         // Case registers (15.5-15.7, 15.10): the discipline and document category lists reload when
         // an edit window saves, and a role type is listed with its category's name.
         [Fact]

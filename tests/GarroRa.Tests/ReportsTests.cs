@@ -112,6 +112,21 @@ namespace GarroRa.Tests
             Assert.True(page.IsDisposed);
         }
 
+        // R48 (issue 72.4): Medarbeider "DL" shows the user as "DL Dag Lund"; the panel names a
+        // DisplayValue property that the user item does not have.
+        [Fact]
+        public void ContactChargeEmployeeIsShownByInitialsAndName()
+        {
+            GarroRa.WinUI.Forms.UI.Reports.ReportController.ContactReports.ShowContactChargeReport(Hansen);
+            using (var form = System.Windows.Forms.Application.OpenForms.OfType<ReportViewForm>().Last())
+            {
+                var user = (RalriTia.WinForm.Components.ProSearchTextBox)form.Controls.Find("srchUser", true).Single();
+                user.Text = "DL";
+                user.TrySingleSearch();
+                Assert.Equal("DL Dag Lund", user.Text);
+            }
+        }
+
         [Fact]
         public void GenericReportListsItsColumnsAndRowsFilteredByItsParameter()
         {

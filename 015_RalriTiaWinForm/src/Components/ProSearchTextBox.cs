@@ -102,8 +102,8 @@ namespace RalriTia.WinForm.Components
         }
 
         /// <summary>
-        /// Name of the item's property whose value is shown as the text; the item's ToString()
-        /// when it is empty or the item has no such property.
+        /// Name of the item's property whose value is shown as the text; the item's DisplayMember
+        /// (where it has one, else its ToString()) when it is empty or the item has no such property.
         /// </summary>
         public string DisplayValue
         {
@@ -168,12 +168,14 @@ namespace RalriTia.WinForm.Components
         }
 
         /// <summary>
-        /// Null while nothing is chosen, whatever the text; setting null clears the choice.
+        /// Null while nothing is chosen, whatever the text; else the shown text where DisplayValue
+        /// names a property of the item, or the item's ToString() (an account's number). Setting
+        /// null clears the choice.
         /// </summary>
         [Browsable(false)]
         public override object Value
         {
-            get { return _selectedItem == null ? null : base.Value; }
+            get { return _selectedItem == null ? null : !string.IsNullOrEmpty(DisplayValue) && _selectedItem.GetType().GetProperty(DisplayValue) != null ? base.Value : _selectedItem.ToString(); }
             set
             {
                 if (value == null)
@@ -326,15 +328,15 @@ namespace RalriTia.WinForm.Components
         }
 
         /// <summary>
-        /// The value of the DisplayValue property of the item (with none set, its DisplayMember
-        /// where it has one), or the item's ToString().
+        /// The value of the DisplayValue property of the item (with none set, or none of that name,
+        /// its DisplayMember where it has one), or the item's ToString().
         /// </summary>
         protected string GetDisplayText(object item)
         {
             if (item == null)
                 return string.Empty;
 
-            PropertyInfo property = item.GetType().GetProperty(!string.IsNullOrEmpty(DisplayValue) ? DisplayValue : "DisplayMember");
+            PropertyInfo property = (!string.IsNullOrEmpty(DisplayValue) ? item.GetType().GetProperty(DisplayValue) : null) ?? item.GetType().GetProperty("DisplayMember");
             if (property != null && property.GetIndexParameters().Length == 0)
             {
                 object value = property.GetValue(item, null);
