@@ -3973,7 +3973,7 @@ namespace ZentezoServer
         /// <summary>
         /// A contact's row (a search hit, a case's party) gets its Telefonnumre and Adresse from the
         /// stored contact: its phone numbers, and each address as "Address PostCode PostOffice",
-        /// joined by ", " as the program's reports join them.
+        /// joined by ", " as the program's reports join them; a case's party also its E-post.
         /// </summary>
         private static object WithPhonesAndAddress(ContractStore store, object row, object contactId)
         {
@@ -3984,6 +3984,8 @@ namespace ZentezoServer
             ContractStore.SetProperty(row, "Address", string.Join(", ", (contact.Addresses ?? new List<ContactAddressBE>())
                 .Select(a => string.Join(" ", new[] { a.Address, a.PostalAddress?.PostCode, a.PostalAddress?.PostOffice }.Where(p => !string.IsNullOrEmpty(p))).Replace("\r\n", " ").Replace('\n', ' '))
                 .Where(a => a.Length > 0)));
+            if (row is CaseContactBE party)
+                party.Email = contact.EmailAddress;
             return row;
         }
 

@@ -513,6 +513,41 @@ namespace GarroRa.Tests
             Assert.Contains(SentItems(), m => m.To == "post@fjordbygg.no" && m.Subject == "Arv etter Hansen (Zentezo ref: DL-1001)");
         }
 
+        // 5.5 after 2.4: a party's E-post changed on its contact's card (Lagre) is the address the
+        // case's Roller e-mail it at.
+        [Fact]
+        public void CasePartyIsEmailedAtTheAddressSavedOnItsCard()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Havbris AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact.EmailAddress = "post@havbris.no";
+            contact = Contacts.Save(contact);
+            var cases = new CaseSA(ServiceInfo.ActiveConnection);
+            var sak = cases.New();
+            sak.Title = "Kaitvist Havbris";
+            var party = Contacts.GetLimited(contact.Id).ToCaseContactBE();
+            party.RoleTypeId = new Guid("5eed0000-0000-0000-0019-000000000022");
+            sak.CaseContacts.Add(party);
+            var responsible = Contacts.GetLimited(NorraVelontext.User.ContactId).ToCaseContactBE();
+            responsible.RoleTypeId = DataIdentificator.RoleType.Saksansvarlig;
+            sak.CaseContacts.Add(responsible);
+            sak = cases.Save(sak);
+            EditContactController card = new EditContactController(contact.Id);
+            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last().Controls.Find("txtEmail", true).Single().Text = "kontor@havbris.no";
+            card.SaveClicked();
+
+            var caseCard = new Moq.Mock<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(cases.Get(sak.Id));
+            var view = new GarroRa.WinUI.UserControls.Case.EditCaseRolesUserControl();
+            var roles = new GarroRa.UI.Controllers.UserControls.Case.EditCaseRolesController(view, caseCard.Object);
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)view.Controls.Find("gridCaseContacts", true).Single();
+            roles.OpenEmail(grid.Rows.Single(r => r.Cells["ContactName"].Text == "Havbris AS").Cells["Email"].Text);
+            SendOpenEmail();
+
+            Assert.Contains(SentItems(), m => m.To == "kontor@havbris.no" && m.Subject.StartsWith("Kaitvist Havbris"));
+        }
+
         // 5.2: a new e-mail from the case with Kategori "Avtaler" picked is sent from Outlook tagged
         // with that category, and the mail sync (the scheduler's OutlookMailSync) files it on the case
         // with it.
