@@ -202,6 +202,37 @@ namespace GarroRa.Tests
             Assert.Equal("Forlik", subs.GetDocumentSubCategorysByCategory(category.Id).Single().Name);
         }
 
+        // Sub-category cells clicked through, each edit ended without typing, change nothing:
+        // the card closes without asking to save (15.10).
+        [Fact]
+        public void SubCategoryCellsLeftUntypedLeaveNothingToSave()
+        {
+            DocumentCategoryBE category = new DocumentCategorySA(ServiceInfo.ActiveConnection).New();
+            category.Name = "Husleie";
+            category = new DocumentCategorySA(ServiceInfo.ActiveConnection).Save(category);
+            var subs = new DocumentSubCategorySA(ServiceInfo.ActiveConnection);
+            foreach (string name in new[] { "Kontrakter", "Varsler" })
+            {
+                DocumentSubCategoryBE sub = subs.New();
+                sub.Name = name;
+                sub.DocumentCategoryId = category.Id;
+                subs.Save(sub);
+            }
+            var card = new GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentCategoryUC();
+            _view.Setup(v => v.EditDocumentCategoryUC()).Returns(card);
+            new EditDocumentCategoryController(category, null);
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)card.Controls.Find("gridDocumentSubCategory", true).Single();
+            foreach (string name in new[] { "Kontrakter", "Varsler" })
+            {
+                var cell = grid.Rows.Single(r => name.Equals(r.Cells["Name"].Value)).Cells["Name"];
+                cell.IsInEditMode = true;
+                Assert.True(cell.IsInEditMode);
+                cell.IsInEditMode = false;
+            }
+
+            Assert.False(card.AskUserToSaveChangesOnFormClosing);
+        }
+
         // Søk in the role type, business sector and publication type lists keeps the items whose
         // text holds the typed search text (15.6, 15.1, 15.26).
         [Fact]

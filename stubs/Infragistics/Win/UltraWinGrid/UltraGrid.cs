@@ -854,10 +854,16 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     return;
                 }
+                object text = _grid.EditingTextBoxOf(cell)?.Text ?? e.Value;
+                // An edit that leaves the text as the value shows it changed nothing: the cell is not updated.
+                if (text is string shown && shown == cell.ValueText)
+                {
+                    return;
+                }
                 try
                 {
                     // The editor's text as the edit ends: a value the program set or put back while the edit ended shows there.
-                    cell.Value = cell.ValueFromText(_grid.EditingTextBoxOf(cell)?.Text ?? e.Value);
+                    cell.Value = cell.ValueFromText(text);
                 }
                 catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException)
                 {

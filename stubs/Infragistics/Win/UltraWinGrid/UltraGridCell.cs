@@ -162,7 +162,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The value as shown: the value list's text, or the value formatted with the column's format.</summary>
-        private string ValueText
+        internal string ValueText
         {
             get
             {
