@@ -270,6 +270,11 @@ namespace ZentezoServer
                 SetProperty(item, "IsNew", false);
                 foreach (object nested in Nested(item))
                     SetProperty(nested, "IsNew", false);
+                // A listed item the client marks IsDeleted (an emptied payment term, an unticked list) is not kept.
+                foreach (object owner in new[] { item }.Concat(Nested(item)))
+                    foreach (IList list in owner.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0 && IsContractList(p.PropertyType)).Select(p => p.GetValue(owner) as IList).Where(l => l != null))
+                        foreach (object gone in list.Cast<object>().Where(m => m != null && true.Equals(m.GetType().GetProperty("IsDeleted")?.GetValue(m))).ToList())
+                            list.Remove(gone);
                 Add(item);
             }
             return result.IsInstanceOfType(saved) ? saved : Default(result);

@@ -289,6 +289,23 @@ namespace GarroRa.Tests
             Assert.Equal("4711", ourNumber().Text);
         }
 
+        // 2.13: a payment term emptied and saved is deleted (the card marks it IsDeleted): the card
+        // opened anew shows the cell empty, not the old term.
+        [Fact]
+        public void AccountingTabEmptiedPaymentTermStaysEmpty()
+        {
+            Func<EditContactUC> card = () => Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            Func<Infragistics.Win.UltraWinGrid.UltraGridCell> term = () => ((Infragistics.Win.UltraWinGrid.UltraGrid)card().Controls.Find("gridPaymentTerms", true).Single()).Rows[0].Cells["OverriddenPaymentTerm"];
+            new EditContactController(Person);
+            term().Value = 21;
+            card().Save();
+            term().Value = null;
+            card().Save();
+
+            new EditContactController(Person);
+            Assert.Equal("", term().Text);
+        }
+
         private static IEnumerable<Control> All(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
