@@ -33,6 +33,7 @@ using GarroRa.WinUI.UserControls.Case.Debit;
 using Infragistics.Win.UltraWinGrid;
 using Moq;
 using NorraVel.GUI.Factories;
+using NorraVel.WinUI.Components.Search;
 using Xunit;
 using Zentezo.Server.Communication.Data.Contracts.Case;
 using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
@@ -834,6 +835,51 @@ namespace GarroRa.Tests
                 Assert.Empty(invoices.GetOutgoingInvoicesByCaseOrContactId(null, Case1002, null, true));
                 Assert.Single(accounts.GetByCaseId(Case1001, Guid.Empty));
             }
+        }
+
+        // 3.11: two client accounts added on a case through the grid's add row, each in the row
+        // edit template (contact, account, bank account number, OK), are stored and listed once each.
+        [Fact]
+        public void ClientAccountsAddedThroughTheAddRowAreStoredAndListedOnce()
+        {
+            var caseCard = new Mock<IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(Case1002));
+            var accounts = new ClientAccountsUC { Dock = System.Windows.Forms.DockStyle.Fill };
+            var numbers = new Queue<string>(new[] { "15030011111", "15030022222" });
+            var fill = new System.Windows.Forms.Timer { Interval = 100 };
+            fill.Tick += (s, e) =>
+            {
+                var template = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Modal && f.Controls.Find("btnTemplateOk", true).Any());
+                if (template == null)
+                    return;
+                Part<ContactSearchTextBox>(template, "srchContact").Id = OlsenEiendom;
+                Part<AccountsAccountSearchTextBox>(template, "srchAccount").Id = new Guid("5eed0000-0000-0000-2202-000000001960");
+                Part<System.Windows.Forms.Control>(template, "txtBankAccountNr").Text = numbers.Dequeue();
+                Part<System.Windows.Forms.Button>(template, "btnTemplateOk").PerformClick();
+            };
+            using (var form = new System.Windows.Forms.Form { ClientSize = new System.Drawing.Size(800, 600) })
+            {
+                form.Controls.Add(accounts);
+                form.Show();
+                var controller = new ClientAccountsController(accounts, caseCard.Object);
+                var grid = Part<UltraGrid>(accounts, "gridClientAccount");
+                var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                fill.Start();
+                while (numbers.Count > 0)
+                {
+                    // A click on the grid's bottom row.
+                    System.Windows.Forms.Application.DoEvents();
+                    typeof(System.Windows.Forms.DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(view, new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(0, view.RowCount - 1) });
+                    System.Windows.Forms.Application.DoEvents();
+                }
+                fill.Dispose();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal(new long[] { 15030011111, 15030022222 }, grid.Rows.Select(r => ((CaseClientAccountBE)r.ListObject).BankAccountNr));
+                Assert.Equal(2, controller.CaseClientAccountsList.Count);
+            }
+            using (var stored = new CaseClientAccountSA(ServiceInfo.ActiveConnection))
+                Assert.Equal(new long[] { 15030011111, 15030022222 }, stored.GetByCaseId(Case1002, Guid.Empty).Select(a => a.BankAccountNr).OrderBy(n => n));
         }
 
         // 3.10: a due date typed into the case ledger after Endre forfallsdato is saved when the

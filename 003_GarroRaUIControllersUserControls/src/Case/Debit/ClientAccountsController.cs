@@ -44,12 +44,13 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit
         }
 
         /// <summary>
-        /// Saves the account and adds the stored one to the list.
+        /// Saves the account and adds the stored one to the list, unless the list already holds
+        /// the account as the row that the grid added or edits.
         /// </summary>
         public CaseClientAccountBE AddClicked(CaseClientAccountBE caseClientAccountBe)
         {
             CaseClientAccountBE saved = _saCaseClientAccount.Save(caseClientAccountBe);
-            if (saved != null)
+            if (saved != null && !CaseClientAccountsList.Contains(caseClientAccountBe))
                 CaseClientAccountsList.Add(saved);
             return saved;
         }

@@ -11,12 +11,13 @@ namespace Infragistics.Win.UltraWinGrid
         NoEdit
     }
 
+    // DialogAddAttachment's picking grids, which never add a row, set (AllowAddNew)2: no add row.
     public enum AllowAddNew
     {
         No,
         FixedAddRowOnTop,
-        TemplateOnBottom,
-        Yes
+        Yes,
+        TemplateOnBottom
     }
 
     public enum AllowColMoving

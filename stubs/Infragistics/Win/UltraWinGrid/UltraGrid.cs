@@ -419,7 +419,7 @@ namespace Infragistics.Win.UltraWinGrid
                 _view.CurrentCell = null;
                 _view.RowCount = 0;
                 // Rows need a column to stand in (the view fails on rows without columns).
-                _view.RowCount = _view.ColumnCount > 0 ? _viewRows.Count : 0;
+                _view.RowCount = _view.ColumnCount > 0 ? _viewRows.Count + (ShowsTemplateAddRow ? 1 : 0) : 0;
                 _view.FitFill();
                 _view.ColumnHeadersVisible = band.ColHeadersVisible;
                 _view.RowHeadersVisible = DisplayLayout.Override.RowSelectors == DefaultableBoolean.True;
@@ -439,6 +439,26 @@ namespace Infragistics.Win.UltraWinGrid
             finally
             {
                 _syncing--;
+            }
+        }
+
+        /// <summary>The band asks for a template add row below its rows, and the bound list takes new items.</summary>
+        private bool ShowsTemplateAddRow
+        {
+            get
+            {
+                return (DisplayLayout.Override.AllowAddNew == AllowAddNew.TemplateOnBottom
+                    || DisplayLayout.Bands[0].Override.AllowAddNew == AllowAddNew.TemplateOnBottom) && CanAddNew;
+            }
+        }
+
+        /// <summary>The template add row's click adds an item through the bound list; a band's row edit template then edits it.</summary>
+        private void AddThroughTemplateRow()
+        {
+            UltraGridRow row = AddFromTemplateRow();
+            if (row != null && row.Band.RowEditTemplate != null)
+            {
+                ShowRowEditTemplate(row);
             }
         }
 
@@ -638,7 +658,8 @@ namespace Infragistics.Win.UltraWinGrid
                 return false;
             }
             CellClickAction action = column.CellClickAction;
-            if (byClick && action == CellClickAction.RowSelect)
+            // A band with a row edit template edits its rows there (a double-click opens it).
+            if ((byClick && action == CellClickAction.RowSelect) || (band != null && band.RowEditTemplate != null))
             {
                 return false;
             }
@@ -1113,6 +1134,11 @@ namespace Infragistics.Win.UltraWinGrid
                 // A right click opens the grid's menu; only another click is a cell click.
                 if (cell == null || _rightButtonDown)
                 {
+                    // The template add row adds once the click is over.
+                    if (!_rightButtonDown && e.RowIndex == _grid._viewRows.Count && _grid.ShowsTemplateAddRow)
+                    {
+                        BeginInvoke(new MethodInvoker(_grid.AddThroughTemplateRow));
+                    }
                     return;
                 }
                 _grid.ClickCell?.Invoke(_grid, new ClickCellEventArgs(cell));
@@ -1124,6 +1150,18 @@ namespace Infragistics.Win.UltraWinGrid
                     || cell.Column.CellClickAction == CellClickAction.EditAndSelectText))
                 {
                     BeginEdit(cell.Column.CellClickAction == CellClickAction.EditAndSelectText);
+                }
+            }
+
+            /// <summary>The template add row shows the layout's prompt across it.</summary>
+            protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+            {
+                base.OnRowPostPaint(e);
+                UltraGridOverride layout = _grid.DisplayLayout.Override;
+                if (e.RowIndex == _grid._viewRows.Count && !string.IsNullOrEmpty(layout.TemplateAddRowPrompt))
+                {
+                    TextRenderer.DrawText(e.Graphics, layout.TemplateAddRowPrompt, layout.TemplateAddRowPromptAppearance.FontData.ToFont(Font), e.RowBounds,
+                        SystemColors.GrayText, TextFormatFlags.VerticalCenter | TextFormatFlags.Left);
                 }
             }
 

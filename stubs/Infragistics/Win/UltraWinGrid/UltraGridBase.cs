@@ -604,6 +604,42 @@ namespace Infragistics.Win.UltraWinGrid
             return row;
         }
 
+        /// <summary>Whether the bound list takes a new item, as AddNewRow adds it.</summary>
+        internal bool CanAddNew
+        {
+            get { return (_list is IBindingList bindingList && bindingList.AllowNew) || (_list is IList list && !list.IsFixedSize && !list.IsReadOnly); }
+        }
+
+        /// <summary>
+        /// A click on the template add row: that row (of no item yet) is active while the bound list
+        /// makes the new item (its AddingNew), then the new item's row.
+        /// </summary>
+        internal UltraGridRow AddFromTemplateRow()
+        {
+            ActiveRow = new UltraGridRow(DisplayLayout.Bands[0], null, -1);
+            UltraGridRow row = AddNewRow();
+            if (row == null)
+            {
+                ActiveRow = null;
+                return null;
+            }
+            row.IsTemplateAddition = true;
+            return row;
+        }
+
+        /// <summary>Takes an item out of the bound list (a new row's item whose edit was cancelled).</summary>
+        internal void RemoveItem(object item)
+        {
+            if (_list is IList list && !list.IsFixedSize && !list.IsReadOnly && list.Contains(item))
+            {
+                list.Remove(item);
+                if (_boundList == null)
+                {
+                    BuildRows();
+                }
+            }
+        }
+
         internal virtual void OnAfterRowInsert(RowEventArgs e)
         {
         }

@@ -32,7 +32,9 @@ namespace Infragistics.Win.UltraWinGrid
 
         public virtual bool IsDataRow { get { return ListObject != null; } }
         public virtual bool IsFilterRow { get { return false; } }
-        public bool IsUnmodifiedTemplateAddRow { get { return false; } }
+        /// <summary>A row the template add row added that no cell has changed yet and that is not committed.</summary>
+        public bool IsUnmodifiedTemplateAddRow { get { return IsTemplateAddition && !DataChanged; } }
+        internal bool IsTemplateAddition { get; set; }
         public bool IsFilteredOut { get; internal set; }
         public bool DataChanged { get; internal set; }
         public Activation Activation { get; set; }
@@ -122,6 +124,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             bool changed = DataChanged;
             DataChanged = false;
+            IsTemplateAddition = false;
             foreach (UltraGridCell cell in Cells)
             {
                 cell.DataChanged = false;
@@ -133,9 +136,14 @@ namespace Infragistics.Win.UltraWinGrid
             return true;
         }
 
-        /// <summary>Puts back the values the cells had before editing.</summary>
+        /// <summary>Puts back the values the cells had before editing; a row the template add row added is taken out of the list again.</summary>
         public void CancelUpdate()
         {
+            if (IsTemplateAddition && Grid != null)
+            {
+                IsTemplateAddition = false;
+                Grid.RemoveItem(ListObject);
+            }
             foreach (UltraGridCell cell in Cells)
             {
                 if (cell.DataChanged)

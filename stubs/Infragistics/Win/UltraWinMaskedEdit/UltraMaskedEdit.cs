@@ -134,6 +134,13 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
         }
 
+        /// <summary>Text set by code goes into a position mask as shown: its literals put back where a raw value lacks them.</summary>
+        public override string Text
+        {
+            get { return base.Text; }
+            set { string shown = mask.Format(value); base.Text = shown == value ? value : shown; }
+        }
+
         /// <summary>The text with or without the mask's literals.</summary>
         public string GetText(MaskMode maskMode)
         {

@@ -16,7 +16,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private System.Guid AccountsAccountIdField;
 
-        private int BankAccountNrField;
+        private long BankAccountNrField;
 
         private System.Guid? CaseIdField;
 
@@ -82,7 +82,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public int BankAccountNr
+        public long BankAccountNr
         {
             get
             {
