@@ -269,7 +269,12 @@ namespace ZentezoServer
                     SetId(item, Guid.NewGuid());
                 SetProperty(item, "IsNew", false);
                 foreach (object nested in Nested(item))
+                {
+                    // A new listed item (a ticked mailing list) gets its id as the item does.
+                    if (true.Equals(nested.GetType().GetProperty("IsNew")?.GetValue(nested)) && IsEmptyId(GetId(nested)))
+                        SetId(nested, Guid.NewGuid());
                     SetProperty(nested, "IsNew", false);
+                }
                 // A listed item the client marks IsDeleted (an emptied payment term, an unticked list) is not kept.
                 foreach (object owner in new[] { item }.Concat(Nested(item)))
                     foreach (IList list in owner.GetType().GetProperties().Where(p => p.GetIndexParameters().Length == 0 && IsContractList(p.PropertyType)).Select(p => p.GetValue(owner) as IList).Where(l => l != null))

@@ -306,6 +306,36 @@ namespace GarroRa.Tests
             Assert.Equal("", term().Text);
         }
 
+        // 2.15 (issue 73.2): two mailing lists ticked by clicks on the Distribusjon tab and saved, then one unticked
+        // after reopening ▸ saved ▸ reopened: only that one is unticked (each tick stored once, with its id).
+        [Fact]
+        public void DistributionUntickedAfterReopeningStaysUnticked()
+        {
+            Func<EditContactUC> card = () => Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            Func<Infragistics.Win.UltraWinGrid.UltraGrid> grid = () => (Infragistics.Win.UltraWinGrid.UltraGrid)card().Controls.Find("gridDistribution", true).Single();
+            Action<int> tick = row =>
+            {
+                var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)card().Controls.Find("tabContact", true).Single();
+                tabs.SelectedTab = tabs.Tabs["tabDistribution"];
+                Application.DoEvents();
+                DataGridView view = grid().Controls.OfType<DataGridView>().Single();
+                Rectangle cell = view.GetCellDisplayRectangle(view.Columns["AddedToList"].Index, row, false);
+                foreach (int message in new[] { 0x201, 0x202 })
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(view, new object[] { Message.Create(view.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)((cell.Y + cell.Height / 2) << 16 | cell.X + cell.Width / 2)) });
+            };
+            new EditContactController(Company);
+            tick(0);
+            tick(1);
+            card().Save();
+            new EditContactController(Company);
+            tick(0);
+            card().Save();
+
+            new EditContactController(Company);
+            Assert.Equal(new[] { false, true }, grid().Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => (bool)r.Cells["AddedToList"].Value));
+        }
+
         private static IEnumerable<Control> All(Control parent)
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));

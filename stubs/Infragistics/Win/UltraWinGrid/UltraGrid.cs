@@ -876,8 +876,8 @@ namespace Infragistics.Win.UltraWinGrid
                     return;
                 }
                 object text = _grid.EditingTextBoxOf(cell)?.Text ?? e.Value;
-                // An edit that leaves the text as the value shows it changed nothing: the cell is not updated.
-                if (text is string shown && shown == cell.ValueText)
+                // An edit that leaves the text as the value shows it (a tick as it is) changed nothing: the cell is not updated.
+                if (text is string shown ? shown == cell.ValueText : Equals(text, cell.Value))
                 {
                     return;
                 }
