@@ -825,6 +825,8 @@ namespace GarroRa.Tests
                 EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
                 var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)card.Controls.Find("tabContact", true).Single();
                 tabs.SelectedTab = tabs.Tabs["tabAddressTlf"];
+                // The card's focus moves (to the address box) are handled before a number is typed.
+                Application.DoEvents();
                 return card;
             };
             bool looked = AsksOnLukk(open());

@@ -17,6 +17,10 @@ namespace GarroRa.Tests
             // As Program.Main does under Mono: the controls a test makes install no WinForms
             // synchronization context, on which Mono's WCF client now and then waits for ever.
             System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            // Mono's HttpListener closes a kept-alive connection after 15 s without a request; a
+            // client that reuses it at that moment fails with "Operation aborted". The client here
+            // drops its idle connections sooner.
+            ServicePointManager.MaxServicePointIdleTime = 10000;
             TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
             port = ((IPEndPoint)listener.LocalEndpoint).Port;
