@@ -1896,7 +1896,7 @@ namespace ZentezoServer
 
         /// <summary>
         /// A search row of a document: its own members, its title as name, and the names of its
-        /// case, type, category, sub category and author; who holds its file locked.
+        /// case, type, category, sub category, author and recipient; who holds its file locked.
         /// </summary>
         private static DM.DocumentLimitedBE Limited(ContractStore store, DM.DocumentBE document)
         {
@@ -1909,6 +1909,10 @@ namespace ZentezoServer
             row.DocumentCategoryName = NameOf<DM.DocumentCategoryBE>(store, document.DocumentCategoryId, c => c.Id, c => c.Name) ?? document.DocumentCategoryName;
             row.DocumentSubCategoryName = NameOf<DM.DocumentSubCategoryBE>(store, document.DocumentSubCategoryId, c => c.Id, c => c.Name) ?? document.DocumentSubCategoryName;
             row.AuthorName = NameOf<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store, document.AuthorId, c => c.Id, c => c.Name);
+            // ---- Area: the document list's Mottaker (issue 76.7) ----
+            // The recipient contact's name, else the recipient as written (an e-mail's To).
+            row.RecipientName = NameOf<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store, document.RecipientId, c => c.Id, c => c.Name) ?? document.Recipient;
+            // ---- end of area ----
             row.InUseBy = document.FileId == null ? null : Stored<DM.FileLockBE>(store).Where(l => l.FileId == document.FileId).Select(l => l.CreatedBy).FirstOrDefault();
             row.FileSizeInMB = document.FileSize == null ? null : (document.FileSize.Value / 1048576m).ToString("0.00");
             return row;

@@ -487,19 +487,28 @@ namespace GarroRa.Tests
         }
 
         // 4.1 / 4.5: the case's document list exported with its Excel button: the workbook holds the
-        // export's own Fil type column, filled with each document's file extension.
+        // export's own Fil type column, filled with each document's file extension. A stored Mottaker
+        // is shown in the list and exported with it (issue 76.7).
         [Fact]
-        public void ExportedDocumentListHoldsTheFileType()
+        public void ExportedDocumentListHoldsTheFileTypeAndRecipient()
         {
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                DocumentBE letter = documents.GetWithoutFileData(Brev);
+                letter.RecipientId = new Guid("5eed0000-0000-0000-0019-000000000002");
+                documents.SaveWithNoFileDataReturn(null, 0, 100, letter, false);
+            }
             using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
             {
-                Case1001Documents(form);
+                var list = Case1001Documents(form);
+                Assert.Contains(list.SearchGrid.Rows, r => r.Cells["RecipientName"].Text == "Hansen Ola");
                 ClickToolbarButton(form, "Excel");
             }
 
             string[] sheet = ExportedSheet();
             Assert.Contains("Fil type", sheet);
             Assert.Contains(".docx", sheet);
+            Assert.Contains("Hansen Ola", sheet);
         }
 
         // 14.1: the library search exported with Eksporter: the workbook shows each item's

@@ -463,6 +463,28 @@ namespace GarroRa.Tests
             Assert.True(card.Controls.Find("txtName", true).Single().Enabled);
         }
 
+        // 15.15 (issue 76.9): a stored series' Sist brukte bilagsnummer typed over in its grid is a
+        // change: closing the card asks to save it, and Lagre stores the typed number.
+        [Fact]
+        public void VoucherNumberTypedInTheGridAsksToBeSaved()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            var store = new VoucherSeriesSA(ServiceInfo.ActiveConnection);
+            VoucherSeriesBE series = store.New();
+            series.Code = "RB";
+            series.Name = "Rettebilag";
+            series.VoucherNumbers = new List<VoucherSeriesNumberBE> { new VoucherSeriesNumberBE { Id = Guid.NewGuid(), IsNew = true, VoucherSeriesId = series.Id, FinancialYear = 2026, VoucherNumber = 100 } };
+            series = store.Save(series);
+            new EditVoucherSeriesController(series);
+            var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.EditVoucherSeriesUC>().Last();
+            Assert.False(card.AskUserToSaveChangesOnFormClosing);
+            ((ProGrid)card.Controls.Find("gridVoucherNr", true).Single()).Rows.Single().Cells["VoucherNumber"].Value = 150;
+            Assert.True(card.AskUserToSaveChangesOnFormClosing);
+            card.Save();
+            card.FindForm().Dispose();
+            Assert.Equal(150, store.Get(series.Id).VoucherNumbers.Single().VoucherNumber);
+        }
+
         // 15.15 (issue 59.5): a Posteringshjelp saved on a series opened from the list is shown
         // when the series is opened again from the same list.
         [Fact]

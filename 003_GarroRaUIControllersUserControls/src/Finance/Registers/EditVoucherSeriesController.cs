@@ -30,6 +30,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
                 if (_currentElementCopy != null)
                 {
                     _currentElementCopy.PropertyChanged -= CurrentElementCopy_PropertyChanged;
+                    _currentElementCopy.VoucherNumbers?.ForEach(number => number.PropertyChanged -= CurrentElementCopy_PropertyChanged);
                 }
                 _currentElementCopy = value;
                 HasValueChanged = false;
@@ -40,6 +41,8 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
                         _currentElementCopy.VoucherNumbers = new List<VoucherSeriesNumberBE>();
                     }
                     _currentElementCopy.PropertyChanged += CurrentElementCopy_PropertyChanged;
+                    // The grid edits the numbering rows: a changed row is a change of the series.
+                    _currentElementCopy.VoucherNumbers.ForEach(number => number.PropertyChanged += CurrentElementCopy_PropertyChanged);
                 }
             }
         }
