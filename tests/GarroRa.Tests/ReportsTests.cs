@@ -68,6 +68,52 @@ namespace GarroRa.Tests
             Assert.True(Directory.Exists(queue) && Directory.GetFiles(queue, "*.pdf").Length > before, "the printer queue wrote no page");
             Assert.True(newest() > 1000, "the printed page is empty");
         }
+
+        // 76.8: R27's table printed (Skriv ut tabell ▸ the preview's print button) keeps its last
+        // column, Honorar, on the page (its text ran 100/72 wider than the columns before).
+        [Fact]
+        public void PrintedReportTableKeepsEveryColumnOnThePage()
+        {
+            string queue = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            int before = Directory.Exists(queue) ? Directory.GetFiles(queue, "*.pdf").Length : 0;
+            Shown(new HourMonthlyReportPUC(), new object[] { "_mtxtAccountsYear", "Text", "2026", "_cboMonth", "SelectedIndex", 1, "_srchContactWorker", "Id", null }, form =>
+            {
+                using (var press = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    press.Tick += (sender, e) =>
+                    {
+                        var preview = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProPrintPreviewDialog>().FirstOrDefault(d => d.Visible);
+                        if (preview == null)
+                            return;
+                        press.Stop();
+                        preview.Document.PrintController = new System.Drawing.Printing.StandardPrintController(); // as its print button does
+                        preview.Document.Print();
+                        preview.Close();
+                    };
+                    press.Start();
+                    form.Show(); // the panel prints only a table on screen
+                    Button(form, "Skriv ut tabell").PerformClick();
+                }
+                return 0;
+            });
+            // The queue's converter creates the file first and writes the page into it afterwards.
+            Func<FileInfo> newest = () => Directory.GetFiles(queue, "*.pdf").Select(f => new FileInfo(f)).OrderBy(f => f.LastWriteTimeUtc).Last();
+            Func<long> written = () => Directory.Exists(queue) && Directory.GetFiles(queue, "*.pdf").Length > before ? newest().Length : -1;
+            long size = -1;
+            for (int i = 0; i < 120 && (size <= 1000 || size != written()); i++)
+            {
+                size = written();
+                Thread.Sleep(500);
+            }
+            Assert.True(size > 1000, "the printer queue wrote no page");
+            var text = new System.Diagnostics.ProcessStartInfo("gs", "-q -sDEVICE=txtwrite -o - \"" + newest().FullName + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var gs = System.Diagnostics.Process.Start(text))
+            {
+                string page = gs.StandardOutput.ReadToEnd();
+                Assert.Contains("Honorar", page);
+                Assert.Contains("4000", page); // the seed's 2 hours on 2201 on 02.02.2026
+            }
+        }
     
 
         [Fact]

@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Linq;
 
@@ -45,6 +46,9 @@ namespace Infragistics.Win.UltraWinGrid
             Rectangle bounds = e.MarginBounds;
             float totalWidth = Math.Max(1, columns.Sum(c => c.Width));
             float scale = FitWidthToPages > 0 ? Math.Min(1f, bounds.Width / totalWidth) : 1f;
+            // Mono's printer surface lays text out in points while lines keep to the page's hundredths
+            // of an inch, so text ran 100/72 wider than its columns: it is drawn scaled by 72/100 there.
+            float textScale = Type.GetType("Mono.Runtime") != null && !PrintController.IsPreview ? 0.72f : 1f;
             using (Font font = new Font(Grid.Font.FontFamily, Grid.Font.Size * Math.Max(scale, 0.5f)))
             using (Font bold = new Font(font, FontStyle.Bold))
             {
@@ -54,7 +58,7 @@ namespace Infragistics.Win.UltraWinGrid
                 foreach (UltraGridColumn column in columns)
                 {
                     float width = column.Width * scale;
-                    DrawCell(e.Graphics, column.Header.Caption, bold, x, y, width);
+                    DrawCell(e.Graphics, column.Header.Caption, bold, x, y, width, textScale);
                     x += width;
                 }
                 y += lineHeight;
@@ -65,7 +69,7 @@ namespace Infragistics.Win.UltraWinGrid
                     foreach (UltraGridColumn column in columns)
                     {
                         float width = column.Width * scale;
-                        DrawCell(e.Graphics, rows[_nextRow].Cells[column].Text, font, x, y, width);
+                        DrawCell(e.Graphics, rows[_nextRow].Cells[column].Text, font, x, y, width, textScale);
                         x += width;
                     }
                     y += lineHeight;
@@ -76,14 +80,17 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>A cell's text from its corner, cut to the column's width (Mono's print surface draws nothing into a layout rectangle).</summary>
-        private static void DrawCell(Graphics graphics, string text, Font font, float x, float y, float width)
+        private static void DrawCell(Graphics graphics, string text, Font font, float x, float y, float width, float textScale)
         {
             text = text ?? "";
+            GraphicsState state = graphics.Save();
+            graphics.ScaleTransform(textScale, textScale);
             while (text.Length > 0 && graphics.MeasureString(text, font).Width > width)
             {
                 text = text.Substring(0, text.Length - 1);
             }
             graphics.DrawString(text, font, Brushes.Black, x, y);
+            graphics.Restore(state);
         }
     }
 }
