@@ -469,6 +469,38 @@ namespace GarroRa.Tests
             }
         }
 
+        // 4.5: the Kategori cell of the case's document list is edited through the category combo: it
+        // opens on the stored category's name (the editor is given its id once the edit box exists),
+        // and a category typed there is stored as that category's id.
+        [Fact]
+        public void CategoryTypedIntoTheListIsStored()
+        {
+            DocumentLimitedBE row = Import("kategori i listen", new byte[] { 4 });
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                DocumentBE document = documents.GetWithoutFile(row.Id);
+                document.DocumentCategoryId = new Guid("5eed0000-0000-0000-0024-000000000001");
+                documents.SaveWithNoFileDataReturn(null, 0, 100, document, true);
+            }
+            string shown;
+            using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
+            {
+                var list = Case1001Documents(form);
+                Application.DoEvents();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)list.Controls.Find("gridDocuments", true).Single();
+                var cell = Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i]).Single(r => ((DocumentLimitedBE)r.ListObject).Id == row.Id).Cells["DocumentCategoryName"];
+                cell.IsInEditMode = true;
+                Control editor = grid.Controls.OfType<DataGridView>().Single().EditingControl;
+                shown = editor.Text;
+                editor.Text = "Avtaler";
+                cell.IsInEditMode = false;
+            }
+
+            Assert.Equal("Korrespondanse", shown);
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                Assert.Equal(new Guid("5eed0000-0000-0000-0024-000000000002"), documents.GetWithoutFileData(row.Id).DocumentCategoryId);
+        }
+
         private static void Send(Control control, int msg, IntPtr wParam, IntPtr lParam)
         {
             typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)

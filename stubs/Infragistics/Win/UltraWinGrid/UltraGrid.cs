@@ -940,10 +940,18 @@ namespace Infragistics.Win.UltraWinGrid
                 CancelEventArgs before = new CancelEventArgs();
                 _grid.BeforeEnterEditMode?.Invoke(_grid, before);
                 e.Cancel = before.Cancel;
-                if (!e.Cancel)
+            }
+
+            // AfterEnterEditMode comes once the cell is in edit mode with its edit box: a value the program gives
+            // the editor then goes to the box (given to the cell, it refreshed the view, which began the edit anew).
+            public override bool BeginEdit(bool selectAll)
+            {
+                if (!base.BeginEdit(selectAll))
                 {
-                    _grid.AfterEnterEditMode?.Invoke(_grid, EventArgs.Empty);
+                    return false;
                 }
+                _grid.AfterEnterEditMode?.Invoke(_grid, EventArgs.Empty);
+                return true;
             }
 
             protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)

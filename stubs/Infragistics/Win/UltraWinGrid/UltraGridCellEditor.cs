@@ -1,8 +1,10 @@
 // Stand-in for the Infragistics control library, written from this program's calls:
 // the editor of a grid cell (a cell's EditorResolved): while the cell is edited it reads and
-// writes the text being typed, otherwise the cell's value.
+// writes the text being typed (with a combo as the column's editor, an item's text for its value), otherwise the cell's value.
 using System;
+using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 
 namespace Infragistics.Win.UltraWinGrid
 {
@@ -19,20 +21,29 @@ namespace Infragistics.Win.UltraWinGrid
 
         private TextBox EditBox { get { return _grid.EditingTextBoxOf(_cell); } }
 
-        /// <summary>The value being edited, converted to the column's type; the cell's value when it is not in edit mode.</summary>
+        /// <summary>The column's editor component, a combo: the box shows an item's text, the editor's value is its DataValue.</summary>
+        private UltraComboEditor Combo { get { return _cell.Column.EditorComponent as UltraComboEditor; } }
+
+        /// <summary>
+        /// The value being edited: the combo item whose text is typed, else the text converted to the column's type;
+        /// the cell's value when it is not in edit mode.
+        /// </summary>
         public object Value
         {
             get
             {
                 TextBox box = EditBox;
-                return box == null ? _cell.Value : UltraGridCell.ConvertTo(box.Text, _cell.Column.DataType);
+                ValueListItem item = box == null ? null
+                    : Combo?.Items.FirstOrDefault(i => string.Equals(i.DisplayText, box.Text, StringComparison.CurrentCultureIgnoreCase));
+                return box == null ? _cell.Value : item != null ? item.DataValue : UltraGridCell.ConvertTo(box.Text, _cell.Column.DataType);
             }
             set
             {
                 TextBox box = EditBox;
                 if (box != null)
                 {
-                    box.Text = value == null ? string.Empty : value.ToString();
+                    ValueListItem item = value == null ? null : Combo?.Items.FindByDataValue(value);
+                    box.Text = item != null ? item.DisplayText : value == null ? string.Empty : value.ToString();
                 }
                 else
                 {
