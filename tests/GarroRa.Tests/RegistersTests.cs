@@ -233,6 +233,38 @@ namespace GarroRa.Tests
             Assert.False(card.AskUserToSaveChangesOnFormClosing);
         }
 
+        // A sub-category renamed in its cell, then focus moved out of the grid (to Navn): Lukk asks, and Ja
+        // stores the new name (15.10).
+        [Fact]
+        public void SubCategoryRenamedThenLeftAsksOnLukkAndJaStores()
+        {
+            DocumentCategoryBE category = new DocumentCategorySA(ServiceInfo.ActiveConnection).New();
+            category.Name = "Kjop";
+            category = new DocumentCategorySA(ServiceInfo.ActiveConnection).Save(category);
+            var subs = new DocumentSubCategorySA(ServiceInfo.ActiveConnection);
+            DocumentSubCategoryBE sub = subs.New();
+            sub.Name = "Kjoepsavtale";
+            sub.DocumentCategoryId = category.Id;
+            subs.Save(sub);
+            var card = new GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentCategoryUC();
+            _view.Setup(v => v.EditDocumentCategoryUC()).Returns(card);
+            new EditDocumentCategoryController(category, null);
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)card.Controls.Find("gridDocumentSubCategory", true).Single();
+            grid.Rows.Single().Cells["Name"].IsInEditMode = true;
+            AllControls(grid).OfType<DataGridViewTextBoxEditingControl>().Single().Text = "Kjoepsavtale v2";
+            card.Controls.Find("txtName", true).Single().Focus();
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) => Application.OpenForms.OfType<ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)?
+                .Controls.Find("btnYes", true).OfType<Button>().Single().PerformClick();
+            answer.Start();
+            ToolStripMenuItem fil = AllControls(card.FindForm()).OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == "Fil");
+            fil.ShowDropDown();
+            fil.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Lukk").PerformClick();
+            answer.Dispose();
+
+            Assert.Equal("Kjoepsavtale v2", subs.GetDocumentSubCategorysByCategory(category.Id).Single().Name);
+        }
+
         // Søk in the role type, business sector and publication type lists keeps the items whose
         // text holds the typed search text (15.6, 15.1, 15.26).
         [Fact]

@@ -1033,6 +1033,17 @@ namespace Infragistics.Win.UltraWinGrid
                 e.ThrowException = false;
             }
 
+            // Focus leaving the rows (out of the grid, or to its filter row) ends the edit and commits the active
+            // row, as the grid's default UpdateMode does.
+            protected override void OnLeave(EventArgs e)
+            {
+                base.OnLeave(e);
+                if (!ContainsFocus && EndEdit() && _grid.ActiveRow != null && _grid.ActiveRow.DataChanged)
+                {
+                    _grid.ActiveRow.Update();
+                }
+            }
+
             protected override void OnCurrentCellChanged(EventArgs e)
             {
                 base.OnCurrentCellChanged(e);
