@@ -154,6 +154,40 @@ namespace GarroRa.Tests
             }
         }
 
+        // 7.1: Escape in the invoice screen's open Fakturatype (ProCombo) and Klientkonto (ProGridCombo)
+        // lists closes the list and leaves the screen open; Escape with no list open closes the screen.
+        [Fact]
+        public void Job7_1_EscapeInAnOpenListClosesTheListNotTheScreen()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            var caseCard = new Mock<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(new Guid("5eed0000-0000-0000-0020-000000000001")));
+            new GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceController(caseCard.Object, false);
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Func<ComboBox, bool> escape = box =>
+                {
+                    box.Focus();
+                    Message key = Message.Create(box.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
+                    if (box.PreProcessControlMessage(ref key) != PreProcessControlState.MessageProcessed)
+                        typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { key });
+                    Application.DoEvents();
+                    return screen.Visible;
+                };
+                var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)screen.Controls.Find("ptInvoiceSelection", true).Single();
+                tabs.SelectedTab = tabs.Tabs["tabEmpty"]; // Forskudd, where Klientkonto is
+                foreach (Control list in new[] { "cboInvoiceMethod", "cboClientAccounts" }.Select(name => screen.Controls.Find(name, true).Single()))
+                {
+                    ComboBox box = list as ComboBox ?? list.Controls.OfType<ComboBox>().Single();
+                    box.DroppedDown = true;
+                    Assert.True(escape(box));
+                    Assert.False(box.DroppedDown);
+                }
+                Assert.False(escape((ComboBox)screen.Controls.Find("cboInvoiceMethod", true).Single()));
+            }
+        }
+
         [Fact]
         public void Job7_3_CreditNoteReversesTheInvoice()
         {

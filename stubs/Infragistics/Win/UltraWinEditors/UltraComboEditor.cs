@@ -373,6 +373,12 @@ namespace Infragistics.Win.UltraWinEditors
             return true;
         }
 
+        /// <summary>Escape with the list dropped down only closes the list, as a WinForms combo does, and does not reach the screen.</summary>
+        protected override bool IsInputKey(Keys keyData)
+        {
+            return keyData == Keys.Escape && DroppedDown || base.IsInputKey(keyData);
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             if (ReadOnly && (e.KeyCode == Keys.Up || e.KeyCode == Keys.Down || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back || e.KeyCode == Keys.F4))

@@ -317,6 +317,12 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 base.OnKeyPress(e);
             }
+
+            /// <summary>Escape with the list dropped down only closes the list, as a WinForms combo does, and does not reach the screen.</summary>
+            protected override bool IsInputKey(Keys keyData)
+            {
+                return keyData == Keys.Escape && DroppedDown || base.IsInputKey(keyData);
+            }
         }
 
         /// <summary>A checked list shows the checked rows' texts joined by the list separator.</summary>
