@@ -346,6 +346,30 @@ namespace GarroRa.Tests
             customer.FindForm().Dispose();
         }
 
+        // 13.1-13.3: a click on the add row of the customer card's lists, where nothing is typed and
+        // no row edit template makes a row, adds no blank item (its double-click opened a card by an empty id).
+        [Fact]
+        public void CustomerCardAddRowClickAddsNoBlankRow()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(new Guid("5eed0000-0000-0000-0005-000000000001"));
+            var card = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+            var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)card.Controls.Find("tabCustomer", true).Single();
+            foreach (var tab in new[] { "Messages:gridMessages", "Users:gridUserInfo", "RemoteCommand:gridRemoteCommands", "FileCopy:gridFileCopy" })
+            {
+                tabs.SelectedTab = tabs.Tabs[tab.Split(':')[0]];
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)card.Controls.Find(tab.Split(':')[1], true).Single();
+                var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                int rows = grid.Rows.Count;
+                Assert.Equal(rows + 1, view.RowCount);
+                typeof(System.Windows.Forms.DataGridView).GetMethod("OnCellClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(view, new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(0, view.RowCount - 1) });
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal(rows, grid.Rows.Count);
+            }
+            card.FindForm().Dispose();
+        }
+
         // The visible view of the type among the open forms.
         private static T Shown<T>(Func<T, bool> match = null) where T : System.Windows.Forms.Control
         {

@@ -452,11 +452,14 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        /// <summary>The template add row's click adds an item through the bound list; a band's row edit template then edits it.</summary>
+        /// <summary>
+        /// The template add row's click adds an item through the bound list where a band's row edit template edits it.
+        /// Elsewhere the add row becomes a row only once a cell of it is edited, which a click alone never does.
+        /// </summary>
         private void AddThroughTemplateRow()
         {
-            UltraGridRow row = AddFromTemplateRow();
-            if (row != null && row.Band.RowEditTemplate != null)
+            UltraGridRow row = DisplayLayout.Bands[0].RowEditTemplate != null ? AddFromTemplateRow() : null;
+            if (row != null)
             {
                 ShowRowEditTemplate(row);
             }
