@@ -306,6 +306,34 @@ namespace GarroRa.Tests
             Assert.Equal("", term().Text);
         }
 
+        // 2.13 (issue 76.5): a click into a payment term on the Regnskap ▸ Annet page, nothing typed, then Tab:
+        // the focus passes the EHF box (its member unset), and the card has nothing to save.
+        [Fact]
+        public void UntypedPaymentTermLeftWithTabLeavesNothingToSave()
+        {
+            ContactBE stored = Contacts.Get(Company);
+            stored.EHFInvoice = null;
+            Contacts.Save(stored);
+            new EditContactController(Company);
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            var terms = (Infragistics.Win.UltraWinGrid.UltraGrid)card.Controls.Find("gridPaymentTerms", true).Single();
+            for (Control parent = terms; parent != null; parent = parent.Parent)
+                if (parent is Infragistics.Win.UltraWinTabControl.UltraTabPageControl page)
+                    page.Tab.Selected = true;
+            Application.DoEvents();
+            DataGridView view = terms.Controls.OfType<DataGridView>().Single();
+            Rectangle cell = view.GetCellDisplayRectangle(view.Columns["OverriddenPaymentTerm"].Index, 0, false);
+            foreach (int message in new[] { 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(view, new object[] { Message.Create(view.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)((cell.Y + cell.Height / 2) << 16 | cell.X + cell.Width / 2)) });
+            Message tab = Message.Create(view.EditingControl.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+            view.EditingControl.PreProcessMessage(ref tab);
+
+            bool asks = card.AskUserToSaveChangesOnFormClosing;
+            card.FindForm().Dispose();
+            Assert.False(asks);
+        }
+
         // 2.15 (issue 73.2): two mailing lists ticked by clicks on the Distribusjon tab and saved, then one unticked
         // after reopening ▸ saved ▸ reopened: only that one is unticked (each tick stored once, with its id).
         [Fact]

@@ -496,6 +496,49 @@ namespace GarroRa.Tests
             screen.FindForm()?.Dispose();
         }
 
+        // 10.2 (issue 76.4): an amount committed with Enter, then the same cell double-clicked and an amount
+        // above the invoice typed: the refusal puts back the amount just stored (the double-click records it).
+        [Fact]
+        public void RefusedAmountAfterDoubleClickOnTheCommittedCellPutsBackTheStoredAmount()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            var screen = new GenerateRemittanceUC { Dock = System.Windows.Forms.DockStyle.Fill };
+            _view.Setup(v => v.Remittance()).Returns(screen);
+            new SearchRemittanceController();
+            using (var form = new System.Windows.Forms.Form { ClientSize = new System.Drawing.Size(1400, 600) })
+            {
+                form.Controls.Add(screen);
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                var grid = (UltraGrid)screen.Controls.Find("gridInvoices", true).Single();
+                var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                var invoice = (IncommingInvoiceExtendedBE)grid.Rows[0].ListObject;
+                int column = view.Columns["RemittanceAmount"].Index;
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                Action<decimal> doubleClickAndEnter = amount =>
+                {
+                    System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(column, 0, false);
+                    var e = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                    typeof(System.Windows.Forms.Control).GetMethod("OnMouseDown", flags).Invoke(view, new object[] { e });
+                    typeof(System.Windows.Forms.Control).GetMethod("OnMouseUp", flags).Invoke(view, new object[] { e });
+                    // The second click goes to an editor the first one opened, else the view takes the double-click.
+                    if (!view.IsCurrentCellInEditMode)
+                        typeof(System.Windows.Forms.DataGridView).GetMethod("OnCellDoubleClick", flags).Invoke(view, new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(column, 0) });
+                    view.EditingControl.Text = amount.ToString();
+                    grid.PerformAction(UltraGridAction.ExitEditMode);
+                };
+                decimal stored = Math.Round(invoice.InvoiceAmount / 2, 2);
+                doubleClickAndEnter(stored);
+                var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)?.Close();
+                answer.Start();
+                doubleClickAndEnter(invoice.InvoiceAmount + 1000);
+                answer.Dispose();
+
+                Assert.Equal(stored, invoice.RemittanceAmount);
+            }
+        }
+
         // 10.2: the remittance screen's "Generer remitteringsfil" lies on a button strip, a tab
         // control whose pages the screen switches itself: the page takes the strip's whole height.
         [Fact]

@@ -14,7 +14,28 @@ namespace Infragistics.Win.UltraWinEditors
         public UltraCheckEditor()
         {
             appearance = new AppearanceHolder(this);
-            DataBindings.CollectionChanged += (s, e) => NestedMemberBinding.Hook(this, e.Element as Binding);
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                NestedMemberBinding.Hook(this, e.Element as Binding);
+                KeepUnsetMember(e.Element as Binding);
+            };
+        }
+
+        /// <summary>
+        /// Mono's Binding writes the box back each time the focus passes it (a Tab out of a grid before it): a member
+        /// never set (null), shown unchecked, became false and the card asked to save. An unchecked box leaves it unset.
+        /// </summary>
+        private static void KeepUnsetMember(Binding binding)
+        {
+            if (binding == null || binding.PropertyName != "Checked")
+                return;
+            binding.Parse += (s, e) =>
+            {
+                object item = binding.BindingManagerBase != null && binding.BindingManagerBase.Count > 0 ? binding.BindingManagerBase.Current : null;
+                PropertyDescriptor member = item != null ? TypeDescriptor.GetProperties(item).Find(binding.BindingMemberInfo.BindingMember, true) : null;
+                if (member != null && member.GetValue(item) == null && Equals(e.Value, false))
+                    e.Value = null;
+            };
         }
 
         public event ToggleEditorBase.AfterCheckStateChangedHandler AfterCheckStateChanged;

@@ -109,7 +109,7 @@ namespace Infragistics.Win.UltraWinGrid
                     SyncCurrentCell();
                     UltraGridCell cell = CellAt(_view.CurrentCell);
                     // The program enters edit mode itself where a click only selects (RowSelect):
-                    // from then on that column is edited.
+                    // the column takes this one edit (its end makes it read-only again).
                     if (cell != null && IsEditable(cell.Column, false))
                     {
                         _view.CurrentCell.OwningColumn.ReadOnly = false;
@@ -1007,6 +1007,11 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     _grid._editingTextBox.TextChanged -= EditingTextBox_TextChanged;
                     _grid._editingTextBox = null;
+                }
+                // A click on a row-select cell still only selects after the program's one edit (so a double-click reaches DoubleClickCell).
+                if (_grid._syncing == 0 && e.ColumnIndex >= 0 && e.ColumnIndex < _grid._viewColumns.Count)
+                {
+                    Columns[e.ColumnIndex].ReadOnly = !_grid.IsEditable(_grid._viewColumns[e.ColumnIndex]);
                 }
                 _grid.AfterExitEditMode?.Invoke(_grid, EventArgs.Empty);
                 // Mono puts the editor away after the focus left it for another control and leaves the focus
