@@ -33,9 +33,12 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 TextBox box = EditBox;
-                ValueListItem item = box == null ? null
-                    : Combo?.Items.FirstOrDefault(i => string.Equals(i.DisplayText, box.Text, StringComparison.CurrentCultureIgnoreCase));
-                return box == null ? _cell.Value : item != null ? item.DataValue : UltraGridCell.ConvertTo(box.Text, _cell.Column.DataType);
+                if (box == null)
+                {
+                    return _cell.Value;
+                }
+                ValueListItem item = Combo?.Items.FirstOrDefault(i => string.Equals(i.DisplayText, box.Text, StringComparison.CurrentCultureIgnoreCase));
+                return item != null ? item.DataValue : UltraGridCell.ConvertTo(box.Text, _cell.Column.DataType);
             }
             set
             {
