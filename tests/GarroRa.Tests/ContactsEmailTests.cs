@@ -334,6 +334,32 @@ namespace GarroRa.Tests
             Assert.False(asks);
         }
 
+        // 2.13 (issue 79.3): a contact with a stored payment term in each ledger, opened and left
+        // untouched, has nothing to save; one term typed over asks, and Lagre stores it.
+        [Fact]
+        public void StoredPaymentTermsAskToBeSavedOnlyWhenOneIsChanged()
+        {
+            Func<EditContactUC> card = () => Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            Func<int, Infragistics.Win.UltraWinGrid.UltraGridCell> term = row => ((Infragistics.Win.UltraWinGrid.UltraGrid)card().Controls.Find("gridPaymentTerms", true).Single()).Rows[row].Cells["OverriddenPaymentTerm"];
+            ContactBE contact = Contacts.New();
+            contact.Name = "Betalingsfrist AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact = Contacts.Save(contact);
+            new EditContactController(contact.Id);
+            term(0).Value = 21;
+            term(1).Value = 45;
+            card().Save();
+            card().FindForm().Dispose();
+
+            new EditContactController(contact.Id);
+            Assert.False(card().AskUserToSaveChangesOnFormClosing);
+            term(1).Value = 60;
+            Assert.True(card().AskUserToSaveChangesOnFormClosing);
+            card().Save();
+            card().FindForm().Dispose();
+            Assert.Equal(new[] { 21, 60 }, Contacts.Get(contact.Id).ContactPaymentTerms.Select(t => t.OverriddenPaymentTerm).OrderBy(t => t));
+        }
+
         // 2.15 (issue 73.2): two mailing lists ticked by clicks on the Distribusjon tab and saved, then one unticked
         // after reopening ▸ saved ▸ reopened: only that one is unticked (each tick stored once, with its id).
         [Fact]

@@ -938,6 +938,71 @@ namespace GarroRa.Tests
             Assert.NotEqual(Guid.Empty, rows.Single().Cells["Id"].Value);
         }
 
+        // 15.18 (issue 79.5): a stored rate's Sats typed over in the card's grid after a Lagre is a
+        // change: Lukk asks; left unsaved (Nei), the card opened again from the same list shows the
+        // stored rate, and typed again and saved (Ja), the typed rate is stored.
+        [Fact]
+        public void VatRateTypedInTheGridAsksAndUnsavedStaysOutOfTheList()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            var types = new ValueAddedTaxTypeSA(ServiceInfo.ActiveConnection);
+            ValueAddedTaxTypeBE type = types.New();
+            type.Code = "T2";
+            type.Name = "Fiskesats";
+            type.Rates.Add(new ValueAddedTaxRateBE { Id = Guid.NewGuid(), IsNew = true, ValueAddedTaxTypeId = type.Id, DateFrom = new DateTime(2024, 1, 1), Rate = 2.5m });
+            types.Save(type);
+            using (var search = new SearchVatTypeController())
+            {
+                Func<GarroRa.WinUI.UserControls.Finance.Registers.EditVatTypeUC> open = () =>
+                {
+                    var grid = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.SearchVatTypeUC>().Last().SearchGrid;
+                    grid.ActiveRow = grid.Rows.Single(r => "T2".Equals(r.Cells["Code"].Value));
+                    search.OpenClicked();
+                    return Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.EditVatTypeUC>().Last();
+                };
+                Func<Control, Infragistics.Win.UltraWinGrid.UltraGridCell> rate = card => ((ProGrid)card.Controls.Find("gridRates", true).Single()).Rows.Single().Cells["Rate"];
+                var first = open();
+                first.Save();
+                rate(first).Value = 3m;
+                Assert.True(first.AskUserToSaveChangesOnFormClosing);
+                first.FindForm().Dispose();
+                var again = open();
+                Assert.Equal(2.5m, rate(again).Value);
+                rate(again).Value = 3m;
+                again.Save();
+                again.FindForm().Dispose();
+            }
+            Assert.Equal(3m, types.Get(type.Id).Rates.Single().Rate);
+        }
+
+        // 15.1 (issue 79.4): a sector stored inactive is reopened with Aktiver; activated and saved,
+        // it is reopened active, with Deaktiver.
+        [Fact]
+        public void InactiveSectorReopenedIsActivatedAgain()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            var sectors = new BusinessSectorSA(ServiceInfo.ActiveConnection);
+            BusinessSectorBE sector = sectors.New();
+            sector.Code = "FAR";
+            sector.Name = "Farmasi";
+            sector.Active = false;
+            sector = sectors.Save(sector);
+            Func<EditBusinessSectorUC> open = () =>
+            {
+                new EditBusinessSectorController(sectors.GetAll().Single(b => b.Id == sector.Id));
+                return Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<EditBusinessSectorUC>().Last();
+            };
+            var card = open();
+            Assert.True(card.ShowToolbarButtonEnable);
+            Items(card.FindForm()).First(i => i.Text == "Aktiver").PerformClick();
+            Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+            card.FindForm().Dispose();
+            card = open();
+            Assert.True(sectors.GetAll().Single(b => b.Id == sector.Id).Active);
+            Assert.True(card.ShowToolbarButtonDisable);
+            Assert.False(card.ShowToolbarButtonEnable);
+        }
+
         // The VAT types' list shows each type's rate line in force today, its Sats and Gjelder f.o.m.,
         // not a later one (15.18).
         [Fact]

@@ -44,6 +44,8 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Edit
             {
                 _iContract.SetDataSource(saAccounts.GetAllLimited());
             }
+            // The view writes the stored terms into its grid, which marks a change: shown, they are none.
+            HasValueChanged = false;
         }
 
         #region Dispose

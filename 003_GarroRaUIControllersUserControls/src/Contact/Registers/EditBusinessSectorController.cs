@@ -45,8 +45,9 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
             _iContract = Create.View.EditBusinessSectorUC();
             _iContract.Controller = this;
             _iContract.AllowChanges(CurrentElementCopy.Active);
-            _iContract.SetDatasource(CurrentElementCopy);
             _iContract.ShowView();
+            // After ShowView: the view sets its Aktiver/Deaktiver buttons only once its form exists.
+            _iContract.SetDatasource(CurrentElementCopy);
         }
 
         private void CurrentElementCopy_PropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -28,6 +28,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
                 if (_currentElementCopy != null)
                 {
                     _currentElementCopy.PropertyChanged -= CurrentElementCopy_PropertyChanged;
+                    _currentElementCopy.Rates?.ForEach(rate => rate.PropertyChanged -= CurrentElementCopy_PropertyChanged);
                 }
                 _currentElementCopy = value;
                 HasValueChanged = false;
@@ -38,6 +39,8 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
                         _currentElementCopy.Rates = new List<ValueAddedTaxRateBE>();
                     }
                     _currentElementCopy.PropertyChanged += CurrentElementCopy_PropertyChanged;
+                    // The grid edits the rate rows: a changed row is a change of the type.
+                    _currentElementCopy.Rates.ForEach(rate => rate.PropertyChanged += CurrentElementCopy_PropertyChanged);
                 }
             }
         }
@@ -95,7 +98,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
 
         public void SaveClicked()
         {
-            CurrentElementCopy = _saVAT.Save(CurrentElementCopy);
+            CurrentElementCopy = (ValueAddedTaxTypeBE)_saVAT.Save(CurrentElementCopy).Clone();
             SetDataSources();
         }
 
