@@ -386,6 +386,36 @@ namespace GarroRa.Tests
             }
         }
 
+        // 8.1: Escape in the open Hjelpebilde list closes the list and keeps its item; its character
+        // reached Mono's combo box, which dropped the item while showing its text, and the series
+        // picked next rebound the list to no item, which the screen's VoucherTypeChanged met as null.
+        [Fact]
+        public void Job8_1_EscapeInTheOpenHjelpebildeListKeepsItsItem()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+            using (Form form = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("_cboVoucherDisplayTypes", true).Any()))
+            {
+                var display = (RalriTia.WinForm.Components.ProCombo)form.Controls.Find("_cboVoucherDisplayTypes", true).Single();
+                var series = (RalriTia.WinForm.Components.ProGridCombo)form.Controls.Find("_gcboVoucherSeries", true).Single();
+                series.SelectedRow = series.Rows.Single(r => ((VoucherSeriesBE)r.ListObject).Name == "Utgående faktura");
+                object shown = display.Value;
+                display.Focus();
+                display.DroppedDown = true;
+                foreach (int message in new[] { 0x100, 0x102 }) // Escape's key and its character
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(display, new object[] { Message.Create(display.Handle, message, (IntPtr)Keys.Escape, IntPtr.Zero) });
+                Assert.False(display.DroppedDown);
+                Assert.Equal(shown, display.Value);
+                foreach (string name in new[] { "Bankinnbetaling", "Inngående faktura" })
+                {
+                    series.SelectedRow = series.Rows.Single(r => ((VoucherSeriesBE)r.ListObject).Name == name);
+                    Assert.Equal((object)((VoucherSeriesBE)series.SelectedRow.ListObject).VoucherDisplayTypeId ?? shown, display.Value);
+                }
+            }
+        }
+
         // 8.1: Bilagsdato typed key by key over the selected date is taken once typed in full, with no
         // future-date warning (its day alone was read as this month's, and a later day warned and lost
         // the typing); a date left with its year half typed is no date and the box keeps its date (it

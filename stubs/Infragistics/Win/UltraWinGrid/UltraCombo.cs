@@ -307,6 +307,8 @@ namespace Infragistics.Win.UltraWinGrid
 
             protected override void OnKeyPress(KeyPressEventArgs e)
             {
+                // Escape's character is kept from Mono's combo box, which would drop the row and keep showing its text.
+                e.Handled = e.KeyChar == (char)Keys.Escape;
                 if (Completes(e.KeyChar))
                 {
                     e.Handled = true;
