@@ -551,6 +551,11 @@ namespace ZentezoServer
                 // NewHourRegistrationType and NewCostRegistrationType (the entries at the top) build one description per
                 // invoice language (WithDescriptions): the card keeps a typed Beskrivelse in the chosen language's.
                 // ---- end of area ----
+
+                // ---- Area: salary settings (issue 79.8) ----
+                // A person's salary settings have no id: one set per person and ledger, which a save replaces.
+                { "SavePersonSalarySettings", (store, op, args) => { var s = (FM.PersonSalarySettingsBE)args[0]; store.Remove(i => i is FM.PersonSalarySettingsBE o && o.PersonId == s.PersonId && o.AccountsId == s.AccountsId); return store.Save(op.ReturnType, args); } },
+                // ---- end of area ----
             };
 
         /// <summary>

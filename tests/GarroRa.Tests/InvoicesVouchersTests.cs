@@ -625,6 +625,43 @@ namespace GarroRa.Tests
             Assert.Equal(0m, tax.Sum(l => l.Amount));
         }
 
+        // 8.7 (issue 79.8): Lønnsposteringer, Kontakt 2201; each Foreslå saves the person's settings. Saved again with
+        // "Avsett feriepenger?" ticked they come back ticked, then saved unticked with another Brutto they come back so
+        // (each save was stored beside the first, and the first came back).
+        [Fact]
+        public void Job8_7_SalarySettingsSavedAgainComeBackAsSavedLast()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            Func<string, bool, Tuple<string, bool>> propose = (gross, holidayPay) =>
+            {
+                using (new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+                using (Form screen = Application.OpenForms.Cast<Form>().Last())
+                {
+                    Control panel = screen;
+                    Func<string, Control> field = name => panel.Controls.Find(name, true).Single();
+                    ((Infragistics.Win.UltraWinGrid.UltraCombo)field("_gcboVoucherSeries")).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                    ((RalriTia.WinForm.Components.ProCombo)field("_cboVoucherDisplayTypes")).Value = DataIdentificator.VoucherDisplayType.Lonnsposteringer;
+                    panel = field("SalaryBookkeepingVoucherControl");
+                    Action<string, string> search = (name, text) => { field(name).Text = text; ((RalriTia.WinForm.Components.ProSearchTextBox)field(name)).ExecuteSearch(); };
+                    search("srchContact", "2201");
+                    var box = (CheckBox)field("chkMarkOffHollidayPayToOwnAccount");
+                    var shown = Tuple.Create(field("txtSalaryAmount").Text, box.Checked);
+                    search("srchSalaryAccount", "5000");
+                    search("srchNetSalaryAccount", "1920");
+                    search("srchTaxDeductionFromAccount", "1950");
+                    field("txtSalaryAmount").Text = gross;
+                    box.CheckState = holidayPay ? CheckState.Checked : CheckState.Unchecked;
+                    ((Button)field("btnPost")).PerformClick();
+                    return shown;
+                }
+            };
+            propose("30000", false);
+            propose("30000", true);
+            var reopened = new[] { propose("25000", false), propose("25000", false) };
+            Assert.Equal(new object[] { 30000m, true, 25000m, false }, reopened.SelectMany(s => new object[] { Convert.ToDecimal(s.Item1), s.Item2 }));
+        }
+
         [Fact]
         public void Job8_10_MissingSalarySeriesFaultsUntilMade()
         {

@@ -329,6 +329,32 @@ namespace GarroRa.Tests
             customer.FindForm().Dispose();
         }
 
+        // 13.2 (issue 79.2): Klar for kjøring ticked on a new remote command and saved is listed as ticked
+        // and shown ticked when the command is opened again (stored as the text "True", it showed unticked).
+        [Fact]
+        public void RemoteCommandReadyTickedIsShownTickedAgain()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(new Guid("5eed0000-0000-0000-0005-000000000001"));
+            var customer = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+            customer.CreateNewRemoteCommand();
+            var card = Shown<GarroRa.WinUI.UserControls.Customer.EditRemoteCommandUC>();
+            card.Controls.Find("txtName", true).Single().Text = "Klar kommando";
+            // As a click ticks it (Mono's Checked setter leaves the stand-in's CheckedValueChanged unraised).
+            ((System.Windows.Forms.CheckBox)card.Controls.Find("chkReady", true).Single()).CheckState = System.Windows.Forms.CheckState.Checked;
+            card.Save();
+            card.FindForm().Dispose();
+            ((System.Windows.Forms.Button)customer.Controls.Find("btnRefresh", true).Single()).PerformClick();
+            var rows = ((Infragistics.Win.UltraWinGrid.UltraGrid)customer.Controls.Find("gridRemoteCommands", true).Single()).Rows;
+            var row = Enumerable.Range(0, rows.Count).Select(i => rows[i]).Single(r => r.Cells["Name"].Text == "Klar kommando");
+            Assert.Equal(true, row.Cells["Ready"].Value);
+            customer.Controller.OpenRemoteCommand(((UtilRemoteCommandBE)row.ListObject).Id);
+            card = Shown<GarroRa.WinUI.UserControls.Customer.EditRemoteCommandUC>();
+            Assert.True(((System.Windows.Forms.CheckBox)card.Controls.Find("chkReady", true).Single()).Checked);
+            card.FindForm().Dispose();
+            customer.FindForm().Dispose();
+        }
+
         // 13.3: a new file transfer's card, opened with the customer card's Ny, closes untouched
         // without a question, and asks once a name is typed.
         [Fact]

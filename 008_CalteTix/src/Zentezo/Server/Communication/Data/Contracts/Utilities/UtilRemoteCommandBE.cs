@@ -30,7 +30,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private string NameField;
 
-        private string ReadyField;
+        private bool ReadyField;
 
         private string RunAfterDTField;
 
@@ -217,7 +217,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public string Ready
+        public bool Ready
         {
             get
             {
@@ -225,7 +225,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
             }
             set
             {
-                if ((object.ReferenceEquals(this.ReadyField, value) != true))
+                if ((this.ReadyField.Equals(value) != true))
                 {
                     this.ReadyField = value;
                     this.RaisePropertyChanged("Ready");

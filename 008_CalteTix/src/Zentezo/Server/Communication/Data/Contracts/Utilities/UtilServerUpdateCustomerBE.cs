@@ -30,7 +30,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
 
         private string NameField;
 
-        private string ReadyField;
+        private bool ReadyField;
 
         private byte[] TimestampField;
 
@@ -215,7 +215,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
         }
 
         [DataMemberAttribute()]
-        public string Ready
+        public bool Ready
         {
             get
             {
@@ -223,7 +223,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Utilities
             }
             set
             {
-                if ((object.ReferenceEquals(this.ReadyField, value) != true))
+                if ((this.ReadyField.Equals(value) != true))
                 {
                     this.ReadyField = value;
                     this.RaisePropertyChanged("Ready");
