@@ -222,6 +222,37 @@ namespace GarroRa.Tests
             }
         }
 
+        // 12.2, 12.3: a click on another row's right cell (a drop-down list under the grid's
+        // row-select click) edits that cell: a new group's Kontakter set to Se is saved.
+        [Fact]
+        public void RightCellClickedInTheRightsGridIsEditedAndSaved()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (UsergroupSA groups = new UsergroupSA(ServiceInfo.ActiveConnection))
+            {
+                UsergroupBE group = groups.New();
+                group.Name = "Juniorer";
+                var card = new GarroRa.UI.Controllers.UserControls.User.EditUsergroupController(group);
+                System.Windows.Forms.Form form = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("gridUIRights", true).Any());
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)form.Controls.Find("gridUIRights", true).Single();
+                var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                int row = grid.Rows.Single(r => (Guid)r.Cells["UserAreaId"].Value == DataIdentificator.UserArea.Kontakter).Index;
+                System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(view.Columns["UserRightTypeId"].Index, row, false);
+                var click = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                typeof(System.Windows.Forms.Control).GetMethod("OnMouseDown", flags).Invoke(view, new object[] { click });
+                typeof(System.Windows.Forms.Control).GetMethod("OnMouseUp", flags).Invoke(view, new object[] { click });
+                view.EditingControl.Text = "Se";
+                view.EndEdit();
+                card.SaveClicked();
+                form.Dispose();
+
+                UsergroupBE stored = groups.GetAll().Single(g => g.Name == "Juniorer");
+                Assert.Equal(DataIdentificator.UserRightType.Se, stored.UsergroupRights.Single(r => r.UserAreaId == DataIdentificator.UserArea.Kontakter).UserRightTypeId);
+            }
+        }
+
         // 12.1: the user list finds a user by text with its name, group and ledger filled.
         [Fact]
         public void UserListShowsNameGroupAndLedger()

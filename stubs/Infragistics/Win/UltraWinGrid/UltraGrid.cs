@@ -669,6 +669,46 @@ namespace Infragistics.Win.UltraWinGrid
             return column.PropertyDescriptor == null || !column.PropertyDescriptor.IsReadOnly;
         }
 
+        /// <summary>
+        /// A cell that shows a drop-down button (its own or its column's style is a drop-down one) and may be edited:
+        /// a click, F2, F4 or Alt+Down edits it also where a click only selects (the button shows on the active cell
+        /// with either ButtonDisplayStyle the program sets).
+        /// </summary>
+        private bool ShowsDropDown(UltraGridCell cell)
+        {
+            ColumnStyle style = cell == null ? ColumnStyle.Default : cell.Style != ColumnStyle.Default ? cell.Style : cell.Column.Style;
+            return (style == ColumnStyle.DropDown || style == ColumnStyle.DropDownList) && cell.CanEnterEditMode && IsEditable(cell.Column, false);
+        }
+
+        /// <summary>Drops the value list of the cell being edited under it: a picked item's text is the cell's new value.</summary>
+        private void DropCellList(UltraGridCell cell)
+        {
+            TextBox box = EditingTextBoxOf(cell);
+            if (box == null || !((cell.ValueList ?? cell.Column.ValueList) is ValueList list))
+            {
+                return;
+            }
+            CancelableCellEventArgs before = new CancelableCellEventArgs(cell);
+            BeforeCellListDropDown?.Invoke(this, before);
+            if (before.Cancel)
+            {
+                return;
+            }
+            ContextMenuStrip menu = new ContextMenuStrip();
+            foreach (ValueListItem item in list.ValueListItems)
+            {
+                string text = item.DisplayText;
+                menu.Items.Add(text, null, (sender, e) =>
+                {
+                    box.Text = text;
+                    _view.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                });
+            }
+            menu.Closed += (sender, e) => BeginInvoke(new MethodInvoker(menu.Dispose));
+            Rectangle bounds = _view.GetCellDisplayRectangle(_view.CurrentCell.ColumnIndex, _view.CurrentCell.RowIndex, false);
+            menu.Show(_view, new Point(bounds.Left, bounds.Bottom));
+        }
+
         private void SyncSelectionToView()
         {
             _syncing++;
@@ -1184,6 +1224,10 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     BeginEdit(cell.Column.CellClickAction == CellClickAction.EditAndSelectText);
                 }
+                else if (!IsCurrentCellInEditMode && _grid.ShowsDropDown(cell))
+                {
+                    _grid.PerformAction(UltraGridAction.EnterEditMode);
+                }
             }
 
             /// <summary>The template add row shows the layout's prompt across it.</summary>
@@ -1245,7 +1289,7 @@ namespace Infragistics.Win.UltraWinGrid
             protected override void OnKeyDown(KeyEventArgs e)
             {
                 _grid.OnKeyDown(e);
-                if (e.Handled)
+                if (e.Handled || DropDownKey(e.KeyData))
                 {
                     return;
                 }
@@ -1257,6 +1301,26 @@ namespace Infragistics.Win.UltraWinGrid
                     return;
                 }
                 base.OnKeyDown(e);
+            }
+
+            /// <summary>F2 edits a drop-down cell where a click only selects; F4 and Alt+Down also drop its list.</summary>
+            private bool DropDownKey(Keys keyData)
+            {
+                UltraGridCell cell = _grid.CellAt(CurrentCell);
+                bool drop = keyData == Keys.F4 || keyData == (Keys.Alt | Keys.Down);
+                if ((!drop && (keyData != Keys.F2 || IsCurrentCellInEditMode)) || !_grid.ShowsDropDown(cell))
+                {
+                    return false;
+                }
+                if (!IsCurrentCellInEditMode)
+                {
+                    _grid.PerformAction(UltraGridAction.EnterEditMode);
+                }
+                if (drop)
+                {
+                    _grid.DropCellList(cell);
+                }
+                return true;
             }
 
             // Enter ends a cell's edit and stays on the row (Mono's grid moves down a row, so a list's Enter opened the row below).
@@ -1289,6 +1353,10 @@ namespace Infragistics.Win.UltraWinGrid
                 if ((keyData & Keys.KeyCode) == Keys.Tab)
                 {
                     _grid.OnKeyDown(e);
+                }
+                if (DropDownKey(keyData))
+                {
+                    return true;
                 }
                 bool editorFocused = keyData == Keys.Escape && IsCurrentCellInEditMode && EditingControl.ContainsFocus;
                 bool handled = e.Handled || base.ProcessDialogKey(keyData);
