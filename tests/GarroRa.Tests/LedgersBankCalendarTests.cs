@@ -539,6 +539,27 @@ namespace GarroRa.Tests
             }
         }
 
+        // 79.6: the remittance list printed (Print ▸ the preview's print button) keeps each cell whole where it
+        // fits its column on screen (the due date printed as "14.12.202", headers as "Fakturan", "Rem. Bel. (NO").
+        [Fact]
+        public void PrintedRemittanceListKeepsEachCellWhole()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            var screen = new GenerateRemittanceUC { Dock = System.Windows.Forms.DockStyle.Fill };
+            _view.Setup(v => v.Remittance()).Returns(screen);
+            new SearchRemittanceController();
+            using (var form = new System.Windows.Forms.Form { ClientSize = new System.Drawing.Size(1280, 700) }) // as the program shows it
+            {
+                form.Controls.Add(screen);
+                form.Show();
+                var print = screen.Controls.Find("_GenerateRemittanceUC_Toolbars_Dock_Area_Top", true).Single().Controls.OfType<System.Windows.Forms.ToolStrip>().Single();
+                string page = ReportsTests.Printed(() => print.Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text.Replace("&", "") == "Print").PerformClick());
+                Assert.Contains("Fakturanr.", page);
+                Assert.Contains("Rem. Bel. (NOK)", page);
+                Assert.Contains(new DateTime(2026, 12, 14).ToShortDateString(), page); // BB-501's due date
+            }
+        }
+
         // 10.2: the remittance screen's "Generer remitteringsfil" lies on a button strip, a tab
         // control whose pages the screen switches itself: the page takes the strip's whole height.
         [Fact]

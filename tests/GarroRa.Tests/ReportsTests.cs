@@ -74,28 +74,39 @@ namespace GarroRa.Tests
         [Fact]
         public void PrintedReportTableKeepsEveryColumnOnThePage()
         {
+            string page = Printed(() => Shown(new HourMonthlyReportPUC(), new object[] { "_mtxtAccountsYear", "Text", "2026", "_cboMonth", "SelectedIndex", 1, "_srchContactWorker", "Id", null }, form =>
+            {
+                form.Show(); // the panel prints only a table on screen
+                Button(form, "Skriv ut tabell").PerformClick();
+                return 0;
+            }));
+            Assert.Contains("Honorar", page);
+            Assert.Contains("4000", page); // the seed's 2 hours on 2201 on 02.02.2026
+        }
+
+        /// <summary>
+        /// The text of the page printed when <paramref name="open"/> opens a print preview and its print
+        /// button is pressed, as written by the machine's PDF printer queue.
+        /// </summary>
+        internal static string Printed(Action open)
+        {
             string queue = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
             int before = Directory.Exists(queue) ? Directory.GetFiles(queue, "*.pdf").Length : 0;
-            Shown(new HourMonthlyReportPUC(), new object[] { "_mtxtAccountsYear", "Text", "2026", "_cboMonth", "SelectedIndex", 1, "_srchContactWorker", "Id", null }, form =>
+            using (var press = new System.Windows.Forms.Timer { Interval = 100 })
             {
-                using (var press = new System.Windows.Forms.Timer { Interval = 100 })
+                press.Tick += (sender, e) =>
                 {
-                    press.Tick += (sender, e) =>
-                    {
-                        var preview = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProPrintPreviewDialog>().FirstOrDefault(d => d.Visible);
-                        if (preview == null)
-                            return;
-                        press.Stop();
-                        preview.Document.PrintController = new System.Drawing.Printing.StandardPrintController(); // as its print button does
-                        preview.Document.Print();
-                        preview.Close();
-                    };
-                    press.Start();
-                    form.Show(); // the panel prints only a table on screen
-                    Button(form, "Skriv ut tabell").PerformClick();
-                }
-                return 0;
-            });
+                    var preview = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProPrintPreviewDialog>().FirstOrDefault(d => d.Visible);
+                    if (preview == null)
+                        return;
+                    press.Stop();
+                    preview.Document.PrintController = new System.Drawing.Printing.StandardPrintController(); // as its print button does
+                    preview.Document.Print();
+                    preview.Close();
+                };
+                press.Start();
+                open();
+            }
             // The queue's converter creates the file first and writes the page into it afterwards.
             Func<FileInfo> newest = () => Directory.GetFiles(queue, "*.pdf").Select(f => new FileInfo(f)).OrderBy(f => f.LastWriteTimeUtc).Last();
             Func<long> written = () => Directory.Exists(queue) && Directory.GetFiles(queue, "*.pdf").Length > before ? newest().Length : -1;
@@ -109,12 +120,9 @@ namespace GarroRa.Tests
             var text = new System.Diagnostics.ProcessStartInfo("gs", "-q -sDEVICE=txtwrite -o - \"" + newest().FullName + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
             using (var gs = System.Diagnostics.Process.Start(text))
             {
-                string page = gs.StandardOutput.ReadToEnd();
-                Assert.Contains("Honorar", page);
-                Assert.Contains("4000", page); // the seed's 2 hours on 2201 on 02.02.2026
+                return gs.StandardOutput.ReadToEnd();
             }
         }
-    
 
         [Fact]
         public void CustomerLedgerSpecificationOffersTheLedgersCustomerAccounts()

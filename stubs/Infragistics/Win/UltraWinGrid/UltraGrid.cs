@@ -389,6 +389,13 @@ namespace Infragistics.Win.UltraWinGrid
             return _viewRows[rowIndex].Cells[_viewColumns[columnIndex]];
         }
 
+        /// <summary>A column's width as the grid shows it: a fill (ResizeAllColumns) widens the columns to the grid.</summary>
+        internal int ShownWidth(UltraGridColumn column)
+        {
+            int index = _viewColumns.IndexOf(column);
+            return index >= 0 && index < _view.Columns.Count ? _view.Columns[index].Width : column.Width;
+        }
+
         internal UltraGridRow RowAt(int rowIndex)
         {
             return rowIndex >= 0 && rowIndex < _viewRows.Count ? _viewRows[rowIndex] : null;

@@ -13,6 +13,12 @@ namespace Infragistics.Win.UltraWinGrid
 {
     public class UltraGridPrintDocument : PrintDocument
     {
+        // A text that fits its column on screen fits its printed column: the columns print as wide as shown (a
+        // fill widens them), the text scales with them (no floor) in the grid's font as shown (headers too), and
+        // it is laid out in tenths of the page's units (fonts ten times larger), as Mono lays text out in whole
+        // units (hundredths of an inch at the text scale below) and at a list's small printed sizes each
+        // character ran up to half a unit wider.
+        private const float Fine = 10f;
         private int _nextRow;
 
         public UltraGridPrintDocument()
@@ -44,21 +50,20 @@ namespace Infragistics.Win.UltraWinGrid
             List<UltraGridColumn> columns = Grid.DisplayLayout.Bands[0].Columns.VisibleInOrder();
             UltraGridRow[] rows = Grid.Rows.Where(r => !r.IsFilteredOut && !r.Hidden).ToArray();
             Rectangle bounds = e.MarginBounds;
-            float totalWidth = Math.Max(1, columns.Sum(c => c.Width));
+            float totalWidth = Math.Max(1, columns.Sum(c => Grid.ShownWidth(c)));
             float scale = FitWidthToPages > 0 ? Math.Min(1f, bounds.Width / totalWidth) : 1f;
             // Mono's printer surface lays text out in points while lines keep to the page's hundredths
             // of an inch, so text ran 100/72 wider than its columns: it is drawn scaled by 72/100 there.
             float textScale = Type.GetType("Mono.Runtime") != null && !PrintController.IsPreview ? 0.72f : 1f;
-            using (Font font = new Font(Grid.Font.FontFamily, Grid.Font.Size * Math.Max(scale, 0.5f)))
-            using (Font bold = new Font(font, FontStyle.Bold))
+            using (Font font = new Font(Grid.Font.FontFamily, Grid.Font.Size * scale * Fine))
             {
-                float lineHeight = font.GetHeight(e.Graphics) + 4;
+                float lineHeight = font.GetHeight(e.Graphics) / Fine + 4;
                 float y = bounds.Top;
                 float x = bounds.Left;
                 foreach (UltraGridColumn column in columns)
                 {
-                    float width = column.Width * scale;
-                    DrawCell(e.Graphics, column.Header.Caption, bold, x, y, width, textScale);
+                    float width = Grid.ShownWidth(column) * scale;
+                    DrawCell(e.Graphics, column.Header.Caption, font, x, y, width, textScale);
                     x += width;
                 }
                 y += lineHeight;
@@ -68,7 +73,7 @@ namespace Infragistics.Win.UltraWinGrid
                     x = bounds.Left;
                     foreach (UltraGridColumn column in columns)
                     {
-                        float width = column.Width * scale;
+                        float width = Grid.ShownWidth(column) * scale;
                         DrawCell(e.Graphics, rows[_nextRow].Cells[column].Text, font, x, y, width, textScale);
                         x += width;
                     }
@@ -84,12 +89,12 @@ namespace Infragistics.Win.UltraWinGrid
         {
             text = text ?? "";
             GraphicsState state = graphics.Save();
-            graphics.ScaleTransform(textScale, textScale);
-            while (text.Length > 0 && graphics.MeasureString(text, font).Width > width)
+            graphics.ScaleTransform(textScale / Fine, textScale / Fine);
+            while (text.Length > 0 && graphics.MeasureString(text, font).Width > width * Fine)
             {
                 text = text.Substring(0, text.Length - 1);
             }
-            graphics.DrawString(text, font, Brushes.Black, x, y);
+            graphics.DrawString(text, font, Brushes.Black, x * Fine, y * Fine);
             graphics.Restore(state);
         }
     }
