@@ -253,6 +253,35 @@ namespace GarroRa.Tests
             }
         }
 
+        // 12.3: a right changed in the rights grid of a stored group's card makes closing the card
+        // ask to save; the card opened untouched, or just saved, asks nothing.
+        [Fact]
+        public void RightChangedInAGroupsCardAsksToSaveOnClosing()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (UsergroupSA groups = new UsergroupSA(ServiceInfo.ActiveConnection))
+            {
+                UsergroupBE group = groups.New();
+                group.Name = "Fullmektig";
+                group = groups.Save(group);
+                var card = new GarroRa.UI.Controllers.UserControls.User.EditUsergroupController(groups.GetAll().Single(g => g.Id == group.Id));
+                var view = Shown<GarroRa.WinUI.UserControls.User.EditUsergroupUC>();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)view.Controls.Find("gridUIRights", true).Single();
+                Assert.False(view.AskUserToSaveChangesOnFormClosing);
+
+                grid.Rows.Single(r => (Guid)r.Cells["UserAreaId"].Value == DataIdentificator.UserArea.Kontakter).Cells["UserRightTypeId"].Activate();
+                grid.Focus();
+                var edit = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                edit.EditingControl.Text = "Full";
+                edit.EndEdit();
+                Assert.True(view.AskUserToSaveChangesOnFormClosing);
+                card.SaveClicked();
+                Assert.False(view.AskUserToSaveChangesOnFormClosing);
+                view.FindForm().Dispose();
+            }
+        }
+
         // 12.1: the user list finds a user by text with its name, group and ledger filled.
         [Fact]
         public void UserListShowsNameGroupAndLedger()

@@ -23,15 +23,21 @@ namespace GarroRa.UI.Controllers.UserControls.User
             get { return _currentElementCopy; }
             set
             {
+                // The group and each of its rights rows, which the rights grid edits, mark the copy
+                // as changed.
                 if (_currentElementCopy != null)
                 {
                     _currentElementCopy.PropertyChanged -= CurrentElementCopy_PropertyChanged;
+                    foreach (UserRightsBE right in _currentElementCopy.UsergroupRights)
+                        right.PropertyChanged -= CurrentElementCopy_PropertyChanged;
                 }
                 _currentElementCopy = value;
                 HasValueChanged = false;
                 if (_currentElementCopy != null)
                 {
                     _currentElementCopy.PropertyChanged += CurrentElementCopy_PropertyChanged;
+                    foreach (UserRightsBE right in _currentElementCopy.UsergroupRights)
+                        right.PropertyChanged += CurrentElementCopy_PropertyChanged;
                 }
             }
         }
