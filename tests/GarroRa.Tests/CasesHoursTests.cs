@@ -402,6 +402,27 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.6 (issue 82.2): the AML form's Skriv ut prints its rows under the form's header, with the
+        // case's number in the footer (the view casts the grid's print document to UltraPrintDocument).
+        [Fact]
+        public void AmlFormIsPrintedWithItsHeaderAndFooter()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Kjøp av aksjer");
+                new EditMoneyLaunderingController((Guid?)null, sak.CaseContacts.Single(), sak.Number, false);
+                var card = Screen<GarroRa.WinUI.UserControls.Case.MoneyLaundering.EditMoneyLaunderingUC>();
+                using (card.FindForm())
+                {
+                    string page = ReportsTests.Printed(() => Part<System.Windows.Forms.Button>(card, "btnPrint").PerformClick());
+                    Assert.Contains("Hvitvaskingsskjema for Olsen Eiendom AS", page);
+                    Assert.Contains("Fødested", page);
+                    Assert.Contains("Saksnummer: " + sak.Number, page);
+                }
+            }
+        }
+
         // 3.7: the order confirmation window, as the case card opens it after a new case's first
         // save, offers the firm's template and the case's parties, and makes the letter on the case.
         [Fact]

@@ -1,6 +1,6 @@
 // Stand-in for the Infragistics control library, written from this program's calls:
 // a print document that prints a grid's visible columns and rows as a table, scaled to fit the
-// page width.
+// page width, between the header and the footer of its page.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,10 +8,11 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Linq;
+using Infragistics.Win.Printing;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public class UltraGridPrintDocument : PrintDocument
+    public class UltraGridPrintDocument : UltraPrintDocument
     {
         // A text that fits its column on screen fits its printed column: the columns print as wide as shown (a
         // fill widens them), the text scales with them (no floor) in the grid's font as shown (headers too), and
@@ -49,12 +50,10 @@ namespace Infragistics.Win.UltraWinGrid
             }
             List<UltraGridColumn> columns = Grid.DisplayLayout.Bands[0].Columns.VisibleInOrder();
             UltraGridRow[] rows = Grid.Rows.Where(r => !r.IsFilteredOut && !r.Hidden).ToArray();
-            Rectangle bounds = e.MarginBounds;
+            Rectangle bounds = GetContentBounds(e);
             float totalWidth = Math.Max(1, columns.Sum(c => Grid.ShownWidth(c)));
             float scale = FitWidthToPages > 0 ? Math.Min(1f, bounds.Width / totalWidth) : 1f;
-            // Mono's printer surface lays text out in points while lines keep to the page's hundredths
-            // of an inch, so text ran 100/72 wider than its columns: it is drawn scaled by 72/100 there.
-            float textScale = Type.GetType("Mono.Runtime") != null && !PrintController.IsPreview ? 0.72f : 1f;
+            float textScale = TextScale;
             using (Font font = new Font(Grid.Font.FontFamily, Grid.Font.Size * scale * Fine))
             {
                 float lineHeight = font.GetHeight(e.Graphics) / Fine + 4;
