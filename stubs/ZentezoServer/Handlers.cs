@@ -556,6 +556,11 @@ namespace ZentezoServer
                 // A person's salary settings have no id: one set per person and ledger, which a save replaces.
                 { "SavePersonSalarySettings", (store, op, args) => { var s = (FM.PersonSalarySettingsBE)args[0]; store.Remove(i => i is FM.PersonSalarySettingsBE o && o.PersonId == s.PersonId && o.AccountsId == s.AccountsId); return store.Save(op.ReturnType, args); } },
                 // ---- end of area ----
+
+                // ---- Area: calendar list save (issue 82.5) ----
+                // A row saved from the calendar list writes its three editable columns onto the stored appointment (SaveFromList).
+                { "SaveCalendarAppointmentLimited", (store, op, args) => SaveFromList(store, (CalendarAppointmentLimitedBE)args[0]) },
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -4251,5 +4256,29 @@ namespace ZentezoServer
         }
 
         #endregion
+
+        // ---- Area: calendar list save (issue 82.5) ----
+        #region Area: calendar list save (issue 82.5)
+
+        /// <summary>
+        /// The list's priority, completed mark and Outlook id go onto the stored appointment; a
+        /// changed mark is dated as the card dates it (now when ticked, none when cleared).
+        /// </summary>
+        private static object SaveFromList(ContractStore store, CalendarAppointmentLimitedBE row)
+        {
+            CalendarAppointmentBE appointment = Stored<CalendarAppointmentBE>(store).FirstOrDefault(a => a.Id == row.Id);
+            if (appointment == null)
+                return null;
+            appointment.CalendarPriorityTypeId = row.CalendarPriorityTypeId ?? appointment.CalendarPriorityTypeId;
+            if (appointment.IsCompleted.GetValueOrDefault() != row.IsCompleted)
+                appointment.CompletedDate = row.IsCompleted ? DateTime.Now : (DateTime?)null;
+            appointment.IsCompleted = row.IsCompleted;
+            if (appointment.OutlookEntry != null || !string.IsNullOrEmpty(row.OutlookEntryId))
+                (appointment.OutlookEntry ??= new ContactOutlookEntryBE()).EntryId = row.OutlookEntryId;
+            return null;
+        }
+
+        #endregion
+        // ---- end of area ----
     }
 }

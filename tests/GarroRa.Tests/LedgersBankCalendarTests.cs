@@ -750,6 +750,60 @@ namespace GarroRa.Tests
             }
         }
 
+        // 11.1: Prioritet changed in the calendar list on two rows and Fullført ticked on a to-do row are
+        // saved at once and come back so after Søk and on the appointment's card.
+        [Fact]
+        public void PriorityAndCompletedMarkChangedInTheListAreKept()
+        {
+            DateTime day = DateTime.Today.AddDays(60);
+            var appointments = new CalendarAppointmentSA(ServiceInfo.ActiveConnection);
+            foreach (var (title, type) in new[] { ("Klientmøte", DataIdentificator.CalendarAppointmentType.Mote), ("Kundemøte", DataIdentificator.CalendarAppointmentType.Mote), ("Skriv brev", DataIdentificator.CalendarAppointmentType.Oppgave) })
+            {
+                CalendarAppointmentBE appointment = appointments.New();
+                appointment.Title = title;
+                appointment.CalendarAppointmentTypeId = type;
+                appointment.DateFrom = appointment.DateTo = day;
+                appointment.OwnerId = NorraVelontext.User.Id;
+                appointments.Save(appointment);
+            }
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new SearchCalendarController(CalendarMode.Normal);
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            SearchCalendarUC list = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<SearchCalendarUC>().Last();
+            var grid = (UltraGrid)Box(list, "gridCalendar");
+            Func<string, UltraGridRow> row = title => grid.Rows.Single(r => title.Equals(r.Cells["Title"].Value));
+            Action<string, string, object> set = (title, column, value) => { grid.ActiveRow = row(title); row(title).Cells[column].Value = value; };
+            try
+            {
+                list.DateFrom = list.DateTo = day;
+                ((System.Windows.Forms.Button)Box(list, "btnSearch")).PerformClick();
+                set("Klientmøte", "CalendarPriorityTypeId", DataIdentificator.CalendarPriorityType.Lav);
+                set("Kundemøte", "CalendarPriorityTypeId", DataIdentificator.CalendarPriorityType.Hoy);
+                set("Skriv brev", "IsCompleted", true);
+                ((System.Windows.Forms.Button)Box(list, "btnSearch")).PerformClick();
+
+                Assert.Equal(DataIdentificator.CalendarPriorityType.Lav, row("Klientmøte").Cells["CalendarPriorityTypeId"].Value);
+                Assert.Equal(DataIdentificator.CalendarPriorityType.Hoy, row("Kundemøte").Cells["CalendarPriorityTypeId"].Value);
+                Assert.Equal(true, row("Skriv brev").Cells["IsCompleted"].Value);
+                grid.ActiveRow = row("Skriv brev");
+                list.Controller.OpenClicked();
+                EditCalendarUC card = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<EditCalendarUC>().Last();
+                Assert.True(card.IsCompletedState);
+                card.FindForm().Dispose();
+                grid.ActiveRow = row("Klientmøte");
+                list.Controller.OpenClicked();
+                card = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<EditCalendarUC>().Last();
+                Assert.Equal(DataIdentificator.CalendarPriorityType.Lav, card.Controller.CurrentElementCopy.CalendarPriorityTypeId);
+                card.FindForm().Dispose();
+            }
+            finally
+            {
+                list.FindForm().Dispose();
+            }
+        }
+
         private static Guid NewRoom(string name)
         {
             var rooms = new ConferenceRoomSA(ServiceInfo.ActiveConnection);
