@@ -1918,7 +1918,11 @@ namespace ZentezoServer
             // The recipient contact's name, else the recipient as written (an e-mail's To).
             row.RecipientName = NameOf<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store, document.RecipientId, c => c.Id, c => c.Name) ?? document.Recipient;
             // ---- end of area ----
-            row.InUseBy = document.FileId == null ? null : Stored<DM.FileLockBE>(store).Where(l => l.FileId == document.FileId).Select(l => l.CreatedBy).FirstOrDefault();
+            // ---- Area: document in use by (issue 82.7) ----
+            // The full name of the user who holds the file locked, as the list shows it.
+            row.InUseBy = document.FileId == null ? null : Stored<DM.FileLockBE>(store).Where(l => l.FileId == document.FileId)
+                .Select(l => NameOf<UserBE>(store, l.CreatedBy, u => u.Id, u => u.FullName)).FirstOrDefault();
+            // ---- end of area ----
             row.FileSizeInMB = document.FileSize == null ? null : (document.FileSize.Value / 1048576m).ToString("0.00");
             return row;
         }

@@ -518,6 +518,22 @@ namespace GarroRa.Tests
             return list;
         }
 
+        // 4.17: a document opened for editing shows in the case's document list as in use by the
+        // user who opened it, by name (issue 82.7).
+        [Fact]
+        public void DocumentOpenedForEditingIsInUseByTheUsersName()
+        {
+            DocumentLimitedBE row = Import("i bruk", new byte[] { 5 }, ".docx");
+            new DocumentEditor(null, row.Id, false).Dispose();
+            OpenDocument opened = NorraVelontext.OpenDocuments.Last();
+            using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
+            {
+                var list = Case1001Documents(form);
+                Assert.Equal("Dag Lund", list.SearchGrid.Rows.Single(r => ((DocumentLimitedBE)r.ListObject).Id == row.Id).Cells["InUseBy"].Text);
+            }
+            opened.Dispose();
+        }
+
         // 4.1 / 4.5: the case's document list exported with its Excel button: the workbook holds the
         // export's own Fil type column, filled with each document's file extension. A stored Mottaker
         // is shown in the list and exported with it (issue 76.7).

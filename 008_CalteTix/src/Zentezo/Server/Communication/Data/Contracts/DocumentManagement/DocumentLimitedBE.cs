@@ -77,7 +77,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         
         private System.Guid IdField;
         
-        private System.Nullable<System.Guid> InUseByField;
+        private string InUseByField;
         
         private System.Nullable<System.Guid> IndexIdField;
         
@@ -557,12 +557,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
-        public System.Nullable<System.Guid> InUseBy {
+        public string InUseBy {
             get {
                 return this.InUseByField;
             }
             set {
-                if ((this.InUseByField.Equals(value) != true)) {
+                if ((object.ReferenceEquals(this.InUseByField, value) != true)) {
                     this.InUseByField = value;
                     this.RaisePropertyChanged("InUseBy");
                 }
