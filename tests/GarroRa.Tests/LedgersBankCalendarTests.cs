@@ -227,6 +227,56 @@ namespace GarroRa.Tests
             }
         }
 
+        // 9.3 (issue 82.6): a click on a ledger's Aktiv box in Velg regnskap deactivates it as the
+        // picker's menu does (the same call; the list, fetched again, shows it unticked), a second
+        // click activates it again; a click on its name (the row is selected) changes nothing.
+        [Fact]
+        public void LedgerAktivBoxClickedDeactivatesAndActivatesTheLedger()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            var controller = new Mock<GarroRa.UI.Interfaces.Forms.Controllers.Main.IMenuItemsController>();
+            var picker = new GarroRa.WinUI.Forms.Menubar.SelectAccountsUC { Controller = controller.Object, Dock = System.Windows.Forms.DockStyle.Fill };
+            Action refresh = () => picker.SetDatasource(Accounts().GetAllLimited().Where(l => l.AccountsCategoryId == DataIdentificator.AccountsCategory.AndreRegnskap).ToList());
+            controller.Setup(c => c.CurrentAccountsSelection).Returns(Accounts().GetAllLimited().Single(l => l.Id == LedgerSession.Client));
+            // As the program's controller: the ledger is saved, and its change fetches the list again.
+            controller.Setup(c => c.SetAccountsActive(It.IsAny<Guid?>(), It.IsAny<bool>())).Callback<Guid?, bool>((id, active) =>
+            {
+                AccountsBE ledger = Accounts().Get(id.Value);
+                ledger.Active = active;
+                Accounts().Save(ledger);
+                refresh();
+            });
+            picker.valueChanged += () => { };
+            using (var form = new System.Windows.Forms.Form { ClientSize = new System.Drawing.Size(800, 400) })
+            {
+                form.Controls.Add(picker);
+                form.Show();
+                refresh();
+                System.Windows.Forms.Application.DoEvents();
+                var grid = (UltraGrid)picker.Controls.Find("gridAccounts", true).Single();
+                var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                Func<string, object> click = column =>
+                {
+                    int row = grid.Rows.Single(r => (Guid)r.Cells["Id"].Value == LedgerSession.Client).Index;
+                    System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(view.Columns[column].Index, row, false);
+                    var e = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+                    var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                    foreach (string step in new[] { "OnMouseDown", "OnMouseUp", "OnMouseClick" })
+                        typeof(System.Windows.Forms.Control).GetMethod(step, flags).Invoke(view, new object[] { e });
+                    System.Windows.Forms.Application.DoEvents();
+                    return view["Active", row].Value;
+                };
+
+                click("Name");
+                controller.Verify(c => c.SetAccountsActive(It.IsAny<Guid?>(), It.IsAny<bool>()), Times.Never());
+                Assert.Equal(false, click("Active"));
+                controller.Verify(c => c.SetAccountsActive(LedgerSession.Client, false), Times.Once());
+                Assert.Equal(true, click("Active"));
+                controller.Verify(c => c.SetAccountsActive(LedgerSession.Client, true), Times.Once());
+                Assert.True(Accounts().Get(LedgerSession.Client).Active);
+            }
+        }
+
         // 9.4: the ledger card gets the ledger types and templates, and the ledger its type and owner.
         [Fact]
         public void LedgerCardOffersTheTypesTheLedgerHas()

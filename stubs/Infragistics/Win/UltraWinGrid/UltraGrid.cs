@@ -926,6 +926,11 @@ namespace Infragistics.Win.UltraWinGrid
                     return;
                 }
                 object text = _grid.EditingTextBoxOf(cell)?.Text ?? e.Value;
+                // A three-state box (a nullable bool column) gives its state: ticked is true, unticked false, the third no value.
+                if (text is CheckState state)
+                {
+                    text = state == CheckState.Indeterminate ? null : (object)(state == CheckState.Checked);
+                }
                 // An edit that leaves the text as the value shows it (a tick as it is) changed nothing: the cell is not updated.
                 if (text is string shown ? shown == cell.ValueText : Equals(text, cell.Value))
                 {
@@ -1042,6 +1047,11 @@ namespace Infragistics.Win.UltraWinGrid
                 base.OnCellContentClick(e);
                 if (CurrentCell is DataGridViewCheckBoxCell check && check.EditingCellValueChanged)
                 {
+                    // Mono moves a ticked three-state box to its third state: a click toggles the tick.
+                    if (check.ThreeState && CheckState.Indeterminate.Equals(check.EditingCellFormattedValue))
+                    {
+                        check.EditingCellFormattedValue = CheckState.Unchecked;
+                    }
                     CommitEdit(DataGridViewDataErrorContexts.Commit);
                     _grid.RaiseCellChange(_grid.CellAt(CurrentCell));
                 }
