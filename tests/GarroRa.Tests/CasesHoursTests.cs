@@ -402,6 +402,44 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.6 (issue 82): the AML form's country, picked from its drop-down and saved, shows in the
+        // same drop-down when the form is opened again (its list is set, then reset, on each opening).
+        [Fact]
+        public void AmlFormReopenedOffersItsCountryList()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Arveoppgjør Olsen");
+                for (int opened = 0; opened < 2; opened++)
+                {
+                    var assessment = new EditMoneyLaunderingController((Guid?)null, sak.CaseContacts.Single(), sak.Number, false);
+                    var card = Screen<GarroRa.WinUI.UserControls.Case.MoneyLaundering.EditMoneyLaunderingUC>();
+                    using (card.FindForm())
+                    {
+                        var grid = Part<UltraGrid>(card, "gridMoneyLaundering");
+                        var country = grid.Rows.First(r => r.Cells["Key"].Text.StartsWith("CountryId")).Cells["Data"];
+                        Assert.Equal(ColumnStyle.DropDownList, country.Style);
+                        if (opened == 0)
+                        {
+                            country.Value = ((Infragistics.Win.ValueList)country.ValueList).ValueListItems.Cast<Infragistics.Win.ValueListItem>().Single(i => i.DisplayText == "Sverige").DataValue;
+                            card.Save();
+                        }
+                        else
+                        {
+                            // A country typed that the list does not hold is not taken.
+                            country.Activate();
+                            grid.PerformAction(UltraGridAction.EnterEditMode);
+                            var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                            view.EditingControl.Text = "Danmark";
+                            view.EndEdit();
+                        }
+                        Assert.Equal("Sverige", country.Text);
+                    }
+                }
+            }
+        }
+
         // 3.7: the order confirmation window, as the case card opens it after a new case's first
         // save, offers the firm's template and the case's parties, and makes the letter on the case.
         [Fact]

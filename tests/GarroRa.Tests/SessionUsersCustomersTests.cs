@@ -253,6 +253,48 @@ namespace GarroRa.Tests
             }
         }
 
+        // 12.3 (issue 82): in a group's card a right picked from its cell's dropped list (F4) leaves
+        // every row shown, and the next right is then typed: both are saved.
+        [Fact]
+        public void RightPickedFromTheDroppedListLeavesEveryRow()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (UsergroupSA groups = new UsergroupSA(ServiceInfo.ActiveConnection))
+            {
+                UsergroupBE group = groups.New();
+                group.Name = "Praktikanter";
+                group = groups.Save(group);
+                var card = new GarroRa.UI.Controllers.UserControls.User.EditUsergroupController(group);
+                System.Windows.Forms.Form form = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("gridUIRights", true).Any());
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)form.Controls.Find("gridUIRights", true).Single();
+                var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                Func<Guid, Infragistics.Win.UltraWinGrid.UltraGridCell> right = area => grid.Rows.Single(r => (Guid)r.Cells["UserAreaId"].Value == area).Cells["UserRightTypeId"];
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                System.Windows.Forms.Application.DoEvents();
+                right(DataIdentificator.UserArea.Kontakter).Activate();
+                view.Focus();
+                typeof(System.Windows.Forms.DataGridView).GetMethod("ProcessDialogKey", flags).Invoke(view, new object[] { System.Windows.Forms.Keys.F4 });
+                var menus = (List<WeakReference>)typeof(System.Windows.Forms.ToolStripManager).GetField("toolstrips", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+                var list = menus.Select(m => m.Target).OfType<System.Windows.Forms.ContextMenuStrip>().Last(m => m.Visible);
+                list.Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text == "Full").PerformClick();
+                list.Close();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal(grid.Rows.Count, view.RowCount);
+
+                right(DataIdentificator.UserArea.Bobestyrelse).Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                view.EditingControl.Text = "Se";
+                view.EndEdit();
+                card.SaveClicked();
+                form.Dispose();
+
+                UsergroupBE stored = groups.GetAll().Single(g => g.Name == "Praktikanter");
+                Assert.Equal(new[] { DataIdentificator.UserRightType.Full, DataIdentificator.UserRightType.Se },
+                    new[] { DataIdentificator.UserArea.Kontakter, DataIdentificator.UserArea.Bobestyrelse }.Select(a => stored.UsergroupRights.Single(r => r.UserAreaId == a).UserRightTypeId));
+            }
+        }
+
         // 12.1: the user list finds a user by text with its name, group and ledger filled.
         [Fact]
         public void UserListShowsNameGroupAndLedger()

@@ -295,7 +295,11 @@ namespace Infragistics.Win.UltraWinGrid
             if (!_entered)
             {
                 _entered = true;
-                base.OnEnter(e);
+                // Focus that Mono moves into the grid as it puts a cell's editor away to show its rows anew is no one entering it.
+                if (_syncing == 0)
+                {
+                    base.OnEnter(e);
+                }
             }
         }
 

@@ -166,6 +166,8 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 OnLayoutChanged();
             }
+            // A new binding makes its rows anew; a reset of the bound list keeps those of its items.
+            Rows.List.Clear();
             BuildRows();
         }
 
@@ -298,18 +300,28 @@ namespace Infragistics.Win.UltraWinGrid
                 HashSet<object> selectedObjects = new HashSet<object>(Selected.Rows.Select(r => r.ListObject).Where(o => o != null));
                 UltraGridBand band = DisplayLayout.Bands[0];
                 List<UltraGridRow> rows = Rows.List;
+                // A row (with the settings its cells were given) lasts while its item stays in the list.
+                Dictionary<object, Queue<UltraGridRow>> kept = rows.Where(r => r.ListObject != null).GroupBy(r => r.ListObject, SameItem.Instance)
+                    .ToDictionary(g => g.Key, g => new Queue<UltraGridRow>(g), SameItem.Instance);
+                HashSet<UltraGridRow> reInitialized = new HashSet<UltraGridRow>();
                 rows.Clear();
                 if (_list != null)
                 {
                     int index = 0;
                     foreach (object item in _list)
                     {
-                        rows.Add(new UltraGridRow(band, item, index++));
+                        UltraGridRow row = item != null && kept.TryGetValue(item, out Queue<UltraGridRow> same) && same.Count > 0 ? same.Dequeue() : null;
+                        if (row != null)
+                        {
+                            row.ListIndex = index++;
+                            reInitialized.Add(row);
+                        }
+                        rows.Add(row ?? new UltraGridRow(band, item, index++));
                     }
                 }
                 foreach (UltraGridRow row in rows.ToArray())
                 {
-                    RaiseInitializeRow(row, false);
+                    RaiseInitializeRow(row, reInitialized.Contains(row));
                 }
                 SortAndFilter();
                 Selected.Rows.SetFromView(rows.Where(r => selectedObjects.Contains(r.ListObject)));
@@ -326,6 +338,22 @@ namespace Infragistics.Win.UltraWinGrid
             if (IsHandleCreated)
             {
                 BeginInvoke((Action)FollowCurrencyManager);
+            }
+        }
+
+        /// <summary>Items are the same row's when they are the same object.</summary>
+        private sealed class SameItem : IEqualityComparer<object>
+        {
+            internal static readonly SameItem Instance = new SameItem();
+
+            bool IEqualityComparer<object>.Equals(object x, object y)
+            {
+                return ReferenceEquals(x, y);
+            }
+
+            public int GetHashCode(object obj)
+            {
+                return System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(obj);
             }
         }
 

@@ -77,6 +77,11 @@ namespace Infragistics.Win.UltraWinGrid
                         return item.DataValue;
                     }
                 }
+                // A drop-down list takes only its items: another text leaves the value as it was.
+                if ((Style != ColumnStyle.Default ? Style : Column.Style) == ColumnStyle.DropDownList && text.ToString().Length > 0)
+                {
+                    return Value;
+                }
             }
             return text;
         }
