@@ -804,6 +804,62 @@ namespace GarroRa.Tests
             }
         }
 
+        // 11.1: Legg til i Outlook on two rows of the calendar list: each is saved once with its Outlook id
+        // (writing the same id back into its cell saves nothing more), kept after Søk and held by Outlook;
+        // once more on an added row only says it is there. A guard before the list's own handler stops a
+        // save loop after a few rounds.
+        [Fact]
+        public void AppointmentsAddedToOutlookFromTheListAreSavedOnce()
+        {
+            DateTime day = DateTime.Today.AddDays(70);
+            var appointments = new CalendarAppointmentSA(ServiceInfo.ActiveConnection);
+            foreach (string title in new[] { "Tingrett", "Befaring" })
+            {
+                CalendarAppointmentBE appointment = appointments.New();
+                appointment.Title = title;
+                appointment.DateFrom = appointment.DateTo = day;
+                appointment.OwnerId = NorraVelontext.User.Id;
+                appointments.Save(appointment);
+            }
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new SearchCalendarController(CalendarMode.Normal);
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            SearchCalendarUC list = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<SearchCalendarUC>().Last();
+            var grid = (UltraGrid)Box(list, "gridCalendar");
+            var saveOnUpdate = (CellEventHandler)Delegate.CreateDelegate(typeof(CellEventHandler), list, "gridCalendar_AfterCellUpdate");
+            int idUpdates = 0;
+            grid.AfterCellUpdate -= saveOnUpdate;
+            grid.AfterCellUpdate += (s, e) => { if (e.Cell.Column.Key == "OutlookEntryId" && ++idUpdates > 3) throw new InvalidOperationException("save loop"); };
+            grid.AfterCellUpdate += saveOnUpdate;
+            Func<string, UltraGridRow> row = title => grid.Rows.Single(r => title.Equals(r.Cells["Title"].Value));
+            Func<string, string> add = title => { grid.ActiveRow = row(title); return Shown(list.Controller.AddToOutlookClicked); };
+            try
+            {
+                list.DateFrom = list.DateTo = day;
+                ((System.Windows.Forms.Button)Box(list, "btnSearch")).PerformClick();
+                Assert.Equal("Avtalen er lagt til i kalenderen.", add("Tingrett"));
+                Assert.Equal("Avtalen er lagt til i kalenderen.", add("Befaring"));
+                Assert.Equal(0, idUpdates);
+                ((System.Windows.Forms.Button)Box(list, "btnSearch")).PerformClick();
+                foreach (string title in new[] { "Tingrett", "Befaring" })
+                {
+                    var shown = (CalendarAppointmentLimitedBE)row(title).ListObject;
+                    Assert.True(shown.IsSentToOutlook);
+                    var stored = (Microsoft.Office.Interop.Outlook.AppointmentItem)new Microsoft.Office.Interop.Outlook.Application().Session.GetItemFromID(shown.OutlookEntryId);
+                    Assert.Equal(title, stored.Subject);
+                }
+                string id = ((CalendarAppointmentLimitedBE)row("Tingrett").ListObject).OutlookEntryId;
+                Assert.Equal("Avtalen finnes allerede i kalenderen.", add("Tingrett"));
+                Assert.Equal(id, appointments.Get(((CalendarAppointmentLimitedBE)row("Tingrett").ListObject).Id).OutlookEntry.EntryId);
+            }
+            finally
+            {
+                list.FindForm().Dispose();
+            }
+        }
+
         private static Guid NewRoom(string name)
         {
             var rooms = new ConferenceRoomSA(ServiceInfo.ActiveConnection);

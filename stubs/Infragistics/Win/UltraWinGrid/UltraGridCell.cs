@@ -81,9 +81,10 @@ namespace Infragistics.Win.UltraWinGrid
             return text;
         }
 
-        /// <summary>Writes the value to the list item, converted to the column's type; raises AfterCellUpdate.</summary>
+        /// <summary>Writes the value to the list item, converted to the column's type; raises AfterCellUpdate when the value changed.</summary>
         public bool SetValue(object value, bool storeInUndoStatck)
         {
+            object before = Value;
             if (!_hasOriginal)
             {
                 _originalValue = Value;
@@ -107,7 +108,7 @@ namespace Infragistics.Win.UltraWinGrid
             Row.DataChanged = true;
             ShowInEditor();
             UltraGridBase grid = Row.Grid;
-            if (grid != null)
+            if (grid != null && !Equals(before, Value))
             {
                 grid.RaiseAfterCellUpdate(this);
             }
