@@ -327,6 +327,40 @@ namespace GarroRa.Tests
             }
         }
 
+        // 85.7: Purring ▸ right-click the seed's open post 5001 ▸ Send purring (F9) asks how to send it, as for any other post.
+        [Fact]
+        public void Job7_7_SendReminderOnTheSeedsOpenPostAsksHowToSendIt()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (new GarroRa.UI.Controllers.UserControls.Finance.OutgoingInvoiceOpenPostController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                // The question is read and the dialog closed without a choice, which cancels the send.
+                string shown = null;
+                answer.Tick += (s, e) =>
+                {
+                    Form box = Application.OpenForms.OfType<GarroRa.WinUI.Dialogs.Common.DynamicDialog>().FirstOrDefault(d => d.Visible);
+                    shown = box == null ? shown : string.Join("\n", box.Controls.Find("lblSendMethod", true).Select(c => c.Text));
+                    box?.Close();
+                };
+                answer.Start();
+                ((RalriTia.WinForm.Components.ProRadioButton)screen.Controls.Find("radioStatus", true).Single()).CheckedIndex = 1;
+                Application.DoEvents();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridReport", true).Single();
+                DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
+                int index = grid.Rows.Single(r => ((OutgoingInvoiceOpenPostsBE)r.ListObject).Id == new Guid("5eed0000-0000-0000-0031-000000000001")).Index;
+                rows.FirstDisplayedScrollingRowIndex = index;
+                System.Drawing.Rectangle cell = rows.GetCellDisplayRectangle(0, index, false);
+                rows.Focus();
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                typeof(Control).GetMethod("OnMouseDown", flags).Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Right, 1, cell.X + 5, cell.Y + 5, 0) });
+                typeof(Control).GetMethod("OnKeyDown", flags).Invoke(screen, new object[] { new KeyEventArgs(Keys.F9) });
+                Assert.Equal("Send purring/inkassovarsel som epost eller utskrift til printer?", shown);
+            }
+        }
+
         [Fact]
         public void Job8_5_IncomingPaymentSettlesTheInvoice()
         {
