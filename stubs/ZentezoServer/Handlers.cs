@@ -394,6 +394,7 @@ namespace ZentezoServer
                 // for, with something left to pay (all of them when asked), each with its contact and as the amount to pay the one saved
                 // for it from the list, else the remaining amount (an invoice's RemittanceAmount is what is left, its RemainingAmount; none: all of it).
                 { "FindIncommingInvoiceExtendeds", (store, op, args) => InvoicesToPay(store, (Guid?)args[0], (DateTime?)args[1], (Guid?)args[2], (Guid?)args[3], (bool)args[4]) },
+                { "SaveExtendedIncommingInvoice", (store, op, args) => SaveRemittanceRow(store, op, args) },
                 // A Telepay 2.01 payment file (Telepay records below) is checked, then written, from the lines to pay and
                 // the ledger's remittance account.
                 { "GenerateTelepay2FileTest", (store, op, args) => TelepayErrors(store, (List<IncommingInvoiceExtendedBE>)args[0], (Guid)args[1]) },
@@ -4280,6 +4281,27 @@ namespace ZentezoServer
             if (appointment.OutlookEntry != null || !string.IsNullOrEmpty(row.OutlookEntryId))
                 (appointment.OutlookEntry ??= new ContactOutlookEntryBE()).EntryId = row.OutlookEntryId;
             return null;
+        }
+
+        #endregion
+        // ---- end of area ----
+
+        // ---- Area: remittance row status (issue 85.6) ----
+        #region Area: remittance row status (issue 85.6)
+
+        /// <summary>
+        /// A row saved from the remittance list is kept (its amount is listed again) and gives its
+        /// status and charged account to the incoming invoice it stands for.
+        /// </summary>
+        private static object SaveRemittanceRow(ContractStore store, MethodInfo op, object[] args)
+        {
+            IncommingInvoiceExtendedBE row = (IncommingInvoiceExtendedBE)args[0];
+            foreach (IncommingInvoiceBE invoice in Stored<IncommingInvoiceBE>(store).Where(i => i.Id == row.Id))
+            {
+                invoice.RemittanceTypeId = row.RemittanceTypeId;
+                invoice.ChargedAccountsAccountId = row.ChargedAccountsAccountId;
+            }
+            return store.Save(op.ReturnType, args);
         }
 
         #endregion

@@ -546,6 +546,30 @@ namespace GarroRa.Tests
             screen.FindForm()?.Dispose();
         }
 
+        // 10.2 (issue 85.6): a row's Status set to Manuelt and another Belastes konto are saved from the
+        // list; "Hent" with Status Manuelt lists the row as saved. The row is put back to Elektronisk.
+        [Fact]
+        public void RemittanceStatusAndChargedAccountSavedFromTheListComeBackOnHent()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            var screen = new GenerateRemittanceUC();
+            _view.Setup(v => v.Remittance()).Returns(screen);
+            new SearchRemittanceController();
+            var grid = (UltraGrid)screen.Controls.Find("gridInvoices", true).Single();
+            Func<UltraGridRow> invoice = () => grid.Rows.Single(r => ((IncommingInvoiceExtendedBE)r.ListObject).Number == "BB-501");
+            Guid bank = new Guid("5eed0000-0000-0023-0012-000000000001");
+            invoice().Activate();
+            invoice().Cells["ChargedAccountsAccountId"].Value = bank;
+            invoice().Cells["RemittanceTypeId"].Value = DataIdentificator.RemittanceType.Manuelt;
+            ((ProCombo)screen.Controls.Find("cboRemittanceType", true).Single()).Value = DataIdentificator.RemittanceType.Manuelt;
+            ((System.Windows.Forms.Button)screen.Controls.Find("btnSearch", true).Single()).PerformClick();
+
+            Assert.Equal(new object[] { DataIdentificator.RemittanceType.Manuelt, bank }, new[] { invoice().Cells["RemittanceTypeId"].Value, invoice().Cells["ChargedAccountsAccountId"].Value });
+            invoice().Activate();
+            invoice().Cells["RemittanceTypeId"].Value = DataIdentificator.RemittanceType.Elektronisk;
+            screen.FindForm()?.Dispose();
+        }
+
         // 10.2 (issue 76.4): an amount committed with Enter, then the same cell double-clicked and an amount
         // above the invoice typed: the refusal puts back the amount just stored (the double-click records it).
         [Fact]
