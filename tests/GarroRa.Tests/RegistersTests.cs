@@ -1003,6 +1003,78 @@ namespace GarroRa.Tests
             Assert.False(card.ShowToolbarButtonEnable);
         }
 
+        // 15.6, 15.1, 15.26 (issue 85.3): a role type, a sector and a publication type made on a card
+        // from the open list are listed at once; changed on a card opened from it ▸ Lagre, the card
+        // opened again from the same list shows what was saved.
+        [Fact]
+        public void RegisterListsShowWhatTheirCardsSave()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (var search = new SearchRoleTypeController())
+            {
+                search.NewClicked();
+                var card = Shown<GarroRa.WinUI.UserControls.Case.Registers.EditRoleTypeUC>();
+                card.Controls.Find("txtCode", true).Single().Text = "TRA";
+                card.Controls.Find("txtName", true).Single().Text = "Translatør";
+                ((ProCombo)card.Controls.Find("cboCategory", true).Single()).Value = new Guid("1cbffce0-c0f0-4b90-9437-ecfbe08d96cf");
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                Func<GarroRa.WinUI.UserControls.Case.Registers.EditRoleTypeUC> open = () =>
+                {
+                    var grid = Shown<GarroRa.WinUI.UserControls.Case.Registers.SearchRoleTypeUC>().SearchGrid;
+                    grid.ActiveRow = grid.Rows.Single(r => "TRA".Equals(r.Cells["Code"].Value));
+                    search.OpenClicked();
+                    return Shown<GarroRa.WinUI.UserControls.Case.Registers.EditRoleTypeUC>();
+                };
+                card = open();
+                ((CheckBox)card.Controls.Find("chkActive", true).Single()).Checked = false;
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                Assert.False(((CheckBox)open().Controls.Find("chkActive", true).Single()).Checked);
+            }
+            using (var search = new SearchBusinessSectorController())
+            {
+                search.NewClicked();
+                var card = Shown<EditBusinessSectorUC>();
+                card.Controls.Find("_txtShortForm", true).Single().Text = "HAN";
+                card.Controls.Find("_txtName", true).Single().Text = "Handel";
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                Func<EditBusinessSectorUC> open = () =>
+                {
+                    var grid = Shown<SearchBusinessSectorsUC>().SearchGrid;
+                    grid.ActiveRow = grid.Rows.Single(r => "HAN".Equals(r.Cells["Code"].Value));
+                    search.OpenClicked();
+                    return Shown<EditBusinessSectorUC>();
+                };
+                card = open();
+                Items(card.FindForm()).First(i => i.Text == "Deaktiver").PerformClick();
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                Assert.True(open().ShowToolbarButtonEnable);
+            }
+            using (var search = new SearchPublicationTypeController())
+            {
+                search.NewClicked();
+                var card = Shown<GarroRa.WinUI.UserControls.Library.Registers.EditPublicationTypeUC>();
+                card.Controls.Find("txtName", true).Single().Text = "Lovsamling";
+                ((ProMaskedTextBox)card.Controls.Find("txtOrder", true).Single()).Value = 2;
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                Func<GarroRa.WinUI.UserControls.Library.Registers.EditPublicationTypeUC> open = () =>
+                {
+                    var grid = Shown<GarroRa.WinUI.UserControls.Library.Registers.SearchPublicationTypeUC>().SearchGrid;
+                    grid.ActiveRow = grid.Rows.Single(r => "Lovsamling".Equals(r.Cells["Name"].Value));
+                    search.OpenClicked();
+                    return Shown<GarroRa.WinUI.UserControls.Library.Registers.EditPublicationTypeUC>();
+                };
+                card = open();
+                ((ProMaskedTextBox)card.Controls.Find("txtOrder", true).Single()).Value = 3;
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                Assert.Equal(3, open().Controller.CurrentElementCopy.Order);
+            }
+        }
+
+        private static T Shown<T>() where T : Control
+        {
+            return Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<T>().Last();
+        }
+
         // The VAT types' list shows each type's rate line in force today, its Sats and Gjelder f.o.m.,
         // not a later one (15.18).
         [Fact]

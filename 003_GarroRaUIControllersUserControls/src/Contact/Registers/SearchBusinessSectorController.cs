@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using RalriTia.Extensions;
@@ -13,7 +14,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
     /// <summary>
     /// Lists the business sectors; open and new go to the editor.
     /// </summary>
-    public class SearchBusinessSectorController : ISearchBusinessSectorController, IDisposable
+    public class SearchBusinessSectorController : ISearchBusinessSectorController, IDisposable, IServiceDataChangeListner<BusinessSectorSA, BusinessSectorBE>
     {
         private BusinessSectorSA _serviceAdapter;
         private ISearchBusinessSectorContract _iContract;
@@ -24,6 +25,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
         public SearchBusinessSectorController()
         {
             _serviceAdapter = new BusinessSectorSA(ServiceInfo.ActiveConnection);
+            _serviceAdapter.StartListeningForChanges(this);
             _iContract = Create.View.SearchBusinessSectorUC();
             _iContract.Controller = this;
             Search();
@@ -65,10 +67,48 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
         {
             if (_serviceAdapter != null)
             {
+                _serviceAdapter.EndListeningForChanges(this);
                 _serviceAdapter.Dispose();
                 _serviceAdapter = null;
             }
             _iContract = null;
+        }
+
+        /// <summary>
+        /// A sector saved from an editor is put into the list, or its row takes the saved values, so a
+        /// row opened again shows them.
+        /// </summary>
+        public void ItemChanged(ServiceDataChangeType changeType, BusinessSectorSA sender, BusinessSectorBE entity)
+        {
+            switch (changeType)
+            {
+                case ServiceDataChangeType.Create:
+                    _collection.Insert(0, (BusinessSectorBE)entity.Clone());
+                    break;
+                case ServiceDataChangeType.Update:
+                    foreach (BusinessSectorBE item in _collection)
+                    {
+                        if (item.Id == entity.Id)
+                        {
+                            item.Active = entity.Active;
+                            item.Code = entity.Code;
+                            item.Key = entity.Key;
+                            item.Name = entity.Name;
+                            item.Order = entity.Order;
+                            item.ReferenceDataId = entity.ReferenceDataId;
+                            item.Status = entity.Status;
+                            item.Timestamp = entity.Timestamp;
+                        }
+                    }
+                    break;
+            }
+            _iContract.SetDatasource(_collection);
+        }
+
+        public void ItemDeleted(BusinessSectorSA sender, Guid id)
+        {
+            _collection.Remove(id);
+            _iContract.SetDatasource(_collection);
         }
     }
 }

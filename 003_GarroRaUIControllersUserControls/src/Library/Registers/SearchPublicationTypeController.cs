@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using RalriTia.Extensions;
@@ -13,7 +14,7 @@ namespace GarroRa.UI.Controllers.UserControls.Library.Registers
     /// <summary>
     /// Lists the publication types; open and new go to the editor.
     /// </summary>
-    public class SearchPublicationTypeController : ISearchPublicationTypeController, IDisposable
+    public class SearchPublicationTypeController : ISearchPublicationTypeController, IDisposable, IServiceDataChangeListner<PublicationTypeSA, PublicationTypeBE>
     {
         private PublicationTypeSA _serviceAdapter;
         private ISearchPublicationTypeContract _iContract;
@@ -24,6 +25,7 @@ namespace GarroRa.UI.Controllers.UserControls.Library.Registers
         public SearchPublicationTypeController()
         {
             _serviceAdapter = new PublicationTypeSA(ServiceInfo.ActiveConnection);
+            _serviceAdapter.StartListeningForChanges(this);
             _iContract = Create.View.SearchPublicationTypeUC();
             _iContract.Controller = this;
             Search();
@@ -65,10 +67,44 @@ namespace GarroRa.UI.Controllers.UserControls.Library.Registers
         {
             if (_serviceAdapter != null)
             {
+                _serviceAdapter.EndListeningForChanges(this);
                 _serviceAdapter.Dispose();
                 _serviceAdapter = null;
             }
             _iContract = null;
+        }
+
+        /// <summary>
+        /// A publication type saved from an editor is put into the list, or its row takes the saved values, so a
+        /// row opened again shows them.
+        /// </summary>
+        public void ItemChanged(ServiceDataChangeType changeType, PublicationTypeSA sender, PublicationTypeBE entity)
+        {
+            switch (changeType)
+            {
+                case ServiceDataChangeType.Create:
+                    _collection.Insert(0, (PublicationTypeBE)entity.Clone());
+                    break;
+                case ServiceDataChangeType.Update:
+                    foreach (PublicationTypeBE item in _collection)
+                    {
+                        if (item.Id == entity.Id)
+                        {
+                            item.DeleteAllowed = entity.DeleteAllowed;
+                            item.Name = entity.Name;
+                            item.Order = entity.Order;
+                            item.Timestamp = entity.Timestamp;
+                        }
+                    }
+                    break;
+            }
+            _iContract.SetDatasource(_collection);
+        }
+
+        public void ItemDeleted(PublicationTypeSA sender, Guid id)
+        {
+            _collection.Remove(id);
+            _iContract.SetDatasource(_collection);
         }
     }
 }

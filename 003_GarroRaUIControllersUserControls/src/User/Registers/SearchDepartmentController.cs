@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using RalriTia.Extensions;
@@ -13,7 +14,7 @@ namespace GarroRa.UI.Controllers.UserControls.User.Registers
     /// <summary>
     /// Lists the departments; open and new go to the editor.
     /// </summary>
-    public class SearchDepartmentController : ISearchDepartmentController, IDisposable
+    public class SearchDepartmentController : ISearchDepartmentController, IDisposable, IServiceDataChangeListner<DepartmentSA, DepartmentBE>
     {
         private readonly SearchMode _searchMode;
         private DepartmentSA _serviceAdapter;
@@ -33,6 +34,7 @@ namespace GarroRa.UI.Controllers.UserControls.User.Registers
         {
             _searchMode = searchMode;
             _serviceAdapter = new DepartmentSA(ServiceInfo.ActiveConnection);
+            _serviceAdapter.StartListeningForChanges(this);
             _iContract = Create.View.SearchDepartment();
             _iContract.Controller = this;
             Search();
@@ -88,10 +90,43 @@ namespace GarroRa.UI.Controllers.UserControls.User.Registers
         {
             if (_serviceAdapter != null)
             {
+                _serviceAdapter.EndListeningForChanges(this);
                 _serviceAdapter.Dispose();
                 _serviceAdapter = null;
             }
             _iContract = null;
+        }
+
+        /// <summary>
+        /// A department saved from an editor is put into the list, or its row takes the saved values, so a
+        /// row opened again shows them.
+        /// </summary>
+        public void ItemChanged(ServiceDataChangeType changeType, DepartmentSA sender, DepartmentBE entity)
+        {
+            switch (changeType)
+            {
+                case ServiceDataChangeType.Create:
+                    _collection.Insert(0, (DepartmentBE)entity.Clone());
+                    break;
+                case ServiceDataChangeType.Update:
+                    foreach (DepartmentBE item in _collection)
+                    {
+                        if (item.Id == entity.Id)
+                        {
+                            item.Code = entity.Code;
+                            item.Name = entity.Name;
+                            item.Timestamp = entity.Timestamp;
+                        }
+                    }
+                    break;
+            }
+            _iContract.SetDatasource(_collection);
+        }
+
+        public void ItemDeleted(DepartmentSA sender, Guid id)
+        {
+            _collection.Remove(id);
+            _iContract.SetDatasource(_collection);
         }
     }
 }
