@@ -2205,6 +2205,8 @@ namespace ZentezoServer
                 entry.IsNew = false;
                 FM.OutgoingInvoiceBE manual = entry.OutgoingInvoiceItem;
                 bool made = manual != null && invoicesBefore.Contains(manual.Id);
+                // A line sent with its account's id alone (the salary import, 8.10) is stored with that account's number.
+                entry.AccountNumber = Stored<FM.AccountsAccountBE>(store).Where(a => a.Id == entry.AccountsAccountId).Select(a => (int?)a.AccountNumber).FirstOrDefault() ?? entry.AccountNumber;
                 store.Add(entry);
                 // A supplier's invoice posted with its voucher is stored with it (8.2), to be paid later (8.3), and has its supplier joined in.
                 if (entry.IncommingInvoiceItem != null && entry.IncommingInvoiceItem.Id != Guid.Empty && !Stored<FM.IncommingInvoiceBE>(store).Any(i => i.Id == entry.IncommingInvoiceItem.Id))

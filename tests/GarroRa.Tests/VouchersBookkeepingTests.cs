@@ -26,7 +26,7 @@ using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 
 namespace GarroRa.Tests
 {
-    // Vouchers and bookkeeping (jobs 8.2/8.3 for an unpaid supplier invoice, 8.4, 8.9, 8.13, 8.14 and the bookkeeping specification and balance report of 8.17)
+    // Vouchers and bookkeeping (jobs 8.2/8.3 for an unpaid supplier invoice, 8.4, 8.9, 8.10 (a salary file read in), 8.13, 8.14 and the bookkeeping specification and balance report of 8.17)
     // through the program's adapters against the server stand-in; the other 8.x jobs are in
     // InvoicesVouchersTests.
     [Collection("Session")]
@@ -281,6 +281,37 @@ namespace GarroRa.Tests
             Assert.Equal(6800, office.AccountNumber);
             Assert.Equal(75, office.MovementInPeriod);
             Assert.Contains(new ReportFinancialGSA(ServiceInfo.ActiveConnection).ReportFinancialGBalance2Run(Ledger, null, 2026, 6, 6), r => r.AccountNumber == 1920 && r.MovementInPeriod == -75);
+        }
+
+        // 8.10/8.16/8.17 (issue 85.5): Lønn ▸ Importer lønn, a salary file read (Les fil) and posted (Poster): its lines are
+        // listed under their accounts in 5000's drill-down and in the SAF-T file (the import sends the account's id alone; they showed 0).
+        [Fact]
+        public void Job8_10_ImportedSalaryLinesListTheirAccounts()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "HL-" + Guid.NewGuid());
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "lonn.txt"), "5000;0;0;0;;;16122026;;161226;;;31250\n1920;0;0;0;;;16122026;;161226;;;-31250\n");
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Salary.ImportSalaryController().ChooseFolderClicked(folder);
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                var files = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridFiles", true).Single();
+                files.ActiveRow = files.Rows.Single(r => "lonn.txt".Equals(r.Cells["FileName"].Value));
+                ((Button)screen.Controls.Find("btnImportFile", true).Single()).PerformClick();
+                using (Form voucher = Application.OpenForms.Cast<Form>().Last())
+                    ((Button)voucher.Controls.Find("btnPost", true).Single(b => b.Text == "&Poster")).PerformClick();
+            }
+            const string text = "Innlesing av lønnsfil fra Huldt&Lillevik";
+            Guid salary = new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountId(Ledger, true).Single(a => a.AccountNumber == 5000).Id;
+            new ShowAccountsEntryController(GarroRa.UI.Controllers.UserControls.SearchMode.CollectByAccountsIdAndAccountsAccountId,
+                Ledger, salary, 2026, 2026, 1, 12, null, null, null, null, null, null, true, true);
+            using (Form window = Application.OpenForms.Cast<Form>().Last())
+                Assert.Equal(5000, ((Infragistics.Win.UltraWinGrid.UltraGrid)window.Controls.Find("_grid", true).Single()).Rows.Single(r => text.Equals(r.Cells["Description"].Value)).Cells["AccountNumber"].Value);
+            System.Xml.Linq.XElement saft = System.Xml.Linq.XElement.Parse(new GenericProcedureSA(ServiceInfo.ActiveConnection).SAFTReport(Ledger, 2026, 2026, 1, 12, null, "1.30"));
+            Assert.Equal(new[] { "5000", "1920" }, saft.Descendants().Where(e => e.Name.LocalName == "Line" && e.Elements().Any(d => d.Name.LocalName == "Description" && d.Value == text))
+                .Select(l => l.Elements().Single(a => a.Name.LocalName == "AccountID").Value));
+            System.IO.Directory.Delete(folder, true);
         }
 
         [Fact]
