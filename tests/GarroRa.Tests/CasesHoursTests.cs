@@ -461,6 +461,45 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.6 (issue 85.4): the AML form, saved and opened again, shows and exports to Excel its
+        // country by name (the cell's own value list) and its foundation date without a time.
+        [Fact]
+        public void AmlFormExcelFileHoldsTheCountryNameAndTheDateAlone()
+        {
+            Create.View = Views;
+            string day = new DateTime(2019, 3, 15).ToString("d");
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Stiftelse Olsen");
+                for (int opened = 0; opened < 2; opened++)
+                {
+                    new EditMoneyLaunderingController((Guid?)null, sak.CaseContacts.Single(), sak.Number, false);
+                    var card = Screen<GarroRa.WinUI.UserControls.Case.MoneyLaundering.EditMoneyLaunderingUC>();
+                    using (card.FindForm())
+                    {
+                        var grid = Part<UltraGrid>(card, "gridMoneyLaundering");
+                        var country = grid.Rows.First(r => r.Cells["Key"].Text.StartsWith("CountryId")).Cells["Data"];
+                        var founded = grid.Rows.Single(r => r.Cells["Key"].Text == "FoundationDate").Cells["Data"];
+                        if (opened == 0)
+                        {
+                            country.Value = ((Infragistics.Win.ValueList)country.ValueList).ValueListItems.Cast<Infragistics.Win.ValueListItem>().Single(i => i.DisplayText == "Norge").DataValue;
+                            founded.Value = day;
+                            card.Save();
+                            continue;
+                        }
+                        Assert.Equal(day, founded.Text);
+                        Part<System.Windows.Forms.Button>(card, "btnExcel").PerformClick();
+                        using (var book = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(NorraVelontext.OpenDocuments.Last().DocumentPath, false))
+                        {
+                            var texts = book.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Cell>().Select(c => c.InnerText).ToList();
+                            Assert.Contains("Norge", texts);
+                            Assert.Contains(day, texts);
+                        }
+                    }
+                }
+            }
+        }
+
         // 3.7: the order confirmation window, as the case card opens it after a new case's first
         // save, offers the firm's template and the case's parties, and makes the letter on the case.
         [Fact]

@@ -191,7 +191,13 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                     return formattable.ToString(Column.Format, Column.FormatInfo ?? CultureInfo.CurrentCulture);
                 }
-                return Convert.ToString(value, CultureInfo.CurrentCulture);
+                string text = Convert.ToString(value, CultureInfo.CurrentCulture);
+                // A Date-styled cell shows the date alone, also of a date held as text.
+                if ((Style != ColumnStyle.Default ? Style : Column.Style) == ColumnStyle.Date && DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime date))
+                {
+                    return date.ToString("d", CultureInfo.CurrentCulture);
+                }
+                return text;
             }
         }
 

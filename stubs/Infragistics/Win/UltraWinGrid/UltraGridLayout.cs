@@ -100,13 +100,20 @@ namespace Infragistics.Win.UltraWinGrid
                 clone.Header.VisiblePosition = column.Header.VisiblePosition;
                 band.Columns.Add(clone);
             }
-            // The export's rows see the copied band's columns, those an exporter adds too; unbound values go along.
+            // The export's rows see the copied band's columns, those an exporter adds too; unbound values,
+            // and a cell's own style and value list, go along.
             foreach (UltraGridRow row in grid.Rows)
             {
                 UltraGridRow exportRow = new UltraGridRow(band, row.ListObject, row.ListIndex) { IsFilteredOut = row.IsFilteredOut, Hidden = row.Hidden };
-                foreach (UltraGridColumn column in source.Columns.Where(c => c.PropertyDescriptor == null))
+                foreach (UltraGridColumn column in source.Columns)
                 {
-                    exportRow.Cells[column.Key].Value = row.Cells[column].Value;
+                    UltraGridCell cell = row.Cells[column], exportCell = exportRow.Cells[column.Key];
+                    exportCell.Style = cell.Style;
+                    exportCell.ValueList = cell.ValueList;
+                    if (column.PropertyDescriptor == null)
+                    {
+                        exportCell.Value = cell.Value;
+                    }
                 }
                 copy.ExportRows.List.Add(exportRow);
             }

@@ -83,7 +83,8 @@ namespace Infragistics.Win.UltraWinGrid.ExcelExport
                     if (row.Cells.Exists(column.Key))
                     {
                         UltraGridCell gridCell = row.Cells[column.Key];
-                        value = column.ValueList != null ? gridCell.Text : gridCell.Value;
+                        // A cell with a value list, its own or its column's, or styled Date goes out as the grid shows it.
+                        value = (gridCell.ValueList ?? column.ValueList) != null || gridCell.Style == ColumnStyle.Date ? gridCell.Text : gridCell.Value;
                     }
                     int sheetColumn = startColumn + i;
                     WorksheetCell cell = sheet.Rows[rowIndex].Cells[sheetColumn];
