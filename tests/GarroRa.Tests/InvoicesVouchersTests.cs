@@ -308,6 +308,29 @@ namespace GarroRa.Tests
             }
         }
 
+        // 85.1: the open-post list shows the sum of its Amount column under its rows, kept as a filter applies.
+        [Fact]
+        public void Job7_7_OpenPostListShowsItsSumUnderTheRows()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (new GarroRa.UI.Controllers.UserControls.Finance.OutgoingInvoiceOpenPostController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridReport", true).Single();
+                Func<IEnumerable<string>> shown = () =>
+                {
+                    Application.DoEvents();
+                    return grid.Controls.Cast<Control>().SelectMany(c => c.Controls.OfType<Label>()).Select(l => l.Text).ToList();
+                };
+                List<OutgoingInvoiceOpenPostsBE> posts = grid.Rows.Select(r => (OutgoingInvoiceOpenPostsBE)r.ListObject).ToList();
+                Assert.True(posts.Count > 1);
+                Assert.Contains(posts.Sum(p => p.Amount).ToString("N"), shown());
+                grid.DisplayLayout.Bands[0].ColumnFilters["Number"].FilterConditions.Add(Infragistics.Win.UltraWinGrid.FilterComparisionOperator.Equals, posts[0].Number);
+                Assert.Contains(posts[0].Amount.ToString("N"), shown());
+            }
+        }
+
         // 59.1: the open-post list's Excel export writes its totals below the rows they sum, not inside their own range.
         [Fact]
         public void Job7_7_OpenPostExportTotalsSumOnlyTheRowsAbove()

@@ -24,15 +24,22 @@ namespace Infragistics.Win.UltraWinGrid
 
         private readonly Panel _filterPanel;
         private int _filterSyncing;
+        private readonly Control _summaryRow;
 
         public UltraGrid()
         {
             _view = new GridView(this);
             _view.Dock = DockStyle.Fill;
             _filterPanel = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
+            _summaryRow = new Control { Dock = DockStyle.Bottom, Visible = false };
             Controls.Add(_view);
             Controls.Add(_filterPanel);
-            _view.Scroll += (sender, e) => PlaceFilterBoxes();
+            Controls.Add(_summaryRow);
+            _view.Scroll += (sender, e) =>
+            {
+                PlaceFilterBoxes();
+                PlaceSummaries();
+            };
         }
 
         public event EventHandler AfterRowActivate;
@@ -445,6 +452,7 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 SyncFilterBoxes();
                 PlaceFilterBoxes();
+                SyncSummaries();
                 _view.Invalidate();
             }
             finally
@@ -642,6 +650,70 @@ namespace Infragistics.Win.UltraWinGrid
                     return FilterComparisionOperator.Equals;
                 default:
                     return FilterComparisionOperator.Contains;
+            }
+        }
+
+        /// <summary>
+        /// The lines of the sum row under the rows: each summary shown at the bottom under one of the columns, as it is
+        /// now (over the rows filtered in); several under one column stand one line below the other.
+        /// </summary>
+        internal List<Dictionary<UltraGridColumn, SummaryValue>> SummaryLines(List<UltraGridColumn> columns)
+        {
+            List<Dictionary<UltraGridColumn, SummaryValue>> lines = new List<Dictionary<UltraGridColumn, SummaryValue>>();
+            foreach (SummaryValue summary in Rows.SummaryValues)
+            {
+                SummaryDisplayAreas area = summary.SummarySettings.SummaryDisplayArea;
+                UltraGridColumn column = summary.SummarySettings.SummaryPositionColumn;
+                if ((area == SummaryDisplayAreas.Bottom || area == SummaryDisplayAreas.BottomFixed) && columns.Contains(column))
+                {
+                    Dictionary<UltraGridColumn, SummaryValue> line = lines.FirstOrDefault(l => !l.ContainsKey(column));
+                    if (line == null)
+                    {
+                        line = new Dictionary<UltraGridColumn, SummaryValue>();
+                        lines.Add(line);
+                    }
+                    line[column] = summary;
+                }
+            }
+            return lines;
+        }
+
+        /// <summary>The sum row, fixed under the rows: each summary's text in a label under its column.</summary>
+        private void SyncSummaries()
+        {
+            foreach (Control label in _summaryRow.Controls.Cast<Control>().ToArray())
+            {
+                label.Dispose();
+            }
+            int height = _view.RowTemplate.Height;
+            List<Dictionary<UltraGridColumn, SummaryValue>> lines = SummaryLines(_viewColumns);
+            for (int i = 0; i < lines.Count; i++)
+            {
+                foreach (KeyValuePair<UltraGridColumn, SummaryValue> pair in lines[i])
+                {
+                    _summaryRow.Controls.Add(new Label
+                    {
+                        Tag = pair.Key, Text = pair.Value.SummaryText, Top = i * height, Height = height,
+                        TextAlign = pair.Value.SummarySettings.Appearance.TextHAlign == HAlign.Right ? ContentAlignment.MiddleRight : ContentAlignment.MiddleLeft
+                    });
+                }
+            }
+            _summaryRow.Height = lines.Count * height;
+            _summaryRow.Visible = lines.Count > 0;
+            PlaceSummaries();
+        }
+
+        private void PlaceSummaries()
+        {
+            int left = (_view.RowHeadersVisible ? _view.RowHeadersWidth : 0) - _view.HorizontalScrollingOffset;
+            foreach (Label label in _summaryRow.Controls.OfType<Label>())
+            {
+                int index = _viewColumns.IndexOf((UltraGridColumn)label.Tag);
+                if (index >= 0 && index < _view.Columns.Count)
+                {
+                    label.Left = left + _view.Columns.Cast<DataGridViewColumn>().Take(index).Sum(c => c.Width);
+                    label.Width = _view.Columns[index].Width;
+                }
             }
         }
 
@@ -1292,6 +1364,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 base.OnColumnWidthChanged(e);
                 _grid.PlaceFilterBoxes();
+                _grid.PlaceSummaries();
                 // The widths a fill gives are the view's own (written back, each refilled the grid).
                 if (_grid._syncing == 0 && AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill && e.Column.Index < _grid._viewColumns.Count)
                 {

@@ -1,6 +1,6 @@
 // Stand-in for the Infragistics control library, written from this program's calls:
-// a print document that prints a grid's visible columns and rows as a table, scaled to fit the
-// page width, between the header and the footer of its page.
+// a print document that prints a grid's visible columns and rows as a table, its sum row under the
+// rows, scaled to fit the page width, between the header and the footer of its page.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -50,6 +50,8 @@ namespace Infragistics.Win.UltraWinGrid
             }
             List<UltraGridColumn> columns = Grid.DisplayLayout.Bands[0].Columns.VisibleInOrder();
             UltraGridRow[] rows = Grid.Rows.Where(r => !r.IsFilteredOut && !r.Hidden).ToArray();
+            // The sum row's lines print under the rows, each summary's text under its column.
+            List<Dictionary<UltraGridColumn, SummaryValue>> sums = Grid.SummaryLines(columns);
             Rectangle bounds = GetContentBounds(e);
             float totalWidth = Math.Max(1, columns.Sum(c => Grid.ShownWidth(c)));
             float scale = FitWidthToPages > 0 ? Math.Min(1f, bounds.Width / totalWidth) : 1f;
@@ -67,20 +69,26 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 y += lineHeight;
                 e.Graphics.DrawLine(Pens.Black, bounds.Left, y, bounds.Left + totalWidth * scale, y);
-                while (_nextRow < rows.Length && y + lineHeight <= bounds.Bottom)
+                while (_nextRow < rows.Length + sums.Count && y + lineHeight <= bounds.Bottom)
                 {
                     x = bounds.Left;
+                    if (_nextRow == rows.Length)
+                    {
+                        e.Graphics.DrawLine(Pens.Black, bounds.Left, y, bounds.Left + totalWidth * scale, y);
+                    }
                     foreach (UltraGridColumn column in columns)
                     {
                         float width = Grid.ShownWidth(column) * scale;
-                        DrawCell(e.Graphics, rows[_nextRow].Cells[column].Text, font, x, y, width, textScale);
+                        string text = _nextRow < rows.Length ? rows[_nextRow].Cells[column].Text
+                            : sums[_nextRow - rows.Length].TryGetValue(column, out SummaryValue sum) ? sum.SummaryText : null;
+                        DrawCell(e.Graphics, text, font, x, y, width, textScale);
                         x += width;
                     }
                     y += lineHeight;
                     _nextRow++;
                 }
             }
-            e.HasMorePages = _nextRow < rows.Length;
+            e.HasMorePages = _nextRow < rows.Length + sums.Count;
         }
 
         /// <summary>A cell's text from its corner, cut to the column's width (Mono's print surface draws nothing into a layout rectangle).</summary>
