@@ -584,6 +584,27 @@ namespace GarroRa.Tests
             Assert.Contains("Om offentlig skifte", sheet);
         }
 
+        // 14.1 (issue 85.3): an item saved on its card shows in the searched library list at once,
+        // new and then changed.
+        [Fact]
+        public void LibraryListShowsWhatTheCardSaved()
+        {
+            RealViews();
+            var search = new GarroRa.UI.Controllers.UserControls.Library.SearchLibraryDocumentController();
+            Form window = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("txtDocTitle", true).Any());
+            window.Controls.Find("txtDocTitle", true).Single().Text = "Tomterett";
+            search.SearchClicked();
+            search.NewClicked();
+            Control card = Application.OpenForms.Cast<Form>().Last().Controls.Find("txtTitle", true).Single().Parent;
+            card.Controls.Find("txtTitle", true).Single().Text = "Tomterett";
+            ClickToolbarButton(card.FindForm(), "Lagre");
+            Assert.Equal("Tomterett", Row("gridLibraryDocuments", r => true).Cells["Title"].Value);
+            card.Controls.Find("txtTitle", true).Single().Text = "Tomterett og festerett";
+            ClickToolbarButton(card.FindForm(), "Lagre");
+            Assert.Equal("Tomterett og festerett", Row("gridLibraryDocuments", r => true).Cells["Title"].Value);
+            CloseViews();
+        }
+
         // Clicks the toolbar button of that text in the window, as the user does.
         private static void ClickToolbarButton(Control window, string text)
         {

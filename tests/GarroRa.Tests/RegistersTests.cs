@@ -360,6 +360,60 @@ namespace GarroRa.Tests
             answer.Dispose();
         }
 
+        // 15.9, 15.8, 15.17 (issue 85.3): a document type, a template and an invoice text saved on
+        // their card, new and then changed, show in the open list at once; the type's card opened
+        // again from it shows the saved name and Maltype.
+        [Fact]
+        public void RegisterListsShowWhatTheCardSaved()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            Func<IEnumerable<object>> typeNames = () => Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Case.Document.Registers.SearchDocumentTypeUC>().Last().SearchGrid.Rows.Select(r => r.Cells["Name"].Value);
+            using (var search = new SearchDocumentTypeController())
+            {
+                search.NewClicked();
+                var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentTypeUC>().Last();
+                card.Controller.CurrentElementCopy.Name = "Kjennelse";
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                Assert.Contains("Kjennelse", typeNames());
+                card.Controller.CurrentElementCopy.Name = "Kjennelse lagmannsrett";
+                card.Controller.CurrentElementCopy.IsTemplateType = true;
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                var grid = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Case.Document.Registers.SearchDocumentTypeUC>().Last().SearchGrid;
+                grid.ActiveRow = grid.Rows.Single(r => "Kjennelse lagmannsrett".Equals(r.Cells["Name"].Value));
+                search.OpenClicked();
+                var again = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentTypeUC>().Last();
+                Assert.Equal("Kjennelse lagmannsrett", again.Controls.Find("txtName", true).Single().Text);
+                Assert.True(((CheckBox)again.Controls.Find("chkIsTemplateType", true).Single()).Checked);
+            }
+            using (var search = new SearchDocumentTemplateController())
+            {
+                search.NewClicked();
+                var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentTemplateUC>().Last();
+                string file = Path.Combine(Path.GetTempPath(), "Forliksklage.docx");
+                File.WriteAllBytes(file, new byte[] { 80, 75, 3, 4 });
+                card.Controller.AddTemplateFile(file, true);
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                card.Controller.CurrentElementCopy.Name = "Forliksklage forliksrad";
+                Func<IEnumerable<object>> templateNames = () => Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Case.Document.Registers.SearchDocumentTemplateUC>().Last().SearchGrid.Rows.Select(r => r.Cells["Name"].Value);
+                Assert.Contains("Forliksklage", templateNames());
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                Assert.Contains("Forliksklage forliksrad", templateNames());
+                Assert.DoesNotContain("Forliksklage", templateNames());
+            }
+            using (var search = new SearchTextsController(SearchMode.Open, DataIdentificator.TextsCategory.InvoiceTexts))
+            {
+                search.NewClicked();
+                var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Common.EditTextsUC>().Last();
+                card.Controller.CurrentElementCopy.TextValue = "Reisekostnader";
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                card.Controller.CurrentElementCopy.TextValue = "Reise- og oppholdskostnader";
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                var texts = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Common.SearchTextsUC>().Last().SearchGrid.Rows.Select(r => r.Cells["TextValue"].Value);
+                Assert.Contains("Reise- og oppholdskostnader", texts);
+                Assert.DoesNotContain("Reisekostnader", texts);
+            }
+        }
+
         // 15.17 (issue 47.3): a text typed into Fakturatekster's Tekst, still focused at Fil ▸ Lukk, asks
         // to save: the close validates the focused box, whose binding writes back OnValidation.
         [Fact]

@@ -353,6 +353,45 @@ namespace GarroRa.Tests
             list.FindForm().Dispose();
         }
 
+        // 12.1, 13.1 (issue 85.3): a user and a customer opened from their open list and changed
+        // on their card ▸ Lagre show the change in that list at once.
+        [Fact]
+        public void UserAndCustomerListsShowWhatTheCardSaved()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            Action<System.Windows.Forms.Control> lagre = card =>
+            {
+                Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+                all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                var fil = all(card.FindForm()).OfType<System.Windows.Forms.MenuStrip>().SelectMany(m => m.Items.OfType<System.Windows.Forms.ToolStripMenuItem>()).First(i => i.Text == "Fil");
+                fil.ShowDropDown();
+                fil.DropDownItems.Cast<System.Windows.Forms.ToolStripItem>().First(i => i.Text == "Lagre").PerformClick();
+                card.FindForm().Dispose();
+            };
+            using (var search = new GarroRa.UI.Controllers.UserControls.User.SearchUserController(SearchMode.Open))
+            {
+                var grid = Shown<GarroRa.WinUI.UserControls.User.SearchUserUC>().SearchGrid;
+                grid.ActiveRow = grid.Rows.Single(r => "advokat".Equals(r.Cells["Username"].Value));
+                search.OpenClicked();
+                var card = Shown<GarroRa.WinUI.UserControls.User.EditUserUC>();
+                card.Controls.Find("txtTitle", true).Single().Text = "Senioradvokat";
+                lagre(card);
+                Assert.Equal("Senioradvokat", grid.Rows.Single(r => "advokat".Equals(r.Cells["Username"].Value)).Cells["Title"].Value);
+                grid.FindForm().Dispose();
+            }
+            using (var search = new GarroRa.UI.Controllers.UserControls.Customer.SearchCustomerController(SearchMode.Open))
+            {
+                var list = Shown<GarroRa.WinUI.UserControls.Customer.SearchCustomerUC>();
+                list.ExecuteSearch("advokat");
+                list.SearchGrid.ActiveRow = list.SearchGrid.Rows.Single();
+                search.OpenClicked();
+                var card = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+                card.Controls.Find("txtShortName", true).Single().Text = "ADVOKATFIRMAET";
+                lagre(card);
+                Assert.Equal("ADVOKATFIRMAET", list.SearchGrid.Rows.Single().Cells["ShortName"].Value);
+            }
+        }
+
         // 12.2: a new user comes with a named rights row on every user area.
         [Fact]
         public void NewUserHasARightOnEveryArea()

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Customer;
@@ -13,10 +14,10 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
 {
     /// <summary>
     /// Searches the customer installations by name, short name or IP number. In SearchMode.Open
-    /// the list is shown and open goes to the customer editor; as a searchable it returns the
-    /// customer the caller picks.
+    /// the list is shown and open goes to the customer editor, whose saves the list shows at once;
+    /// as a searchable it returns the customer the caller picks.
     /// </summary>
-    public class SearchCustomerController : ISearchCustomerController, IDisposable
+    public class SearchCustomerController : ISearchCustomerController, IDisposable, IServiceDataChangeListner<CustomerSA, CustomerBE>
     {
         private readonly SearchMode _searchMode;
         private CustomerSA _saCustomer;
@@ -33,6 +34,7 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
             _iContract.Controller = this;
             if (_searchMode == SearchMode.Open)
             {
+                _saCustomer.StartListeningForChanges(this);
                 _iContract.SetOpenUserProperties();
                 _iContract.ShowView();
             }
@@ -153,6 +155,7 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
         {
             if (_saCustomer != null)
             {
+                _saCustomer.EndListeningForChanges(this);
                 _saCustomer.Dispose();
                 _saCustomer = null;
             }
@@ -168,6 +171,25 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
                 _iContract = null;
                 ((IDisposable)view).Dispose();
             }
+        }
+
+        /// <summary>
+        /// A customer saved from its editor is shown at once: the list, once searched, is searched
+        /// again for the same text.
+        /// </summary>
+        public void ItemChanged(ServiceDataChangeType changeType, CustomerSA sender, CustomerBE entity)
+        {
+            if (_searchResult != null)
+            {
+                _searchResult = Find(_iContract.SearchText);
+                _iContract.SetGridDatasource(_searchResult);
+                _iContract.ShowRowCount();
+            }
+        }
+
+        public void ItemDeleted(CustomerSA sender, Guid id)
+        {
+            // CustomerSA raises no delete notice.
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Interfaces.UserControls.Contracts.Library;
@@ -13,18 +14,21 @@ namespace GarroRa.UI.Controllers.UserControls.Library
     /// <summary>
     /// Searches the library by title, publisher, discipline, borrower, publication type, owner,
     /// description and archive; a document can also be fetched by its number. Open and new go
-    /// to the library document editor.
+    /// to the library document editor. A document saved or deleted there is shown at once: a list
+    /// once searched is searched again.
     /// </summary>
-    public class SearchLibraryDocumentController : ISearchLibraryDocumentController, IDisposable
+    public class SearchLibraryDocumentController : ISearchLibraryDocumentController, IDisposable, IServiceDataChangeListner<LibraryDocumentSA, LibraryDocumentBE>
     {
         private LibraryDocumentSA _saLibraryDocument;
         private ISearchLibraryDocumentContract _iContract;
+        private bool _searched;
 
         public LibraryDocumentLimitedBE SelectedDocument { get; set; }
 
         public SearchLibraryDocumentController()
         {
             _saLibraryDocument = new LibraryDocumentSA(ServiceInfo.ActiveConnection);
+            _saLibraryDocument.StartListeningForChanges(this);
             _iContract = Create.View.SearchLibraryDocumentUC();
             _iContract.Controller = this;
             using (var saDiscipline = new DisciplineSA(ServiceInfo.ActiveConnection))
@@ -37,6 +41,7 @@ namespace GarroRa.UI.Controllers.UserControls.Library
 
         public void SearchClicked()
         {
+            _searched = true;
             _iContract.SetSearchDataSource(_saLibraryDocument.FindLimited(_iContract.GetDocTitle, _iContract.GetPublisherName, _iContract.GetDisciplineCode,
                 _iContract.GetBorrowerId, _iContract.GetPublicationTypeId, _iContract.GetOwnerId, _iContract.GetDescription, _iContract.GetArchiveName));
         }
@@ -84,10 +89,27 @@ namespace GarroRa.UI.Controllers.UserControls.Library
         {
             if (_saLibraryDocument != null)
             {
+                _saLibraryDocument.EndListeningForChanges(this);
                 _saLibraryDocument.Dispose();
                 _saLibraryDocument = null;
             }
             _iContract = null;
+        }
+
+        public void ItemChanged(ServiceDataChangeType changeType, LibraryDocumentSA sender, LibraryDocumentBE entity)
+        {
+            if (_searched)
+            {
+                SearchClicked();
+            }
+        }
+
+        public void ItemDeleted(LibraryDocumentSA sender, Guid id)
+        {
+            if (_searched)
+            {
+                SearchClicked();
+            }
         }
     }
 }

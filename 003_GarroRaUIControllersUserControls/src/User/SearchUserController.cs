@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Interfaces.UserControls.Contracts.User;
@@ -13,9 +14,10 @@ namespace GarroRa.UI.Controllers.UserControls.User
 {
     /// <summary>
     /// Searches the users by name, initials or user name. In SearchMode.Open the list is shown and
-    /// open and new go to the user editor; as a searchable it returns the user the caller picks.
+    /// open and new go to the user editor, whose saves the list shows at once; as a searchable it
+    /// returns the user the caller picks.
     /// </summary>
-    public class SearchUserController : ISearchUserController, IDisposable, IProSearchable
+    public class SearchUserController : ISearchUserController, IDisposable, IProSearchable, IServiceDataChangeListner<UserSA, UserBE>
     {
         private readonly SearchMode _searchMode;
         private UserSA _saUser;
@@ -30,6 +32,7 @@ namespace GarroRa.UI.Controllers.UserControls.User
             _iContract.Controller = this;
             if (_searchMode == SearchMode.Open)
             {
+                _saUser.StartListeningForChanges(this);
                 _iContract.SetOpenUserProperties();
                 _iContract.ShowView();
             }
@@ -126,10 +129,30 @@ namespace GarroRa.UI.Controllers.UserControls.User
         {
             if (_saUser != null)
             {
+                _saUser.EndListeningForChanges(this);
                 _saUser.Dispose();
                 _saUser = null;
             }
             _iContract = null;
+        }
+
+        /// <summary>
+        /// A user saved from an editor is shown at once: the list, once searched, is searched again
+        /// for the same text. A password change (Custom) alters no row.
+        /// </summary>
+        public void ItemChanged(ServiceDataChangeType changeType, UserSA sender, UserBE entity)
+        {
+            if (_searchResult != null && changeType != ServiceDataChangeType.Custom)
+            {
+                _searchResult = Find(_iContract.SearchText);
+                _iContract.SetGridDatasource(_searchResult);
+                _iContract.ShowRowCount();
+            }
+        }
+
+        public void ItemDeleted(UserSA sender, Guid id)
+        {
+            // UserSA raises no delete notice.
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic.Authentication;
 using GarroRa.BusinessLogic.Settings;
@@ -13,9 +14,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Registers
 {
     /// <summary>
     /// Lists the document templates by search text; open and new go to the template editor. The
-    /// list is a register, so it follows the user's right to the registers.
+    /// list is a register, so it follows the user's right to the registers. A template saved or
+    /// deleted elsewhere is shown at once: the list is searched again.
     /// </summary>
-    public class SearchDocumentTemplateController : ISearchDocumentTemplateController, IDisposable
+    public class SearchDocumentTemplateController : ISearchDocumentTemplateController, IDisposable, IServiceDataChangeListner<DocumentTemplateSA, DocumentTemplateBE>
     {
         private DocumentTemplateSA _serviceAdapter;
         private ISearchDocumentTemplateContract _iContract;
@@ -28,6 +30,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Registers
         {
             UserRightValue = Access.Request(DataIdentificator.UserArea.Registre);
             _serviceAdapter = new DocumentTemplateSA(ServiceInfo.ActiveConnection);
+            _serviceAdapter.StartListeningForChanges(this);
             _iContract = Create.View.SearchDocumentTemplate();
             _iContract.Controller = this;
             _iContract.Initialize();
@@ -78,10 +81,24 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Registers
         {
             if (_serviceAdapter != null)
             {
+                _serviceAdapter.EndListeningForChanges(this);
                 _serviceAdapter.Dispose();
                 _serviceAdapter = null;
             }
             _iContract = null;
+        }
+
+        /// <summary>
+        /// The list holds the templates' limited form, with their type's name, so it is searched again.
+        /// </summary>
+        public void ItemChanged(ServiceDataChangeType changeType, DocumentTemplateSA sender, DocumentTemplateBE entity)
+        {
+            Search();
+        }
+
+        public void ItemDeleted(DocumentTemplateSA sender, Guid id)
+        {
+            Search();
         }
     }
 }
