@@ -854,6 +854,57 @@ namespace GarroRa.Tests
             }
         }
 
+        // 11.1 (issue 85.2): the calendar list hides Fullført on a meeting row: a click there ticks nothing
+        // and stores nothing, while the to-do row's box takes the click.
+        [Fact]
+        public void CompletedBoxHiddenOnAMeetingRowTakesNoClick()
+        {
+            DateTime day = DateTime.Today.AddDays(62);
+            var appointments = new CalendarAppointmentSA(ServiceInfo.ActiveConnection);
+            var ids = new Dictionary<string, Guid>();
+            foreach (var (title, type) in new[] { ("Partsmøte", DataIdentificator.CalendarAppointmentType.Mote), ("Les dom", DataIdentificator.CalendarAppointmentType.Oppgave) })
+            {
+                CalendarAppointmentBE appointment = appointments.New();
+                appointment.Title = title;
+                appointment.CalendarAppointmentTypeId = type;
+                appointment.DateFrom = appointment.DateTo = day;
+                appointment.OwnerId = NorraVelontext.User.Id;
+                ids[title] = appointments.Save(appointment).Id;
+            }
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new SearchCalendarController(CalendarMode.Normal);
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            SearchCalendarUC list = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<SearchCalendarUC>().Last();
+            var grid = (UltraGrid)Box(list, "gridCalendar");
+            var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+            Action<string> click = title =>
+            {
+                int row = grid.Rows.Single(r => title.Equals(r.Cells["Title"].Value)).Index;
+                System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(view.Columns["IsCompleted"].Index, row, false);
+                foreach (int message in new[] { 0x201, 0x202 })
+                    typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(view, new object[] { System.Windows.Forms.Message.Create(view.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)((cell.Y + cell.Height / 2) << 16 | cell.X + cell.Width / 2)) });
+                System.Windows.Forms.Application.DoEvents();
+            };
+            try
+            {
+                list.DateFrom = list.DateTo = day;
+                ((System.Windows.Forms.Button)Box(list, "btnSearch")).PerformClick();
+                System.Windows.Forms.Application.DoEvents();
+                click("Partsmøte");
+                click("Les dom");
+
+                Assert.NotEqual(true, appointments.Get(ids["Partsmøte"]).IsCompleted);
+                Assert.Equal(true, appointments.Get(ids["Les dom"]).IsCompleted);
+            }
+            finally
+            {
+                list.FindForm().Dispose();
+            }
+        }
+
         // 11.1: Legg til i Outlook on two rows of the calendar list: each is saved once with its Outlook id
         // (writing the same id back into its cell saves nothing more), kept after Søk and held by Outlook;
         // once more on an added row only says it is there. A guard before the list's own handler stops a

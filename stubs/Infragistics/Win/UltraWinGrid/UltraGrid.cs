@@ -981,6 +981,23 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
 
+            // A hidden cell shows its background alone: no text, box or button.
+            protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+            {
+                base.OnCellPainting(e);
+                UltraGridCell cell = _grid.CellAt(e.RowIndex, e.ColumnIndex);
+                if (cell != null && cell.Hidden)
+                {
+                    // Mono's PaintBackground leaves out the selection colour.
+                    using (Brush back = new SolidBrush((e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor))
+                    {
+                        e.Graphics.FillRectangle(back, e.CellBounds);
+                    }
+                    e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+                    e.Handled = true;
+                }
+            }
+
             private static Color FirstColor(params Color[] colors)
             {
                 return colors.FirstOrDefault(c => !c.IsEmpty);
@@ -990,7 +1007,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 base.OnCellBeginEdit(e);
                 UltraGridCell cell = _grid.CellAt(e.RowIndex, e.ColumnIndex);
-                if (cell == null || cell.Activation != Activation.AllowEdit || cell.Row.Activation == Activation.NoEdit
+                if (cell == null || cell.Hidden || cell.Activation != Activation.AllowEdit || cell.Row.Activation == Activation.NoEdit
                     || cell.Row.Activation == Activation.Disabled)
                 {
                     e.Cancel = true;
@@ -1048,6 +1065,10 @@ namespace Infragistics.Win.UltraWinGrid
             // Mono's check box cell toggles on a click without marking the cell dirty: the tick is committed and raised here.
             protected override void OnCellContentClick(DataGridViewCellEventArgs e)
             {
+                if (_grid.CellAt(e.RowIndex, e.ColumnIndex)?.Hidden == true)
+                {
+                    return;
+                }
                 base.OnCellContentClick(e);
                 if (CurrentCell is DataGridViewCheckBoxCell check && check.EditingCellValueChanged)
                 {
@@ -1225,8 +1246,8 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 base.OnCellClick(e);
                 UltraGridCell cell = _grid.CellAt(e.RowIndex, e.ColumnIndex);
-                // A right click opens the grid's menu; only another click is a cell click.
-                if (cell == null || _rightButtonDown)
+                // A right click opens the grid's menu; only another click is a cell click (a hidden cell takes none).
+                if (cell == null || _rightButtonDown || cell.Hidden)
                 {
                     // The template add row adds once the click is over.
                     if (!_rightButtonDown && e.RowIndex == _grid._viewRows.Count && _grid.ShowsTemplateAddRow)
@@ -1401,7 +1422,8 @@ namespace Infragistics.Win.UltraWinGrid
             protected override void OnKeyUp(KeyEventArgs e)
             {
                 _grid.OnKeyUp(e);
-                if (!e.Handled)
+                // Mono's box ticks on Space as the key comes up, edited or not: a hidden cell's stays as it is.
+                if (!e.Handled && _grid.CellAt(CurrentCell)?.Hidden != true)
                 {
                     base.OnKeyUp(e);
                 }

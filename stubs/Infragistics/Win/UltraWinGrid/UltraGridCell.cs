@@ -13,6 +13,7 @@ namespace Infragistics.Win.UltraWinGrid
         private bool _hasOriginal;
         private Activation? _activation;
         private bool _dataChanged;
+        private bool _hidden;
 
         internal UltraGridCell(UltraGridRow row, UltraGridColumn column)
         {
@@ -26,7 +27,16 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance ButtonAppearance { get; set; } = new Appearance();
         public string ToolTipText { get; set; }
-        public bool Hidden { get; set; }
+        /// <summary>A hidden cell shows empty and takes no click, key or edit.</summary>
+        public bool Hidden
+        {
+            get { return _hidden; }
+            set
+            {
+                _hidden = value;
+                Row.Grid?.Invalidate(true);
+            }
+        }
         public ColumnStyle Style { get; set; }
         /// <summary>A ValueList, an UltraDropDown or another value list whose texts the cells show.</summary>
         public object ValueList { get; set; }
