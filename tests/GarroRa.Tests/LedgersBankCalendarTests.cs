@@ -546,6 +546,34 @@ namespace GarroRa.Tests
             screen.FindForm()?.Dispose();
         }
 
+        // 10.2 (issue 88.1): the remittance list's summaries set no display area of their own; the band's override
+        // shows them under the rows (Antall and the sum of Fakt. Bel.), kept as a filter applies.
+        [Fact]
+        public void RemittanceListShowsItsSumsUnderTheRows()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            var screen = new GenerateRemittanceUC { Dock = System.Windows.Forms.DockStyle.Fill };
+            _view.Setup(v => v.Remittance()).Returns(screen);
+            new SearchRemittanceController();
+            using (var form = new System.Windows.Forms.Form { ClientSize = new System.Drawing.Size(1400, 600) })
+            {
+                form.Controls.Add(screen);
+                form.Show();
+                var grid = (UltraGrid)screen.Controls.Find("gridInvoices", true).Single();
+                Func<List<string>> shown = () =>
+                {
+                    System.Windows.Forms.Application.DoEvents();
+                    return grid.Controls.Cast<System.Windows.Forms.Control>().SelectMany(c => c.Controls.OfType<System.Windows.Forms.Label>()).Select(l => l.Text).ToList();
+                };
+                List<IncommingInvoiceExtendedBE> invoices = grid.Rows.Select(r => (IncommingInvoiceExtendedBE)r.ListObject).ToList();
+
+                Assert.Contains("Antall: " + invoices.Count, shown());
+                Assert.Contains(invoices.Sum(i => i.InvoiceAmount).ToString("###,###,###,###.00"), shown());
+                grid.DisplayLayout.Bands[0].ColumnFilters["Number"].FilterConditions.Add(FilterComparisionOperator.Equals, invoices.Last().Number);
+                Assert.Contains("Antall: 1", shown());
+            }
+        }
+
         // 10.2 (issue 85.6): a row's Status set to Manuelt and another Belastes konto are saved from the
         // list; "Hent" with Status Manuelt lists the row as saved. The row is put back to Elektronisk.
         [Fact]

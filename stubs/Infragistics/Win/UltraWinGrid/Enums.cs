@@ -460,6 +460,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum SummaryDisplayAreas
     {
+        Default,
         None,
         Bottom,
         BottomFixed,

@@ -655,7 +655,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         /// <summary>
         /// The lines of the sum row under the rows: each summary shown at the bottom under one of the columns, as it is
-        /// now (over the rows filtered in); several under one column stand one line below the other.
+        /// now (over the rows filtered in); several under one column stand one line below the other. A summary whose
+        /// display area is Default takes its band's override, then the layout's; all Default shows it at the bottom.
         /// </summary>
         internal List<Dictionary<UltraGridColumn, SummaryValue>> SummaryLines(List<UltraGridColumn> columns)
         {
@@ -663,8 +664,17 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (SummaryValue summary in Rows.SummaryValues)
             {
                 SummaryDisplayAreas area = summary.SummarySettings.SummaryDisplayArea;
+                if (area == SummaryDisplayAreas.Default && summary.SummarySettings.Band != null)
+                {
+                    area = summary.SummarySettings.Band.Override.SummaryDisplayArea;
+                }
+                if (area == SummaryDisplayAreas.Default)
+                {
+                    area = DisplayLayout.Override.SummaryDisplayArea;
+                }
                 UltraGridColumn column = summary.SummarySettings.SummaryPositionColumn;
-                if ((area == SummaryDisplayAreas.Bottom || area == SummaryDisplayAreas.BottomFixed) && columns.Contains(column))
+                if ((area == SummaryDisplayAreas.Default || area == SummaryDisplayAreas.Bottom || area == SummaryDisplayAreas.BottomFixed)
+                    && columns.Contains(column))
                 {
                     Dictionary<UltraGridColumn, SummaryValue> line = lines.FirstOrDefault(l => !l.ContainsKey(column));
                     if (line == null)
