@@ -1332,6 +1332,45 @@ namespace GarroRa.Tests
             }
         }
 
+        // 6.3 (issue 88.4): the case's outlay correction grid scrolled sideways to its end: the sum
+        // and each filter box stand over the column the view draws there (where a click lands), and
+        // the sum row sits above the scroll bar.
+        [Fact]
+        public void OutlaySumAndFilterBoxesStayOverTheirColumnsAfterASidewaysScroll()
+        {
+            Create.View = Views;
+            new EditCaseController(Case1001);
+            var card = Screen<EditCaseUserControl>();
+            using (var form = card.FindForm())
+            {
+                form.Show();
+                var tabs = Part<Infragistics.Win.UltraWinTabControl.UltraTabControl>(card, "tabCase");
+                tabs.SelectedTab = tabs.Tabs["tabCharging"];
+                var charge = Part<Infragistics.Win.UltraWinTabControl.UltraTabControl>(card, "tabCaseCharge");
+                charge.SelectedTab = charge.Tabs["tabOutlay"];
+                var grid = Part<UltraGrid>(charge.SelectedTab.TabPage, "gridRegisteredCosts");
+                System.Windows.Forms.Application.DoEvents();
+                Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+                all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                var bar = all(grid).OfType<System.Windows.Forms.HScrollBar>().Single(b => b.Visible && b.Parent.ClientRectangle.IntersectsWith(b.Bounds));
+                bar.Value = bar.Maximum - bar.LargeChange + 1;
+                typeof(System.Windows.Forms.ScrollBar).GetMethod("OnScroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(bar, new object[] { new System.Windows.Forms.ScrollEventArgs(System.Windows.Forms.ScrollEventType.EndScroll, bar.Value) });
+                System.Windows.Forms.Application.DoEvents();
+
+                var view = all(grid).OfType<System.Windows.Forms.DataGridView>().Single();
+                var placed = all(grid).Where(c => c.Tag is UltraGridColumn && c.Width > 0 && (c is System.Windows.Forms.Label || c is System.Windows.Forms.TextBox)).ToList();
+                var sum = placed.OfType<System.Windows.Forms.Label>().Single(l => ((UltraGridColumn)l.Tag).Key == "Amount");
+                Assert.True(placed.Count > 3, "the filter boxes of the columns in view");
+                foreach (var part in placed)
+                {
+                    var centre = view.PointToClient(part.PointToScreen(new System.Drawing.Point(part.Width / 2, 0)));
+                    Assert.Equal(view.Columns[((UltraGridColumn)part.Tag).Key].Index, view.HitTest(centre.X, view.ColumnHeadersHeight / 2).ColumnIndex);
+                }
+                Assert.True(sum.PointToScreen(System.Drawing.Point.Empty).Y + sum.Height <= bar.PointToScreen(System.Drawing.Point.Empty).Y, "the sum row sits above the scroll bar");
+            }
+        }
+
         // 6.3, 6.6: saved hours are found for correction and change invoice type; an outlay's new
         // type is kept.
         [Fact]

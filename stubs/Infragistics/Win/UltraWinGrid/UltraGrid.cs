@@ -25,6 +25,7 @@ namespace Infragistics.Win.UltraWinGrid
         private readonly Panel _filterPanel;
         private int _filterSyncing;
         private readonly Control _summaryRow;
+        private readonly HScrollBar _scrollBar;
 
         public UltraGrid()
         {
@@ -32,9 +33,13 @@ namespace Infragistics.Win.UltraWinGrid
             _view.Dock = DockStyle.Fill;
             _filterPanel = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
             _summaryRow = new Control { Dock = DockStyle.Bottom, Visible = false };
+            // The sideways scroll bar stands under the sum row (see GridView.OnPaint).
+            _scrollBar = new HScrollBar { Dock = DockStyle.Bottom, Visible = false };
+            _scrollBar.Scroll += (sender, e) => _view.ScrollSideways(e.NewValue);
             Controls.Add(_view);
             Controls.Add(_filterPanel);
             Controls.Add(_summaryRow);
+            Controls.Add(_scrollBar);
             _view.Scroll += (sender, e) =>
             {
                 PlaceFilterBoxes();
@@ -559,15 +564,21 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 return;
             }
-            int x = (_view.RowHeadersVisible ? _view.RowHeadersWidth : 0) - _view.HorizontalScrollingOffset;
             int i = 0;
             foreach (TextBox box in _filterPanel.Controls.OfType<TextBox>())
             {
-                int width = i < _view.Columns.Count ? _view.Columns[i].Width : 0;
-                box.SetBounds(x, 0, width, _filterPanel.Height);
-                x += width;
-                i++;
+                Rectangle column = ColumnDisplayBounds(i++);
+                box.SetBounds(column.X, 0, column.Width, _filterPanel.Height);
             }
+        }
+
+        /// <summary>
+        /// Where the view draws a column now (empty for one scrolled out of view): Mono's view scrolls sideways by
+        /// whole columns, so the scroll offset in pixels is not where the columns stand.
+        /// </summary>
+        private Rectangle ColumnDisplayBounds(int index)
+        {
+            return index < _view.Columns.Count ? _view.GetColumnDisplayRectangle(index, false) : Rectangle.Empty;
         }
 
         /// <summary>Shows each column's filter text (the compare value of its first condition).</summary>
@@ -705,14 +716,14 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void PlaceSummaries()
         {
-            int left = (_view.RowHeadersVisible ? _view.RowHeadersWidth : 0) - _view.HorizontalScrollingOffset;
             foreach (Label label in _summaryRow.Controls.OfType<Label>())
             {
                 int index = _viewColumns.IndexOf((UltraGridColumn)label.Tag);
-                if (index >= 0 && index < _view.Columns.Count)
+                if (index >= 0)
                 {
-                    label.Left = left + _view.Columns.Cast<DataGridViewColumn>().Take(index).Sum(c => c.Width);
-                    label.Width = _view.Columns[index].Width;
+                    Rectangle column = ColumnDisplayBounds(index);
+                    label.Left = column.X;
+                    label.Width = column.Width;
                 }
             }
         }
@@ -968,6 +979,30 @@ namespace Infragistics.Win.UltraWinGrid
                 BorderStyle = System.Windows.Forms.BorderStyle.None;
                 StandardTab = true;
                 ShowCellToolTips = true;
+                HorizontalScrollBar.Height = 0;
+            }
+
+            /// <summary>
+            /// Mono's view draws its rows down to its own sideways scroll bar, with no room for the sum row between:
+            /// that bar keeps no height and stays out of sight (OnLayout), and the grid's bar under the sum row follows
+            /// it after each paint (where Mono sets its bars) and scrolls the view.
+            /// </summary>
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                base.OnPaint(e);
+                ScrollBar bar = HorizontalScrollBar;
+                _grid._scrollBar.Maximum = bar.Maximum;
+                _grid._scrollBar.LargeChange = bar.LargeChange;
+                _grid._scrollBar.SmallChange = bar.SmallChange;
+                _grid._scrollBar.Value = bar.Value;
+                _grid._scrollBar.Visible = bar.Visible;
+            }
+
+            /// <summary>Scrolls sideways to the grid's bar's value: Mono's view takes its bar's value to the first column shown on a resize.</summary>
+            internal void ScrollSideways(int value)
+            {
+                HorizontalScrollBar.Value = value;
+                OnResize(EventArgs.Empty);
             }
 
             protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
@@ -1239,6 +1274,7 @@ namespace Infragistics.Win.UltraWinGrid
             protected override void OnLayout(LayoutEventArgs e)
             {
                 base.OnLayout(e);
+                HorizontalScrollBar.Top = Height;
                 FitFill();
             }
 
