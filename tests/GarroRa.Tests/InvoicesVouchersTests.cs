@@ -331,6 +331,20 @@ namespace GarroRa.Tests
             }
         }
 
+        // 88.7: the open-post list's Fakturadato asks for no format, mask or style, so it shows the date alone, as the grid's date editor does.
+        [Fact]
+        public void Job7_7_OpenPostListShowsItsInvoiceDateWithoutATime()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (new GarroRa.UI.Controllers.UserControls.Finance.OutgoingInvoiceOpenPostController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Infragistics.Win.UltraWinGrid.UltraGridRow row = ((Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridReport", true).Single()).Rows.First();
+                Assert.Equal(((OutgoingInvoiceOpenPostsBE)row.ListObject).InvoiceDate.ToShortDateString(), row.Cells["InvoiceDate"].Text);
+            }
+        }
+
         // 59.1: the open-post list's Excel export writes its totals below the rows they sum, not inside their own range.
         [Fact]
         public void Job7_7_OpenPostExportTotalsSumOnlyTheRowsAbove()

@@ -202,13 +202,21 @@ namespace Infragistics.Win.UltraWinGrid
                     return formattable.ToString(Column.Format, Column.FormatInfo ?? CultureInfo.CurrentCulture);
                 }
                 string text = Convert.ToString(value, CultureInfo.CurrentCulture);
-                // A Date-styled cell shows the date alone, also of a date held as text.
-                if ((Style != ColumnStyle.Default ? Style : Column.Style) == ColumnStyle.Date && DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime date))
+                ColumnStyle style = Style != ColumnStyle.Default ? Style : Column.Style;
+                // A date shows as its date editor's short date unless the style or the mask asks for a time;
+                // a Date-styled cell shows the date alone, also of a date held as text.
+                if ((value is DateTime && style != ColumnStyle.DateTime && style != ColumnStyle.Time && !MaskAsksForTime(Column.MaskInput)
+                        || style == ColumnStyle.Date) && DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime date))
                 {
                     return date.ToString("d", CultureInfo.CurrentCulture);
                 }
                 return text;
             }
+        }
+
+        private static bool MaskAsksForTime(string mask)
+        {
+            return mask != null && (mask.IndexOf("time", StringComparison.OrdinalIgnoreCase) >= 0 || mask.IndexOf("hh", StringComparison.OrdinalIgnoreCase) >= 0);
         }
 
         private static string TextFromValueList(object list, object value)
