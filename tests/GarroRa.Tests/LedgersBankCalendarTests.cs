@@ -929,6 +929,46 @@ namespace GarroRa.Tests
             }
         }
 
+        // 11.1 (issue 88.3): the calendar list printed (Skriv ut ▸ the preview's print button) leaves a meeting
+        // row's hidden Fullført empty, as the screen shows it, while the to-do row prints its value.
+        [Fact]
+        public void PrintedCalendarListLeavesAMeetingsHiddenCompletedMarkEmpty()
+        {
+            DateTime day = DateTime.Today.AddDays(64);
+            var appointments = new CalendarAppointmentSA(ServiceInfo.ActiveConnection);
+            foreach (var (title, type) in new[] { ("Tingmøte", DataIdentificator.CalendarAppointmentType.Mote), ("Les anke", DataIdentificator.CalendarAppointmentType.Oppgave) })
+            {
+                CalendarAppointmentBE appointment = appointments.New();
+                appointment.Title = title;
+                appointment.CalendarAppointmentTypeId = type;
+                appointment.DateFrom = appointment.DateTo = day;
+                appointment.OwnerId = NorraVelontext.User.Id;
+                appointments.Save(appointment);
+            }
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new SearchCalendarController(CalendarMode.Normal);
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            SearchCalendarUC list = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<SearchCalendarUC>().Last();
+            try
+            {
+                list.DateFrom = list.DateTo = day;
+                ((System.Windows.Forms.Button)Box(list, "btnSearch")).PerformClick();
+                var print = list.Controls.Find("_CalendarUC_Toolbars_Dock_Area_Top", true).Single().Controls.OfType<System.Windows.Forms.ToolStrip>()
+                    .SelectMany(strip => strip.Items.Cast<System.Windows.Forms.ToolStripItem>()).Single(i => i.Text.Replace("&", "") == "Skriv ut");
+                string[] page = ReportsTests.Printed(() => print.PerformClick()).Split('\n');
+                Func<string, int> falses = title => System.Text.RegularExpressions.Regex.Matches(page.Single(l => l.Contains(title)), "False").Count;
+
+                Assert.Equal(1, falses("Tingmøte")); // I Outlook only
+                Assert.Equal(2, falses("Les anke")); // Fullført and I Outlook
+            }
+            finally
+            {
+                list.FindForm().Dispose();
+            }
+        }
+
         // 11.1: Legg til i Outlook on two rows of the calendar list: each is saved once with its Outlook id
         // (writing the same id back into its cell saves nothing more), kept after Søk and held by Outlook;
         // once more on an added row only says it is there. A guard before the list's own handler stops a

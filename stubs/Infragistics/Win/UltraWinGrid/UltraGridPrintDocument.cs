@@ -79,7 +79,7 @@ namespace Infragistics.Win.UltraWinGrid
                     foreach (UltraGridColumn column in columns)
                     {
                         float width = Grid.ShownWidth(column) * scale;
-                        string text = _nextRow < rows.Length ? rows[_nextRow].Cells[column].Text
+                        string text = _nextRow < rows.Length ? (rows[_nextRow].Cells[column].Hidden ? null : rows[_nextRow].Cells[column].Text) // a hidden cell prints empty, as it shows
                             : sums[_nextRow - rows.Length].TryGetValue(column, out SummaryValue sum) ? sum.SummaryText : null;
                         DrawCell(e.Graphics, text, font, x, y, width, textScale);
                         x += width;
