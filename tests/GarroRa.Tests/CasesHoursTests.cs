@@ -980,6 +980,23 @@ namespace GarroRa.Tests
                 Assert.Equal(new long[] { 15030011111, 15030022222 }, stored.GetByCaseId(Case1002, Guid.Empty).Select(a => a.BankAccountNr).OrderBy(n => n));
         }
 
+        // 7.1-K (issue 88.8): case 1001's Reskontro ▸ Klientkonto shows the seed client account's bank account number.
+        [Fact]
+        public void CaseClientAccountShowsItsBankAccountNumber()
+        {
+            var caseCard = new Mock<IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(Case1001));
+            var accounts = new ClientAccountsUC { Dock = System.Windows.Forms.DockStyle.Fill };
+            using (var form = new System.Windows.Forms.Form { ClientSize = new System.Drawing.Size(800, 600) })
+            {
+                form.Controls.Add(accounts);
+                form.Show();
+                new ClientAccountsController(accounts, caseCard.Object);
+                UltraGridRow row = Part<UltraGrid>(accounts, "gridClientAccount").Rows.Single(r => "Klientkonto Hansen".Equals(r.Cells["AccountName"].Value));
+                Assert.Equal("15030010016", row.Cells["BankAccountNr"].Text); // shown unformatted, as an added one
+            }
+        }
+
         // 3.10: a due date typed into the case ledger after Endre forfallsdato is saved when the
         // edit ends.
         [Fact]
