@@ -392,6 +392,49 @@ namespace GarroRa.Tests
             }
         }
 
+        // 12.1, 13.1 (issue 88.6): the user list searched by Enter in its search box keeps its hit
+        // count, and so does the customer list searched again on its card's Lagre while one of its
+        // cells was in edit.
+        [Fact]
+        public void UserAndCustomerListsKeepTheirHitCount()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            Func<System.Windows.Forms.Control, string, string> searchByEnter = (list, boxName) =>
+            {
+                var box = list.Controls.Find(boxName, true).Single();
+                box.Focus();
+                typeof(System.Windows.Forms.Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(box, new object[] { new System.Windows.Forms.KeyPressEventArgs('\r') });
+                System.Windows.Forms.Application.DoEvents();
+                return ((GarroRa.WinUI.UserControls.Base.SearchBaseUserControl)list).StatusbarText;
+            };
+            using (new GarroRa.UI.Controllers.UserControls.User.SearchUserController(SearchMode.Open))
+            {
+                var list = Shown<GarroRa.WinUI.UserControls.User.SearchUserUC>();
+                list.Controls.Find("txtSearchText", true).Single().Text = "Per";
+                Assert.Equal("Antall treff: 1", searchByEnter(list, "txtSearchText"));
+                list.FindForm().Dispose();
+            }
+            using (var search = new GarroRa.UI.Controllers.UserControls.Customer.SearchCustomerController(SearchMode.Open))
+            {
+                var list = Shown<GarroRa.WinUI.UserControls.Customer.SearchCustomerUC>();
+                list.Controls.Find("txtSearch", true).Single().Text = "advokat";
+                Assert.Equal("1 treff", searchByEnter(list, "txtSearch"));
+                list.SearchGrid.Rows[0].Cells["MaxUsers"].IsInEditMode = true;
+                search.OpenClicked();
+                var card = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+                card.Controls.Find("txtShortName", true).Single().Text = "ADVNORD";
+                var fil = Shown<System.Windows.Forms.MenuStrip>(m => m.FindForm() == card.FindForm()).Items.OfType<System.Windows.Forms.ToolStripMenuItem>().First(i => i.Text == "Fil");
+                fil.ShowDropDown();
+                fil.DropDownItems.Cast<System.Windows.Forms.ToolStripItem>().First(i => i.Text == "Lagre").PerformClick();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal("ADVNORD", list.SearchGrid.Rows[0].Cells["ShortName"].Value);
+                Assert.Equal("1 treff", list.StatusbarText);
+                card.FindForm().Dispose();
+                list.FindForm().Dispose();
+            }
+        }
+
         // 12.2: a new user comes with a named rights row on every user area.
         [Fact]
         public void NewUserHasARightOnEveryArea()

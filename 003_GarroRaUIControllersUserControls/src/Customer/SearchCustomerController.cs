@@ -67,11 +67,11 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
         {
             _searchResult = Find(_iContract.SearchText);
             _iContract.SetGridDatasource(_searchResult);
-            _iContract.ShowRowCount();
             if (_searchResult.Count > 0)
             {
                 _iContract.FocusGridRow();
             }
+            _iContract.ShowRowCount();
         }
 
         /// <summary>

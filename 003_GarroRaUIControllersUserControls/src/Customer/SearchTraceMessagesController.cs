@@ -73,11 +73,11 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
             _searchResult = Find(null);
             _iContract.SetGridDatasource(_searchResult);
             _iContract.SetColumnFilters();
-            _iContract.ShowRowCount();
             if (_searchResult.Count > 0)
             {
                 _iContract.FocusGridRow();
             }
+            _iContract.ShowRowCount();
         }
 
         public void OpenCustomer(Guid customerId)

@@ -50,11 +50,11 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
         {
             _searchResult = Find(_iContract.SearchText);
             _iContract.SetGridDatasource(_searchResult);
-            _iContract.ShowRowCount();
             if (_searchResult.Count > 0)
             {
                 _iContract.FocusGridRow();
             }
+            _iContract.ShowRowCount();
         }
 
         /// <summary>

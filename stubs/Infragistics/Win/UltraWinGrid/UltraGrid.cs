@@ -431,6 +431,12 @@ namespace Infragistics.Win.UltraWinGrid
                 bool editing = _view.IsCurrentCellInEditMode;
                 if (editing)
                 {
+                    // The edit box put away leaves its screen's focus in the grid (Mono passes it on to the next control).
+                    IContainerControl container = _view.GetContainerControl();
+                    if (container != null && container.ActiveControl == _view.EditingControl)
+                    {
+                        container.ActiveControl = _view;
+                    }
                     _view.CancelEdit();
                 }
                 // Mono's view fails to remove its rows while a cell is current (after an edit).
