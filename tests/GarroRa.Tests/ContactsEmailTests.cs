@@ -987,5 +987,37 @@ namespace GarroRa.Tests
             Assert.Equal(nordlys.Number + " - Nordlys Handel AS", tree.Nodes[0].Nodes[0].Text);
             Assert.EndsWith("(1)", tabs().Tabs["tabContactConnection"].Text);
         }
+
+        // 2.14 (issue 88.2): Slett clicked on one of two own notes on the Notater tab takes its row off the
+        // list at once; after Lagre and reopening only the other note is there.
+        [Fact]
+        public void NoteDeletedWithSlettLeavesTheListAtOnceAndIsGoneAfterLagre()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Notat Slett AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact = Contacts.Save(contact);
+            Func<EditContactUC> card = () => Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            Func<Infragistics.Win.UltraWinGrid.UltraGrid> grid = () => (Infragistics.Win.UltraWinGrid.UltraGrid)card().Controls.Find("gridNotes", true).Single();
+            new EditContactController(contact.Id);
+            var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)card().Controls.Find("tabContact", true).Single();
+            tabs.SelectedTab = tabs.Tabs["tabNotes"];
+            foreach (string note in new[] { "Beholdes", "Slettes" })
+            {
+                card().Controls.Find("txtNote", true).Single().Text = note;
+                card().Controls.Find("btnAdd", true).OfType<Button>().Single().PerformClick();
+            }
+            Application.DoEvents();
+            DataGridView view = grid().Controls.OfType<DataGridView>().Single();
+            Rectangle cell = view.GetCellDisplayRectangle(view.Columns["btnDeleteNote"].Index, 1, false);
+            foreach (int message in new[] { 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(view, new object[] { Message.Create(view.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)((cell.Y + cell.Height / 2) << 16 | cell.X + cell.Width / 2)) });
+            Application.DoEvents();
+
+            Assert.Equal(new[] { "Beholdes" }, view.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => r.Cells[view.Columns["Note"].Index].FormattedValue));
+            card().Save();
+            Assert.Equal(new[] { "Beholdes" }, Contacts.Get(contact.Id).ContactNotes.Select(n => n.Note));
+        }
     }
 }

@@ -22,6 +22,8 @@ namespace Infragistics.Win.UltraWinGrid
         private bool _bindPending;
         private bool _layoutInitialized;
         private int _rebuilding;
+        private readonly HashSet<UltraGridRow> _rowsInitializing = new HashSet<UltraGridRow>();
+        private INotifyPropertyChanged _currentItem;
 
         protected UltraGridBase()
         {
@@ -151,6 +153,12 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     _boundList.ListChanged += BoundList_ListChanged;
                 }
+                if (_dataSource is BindingSource currency)
+                {
+                    currency.CurrentChanged -= HookCurrentItem;
+                    currency.CurrentChanged += HookCurrentItem;
+                }
+                HookCurrentItem(this, EventArgs.Empty);
             }
             if (!_layoutInitialized && _dataSource != null)
             {
@@ -384,9 +392,49 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
+        /// <summary>Raises InitializeRow for the row; a handler that sets the row's own values does not raise it again.</summary>
         internal void RaiseInitializeRow(UltraGridRow row, bool reInitialize)
         {
-            OnInitializeRow(new InitializeRowEventArgs(row, reInitialize));
+            if (!_rowsInitializing.Add(row))
+            {
+                return;
+            }
+            row.TimesInitialized++;
+            try
+            {
+                OnInitializeRow(new InitializeRowEventArgs(row, reInitialize));
+            }
+            finally
+            {
+                _rowsInitializing.Remove(row);
+            }
+        }
+
+        // .NET's binding source reports a property set on its current item as an item change when its list
+        // reports none (a List<T>); Mono's does not, so the grid listens to that item itself.
+        private void HookCurrentItem(object sender, EventArgs e)
+        {
+            if (_currentItem != null)
+            {
+                _currentItem.PropertyChanged -= CurrentItem_PropertyChanged;
+            }
+            BindingSource source = _dataSource as BindingSource;
+            _currentItem = source != null && !(source.List is IBindingList) && source.Position >= 0 && source.Position < source.Count
+                ? source.Current as INotifyPropertyChanged : null;
+            if (_currentItem != null)
+            {
+                _currentItem.PropertyChanged += CurrentItem_PropertyChanged;
+            }
+        }
+
+        private void CurrentItem_PropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            UltraGridRow row = Rows.List.FirstOrDefault(r => ReferenceEquals(r.ListObject, sender));
+            if (row != null && !IsInitializing)
+            {
+                RaiseInitializeRow(row, true);
+                OnRowsChanged();
+            }
         }
 
         protected virtual void OnInitializeLayout(InitializeLayoutEventArgs e)

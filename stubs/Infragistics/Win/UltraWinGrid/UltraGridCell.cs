@@ -100,6 +100,7 @@ namespace Infragistics.Win.UltraWinGrid
         public bool SetValue(object value, bool storeInUndoStatck)
         {
             object before = Value;
+            int initialized = Row.TimesInitialized;
             if (!_hasOriginal)
             {
                 _originalValue = Value;
@@ -125,6 +126,11 @@ namespace Infragistics.Win.UltraWinGrid
             UltraGridBase grid = Row.Grid;
             if (grid != null && !Equals(before, Value))
             {
+                // A changed value initializes its row again, unless the list's change notice did already.
+                if (Row.IsDataRow && Row.TimesInitialized == initialized && !grid.IsInitializing)
+                {
+                    grid.RaiseInitializeRow(Row, true);
+                }
                 grid.RaiseAfterCellUpdate(this);
             }
             return true;

@@ -26,6 +26,8 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The item of the bound list this row shows (a DataRowView for a table).</summary>
         public object ListObject { get; private set; }
         internal int ListIndex { get; set; }
+        /// <summary>How often InitializeRow was raised for the row.</summary>
+        internal int TimesInitialized { get; set; }
 
         /// <summary>Position of the row in the grid's rows as sorted.</summary>
         public int Index { get { return Grid != null ? Grid.Rows.IndexOf(this) : ListIndex; } }
