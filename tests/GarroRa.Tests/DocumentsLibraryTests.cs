@@ -501,6 +501,46 @@ namespace GarroRa.Tests
                 Assert.Equal(new Guid("5eed0000-0000-0000-0024-000000000002"), documents.GetWithoutFileData(row.Id).DocumentCategoryId);
         }
 
+        // 4.5: after a Kategori edit in the case's document list, another row's Dokumentnavn cell opens
+        // with its own document's name, not the category's text, and the name typed there is stored (issue 88.5).
+        [Fact]
+        public void NameCellOpensWithItsOwnNameAfterACategoryEdit()
+        {
+            DocumentLimitedBE categorized = Import("kategori før navnet", new byte[] { 5 });
+            DocumentLimitedBE named = Import("navn etter kategorien", new byte[] { 6 });
+            string shown;
+            var answer = new Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (dialog != null)
+                    AllControls(dialog).OfType<Button>().First(b => b.Text == "Nei").PerformClick();
+            };
+            using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
+            {
+                var list = Case1001Documents(form);
+                Application.DoEvents();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)list.Controls.Find("gridDocuments", true).Single();
+                DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+                Func<DocumentLimitedBE, string, Infragistics.Win.UltraWinGrid.UltraGridCell> cell = (document, key) =>
+                    Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i]).Single(r => ((DocumentLimitedBE)r.ListObject).Id == document.Id).Cells[key];
+                cell(categorized, "DocumentCategoryName").IsInEditMode = true;
+                view.EditingControl.Text = "korrespondanse";
+                cell(categorized, "DocumentCategoryName").IsInEditMode = false;
+                Application.DoEvents();
+                cell(named, "DocumentName").IsInEditMode = true;
+                shown = view.EditingControl.Text;
+                view.EditingControl.Text = shown + " r88";
+                answer.Start();
+                cell(named, "DocumentName").IsInEditMode = false;
+                answer.Dispose();
+            }
+
+            Assert.Equal("navn etter kategorien", shown);
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                Assert.Equal("navn etter kategorien r88", documents.GetWithoutFileData(named.Id).Title);
+        }
+
         private static void Send(Control control, int msg, IntPtr wParam, IntPtr lParam)
         {
             typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)

@@ -1078,6 +1078,13 @@ namespace Infragistics.Win.UltraWinGrid
             protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
             {
                 base.OnCellBeginEdit(e);
+                // An edit begins with no box of its own yet: the box of an earlier edit that ended with no CellEndEdit
+                // (its commit failed, or a refresh cancelled it) is let go, or the new cell's value would be read from that box's text.
+                if (_grid._editingTextBox != null)
+                {
+                    _grid._editingTextBox.TextChanged -= EditingTextBox_TextChanged;
+                    _grid._editingTextBox = null;
+                }
                 UltraGridCell cell = _grid.CellAt(e.RowIndex, e.ColumnIndex);
                 if (cell == null || cell.Hidden || cell.Activation != Activation.AllowEdit || cell.Row.Activation == Activation.NoEdit
                     || cell.Row.Activation == Activation.Disabled)
