@@ -810,6 +810,55 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.13 (issue 91.2): in the estate card's claims grid, Tab from a cell being edited keeps the typed value and
+        // moves to the row's next cell, not to the grid's filter boxes.
+        [Fact]
+        public void TabInTheClaimsGridGoesFromCellToCell()
+        {
+            var card = new EditBankruptcyEstateUC { Dock = System.Windows.Forms.DockStyle.Fill };
+            var caseCard = new Mock<IEditCaseContract>();
+            caseCard.Setup(c => c.GetBankruptcyEstateContract).Returns(card);
+            caseCard.Setup(c => c.CaseRolesContract).Returns(new Mock<IEditCaseRolesContract>().Object);
+            var claimCard = new EditBankruptcyClaimUC();
+            var view = new Mock<IViewCreator>();
+            view.Setup(v => v.EditBankruptcyClaimUC()).Returns(claimCard);
+            view.Setup(v => v.MainForm).Returns(new Mock<IStartupFormContract>().Object);
+            Create.View = view.Object;
+            using (var form = new System.Windows.Forms.Form { ClientSize = new System.Drawing.Size(1000, 700) })
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var estates = new EditBankruptcyEstateController(null, caseCard.Object))
+            {
+                form.Controls.Add(card);
+                form.Show();
+                var sak = SavedCaseOfOlsen(cases, "Konkursbo tab");
+                sak.BankruptcyEstateItem = estates.NewClicked(sak.Id);
+                estates.UpdateBankruptcyEstateControllerAfterCaseSave(cases.Save(sak).BankruptcyEstateItem);
+                estates.NewClaimClicked();
+                try
+                {
+                    claimCard.Save();
+                    var tabs = Part<Infragistics.Win.UltraWinTabControl.UltraTabControl>(card, "tabBankruptcy");
+                    tabs.SelectedTab = tabs.Tabs["tabClaim"];
+                    var grid = Part<UltraGrid>(card, "gridClaims");
+                    var rows = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                    System.Windows.Forms.Application.DoEvents();
+                    var reference = rows.Columns["Reference"];
+                    rows.CurrentCell = rows.Rows[0].Cells[reference.Index];
+                    rows.BeginEdit(true);
+                    rows.EditingControl.Text = "KR91";
+                    typeof(System.Windows.Forms.Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(rows.EditingControl, new object[] { System.Windows.Forms.Keys.Tab });
+                    Assert.Equal("KR91", grid.Rows[0].Cells["Reference"].Value);
+                    Assert.Equal(reference.DisplayIndex + 1, rows.CurrentCell.OwningColumn.DisplayIndex);
+                    Assert.True(rows.ContainsFocus, "the rows keep the keys");
+                }
+                finally
+                {
+                    claimCard.FindForm()?.Dispose();
+                }
+            }
+        }
+
         // 3.13, 3.14 (issue 62.9): Godkjent picked in a saved claim's Status and saved again is shown
         // in the status column of the estate card's claims list.
         [Fact]
@@ -980,9 +1029,10 @@ namespace GarroRa.Tests
                 Assert.Equal(new long[] { 15030011111, 15030022222 }, stored.GetByCaseId(Case1002, Guid.Empty).Select(a => a.BankAccountNr).OrderBy(n => n));
         }
 
-        // 7.1-K (issue 88.8): case 1001's Reskontro ▸ Klientkonto shows the seed client account's bank account number.
+        // 7.1-K (issues 88.8, 91.3): case 1001's Reskontro ▸ Klientkonto shows the seed client account's bank account
+        // number, and its row form its ledger account.
         [Fact]
-        public void CaseClientAccountShowsItsBankAccountNumber()
+        public void CaseClientAccountShowsItsBankAccountNumberAndLedgerAccount()
         {
             var caseCard = new Mock<IEditCaseController>();
             caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(Case1001));
@@ -992,8 +1042,27 @@ namespace GarroRa.Tests
                 form.Controls.Add(accounts);
                 form.Show();
                 new ClientAccountsController(accounts, caseCard.Object);
-                UltraGridRow row = Part<UltraGrid>(accounts, "gridClientAccount").Rows.Single(r => "Klientkonto Hansen".Equals(r.Cells["AccountName"].Value));
+                var grid = Part<UltraGrid>(accounts, "gridClientAccount");
+                UltraGridRow row = grid.Rows.Single(r => "Klientansvar".Equals(r.Cells["AccountName"].Value));
                 Assert.Equal("15030010016", row.Cells["BankAccountNr"].Text); // shown unformatted, as an added one
+                string account = null;
+                var read = new System.Windows.Forms.Timer { Interval = 100 };
+                read.Tick += (s, e) =>
+                {
+                    var template = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Modal && f.Controls.Find("btnTemplateCancel", true).Any());
+                    if (template == null)
+                        return;
+                    read.Stop();
+                    account = Part<AccountsAccountSearchTextBox>(template, "srchAccount").Text;
+                    Part<System.Windows.Forms.Button>(template, "btnTemplateCancel").PerformClick();
+                };
+                read.Start();
+                row.Activate();
+                System.Windows.Forms.Application.DoEvents();
+                typeof(System.Windows.Forms.DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single(), new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(0, row.Index) });
+                read.Dispose();
+                Assert.Equal("2900 Klientansvar", account);
             }
         }
 
@@ -1385,6 +1454,50 @@ namespace GarroRa.Tests
                     Assert.Equal(view.Columns[((UltraGridColumn)part.Tag).Key].Index, view.HitTest(centre.X, view.ColumnHeadersHeight / 2).ColumnIndex);
                 }
                 Assert.True(sum.PointToScreen(System.Drawing.Point.Empty).Y + sum.Height <= bar.PointToScreen(System.Drawing.Point.Empty).Y, "the sum row sits above the scroll bar");
+            }
+        }
+
+        // 6.4 (issue 91.1): case 1001's Timesatser with a rate added: the grid's bar brings the Rate and delete-button
+        // columns past the 577 px wide UserName whole into view, and Right keys from the date cell bring the Rate cell.
+        [Fact]
+        public void HourlyRatesPastAWideColumnComeWholeIntoViewByTheBarAndByKeys()
+        {
+            Create.View = Views;
+            new EditCaseController(Case1001);
+            var card = Screen<EditCaseUserControl>();
+            using (var form = card.FindForm())
+            {
+                form.Show();
+                var tabs = Part<Infragistics.Win.UltraWinTabControl.UltraTabControl>(card, "tabCase");
+                tabs.SelectedTab = tabs.Tabs["tabCharging"];
+                var charge = Part<Infragistics.Win.UltraWinTabControl.UltraTabControl>(card, "tabCaseCharge");
+                var rates = Part<EditHourlyRatesUC>(card, "editHourlyRatesUC1");
+                charge.SelectedTab = charge.Tabs.Cast<Infragistics.Win.UltraWinTabControl.UltraTab>().Single(t => t.TabPage.Contains(rates));
+                Part<UserSearchTextBox>(rates, "_srchUser").Id = new Guid("5eed0000-0000-0000-0001-000000000003");
+                Part<System.Windows.Forms.Control>(rates, "_mtxtRate").Text = "1800";
+                Part<RalriTia.WinForm.Components.ProButton>(rates, "btnAdd").PerformClick();
+                System.Windows.Forms.Application.DoEvents();
+                var grid = Part<UltraGrid>(rates, "_gridHourlyRates");
+                var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                var bar = grid.Controls.OfType<System.Windows.Forms.HScrollBar>().Single();
+                Func<string, bool> whole = key =>
+                {
+                    var shown = grid.RectangleToClient(view.RectangleToScreen(view.GetColumnDisplayRectangle(view.Columns[key].Index, false)));
+                    return shown.Left >= 0 && shown.Right <= grid.ClientSize.Width;
+                };
+                Assert.Single(grid.Rows);
+                bar.Value = bar.Maximum - bar.LargeChange + 1; // a drag to the end, as the user's ends
+                typeof(System.Windows.Forms.ScrollBar).GetMethod("OnScroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(bar, new object[] { new System.Windows.Forms.ScrollEventArgs(System.Windows.Forms.ScrollEventType.EndScroll, bar.Value) });
+                Assert.True(whole("Rate") && whole("btnDelete"), "the last columns at the bar's end");
+
+                bar.Value = 0;
+                view.CurrentCell = view.Rows[0].Cells["DateFrom"];
+                var key = typeof(System.Windows.Forms.DataGridView).GetMethod("ProcessDataGridViewKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                key.Invoke(view, new object[] { new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Right) });
+                key.Invoke(view, new object[] { new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Right) });
+                Assert.Equal("Rate", view.CurrentCell.OwningColumn.Name);
+                Assert.True(whole("Rate"), "the cell moved to by keys");
             }
         }
 

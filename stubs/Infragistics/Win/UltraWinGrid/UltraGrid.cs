@@ -30,12 +30,11 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGrid()
         {
             _view = new GridView(this);
-            _view.Dock = DockStyle.Fill;
             _filterPanel = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
             _summaryRow = new Control { Dock = DockStyle.Bottom, Visible = false };
-            // The sideways scroll bar stands under the sum row (see GridView.OnPaint).
-            _scrollBar = new HScrollBar { Dock = DockStyle.Bottom, Visible = false };
-            _scrollBar.Scroll += (sender, e) => _view.ScrollSideways(e.NewValue);
+            // The sideways scroll bar stands under the sum row (see LayoutView).
+            _scrollBar = new HScrollBar { Dock = DockStyle.Bottom, Visible = false, SmallChange = 20 };
+            _scrollBar.ValueChanged += (sender, e) => ScrollSideways();
             Controls.Add(_view);
             Controls.Add(_filterPanel);
             Controls.Add(_summaryRow);
@@ -450,6 +449,7 @@ namespace Infragistics.Win.UltraWinGrid
                 // Rows need a column to stand in (the view fails on rows without columns).
                 _view.RowCount = _view.ColumnCount > 0 ? _viewRows.Count + (ShowsTemplateAddRow ? 1 : 0) : 0;
                 _view.FitFill();
+                LayoutView();
                 _view.ColumnHeadersVisible = band.ColHeadersVisible;
                 _view.RowHeadersVisible = DisplayLayout.Override.RowSelectors == DefaultableBoolean.True;
                 SelectType selectType = band.Override.SelectTypeRowIfSet ?? DisplayLayout.Override.SelectTypeRow;
@@ -555,7 +555,8 @@ namespace Infragistics.Win.UltraWinGrid
             }
             foreach (UltraGridColumn column in _viewColumns)
             {
-                TextBox box = new TextBox { Tag = column, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
+                // The filter row is part of the grid's rows, where Tab does not go.
+                TextBox box = new TextBox { Tag = column, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle, TabStop = false };
                 box.Enabled = column.AllowRowFiltering != DefaultableBoolean.False;
                 box.TextChanged += FilterBox_TextChanged;
                 _filterPanel.Controls.Add(box);
@@ -566,10 +567,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void PlaceFilterBoxes()
         {
-            if (!_filterPanel.Visible)
-            {
-                return;
-            }
             int i = 0;
             foreach (TextBox box in _filterPanel.Controls.OfType<TextBox>())
             {
@@ -584,7 +581,65 @@ namespace Infragistics.Win.UltraWinGrid
         /// </summary>
         private Rectangle ColumnDisplayBounds(int index)
         {
-            return index < _view.Columns.Count ? _view.GetColumnDisplayRectangle(index, false) : Rectangle.Empty;
+            Rectangle bounds = index < _view.Columns.Count ? _view.GetColumnDisplayRectangle(index, false) : Rectangle.Empty;
+            bounds.Offset(_view.Left, 0);
+            return bounds;
+        }
+
+        protected override void OnLayout(LayoutEventArgs levent)
+        {
+            base.OnLayout(levent);
+            LayoutView();
+            // The bar shown or hidden here takes or gives its room at once (Mono lays out no control anew in its layout).
+            base.OnLayout(levent);
+        }
+
+        /// <summary>
+        /// The vendor's grid scrolls its columns sideways by pixels; Mono's view scrolls by whole columns and leaves a column
+        /// wider than itself or the last one cut. The view stands as wide as its columns between the filter row and the
+        /// sum row, and the grid's bar under the sum row moves it sideways.
+        /// </summary>
+        private void LayoutView()
+        {
+            int width = ClientSize.Width;
+            // (Filled columns fill the view, unless their least widths take more room.)
+            int columns = _view.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width) + (_view.RowHeadersVisible ? _view.RowHeadersWidth : 0) + _view.VerticalBarWidth;
+            bool scrolls = columns > width && width > 0;
+            if (scrolls)
+            {
+                _scrollBar.Maximum = columns - 1;
+                _scrollBar.LargeChange = width;
+                _scrollBar.Value = Math.Min(_scrollBar.Value, columns - width);
+            }
+            else
+            {
+                _scrollBar.Value = 0;
+            }
+            _scrollBar.Visible = scrolls;
+            int top = _filterPanel.Controls.Count > 0 ? _filterPanel.Height : 0;
+            int bottom = ClientSize.Height - (_summaryRow.Controls.Count > 0 ? _summaryRow.Height : 0) - (scrolls ? _scrollBar.Height : 0);
+            _view.SetBounds(-_scrollBar.Value, top, Math.Max(width, columns), Math.Max(0, bottom - top));
+            ScrollSideways();
+        }
+
+        private void ScrollSideways()
+        {
+            _view.Left = -_scrollBar.Value;
+            _view.PlaceVerticalBar();
+            PlaceFilterBoxes();
+            PlaceSummaries();
+        }
+
+        /// <summary>A cell the user moves to (by keys or a click) comes whole into view, as far as it fits.</summary>
+        private void ScrollIntoView(int columnIndex)
+        {
+            Rectangle column = ColumnDisplayBounds(columnIndex);
+            int right = ClientSize.Width - _view.VerticalBarWidth;
+            int by = column.Right > right ? Math.Min(column.Right - right, column.Left) : Math.Min(column.Left, 0);
+            if (_scrollBar.Visible && by != 0)
+            {
+                _scrollBar.Value = Math.Max(0, Math.Min(_scrollBar.Value + by, _scrollBar.Maximum - _scrollBar.LargeChange + 1));
+            }
         }
 
         /// <summary>Shows each column's filter text (the compare value of its first condition).</summary>
@@ -727,7 +782,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             _summaryRow.Height = lines.Count * height;
             _summaryRow.Visible = lines.Count > 0;
-            PlaceSummaries();
+            LayoutView();
         }
 
         private void PlaceSummaries()
@@ -993,32 +1048,25 @@ namespace Infragistics.Win.UltraWinGrid
                 RowHeadersVisible = false;
                 BackgroundColor = SystemColors.Window;
                 BorderStyle = System.Windows.Forms.BorderStyle.None;
-                StandardTab = true;
                 ShowCellToolTips = true;
-                HorizontalScrollBar.Height = 0;
+                // The grid scrolls the view sideways (LayoutView).
+                ScrollBars = ScrollBars.Vertical;
+                VerticalScrollBar.VisibleChanged += (sender, e) => _grid.LayoutView();
             }
 
-            /// <summary>
-            /// Mono's view draws its rows down to its own sideways scroll bar, with no room for the sum row between:
-            /// that bar keeps no height and stays out of sight (OnLayout), and the grid's bar under the sum row follows
-            /// it after each paint (where Mono sets its bars) and scrolls the view.
-            /// </summary>
-            protected override void OnPaint(PaintEventArgs e)
+            internal int VerticalBarWidth
             {
-                base.OnPaint(e);
-                ScrollBar bar = HorizontalScrollBar;
-                _grid._scrollBar.Maximum = bar.Maximum;
-                _grid._scrollBar.LargeChange = bar.LargeChange;
-                _grid._scrollBar.SmallChange = bar.SmallChange;
-                _grid._scrollBar.Value = bar.Value;
-                _grid._scrollBar.Visible = bar.Visible;
+                get { return VerticalScrollBar.Visible ? VerticalScrollBar.Width : 0; }
             }
 
-            /// <summary>Scrolls sideways to the grid's bar's value: Mono's view takes its bar's value to the first column shown on a resize.</summary>
-            internal void ScrollSideways(int value)
+            /// <summary>The view's own bar for its rows stands at the grid's right edge, wherever the view is scrolled sideways.</summary>
+            internal void PlaceVerticalBar()
             {
-                HorizontalScrollBar.Value = value;
-                OnResize(EventArgs.Empty);
+                // (Mono's view lays itself out while it is made, before it knows its grid.)
+                if (_grid != null)
+                {
+                    VerticalScrollBar.Left = Math.Min(Width, _grid.ClientSize.Width - Left) - VerticalScrollBar.Width;
+                }
             }
 
             protected override void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
@@ -1279,6 +1327,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     return;
                 }
+                _grid.ScrollIntoView(CurrentCell.ColumnIndex);
                 UltraGridCell cell = _grid.CellAt(CurrentCell);
                 if (cell != null)
                 {
@@ -1297,7 +1346,7 @@ namespace Infragistics.Win.UltraWinGrid
             protected override void OnLayout(LayoutEventArgs e)
             {
                 base.OnLayout(e);
-                HorizontalScrollBar.Top = Height;
+                PlaceVerticalBar();
                 FitFill();
             }
 
@@ -1443,6 +1492,10 @@ namespace Infragistics.Win.UltraWinGrid
             protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
             {
                 base.OnColumnWidthChanged(e);
+                if (AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill)
+                {
+                    _grid.LayoutView();
+                }
                 _grid.PlaceFilterBoxes();
                 _grid.PlaceSummaries();
                 // The widths a fill gives are the view's own (written back, each refilled the grid).
@@ -1531,6 +1584,26 @@ namespace Infragistics.Win.UltraWinGrid
                 if (DropDownKey(keyData))
                 {
                     return true;
+                }
+                // Tab goes from cell to cell, from a row selected as a whole to the next row, and from the last to the next control.
+                if (!e.Handled && (keyData == Keys.Tab || keyData == (Keys.Tab | Keys.Shift)) && CurrentCell != null
+                    && _grid.CellAt(CurrentCell)?.Column.CellClickAction == CellClickAction.RowSelect)
+                {
+                    int row = CurrentCell.RowIndex + (keyData == Keys.Tab ? 1 : -1);
+                    if (row >= 0 && row < _grid._viewRows.Count)
+                    {
+                        CurrentCell = Rows[row].Cells[CurrentCell.ColumnIndex];
+                        return true;
+                    }
+                    StandardTab = true;
+                    try
+                    {
+                        return base.ProcessDialogKey(keyData);
+                    }
+                    finally
+                    {
+                        StandardTab = false;
+                    }
                 }
                 bool editorFocused = keyData == Keys.Escape && IsCurrentCellInEditMode && EditingControl.ContainsFocus;
                 bool handled = e.Handled || base.ProcessDialogKey(keyData);
