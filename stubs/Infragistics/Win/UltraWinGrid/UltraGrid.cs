@@ -576,8 +576,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>
-        /// Where the view draws a column now (empty for one scrolled out of view): Mono's view scrolls sideways by
-        /// whole columns, so the scroll offset in pixels is not where the columns stand.
+        /// Where the view draws a column now, in the grid (the view stands moved sideways by the grid's bar).
         /// </summary>
         private Rectangle ColumnDisplayBounds(int index)
         {
