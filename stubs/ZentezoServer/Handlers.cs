@@ -87,9 +87,11 @@ namespace ZentezoServer
                 { "RemoveLoginInfo", (store, op, args) => DeactivateLogins(store, e => (string)Member(e, "Key") == (string)args[0]) },
                 // The client's logout ends the signed-in user's logins.
                 { "RemoveServerLoginInfo", (store, op, args) => DeactivateLogins(store, e => Equals(Member(e, "UserId"), ContractStore.GetId(LoginUser(store)))) },
-                // Server updates whose name holds the search text (all when none), active or not as asked.
+                // Server updates whose name holds the search text (all when none), active or not as asked,
+                // each with the counts of its customers: those linked (CustomersToUpdate) and those updated (CustomersUpdated).
                 { "FindUtilServerUpdates", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
-                    .Where(u => ((string)Member(u, "Name") ?? "").IndexOf((string)args[0] ?? "", StringComparison.OrdinalIgnoreCase) >= 0 && (args[1] == null || Equals(Member(u, "Active"), args[1])))) },
+                    .Where(u => ((string)Member(u, "Name") ?? "").IndexOf((string)args[0] ?? "", StringComparison.OrdinalIgnoreCase) >= 0 && (args[1] == null || Equals(Member(u, "Active"), args[1])))
+                    .Select(u => WithCustomerCounts(store, u))) },
                 // A message is sent as one copy per receiving user (the user of each user info); a user's messages are unread without a read date.
                 { "SendMessage", (store, op, args) => SendMessage(store, args[0], (IList)args[1]) },
                 { "GetMessagesByUserId", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))
@@ -561,6 +563,11 @@ namespace ZentezoServer
                 // ---- Area: calendar list save (issue 82.5) ----
                 // A row saved from the calendar list writes its three editable columns onto the stored appointment (SaveFromList).
                 { "SaveCalendarAppointmentLimited", (store, op, args) => SaveFromList(store, (CalendarAppointmentLimitedBE)args[0]) },
+                // ---- end of area ----
+
+                // ---- Area: server stand-in and seed (issue 94.6) ----
+                // A contact's supplier invoices, each with what is left to pay of it (an invoice's RemittanceAmount; none: all of it).
+                { "GetIncommingInvoiceByContactId", (store, op, args) => store.Filter(typeof(IncommingInvoiceExtendedBE), op, args).Cast<IncommingInvoiceExtendedBE>().Select(l => WithRemaining(store, l)).ToList() },
                 // ---- end of area ----
             };
 
@@ -2306,8 +2313,12 @@ namespace ZentezoServer
             Guid accountsId = (Guid)args[5];
             decimal amount = (decimal)args[2] * direction;
             string text = direction > 0 ? "Innbetaling til klientkonto" : "Utbetaling fra klientkonto";
-            return Lines(With(Entry(store, accountsId, (Guid)args[3], amount, text), (Guid?)args[0], (Guid)args[1], null, null),
+            List<FM.AccountsEntryBE> lines = Lines(With(Entry(store, accountsId, (Guid)args[3], amount, text), (Guid?)args[0], (Guid)args[1], null, null),
                 With(Entry(store, accountsId, (Guid)args[4], -amount, text), (Guid?)args[0], (Guid)args[1], null, null));
+            // As the incoming payment's lines: with their case and contact, whose numbers the voucher shows (Saksnr, Kontaktnr).
+            lines.ForEach(l => { l.CaseLimitedEntity = Stored<CaseLimitedBE>(store).FirstOrDefault(c => c.Id == l.CaseId);
+                l.ContactLimitedEntity = Stored<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == l.ContactId); });
+            return lines;
         }
 
         /// <summary>
@@ -4304,6 +4315,34 @@ namespace ZentezoServer
                 invoice.ChargedAccountsAccountId = row.ChargedAccountsAccountId;
             }
             return store.Save(op.ReturnType, args);
+        }
+
+        #endregion
+        // ---- end of area ----
+
+        // ---- Area: server stand-in and seed (issue 94.6) ----
+        #region Area: server stand-in and seed (issue 94.6)
+
+        /// <summary>
+        /// A server update with the numbers of its customers, as texts: those it is linked to
+        /// (CustomersToUpdate) and those of them updated, with an Updated time (CustomersUpdated).
+        /// </summary>
+        private static object WithCustomerCounts(ContractStore store, object update)
+        {
+            List<object> customers = store.Items(store.Types["UtilServerUpdateCustomerBE"]).Where(c => ContractStore.SameId(Member(c, "UtilServerUpdateId"), ContractStore.GetId(update))).ToList();
+            ContractStore.SetProperty(update, "CustomersToUpdate", customers.Count.ToString());
+            ContractStore.SetProperty(update, "CustomersUpdated", customers.Count(c => !string.IsNullOrEmpty((string)Member(c, "Updated"))).ToString());
+            return update;
+        }
+
+        /// <summary>
+        /// A supplier invoice's line with what is left to pay of the stored invoice it stands for.
+        /// </summary>
+        private static IncommingInvoiceExtendedBE WithRemaining(ContractStore store, IncommingInvoiceExtendedBE line)
+        {
+            foreach (IncommingInvoiceBE invoice in Stored<IncommingInvoiceBE>(store).Where(i => i.Id == line.Id))
+                line.RemaingingBalance = invoice.RemittanceAmount.GetValueOrDefault(invoice.InvoiceAmount);
+            return line;
         }
 
         #endregion

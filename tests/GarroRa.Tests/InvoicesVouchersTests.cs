@@ -763,6 +763,46 @@ namespace GarroRa.Tests
             Assert.Equal(new object[] { 30000m, true, 25000m, false }, reopened.SelectMany(s => new object[] { Convert.ToDecimal(s.Item1), s.Item2 }));
         }
 
+        // 8.4, 10.1, R13 (issue 94.6): Innbetaling til klientkonto on case 1001 takes the contact of the case's client
+        // account, and Foreslå shows the lines' Saksnr and Kontaktnr; Kontakt 2201's Inngående fakturaer show what is left
+        // to pay of BB-501 and BB-502; R13's Saksansvarlig "PA" finds Per Advokat.
+        [Fact]
+        public void Job8_4_ClientAccountSupplierInvoicesAndInitialsReadAsTheSeedHasThem()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            var account = new CaseClientAccountSA(ServiceInfo.ActiveConnection).GetByCaseId(new Guid("5eed0000-0000-0000-0020-000000000001"), Ledger).Single();
+            using (var vouchers = new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Control panel = screen;
+                Func<string, Control> field = name => panel.Controls.Find(name, true).Single();
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)field("_gcboVoucherSeries")).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                ((RalriTia.WinForm.Components.ProCombo)field("_cboVoucherDisplayTypes")).Value = DataIdentificator.VoucherDisplayType.InnbetalingTilKlientkonto;
+                panel = field("ClientsAccountPaymentVoucherControl");
+                Action<string, string> search = (name, text) => { field(name).Text = text; ((RalriTia.WinForm.Components.ProSearchTextBox)field(name)).ExecuteSearch(); };
+                search("srchCaseNumber", "1001");
+                search("srchContact", account.ContactNr.ToString());
+                Assert.Equal(account.ContactId, ((NorraVel.WinUI.Components.Search.ContactSearchTextBox)field("srchContact")).Id);
+                search("srchAccountsAccount", "1960");
+                field("txtAmount").Text = "1480";
+                ((Button)field("btnPost")).PerformClick();
+                Assert.Equal(new[] { "1001", "102", "1001", "102" }, vouchers.PostingEntries.SelectMany(l => new[] { l.Column_CaseNumber, l.Column_ContactNumber }));
+            }
+            var supplier = new GarroRa.WinUI.UserControls.Contact.Registers.EditIncomingInvoiceLedgerUC();
+            new GarroRa.UI.Controllers.UserControls.Contact.Registers.EditIncomingInvoiceLedgerController(supplier, Client);
+            var rows = ((Infragistics.Win.UltraWinGrid.UltraGrid)supplier.Controls.Find("gridIncomingInvoice", true).Single()).Rows;
+            Assert.Equal(new object[] { 3750m, 980.50m }, new[] { "BB-501", "BB-502" }.Select(n => rows.Single(r => n.Equals(r.Cells["Number"].Value)).Cells["RemainingAmount"].Value));
+            GarroRa.WinUI.Forms.UI.Reports.ReportController.FinancialReports.ShowAgeDistributedOutlaysReport();
+            using (var form = Application.OpenForms.OfType<GarroRa.WinUI.Forms.Reports.ReportViewForm>().Last())
+            {
+                var responsible = (NorraVel.WinUI.Components.Search.ContactSearchTextBox)form.Controls.Find("_srchContact", true).Single();
+                responsible.Text = "PA";
+                responsible.TrySingleSearch();
+                Assert.Equal(new Guid("5eed0000-0000-0000-0002-000000000002"), responsible.Id);
+            }
+        }
+
         [Fact]
         public void Job8_10_MissingSalarySeriesFaultsUntilMade()
         {

@@ -660,6 +660,36 @@ namespace GarroRa.Tests
             view.FindForm().Dispose();
         }
 
+        // 13.4 (issue 94.6): Oppdater server lists an update with the numbers of its customers,
+        // those linked (CustomersToUpdate) and those of them updated (CustomersUpdated).
+        [Fact]
+        public void ServerUpdateListCountsItsLinkedAndUpdatedCustomers()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (UtilServerUpdateSA updates = new UtilServerUpdateSA(ServiceInfo.ActiveConnection))
+            using (UtilServerUpdateCustomerSA customers = new UtilServerUpdateCustomerSA(ServiceInfo.ActiveConnection))
+            {
+                UtilServerUpdateBE update = updates.NewUtilServerUpdate();
+                update.Name = "Oppdatering 94.6";
+                update = updates.SaveUtilServerUpdate(update);
+                foreach (string updated in new[] { null, "16.12.2026 08:00" })
+                {
+                    UtilServerUpdateCustomerBE linked = customers.NewUtilServerUpdateCustomer();
+                    linked.CustomerId = new Guid("5eed0000-0000-0000-0005-000000000001");
+                    linked.UtilServerUpdateId = update.Id;
+                    linked.Updated = updated;
+                    customers.SaveUtilServerUpdateCustomer(linked, true);
+                }
+            }
+            using (new GarroRa.UI.Controllers.UserControls.Customer.SearchUtilServerUpdateController(SearchMode.Open))
+            {
+                var list = Shown<GarroRa.WinUI.UserControls.Customer.SearchUtilServerUpdateUC>();
+                list.ExecuteSearch("94.6");
+                Assert.Equal(new[] { "2", "1" }, new[] { "CustomersToUpdate", "CustomersUpdated" }.Select(c => Column(list, "gridUtilServerUpdates", c).Single()));
+                list.FindForm().Dispose();
+            }
+        }
+
         // Exit: a dialog that nothing disposes (the day's cases shown at logout) is finalized; its
         // disposer's finalizer leaves the view alone (disposed off its UI thread, the program died).
         [Fact]
