@@ -1053,6 +1053,36 @@ namespace GarroRa.Tests
             }
         }
 
+        // Issue 94.5: case 1001's Kalender tab: the appointment list fills its page (right and bottom edges at the
+        // page's), and an appointment made there (Ny avtale ▸ Lagre ▸ Lukk) shows when the tab is shown again.
+        [Fact]
+        public void CaseCalendarListFillsItsPageAndShowsANewAppointmentOnReturn()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Case.EditCaseController(new Guid("5eed0000-0000-0000-0020-000000000001"));
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            var card = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<GarroRa.WinUI.UserControls.Case.EditCaseUserControl>().Last();
+            using (var form = card.FindForm())
+            {
+                form.Show();
+                var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Box(card, "tabCase");
+                tabs.SelectedTab = tabs.Tabs["tabCalendar"];
+                var list = (SearchCalendarUC)Box(card, "calendarUC");
+                var grid = (UltraGrid)Box(list, "gridCalendar");
+                Assert.Equal(list.Parent.ClientSize, new System.Drawing.Size(list.Right, list.Bottom));
+
+                list.Controller.NewClicked();
+                EditCalendarUC appointment = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<EditCalendarUC>().Last();
+                appointment.Controller.CurrentElementCopy.Title = "Befaring 94";
+                Assert.Equal("", Shown(appointment.Save) + Shown(appointment.FindForm().Close));
+                tabs.SelectedTab = tabs.Tabs["tabCaseRoles"];
+                tabs.SelectedTab = tabs.Tabs["tabCalendar"];
+                Assert.Contains(grid.Rows, r => "Befaring 94".Equals(r.Cells["Title"].Value));
+            }
+        }
+
         private static Guid NewRoom(string name)
         {
             var rooms = new ConferenceRoomSA(ServiceInfo.ActiveConnection);

@@ -854,6 +854,10 @@ namespace GarroRa.WinUI.UserControls.Case
             {
                 _controller.DocumentRefresh();
             }
+            else if (e.Tab.Key == "tabCalendar")
+            {
+                calendarUC.RefreshDataForCase();
+            }
         }
 
         private void tabCase_MouseEnterElement(object sender, Infragistics.Win.UIElementEventArgs e)

@@ -259,13 +259,24 @@ namespace Infragistics.Win.UltraWinTabControl
         {
             if (_header != null)
             {
-                _header.Visible = _style != UltraTabControlStyle.Wizard || Height >= 2 * _header.Height + 6;
+                _header.Visible = HeaderShown;
             }
+        }
+
+        private bool HeaderShown
+        {
+            get { return _style != UltraTabControlStyle.Wizard || Height >= 2 * _header.Height + 6; }
         }
 
         protected override void OnSizeChanged(EventArgs e)
         {
             ShowHeader();
+            // A page not sized in the designer, shown or not, takes the room below the header at
+            // once, as the designer would size it: its anchored contents keep their edges at the page's.
+            foreach (UltraTabPageControl page in Controls.OfType<UltraTabPageControl>().Where(p => !p.Sized))
+            {
+                page.Size = new System.Drawing.Size(Width, Math.Max(0, Height - (HeaderShown ? _header.Height : 0)));
+            }
             base.OnSizeChanged(e);
         }
 
@@ -459,6 +470,9 @@ namespace Infragistics.Win.UltraWinTabControl
     public class UltraTabPageControl : Panel
     {
         public UltraTab Tab { get; internal set; }
+
+        /// <summary>Given a size (in the designer, or by its tab control): no longer a panel's default size.</summary>
+        internal bool Sized { get { return Size != DefaultSize; } }
     }
 
     /// <summary>The page whose controls every tab shows.</summary>
