@@ -1083,6 +1083,36 @@ namespace GarroRa.Tests
             }
         }
 
+        // Issue 94.7: case 1001's card opens sized to its screen; widened by 300 px, then narrowed by 500, its tabs
+        // and the Roller grid follow the window.
+        [Fact]
+        public void CaseCardsContentFollowsItsWindowWhenResized()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Case.EditCaseController(new Guid("5eed0000-0000-0000-0020-000000000001"));
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            var card = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<GarroRa.WinUI.UserControls.Case.EditCaseUserControl>().Last();
+            using (var form = card.FindForm())
+            {
+                form.Show();
+                var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Box(card, "tabCase");
+                tabs.SelectedTab = tabs.Tabs["tabCaseRoles"];
+                System.Windows.Forms.Application.DoEvents();
+                UltraGrid grid = all(tabs.SelectedTab.TabPage).OfType<UltraGrid>().First(g => g.Visible);
+                int tabsGap = form.Width - tabs.Width, gridGap = form.Width - grid.Width;
+                Assert.True(tabs.Width >= 1000, "opens sized to the case screen (1000 px)");
+                foreach (int change in new[] { 300, -500 })
+                {
+                    form.Width += change;
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.Equal(form.Width - tabsGap, tabs.Width);
+                    Assert.Equal(form.Width - gridGap, grid.Width);
+                }
+            }
+        }
+
         private static Guid NewRoom(string name)
         {
             var rooms = new ConferenceRoomSA(ServiceInfo.ActiveConnection);

@@ -364,6 +364,9 @@ namespace GarroRa.WinUI.Forms.Base
 			// header, the toolbars and the status bar around the hosted control.
 			this.Height = this.Height + 77;
 			this.Width = this.Width + 14;
+			// Under Mono an AutoSize form lays out its content only while it grows: sized to its
+			// screen, it stops sizing itself, so the content follows the window when resized.
+			this.AutoSize = false;
 
 			this.EditControl.Initialize();
 
