@@ -475,6 +475,34 @@ namespace GarroRa.Tests
             card.FindForm()?.Dispose();
         }
 
+        // A list set to fill its width (Kostnadstyper, ResizeAllColumns) and one that stretches its last column
+        // (the cost main groups, ExtendLastColumn) end their last column at the grid's right edge with no bar,
+        // widened and narrowed again (issue 94.1).
+        [Fact]
+        public void FillingRegisterListsEndAtTheGridsEdgeWidenedAndNarrowed()
+        {
+            var types = new GarroRa.WinUI.UserControls.Case.Debit.Registers.SearchCostRegistrationTypesUC();
+            _view.Setup(v => v.CostRegistrationTypeSearch()).Returns(types);
+            new SearchCostRegistrationTypesController(SearchMode.Open);
+            var groups = new GarroRa.WinUI.UserControls.Case.Debit.Registers.SearchCostRegistrationMaingroupsUC();
+            _view.Setup(v => v.CostRegistrationMaingroupSearch()).Returns(groups);
+            new SearchCostRegistrationMaingroupsController();
+            foreach (ProGrid grid in new[] { types.SearchGrid, groups.SearchGrid })
+            {
+                Form form = grid.FindForm();
+                form.Show();
+                foreach (int width in new[] { form.Width, form.Width + 300, form.Width })
+                {
+                    form.Width = width;
+                    Application.DoEvents();
+                    var view = grid.Controls.OfType<DataGridView>().Single();
+                    int right = view.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width) + view.Controls.OfType<VScrollBar>().Where(b => b.Visible).Sum(b => b.Width);
+                    Assert.Equal((grid.ClientSize.Width, false), (right, grid.Controls.OfType<HScrollBar>().Single().Visible));
+                }
+                form.Dispose();
+            }
+        }
+
         // A fee main group saves through its controller, which merges the saved group back
         // (MergeUtility threw "Ambiguous match found" on DeleteAllowed, 15.11).
         [Fact]

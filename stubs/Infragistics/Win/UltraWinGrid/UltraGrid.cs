@@ -520,6 +520,8 @@ namespace Infragistics.Win.UltraWinGrid
                 viewColumn.ToolTipText = column.Header.ToolTipText ?? string.Empty;
                 viewColumn.MinimumWidth = Math.Max(2, column.MinWidth);
                 viewColumn.Width = Math.Max(viewColumn.MinimumWidth, column.MaxWidth > 0 ? Math.Min(column.Width, column.MaxWidth) : column.Width);
+                // Filled columns share the width in proportion to their own.
+                viewColumn.FillWeight = viewColumn.Width;
                 viewColumn.SortMode = DataGridViewColumnSortMode.Programmatic;
                 viewColumn.ReadOnly = !IsEditable(column);
                 viewColumn.DefaultCellStyle.Alignment = ToAlignment(column.CellAppearance.TextHAlign, column.DataType);
@@ -601,8 +603,25 @@ namespace Infragistics.Win.UltraWinGrid
         private void LayoutView()
         {
             int width = ClientSize.Width;
-            // (Filled columns fill the view, unless their least widths take more room.)
-            int columns = _view.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width) + (_view.RowHeadersVisible ? _view.RowHeadersWidth : 0) + _view.VerticalBarWidth;
+            int edges = (_view.RowHeadersVisible ? _view.RowHeadersWidth : 0) + _view.VerticalBarWidth;
+            int count = Math.Min(_view.ColumnCount, _viewColumns.Count);
+            if (DisplayLayout.AutoFitStyle == AutoFitStyle.ExtendLastColumn && count > 0)
+            {
+                // The last column reaches the grid's right edge, or keeps its own width where the columns take more room.
+                DataGridViewColumn last = _view.Columns[count - 1];
+                _syncing++;
+                try
+                {
+                    last.Width = Math.Max(Math.Max(last.MinimumWidth, _viewColumns[count - 1].Width), width - edges - _view.Columns.Cast<DataGridViewColumn>().Sum(c => c.Width) + last.Width);
+                }
+                finally
+                {
+                    _syncing--;
+                }
+            }
+            // (Filled columns fill the view, which is the grid's width unless their least widths take more room.)
+            bool fill = _view.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill;
+            int columns = _view.Columns.Cast<DataGridViewColumn>().Sum(c => fill ? c.MinimumWidth : c.Width) + edges;
             bool scrolls = columns > width && width > 0;
             if (scrolls)
             {
@@ -1349,11 +1368,18 @@ namespace Infragistics.Win.UltraWinGrid
                 FitFill();
             }
 
+            protected override void OnResize(EventArgs e)
+            {
+                // (Mono's view fills its columns again after its layout.)
+                base.OnResize(e);
+                FitFill();
+            }
+
             /// <summary>
             /// Mono's fill (ResizeAllColumns) rounds each column's share, so the columns can end a few
-            /// pixels past the view, and a refresh that made a cell of the cut-off last column current
-            /// again scrolled the view sideways under the user's next click: the last column gives the
-            /// pixels back.
+            /// pixels past the view or short of it (a refresh that made a cell of the cut-off last column
+            /// current again scrolled the view sideways under the user's next click): the last column
+            /// gives the pixels back or takes them.
             /// </summary>
             internal void FitFill()
             {
@@ -1364,7 +1390,7 @@ namespace Infragistics.Win.UltraWinGrid
                 DataGridViewColumn last = Columns[ColumnCount - 1];
                 int over = Columns.Cast<DataGridViewColumn>().Sum(c => c.Width) - ClientSize.Width + (RowHeadersVisible ? RowHeadersWidth : 0)
                     + Controls.OfType<VScrollBar>().Where(b => b.Visible).Sum(b => b.Width);
-                if (over > 0 && last.Width - over >= last.MinimumWidth)
+                if (over != 0 && last.Width - over >= last.MinimumWidth)
                 {
                     last.Width -= over;
                 }

@@ -10,6 +10,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridLayout
     {
         private readonly BandsCollection _bands;
+        private AutoFitStyle _autoFitStyle;
 
         public UltraGridLayout()
         {
@@ -52,7 +53,16 @@ namespace Infragistics.Win.UltraWinGrid
         public ValueListsCollection ValueLists { get; } = new ValueListsCollection();
         public Appearance Appearance { get; set; } = new Appearance();
         public Appearance CaptionAppearance { get; set; } = new Appearance();
-        public AutoFitStyle AutoFitStyle { get; set; }
+        /// <summary>Set after the columns are made, the grid sizes them anew.</summary>
+        public AutoFitStyle AutoFitStyle
+        {
+            get { return _autoFitStyle; }
+            set
+            {
+                _autoFitStyle = value;
+                Grid?.OnLayoutChanged();
+            }
+        }
         public UIElementBorderStyle BorderStyle { get; set; }
         public UIElementBorderStyle BorderStyleCaption { get; set; }
         public DefaultableBoolean CaptionVisible { get; set; }
