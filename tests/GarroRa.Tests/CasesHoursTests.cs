@@ -461,6 +461,33 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.6: in the AML form, Tab into a filled cell puts the caret after its text, so a key adds to it (issue 94.4).
+        [Fact]
+        public void AmlFormTabIntoAFilledCellThenAKeyAddsToItsText()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Tasting Olsen");
+                new EditMoneyLaunderingController((Guid?)null, sak.CaseContacts.Single(), sak.Number, false);
+                var card = Screen<GarroRa.WinUI.UserControls.Case.MoneyLaundering.EditMoneyLaunderingUC>();
+                using (card.FindForm())
+                {
+                    var grid = Part<UltraGrid>(card, "gridMoneyLaundering");
+                    var editable = grid.Rows.Select(r => r.Cells["Data"]).Where(c => c.Activation == Activation.AllowEdit).ToList();
+                    var filled = editable.Skip(1).First(c => c.Style == ColumnStyle.Default);
+                    filled.Value = "U2";
+                    editable[editable.IndexOf(filled) - 1].Activate();
+                    var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                    typeof(System.Windows.Forms.Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(view, new object[] { System.Windows.Forms.Keys.Tab });
+                    typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(view.EditingControl, new object[] { System.Windows.Forms.Message.Create(view.EditingControl.Handle, 0x102, (IntPtr)'Y', IntPtr.Zero) });
+                    Assert.Equal("U2Y", filled.Text);
+                }
+            }
+        }
+
         // 3.6 (issue 85.4): the AML form, saved and opened again, shows and exports to Excel its
         // country by name (the cell's own value list) and its foundation date without a time.
         [Fact]

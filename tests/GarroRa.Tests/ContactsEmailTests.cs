@@ -334,6 +334,34 @@ namespace GarroRa.Tests
             Assert.False(asks);
         }
 
+        // 2.13: in the payment terms, the key that makes the card begin the Betalingsfrist edit lands in it, and
+        // the next after it: "45" typed is saved as 45 (issue 94.3).
+        [Fact]
+        public void KeyThatBeginsThePaymentTermEditLandsInIt()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Tastefrist AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact = Contacts.Save(contact);
+            new EditContactController(contact.Id);
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            var terms = (Infragistics.Win.UltraWinGrid.UltraGrid)card.Controls.Find("gridPaymentTerms", true).Single();
+            for (Control parent = terms; parent != null; parent = parent.Parent)
+                if (parent is Infragistics.Win.UltraWinTabControl.UltraTabPageControl page)
+                    page.Tab.Selected = true;
+            Application.DoEvents();
+            DataGridView view = terms.Controls.OfType<DataGridView>().Single();
+            foreach (char key in "45")
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(view.EditingControl ?? view, new object[] { Message.Create(view.Handle, 0x102, (IntPtr)key, IntPtr.Zero) });
+            card.Save();
+            card.FindForm().Dispose();
+
+            new EditContactController(contact.Id);
+            Assert.Equal("45", ((Infragistics.Win.UltraWinGrid.UltraGrid)Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last()
+                .Controls.Find("gridPaymentTerms", true).Single()).Rows[0].Cells["OverriddenPaymentTerm"].Text);
+        }
+
         // 2.13 (issue 79.3): a contact with a stored payment term in each ledger, opened and left
         // untouched, has nothing to save; one term typed over asks, and Lagre stores it.
         [Fact]

@@ -541,6 +541,32 @@ namespace GarroRa.Tests
                 Assert.Equal("navn etter kategorien r88", documents.GetWithoutFileData(named.Id).Title);
         }
 
+        // 4.5: Tab from the Kategori box of the case's document list opens Underkategori, then Dokumentnavn,
+        // each with its own value (issue 94.2).
+        [Fact]
+        public void TabFromKategoriOpensUnderkategoriThenDokumentnavn()
+        {
+            DocumentLimitedBE row = Import("tab i listen", new byte[] { 7 });
+            var shown = new List<string>();
+            using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
+            {
+                var list = Case1001Documents(form);
+                Application.DoEvents();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)list.Controls.Find("gridDocuments", true).Single();
+                DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+                Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i]).Single(r => ((DocumentLimitedBE)r.ListObject).Id == row.Id)
+                    .Cells["DocumentCategoryName"].IsInEditMode = true;
+                for (int i = 0; i < 2; i++)
+                {
+                    typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(view.EditingControl ?? view, new object[] { Keys.Tab });
+                    shown.Add(grid.ActiveCell?.Column.Key + ": " + view.EditingControl?.Text);
+                }
+            }
+
+            Assert.Equal(new[] { "DocumentSubCategoryName: ", "DocumentName: tab i listen" }, shown);
+        }
+
         private static void Send(Control control, int msg, IntPtr wParam, IntPtr lParam)
         {
             typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)

@@ -21,6 +21,8 @@ namespace Infragistics.Win.UltraWinGrid
         private TextBox _editingTextBox;
         private bool _refreshPending;
         private bool _entered;
+        // A cell has the focus (edited, or activated by keys or code), not only its row (Tab goes from cell to cell).
+        private bool _cellFocus;
 
         private readonly Panel _filterPanel;
         private int _filterSyncing;
@@ -228,6 +230,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override void OnAfterCellActivate(EventArgs e)
         {
+            _cellFocus = _syncing > 0 ? _cellFocus : ActiveCell != null;
             AfterCellActivate?.Invoke(this, e);
         }
 
@@ -1203,6 +1206,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     return false;
                 }
+                _grid._cellFocus = true;
                 _grid.AfterEnterEditMode?.Invoke(_grid, EventArgs.Empty);
                 return true;
             }
@@ -1330,6 +1334,8 @@ namespace Infragistics.Win.UltraWinGrid
                 UltraGridCell cell = _grid.CellAt(CurrentCell);
                 if (cell != null)
                 {
+                    // A click or a key on a row-select cell gives the focus to its row.
+                    _grid._cellFocus = cell.Column.CellClickAction != CellClickAction.RowSelect;
                     _grid._syncing++;
                     try
                     {
@@ -1584,12 +1590,19 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     return true;
                 }
-                // Tab goes from cell to cell, from a row selected as a whole to the next row, and from the last to the next control.
-                if (!e.Handled && (keyData == Keys.Tab || keyData == (Keys.Tab | Keys.Shift)) && CurrentCell != null
-                    && _grid.CellAt(CurrentCell)?.Column.CellClickAction == CellClickAction.RowSelect)
+                // Tab goes from a cell with the focus to the next that can be activated (an edit goes on there), from a row
+                // with the focus to the next row, and from the last to the next control.
+                if (!e.Handled && (keyData == Keys.Tab || keyData == (Keys.Tab | Keys.Shift)) && CurrentCell != null)
                 {
                     int row = CurrentCell.RowIndex + (keyData == Keys.Tab ? 1 : -1);
-                    if (row >= 0 && row < _grid._viewRows.Count)
+                    if (IsCurrentCellInEditMode || (_grid._cellFocus && _grid.ActiveCell != null))
+                    {
+                        if (TabToCell(keyData == Keys.Tab ? 1 : -1))
+                        {
+                            return true;
+                        }
+                    }
+                    else if (row >= 0 && row < _grid._viewRows.Count)
                     {
                         CurrentCell = Rows[row].Cells[CurrentCell.ColumnIndex];
                         return true;
@@ -1614,9 +1627,44 @@ namespace Infragistics.Win.UltraWinGrid
                 return handled;
             }
 
+            /// <summary>Moves to the next (step 1) or previous (-1) cell, row by row, that is shown and not Disabled.</summary>
+            private bool TabToCell(int step)
+            {
+                List<DataGridViewColumn> columns = Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+                for (int i = CurrentCell.RowIndex * columns.Count + columns.IndexOf(CurrentCell.OwningColumn) + step;
+                    i >= 0 && i < _grid._viewRows.Count * columns.Count; i += step)
+                {
+                    UltraGridCell cell = _grid.CellAt(i / columns.Count, columns[i % columns.Count].Index);
+                    if (cell != null && !cell.Hidden && cell.Activation != Activation.Disabled)
+                    {
+                        bool editing = IsCurrentCellInEditMode;
+                        // An edit whose end fails and stays open keeps the focus.
+                        if (editing && !EndEdit() && IsCurrentCellInEditMode)
+                        {
+                            return true;
+                        }
+                        CurrentCell = Rows[i / columns.Count].Cells[columns[i % columns.Count].Index];
+                        _grid._cellFocus = true;
+                        if (editing && cell.CanEnterEditMode)
+                        {
+                            _grid.PerformAction(UltraGridAction.EnterEditMode);
+                        }
+                        return true;
+                    }
+                }
+                return false;
+            }
+
             protected override void OnKeyPress(KeyPressEventArgs e)
             {
+                bool editing = IsCurrentCellInEditMode;
                 _grid.OnKeyPress(e);
+                // A key that made the program begin an edit goes on to the new edit box.
+                if (!e.Handled && !editing && IsCurrentCellInEditMode && _grid._editingTextBox != null && !char.IsControl(e.KeyChar))
+                {
+                    _grid._editingTextBox.SelectedText = e.KeyChar.ToString();
+                    e.Handled = true;
+                }
                 if (!e.Handled)
                 {
                     base.OnKeyPress(e);

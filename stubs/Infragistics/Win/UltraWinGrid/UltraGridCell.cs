@@ -47,8 +47,17 @@ namespace Infragistics.Win.UltraWinGrid
             internal set { _dataChanged = value; }
         }
         public bool IsDataCell { get { return Row.IsDataRow; } }
-        public int SelStart { get; set; }
-        public int SelLength { get; set; }
+        /// <summary>While the cell is edited, the selection in its edit box (as its editor's).</summary>
+        public int SelStart
+        {
+            get { return EditorResolved?.SelectionStart ?? 0; }
+            set { EditorResolved.SelectionStart = value; }
+        }
+        public int SelLength
+        {
+            get { return EditorResolved?.SelectionLength ?? 0; }
+            set { EditorResolved.SelectionLength = value; }
+        }
 
         /// <summary>The cell's own activation, or the column's when none is set.</summary>
         public Activation Activation
