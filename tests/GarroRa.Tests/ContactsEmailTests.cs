@@ -1047,5 +1047,36 @@ namespace GarroRa.Tests
             card().Save();
             Assert.Equal(new[] { "Beholdes" }, Contacts.Get(contact.Id).ContactNotes.Select(n => n.Note));
         }
+    
+        // 2.17 (issue 97.7): Kontakt 2201 ▸ Regnskap ▸ Inngående fakturaer, clicked as the user does: "Vis alle fakturaer"
+        // lies inside its page and not under the grid, also with the card widened; ticked, it lists the paid BB-490.
+        [Fact]
+        public void ShowAllSupplierInvoicesCheckLiesInItsPageAndListsThePaidInvoice()
+        {
+            new EditContactController(new Guid("5eed0000-0000-0000-2203-000000000001"));
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            Control invoices = card.Controls.Find("incomingInvoice", true).Single();
+            var check = (CheckBox)invoices.Controls.Find("chkShowAllInvoices", true).Single();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)invoices.Controls["gridIncomingInvoice"];
+            var pages = new List<Infragistics.Win.UltraWinTabControl.UltraTabPageControl>();
+            for (Control parent = check; parent != null; parent = parent.Parent)
+                if (parent is Infragistics.Win.UltraWinTabControl.UltraTabPageControl page)
+                    pages.Insert(0, page);
+            Func<Control, Rectangle> shown = c => c.RectangleToScreen(c.ClientRectangle);
+            foreach (int widen in new[] { 0, 250 })
+            {
+                card.FindForm().Width += widen;
+                foreach (var page in pages)
+                {
+                    page.Tab.Selected = true;
+                    Application.DoEvents();
+                }
+                Assert.True(shown(pages.Last()).Contains(shown(check)) && !shown(grid).IntersectsWith(shown(check)), "check " + shown(check) + ", page " + shown(pages.Last()) + ", grid " + shown(grid));
+                Assert.Equal(shown(pages.Last()).Right, shown(grid).Right);
+            }
+            check.Checked = true;
+            Assert.Contains(grid.Rows, r => "BB-490".Equals(r.Cells["Number"].Value) && 0m.Equals(r.Cells["RemaingingBalance"].Value));
+            card.FindForm().Dispose();
+        }
     }
 }
