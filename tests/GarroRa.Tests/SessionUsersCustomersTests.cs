@@ -950,6 +950,34 @@ namespace GarroRa.Tests
                 Assert.Contains(messages.GetMessagesByUserId(NorraVelontext.User.Id, true), m => m.Id == received.Id);
             }
         }
+
+        // 13.6: Dag Lund ▸ Innlogginger på server opens with its last column, Aktiv, within the grid (its row
+        // selectors were shown after the columns filled it, which put Aktiv past the edge until a resize).
+        [Fact]
+        public void ServerLoginsListShowsItsLastColumnWhenItOpens()
+        {
+            Mock<IStartupFormContract> window = new Mock<IStartupFormContract>();
+            window.Setup(w => w.LoginContract).Returns(new Mock<ILoginItemsContract>().Object);
+            window.Setup(w => w.MenuItemContract).Returns(new Mock<IMenuItemsContract>().Object);
+            DynamicDialog dialog = new DynamicDialog();
+            Mock<IViewCreator> view = new Mock<IViewCreator>();
+            view.Setup(v => v.StartupForm()).Returns(window.Object);
+            view.Setup(v => v.DynamicDialog()).Returns(dialog);
+            Create.View = view.Object;
+            StartupFormController controller = new StartupFormController(false, null, null, null, null);
+            // (The signed-in start window holds the session's adapter, which its login sets.)
+            typeof(StartupFormController).GetField("_authenticationSA", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .SetValue(controller, new AuthenticationSA(ServiceInfo.ActiveConnection));
+
+            controller.ListServerLogins();
+            System.Windows.Forms.Application.DoEvents();
+
+            var grid = dialog.Controls.Find("upperPanel", true).Single().Controls.OfType<Infragistics.Win.UltraWinGrid.UltraGrid>().Single();
+            var rows = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+            System.Drawing.Rectangle aktiv = grid.RectangleToClient(rows.RectangleToScreen(rows.GetColumnDisplayRectangle(rows.Columns["Active"].Index, false)));
+            dialog.Dispose();
+            Assert.True(aktiv.Width > 0 && aktiv.Right <= grid.ClientSize.Width, aktiv + " in " + grid.ClientSize);
+        }
     }
 
     public sealed class AdvokatSessionFixture : SessionFixture

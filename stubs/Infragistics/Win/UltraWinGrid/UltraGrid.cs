@@ -429,6 +429,9 @@ namespace Infragistics.Win.UltraWinGrid
             try
             {
                 UltraGridBand band = DisplayLayout.Bands[0];
+                // The row selectors take their room before the columns fill the rest (Mono's view fills them anew only when it is resized or laid out).
+                _view.ColumnHeadersVisible = band.ColHeadersVisible;
+                _view.RowHeadersVisible = DisplayLayout.Override.RowSelectors == DefaultableBoolean.True;
                 if (_layoutDirty)
                 {
                     _layoutDirty = false;
@@ -453,8 +456,6 @@ namespace Infragistics.Win.UltraWinGrid
                 _view.RowCount = _view.ColumnCount > 0 ? _viewRows.Count + (ShowsTemplateAddRow ? 1 : 0) : 0;
                 _view.FitFill();
                 LayoutView();
-                _view.ColumnHeadersVisible = band.ColHeadersVisible;
-                _view.RowHeadersVisible = DisplayLayout.Override.RowSelectors == DefaultableBoolean.True;
                 SelectType selectType = band.Override.SelectTypeRowIfSet ?? DisplayLayout.Override.SelectTypeRow;
                 _view.MultiSelect = selectType == SelectType.Extended || selectType == SelectType.ExtendedAutoDrag;
                 SyncSelectionToView();
