@@ -165,12 +165,19 @@ namespace ZentezoServer
         };
 
         /// <summary>
+        /// Members of a short form that are the item's own only, empty when it has none (a library
+        /// document's Nr, not its owner's number; issue 97.5).
+        /// </summary>
+        private static readonly HashSet<string> OwnMembers = new HashSet<string> { "LibraryDocumentLimitedBE.Number" };
+
+        /// <summary>
         /// The full item copied into its short form (Copy); each member left empty is then filled
         /// as the server joins it: a named other member (ShortFormNames); the member without the
         /// item's own name before it (CaseNumber: Number of a case); the same member of a nested
         /// item (Filename: File.Filename) or, for PartQ, Q of the nested item whose name ends
-        /// with Part (ContactName: UserContact.Name); Q of the stored item that the member
-        /// ending with PartId points at (GroupName: the Name of UsergroupId's group), and the
+        /// with Part or is PartItem (ContactName: UserContact.Name, OwnerName: OwnerItem.Name);
+        /// Q of the stored item that the member ending with PartId points at (GroupName: the
+        /// Name of UsergroupId's group), and the
         /// same member of the item a short form XY... is of (Title of a CaseAccessLog: CaseId's case).
         /// </summary>
         public object ShortForm(object item, Type type)
@@ -180,7 +187,7 @@ namespace ZentezoServer
             string stem = full.Name.Substring(0, full.Name.Length - 2);
             PropertyInfo[] members = full.GetProperties().Where(p => p.CanRead && p.GetIndexParameters().Length == 0).ToArray();
             Func<string, object> value = n => members.FirstOrDefault(p => string.Equals(p.Name, n, StringComparison.OrdinalIgnoreCase))?.GetValue(item);
-            foreach (PropertyInfo to in type.GetProperties().Where(p => p.CanWrite && IsEmptyValue(p.GetValue(copy))))
+            foreach (PropertyInfo to in type.GetProperties().Where(p => p.CanWrite && IsEmptyValue(p.GetValue(copy)) && !OwnMembers.Contains(type.Name + "." + p.Name)))
             {
                 string other;
                 var found = new List<object>();
@@ -194,7 +201,8 @@ namespace ZentezoServer
                         continue;
                     string part = to.Name.Substring(0, cut), rest = to.Name.Substring(cut);
                     // Nested items first, then the items pointed at.
-                    foreach (PropertyInfo member in members.Where(m => m.Name.EndsWith(part, StringComparison.OrdinalIgnoreCase) || m.Name.EndsWith(part + "Id", StringComparison.OrdinalIgnoreCase))
+                    foreach (PropertyInfo member in members.Where(m => m.Name.EndsWith(part, StringComparison.OrdinalIgnoreCase) || m.Name.EndsWith(part + "Id", StringComparison.OrdinalIgnoreCase)
+                        || m.Name.Equals(part + "Item", StringComparison.OrdinalIgnoreCase))
                         .OrderBy(m => IsContract(m.PropertyType) ? 0 : 1))
                     {
                         IEnumerable<object> targets = IsContract(member.PropertyType) ? new[] { member.GetValue(item) }

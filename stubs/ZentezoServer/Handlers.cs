@@ -121,8 +121,9 @@ namespace ZentezoServer
                 // stored contact with that id has Digipost.
                 { "IdentifyDigipost", (store, op, args) => store.Items(store.Types["ContactBE"]).Any(c => Member(c, "NationalIdentityNumber") as string == (string)args[0] && (bool)Member(c, "Digipost")) },
                 // A case's short form names its responsible: the party in the Saksansvarlig role
-                // (e-mail import files a mail by the responsible's initials and the case number).
-                { "GetCaseByNumber", (store, op, args) => CaseWithResponsible(store, op.ReturnType, store.Filter(op.ReturnType, op, args).FirstOrDefault()) },
+                // (e-mail import files a mail by the responsible's initials and the case number), and its client,
+                // counterparty and handler, as the case lists give it (issue 97.3); one stored as a short form, as stored.
+                { "GetCaseByNumber", (store, op, args) => CasesLimited(store, null, null, c => c.Number == (int)args[0]).FirstOrDefault() ?? store.Filter(op.ReturnType, op, args).FirstOrDefault() },
                 // The server runs a started job at once and marks it finished.
                 { "StartServerJob", (store, op, args) => RunServerJob(store, (Guid)args[0]) },
                 // A contact has one link to its parent, kept under the contact's id; a contact's
@@ -271,9 +272,9 @@ namespace ZentezoServer
                 { "GetAccountEntriesForPaymentToClientAccount", (store, op, args) => ClientAccountLines(store, args, 1) },
                 { "GetAccountEntriesForOutgoingPaymentFromClientAccount", (store, op, args) => ClientAccountLines(store, args, -1) },
                 // A manual outgoing invoice: the receivables line carries the new invoice (number, due date, KID), which
-                // is stored with its open post when the voucher is posted.
-                { "GetAccountEntriesForOutgoingInvoice", (store, op, args) => Lines(ManualInvoice(With(Entry(store, (Guid)args[6], Function(store, (Guid)args[6], AF.Debitorerkundefordringer), (decimal)args[3], "Faktura " + args[2]),
-                    (Guid?)args[0], (Guid?)args[1], (string)args[2], null), (DateTime)args[4], (string)args[5])) },
+                // is stored with its open post when the voucher is posted; and its case and contact (issue 97.4).
+                { "GetAccountEntriesForOutgoingInvoice", (store, op, args) => WithCaseAndContact(store, Lines(ManualInvoice(With(Entry(store, (Guid)args[6], Function(store, (Guid)args[6], AF.Debitorerkundefordringer), (decimal)args[3], "Faktura " + args[2]),
+                    (Guid?)args[0], (Guid?)args[1], (string)args[2], null), (DateTime)args[4], (string)args[5]))) },
                 // The ledger's invoices with the number (in the case and for the contact when given).
                 { "GetOutgoingInvoiceByNumber", (store, op, args) => Stored<FM.OutgoingInvoiceBE>(store).Where(i => i.Number == args[0].ToString() && i.AccountsId == (Guid)args[1]
                     && (args[2] == null || i.CaseId == (Guid?)args[2]) && (args[3] == null || i.ContactId == (Guid?)args[3])).ToList() },
@@ -569,6 +570,13 @@ namespace ZentezoServer
                 // A contact's supplier invoices, each with what is left to pay of it (an invoice's RemittanceAmount; none: all of it).
                 { "GetIncommingInvoiceByContactId", (store, op, args) => store.Filter(typeof(IncommingInvoiceExtendedBE), op, args).Cast<IncommingInvoiceExtendedBE>().Select(l => WithRemaining(store, l)).ToList() },
                 // ---- end of area ----
+
+                // ---- issue 97.3-5: a case's short form with its client; voucher proposal lines with their case and contact ----
+                // A case's short form by its id is as the case lists give it: client, counterparty, responsible and handler joined in
+                // (the case search boxes: the client the payment voucher takes as Kontakt, an appointment's Klient, a voucher line's Sak);
+                // one stored as a short form, as stored.
+                { "GetCaseLimited", (store, op, args) => CasesLimited(store, null, null, c => c.Id == (Guid)args[0]).FirstOrDefault() ?? store.Filter(op.ReturnType, op, args).FirstOrDefault() },
+                // ---- end of issue 97.3-5 ----
             };
 
         /// <summary>
@@ -1094,16 +1102,6 @@ namespace ZentezoServer
                 relink(item);
             store.Invoke(op.DeclaringType.GetMethod("DeleteContact"), new object[] { from });
             return string.Format("Kontakt {0} er slått sammen med kontakt {1}, {2} koblinger flyttet.", Member(source, "Number"), Member(target, "Number"), moved);
-        }
-
-        private static object CaseWithResponsible(ContractStore store, Type type, object limited)
-        {
-            object full = limited == null ? null : store.Items(store.Types["CaseBE"]).FirstOrDefault(c => Equals(ContractStore.GetId(c), ContractStore.GetId(limited)));
-            object responsible = full == null ? null : ((IEnumerable)Member(full, "CaseContacts") ?? new object[0]).Cast<object>()
-                .FirstOrDefault(p => Equals(Member(p, "RoleTypeId"), new Guid("21321311-0000-0000-0000-000000000089")));
-            if (responsible != null)
-                type.GetProperty("CaseResponsibleId").SetValue(limited, (Guid?)Member(responsible, "ContactId"));
-            return limited;
         }
 
         /// <summary>
@@ -2313,12 +2311,9 @@ namespace ZentezoServer
             Guid accountsId = (Guid)args[5];
             decimal amount = (decimal)args[2] * direction;
             string text = direction > 0 ? "Innbetaling til klientkonto" : "Utbetaling fra klientkonto";
-            List<FM.AccountsEntryBE> lines = Lines(With(Entry(store, accountsId, (Guid)args[3], amount, text), (Guid?)args[0], (Guid)args[1], null, null),
-                With(Entry(store, accountsId, (Guid)args[4], -amount, text), (Guid?)args[0], (Guid)args[1], null, null));
             // As the incoming payment's lines: with their case and contact, whose numbers the voucher shows (Saksnr, Kontaktnr).
-            lines.ForEach(l => { l.CaseLimitedEntity = Stored<CaseLimitedBE>(store).FirstOrDefault(c => c.Id == l.CaseId);
-                l.ContactLimitedEntity = Stored<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == l.ContactId); });
-            return lines;
+            return WithCaseAndContact(store, Lines(With(Entry(store, accountsId, (Guid)args[3], amount, text), (Guid?)args[0], (Guid)args[1], null, null),
+                With(Entry(store, accountsId, (Guid)args[4], -amount, text), (Guid?)args[0], (Guid)args[1], null, null)));
         }
 
         /// <summary>
@@ -3143,6 +3138,7 @@ namespace ZentezoServer
                     PriorityTypeName = Stored<CalendarPriorityTypeBE>(store).Where(t => t.Id == a.CalendarPriorityTypeId).Select(t => t.Name).FirstOrDefault(),
                     CaseId = a.CaseId,
                     CaseNr = lawCase != null ? lawCase.Number : 0,
+                    CaseClient = Party(lawCase, DI.RoleType.KlientHovedadressat)?.ContactName,
                     CompletedDate = a.CompletedDate,
                     DateFrom = a.DateFrom.HasValue ? a.DateFrom.Value.ToString("yyyy-MM-dd") : null,
                     DateTo = a.DateTo.ToString("yyyy-MM-dd"),
@@ -4347,5 +4343,22 @@ namespace ZentezoServer
 
         #endregion
         // ---- end of area ----
+
+        // ---- issue 97.3-5: a case's short form with its client; voucher proposal lines with their case and contact ----
+        #region issue 97.3-5
+
+        /// <summary>
+        /// A voucher proposal's lines with the records of their case (as GetCaseLimited gives it) and contact,
+        /// whose numbers the voucher shows (Saksnr, Kontaktnr) and whose client and name its information panel shows.
+        /// </summary>
+        private static List<FM.AccountsEntryBE> WithCaseAndContact(ContractStore store, List<FM.AccountsEntryBE> lines)
+        {
+            lines.ForEach(l => { l.CaseLimitedEntity = CasesLimited(store, null, null, c => c.Id == l.CaseId).FirstOrDefault();
+                l.ContactLimitedEntity = Stored<ContactLimitedBE>(store).FirstOrDefault(c => c.Id == l.ContactId); });
+            return lines;
+        }
+
+        #endregion
+        // ---- end of issue 97.3-5 ----
     }
 }

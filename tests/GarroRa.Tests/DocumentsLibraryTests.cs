@@ -1003,5 +1003,27 @@ namespace GarroRa.Tests
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
         }
+
+        // 14.1 (issue 97.5): Bibliotek ▸ Ny "Selskapsrett" with Nr left empty and Eier "Lund" (Dag Lund), Lagre, Søk: the row's
+        // Dok.Nr is the item's own (none), not its owner's number, and Eier names the owner.
+        [Fact]
+        public void LibraryListShowsTheItemsOwnNumberAndItsOwner()
+        {
+            RealViews();
+            var search = new GarroRa.UI.Controllers.UserControls.Library.SearchLibraryDocumentController();
+            Form window = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("txtDocTitle", true).Any());
+            search.NewClicked();
+            Control card = Application.OpenForms.Cast<Form>().Last().Controls.Find("txtTitle", true).Single().Parent;
+            card.Controls.Find("txtTitle", true).Single().Text = "Selskapsrett";
+            var owner = (RalriTia.WinForm.Components.ProSearchTextBox)card.FindForm().Controls.Find("srchOwner", true).Single();
+            owner.Text = "Lund";
+            owner.ExecuteSearch();
+            ClickToolbarButton(card.FindForm(), "Lagre");
+            window.Controls.Find("txtDocTitle", true).Single().Text = "Selskapsrett";
+            search.SearchClicked();
+            var row = Row("gridLibraryDocuments", r => true);
+            Assert.Equal(new object[] { null, "Dag Lund" }, new[] { row.Cells["Number"].Value, row.Cells["OwnerName"].Value });
+            CloseViews();
+        }
     }
 }

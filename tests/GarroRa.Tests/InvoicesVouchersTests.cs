@@ -1205,5 +1205,83 @@ namespace GarroRa.Tests
             Assert.Contains("Faktura " + number + ".pdf", attached.Items.Select(i => i.Text));
             email.FindForm().Dispose();
         }
+
+        // 8.4, 11.1 (issue 97.3): Innbetaling til klientkonto, Klient Konto 1960, case 1001 picked by its number: Kontakt is the
+        // case's client 102 Hansen Ola with its Saldo, and a proposed line's information panel shows the client as Sak; an
+        // appointment on case 1001 shows the client as Klient on its card and in the calendar list.
+        [Fact]
+        public void Job8_4_CasePickedByNumberBringsItsClientToTheVoucherAndTheAppointment()
+        {
+            Guid case1001 = new Guid("5eed0000-0000-0000-0020-000000000001");
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            using (new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Control panel = screen;
+                Func<string, Control> field = name => panel.Controls.Find(name, true).Single();
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)field("_gcboVoucherSeries")).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                ((RalriTia.WinForm.Components.ProCombo)field("_cboVoucherDisplayTypes")).Value = DataIdentificator.VoucherDisplayType.InnbetalingTilKlientkonto;
+                panel = field("ClientsAccountPaymentVoucherControl");
+                Action<string, string> search = (name, text) => { field(name).Text = text; ((RalriTia.WinForm.Components.ProSearchTextBox)field(name)).ExecuteSearch(); };
+                search("srchAccountsAccount", "1960");
+                search("srchCaseNumber", "1001");
+                Assert.Equal(new Guid("5eed0000-0000-0000-0019-000000000002"), ((NorraVel.WinUI.Components.Search.ContactSearchTextBox)field("srchContact")).Id);
+                Assert.Matches(@"^Saldo: -?\d", field("vlblBalance").Text);
+                field("txtAmount").Text = "250";
+                ((Button)field("btnPost")).PerformClick();
+                panel = screen;
+                var lines = (Infragistics.Win.UltraWinGrid.UltraGrid)field("gridAccountEntries");
+                lines.ActiveRow = null;
+                lines.ActiveRow = lines.Rows[0];
+                Assert.Equal("Hansen Ola", field("vlblCase").Text);
+            }
+            new GarroRa.UI.Controllers.UserControls.Calendar.EditCalendarController(new CalendarAppointmentSA(ServiceInfo.ActiveConnection).New(), case1001, null);
+            var card = Application.OpenForms.Cast<Form>().SelectMany(all).OfType<GarroRa.WinUI.UserControls.Calendar.EditCalendarUC>().Last();
+            Assert.Equal("Hansen Ola", card.Controls.Find("vlblClient", true).Single().Text);
+            card.Controller.CurrentElementCopy.Title = "Skiftemøte";
+            card.Controller.CurrentElementCopy.DateFrom = card.Controller.CurrentElementCopy.DateTo = DateTime.Today.AddDays(70);
+            card.Save();
+            card.FindForm().Dispose();
+            new GarroRa.UI.Controllers.UserControls.Calendar.SearchCalendarController(GarroRa.UI.Controllers.UserControls.Calendar.CalendarMode.Normal);
+            var list = Application.OpenForms.Cast<Form>().SelectMany(all).OfType<GarroRa.WinUI.UserControls.Calendar.SearchCalendarUC>().Last();
+            list.DateFrom = list.DateTo = DateTime.Today.AddDays(70);
+            ((Button)list.Controls.Find("btnSearch", true).Single()).PerformClick();
+            var rows = ((Infragistics.Win.UltraWinGrid.UltraGrid)list.Controls.Find("gridCalendar", true).Single()).Rows;
+            Assert.Equal("Hansen Ola", rows.Single(r => "Skiftemøte".Equals(r.Cells["Title"].Value)).Cells["CaseClient"].Value);
+            list.FindForm().Dispose();
+        }
+
+        // 8.6 (issue 97.4): Utgående faktura, Kontakt 102, Sak 1001, Fakturanummer 22797, Beløp 3 200, Foreslå: the proposed
+        // receivables line shows its Saksnr and Kontaktnr, and its information panel the case's client and the contact.
+        [Fact]
+        public void Job8_6_ManualInvoiceProposalShowsItsCaseAndContact()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (var vouchers = new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Control panel = screen;
+                Func<string, Control> field = name => panel.Controls.Find(name, true).Single();
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)field("_gcboVoucherSeries")).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                ((RalriTia.WinForm.Components.ProCombo)field("_cboVoucherDisplayTypes")).Value = DataIdentificator.VoucherDisplayType.UtgaaendeFaktura;
+                panel = field("OutgoingInvoiceVoucherControl");
+                Action<string, string> search = (name, text) => { field(name).Text = text; ((RalriTia.WinForm.Components.ProSearchTextBox)field(name)).ExecuteSearch(); };
+                search("srchContact", "102");
+                search("srchCase", "1001");
+                field("txtInvoiceNr").Text = "22797";
+                field("txtAmount").Text = "3200";
+                ((Button)field("btnPost")).PerformClick();
+                Assert.Equal(new[] { "1001", "102" }, vouchers.PostingEntries.SelectMany(l => new[] { l.Column_CaseNumber, l.Column_ContactNumber }));
+                panel = screen;
+                var lines = (Infragistics.Win.UltraWinGrid.UltraGrid)field("gridAccountEntries");
+                lines.ActiveRow = null;
+                lines.ActiveRow = lines.Rows[0];
+                Assert.Equal(new[] { "Hansen Ola", "Hansen Ola" }, new[] { field("vlblCase").Text, field("vlblContact").Text });
+            }
+        }
     }
 }
