@@ -567,8 +567,9 @@ namespace ZentezoServer
                 // ---- end of area ----
 
                 // ---- Area: server stand-in and seed (issue 94.6) ----
-                // A contact's supplier invoices, each with what is left to pay of it (an invoice's RemittanceAmount; none: all of it).
-                { "GetIncommingInvoiceByContactId", (store, op, args) => store.Filter(typeof(IncommingInvoiceExtendedBE), op, args).Cast<IncommingInvoiceExtendedBE>().Select(l => WithRemaining(store, l)).ToList() },
+                // A contact's supplier invoices (only those not paid unless all are asked for), each with what is left to pay of it (an invoice's RemittanceAmount; none: all of it).
+                { "GetIncommingInvoiceByContactId", (store, op, args) => store.Filter(typeof(IncommingInvoiceExtendedBE), op, args).Cast<IncommingInvoiceExtendedBE>().Select(l => WithRemaining(store, l))
+                    .Where(l => (bool)args[2] || l.RemaingingBalance != 0).ToList() },
                 // ---- end of area ----
 
                 // ---- issue 97.3-5: a case's short form with its client; voucher proposal lines with their case and contact ----

@@ -1074,6 +1074,7 @@ namespace GarroRa.Tests
                 Assert.True(shown(pages.Last()).Contains(shown(check)) && !shown(grid).IntersectsWith(shown(check)), "check " + shown(check) + ", page " + shown(pages.Last()) + ", grid " + shown(grid));
                 Assert.Equal(shown(pages.Last()).Right, shown(grid).Right);
             }
+            Assert.DoesNotContain(grid.Rows, r => "BB-490".Equals(r.Cells["Number"].Value));
             check.Checked = true;
             Assert.Contains(grid.Rows, r => "BB-490".Equals(r.Cells["Number"].Value) && 0m.Equals(r.Cells["RemaingingBalance"].Value));
             card.FindForm().Dispose();
