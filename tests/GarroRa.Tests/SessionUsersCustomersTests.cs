@@ -950,6 +950,58 @@ namespace GarroRa.Tests
                 Assert.Contains(messages.GetMessagesByUserId(NorraVelontext.User.Id, true), m => m.Id == received.Id);
             }
         }
+
+        // 12.3 (issue 97.1): in a group's rights grid a right picked from the dropped list (F4), then Tab, moves on
+        // to the next row's first cell as from any edited cell (no cell left in edit without its box), and Tab from
+        // the last cell's edit leaves the grid for Prioritet; the pick is saved.
+        [Fact]
+        public void TabAfterAPickInTheRightsGridMovesOnAndFromTheLastCellLeavesIt()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (UsergroupSA groups = new UsergroupSA(ServiceInfo.ActiveConnection))
+            {
+                UsergroupBE group = groups.New();
+                group.Name = "Tabgruppe";
+                group = groups.Save(group);
+                var card = new GarroRa.UI.Controllers.UserControls.User.EditUsergroupController(group);
+                System.Windows.Forms.Form form = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("gridUIRights", true).Any());
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)form.Controls.Find("gridUIRights", true).Single();
+                var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                Action<System.Windows.Forms.Keys> key = k => typeof(System.Windows.Forms.Control).GetMethod("ProcessDialogKey", flags).Invoke(view.EditingControl ?? view, new object[] { k });
+                Action<int> click = row =>
+                {
+                    view.FirstDisplayedScrollingRowIndex = row;
+                    System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(view.Columns["UserRightTypeId"].Index, row, false);
+                    var e = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0);
+                    typeof(System.Windows.Forms.Control).GetMethod("OnMouseDown", flags).Invoke(view, new object[] { e });
+                    typeof(System.Windows.Forms.Control).GetMethod("OnMouseUp", flags).Invoke(view, new object[] { e });
+                };
+                System.Windows.Forms.Application.DoEvents();
+                int boregnskap = view.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Single(r => "Boregnskap".Equals(r.Cells["UserAreaName"].Value)).Index;
+                click(boregnskap);
+                key(System.Windows.Forms.Keys.F4);
+                var menus = (List<WeakReference>)typeof(System.Windows.Forms.ToolStripManager).GetField("toolstrips", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+                var list = menus.Select(m => m.Target).OfType<System.Windows.Forms.ContextMenuStrip>().Last(m => m.Visible);
+                list.Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text == "Full").PerformClick();
+                list.Close();
+                System.Windows.Forms.Application.DoEvents();
+                key(System.Windows.Forms.Keys.Tab);
+                Assert.Equal(new object[] { boregnskap + 1, "UserAreaTypeName", view.EditingControl != null },
+                    new object[] { view.CurrentCell.RowIndex, grid.ActiveCell.Column.Key, view.IsCurrentCellInEditMode });
+
+                click(view.RowCount - 1);
+                key(System.Windows.Forms.Keys.Tab);
+                System.Windows.Forms.Control focus = form;
+                while (focus is System.Windows.Forms.ContainerControl container && container.ActiveControl != null)
+                    focus = container.ActiveControl;
+                Assert.Equal(new object[] { "mtxtOrder", false }, new object[] { focus.Name, view.IsCurrentCellInEditMode });
+                card.SaveClicked();
+                form.Dispose();
+                Assert.Equal(DataIdentificator.UserRightType.Full, groups.GetAll().Single(g => g.Name == "Tabgruppe").UsergroupRights.Single(r => r.UserAreaId == DataIdentificator.UserArea.BoRegnskap).UserRightTypeId);
+            }
+        }
     }
 
     public sealed class AdvokatSessionFixture : SessionFixture

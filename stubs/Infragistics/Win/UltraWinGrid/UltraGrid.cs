@@ -438,12 +438,7 @@ namespace Infragistics.Win.UltraWinGrid
                 bool editing = _view.IsCurrentCellInEditMode;
                 if (editing)
                 {
-                    // The edit box put away leaves its screen's focus in the grid (Mono passes it on to the next control).
-                    IContainerControl container = _view.GetContainerControl();
-                    if (container != null && container.ActiveControl == _view.EditingControl)
-                    {
-                        container.ActiveControl = _view;
-                    }
+                    KeepFocusFromEditor();
                     _view.CancelEdit();
                 }
                 // Mono's view fails to remove its rows while a cell is current (after an edit).
@@ -472,6 +467,27 @@ namespace Infragistics.Win.UltraWinGrid
             finally
             {
                 _syncing--;
+            }
+        }
+
+        /// <summary>
+        /// The edit box put away leaves its screen's focus in the grid: Mono passes it on to the next control, and focus
+        /// passed back into the grid raised its Enter, whose handler began an edit while the box went (a cell left in edit with no box).
+        /// </summary>
+        private void KeepFocusFromEditor()
+        {
+            IContainerControl container = _view.GetContainerControl();
+            if (container != null && container.ActiveControl == _view.EditingControl)
+            {
+                _syncing++;
+                try
+                {
+                    container.ActiveControl = _view;
+                }
+                finally
+                {
+                    _syncing--;
+                }
             }
         }
 
@@ -1633,6 +1649,11 @@ namespace Infragistics.Win.UltraWinGrid
                         CurrentCell = Rows[row].Cells[CurrentCell.ColumnIndex];
                         return true;
                     }
+                    // The last cell's edit ends first, or its box put away passed the focus back into the grid.
+                    if (IsCurrentCellInEditMode && !EndEditInGrid())
+                    {
+                        return true;
+                    }
                     StandardTab = true;
                     try
                     {
@@ -1664,8 +1685,7 @@ namespace Infragistics.Win.UltraWinGrid
                     if (cell != null && !cell.Hidden && cell.Activation != Activation.Disabled)
                     {
                         bool editing = IsCurrentCellInEditMode;
-                        // An edit whose end fails and stays open keeps the focus.
-                        if (editing && !EndEdit() && IsCurrentCellInEditMode)
+                        if (editing && !EndEditInGrid())
                         {
                             return true;
                         }
@@ -1679,6 +1699,13 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                 }
                 return false;
+            }
+
+            /// <summary>Ends the edit with the focus kept in the grid; false where its end fails and it stays open (it keeps the focus).</summary>
+            private bool EndEditInGrid()
+            {
+                _grid.KeepFocusFromEditor();
+                return EndEdit() || !IsCurrentCellInEditMode;
             }
 
             protected override void OnKeyPress(KeyPressEventArgs e)
