@@ -1604,7 +1604,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     return base.ProcessDataGridViewKey(e);
                 }
-                EndEdit();
+                EndEditInGrid();
                 return true;
             }
 
@@ -1665,6 +1665,10 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                 }
                 bool editorFocused = keyData == Keys.Escape && IsCurrentCellInEditMode && EditingControl.ContainsFocus;
+                if (editorFocused)
+                {
+                    _grid.KeepFocusFromEditor();
+                }
                 bool handled = e.Handled || base.ProcessDialogKey(keyData);
                 // Mono leaves the focus on the editor that Escape put away (keys then go nowhere): the grid takes it.
                 if (editorFocused && !IsCurrentCellInEditMode)
