@@ -1607,5 +1607,39 @@ namespace GarroRa.Tests
             Assert.Contains("Signant Kundekontroll", menu);
             Assert.Contains(check.CreatedDate.ToString(), menu);
         }
+
+        // 3.6 (issue 97.2): in the AML form, "D8" typed in D-nummer then Tab goes to the next filled cell, whose caret
+        // the program puts after its text: the refresh that the committed "D8" brings keeps it, so a key adds to it.
+        [Fact]
+        public void AmlFormTabAfterATypedValueKeepsTheCaretTheProgramSet()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Caret Olsen");
+                new EditMoneyLaunderingController((Guid?)null, sak.CaseContacts.Single(), sak.Number, false);
+                var card = Screen<GarroRa.WinUI.UserControls.Case.MoneyLaundering.EditMoneyLaunderingUC>();
+                using (card.FindForm())
+                {
+                    var grid = Part<UltraGrid>(card, "gridMoneyLaundering");
+                    var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                    Action<IntPtr> type = c => typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(view.EditingControl, new object[] { System.Windows.Forms.Message.Create(view.EditingControl.Handle, 0x102, c, IntPtr.Zero) });
+                    var editable = grid.Rows.Select(r => r.Cells["Data"]).Where(c => c.Activation == Activation.AllowEdit).ToList();
+                    var dNumber = editable.Single(c => "DNumber".Equals(c.Row.Cells["Key"].Value));
+                    var next = editable[editable.IndexOf(dNumber) + 1];
+                    next.Value = "U5";
+                    dNumber.Activate();
+                    grid.PerformAction(UltraGridAction.EnterEditMode);
+                    type((IntPtr)'D');
+                    type((IntPtr)'8');
+                    typeof(System.Windows.Forms.Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(view.EditingControl, new object[] { System.Windows.Forms.Keys.Tab });
+                    System.Windows.Forms.Application.DoEvents();
+                    type((IntPtr)'Y');
+                    Assert.Equal(new[] { "D8", "U5Y" }, new[] { dNumber.Text, next.Text });
+                }
+            }
+        }
     }
 }

@@ -436,6 +436,9 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 _viewRows = Rows.List.Where(r => !r.IsFilteredOut && !r.Hidden).ToList();
                 bool editing = _view.IsCurrentCellInEditMode;
+                // (The box's caret and selection, as the program may have set them since its edit began.)
+                int selStart = _editingTextBox?.SelectionStart ?? 0;
+                int selLength = _editingTextBox?.SelectionLength ?? 0;
                 if (editing)
                 {
                     KeepFocusFromEditor();
@@ -454,10 +457,11 @@ namespace Infragistics.Win.UltraWinGrid
                 _view.MultiSelect = selectType == SelectType.Extended || selectType == SelectType.ExtendedAutoDrag;
                 SyncSelectionToView();
                 SyncCurrentCell();
-                // An edit in progress (the program's, on the next cell after a commit) goes on in the rows shown anew.
-                if (editing && _view.CurrentCell != null)
+                // An edit in progress (the program's, on the next cell after a commit) goes on in the rows shown anew,
+                // with its box's caret and selection.
+                if (editing && _view.CurrentCell != null && _view.BeginEdit(false) && _editingTextBox != null)
                 {
-                    _view.BeginEdit(false);
+                    _editingTextBox.Select(selStart, selLength);
                 }
                 SyncFilterBoxes();
                 PlaceFilterBoxes();
