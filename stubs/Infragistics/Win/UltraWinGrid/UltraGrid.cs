@@ -439,14 +439,12 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 _viewRows = Rows.List.Where(r => !r.IsFilteredOut && !r.Hidden).ToList();
                 bool editing = _view.IsCurrentCellInEditMode;
+                // (The box's caret and selection, as the program may have set them since its edit began.)
+                int selStart = _editingTextBox?.SelectionStart ?? 0;
+                int selLength = _editingTextBox?.SelectionLength ?? 0;
                 if (editing)
                 {
-                    // The edit box put away leaves its screen's focus in the grid (Mono passes it on to the next control).
-                    IContainerControl container = _view.GetContainerControl();
-                    if (container != null && container.ActiveControl == _view.EditingControl)
-                    {
-                        container.ActiveControl = _view;
-                    }
+                    KeepFocusFromEditor();
                     _view.CancelEdit();
                 }
                 // Mono's view fails to remove its rows while a cell is current (after an edit).
@@ -460,10 +458,11 @@ namespace Infragistics.Win.UltraWinGrid
                 _view.MultiSelect = selectType == SelectType.Extended || selectType == SelectType.ExtendedAutoDrag;
                 SyncSelectionToView();
                 SyncCurrentCell();
-                // An edit in progress (the program's, on the next cell after a commit) goes on in the rows shown anew.
-                if (editing && _view.CurrentCell != null)
+                // An edit in progress (the program's, on the next cell after a commit) goes on in the rows shown anew,
+                // with its box's caret and selection.
+                if (editing && _view.CurrentCell != null && _view.BeginEdit(false) && _editingTextBox != null)
                 {
-                    _view.BeginEdit(false);
+                    _editingTextBox.Select(selStart, selLength);
                 }
                 SyncFilterBoxes();
                 PlaceFilterBoxes();
@@ -473,6 +472,27 @@ namespace Infragistics.Win.UltraWinGrid
             finally
             {
                 _syncing--;
+            }
+        }
+
+        /// <summary>
+        /// The edit box put away leaves its screen's focus in the grid: Mono passes it on to the next control, and focus
+        /// passed back into the grid raised its Enter, whose handler began an edit while the box went (a cell left in edit with no box).
+        /// </summary>
+        private void KeepFocusFromEditor()
+        {
+            IContainerControl container = _view.GetContainerControl();
+            if (container != null && container.ActiveControl == _view.EditingControl)
+            {
+                _syncing++;
+                try
+                {
+                    container.ActiveControl = _view;
+                }
+                finally
+                {
+                    _syncing--;
+                }
             }
         }
 
@@ -1589,7 +1609,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     return base.ProcessDataGridViewKey(e);
                 }
-                EndEdit();
+                EndEditInGrid();
                 return true;
             }
 
@@ -1634,6 +1654,11 @@ namespace Infragistics.Win.UltraWinGrid
                         CurrentCell = Rows[row].Cells[CurrentCell.ColumnIndex];
                         return true;
                     }
+                    // The last cell's edit ends first, or its box put away passed the focus back into the grid.
+                    if (IsCurrentCellInEditMode && !EndEditInGrid())
+                    {
+                        return true;
+                    }
                     StandardTab = true;
                     try
                     {
@@ -1645,6 +1670,10 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                 }
                 bool editorFocused = keyData == Keys.Escape && IsCurrentCellInEditMode && EditingControl.ContainsFocus;
+                if (editorFocused)
+                {
+                    _grid.KeepFocusFromEditor();
+                }
                 bool handled = e.Handled || base.ProcessDialogKey(keyData);
                 // Mono leaves the focus on the editor that Escape put away (keys then go nowhere): the grid takes it.
                 if (editorFocused && !IsCurrentCellInEditMode)
@@ -1665,8 +1694,7 @@ namespace Infragistics.Win.UltraWinGrid
                     if (cell != null && !cell.Hidden && cell.Activation != Activation.Disabled)
                     {
                         bool editing = IsCurrentCellInEditMode;
-                        // An edit whose end fails and stays open keeps the focus.
-                        if (editing && !EndEdit() && IsCurrentCellInEditMode)
+                        if (editing && !EndEditInGrid())
                         {
                             return true;
                         }
@@ -1680,6 +1708,13 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                 }
                 return false;
+            }
+
+            /// <summary>Ends the edit with the focus kept in the grid; false where its end fails and it stays open (it keeps the focus).</summary>
+            private bool EndEditInGrid()
+            {
+                _grid.KeepFocusFromEditor();
+                return EndEdit() || !IsCurrentCellInEditMode;
             }
 
             protected override void OnKeyPress(KeyPressEventArgs e)
