@@ -237,7 +237,8 @@ namespace ZentezoServer
                 // A deleted document's file goes to the trash bin, from where it can be restored.
                 { "DeleteDocument", (store, op, args) => DeleteDocument(store, (Guid)args[0]) },
                 // A template keeps its file; a case document made from it gets a copy of that file.
-                { "SaveDocumentTemplate", (store, op, args) => SaveWithFile(store, (DM.DocumentTemplateBE)args[0], t => t.File, (t, id) => t.FileId = id) },
+                // issue 100.3: the saved template carries a field per named bookmark of its file.
+                { "SaveDocumentTemplate", (store, op, args) => SaveWithFile(store, (DM.DocumentTemplateBE)args[0], t => t.File, (t, id) => { t.FileId = id; t.DocumentTemplateFields = TemplateFields(t, StoredFile(store, id).FileData); }) },
                 { "FindDocumentTemplates", (store, op, args) => FindDocumentTemplates(store, (string)args[0]) },
                 { "CreateCaseDocumentFromTemplate", (store, op, args) => DocumentFromTemplate(store, args) },
                 { "SaveLibraryDocument", (store, op, args) => SaveWithFile(store, (DM.LibraryDocumentBE)args[0], l => l.File, (l, id) => { }) },
@@ -2082,6 +2083,26 @@ namespace ZentezoServer
                     row.DocumentTypeName = NameOf<DM.DocumentTypeBE>(store, t.DocumentTypeId, d => d.Id, d => d.Name);
                     return row;
                 }).ToList();
+        }
+
+        // issue 100.3: a template's fields are the named bookmarks of its Word file, Word's hidden
+        // ones ("_GoBack", "_Toc...") left out; a file that is no Open XML document (.doc, .dot) or no
+        // file gives none. IsValidBookmark tells whether a document made from the template gets the
+        // bookmark filled: this stand-in's CreateCaseDocumentFromTemplate fills none (the first commit
+        // names no fields), so it is false.
+        private static List<DM.DocumentTemplateFieldBE> TemplateFields(DM.DocumentTemplateBE template, byte[] data)
+        {
+            try
+            {
+                using (var document = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Open(new System.IO.MemoryStream(data ?? new byte[0]), false))
+                    return document.MainDocumentPart.Document.Descendants<DocumentFormat.OpenXml.Wordprocessing.BookmarkStart>()
+                        .Select(b => b.Name?.Value).Where(n => !string.IsNullOrEmpty(n) && !n.StartsWith("_")).Distinct()
+                        .Select(n => new DM.DocumentTemplateFieldBE { Id = Guid.NewGuid(), IsNew = true, DocumentTemplateId = template.Id, BookmarkName = n, IsValidBookmark = false }).ToList();
+            }
+            catch (Exception e) when (e is FormatException || e is DocumentFormat.OpenXml.Packaging.OpenXmlPackageException)
+            {
+                return new List<DM.DocumentTemplateFieldBE>();
+            }
         }
 
         /// <summary>

@@ -1211,5 +1211,32 @@ namespace GarroRa.Tests
             card.Controls.Find("txtCapacity", true).Single().Text = "6";
             Assert.True(card.AskUserToSaveChangesOnFormClosing);
         }
+
+        // 15.8 (issue 100.3): a new template's Word file with two bookmarks (and Word's hidden
+        // _GoBack): after Lagre the Bokmerker grid lists both, and so the card opened again.
+        [Fact]
+        public void TemplateListsItsBookmarksAfterLagreAndReopen()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            string file = Path.Combine(Path.GetTempPath(), "Kontraktsmal.docx");
+            using (var word = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Create(file, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+                word.AddMainDocumentPart().Document = new DocumentFormat.OpenXml.Wordprocessing.Document(new DocumentFormat.OpenXml.Wordprocessing.Body(new DocumentFormat.OpenXml.Wordprocessing.Paragraph(
+                    new[] { "Klientnavn", "Saksnummer", "_GoBack" }.SelectMany((n, i) => new DocumentFormat.OpenXml.OpenXmlElement[] {
+                        new DocumentFormat.OpenXml.Wordprocessing.BookmarkStart { Name = n, Id = i.ToString() }, new DocumentFormat.OpenXml.Wordprocessing.BookmarkEnd { Id = i.ToString() } }))));
+            Func<Control, IEnumerable<object>> bookmarks = card => ((ProGrid)card.Controls.Find("gridBookmarks", true).Single()).Rows.Select(r => r.Cells["BookmarkName"].Value);
+            using (var search = new SearchDocumentTemplateController())
+            {
+                search.NewClicked();
+                var card = Shown<GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentTemplateUC>();
+                card.Controller.AddTemplateFile(file, true);
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                Assert.Equal(new object[] { "Klientnavn", "Saksnummer" }, bookmarks(card));
+                card.FindForm().Dispose();
+                var grid = Shown<GarroRa.WinUI.UserControls.Case.Document.Registers.SearchDocumentTemplateUC>().SearchGrid;
+                grid.ActiveRow = grid.Rows.Single(r => "Kontraktsmal".Equals(r.Cells["Name"].Value));
+                search.OpenClicked();
+                Assert.Equal(new object[] { "Klientnavn", "Saksnummer" }, bookmarks(Shown<GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentTemplateUC>()));
+            }
+        }
     }
 }

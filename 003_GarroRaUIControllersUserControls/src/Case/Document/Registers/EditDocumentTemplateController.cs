@@ -65,8 +65,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Registers
 
         private void SetDatasources()
         {
-            _iContract.SetDatasource(CurrentElementCopy);
+            // The shown fields are cleared before the template is bound: cleared after, the clear
+            // empties the template's own list.
             _iContract.ResetTemplateFields();
+            _iContract.SetDatasource(CurrentElementCopy);
             _iContract.SetTemplateFieldDatasource(CurrentElementCopy.DocumentTemplateFields);
             _iContract.FilepathText = CurrentElementCopy.File?.Filename ?? string.Empty;
         }
