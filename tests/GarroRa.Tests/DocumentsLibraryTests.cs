@@ -1025,5 +1025,42 @@ namespace GarroRa.Tests
             Assert.Equal(new object[] { null, "Dag Lund" }, new[] { row.Cells["Number"].Value, row.Cells["OwnerName"].Value });
             CloseViews();
         }
+
+        // 4.23 (issue 100.1): Les filer fra mappe, three files given case 1001 in the grid, two of them the
+        // contacts "Hansen" and "Olsen", Flytt dokumenter: each document's author is its row's contact, and the
+        // user where the row has none.
+        [Fact]
+        public void MovedFolderFilesHaveTheirRowsContactAsAuthor()
+        {
+            string folder = FolderWith("brev-hansen.txt", "brev-olsen.txt", "notat-uten.txt");
+            RealViews();
+            new ImportCaseFilesController();
+            Form window = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("gridFiles", true).Any());
+            AllControls(window).OfType<GarroRa.WinUI.UserControls.Case.Document.ImportCaseFilesUC>().Single().FolderPath = folder;
+            ClickToolbarButton(window, "Oppdater");
+            Application.DoEvents();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)window.Controls.Find("gridFiles", true).Single();
+            Action<string, string, string> type = (file, column, text) =>
+            {
+                Row("gridFiles", r => r.Cells["Filename"].Text == file).Cells[column].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                grid.Controls.OfType<DataGridView>().Single().EditingControl.Text = text;
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.ExitEditMode);
+            };
+            foreach (string file in new[] { "brev-hansen.txt", "brev-olsen.txt", "notat-uten.txt" })
+                type(file, "CaseSearchField", "1001");
+            type("brev-hansen.txt", "ContactSearchField", "Hansen");
+            type("brev-olsen.txt", "ContactSearchField", "Olsen");
+            ClickToolbarButton(window, "Flytt dokumenter");
+            CloseViews();
+            Directory.Delete(folder);
+
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+            {
+                List<DocumentLimitedBE> inCase = documents.FindLimitedForCase(Case1001);
+                Assert.Equal(new[] { "Hansen Ola", "Olsen Eiendom AS", "Dag Lund" },
+                    new[] { "brev-hansen.txt", "brev-olsen.txt", "notat-uten.txt" }.Select(f => inCase.Single(r => r.Filename == f).AuthorName));
+            }
+        }
     }
 }
