@@ -1832,9 +1832,10 @@ namespace GarroRa.BusinessLogic
         }
 
         /// <summary>
-        /// This is the same as the byte overload, but it reads the file from path first.
+        /// This is the same as the byte overload, but it reads the file from path first; the author is
+        /// the given contact, or the user where none is given.
         /// </summary>
-        public static void CreateDocument(string path, string documentTitle, string fileName, string extension, Guid documentTypeId, Guid? caseId, Guid? contactId, Guid? accountsId, Guid? voucherSeriesId, int? voucherNumber, int? financialYear, Guid? bankruptcyClaimId = null, Guid? bankruptcyEstateId = null)
+        public static void CreateDocument(string path, string documentTitle, string fileName, string extension, Guid documentTypeId, Guid? caseId, Guid? contactId, Guid? accountsId, Guid? voucherSeriesId, int? voucherNumber, int? financialYear, Guid? bankruptcyClaimId = null, Guid? bankruptcyEstateId = null, Guid? authorId = null)
         {
             using (var saDocument = new DocumentSA(ServiceInfo.ActiveConnection))
             {
@@ -1842,7 +1843,7 @@ namespace GarroRa.BusinessLogic
                 DocumentBE document = saDocument.New();
                 document.IsNew = true;
                 document.AddedById = NorraVelontext.User.Id;
-                document.AuthorId = NorraVelontext.User.ContactId;
+                document.AuthorId = authorId ?? NorraVelontext.User.ContactId;
                 document.CaseId = caseId;
                 document.ContactId = contactId;
                 document.AccountsId = accountsId;

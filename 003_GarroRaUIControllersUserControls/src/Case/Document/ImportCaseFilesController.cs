@@ -2,16 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using CalteTix.Adapters;
 using CalteTix.DataIdentificators;
 using GarroRa.BusinessLogic;
-using GarroRa.BusinessLogic.Contexts;
-using GarroRa.BusinessLogic.Settings;
 using GarroRa.UI.Controllers.Factories;
 using GarroRa.UI.Interfaces.Contracts.UserControls.Case.Document;
 using GarroRa.UI.Interfaces.Controllers.UserControls.Case.Document;
 using GarroRa.WinUI.Forms.Document;
-using Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 
 namespace GarroRa.UI.Controllers.UserControls.Case.Document
 {
@@ -74,21 +70,9 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 }
                 try
                 {
-                    // The row's picked contact is the document's author; a row with none gets the user.
-                    using (var saDocument = new DocumentSA(ServiceInfo.ActiveConnection))
-                    {
-                        DocumentBE document = saDocument.New();
-                        document.IsNew = true;
-                        document.AddedById = NorraVelontext.User.Id;
-                        document.AuthorId = file.AuthorId != Guid.Empty ? file.AuthorId : NorraVelontext.User.ContactId;
-                        document.CaseId = file.CaseId;
-                        document.Date = DateTime.Now;
-                        document.DocumentTypeId = DataIdentificator.DocumentType.Diverse;
-                        document.IsOut = true;
-                        document.Title = string.IsNullOrEmpty(file.FileTitle) ? Path.GetFileNameWithoutExtension(file.Filename) : file.FileTitle;
-                        document.File = new FileBE { FileData = FileOperations.StreamFile(file.FilePath), Filename = file.Filename, Extension = file.Extension, IsNew = true };
-                        saDocument.SaveWithNoFileDataReturn(null, 0, 100, document, true);
-                    }
+                    DocumentUtilities.CreateDocument(file.FilePath, string.IsNullOrEmpty(file.FileTitle) ? Path.GetFileNameWithoutExtension(file.Filename) : file.FileTitle,
+                        Path.GetFileNameWithoutExtension(file.Filename), file.Extension, DataIdentificator.DocumentType.Diverse,
+                        file.CaseId, null, null, null, null, null, null, null, file.AuthorId != Guid.Empty ? file.AuthorId : (Guid?)null);
                     File.Delete(file.FilePath);
                 }
                 catch (Exception ex)
