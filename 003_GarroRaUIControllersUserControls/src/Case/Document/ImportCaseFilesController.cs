@@ -72,7 +72,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 {
                     DocumentUtilities.CreateDocument(file.FilePath, string.IsNullOrEmpty(file.FileTitle) ? Path.GetFileNameWithoutExtension(file.Filename) : file.FileTitle,
                         Path.GetFileNameWithoutExtension(file.Filename), file.Extension, DataIdentificator.DocumentType.Diverse,
-                        file.CaseId, null, null, null, null, null, null, null);
+                        file.CaseId, null, null, null, null, null, null, null, file.AuthorId != Guid.Empty ? file.AuthorId : (Guid?)null);
                     File.Delete(file.FilePath);
                 }
                 catch (Exception ex)
