@@ -1025,5 +1025,35 @@ namespace GarroRa.Tests
             Assert.Equal(new object[] { null, "Dag Lund" }, new[] { row.Cells["Number"].Value, row.Cells["OwnerName"].Value });
             CloseViews();
         }
+
+        // 4.5 (issue 100.2): F4 on the Kategori cell of the case's document list drops the category combo's items, and the
+        // item picked there is stored once Tab ends the edit, as a typed name is.
+        [Fact]
+        public void CategoryPickedFromTheDroppedListIsStored()
+        {
+            DocumentLimitedBE row = Import("kategori fra listen", new byte[] { 8 });
+            string[] listed;
+            using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
+            {
+                var list = Case1001Documents(form);
+                Application.DoEvents();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)list.Controls.Find("gridDocuments", true).Single();
+                DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                Action<Keys> key = k => typeof(Control).GetMethod("ProcessDialogKey", flags).Invoke(view.EditingControl ?? view, new object[] { k });
+                grid.Rows.Single(r => ((DocumentLimitedBE)r.ListObject).Id == row.Id).Cells["DocumentCategoryName"].Activate();
+                key(Keys.F4);
+                var menus = (List<WeakReference>)typeof(ToolStripManager).GetField("toolstrips", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+                var dropped = menus.Select(m => m.Target).OfType<ContextMenuStrip>().Last(m => m.Visible);
+                listed = dropped.Items.Cast<ToolStripItem>().Select(i => i.Text).ToArray();
+                dropped.Items.Cast<ToolStripItem>().Single(i => i.Text == "Avtaler").PerformClick();
+                dropped.Close();
+                key(Keys.Tab);
+            }
+
+            Assert.Equal(new[] { "Korrespondanse", "Avtaler" }, listed);
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                Assert.Equal(new Guid("5eed0000-0000-0000-0024-000000000002"), documents.GetWithoutFileData(row.Id).DocumentCategoryId);
+        }
     }
 }

@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Infragistics.Win.UltraWinEditors;
 
 namespace Infragistics.Win.UltraWinGrid
 {
@@ -877,21 +878,26 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>
-        /// A cell that shows a drop-down button (its own or its column's style is a drop-down one) and may be edited:
-        /// a click, F2, F4 or Alt+Down edits it also where a click only selects (the button shows on the active cell
+        /// A cell that shows a drop-down button (its own or its column's style is a drop-down one, or its column's editor is a combo)
+        /// and may be edited: a click, F2, F4 or Alt+Down edits it also where a click only selects (the button shows on the active cell
         /// with either ButtonDisplayStyle the program sets).
         /// </summary>
         private bool ShowsDropDown(UltraGridCell cell)
         {
             ColumnStyle style = cell == null ? ColumnStyle.Default : cell.Style != ColumnStyle.Default ? cell.Style : cell.Column.Style;
-            return (style == ColumnStyle.DropDown || style == ColumnStyle.DropDownList) && cell.CanEnterEditMode && IsEditable(cell.Column, false);
+            return (style == ColumnStyle.DropDown || style == ColumnStyle.DropDownList || (cell != null && cell.Column.EditorComponent is UltraComboEditor))
+                && cell.CanEnterEditMode && IsEditable(cell.Column, false);
         }
 
-        /// <summary>Drops the value list of the cell being edited under it: a picked item's text is the cell's new value.</summary>
+        /// <summary>
+        /// Drops the value list (else the editor combo's items) of the cell being edited under it: a picked item's text stands in
+        /// its box as a typed one (the edit's end commits it; Mono's commit would also raise BeforeExitEditMode).
+        /// </summary>
         private void DropCellList(UltraGridCell cell)
         {
             TextBox box = EditingTextBoxOf(cell);
-            if (box == null || !((cell.ValueList ?? cell.Column.ValueList) is ValueList list))
+            ValueListItemsCollection items = ((cell.ValueList ?? cell.Column.ValueList) as ValueList)?.ValueListItems ?? (cell.Column.EditorComponent as UltraComboEditor)?.Items;
+            if (box == null || items == null)
             {
                 return;
             }
@@ -902,14 +908,10 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             }
             ContextMenuStrip menu = new ContextMenuStrip();
-            foreach (ValueListItem item in list.ValueListItems)
+            foreach (ValueListItem item in items)
             {
                 string text = item.DisplayText;
-                menu.Items.Add(text, null, (sender, e) =>
-                {
-                    box.Text = text;
-                    _view.CommitEdit(DataGridViewDataErrorContexts.Commit);
-                });
+                menu.Items.Add(text, null, (sender, e) => box.Text = text);
             }
             menu.Closed += (sender, e) => BeginInvoke(new MethodInvoker(menu.Dispose));
             Rectangle bounds = _view.GetCellDisplayRectangle(_view.CurrentCell.ColumnIndex, _view.CurrentCell.RowIndex, false);
@@ -1247,6 +1249,11 @@ namespace Infragistics.Win.UltraWinGrid
                     return false;
                 }
                 _grid._cellFocus = true;
+                // A drop-down cell's edit box leaves its button shown beside it.
+                if (_grid.ShowsDropDown(_grid.CellAt(CurrentCell)))
+                {
+                    EditingControl.Width = Math.Max(0, EditingControl.Width - DropDownButtonWidth);
+                }
                 _grid.AfterEnterEditMode?.Invoke(_grid, EventArgs.Empty);
                 return true;
             }
@@ -1504,10 +1511,28 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
 
-            /// <summary>The template add row shows the layout's prompt across it.</summary>
+            private const int DropDownButtonWidth = 17;
+
+            // A click on a drop-down cell's button (after the click's own edit) drops its list.
+            protected override void OnCellMouseClick(DataGridViewCellMouseEventArgs e)
+            {
+                base.OnCellMouseClick(e);
+                if (e.Button == MouseButtons.Left && e.RowIndex >= 0 && e.ColumnIndex >= 0
+                    && e.X >= GetCellDisplayRectangle(e.ColumnIndex, e.RowIndex, false).Width - DropDownButtonWidth)
+                {
+                    DropDownKey(Keys.F4);
+                }
+            }
+
+            /// <summary>The template add row shows the layout's prompt across it; the active drop-down cell its button at its right.</summary>
             protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
             {
                 base.OnRowPostPaint(e);
+                if (CurrentCell != null && CurrentCell.RowIndex == e.RowIndex && _grid.ShowsDropDown(_grid.CellAt(CurrentCell)))
+                {
+                    Rectangle bounds = GetCellDisplayRectangle(CurrentCell.ColumnIndex, e.RowIndex, false);
+                    ControlPaint.DrawComboButton(e.Graphics, bounds.Right - DropDownButtonWidth, bounds.Top, DropDownButtonWidth - 1, bounds.Height - 1, ButtonState.Normal);
+                }
                 UltraGridOverride layout = _grid.DisplayLayout.Override;
                 if (e.RowIndex == _grid._viewRows.Count && !string.IsNullOrEmpty(layout.TemplateAddRowPrompt))
                 {
