@@ -578,6 +578,10 @@ namespace ZentezoServer
                 // one stored as a short form, as stored.
                 { "GetCaseLimited", (store, op, args) => CasesLimited(store, null, null, c => c.Id == (Guid)args[0]).FirstOrDefault() ?? store.Filter(op.ReturnType, op, args).FirstOrDefault() },
                 // ---- end of issue 97.3-5 ----
+
+                // ---- issue 100.4: the library search filters each field by what it names ----
+                { "FindLibraryDocuments", (store, op, args) => FindLibraryDocuments(store, args) },
+                // ---- end of issue 100.4 ----
             };
 
         /// <summary>
@@ -2332,6 +2336,10 @@ namespace ZentezoServer
             if (invoice.ChargedAccountsAccountId != null)
                 lines.InsertRange(0, Lines(With(Entry(store, accountsId, invoice.ChargedAccountsAccountId.Value, invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null)));
             lines.ForEach(l => { l.IncommingInvoiceId = invoice.Id; l.IncommingInvoiceItem = invoice; });
+            // issue 100.5: the lines of an invoice in another currency than the ledger's carry its currency, rate and currency amount (with the line's sign).
+            if (invoice.CurrencyCodeId != null && invoice.CurrencyCodeId != Stored<FM.AccountsBE>(store).FirstOrDefault(a => a.Id == accountsId)?.CurrencyCodeId)
+                lines.ForEach(l => { l.CurrencyCodeId = invoice.CurrencyCodeId; l.CurrencyCodeEntity = Stored<FM.CurrencyCodeBE>(store).FirstOrDefault(c => c.Id == invoice.CurrencyCodeId);
+                    l.CurrencyRate = invoice.CurrencyRate; l.CurrencyAmount = Math.Sign(l.Amount) * invoice.InvoiceCurrencyAmount; });
             return lines;
         }
 
@@ -4361,5 +4369,28 @@ namespace ZentezoServer
 
         #endregion
         // ---- end of issue 97.3-5 ----
+
+        // ---- issue 100.4: the library search filters each field by what it names ----
+        #region issue 100.4
+
+        /// <summary>
+        /// The library items that each search field given keeps: title by Title, author/publisher by Author or Publisher,
+        /// description and archive by theirs (a part of the text); discipline by its code among the item's disciplines,
+        /// borrower by a loan not returned, publication type and owner by theirs.
+        /// </summary>
+        private static List<DM.LibraryDocumentLimitedBE> FindLibraryDocuments(ContractStore store, object[] args)
+        {
+            Func<int, string[], bool> has = (n, texts) => string.IsNullOrEmpty((string)args[n]) || texts.Any(t => (t ?? "").IndexOf((string)args[n], StringComparison.OrdinalIgnoreCase) >= 0);
+            Guid? borrowerId = (Guid?)args[3], publicationTypeId = (Guid?)args[4], ownerId = (Guid?)args[5];
+            var disciplines = Stored<Zentezo.Server.Communication.Data.Contracts.Common.DisciplineBE>(store).Where(d => string.Equals(d.Code, (string)args[2], StringComparison.OrdinalIgnoreCase)).Select(d => d.Id).ToList();
+            return Stored<DM.LibraryDocumentBE>(store).Where(d => has(0, new[] { d.Title }) && has(1, new[] { d.Author, d.Publisher }) && has(6, new[] { d.Description }) && has(7, new[] { d.ArchiveName })
+                    && (string.IsNullOrEmpty((string)args[2]) || (d.DocumentDisciplines ?? new List<DM.LibraryDocumentDisciplinesBE>()).Any(x => disciplines.Contains(x.DisciplineId)))
+                    && (borrowerId == null || (d.DocumentLoans ?? new List<DM.LibraryDocumentLoanBE>()).Any(l => l.IsBorrowed && l.BorrowerId == borrowerId))
+                    && (publicationTypeId == null || d.PublicationTypeId == publicationTypeId) && (ownerId == null || d.OwnerItem?.Id == ownerId))
+                .Select(d => (DM.LibraryDocumentLimitedBE)store.ShortForm(d, typeof(DM.LibraryDocumentLimitedBE))).ToList();
+        }
+
+        #endregion
+        // ---- end of issue 100.4 ----
     }
 }

@@ -1025,5 +1025,32 @@ namespace GarroRa.Tests
             Assert.Equal(new object[] { null, "Dag Lund" }, new[] { row.Cells["Number"].Value, row.Cells["OwnerName"].Value });
             CloseViews();
         }
+
+        // 14.1 (issue 100.4): Bibliotek ▸ Ny "Skatterett" with Eier "Lund" (Dag Lund) and Forfatter "Aarbakke", Lagre;
+        // Dokument tittel "Lund", Søk finds no item by its owner; Forfatter/Utgiver "Aarbakke" finds it by its author.
+        [Fact]
+        public void LibrarySearchFindsByTheFieldItNames()
+        {
+            RealViews();
+            var search = new GarroRa.UI.Controllers.UserControls.Library.SearchLibraryDocumentController();
+            Form window = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("txtDocTitle", true).Any());
+            search.NewClicked();
+            Form card = Application.OpenForms.Cast<Form>().Last();
+            card.Controls.Find("txtTitle", true).Single().Text = "Skatterett";
+            card.Controls.Find("txtAuthor", true).Single().Text = "Aarbakke";
+            var owner = (RalriTia.WinForm.Components.ProSearchTextBox)card.Controls.Find("srchOwner", true).Single();
+            owner.Text = "Lund";
+            owner.ExecuteSearch();
+            ClickToolbarButton(card, "Lagre");
+            window.Controls.Find("txtDocTitle", true).Single().Text = "Lund";
+            search.SearchClicked();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)window.Controls.Find("gridLibraryDocuments", true).Single();
+            Assert.DoesNotContain("Skatterett", Enumerable.Range(0, grid.Rows.Count).Select(i => grid.Rows[i].Cells["Title"].Value));
+            window.Controls.Find("txtDocTitle", true).Single().Text = "";
+            window.Controls.Find("txtAuthorPublisher", true).Single().Text = "Aarbakke";
+            search.SearchClicked();
+            Assert.Equal("Skatterett", Row("gridLibraryDocuments", r => true).Cells["Title"].Value);
+            CloseViews();
+        }
     }
 }

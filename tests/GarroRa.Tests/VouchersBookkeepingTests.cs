@@ -399,5 +399,41 @@ namespace GarroRa.Tests
                 Assert.True(budget.HasValueChanged);
             }
         }
+
+        // 8.2 (issue 100.5): Inngående faktura, Leverandør 2201, Valutakode EUR, Fakturabeløp (valuta) 150, Valutakurs 11,5
+        // (1 725,00 NOK), Foreslå: the supplier's line carries EUR, the rate and the currency amount with its sign, and its
+        // information panel shows the currency.
+        [Fact]
+        public void Job8_2_ForeignCurrencyInvoiceProposalCarriesItsCurrency()
+        {
+            Guid euro = new Guid("5eed0000-0000-0000-0021-000000000002");
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (EditVouchersController vouchers = new EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Control panel = screen;
+                Func<string, Control> field = name => panel.Controls.Find(name, true).Single();
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)field("_gcboVoucherSeries")).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                ((ProCombo)field("_cboVoucherDisplayTypes")).Value = DataIdentificator.VoucherDisplayType.InngaaendeFakturaer;
+                panel = field("IncomingInvoiceVoucherControl");
+                ((ContactSearchTextBox)field("srchProvider")).Id = new Guid("5eed0000-0000-0000-2203-000000000001");
+                field("txtBankAccountNr").Text = "DE89370400440532013000";
+                field("txtProviderOrgNr").Text = "987654321";
+                field("txtInvoiceNr").Text = "EU-1005";
+                ((CurrencySearchTextBox)field("searchCurrency")).Id = euro;
+                ((ProMaskedTextBox)field("txtCurrencyRate")).Value = 11.5m;
+                ((ProMaskedTextBox)field("txtCurrencyAmount")).Value = 150m;
+                field("txtAmount").Text = "1725";
+                ((Button)field("btnPost")).PerformClick();
+                AccountsEntryBE debt = vouchers.PostingEntries.Single();
+                Assert.Equal(new object[] { euro, 11.5m, -150m }, new object[] { debt.CurrencyCodeId, debt.CurrencyRate, debt.CurrencyAmount });
+                panel = screen;
+                var lines = (Infragistics.Win.UltraWinGrid.UltraGrid)field("gridAccountEntries");
+                lines.ActiveRow = null;
+                lines.ActiveRow = lines.Rows[0];
+                Assert.Equal("EUR", field("vlblCurrency").Text);
+            }
+        }
     }
 }
