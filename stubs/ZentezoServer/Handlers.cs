@@ -2325,7 +2325,8 @@ namespace ZentezoServer
             string text = "Betaling faktura " + invoice?.Number;
             FM.AccountsEntryBE debt = With(Entry(store, accountsId, Function(store, accountsId, AF.Kreditorerleverandorgjeld), amount, text), invoice?.CaseId, providerId, invoice?.Number, null);
             debt.IncommingInvoiceId = invoice?.Id;
-            return Lines(debt, With(Entry(store, accountsId, paymentAccountId ?? Function(store, accountsId, AF.BankDriftskonto), -amount, text), null, providerId, invoice?.Number, null));
+            // issue 103.4: with their case and contact records, which the voucher's Saksnr/Kontaktnr and panel show.
+            return WithCaseAndContact(store, Lines(debt, With(Entry(store, accountsId, paymentAccountId ?? Function(store, accountsId, AF.BankDriftskonto), -amount, text), null, providerId, invoice?.Number, null)));
         }
 
         /// <summary>
@@ -2361,7 +2362,7 @@ namespace ZentezoServer
             if (invoice.CurrencyCodeId != null && invoice.CurrencyCodeId != Stored<FM.AccountsBE>(store).FirstOrDefault(a => a.Id == accountsId)?.CurrencyCodeId)
                 lines.ForEach(l => { l.CurrencyCodeId = invoice.CurrencyCodeId; l.CurrencyCodeEntity = Stored<FM.CurrencyCodeBE>(store).FirstOrDefault(c => c.Id == invoice.CurrencyCodeId);
                     l.CurrencyRate = invoice.CurrencyRate; l.CurrencyAmount = Math.Sign(l.Amount) * invoice.InvoiceCurrencyAmount; });
-            return lines;
+            return WithCaseAndContact(store, lines); // issue 103.4: with their case and contact records, as PaymentToCreditor's
         }
 
         /// <summary>

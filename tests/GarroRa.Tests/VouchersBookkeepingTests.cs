@@ -435,5 +435,45 @@ namespace GarroRa.Tests
                 Assert.Equal("EUR", field("vlblCurrency").Text);
             }
         }
+
+        // 8.2 and 8.3 (issue 103.4): Inngående faktura from Leverandør 2201, and Utbetalinger til kreditor of its BB-501,
+        // Foreslå: the 2400 line shows Kontaktnr 2201 and the information panel Kontakt "Berg Bygg AS".
+        [Fact]
+        public void Job8_2_8_3_SupplierInvoiceAndPaymentProposalsShowTheSupplierAsContact()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            foreach (Guid type in new[] { DataIdentificator.VoucherDisplayType.InngaaendeFakturaer, DataIdentificator.VoucherDisplayType.UtbetalingerTilKreditor })
+                using (EditVouchersController vouchers = new EditVouchersController())
+                using (Form screen = Application.OpenForms.Cast<Form>().Last())
+                {
+                    Control panel = screen;
+                    Func<string, Control> field = name => panel.Controls.Find(name, true).Single();
+                    ((Infragistics.Win.UltraWinGrid.UltraCombo)field("_gcboVoucherSeries")).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                    ((ProCombo)field("_cboVoucherDisplayTypes")).Value = type;
+                    if (type == DataIdentificator.VoucherDisplayType.InngaaendeFakturaer)
+                    {
+                        panel = field("IncomingInvoiceVoucherControl");
+                        ((ContactSearchTextBox)field("srchProvider")).Id = new Guid("5eed0000-0000-0000-2203-000000000001");
+                        field("txtBankAccountNr").Text = "12345678903";
+                        field("txtProviderOrgNr").Text = "987654325";
+                        field("txtInvoiceNr").Text = "BB-610";
+                        field("txtAmount").Text = "500";
+                    }
+                    else
+                    {
+                        panel = field("PaymentToCreditorVoucherUC");
+                        field("srchInvoice").Text = "BB-501";
+                        Assert.True(((InvoiceSearchTextBox)field("srchInvoice")).ExecuteSearch());
+                    }
+                    ((Button)field("btnPost")).PerformClick();
+                    Assert.Equal("2201", vouchers.PostingEntries.Single(l => l.AccountNumber == 2400).Column_ContactNumber);
+                    panel = screen;
+                    var lines = (Infragistics.Win.UltraWinGrid.UltraGrid)field("gridAccountEntries");
+                    lines.ActiveRow = null;
+                    lines.ActiveRow = lines.Rows.Single(r => ((AccountsEntryBE)r.ListObject).AccountNumber == 2400);
+                    Assert.Equal("Berg Bygg AS", field("vlblContact").Text);
+                }
+        }
     }
 }
