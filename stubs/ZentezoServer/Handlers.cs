@@ -583,6 +583,22 @@ namespace ZentezoServer
                 // ---- issue 100.4: the library search filters each field by what it names ----
                 { "FindLibraryDocuments", (store, op, args) => FindLibraryDocuments(store, args) },
                 // ---- end of issue 100.4 ----
+
+                // ---- issue 103.3: a case's estate, and a claim moved to another case's estate ----
+                // A case without an estate answers one without an Id (the move of a claim checks for it and shows its message).
+                { "GetBankruptcyEstateByCaseId", (store, op, args) => store.Filter(op.ReturnType, op, args).FirstOrDefault() ?? new BankruptcyEstateBE() },
+                // A moved claim is the other estate's, numbered after its claims; both estates list their claims, reckoned again.
+                { "MoveClaimToEstate", (store, op, args) =>
+                    {
+                        BankruptcyClaimBE claim = Stored<BankruptcyClaimBE>(store).Single(c => c.Id == (Guid)args[0]);
+                        Guid from = claim.BankruptcyEstateId;
+                        claim.BankruptcyEstateId = (Guid)args[1];
+                        claim.ClaimNumber = 0;
+                        NumberedClaim(store, claim);
+                        Stored<BankruptcyEstateBE>(store).Where(e => e.Id == from || e.Id == claim.BankruptcyEstateId).ToList().ForEach(e => EstateReckoned(store, e));
+                        return claim;
+                    } },
+                // ---- end of issue 103.3 ----
             };
 
         /// <summary>

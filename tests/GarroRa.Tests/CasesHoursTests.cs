@@ -1641,5 +1641,50 @@ namespace GarroRa.Tests
                 }
             }
         }
+
+        // 3.13 (issue 103.3): a claim moved (Move Claim, Til sak, Flytt) to a case without an estate gets the program's
+        // message and stays in its estate.
+        [Fact]
+        public void ClaimMovedToACaseWithoutAnEstateStays()
+        {
+            var card = new EditBankruptcyEstateUC { Dock = System.Windows.Forms.DockStyle.Fill };
+            var caseCard = new Mock<IEditCaseContract>();
+            caseCard.Setup(c => c.GetBankruptcyEstateContract).Returns(card);
+            caseCard.Setup(c => c.CaseRolesContract).Returns(new Mock<IEditCaseRolesContract>().Object);
+            using (var form = new System.Windows.Forms.Form { ClientSize = new System.Drawing.Size(1000, 700) })
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var claims = new BankruptcyClaimSA(ServiceInfo.ActiveConnection))
+            using (var estates = new EditBankruptcyEstateController(null, caseCard.Object))
+            {
+                form.Controls.Add(card);
+                form.Show();
+                var sak = SavedCaseOfOlsen(cases, "Konkursbo flytt");
+                sak.BankruptcyEstateItem = estates.NewClicked(sak.Id);
+                estates.UpdateBankruptcyEstateControllerAfterCaseSave(cases.Save(sak).BankruptcyEstateItem);
+                var claim = claims.New();
+                claim.BankruptcyEstateId = estates.CurrentElement.Id;
+                claim = claims.Save(claim);
+                estates.SelectedClaim = estates.CurrentElement.BankruptcyEstateClaims.Single();
+                card.Controls.Find("_EditBaseUserControl_Toolbars_Dock_Area_Top", true).Single().Controls.OfType<System.Windows.Forms.ToolStrip>()
+                    .SelectMany(t => t.Items.Cast<System.Windows.Forms.ToolStripItem>()).First(i => i.Text == "Move Claim").PerformClick();
+                Part<CaseSearchTextBox>(card, "searchCaseNumber").Id = SavedCaseOfOlsen(cases, "Uten bo").Id;
+                string shown = null;
+                // The message box is modal: a timer in its message loop reads it and presses OK.
+                var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (s, e) =>
+                {
+                    var box = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                    shown = box?.Controls.Find("_labMessage", true).FirstOrDefault()?.Text ?? shown;
+                    box?.Close();
+                };
+                answer.Start();
+                Part<System.Windows.Forms.Button>(card, "btnOKMove").PerformClick();
+                answer.Dispose();
+
+                Assert.Contains("Melding Flytt krav Feil Tekst", shown);
+                Assert.Equal(estates.CurrentElement.Id, claims.GetBankruptcyClaimById(claim.Id).BankruptcyEstateId);
+                Assert.Equal(claim.Id, Assert.Single(estates.CurrentElement.BankruptcyEstateClaims).Id);
+            }
+        }
     }
 }
