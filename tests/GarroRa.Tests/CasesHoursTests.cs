@@ -1641,5 +1641,40 @@ namespace GarroRa.Tests
                 }
             }
         }
+
+        // 6.5 (issue 103.2): the correction screen's Fakturatype-id cell, where a click selects the row, drops the invoice
+        // types on F4 (as ids, the list's DisplayStyle); Ikke fakturerbart picked and Enter saves the hour with it.
+        [Fact]
+        public void CorrectionScreenInvoiceTypePickedFromTheDroppedListIsSaved()
+        {
+            Create.View = Views;
+            using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Fakturatype Olsen");
+                var hour = hours.Save(new HourRegistrationBE { CaseId = sak.Id, CompletedBy = NorraVelontext.User.Id, WorkedMinuttes = 60, Rate = 2000, Fee = 2000, CompletedDate = DateTime.Today,
+                    HourRegistrationTypeId = new Guid("5eed0000-0000-0000-0025-000000000001"), InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres });
+                new CorrectHoursCostsOutlaysController(sak.Id);
+                var correct = Screen<CorrectHoursCostsOutlayUC>();
+                using (var form = correct.FindForm())
+                {
+                    form.Show();
+                    Part<System.Windows.Forms.Button>(correct, "btnGetRates").PerformClick();
+                    System.Windows.Forms.Application.DoEvents();
+                    var grid = Part<UltraGrid>(correct, "gridHoursCosts");
+                    var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                    Action<System.Windows.Forms.Keys> key = k => typeof(System.Windows.Forms.Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(view.EditingControl ?? view, new object[] { k });
+                    grid.Rows.Single().Cells["InvoiceTypeId"].Activate();
+                    key(System.Windows.Forms.Keys.F4);
+                    var menus = (List<WeakReference>)typeof(System.Windows.Forms.ToolStripManager).GetField("toolstrips", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+                    var dropped = menus.Select(m => m.Target).OfType<System.Windows.Forms.ContextMenuStrip>().Last(m => m.Visible);
+                    dropped.Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text == DataIdentificator.InvoiceType.IkkeFakturerbart.ToString()).PerformClick();
+                    dropped.Close();
+                    key(System.Windows.Forms.Keys.Enter);
+                }
+                Assert.Equal(DataIdentificator.InvoiceType.IkkeFakturerbart, hours.GetById(hour.Id).InvoiceTypeId);
+            }
+        }
     }
 }

@@ -196,7 +196,8 @@ namespace Infragistics.Win
 
         public ValueListItemsCollection ValueListItems { get { return valueListItems; } }
 
-        public ValueListDisplayStyle DisplayStyle { get; set; }
+        // A list shows its items' texts unless the program asks for their data values.
+        public ValueListDisplayStyle DisplayStyle { get; set; } = ValueListDisplayStyle.DisplayText;
 
     }
 

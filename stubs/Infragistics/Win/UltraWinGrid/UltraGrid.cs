@@ -878,14 +878,16 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>
-        /// A cell that shows a drop-down button (its own or its column's style is a drop-down one, or its column's editor is a combo)
+        /// A cell that shows a drop-down button (its own or its column's style is a drop-down one, or its column's editor is a combo,
+        /// or it has a value list, its own or its column's, and the default style)
         /// and may be edited: a click, F2, F4 or Alt+Down edits it also where a click only selects (the button shows on the active cell
         /// with either ButtonDisplayStyle the program sets).
         /// </summary>
         private bool ShowsDropDown(UltraGridCell cell)
         {
             ColumnStyle style = cell == null ? ColumnStyle.Default : cell.Style != ColumnStyle.Default ? cell.Style : cell.Column.Style;
-            return (style == ColumnStyle.DropDown || style == ColumnStyle.DropDownList || (cell != null && cell.Column.EditorComponent is UltraComboEditor))
+            return (style == ColumnStyle.DropDown || style == ColumnStyle.DropDownList || (cell != null && (cell.Column.EditorComponent is UltraComboEditor
+                || (style == ColumnStyle.Default && (cell.ValueList ?? cell.Column.ValueList) is ValueList))))
                 && cell.CanEnterEditMode && IsEditable(cell.Column, false);
         }
 
@@ -896,7 +898,8 @@ namespace Infragistics.Win.UltraWinGrid
         private void DropCellList(UltraGridCell cell)
         {
             TextBox box = EditingTextBoxOf(cell);
-            ValueListItemsCollection items = ((cell.ValueList ?? cell.Column.ValueList) as ValueList)?.ValueListItems ?? (cell.Column.EditorComponent as UltraComboEditor)?.Items;
+            ValueList list = (cell.ValueList ?? cell.Column.ValueList) as ValueList;
+            ValueListItemsCollection items = list?.ValueListItems ?? (cell.Column.EditorComponent as UltraComboEditor)?.Items;
             if (box == null || items == null)
             {
                 return;
@@ -911,7 +914,8 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (ValueListItem item in items)
             {
                 string text = item.DisplayText;
-                menu.Items.Add(text, null, (sender, e) => box.Text = text);
+                // A list that shows its data values lists them; the pick stands in the box as its text.
+                menu.Items.Add(list?.DisplayStyle == ValueListDisplayStyle.DataValue ? Convert.ToString(item.DataValue) : text, null, (sender, e) => box.Text = text);
             }
             menu.Closed += (sender, e) => BeginInvoke(new MethodInvoker(menu.Dispose));
             Rectangle bounds = _view.GetCellDisplayRectangle(_view.CurrentCell.ColumnIndex, _view.CurrentCell.RowIndex, false);
