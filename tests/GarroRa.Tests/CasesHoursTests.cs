@@ -1641,5 +1641,67 @@ namespace GarroRa.Tests
                 }
             }
         }
+
+        // 3.6, 3.21 (issue 103.1): Åpne ML in Hvitvaskingsliste shows the AML form as a dialog; Fødested
+        // typed, Fil ▸ Lukk ▸ Ja saves it, ends the dialog and leaves the list enabled (Mono enables the
+        // windows its ShowDialog disabled only on FormClosed, which the cancelled close never raised).
+        [Fact]
+        public void AmlFormFromTheListClosedWithJaSavesAndEndsItsDialog()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Lukk med Ja");
+                new MoneyLaunderingListController();
+                var list = Screen<MoneyLaunderingListUC>();
+                using (list.FindForm())
+                {
+                    Part<ContactSearchTextBox>(list, "srchCaseResponsible").Id = null;
+                    list.RefreshData();
+                    Part<UltraGrid>(list, "gridReport").Rows.Single(r => ((MoneyLaunderingListBE)r.ListObject).CaseNumber == sak.Number).Activate();
+                    int ticks = 0;
+                    bool hung = false;
+                    // The dialog's message loop runs these timers: one types Fødested and closes with Lukk,
+                    // the other answers Ja, and ends a dialog still open after five seconds.
+                    var lukk = new System.Windows.Forms.Timer { Interval = 300 };
+                    lukk.Tick += (s, e) =>
+                    {
+                        lukk.Stop();
+                        var card = Screen<GarroRa.WinUI.UserControls.Case.MoneyLaundering.EditMoneyLaunderingUC>();
+                        var grid = Part<UltraGrid>(card, "gridMoneyLaundering");
+                        grid.Rows.Single(r => "BirthPlace".Equals(r.Cells["Key"].Value)).Cells["Data"].Activate();
+                        grid.PerformAction(UltraGridAction.EnterEditMode);
+                        var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                        view.EditingControl.Text = "Bergen";
+                        view.EndEdit();
+                        Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+                        all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                        var fil = all(card.FindForm()).OfType<System.Windows.Forms.MenuStrip>().SelectMany(m => m.Items.OfType<System.Windows.Forms.ToolStripMenuItem>()).First(i => i.Text == "Fil");
+                        fil.ShowDropDown();
+                        fil.DropDownItems.Cast<System.Windows.Forms.ToolStripItem>().First(i => i.Text == "Lukk").PerformClick();
+                    };
+                    var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                    answer.Tick += (s, e) =>
+                    {
+                        var box = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                        box?.Controls.Find("btnYes", true).OfType<System.Windows.Forms.Button>().Single().PerformClick();
+                        if (++ticks > 50)
+                        {
+                            hung = true;
+                            answer.Stop();
+                            System.Windows.Forms.Application.ExitThread();
+                        }
+                    };
+                    lukk.Start();
+                    answer.Start();
+                    list.OpenMoneyLaunderingSchema();
+                    lukk.Dispose();
+                    answer.Dispose();
+                    Assert.False(hung, "the AML dialog still waited after Lukk ▸ Ja");
+                    Assert.True(list.FindForm().Enabled, "the list stayed disabled after Lukk ▸ Ja");
+                    Assert.Equal("Bergen", new MoneyLaunderingSA(ServiceInfo.ActiveConnection).GetByCaseContactId(sak.CaseContacts.Single().Id).BirthPlace);
+                }
+            }
+        }
     }
 }

@@ -1072,6 +1072,9 @@ namespace GarroRa.WinUI.Forms.Base
 					// nested Close then skips this dialog because _formClosing is set.
 					e.Cancel = true;
 					Save(true);
+					// Mono enables the windows its ShowDialog disabled only when the close goes on
+					// (FormClosed), so under Mono a good save lets it go on, as Nei does.
+					e.Cancel = !_formClosing || Type.GetType("Mono.Runtime") == null;
 				}
 				else if (response == UserResponse.Cancel)
 				{
