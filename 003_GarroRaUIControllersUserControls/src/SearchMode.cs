@@ -5,15 +5,16 @@ namespace GarroRa.UI.Controllers.UserControls
     /// row for the caller. The financial report panels open their entry lists
     /// (ShowAccountsEntryController, which shows only in Open) each with a mode of its own: the
     /// balance with ShowAll, the result with SingleMatch, the customer ledger with AsPopUp, the
-    /// trial balance with CollectByAccountsIdAndAccountsAccountId; all of them are Open.
+    /// trial balance with CollectByAccountsIdAndAccountsAccountId; all of them are Open. An edit
+    /// card's Registre menu opens its register lists with OpenEditForm, which is Open too.
     /// </summary>
     public enum SearchMode
     {
         Open,
-        OpenEditForm,
         Select,
         InModal,
         Search,
+        OpenEditForm = Open,
         AsPopUp = Open,
         SingleMatch = Open,
         ShowAll = Open,

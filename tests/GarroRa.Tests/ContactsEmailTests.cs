@@ -1079,5 +1079,24 @@ namespace GarroRa.Tests
             Assert.Contains(grid.Rows, r => "BB-490".Equals(r.Cells["Number"].Value) && 0m.Equals(r.Cells["RemaingingBalance"].Value));
             card.FindForm().Dispose();
         }
+
+        // 2.x, 15.4 (issue 107.1): the contact card's Registre ▸ Poststeder opens the postal list as the
+        // main menu does, and its search finds a seed place.
+        [Fact]
+        public void ContactCardsRegistersMenuOpensThePostalList()
+        {
+            new EditContactController(Company);
+            Form card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last().FindForm();
+            ToolStripMenuItem registers = All(card).OfType<MenuStrip>().SelectMany(m => m.Items.OfType<ToolStripMenuItem>()).First(i => i.Text == "Registre");
+            registers.ShowDropDown();
+            registers.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == "Poststeder").PerformClick();
+            var list = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Contact.Registers.SearchPostalAddressesUC>().LastOrDefault(l => l.Visible);
+            Assert.NotNull(list);
+            list.SearchText = "bergen";
+            ((Button)list.Controls.Find("btnSearch", true).Single()).PerformClick();
+            Assert.Contains(list.SearchGrid.Rows, r => "5003".Equals(r.Cells["PostCode"].Value));
+            list.FindForm().Dispose();
+            card.Dispose();
+        }
     }
 }
