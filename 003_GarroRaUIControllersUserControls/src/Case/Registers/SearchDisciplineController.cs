@@ -33,7 +33,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Registers
             Search();
             // A save or delete in an edit window refreshes the list, as the other register lists do.
             _serviceAdapter.StartListeningForChanges(this);
-            if (_searchMode == SearchMode.Open || _searchMode == SearchMode.OpenEditForm)
+            if (_searchMode == SearchMode.Open)
             {
                 _iContract.ShowView();
             }

@@ -36,7 +36,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Registers
             _iContract = Create.View.SearchCountryUC();
             _iContract.Controller = this;
             Search();
-            if (_searchMode == SearchMode.Open || _searchMode == SearchMode.OpenEditForm)
+            if (_searchMode == SearchMode.Open)
             {
                 _iContract.ShowView();
             }

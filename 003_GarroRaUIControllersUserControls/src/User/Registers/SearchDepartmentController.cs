@@ -38,7 +38,7 @@ namespace GarroRa.UI.Controllers.UserControls.User.Registers
             _iContract = Create.View.SearchDepartment();
             _iContract.Controller = this;
             Search();
-            if (_searchMode == SearchMode.Open || _searchMode == SearchMode.OpenEditForm)
+            if (_searchMode == SearchMode.Open)
             {
                 _iContract.ShowView();
             }
