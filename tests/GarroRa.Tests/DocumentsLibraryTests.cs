@@ -1119,5 +1119,59 @@ namespace GarroRa.Tests
             Assert.Equal("Skatterett", Row("gridLibraryDocuments", r => true).Cells["Title"].Value);
             CloseViews();
         }
+
+        // 4.10 / 4.11 (issue 106.2): View Dokument Info on a document of case 1001's list, Beskrivelse
+        // changed, Avbryt: the dialog closes without asking to save, and the document keeps its description.
+        [Fact]
+        public void DocumentInfoCancelledClosesWithoutAskingAndKeepsNothing()
+        {
+            DocumentLimitedBE row = Import("info avbrutt", new byte[] { 9 });
+            RealViews();
+            Form info = null;
+            bool asked = false, hung = false;
+            int ticks = 0;
+            // The dialog's message loop runs these timers: one changes Beskrivelse and clicks Avbryt, the
+            // other answers a save question with Nei, and ends a dialog still open after five seconds.
+            var avbryt = new Timer { Interval = 300 };
+            avbryt.Tick += (s, e) =>
+            {
+                avbryt.Stop();
+                info = Application.OpenForms.OfType<GarroRa.WinUI.UserControls.Case.Document.DialogDocumentInfo>().Single();
+                info.Controls.Find("txtDescription", true).Single().Text = "endret og avbrutt";
+                ((Button)info.Controls.Find("btnCancel", true).Single()).PerformClick();
+            };
+            var guard = new Timer { Interval = 100 };
+            guard.Tick += (s, e) =>
+            {
+                var box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                asked |= box != null;
+                box?.Controls.Find("btnNo", true).OfType<Button>().Single().PerformClick();
+                if (++ticks > 50)
+                {
+                    hung = true;
+                    guard.Stop();
+                    Application.ExitThread();
+                }
+            };
+            using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 800) })
+            {
+                var list = Case1001Documents(form);
+                Application.DoEvents();
+                list.SearchGrid.Rows.Single(r => ((DocumentLimitedBE)r.ListObject).Id == row.Id).Activate();
+                row = (DocumentLimitedBE)list.SearchGrid.ActiveRow.ListObject;
+                avbryt.Start();
+                guard.Start();
+                ClickToolbarButton(form, "View Dokument Info");
+                avbryt.Dispose();
+                guard.Dispose();
+            }
+            bool open = info.Visible;
+            info.Dispose();
+
+            Assert.False(hung || open, "the info dialog stayed open after Avbryt");
+            Assert.False(asked, "Avbryt asked to save");
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                Assert.NotEqual("endret og avbrutt", documents.GetWithoutFileData(row.Id).Description);
+        }
     }
 }

@@ -41,6 +41,9 @@ public class DialogDocumentInfo : ProDialog, IDialogDocumentInfoContract, IDocum
             // The message bar stays hidden until SetMessagebarText receives non-empty text.
             txtMessagebar.Visible = false;
             txtMessagebar.Width = 400;
+            // Mono closes a modal form as soon as its DialogResult is set (a button's before its Click
+            // handler runs), .NET only after the click; so under Mono Avbryt sets it in its handler.
+            if (Type.GetType("Mono.Runtime") != null) btnCancel.DialogResult = DialogResult.None;
         }
 
         #endregion
@@ -247,14 +250,14 @@ public class DialogDocumentInfo : ProDialog, IDialogDocumentInfoContract, IDocum
         #region Events
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            // Disposing and nulling Controller before Close makes FormClosing skip the
-            // unsaved-changes prompt.
-            DialogResult = DialogResult.Cancel;
+            // Disposing and nulling Controller before DialogResult is set (Mono closes then) and Close
+            // makes FormClosing skip the unsaved-changes prompt.
             if (Controller != null)
             {
                 Controller.Dispose();
                 Controller = null;
             }
+            DialogResult = DialogResult.Cancel;
             Close();
         }
 
