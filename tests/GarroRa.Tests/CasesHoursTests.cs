@@ -1783,5 +1783,30 @@ namespace GarroRa.Tests
                 }
             }
         }
+
+        // 3.13 (issue 106.4): the estate's move panel (Flytt til sak) is hidden when the Bo page opens; Move Claim shows it.
+        [Fact]
+        public void EstateMovePanelHiddenUntilMoveClaim()
+        {
+            var card = new EditBankruptcyEstateUC { Dock = System.Windows.Forms.DockStyle.Fill };
+            var caseCard = new Mock<IEditCaseContract>();
+            caseCard.Setup(c => c.GetBankruptcyEstateContract).Returns(card);
+            caseCard.Setup(c => c.CaseRolesContract).Returns(new Mock<IEditCaseRolesContract>().Object);
+            using (var form = new System.Windows.Forms.Form { ClientSize = new System.Drawing.Size(1000, 700) })
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var estates = new EditBankruptcyEstateController(null, caseCard.Object))
+            {
+                form.Controls.Add(card);
+                form.Show();
+                var sak = SavedCaseOfOlsen(cases, "Konkursbo panel");
+                sak.BankruptcyEstateItem = estates.NewClicked(sak.Id);
+                estates.UpdateBankruptcyEstateControllerAfterCaseSave(cases.Save(sak).BankruptcyEstateItem);
+                var panel = card.Controls.Find("tabsTop", true).Single();
+                Assert.False(panel.Visible, "the move panel showed before Move Claim");
+                card.Controls.Find("_EditBaseUserControl_Toolbars_Dock_Area_Top", true).Single().Controls.OfType<System.Windows.Forms.ToolStrip>()
+                    .SelectMany(t => t.Items.Cast<System.Windows.Forms.ToolStripItem>()).First(i => i.Text == "Move Claim").PerformClick();
+                Assert.True(panel.Visible, "Move Claim did not show the move panel");
+            }
+        }
     }
 }
