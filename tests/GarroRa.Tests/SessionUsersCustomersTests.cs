@@ -1030,6 +1030,26 @@ namespace GarroRa.Tests
                 Assert.Equal(DataIdentificator.UserRightType.Full, groups.GetAll().Single(g => g.Name == "Tabgruppe").UsergroupRights.Single(r => r.UserAreaId == DataIdentificator.UserArea.BoRegnskap).UserRightTypeId);
             }
         }
+
+        // 13.1 (issue 106.3): a letter typed in the customer card's Max brukere raises no error (.NET's Binding
+        // with formatting on leaves the member as it was); the number typed after it is saved.
+        [Fact]
+        public void LetterInMaxUsersIsLeftUntilANumberIsTypedAndSaved()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            var id = new Guid("5eed0000-0000-0000-0005-000000000001");
+            new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(id);
+            var card = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+            var box = card.Controls.Find("txtMaxUsers", true).Single();
+            box.Text = "a";
+            box.Text = "7";
+            var fil = Shown<System.Windows.Forms.MenuStrip>(m => m.FindForm() == card.FindForm()).Items.OfType<System.Windows.Forms.ToolStripMenuItem>().First(i => i.Text == "Fil");
+            fil.ShowDropDown();
+            fil.DropDownItems.Cast<System.Windows.Forms.ToolStripItem>().First(i => i.Text == "Lagre").PerformClick();
+            card.FindForm().Dispose();
+            using (CustomerSA customers = new CustomerSA(ServiceInfo.ActiveConnection))
+                Assert.Equal(7, customers.GetCustomerById(id).MaxUsers);
+        }
     }
 
     public sealed class AdvokatSessionFixture : SessionFixture

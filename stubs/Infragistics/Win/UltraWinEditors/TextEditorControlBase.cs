@@ -70,7 +70,8 @@ namespace Infragistics.Win.UltraWinEditors
         /// the member's own, and the empty text (or the binding's NullValue text) shown for a null
         /// member as null, and an empty box (null) shown for an empty text as that text, so the item
         /// sees no change (its setters compare strings by reference).
-        /// A member that cannot be empty keeps its value while the box is empty.
+        /// A member that cannot be empty keeps its value while the box is empty, and any member while
+        /// its type cannot take the text (.NET's Binding fails to parse it; Mono's throws).
         /// </summary>
         internal static void ConvertLikeDotNet(Binding binding)
         {
@@ -93,6 +94,18 @@ namespace Infragistics.Win.UltraWinEditors
                     e.Value = current;
                 else if (current == null && member != null && (string.Empty.Equals(e.Value) || (binding.NullValue is string && binding.NullValue.Equals(binding.Control.Text))))
                     e.Value = null;
+                TypeConverter converter = TypeDescriptor.GetConverter(e.DesiredType);
+                if (e.Value is string && member != null && converter.CanConvertFrom(typeof(string)))
+                {
+                    try
+                    {
+                        converter.ConvertFrom(e.Value);
+                    }
+                    catch (Exception)
+                    {
+                        e.Value = current;
+                    }
+                }
             };
         }
 
