@@ -579,5 +579,26 @@ namespace GarroRa.Tests
         {
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
+
+        // 106.1: R38's Saksansvarlig eller Klientansvarlig picked by Alt+Down, Down, Enter in its dropped list sends the item's value "KA".
+        [Fact]
+        public void PartnersSharePanelSendsTheItemPickedWithEnterInTheDroppedList()
+        {
+            var panel = new PartnersShareReportPUC();
+            using (var form = new ReportViewForm(panel))
+            {
+                form.Show();
+                var kasa = (System.Windows.Forms.ComboBox)panel.Controls.Find("cboKASA", true).Single();
+                kasa.Focus();
+                typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(kasa, new object[] { new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Down) });
+                Assert.True(kasa.DroppedDown);
+                foreach (var key in new[] { Tuple.Create(0x100, System.Windows.Forms.Keys.Down), Tuple.Create(0x100, System.Windows.Forms.Keys.Return), Tuple.Create(0x102, System.Windows.Forms.Keys.Return) }) // Down, Enter's key and its character
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(kasa, new object[] { System.Windows.Forms.Message.Create(kasa.Handle, key.Item1, (IntPtr)key.Item2, IntPtr.Zero) });
+                Assert.False(kasa.DroppedDown);
+                Assert.Equal("KA", panel.GetParameters().Single(p => p.ParameterName == "KASA").ParameterValue);
+            }
+        }
     }
 }

@@ -334,10 +334,10 @@ namespace Infragistics.Win.UltraWinEditors
             AfterCloseUp?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>Escape's character is kept from Mono's combo box, which would drop the item and keep showing its text.</summary>
+        /// <summary>Escape's and Enter's characters are kept from Mono's combo box, which would drop the item and keep showing its text.</summary>
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
-            if (ReadOnly || e.KeyChar == (char)Keys.Escape)
+            if (ReadOnly || e.KeyChar == (char)Keys.Escape || e.KeyChar == (char)Keys.Return)
                 e.Handled = true;
             else if (AppendTyped(this, AutoCompleteMode, e.KeyChar, ref typedLength))
             {
