@@ -1956,6 +1956,9 @@ namespace ZentezoServer
             row.InUseBy = document.FileId == null ? null : Stored<DM.FileLockBE>(store).Where(l => l.FileId == document.FileId)
                 .Select(l => NameOf<UserBE>(store, l.CreatedBy, u => u.Id, u => u.FullName)).FirstOrDefault();
             // ---- end of area ----
+            // ---- issue 107.2: the series code of the document's voucher (Bilagsserie) ----
+            row.VoucherSeriesCode = NameOf<FM.VoucherSeriesBE>(store, document.VoucherSeriesId, v => v.Id, v => v.Code);
+            // ---- end of issue 107.2 ----
             row.FileSizeInMB = document.FileSize == null ? null : (document.FileSize.Value / 1048576m).ToString("0.00");
             return row;
         }
@@ -1985,7 +1988,7 @@ namespace ZentezoServer
             }.Any(text => text != null && text.IndexOf(word, StringComparison.OrdinalIgnoreCase) >= 0);
             return Stored<DM.DocumentBE>(store).Where(d =>
                     (from == null || (d.Date ?? d.DateChanged).Date >= from.Value.Date) && (to == null || (d.Date ?? d.DateChanged).Date <= to.Value.Date)
-                    && (index == null || IndexOf(d) == index) && (voucherNumber == null || d.VoucherNumber == voucherNumber)
+                    && (index == null || IndexOf(d) == index || LedgerOf(store, d) == index) && (voucherNumber == null || d.VoucherNumber == voucherNumber)
                     && (year == null || d.FinancialYear == year) && (author == null || d.AuthorId == author)
                     && (types == null || types.Count == 0 || types.Contains(d.DocumentTypeId ?? Guid.Empty))
                     && (attachment == null || (d.HasAttachment ?? false) == attachment)
@@ -4430,5 +4433,19 @@ namespace ZentezoServer
 
         #endregion
         // ---- end of issue 100.4 ----
+
+        // ---- issue 107.2: the ledger's document list holds the documents of its vouchers ----
+        #region issue 107.2
+
+        /// <summary>
+        /// The ledger a document belongs to: its own, else its voucher series' (a note made in a voucher's list).
+        /// </summary>
+        private static Guid? LedgerOf(ContractStore store, DM.DocumentBE document)
+        {
+            return document.AccountsId ?? Stored<FM.VoucherSeriesBE>(store).Where(v => v.Id == document.VoucherSeriesId).Select(v => v.AccountsId).FirstOrDefault();
+        }
+
+        #endregion
+        // ---- end of issue 107.2 ----
     }
 }

@@ -475,5 +475,38 @@ namespace GarroRa.Tests
                     Assert.Equal("Berg Bygg AS", field("vlblContact").Text);
                 }
         }
+
+        // 4.4/8.9 (issue 107.2): Regnskap ▸ Regnskapsdokumenter lists the files attached to the ledger's posted vouchers with
+        // their series and number (it listed none), and each voucher's own list (Vis dokumenter) still only its own.
+        [Fact]
+        public void Job8_9_LedgerDocumentListShowsTheDocumentsOfItsVouchersWithSeriesAndNumber()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            List<AccountsEntryBE> posted = new List<AccountsEntryBE>();
+            foreach (int files in new[] { 2, 1 })
+                using (EditVouchersController vouchers = new EditVouchersController())
+                using (Form screen = Application.OpenForms.Cast<Form>().Last())
+                {
+                    ((Infragistics.Win.UltraWinGrid.UltraCombo)screen.Controls.Find("_gcboVoucherSeries", true).Single()).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                    vouchers.FilePaths.AddRange(Enumerable.Range(0, files).Select(n => System.IO.Path.GetTempFileName()));
+                    foreach (Tuple<Guid, decimal> line in new[] { Tuple.Create(Office, 2345.60m), Tuple.Create(Bank, -2345.60m) })
+                        vouchers.AddNewAccountsEntry(line.Item1, null, null, null, null, null, null, null, null, null, line.Item2, "Bilag med " + files + " filer", null, null, null, null, null, null, null);
+                    posted.Add(vouchers.PostingEntries[0]);
+                    vouchers.PostEntriesClicked();
+                }
+            Func<AccountsEntryBE, string> voucher = e => e.Description + " " + new VoucherSeriesSA(ServiceInfo.ActiveConnection).Get(e.VoucherSeriesId).Code + " " + e.VoucherNumber;
+            Func<string, int?, List<string>> listed = (type, number) =>
+            {
+                AccountsEntryBE first = posted.First(e => number == null || e.VoucherNumber == number);
+                new GarroRa.UI.Controllers.UserControls.Case.Document.SearchDocumentController(type, type == "AC" ? Ledger : first.VoucherSeriesId, first.FinancialYear, number);
+                using (Form window = Application.OpenForms.Cast<Form>().Last())
+                    return ((Infragistics.Win.UltraWinGrid.UltraGrid)window.Controls.Find("gridDocuments", true).Single()).Rows.Select(r => (Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentLimitedBE)r.ListObject)
+                        .Where(d => d.DocumentName.StartsWith("Bilag med ")).Select(d => d.DocumentName + " " + d.VoucherSeriesCode + " " + d.VoucherNumber).OrderBy(d => d).ToList();
+            };
+            Assert.Equal(new[] { voucher(posted[0]), voucher(posted[0]), voucher(posted[1]) }.OrderBy(d => d), listed("AC", null));
+            Assert.Equal(new[] { voucher(posted[0]), voucher(posted[0]) }, listed("VS", posted[0].VoucherNumber));
+            Assert.Equal(new[] { voucher(posted[1]) }, listed("VS", posted[1].VoucherNumber));
+        }
     }
 }
