@@ -1783,5 +1783,30 @@ namespace GarroRa.Tests
                 }
             }
         }
+
+        // 6.1 and 8.3 (issue 106.5): 2201's seed hours (another's, shown with Vis andres) show their Tid on Fakturering ▸ Timer
+        // and count in its total; Utbetalinger til kreditor gives supplier 101 the 4 800 left of F-2026-17, as its supplier ledger does.
+        [Fact]
+        public void SeedHoursOf2201AndInvoiceOf101CountInTheirTotals()
+        {
+            Create.View = Views;
+            new EditCaseController(new Guid("5eed0000-0000-0000-2204-000000000001"));
+            using (Screen<EditCaseUserControl>().FindForm())
+            {
+                var hours = Screen<HourRegistrationUC>();
+                Part<RalriTia.WinForm.Components.ProCheckBox>(hours, "chkShowOtherBillable").Checked = true;
+                Assert.Equal(new[] { "1:30", "2:00" }, Part<UltraGrid>(hours, "gridRegisteredHours").Rows.Select(r => r.Cells["Time"].Text).OrderBy(t => t));
+                Assert.Equal("03:30", Part<System.Windows.Forms.Control>(hours, "txtTotalTime").Text);
+            }
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(new Guid("5eed0000-0000-0000-0010-000000000001"));
+            using (new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+            using (var screen = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last())
+            {
+                Part<UltraCombo>(screen, "_gcboVoucherSeries").Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                Part<RalriTia.WinForm.Components.ProCombo>(screen, "_cboVoucherDisplayTypes").Value = DataIdentificator.VoucherDisplayType.UtbetalingerTilKreditor;
+                Part<ContactSearchTextBox>(screen, "srchProvider").Id = new Guid("5eed0000-0000-0000-0019-000000000001");
+                Assert.Equal(4800m, decimal.Parse(Part<System.Windows.Forms.Control>(screen, "txtRemainingBalance").Text));
+            }
+        }
     }
 }
