@@ -1283,5 +1283,28 @@ namespace GarroRa.Tests
                 Assert.Equal(new[] { "Hansen Ola", "Hansen Ola" }, new[] { field("vlblCase").Text, field("vlblContact").Text });
             }
         }
+
+        // 8.1 (issue 110.5): text typed into Hjelpebilde selects no item; the screen's VoucherTypeChanged read the
+        // missing item's id before its own null check and the error dialog showed. A pick still switches the panel.
+        [Fact]
+        public void Job8_1_TextTypedIntoHjelpebildeChangesNothingAndAPickStillSwitches()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (var vouchers = new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+            using (Form form = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("_cboVoucherDisplayTypes", true).Any()))
+            {
+                var display = (RalriTia.WinForm.Components.ProCombo)form.Controls.Find("_cboVoucherDisplayTypes", true).Single();
+                var series = (RalriTia.WinForm.Components.ProGridCombo)form.Controls.Find("_gcboVoucherSeries", true).Single();
+                series.SelectedRow = series.Rows.Single(r => ((VoucherSeriesBE)r.ListObject).Name == "Inngående faktura");
+                display.Focus();
+                foreach (int message in new[] { 0x100, 0x102 }) // x's key and its character
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(display, new object[] { Message.Create(display.Handle, message, (IntPtr)(message == 0x100 ? (int)Keys.X : 'x'), IntPtr.Zero) });
+                Assert.Null(vouchers.GetSelectedVoucherDisplayType());
+                display.Value = DataIdentificator.VoucherDisplayType.UtbetalingerTilKreditor;
+                Assert.Equal(DataIdentificator.VoucherDisplayType.UtbetalingerTilKreditor, vouchers.GetSelectedVoucherDisplayType().Id);
+            }
+        }
     }
 }

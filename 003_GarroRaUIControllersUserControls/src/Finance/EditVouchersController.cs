@@ -1310,7 +1310,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
             var sel = _headerContract.GetSelectedVoucherDisplayType();
             string m = null;
 
-            if (sel.Id == VoucherDisplayType.InngaaendeFakturaer)
+            if (sel != null && sel.Id == VoucherDisplayType.InngaaendeFakturaer)
             {
                 if (_accountsAccountSA.GetByAccountsFunctionId(CurrentAccounts.Id, AccountsAccountFunction.Kreditorerleverandorgjeld) == null)
                     m = (string.IsNullOrEmpty(m) ? "" : m + "\n") + "Kreditorer/leverandørgjeld";
