@@ -599,6 +599,13 @@ namespace ZentezoServer
                         return claim;
                     } },
                 // ---- end of issue 103.3 ----
+
+                // ---- issue 110.2: the SAF-T code list grouped by category, and a category's by group ----
+                // One row per category; one row per group of the given category, with the group's code range. (A group's
+                // codes, FindSAFTAccountMappings, and a code by its id, GetSAFTAccountMapping, are answered from the store.)
+                { "GetSAFTAccountMappingsGroupByCategoryDescription", (store, op, args) => SaftGroups(store, null, false) },
+                { "GetSAFTAccountMappingsGroupByGroupingCategory", (store, op, args) => SaftGroups(store, (string)args[0], true) },
+                // ---- end of issue 110.2 ----
             };
 
         /// <summary>
@@ -4447,5 +4454,22 @@ namespace ZentezoServer
 
         #endregion
         // ---- end of issue 107.2 ----
+
+        // ---- issue 110.2: the SAF-T code list grouped by category, and a category's by group ----
+        #region issue 110.2
+
+        /// <summary>
+        /// The stored SAF-T codes (of the category, when given) grouped by their category, or by their group: one row per
+        /// category or group, in the order the codes are stored, with its category, its group and its lowest and highest code.
+        /// </summary>
+        private static List<SAFTAccountMappingBE> SaftGroups(ContractStore store, string categoryDescription, bool byGroup)
+        {
+            return Stored<SAFTAccountMappingBE>(store).Where(m => categoryDescription == null || string.Equals(m.CategoryDescription, categoryDescription, StringComparison.OrdinalIgnoreCase))
+                .GroupBy(m => byGroup ? m.GroupingCategory : m.CategoryDescription).Select(g => new SAFTAccountMappingBE { CategoryDescription = g.First().CategoryDescription,
+                    GroupingCategory = byGroup ? g.Key : null, MinGroupingCode = g.Min(m => m.MinGroupingCode), MaxGroupingCode = g.Max(m => m.MaxGroupingCode) }).ToList();
+        }
+
+        #endregion
+        // ---- end of issue 110.2 ----
     }
 }

@@ -1170,5 +1170,42 @@ namespace GarroRa.Tests
             answer.Dispose();
             return string.Join("\n", shown);
         }
+
+        // 9.5 (issue 110.2): Kontoer, Vis SAF-T Mapping ticked, a double-click on 1920's SAF-T kode opens the mapping dialog with
+        // the account's group and its code proposed; Lagre kode mapping: the list shows the code and its description.
+        [Fact]
+        public void SaftCodeCellOpensTheMappingDialogAndTheSavedCodeIsListed()
+        {
+            var list = new GarroRa.WinUI.UserControls.Finance.ListAccountsAccountUC();
+            _view.Setup(v => v.AccountsAccountList()).Returns(list);
+            _view.Setup(v => v.MainForm).Returns(new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object);
+            _view.Setup(v => v.DynamicDialog()).Returns(() => new GarroRa.WinUI.Dialogs.Common.DynamicDialog());
+            new ListAccountsAccountController(GarroRa.UI.Controllers.UserControls.SearchMode.Open, LedgerSession.Main, null, false);
+            ((System.Windows.Forms.CheckBox)list.Controls.Find("chkSAFTMapping", true).Single()).Checked = true;
+            var view = ((UltraGrid)Box(list, "_grid")).Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+            System.Windows.Forms.Application.DoEvents();
+            int row = Enumerable.Range(0, view.RowCount).Single(i => view[0, i].Value.ToString() == "1920");
+            view.CurrentCell = view[0, row];
+            string shown = null;
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                var dialog = System.Windows.Forms.Application.OpenForms.OfType<GarroRa.WinUI.Dialogs.Common.DynamicDialog>().FirstOrDefault(d => d.Visible);
+                if (dialog == null)
+                    return;
+                shown = dialog.GetControlValue("ddGroupingCategory") + " / " + dialog.Controls.Find("ddGroupingCode", true).Single().Text;
+                dialog.GetButton("OK").PerformClick();
+            };
+            answer.Start();
+            typeof(System.Windows.Forms.DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(view, new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(view.Columns["GroupingCode"].Index, row) });
+            answer.Dispose();
+            System.Windows.Forms.Application.DoEvents();
+
+            Assert.Equal("19 Bankinnskudd, kontanter og lignende / 1920 - Bankinnskudd", shown);
+            Assert.Equal("1920", view["GroupingCode", row].FormattedValue);
+            Assert.Equal("Bankinnskudd", view["CodeDescription", row].FormattedValue);
+            list.FindForm()?.Dispose();
+        }
     }
 }
