@@ -1833,5 +1833,23 @@ namespace GarroRa.Tests
                 Assert.Equal(4800m, decimal.Parse(Part<System.Windows.Forms.Control>(screen, "txtRemainingBalance").Text));
             }
         }
+
+        // 3.4 (issue 110.4): the case card's Registre ▸ Saksroller opens the role-type list, as Sak ▸ Registre sak does.
+        [Fact]
+        public void CaseCardsRegistersMenuOpensTheRoleTypeList()
+        {
+            Create.View = Views;
+            new EditCaseController(Case1001);
+            using (var form = Screen<EditCaseUserControl>().FindForm())
+            {
+                var registers = form.Controls.Find("_BaseEditForm_Toolbars_Dock_Area_Top", false).Single().Controls.OfType<System.Windows.Forms.MenuStrip>()
+                    .SelectMany(m => m.Items.OfType<System.Windows.Forms.ToolStripMenuItem>()).First(i => i.Text == "Registre");
+                registers.ShowDropDown();
+                registers.DropDownItems.Cast<System.Windows.Forms.ToolStripItem>().First(i => i.Text == "Saksroller" && i.Available).PerformClick();
+                var list = Screen<GarroRa.WinUI.UserControls.Case.Registers.SearchRoleTypeUC>();
+                using (list.FindForm())
+                    Assert.Contains(list.SearchGrid.Rows, r => "Saksansvarlig".Equals(r.Cells["Name"].Value));
+            }
+        }
     }
 }

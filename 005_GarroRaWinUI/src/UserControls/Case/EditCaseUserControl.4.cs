@@ -568,6 +568,7 @@ namespace GarroRa.WinUI.UserControls.Case
         {
             ShowToolbarButtonCaseReport = true;
             ShowToolbarButtonPrintCaseReport = true;
+            ShowToolMenuCaseRegisters = true;
             if (bsrcSelectedCase.DataSource is CaseBE current)
             {
                 HeaderElementName = current.Title;
