@@ -160,6 +160,9 @@ namespace ZentezoServer
                 // a given responsible or handler picks the cases where that contact is one of the two; the status ticks pick (CaseStatusTicked).
                 { "FindCasesNew", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE), op, args)
                     .Cast<Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE>().Select(hit => CaseSearchHit(store, hit))
+                    // ---- issue 110.3: a picked Rolle or Rollekategori keeps the cases where a contact holds it ----
+                    .Where(hit => CaseRoleHeld(store, hit, args))
+                    // ---- end of issue 110.3 ----
                     .Where(hit => (((Guid?)args[2]).GetValueOrDefault() == Guid.Empty || hit.CaseResponsibleId == (Guid?)args[2] || hit.CaseHandlerId == (Guid?)args[2]) && CaseStatusTicked(store, hit.Id, args)).ToList() },
                 // Copy documents due for deletion on or before the date, on cases of the responsible when given;
                 // a document already blanked is not offered again.
@@ -1541,6 +1544,26 @@ namespace ZentezoServer
             }
             return hit;
         }
+
+        // ---- issue 110.3: the case search's Rolle and Rollekategori ----
+        /// <summary>
+        /// With a Rolle picked (roleTypeId) the case search keeps a case where a contact holds that role, with only a
+        /// Rollekategori (roleTypeCategoryId) one where a contact holds a role of that category; with Navn/initialer
+        /// given, that contact's name or initials hold the text (matched as the search matches it). The hit shows the
+        /// role's code (Rolle); with no pick every hit is kept, with no role shown.
+        /// </summary>
+        private static bool CaseRoleHeld(ContractStore store, Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE hit, object[] args)
+        {
+            Guid categoryId = ((Guid?)args[5]).GetValueOrDefault(), roleTypeId = ((Guid?)args[6]).GetValueOrDefault();
+            string name = (string)args[7];
+            var roles = Stored<Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE>(store)
+                .Where(t => roleTypeId != Guid.Empty ? t.Id == roleTypeId : categoryId != Guid.Empty && t.RoleTypeCategoryId == categoryId).ToList();
+            var held = (CaseOf(store, hit.Id)?.CaseContacts ?? new List<CaseContactBE>()).FirstOrDefault(p => !p.IsDeleted && roles.Any(t => t.Id == p.RoleTypeId)
+                && (string.IsNullOrEmpty(name) || new[] { p.ContactName, p.ContactInitials }.Any(t => (t ?? "").IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0)));
+            hit.RoleCode = held == null ? null : roles.First(t => t.Id == held.RoleTypeId).Code;
+            return (roleTypeId == Guid.Empty && categoryId == Guid.Empty) || held != null;
+        }
+        // ---- end of issue 110.3 ----
 
         /// <summary>
         /// The given cases that may be closed (MayBeClosed) are closed today with the archive number sent,

@@ -1833,5 +1833,24 @@ namespace GarroRa.Tests
                 Assert.Equal(4800m, decimal.Parse(Part<System.Windows.Forms.Control>(screen, "txtRemainingBalance").Text));
             }
         }
+
+        // 3.1 (issue 110.3): a picked Rolle lists only the cases where a contact holds it, with the role in Rolle:
+        // 1001's Motpart is Fjord Bygg AS, 2201 has none.
+        [Fact]
+        public void CaseSearchRolleListsOnlyTheCasesWhereAContactHoldsIt()
+        {
+            Create.View = Views;
+            new SearchCaseController(GarroRa.UI.Controllers.UserControls.SearchMode.Open);
+            var search = Screen<SearchCaseUC>();
+            using (search.FindForm())
+            {
+                Part<RalriTia.WinForm.Components.ProGridCombo>(search, "drpRolecategory").Value = DataIdentificator.RoleTypeCategory.Motpart;
+                Part<RalriTia.WinForm.Components.ProGridCombo>(search, "drpRole").Value = new Guid("5eed0000-0000-0000-0019-000000000022");
+                Part<System.Windows.Forms.Button>(search, "cmdSearchAdvanced").PerformClick();
+                var rows = Part<UltraGrid>(search, "gridCases").Rows;
+                Assert.Equal("MP", rows.Single(r => r.Cells["CaseNumber"].Text == "1001").Cells["RoleCode"].Text);
+                Assert.DoesNotContain(rows, r => r.Cells["CaseNumber"].Text == "2201");
+            }
+        }
     }
 }
