@@ -1170,5 +1170,36 @@ namespace GarroRa.Tests
             answer.Dispose();
             return string.Join("\n", shown);
         }
+
+        // 9.4 (issue 110.1): "2x" typed into the ledger card's Standard betalingsfrist (a number box with no input mask)
+        // takes no letter, and Tab (the box's check reads its text as a number) ends nothing; 14 typed is saved.
+        [Fact]
+        public void LetterInTheLedgersPaymentTermIsRefusedAnd14IsSaved()
+        {
+            AccountsBE stored = Accounts().Get(LedgerSession.Main);
+            stored.DefaultPaymentTerm = "30";
+            Accounts().Save(stored);
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditAccountsController(Accounts().Get(LedgerSession.Main), EditAccountsController.StartMode.Normal);
+            using (var card = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("txtDefaultPaymentTerm", true).Any()))
+            {
+                var term = (ProMaskedTextBox)card.Controls.Find("txtDefaultPaymentTerm", true).Single();
+                foreach (string typed in new[] { "2x", "14" })
+                {
+                    term.Focus();
+                    term.SelectAll();
+                    foreach (char key in typed)
+                        typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(term, new object[] { System.Windows.Forms.Message.Create(term.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+                    Assert.True(card.SelectNextControl(term, true, true, true, true));
+                    Assert.Equal(typed.TrimEnd('x'), term.Text);
+                }
+                System.Windows.Forms.Control screen = term;
+                while (!(screen is GarroRa.WinUI.UserControls.Finance.Accounts.EditAccountsUC))
+                    screen = screen.Parent;
+                ((GarroRa.WinUI.UserControls.Finance.Accounts.EditAccountsUC)screen).Save();
+                Assert.Equal("14", Accounts().Get(LedgerSession.Main).DefaultPaymentTerm);
+            }
+        }
     }
 }

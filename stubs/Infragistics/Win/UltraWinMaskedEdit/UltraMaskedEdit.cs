@@ -86,6 +86,18 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
         }
 
+        /// <summary>The mask typing follows: the form's InputMask, else for a number kind of EditAs a number mask of that kind (whole or with two decimals).</summary>
+        private MaskInfo TypingMask
+        {
+            get
+            {
+                if (inputMask.Length > 0 || !IsNumber)
+                    return mask;
+                bool whole = editAs == EditAsType.Integer || editAs == EditAsType.Int32 || editAs == EditAsType.UnsignedInteger || editAs == EditAsType.PositiveNumber;
+                return MaskInfo.Parse(whole ? "{double:-9.0}" : "{double:-12.2}");
+            }
+        }
+
         /// <summary>The number (int, double or decimal by EditAs) or the text; DBNull when empty (a number only while Nullable, as by default), null for a number that does not parse.</summary>
         public override object Value
         {
@@ -164,10 +176,11 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         protected override void OnKeyPress(KeyPressEventArgs e)
         {
             base.OnKeyPress(e);
-            if (e.Handled || char.IsControl(e.KeyChar) || ReadOnly || inputMask.Length == 0)
+            MaskInfo typing = TypingMask;
+            if (e.Handled || char.IsControl(e.KeyChar) || ReadOnly || typing.Mask.Length == 0)
                 return;
             string text = SelectionLength > 0 ? Text.Remove(SelectionStart, SelectionLength) : Text;
-            string insert = mask.Accept(e.KeyChar, text, SelectionStart);
+            string insert = typing.Accept(e.KeyChar, text, SelectionStart);
             e.Handled = true;
             if (insert == null)
                 return;
