@@ -1172,7 +1172,7 @@ namespace GarroRa.Tests
         }
 
         // 9.5 (issue 110.2): Kontoer, Vis SAF-T Mapping ticked, a double-click on 1920's SAF-T kode opens the mapping dialog with
-        // the account's group and its code proposed; Lagre kode mapping: the list shows the code and its description.
+        // the account's group and its code proposed, and Gå til neste konto in sight; Lagre kode mapping: the list shows the code and its description.
         [Fact]
         public void SaftCodeCellOpensTheMappingDialogAndTheSavedCodeIsListed()
         {
@@ -1193,7 +1193,8 @@ namespace GarroRa.Tests
                 var dialog = System.Windows.Forms.Application.OpenForms.OfType<GarroRa.WinUI.Dialogs.Common.DynamicDialog>().FirstOrDefault(d => d.Visible);
                 if (dialog == null)
                     return;
-                shown = dialog.GetControlValue("ddGroupingCategory") + " / " + dialog.Controls.Find("ddGroupingCode", true).Single().Text;
+                var next = dialog.Controls.Find("chkEditNext", true).Single(); // "Gå til neste konto etter lagring" stands within its panel
+                shown = dialog.GetControlValue("ddGroupingCategory") + " / " + dialog.Controls.Find("ddGroupingCode", true).Single().Text + (next.Bottom <= next.Parent.Height ? "" : " (hidden)");
                 dialog.GetButton("OK").PerformClick();
             };
             answer.Start();
