@@ -158,8 +158,11 @@ namespace ZentezoServer
                 { "FindCaseArchives", (store, op, args) => CaseArchives(store, args) },
                 // The case search: the cases its parameters pick, with client, responsible and handler joined in;
                 // a given responsible or handler picks the cases where that contact is one of the two; the status ticks pick (CaseStatusTicked).
-                { "FindCasesNew", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE), op, args)
-                    .Cast<Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE>().Select(hit => CaseSearchHit(store, hit))
+                { "FindCasesNew", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE), op,
+                    // ---- issue 113.1: Navn/initialer (nameInitials) is matched against the case's contacts (CaseContactNamed), not the row's own strings ----
+                    args.Select((value, n) => n == 7 ? null : value).ToArray())
+                    .Cast<Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE>().Select(hit => CaseSearchHit(store, hit)).Where(hit => CaseContactNamed(store, hit, args))
+                    // ---- end of issue 113.1 ----
                     // ---- issue 110.3: a picked Rolle or Rollekategori keeps the cases where a contact holds it ----
                     .Where(hit => CaseRoleHeld(store, hit, args))
                     // ---- end of issue 110.3 ----
@@ -1571,6 +1574,21 @@ namespace ZentezoServer
             return (roleTypeId == Guid.Empty && categoryId == Guid.Empty) || held != null;
         }
         // ---- end of issue 110.3 ----
+
+        // ---- issue 113.1: the case search's Navn/initialer ----
+        /// <summary>
+        /// With Navn/initialer given and no Rolle or Rollekategori picked, the case search keeps a case where one of its
+        /// contacts (parties and roles, the responsible and handler among them) has the text in its name or initials; with
+        /// one picked, CaseRoleHeld matches it against the contact holding it.
+        /// </summary>
+        private static bool CaseContactNamed(ContractStore store, Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE hit, object[] args)
+        {
+            string name = (string)args[7];
+            return string.IsNullOrEmpty(name) || ((Guid?)args[5]).GetValueOrDefault() != Guid.Empty || ((Guid?)args[6]).GetValueOrDefault() != Guid.Empty
+                || (CaseOf(store, hit.Id)?.CaseContacts ?? new List<CaseContactBE>()).Any(p => !p.IsDeleted
+                    && new[] { p.ContactName, p.ContactInitials }.Any(t => (t ?? "").IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0));
+        }
+        // ---- end of issue 113.1 ----
 
         /// <summary>
         /// The given cases that may be closed (MayBeClosed) are closed today with the archive number sent,

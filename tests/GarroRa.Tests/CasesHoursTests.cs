@@ -1870,5 +1870,27 @@ namespace GarroRa.Tests
                 Assert.DoesNotContain(rows, r => r.Cells["CaseNumber"].Text == "2201");
             }
         }
+
+        // 3.1 (issue 113.1): Navn/initialer matches the case's contacts, with a Rollekategori the one holding it, on the first
+        // search as on later ones: Dag Lund (DL) is Saksansvarlig (Intern) on 1001 and 2201.
+        [Fact]
+        public void CaseSearchNameInitialsFindsTheContactHoldingTheRole()
+        {
+            Create.View = Views;
+            new SearchCaseController(GarroRa.UI.Controllers.UserControls.SearchMode.Open);
+            var search = Screen<SearchCaseUC>();
+            using (search.FindForm())
+            {
+                Part<RalriTia.WinForm.Components.ProGridCombo>(search, "drpRolecategory").Value = DataIdentificator.RoleTypeCategory.Intern;
+                foreach (string name in new[] { "DL", "Lund", "Lund" })
+                {
+                    search.NameInitialsText = name;
+                    Part<System.Windows.Forms.Button>(search, "cmdSearchAdvanced").PerformClick();
+                    var rows = Part<UltraGrid>(search, "gridCases").Rows;
+                    Assert.Equal(new[] { "1001", "2201" }, rows.Select(r => r.Cells["CaseNumber"].Text).OrderBy(n => n));
+                    Assert.All(rows, r => Assert.Equal("SA", r.Cells["RoleCode"].Text));
+                }
+            }
+        }
     }
 }
