@@ -1238,5 +1238,29 @@ namespace GarroRa.Tests
                 Assert.Equal(new object[] { "Klientnavn", "Saksnummer" }, bookmarks(Shown<GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentTemplateUC>()));
             }
         }
+
+        // 15.6 (issue 113.2): Ny on a role type shows Kategori empty; Lagre without one is refused
+        // with "Kategori er obligatorisk" on the box and saves nothing; with one picked it is saved.
+        [Fact]
+        public void RoleTypeWithoutKategoriIsRefusedAndWithOneSaved()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (var search = new SearchRoleTypeController())
+            {
+                search.NewClicked();
+                var card = Shown<GarroRa.WinUI.UserControls.Case.Registers.EditRoleTypeUC>();
+                var category = (ProCombo)card.Controls.Find("cboCategory", true).Single();
+                Assert.Equal("", category.Text);
+                card.Controls.Find("txtCode", true).Single().Text = "VIT";
+                card.Controls.Find("txtName", true).Single().Text = "Vitne";
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                var errors = (ErrorProvider)typeof(EditBaseForm).GetField("FieldValidator", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card.FindForm());
+                Assert.Equal("Kategori er obligatorisk", errors.GetError(category));
+                Assert.DoesNotContain(new RoleTypeSA(ServiceInfo.ActiveConnection).GetAll(), r => r.Code == "VIT");
+                category.Value = new Guid("1cbffce0-c0f0-4b90-9437-ecfbe08d96cf");
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                Assert.Equal("Klient", new RoleTypeSA(ServiceInfo.ActiveConnection).GetAll().Single(r => r.Code == "VIT").CategoryName);
+            }
+        }
     }
 }

@@ -200,6 +200,7 @@ namespace GarroRa.WinUI.UserControls.Case.Registers
             this.cboCategory.DisplayMember = "Name";
             this.cboCategory.ValueMember = "Id";
             this.cboCategory.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.bsrcSelectedRoleType, "RoleTypeCategoryId", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
+            this.cboCategory.DataBindings["Value"].Format += (s, e) => { if (System.Guid.Empty.Equals(e.Value)) e.Value = null; }; // a new role type's empty category shows as none
             this.cboCategory.Location = new System.Drawing.Point(110, 70);
             this.cboCategory.Name = "cboCategory";
             this.cboCategory.Size = new System.Drawing.Size(260, 21);
