@@ -609,6 +609,13 @@ namespace ZentezoServer
                 { "GetSAFTAccountMappingsGroupByCategoryDescription", (store, op, args) => SaftGroups(store, null, false) },
                 { "GetSAFTAccountMappingsGroupByGroupingCategory", (store, op, args) => SaftGroups(store, (string)args[0], true) },
                 // ---- end of issue 110.2 ----
+
+                // ---- issue 113.5: the invoice-text search keeps the texts that hold its text ----
+                // As with GetTexts the caller's type id is its list's category; a text holding the search text (any case)
+                // is kept, and an empty search text keeps all of them.
+                { "FindTexts", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Common.TextsBE>(store).Where(t => ContractStore.SameId(t.TextCategoryId, args[0])
+                    && (t.TextValue ?? "").IndexOf((string)args[1] ?? "", StringComparison.OrdinalIgnoreCase) >= 0).ToList() },
+                // ---- end of issue 113.5 ----
             };
 
         /// <summary>

@@ -1238,5 +1238,25 @@ namespace GarroRa.Tests
                 Assert.Equal(new object[] { "Klientnavn", "Saksnummer" }, bookmarks(Shown<GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentTemplateUC>()));
             }
         }
+
+        // 15.17 (issue 113.5): Fakturatekster's Søk lists the texts that hold the typed text (any case); an empty box all of them.
+        [Fact]
+        public void InvoiceTextSearchListsOnlyTheTextsHoldingItsText()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (new SearchTextsController(SearchMode.Open, DataIdentificator.TextsCategory.InvoiceTexts))
+            {
+                var list = Shown<GarroRa.WinUI.UserControls.Common.SearchTextsUC>();
+                Func<string, IEnumerable<object>> search = text =>
+                {
+                    list.Controls.Find("txtSearch", true).Single().Text = text;
+                    ((Button)list.Controls.Find("btnSearch", true).Single()).PerformClick();
+                    return list.SearchGrid.Rows.Select(r => r.Cells["TextValue"].Value).ToList();
+                };
+                Assert.Equal(new object[] { "Costs" }, search("Costs"));
+                Assert.Equal(new object[] { "Salær etter medgått tid" }, search("MEDGÅTT"));
+                Assert.Contains("Disbursements", search(""));
+            }
+        }
     }
 }

@@ -43,7 +43,7 @@ namespace GarroRa.UI.Controllers.UserControls.Common
 
         private void Search()
         {
-            _searchList = _saTexts.GetTexts(_textCategoryId);
+            _searchList = _saTexts.FindTexts(_iContract.SearchText, _textCategoryId);
             _iContract.SetDatasource(_searchList);
         }
 

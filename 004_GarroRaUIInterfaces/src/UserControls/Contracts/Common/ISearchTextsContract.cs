@@ -11,6 +11,8 @@ namespace GarroRa.UI.Interfaces.UserControls.Contracts.Common
     {
         ISearchTextsController Controller { get; set; }
 
+        string SearchText { get; }
+
         void ShowView();
 
         void SetDatasource(List<TextsBE> list);
