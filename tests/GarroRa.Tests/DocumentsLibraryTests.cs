@@ -1173,5 +1173,34 @@ namespace GarroRa.Tests
             using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
                 Assert.NotEqual("endret og avbrutt", documents.GetWithoutFileData(row.Id).Description);
         }
+
+        // 4.22 (issue 113.4): E-postsøk's Innstillinger shows the Interval box where its code places it,
+        // beside its label and above the "send og motta" checkbox, which stays in sight.
+        [Fact]
+        public void MailSettingsShowTheIntervalBoxBesideItsLabel()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = Mock.Of<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>() };
+            SearchDocumentController controller;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+                controller = new SearchDocumentController(cases.Get(Case1001, false), new Mock<ISearchDocumentContract> { DefaultValue = DefaultValue.Mock }.Object,
+                    Mock.Of<GarroRa.UI.Interfaces.UserControls.Controllers.Case.IEditCaseController>());
+            string shown = null;
+            var read = new System.Windows.Forms.Timer { Interval = 100 };
+            read.Tick += (s, e) =>
+            {
+                var dialog = Application.OpenForms.OfType<DynamicDialog>().FirstOrDefault(d => d.Visible);
+                if (dialog == null)
+                    return;
+                read.Stop();
+                Control box = dialog.Controls.Find("Interval", true).Single(), sendReceive = dialog.Controls.Find("SendReceive", true).Single();
+                shown = box.Top + (box.Bottom <= sendReceive.Top ? "" : " over the checkbox");
+                dialog.Close();
+            };
+            read.Start();
+            controller.SettingsClicked();
+            read.Dispose();
+
+            Assert.Equal("50", shown);
+        }
     }
 }
