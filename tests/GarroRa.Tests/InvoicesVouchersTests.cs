@@ -1306,5 +1306,22 @@ namespace GarroRa.Tests
                 Assert.Equal(DataIdentificator.VoucherDisplayType.UtbetalingerTilKreditor, vouchers.GetSelectedVoucherDisplayType().Id);
             }
         }
+
+        // 7.5 (issue 113.3a): Endre Klient Funds takes a decimal comma; its Decimal editor with no MaskInput typed through
+        // a whole mask, so "250,50" became 25050 and was capped to the balance.
+        [Fact]
+        public void Job7_5_ClientFundsTakeADecimalComma()
+        {
+            var account = new GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.EditClientFundsDialog.AccountList { AccountsAccountId = Guid.NewGuid(), AccountsName = "1960", Amount = 1000m };
+            using (var dialog = new GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.EditClientFundsDialog(1000m, new List<GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.EditClientFundsDialog.AccountList> { account }))
+            {
+                var funds = (TextBox)dialog.Controls.Find("txtClientFunds", true).Single();
+                funds.SelectAll();
+                foreach (char key in "250,50")
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(funds, new object[] { Message.Create(funds.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+                Assert.Equal(250.50m, dialog.ClientFund);
+            }
+        }
     }
 }

@@ -1238,5 +1238,24 @@ namespace GarroRa.Tests
                 Assert.Equal(new object[] { "Klientnavn", "Saksnummer" }, bookmarks(Shown<GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentTemplateUC>()));
             }
         }
+
+        // 15.15 (issue 113.3c): Bilagsnr refuses a decimal comma as it refuses a letter. Its designer's EditAs 5 is the
+        // whole-number kind; the stand-in read it as Decimal and "100," reached Legg til's Convert.ToInt32.
+        [Fact]
+        public void VoucherNumberRefusesADecimalComma()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditVoucherSeriesController(new VoucherSeriesSA(ServiceInfo.ActiveConnection).New());
+            var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.EditVoucherSeriesUC>().Last();
+            card.Controls.Find("mtxtFinancialYear", true).Single().Text = "2028";
+            Control number = card.Controls.Find("mtxtVoucherNr", true).Single();
+            foreach (char key in "100,")
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(number, new object[] { Message.Create(number.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+            Assert.Equal("100", number.Text);
+            ((Button)card.Controls.Find("btnAdd", true).Single()).PerformClick();
+            Assert.Equal(100, card.Controller.CurrentElementCopy.VoucherNumbers.Single().VoucherNumber);
+            card.FindForm().Dispose();
+        }
     }
 }

@@ -600,5 +600,24 @@ namespace GarroRa.Tests
                 Assert.Equal("KA", panel.GetParameters().Single(p => p.ParameterName == "KASA").ParameterValue);
             }
         }
+
+        // 113.3b: R8's Minimumsbeløp keeps its øre. Its designer sets EditAs Integer, then the mask "{double:-9.2}",
+        // which makes EditAs UseSpecifiedMask; the box was read as Integer, so 1250,50 became 1250 on leave.
+        [Fact]
+        public void SettledCaseLedgerPanelKeepsTheDecimalsOfItsMinimumAmount()
+        {
+            var panel = new CaseSettledLedgerReportPUC();
+            using (var form = new ReportViewForm(panel))
+            {
+                form.Show();
+                Control amount = panel.Controls.Find("_mtxtFromAmount", true).Single();
+                amount.Focus();
+                foreach (char key in "1250,50")
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(amount, new object[] { System.Windows.Forms.Message.Create(amount.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+                typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(amount, new object[] { EventArgs.Empty });
+                Assert.Equal("1250.50", panel.GetParameters().Single(p => p.ParameterName == "Amount").ParameterValue);
+            }
+        }
     }
 }

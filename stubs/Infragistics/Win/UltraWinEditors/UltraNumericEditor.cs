@@ -16,7 +16,7 @@ namespace Infragistics.Win.UltraWinEditors
     public class UltraNumericEditor : TextEditorControlBase
     {
         private string maskInput = string.Empty;
-        private MaskInfo mask = MaskInfo.Parse("-nnnnnnnnn");
+        private MaskInfo maskInputInfo;
         private object lastValue;
 
         public UltraNumericEditor()
@@ -31,8 +31,14 @@ namespace Infragistics.Win.UltraWinEditors
             set
             {
                 maskInput = value ?? string.Empty;
-                mask = MaskInfo.Parse(maskInput.Length == 0 ? "-nnnnnnnnn" : maskInput);
+                maskInputInfo = maskInput.Length == 0 ? null : MaskInfo.Parse(maskInput);
             }
+        }
+
+        /// <summary>The MaskInput, else a number mask of the NumericType: whole for Integer, two decimals for Decimal.</summary>
+        private MaskInfo Mask
+        {
+            get { return maskInputInfo ?? MaskInfo.Parse(NumericType == NumericType.Integer ? "-nnnnnnnnn" : "-nnnnnnnnn.nn"); }
         }
 
         public char PromptChar { get; set; } = '_';
@@ -47,7 +53,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             get
             {
-                decimal? number = mask.ParseNumber(Text);
+                decimal? number = Mask.ParseNumber(Text);
                 if (number == null)
                     return Nullable ? null : (object)(NumericType == NumericType.Integer ? 0 : 0m);
                 decimal value = Clamp(number.Value);
@@ -68,7 +74,7 @@ namespace Infragistics.Win.UltraWinEditors
                 else if (NumericType == NumericType.Integer)
                     Text = decimal.Truncate(number).ToString(CultureInfo.CurrentCulture);
                 else
-                    Text = mask.FormatNumber(number);
+                    Text = Mask.FormatNumber(number);
             }
         }
 
@@ -87,7 +93,7 @@ namespace Infragistics.Win.UltraWinEditors
             if (e.Handled || char.IsControl(e.KeyChar) || ReadOnly)
                 return;
             string text = SelectionLength > 0 ? Text.Remove(SelectionStart, SelectionLength) : Text;
-            string insert = mask.Accept(e.KeyChar, text, SelectionStart);
+            string insert = Mask.Accept(e.KeyChar, text, SelectionStart);
             if (insert != null && NumericType == NumericType.Integer && !char.IsDigit(insert[0]) && insert != "-")
                 insert = null;
             e.Handled = true;

@@ -1,5 +1,5 @@
 // Stand-in for the Infragistics control library, written from this program's calls.
-// Enum values are the ones this program uses.
+// Enum values are the ones this program uses; EditAsType 5, which a designer writes as a number, is Integer.
 
 namespace Infragistics.Win.UltraWinMaskedEdit
 {
@@ -10,13 +10,13 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         AllowingPromptCharacters,
         Character,
         Currency,
-        Decimal,
+        Integer,
         DecimalNumber,
         DefaultDataType,
         Double,
         Float,
         Int32,
-        Integer,
+        Decimal,
         Literal,
         Number,
         Numeric,

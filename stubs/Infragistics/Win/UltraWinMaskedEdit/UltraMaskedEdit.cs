@@ -24,7 +24,14 @@ namespace Infragistics.Win.UltraWinMaskedEdit
         public string InputMask
         {
             get { return inputMask; }
-            set { inputMask = value ?? string.Empty; mask = MaskInfo.Parse(inputMask); }
+            set
+            {
+                inputMask = value ?? string.Empty;
+                mask = MaskInfo.Parse(inputMask);
+                // A mask set makes EditAs UseSpecifiedMask (the vendor's documented rule): the mask rules the value, decimals where it has them.
+                if (inputMask.Length > 0)
+                    editAs = EditAsType.UseSpecifiedMask;
+            }
         }
 
         public EditAsType EditAs
@@ -74,11 +81,11 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                     case EditAsType.Text:
                     case EditAsType.Character:
                     case EditAsType.Literal:
-                    case EditAsType.UseSpecifiedMask:
                         return false;
                     case EditAsType.Default:
                     case EditAsType.DefaultDataType:
                     case EditAsType.OverrideEditMask:
+                    case EditAsType.UseSpecifiedMask:
                         return mask.IsNumeric;
                     default:
                         return true;
@@ -126,6 +133,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                     case EditAsType.Default:
                     case EditAsType.DefaultDataType:
                     case EditAsType.OverrideEditMask:
+                    case EditAsType.UseSpecifiedMask:
                         return mask.FractionDigits > 0 ? (object)number.Value : (int)decimal.Truncate(number.Value);
                     default:
                         return number.Value;
