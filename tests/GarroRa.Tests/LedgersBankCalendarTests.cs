@@ -1239,5 +1239,20 @@ namespace GarroRa.Tests
                 Assert.Equal("14", Accounts().Get(LedgerSession.Main).DefaultPaymentTerm);
             }
         }
+
+        // 9.6 (issue 116.2): the seed's 1580 opens with Bygg reskontro Kontakt ticked, and saved unchanged keeps its R.
+        [Fact]
+        public void CustomerLedgerAccountKeepsItsContactBalanceOnAnUnchangedSave()
+        {
+            var card = new GarroRa.WinUI.UserControls.Finance.EditAccountsAccountUC();
+            _view.Setup(v => v.AccountsAccountEdit()).Returns(card);
+            _view.Setup(v => v.MainForm).Returns(new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object);
+            var accounts = new AccountsAccountSA(ServiceInfo.ActiveConnection);
+            new EditAccountsAccountController(accounts.GetByAccountsIdAndAccountsNumber(LedgerSession.Main, "1580"), LedgerSession.Main);
+            Assert.True(((RalriTia.WinForm.Components.ProCheckBox)Box(card, "chkGenerateContact")).Checked);
+            card.Save();
+            Assert.Equal("R", accounts.GetByAccountsIdAndAccountsNumber(LedgerSession.Main, "1580").SpesOnContact);
+            card.FindForm()?.Dispose();
+        }
     }
 }

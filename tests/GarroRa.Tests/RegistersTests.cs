@@ -1240,7 +1240,8 @@ namespace GarroRa.Tests
         }
 
         // 15.6 (issue 113.2): Ny on a role type shows Kategori empty; Lagre without one is refused
-        // with "Kategori er obligatorisk" on the box and saves nothing; with one picked it is saved.
+        // with "Kategori er obligatorisk" on the box and saves nothing; with one picked it is saved
+        // and the mark is gone (issue 116.3).
         [Fact]
         public void RoleTypeWithoutKategoriIsRefusedAndWithOneSaved()
         {
@@ -1260,6 +1261,7 @@ namespace GarroRa.Tests
                 category.Value = new Guid("1cbffce0-c0f0-4b90-9437-ecfbe08d96cf");
                 Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
                 Assert.Equal("Klient", new RoleTypeSA(ServiceInfo.ActiveConnection).GetAll().Single(r => r.Code == "VIT").CategoryName);
+                Assert.Equal("", errors.GetError(category));
             }
         }
 

@@ -92,6 +92,9 @@ namespace GarroRa.WinUI.UserControls.Case.Registers
 
         public override IValidationResult ValidateUserdata()
         {
+            SetInvalidControl(txtCode, string.Empty);
+            SetInvalidControl(txtName, string.Empty);
+            SetInvalidControl(cboCategory, string.Empty);
             if (string.IsNullOrEmpty(txtCode.Text))
             {
                 SetInvalidControl(txtCode, CaseResource.ValidationCodeIsRequired);
