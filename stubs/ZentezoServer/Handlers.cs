@@ -2288,6 +2288,8 @@ namespace ZentezoServer
             entry.CurrencyCodeId = (Guid?)args[15];
             entry.CurrencyRate = (decimal?)args[16];
             entry.CurrencyAmount = (decimal?)args[17];
+            // issue 116.1: the entry comes back with its currency, as with its VAT type.
+            entry.CurrencyCodeEntity = Stored<FM.CurrencyCodeBE>(store).FirstOrDefault(c => c.Id == entry.CurrencyCodeId);
             entry.ForeignPaymentTypeId = (Guid?)args[18];
             entry.CostRegistrationTypeId = (Guid?)args[19];
             entry.VoucherDate = (DateTime)args[22];

@@ -161,9 +161,11 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             set { string shown = mask.Format(value); base.Text = shown == value ? value : shown; }
         }
 
-        /// <summary>The text with or without the mask's literals.</summary>
+        /// <summary>The text with or without the mask's literals; an empty box of a mask with decimals gives its decimal separator, a literal of that mask.</summary>
         public string GetText(MaskMode maskMode)
         {
+            if (Text.Length == 0 && mask.FractionDigits > 0 && (maskMode == MaskMode.Raw || maskMode == MaskMode.IncludeLiterals))
+                return NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
             return maskMode == MaskMode.Raw ? mask.Raw(Text) : Text;
         }
 
