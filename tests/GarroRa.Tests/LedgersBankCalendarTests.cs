@@ -1254,5 +1254,19 @@ namespace GarroRa.Tests
             Assert.Equal("R", accounts.GetByAccountsIdAndAccountsNumber(LedgerSession.Main, "1580").SpesOnContact);
             card.FindForm()?.Dispose();
         }
+
+        [Fact]
+        public void CustomerAccountCardShowsTheCaseAndContactBalancesItsListShows()
+        {
+            var card = new GarroRa.WinUI.UserControls.Finance.EditAccountsAccountUC();
+            _view.Setup(v => v.AccountsAccountEdit()).Returns(card);
+            _view.Setup(v => v.MainForm).Returns(new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object);
+            var account = new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountsIdAndAccountsNumber(LedgerSession.Main, "1500");
+            new EditAccountsAccountController(account, LedgerSession.Main);
+            Assert.Equal("R", account.SpesOnCase);
+            Assert.True(((RalriTia.WinForm.Components.ProCheckBox)Box(card, "chkGenerateCase")).Checked);
+            Assert.True(((RalriTia.WinForm.Components.ProCheckBox)Box(card, "chkGenerateContact")).Checked);
+            card.FindForm()?.Dispose();
+        }
     }
 }
