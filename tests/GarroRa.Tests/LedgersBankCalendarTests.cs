@@ -1254,5 +1254,36 @@ namespace GarroRa.Tests
             Assert.Equal("R", accounts.GetByAccountsIdAndAccountsNumber(LedgerSession.Main, "1580").SpesOnContact);
             card.FindForm()?.Dispose();
         }
+
+        // 11.4 (issue 119.1): Ny avtale, Tid fra "0930" and Tid til "1115" typed without a colon, each left by Tab:
+        // Ressursbruk 1,75, and Lagre stores 09:30 and 11:15.
+        [Fact]
+        public void TimesTypedAsBareDigitsGiveTheResourceUseAndAreSaved()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditCalendarController(new CalendarAppointmentSA(ServiceInfo.ActiveConnection).New(), null, null);
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            EditCalendarUC card = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<EditCalendarUC>().Last();
+            using (var form = card.FindForm())
+            {
+                card.Controller.CurrentElementCopy.Title = "Befaring 119";
+                foreach (var (name, typed) in new[] { ("timeFrom", "0930"), ("timeTo", "1115") })
+                {
+                    var box = (System.Windows.Forms.TextBox)Box(card, name);
+                    box.Focus();
+                    box.SelectAll();
+                    foreach (char key in typed)
+                        typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(box, new object[] { System.Windows.Forms.Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+                    Assert.True(form.SelectNextControl(box, true, true, true, true));
+                }
+                Assert.Equal(1.75.ToString(), Box(card, "txtResourceUseage").Text);
+                Assert.Equal("", Shown(card.Save));
+                CalendarAppointmentBE stored = new CalendarAppointmentSA(ServiceInfo.ActiveConnection).Get(card.Controller.CurrentElementCopy.Id);
+                Assert.Equal(new TimeSpan?[] { new TimeSpan(9, 30, 0), new TimeSpan(11, 15, 0) }, new[] { stored.HoursFrom?.TimeOfDay, stored.HoursTo?.TimeOfDay });
+            }
+        }
     }
 }
