@@ -619,6 +619,10 @@ namespace ZentezoServer
                 { "FindTexts", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Common.TextsBE>(store).Where(t => ContractStore.SameId(t.TextCategoryId, args[0])
                     && (t.TextValue ?? "").IndexOf((string)args[1] ?? "", StringComparison.OrdinalIgnoreCase) >= 0).ToList() },
                 // ---- end of issue 113.5 ----
+
+                // ---- issue 119.4a: a saved account comes back with its currency's code, as its list rows have it ----
+                { "SaveAccountsAccount", (store, op, args) => WithFunction(store, (FM.AccountsAccountBE)store.Save(op.ReturnType, args)) },
+                // ---- end of issue 119.4a ----
             };
 
         /// <summary>
@@ -2989,6 +2993,9 @@ namespace ZentezoServer
         {
             if (account != null)
                 account.AccountsAccountFunction = Stored<FM.AccountsAccountFunctionBE>(store).FirstOrDefault(f => f.Id == account.AccountsAccountFunctionId);
+            // issue 119.4a: and with the code (ShortForm) of its currency, which the chart of accounts lists (Valuta).
+            if (account != null)
+                account.CurrencyCode = NameOf<FM.CurrencyCodeBE>(store, account.CurrencyId, c => c.Id, c => c.ShortForm);
             return account;
         }
 
@@ -4485,8 +4492,17 @@ namespace ZentezoServer
                     && (string.IsNullOrEmpty((string)args[2]) || (d.DocumentDisciplines ?? new List<DM.LibraryDocumentDisciplinesBE>()).Any(x => disciplines.Contains(x.DisciplineId)))
                     && (borrowerId == null || (d.DocumentLoans ?? new List<DM.LibraryDocumentLoanBE>()).Any(l => l.IsBorrowed && l.BorrowerId == borrowerId))
                     && (publicationTypeId == null || d.PublicationTypeId == publicationTypeId) && (ownerId == null || d.OwnerItem?.Id == ownerId))
-                .Select(d => (DM.LibraryDocumentLimitedBE)store.ShortForm(d, typeof(DM.LibraryDocumentLimitedBE))).ToList();
+                .Select(d => WithDisciplines(store, d, (DM.LibraryDocumentLimitedBE)store.ShortForm(d, typeof(DM.LibraryDocumentLimitedBE)))).ToList(); // issue 119.4b: with its disciplines
         }
+
+        // ---- issue 119.4b: a library row's Fagområde names the item's disciplines ----
+        private static DM.LibraryDocumentLimitedBE WithDisciplines(ContractStore store, DM.LibraryDocumentBE document, DM.LibraryDocumentLimitedBE row)
+        {
+            row.Discipline = string.Join(", ", (document.DocumentDisciplines ?? new List<DM.LibraryDocumentDisciplinesBE>())
+                .Select(x => NameOf<Zentezo.Server.Communication.Data.Contracts.Common.DisciplineBE>(store, x.DisciplineId, i => i.Id, i => i.Name)));
+            return row;
+        }
+        // ---- end of issue 119.4b ----
 
         #endregion
         // ---- end of issue 100.4 ----

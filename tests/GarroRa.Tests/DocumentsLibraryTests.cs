@@ -1202,5 +1202,36 @@ namespace GarroRa.Tests
 
             Assert.Equal("50", shown);
         }
+
+        // 14.1 (issue 119.4b): Bibliotek ▸ Ny "Arveoppgjør" given the Fagområder Arverett and Familierett, Lagre: the searched row's Fagområde names both.
+        [Fact]
+        public void LibraryListShowsTheItemsDisciplines()
+        {
+            using (var disciplines = new DisciplineSA(ServiceInfo.ActiveConnection))
+                foreach (string name in new[] { "Arverett", "Familierett" })
+                {
+                    var stored = disciplines.New();
+                    stored.Code = name.Substring(0, 3).ToUpper();
+                    stored.Name = name;
+                    disciplines.Save(stored);
+                }
+            RealViews();
+            var search = new GarroRa.UI.Controllers.UserControls.Library.SearchLibraryDocumentController();
+            Form window = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("txtDocTitle", true).Any());
+            window.Controls.Find("txtDocTitle", true).Single().Text = "Arveoppgjør";
+            search.SearchClicked();
+            search.NewClicked();
+            Control card = Application.OpenForms.Cast<Form>().Last().Controls.Find("txtTitle", true).Single().Parent;
+            card.Controls.Find("txtTitle", true).Single().Text = "Arveoppgjør";
+            var discipline = (RalriTia.WinForm.Components.ProSearchTextBox)card.FindForm().Controls.Find("srchDiscipline", true).Single();
+            foreach (string name in new[] { "Arverett", "Familierett" })
+            {
+                discipline.Text = name;
+                discipline.ExecuteSearch();
+            }
+            ClickToolbarButton(card.FindForm(), "Lagre");
+            Assert.Equal("Arverett, Familierett", Row("gridLibraryDocuments", r => true).Cells["Discipline"].Value);
+            CloseViews();
+        }
     }
 }

@@ -1254,5 +1254,31 @@ namespace GarroRa.Tests
             Assert.Equal("R", accounts.GetByAccountsIdAndAccountsNumber(LedgerSession.Main, "1580").SpesOnContact);
             card.FindForm()?.Dispose();
         }
+
+        // 9.6 (issue 119.4a): Kontoer, a double-click on 1950, Valutakode EUR, Lagre: the list's Valuta column shows EUR.
+        [Fact]
+        public void AccountSavedWithACurrencyShowsItsCodeInTheChartOfAccounts()
+        {
+            var list = new GarroRa.WinUI.UserControls.Finance.ListAccountsAccountUC();
+            var card = new GarroRa.WinUI.UserControls.Finance.EditAccountsAccountUC();
+            _view.Setup(v => v.AccountsAccountList()).Returns(list);
+            _view.Setup(v => v.AccountsAccountEdit()).Returns(card);
+            _view.Setup(v => v.MainForm).Returns(new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object);
+            new ListAccountsAccountController(GarroRa.UI.Controllers.UserControls.SearchMode.Open, LedgerSession.Main, null, false);
+            var view = ((UltraGrid)Box(list, "_grid")).Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+            System.Windows.Forms.Application.DoEvents();
+            int row = Enumerable.Range(0, view.RowCount).Single(i => view[0, i].Value.ToString() == "1950");
+            view.CurrentCell = view[0, row];
+            typeof(System.Windows.Forms.DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(view, new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(0, row) });
+            var currency = (ProSearchTextBox)Box(card, "srchCurrency");
+            currency.Text = "EUR";
+            currency.ExecuteSearch();
+            card.Save();
+            System.Windows.Forms.Application.DoEvents();
+            Assert.Equal("EUR", view["CurrencyCode", row].FormattedValue);
+            card.FindForm()?.Dispose();
+            list.FindForm()?.Dispose();
+        }
     }
 }
