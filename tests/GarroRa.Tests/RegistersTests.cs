@@ -1303,5 +1303,24 @@ namespace GarroRa.Tests
             Assert.Equal(100, card.Controller.CurrentElementCopy.VoucherNumbers.Single().VoucherNumber);
             card.FindForm().Dispose();
         }
+
+        // 9.8 (issue 119.2): Skattetrekk's Konto typed over with "9999", an account there is not, is refused with
+        // the card's "Må være valgt eller tom!" and 2600 stays linked; the combo had kept 2600 selected under the text.
+        [Fact]
+        public void AccountFunctionsKontoTypedAsNoAccountIsRefused()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (var list = new ListAccountsAccountFunctionController())
+            {
+                list.OpenSelectionClicked(new AccountsAccountFunctionSA(ServiceInfo.ActiveConnection).GetAvailableByAccountsId(NorraVelontext.Accounts.Id).Single(f => f.Name == "Skattetrekk"));
+                var card = Shown<GarroRa.WinUI.UserControls.Finance.Registers.EditAccountsAccountFunctionUC>();
+                var konto = card.Controls.Find("cboGridAccountsAccount", true).Single();
+                konto.Text = "9999";
+                Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+                var errors = (ErrorProvider)card.GetType().GetField("validationProvider", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
+                Assert.Equal("Må være valgt eller tom!", errors.GetError(konto));
+                Assert.Equal(new Guid("63977e11-a681-4b6e-b36e-8b85664085e8"), new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountId(NorraVelontext.Accounts.Id, false).Single(a => a.AccountNumber == 2600).AccountsAccountFunctionId);
+            }
+        }
     }
 }

@@ -280,12 +280,24 @@ namespace Infragistics.Win.UltraWinGrid
             SelectRow(row);
         }
 
-        /// <summary>A text erased in the box selects no row, so the value is empty; a typed text that is a row's text selects that row.</summary>
+        /// <summary>A text erased in the box, or typed as no row's text, selects no row (the text stays); a typed text that is a row's text selects that row.</summary>
         private void Box_TextChanged(object sender, EventArgs e)
         {
-            if (_syncing == 0 && _selectedRow != null && _box.Text.Length == 0)
+            if (_syncing == 0 && _selectedRow != null && (_box.Text.Length == 0 || _box.DropDownStyle != ComboBoxStyle.DropDownList && _box.FindStringExact(_box.Text) < 0))
             {
+                string text = _box.Text;
+                int caret = _box.SelectionStart;
                 SelectRow(null);
+                _syncing++;
+                try
+                {
+                    _box.Text = text; // the box empties its text as its row is let go
+                    _box.Select(caret, 0);
+                }
+                finally
+                {
+                    _syncing--;
+                }
             }
             else if (_syncing == 0 && _box.SelectedIndex < 0 && _box.Text.Length > 0 && _box.DropDownStyle != ComboBoxStyle.DropDownList)
             {
