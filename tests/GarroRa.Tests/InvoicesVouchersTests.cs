@@ -1364,7 +1364,50 @@ namespace GarroRa.Tests
                     int number = int.Parse(form.Controls.Find("_mtxtVoucherNumber", true).Single().Text);
                     vouchers.PostEntriesClicked();
                     var posted = Entries.GetAccountEntriesLimitedVoucher(Ledger, year, ((VoucherSeriesBE)series.SelectedRow.ListObject).Id, number).Select(e => Entries.Get(e.Id)).Where(e => e.AccountNumber == 1950);
-                    Assert.Equal(new[] { "EUR 11.25 2255.625", "EUR 11.25 1119.375" }, posted.Select(e => (e.CurrencyCodeId == eur.Id ? "EUR " : "") + e.CurrencyRate.Value.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + " " + e.CurrencyAmount.Value.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)));
+                    Assert.Equal(new[] { "EUR 11.25 2255.62", "EUR 11.25 1119.37" }, posted.Select(e => (e.CurrencyCodeId == eur.Id ? "EUR " : "") + e.CurrencyRate.Value.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + " " + e.CurrencyAmount.Value.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)));
+                }
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                account.CurrencyId = null;
+                account.AllowCurrency = false;
+                accounts.Save(account);
+            }
+        }
+
+        // 8.1, 8.8 (issue 119.3): text set by code into a number mask kept what the mask cannot take: Valutabeløp showed
+        // (and posted) Beløp × Valutakurs with all its decimals, the tax boxes opened showing "proMaskedTextBox1".
+        [Fact]
+        public void Job8_1_8_8_NumberBoxesShowOnlyWhatTheirMaskTakes()
+        {
+            var accounts = new AccountsAccountSA(ServiceInfo.ActiveConnection);
+            var currencies = new CurrencyCodeSA(ServiceInfo.ActiveConnection);
+            CurrencyCodeBE eur = currencies.GetAll().Single(c => c.ShortForm == "EUR");
+            (eur.Rates = eur.Rates ?? new List<CurrencyRateBE>()).Add(new CurrencyRateBE { Id = Guid.NewGuid(), IsNew = true, CurrencyCodeId = eur.Id, DateFrom = DateTime.Today, Rate = 11.25m });
+            currencies.Save(eur);
+            AccountsAccountBE account = accounts.Get(new Guid("5eed0000-0000-0000-2202-000000001950"));
+            account.CurrencyId = eur.Id;
+            account.AllowCurrency = true;
+            accounts.Save(account);
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nb-NO");
+            try
+            {
+                using (var vouchers = new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+                using (Form form = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("_gcboVoucherSeries", true).Any()))
+                {
+                    var series = (RalriTia.WinForm.Components.ProGridCombo)form.Controls.Find("_gcboVoucherSeries", true).Single();
+                    series.SelectedRow = series.Rows.Single(r => ((VoucherSeriesBE)r.ListObject).Name == "Bankinnbetaling");
+                    Func<string, Control> field = name => form.Controls.Find(name, true).First(c => c.Visible);
+                    field("srchAccountsAccount").Text = "1950";
+                    ((RalriTia.WinForm.Components.ProSearchTextBox)field("srchAccountsAccount")).ExecuteSearch();
+                    field("txtAmount").Text = "2500,75";
+                    Assert.Equal("28133,43", field("txtCurrencyAmount").Text);
+                    ((RalriTia.WinForm.Components.ProCombo)field("_cboVoucherDisplayTypes")).Value = DataIdentificator.VoucherDisplayType.OppgjorSkattOgArbgiveravgift;
+                    Assert.Equal(new[] { "1", "1" }, new[] { field("mtxtTaxAmount").Text, field("mtxtPayrollTaxAmount").Text });
                 }
             }
             finally

@@ -200,6 +200,12 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             return shown.Append(text.Substring(next)).ToString();
         }
 
+        /// <summary>What a number mask takes of a text as if it were typed: the characters it refuses dropped.</summary>
+        internal string Typed(string text)
+        {
+            return (text ?? string.Empty).Aggregate(string.Empty, (typed, c) => typed + Accept(c, typed, typed.Length));
+        }
+
         /// <summary>True when every position of the mask has been typed (a number needs one digit).</summary>
         internal bool IsFullyInput(string text)
         {

@@ -146,19 +146,19 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                 else if (IsNumber && IsNumeric(value))
                 {
                     decimal number = Convert.ToDecimal(value, CultureInfo.CurrentCulture);
-                    Text = !string.IsNullOrEmpty(FormatString) ? number.ToString(FormatString, CultureInfo.CurrentCulture)
+                    base.Text = !string.IsNullOrEmpty(FormatString) ? number.ToString(FormatString, CultureInfo.CurrentCulture)
                         : mask.IsNumeric ? mask.FormatNumber(number) : number.ToString(CultureInfo.CurrentCulture);
                 }
                 else
-                    Text = mask.Format(Convert.ToString(value, CultureInfo.CurrentCulture));
+                    base.Text = mask.Format(Convert.ToString(value, CultureInfo.CurrentCulture));
             }
         }
 
-        /// <summary>Text set by code goes into a position mask as shown: its literals put back where a raw value lacks them.</summary>
+        /// <summary>Text set by code goes into a number mask as typed, into a position mask as shown: its literals put back where a raw value lacks them.</summary>
         public override string Text
         {
             get { return base.Text; }
-            set { string shown = mask.Format(value); base.Text = shown == value ? value : shown; }
+            set { string shown = mask.IsNumeric ? mask.Typed(value) : mask.Format(value); base.Text = shown == value ? value : shown; }
         }
 
         /// <summary>The text with or without the mask's literals; an empty box of a mask with decimals gives its decimal separator, a literal of that mask.</summary>
@@ -195,7 +195,7 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             if (insert == null)
                 return;
             int caret = SelectionStart;
-            Text = text.Insert(Math.Min(caret, text.Length), insert);
+            base.Text = mask.Format(text.Insert(Math.Min(caret, text.Length), insert));
             SelectionStart = Math.Min(caret + insert.Length, Text.Length);
         }
 
