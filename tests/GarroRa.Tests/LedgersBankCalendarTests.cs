@@ -1255,6 +1255,7 @@ namespace GarroRa.Tests
             card.FindForm()?.Dispose();
         }
 
+        // 9.6 (issue 119.5): Kontoer lists 1500 with Kont R and Sak R; its card ticks Bygg reskontro for both.
         [Fact]
         public void CustomerAccountCardShowsTheCaseAndContactBalancesItsListShows()
         {
