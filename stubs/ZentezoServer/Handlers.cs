@@ -774,13 +774,15 @@ namespace ZentezoServer
         /// The search arrives as "XML:&lt;StandardSearch&gt;&lt;ContactName&gt;...": a contact is found when
         /// each criterion with a text is in one of its texts or is its number; flags (True/False)
         /// filter nothing, and an empty sector means all sectors. All names are the contact's names.
-        /// A CaseId names the case the search is made for: an advanced search keeps that case's parties.
+        /// A CaseId names the case the search is made for: an advanced search keeps that case's parties,
+        /// and its other criteria are met as AdvancedCriteriaMet reads them (issue 122.3), not as texts.
         /// </summary>
         private static object SearchContacts(ContractStore store, Type result, string searchText, Guid sector)
         {
             Type element = ContractStore.ElementType(result);
             XElement search = XElement.Parse(searchText.Substring(searchText.IndexOf(':') + 1));
             XElement caseId = search.Element("CaseId");
+            XElement advanced = search.Name == "AdvancedSearch" ? new XElement(search) : null; // issue 122.3
             caseId?.Remove();
             List<object> parties = caseId == null || search.Name != "AdvancedSearch" ? null
                 : store.Items(store.Types["CaseContactBE"]).Where(p => Equals(Member(p, "CaseId"), new Guid(caseId.Value))).Select(p => Member(p, "ContactId")).ToList();
@@ -797,12 +799,39 @@ namespace ZentezoServer
                 WithPhonesAndAddress(store, contact, ContractStore.GetId(contact));
                 if ((sector != Guid.Empty && !Equals(element.GetProperty("ContactSectorId")?.GetValue(contact), sector)) || (parties != null && !parties.Contains(ContractStore.GetId(contact))))
                     continue;
-                if (criteria.All(c => texts.Any(t => ((string)t.GetValue(contact) ?? "").IndexOf(c, StringComparison.OrdinalIgnoreCase) >= 0)
+                if (advanced != null ? AdvancedCriteriaMet(store, advanced, ContractStore.GetId(contact)) : criteria.All(c => texts.Any(t => ((string)t.GetValue(contact) ?? "").IndexOf(c, StringComparison.OrdinalIgnoreCase) >= 0)
                         || (number != null && Convert.ToString(number.GetValue(contact)) == c)))
                     found.Add(contact);
             }
             return ContractStore.ToList(element, found);
         }
+
+        // ---- issue 122.3: the contact search's advanced criteria ----
+        /// <summary>
+        /// Each criterion given is met: a postal code of one of the contact's addresses within
+        /// PostalCodeFrom-PostalCodeTo (as numbers), its BusinessSectorId, CountryId and a DistributionTypeId among
+        /// its distributions; with a CaseId, RoleTypeCategoryId, RoleTypeId, DisciplineId or DisciplineCodes (codes
+        /// parted by commas) the contact is a party on a case (that case) in a role of that type and category, the
+        /// case of that discipline. Status and the flags name nothing the stand-in stores and filter nothing.
+        /// </summary>
+        private static bool AdvancedCriteriaMet(ContractStore store, XElement search, object id)
+        {
+            ContactBE contact = Stored<ContactBE>(store).FirstOrDefault(c => ContractStore.SameId(c.Id, id));
+            Func<string, IEnumerable<object>, bool> among = (name, values) => search.Element(name) == null || values.Contains(new Guid(search.Element(name).Value));
+            string[] codes = ((string)search.Element("DisciplineCodes") ?? "").Split(',').Select(c => c.Trim()).ToArray();
+            object[] disciplines = Stored<Zentezo.Server.Communication.Data.Contracts.Common.DisciplineBE>(store)
+                .Where(d => d.Id.ToString() == (string)search.Element("DisciplineId") || codes.Contains(d.Code, StringComparer.OrdinalIgnoreCase)).Select(d => (object)d.Id).ToArray();
+            int code, from = int.TryParse((string)search.Element("PostalCodeFrom"), out code) ? code : int.MinValue, to = int.TryParse((string)search.Element("PostalCodeTo"), out code) ? code : int.MaxValue;
+            return contact != null && (from == int.MinValue && to == int.MaxValue || (contact.Addresses ?? new List<ContactAddressBE>()).Any(a => int.TryParse(a.PostalAddress?.PostCode, out code) && code >= from && code <= to))
+                && among("BusinessSectorId", new object[] { contact.BusinessSectorId }) && among("CountryId", new object[] { contact.CountryId })
+                && among("DistributionTypeId", (contact.ContactDistributions ?? new List<ContactDistributionTypeBE>()).Select(d => (object)d.DistributionTypeId))
+                && (!new[] { "CaseId", "RoleTypeCategoryId", "RoleTypeId", "DisciplineId", "DisciplineCodes" }.Any(n => search.Element(n) != null)
+                    || Stored<CaseContactBE>(store).Any(p => p.ContactId == contact.Id && !p.IsDeleted && among("CaseId", new object[] { p.CaseId }) && among("RoleTypeId", new object[] { p.RoleTypeId })
+                        && among("RoleTypeCategoryId", Stored<Zentezo.Server.Communication.Data.Contracts.Common.RoleTypeBE>(store).Where(t => t.Id == p.RoleTypeId).Select(t => (object)t.RoleTypeCategoryId))
+                        && (search.Element("DisciplineId") == null && search.Element("DisciplineCodes") == null
+                            || (CaseOf(store, p.CaseId)?.CaseDisciplines ?? new List<CaseDisciplineBE>()).Any(d => disciplines.Contains(d.DisciplineId)))));
+        }
+        // ---- end of issue 122.3 ----
 
         /// <summary>
         /// The ledger's accounts year of the given year gets the last closed period; the ledger is

@@ -1098,5 +1098,28 @@ namespace GarroRa.Tests
             list.FindForm().Dispose();
             card.Dispose();
         }
+
+        // 2.1 (issue 122.3): Avansert with Postnr. fra/til 0100/0199 finds the contacts with a postal code in that
+        // range, a new one at 0170 among them; with Rolletypekategori K too only those that are clients on a case.
+        [Fact]
+        public void AdvancedSearchFindsByPostalRangeAndRoleCategory()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Postgrense AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact.Addresses.Add(new ContactAddressBE { Address = "Torget 1", PostalAddress = new PostalAddressBE { PostCode = "0170", PostOffice = "OSLO" } });
+            contact = Contacts.Save(contact);
+            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single();
+            screen.SearchType = "adv";
+            screen.Controls.Find("txtPostalCodeFrom", true).Single().Text = "0100";
+            screen.Controls.Find("txtPostalCodeTo", true).Single().Text = "0199";
+            search.SearchClicked();
+            Assert.Equal(new[] { 102, 2201, contact.Number }, grid.Rows.Select(r => (int)r.Cells["Number"].Value).OrderBy(n => n));
+            ((RalriTia.WinForm.Components.ProGridCombo)screen.Controls.Find("drpRoleTypeCategory", true).Single()).Value = "K";
+            search.SearchClicked();
+            Assert.Equal(new[] { 102, 2201 }, grid.Rows.Select(r => (int)r.Cells["Number"].Value).OrderBy(n => n));
+        }
     }
 }
