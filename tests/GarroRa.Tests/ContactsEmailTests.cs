@@ -1100,7 +1100,8 @@ namespace GarroRa.Tests
         }
 
         // 2.1 (issue 122.3): Avansert with Postnr. fra/til 0100/0199 finds the contacts with a postal code in that
-        // range, a new one at 0170 among them; with Rolletypekategori K too only those that are clients on a case.
+        // range, a new one at 0170 among them; with Rolletypekategori K too (Rolletype then open) only those that are
+        // clients on a case. The search type shows its page, and Søk with a postal code that is no number searches not.
         [Fact]
         public void AdvancedSearchFindsByPostalRangeAndRoleCategory()
         {
@@ -1117,9 +1118,16 @@ namespace GarroRa.Tests
             screen.Controls.Find("txtPostalCodeTo", true).Single().Text = "0199";
             search.SearchClicked();
             Assert.Equal(new[] { 102, 2201, contact.Number }, grid.Rows.Select(r => (int)r.Cells["Number"].Value).OrderBy(n => n));
+            Assert.Equal("AdvancedSearch", ((Infragistics.Win.UltraWinTabControl.UltraTabControl)screen.Controls.Find("tabGroup", true).Single()).SelectedTab.Key);
             ((RalriTia.WinForm.Components.ProGridCombo)screen.Controls.Find("drpRoleTypeCategory", true).Single()).Value = "K";
-            search.SearchClicked();
+            Assert.True(screen.Controls.Find("drpRoleType", true).Single().Enabled);
+            ((Button)screen.Controls.Find("btnSearch", true).Single()).PerformClick();
             Assert.Equal(new[] { 102, 2201 }, grid.Rows.Select(r => (int)r.Cells["Number"].Value).OrderBy(n => n));
+            // A postal code that is no number is refused by the screen's own check, and no search is made.
+            ((RalriTia.WinForm.Components.ProGridCombo)screen.Controls.Find("drpRoleTypeCategory", true).Single()).Value = null;
+            screen.Controls.Find("txtPostalCodeFrom", true).Single().Text = "01a0";
+            ((Button)screen.Controls.Find("btnSearch", true).Single()).PerformClick();
+            Assert.Equal(2, grid.Rows.Count);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace GarroRa.WinUI.UserControls.Contact
             if (e.KeyChar == (char)Keys.Enter)
             {
                 e.Handled = true;
-                Controller.SearchClicked();
+                btnSearch_Click(sender, e);
             }
         }
 
@@ -34,22 +34,28 @@ namespace GarroRa.WinUI.UserControls.Contact
 
         private void btnSearch_Click(object sender, EventArgs e)
         {
-            Controller.SearchClicked();
+            if (ValidateAll())
+                Controller.SearchClicked();
         }
 
         private void drpRoleTypeCategory_ValueChanged(object sender, EventArgs e)
         {
             Controller?.RoleTypeCategoryChanged();
+            drpRoleType.Enabled = RoleTypeCategoryId != null;
         }
 
         /// <summary>
-        /// The duplicate name field and its button only serve the duplicate search.
+        /// The duplicate name field and its button only serve the duplicate search. The search type's page is
+        /// shown, as the wizard-style tabs are switched by the program.
         /// </summary>
         private void drpSearchType_ValueChanged(object sender, EventArgs e)
         {
             var duplicateSearch = SearchType == "dup";
             txtDuplicateName.Enabled = duplicateSearch;
             btnMarkNextDuplicate.Enabled = duplicateSearch;
+            int page = Array.IndexOf(new[] { "std", "adv", "usr", "kwo", "dup" }, SearchType);
+            if (page >= 0)
+                tabGroup.SelectedTab = tabGroup.Tabs[page];
         }
 
         /// <summary>
