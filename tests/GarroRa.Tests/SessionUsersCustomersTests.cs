@@ -1050,6 +1050,31 @@ namespace GarroRa.Tests
             using (CustomerSA customers = new CustomerSA(ServiceInfo.ActiveConnection))
                 Assert.Equal(7, customers.GetCustomerById(id).MaxUsers);
         }
+
+        // 13.2 (issue 122.5): a new remote command's Kjør/Kjørt ("{date} {time}"), typed from its start as a date with or
+        // without its dots and a time "0930" or "9:30", each left by Tab, holds 09:30; "2575" is no time and keeps the value it had.
+        [Fact]
+        public void RemoteCommandTimeTypedAfterItsDateIsTaken()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(new Guid("5eed0000-0000-0000-0005-000000000001"));
+            var customer = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+            customer.CreateNewRemoteCommand();
+            var card = Shown<GarroRa.WinUI.UserControls.Customer.EditRemoteCommandUC>();
+            var box = (RalriTia.WinForm.Components.ProDate)card.Controls.Find("dateRunAfterDT", true).Single();
+            foreach (var (typed, day) in new[] { ("23.12.2026 0930", 23), ("16122026 9:30", 16), ("23.12.2026 2575", 16) })
+            {
+                box.Focus();
+                box.Select(0, 0); // The caret at the start: typed digits overwrite the date and time shown.
+                foreach (char key in typed)
+                    typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(box, new object[] { System.Windows.Forms.Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+                Assert.True(card.FindForm().SelectNextControl(box, true, true, true, true));
+                Assert.Equal(new DateTime(2026, 12, day, 9, 30, 0), box.Value);
+            }
+            card.FindForm().Dispose();
+            customer.FindForm().Dispose();
+        }
     }
 
     public sealed class AdvokatSessionFixture : SessionFixture
