@@ -1892,5 +1892,33 @@ namespace GarroRa.Tests
                 }
             }
         }
+
+        // 3.13 (issue 122.2): claims of 9 876 543 210,99 and 2 500 000 give Anmeldt 9 879 043 210, past an int; the case's card
+        // opens again with its Bo tab showing it (the whole-number mask's Value was cast to int: OverflowException).
+        [Fact]
+        public void CaseWithAnEstateTotalPastAnIntOpensAndShowsIt()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var claims = new BankruptcyClaimSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Konkursbo stor");
+                sak.BankruptcyEstateItem = new BankruptcyEstateSA(ServiceInfo.ActiveConnection).New();
+                sak.BankruptcyEstateItem.CaseId = sak.Id;
+                sak.IsBankruptcyEstate = true;
+                sak = cases.Save(sak);
+                foreach (decimal amount in new[] { 9876543210.99m, 2500000m })
+                {
+                    var claim = claims.New();
+                    claim.BankruptcyEstateId = sak.BankruptcyEstateItem.Id;
+                    claim.ClaimAmount = amount;
+                    claims.Save(claim);
+                }
+                new EditCaseController(sak.Id);
+                var reported = Part<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(Screen<EditBankruptcyEstateUC>(), "mtxtReportedClaim");
+                Assert.Equal(new object[] { 9879043210L, "9879043210" }, new object[] { reported.Value, reported.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw) });
+                Screen<EditCaseUserControl>().FindForm().Dispose();
+            }
+        }
     }
 }

@@ -1364,7 +1364,7 @@ namespace GarroRa.Tests
                     int number = int.Parse(form.Controls.Find("_mtxtVoucherNumber", true).Single().Text);
                     vouchers.PostEntriesClicked();
                     var posted = Entries.GetAccountEntriesLimitedVoucher(Ledger, year, ((VoucherSeriesBE)series.SelectedRow.ListObject).Id, number).Select(e => Entries.Get(e.Id)).Where(e => e.AccountNumber == 1950);
-                    Assert.Equal(new[] { "EUR 11.25 2255.62", "EUR 11.25 1119.37" }, posted.Select(e => (e.CurrencyCodeId == eur.Id ? "EUR " : "") + e.CurrencyRate.Value.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + " " + e.CurrencyAmount.Value.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)));
+                    Assert.Equal(new[] { "EUR 11.25 2255.63", "EUR 11.25 1119.38" }, posted.Select(e => (e.CurrencyCodeId == eur.Id ? "EUR " : "") + e.CurrencyRate.Value.ToString("0.##", System.Globalization.CultureInfo.InvariantCulture) + " " + e.CurrencyAmount.Value.ToString("0.###", System.Globalization.CultureInfo.InvariantCulture)));
                 }
             }
             finally
@@ -1376,8 +1376,8 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.1, 8.8 (issue 119.3): text set by code into a number mask kept what the mask cannot take: Valutabeløp showed
-        // (and posted) Beløp × Valutakurs with all its decimals, the tax boxes opened showing "proMaskedTextBox1".
+        // 8.1, 8.8 (issues 119.3, 122.1): text set by code into a number mask goes in as Value would set its number: Valutabeløp
+        // shows Beløp × Valutakurs (28133,4375) rounded to two decimals as its mask shows it; the tax boxes open empty, not with the designer's text.
         [Fact]
         public void Job8_1_8_8_NumberBoxesShowOnlyWhatTheirMaskTakes()
         {
@@ -1405,9 +1405,9 @@ namespace GarroRa.Tests
                     field("srchAccountsAccount").Text = "1950";
                     ((RalriTia.WinForm.Components.ProSearchTextBox)field("srchAccountsAccount")).ExecuteSearch();
                     field("txtAmount").Text = "2500,75";
-                    Assert.Equal("28133,43", field("txtCurrencyAmount").Text);
+                    Assert.Equal("28\u00a0133,44", field("txtCurrencyAmount").Text);
                     ((RalriTia.WinForm.Components.ProCombo)field("_cboVoucherDisplayTypes")).Value = DataIdentificator.VoucherDisplayType.OppgjorSkattOgArbgiveravgift;
-                    Assert.Equal(new[] { "1", "1" }, new[] { field("mtxtTaxAmount").Text, field("mtxtPayrollTaxAmount").Text });
+                    Assert.Equal(new[] { "", "" }, new[] { field("mtxtTaxAmount").Text, field("mtxtPayrollTaxAmount").Text });
                 }
             }
             finally

@@ -1271,7 +1271,7 @@ namespace GarroRa.Tests
         }
 
         // 11.4 (issue 119.1): Ny avtale, Tid fra "0930" and Tid til "1115" typed without a colon, each left by Tab:
-        // Ressursbruk 1,7 (1,75 h as its "nn.n" mask holds it), and Lagre stores 09:30 and 11:15.
+        // Ressursbruk 1,8 (1,75 h rounded to its "nn.n" mask), and Lagre stores 09:30 and 11:15.
         [Fact]
         public void TimesTypedAsBareDigitsGiveTheResourceUseAndAreSaved()
         {
@@ -1294,7 +1294,7 @@ namespace GarroRa.Tests
                             .Invoke(box, new object[] { System.Windows.Forms.Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
                     Assert.True(form.SelectNextControl(box, true, true, true, true));
                 }
-                Assert.Equal(1.7.ToString(), Box(card, "txtResourceUseage").Text);
+                Assert.Equal(1.8.ToString(), Box(card, "txtResourceUseage").Text);
                 Assert.Equal("", Shown(card.Save));
                 CalendarAppointmentBE stored = new CalendarAppointmentSA(ServiceInfo.ActiveConnection).Get(card.Controller.CurrentElementCopy.Id);
                 Assert.Equal(new TimeSpan?[] { new TimeSpan(9, 30, 0), new TimeSpan(11, 15, 0) }, new[] { stored.HoursFrom?.TimeOfDay, stored.HoursTo?.TimeOfDay });

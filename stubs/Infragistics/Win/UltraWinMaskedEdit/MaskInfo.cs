@@ -200,10 +200,14 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             return shown.Append(text.Substring(next)).ToString();
         }
 
-        /// <summary>What a number mask takes of a text as if it were typed: the characters it refuses dropped.</summary>
-        internal string Typed(string text)
+        /// <summary>The number a text set by code reads as (the current culture's form, else the invariant one; spaces between its digit groups, as in "1 200", dropped), or null when it is none.</summary>
+        internal decimal? ParseText(string text)
         {
-            return (text ?? string.Empty).Aggregate(string.Empty, (typed, c) => typed + Accept(c, typed, typed.Length));
+            decimal value;
+            text = new string((text ?? string.Empty).Where(c => !char.IsWhiteSpace(c)).ToArray());
+            if (decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out value) || decimal.TryParse(text, NumberStyles.Number, CultureInfo.InvariantCulture, out value))
+                return value;
+            return null;
         }
 
         /// <summary>True when every position of the mask has been typed (a number needs one digit).</summary>

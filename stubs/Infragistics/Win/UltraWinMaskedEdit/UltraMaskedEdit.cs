@@ -134,7 +134,9 @@ namespace Infragistics.Win.UltraWinMaskedEdit
                     case EditAsType.DefaultDataType:
                     case EditAsType.OverrideEditMask:
                     case EditAsType.UseSpecifiedMask:
-                        return mask.FractionDigits > 0 ? (object)number.Value : (int)decimal.Truncate(number.Value);
+                        if (mask.FractionDigits > 0)
+                            return number.Value;
+                        goto case EditAsType.Integer;
                     default:
                         return number.Value;
                 }
@@ -154,11 +156,16 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
         }
 
-        /// <summary>Text set by code goes into a number mask as typed, into a position mask as shown: its literals put back where a raw value lacks them.</summary>
+        /// <summary>Text set by code goes into a number mask as the number it reads as, shown as Value shows it (empty when it is no number), into a position mask as shown: its literals put back where a raw value lacks them.</summary>
         public override string Text
         {
             get { return base.Text; }
-            set { string shown = mask.IsNumeric ? mask.Typed(value) : mask.Format(value); base.Text = shown == value ? value : shown; }
+            set
+            {
+                decimal? number = mask.IsNumeric ? mask.ParseText(value) : null;
+                string shown = number != null ? mask.FormatNumber(number.Value) : mask.IsNumeric ? string.Empty : mask.Format(value);
+                base.Text = shown == value ? value : shown;
+            }
         }
 
         /// <summary>The text with or without the mask's literals; an empty box of a mask with decimals gives its decimal separator, a literal of that mask.</summary>
