@@ -1082,7 +1082,19 @@ namespace ZentezoServer
             object contact = args[0];
             if ((int)Member(contact, "Number") == 0)
                 type.GetProperty("Number").SetValue(contact, store.Items(type).Select(c => (int)Member(c, "Number")).DefaultIfEmpty(0).Max() + 1);
-            return store.Save(type, args);
+            return WithResponsibleAndCurrency(store, store.Save(type, args)); // issue 122.4
+        }
+
+        // issue 122.4: a contact comes back with the user its ResponsibleUserId and the currency its
+        // CurrencyCodeId name, which the card shows as Ansvarlig and Valuta.
+        private static object WithResponsibleAndCurrency(ContractStore store, object contact)
+        {
+            if (contact is ContactBE found)
+            {
+                found.ClientResponsible = UserOf(store, found.ResponsibleUserId);
+                found.CurrencyCode = Stored<FM.CurrencyCodeBE>(store).FirstOrDefault(c => c.Id == found.CurrencyCodeId);
+            }
+            return contact;
         }
 
         /// <summary>
@@ -1106,7 +1118,7 @@ namespace ZentezoServer
                 type.GetProperty("Cases").SetValue(contact, string.Join(",", store.Items(store.Types["CaseBE"])
                     .Where(c => ((IEnumerable)Member(c, "CaseContacts") ?? new object[0]).Cast<object>().Any(p => Equals(Member(p, "ContactId"), id)))
                     .Select(c => Member(c, "Number"))));
-            return contact;
+            return WithResponsibleAndCurrency(store, contact); // issue 122.4
         }
 
         /// <summary>

@@ -1098,5 +1098,30 @@ namespace GarroRa.Tests
             list.FindForm().Dispose();
             card.Dispose();
         }
+
+        // 2.4, 2.13 (issue 122.4): Ansvarlig "DL" and Valuta "NOK" on a contact's card show the user and
+        // the currency's text, after Lagre and after reopening.
+        [Fact]
+        public void ResponsibleAndCurrencyShowAfterLagreAndReopening()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Ansvarlig Valuta AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact = Contacts.Save(contact);
+            Func<string, RalriTia.WinForm.Components.ProSearchTextBox> box = name => (RalriTia.WinForm.Components.ProSearchTextBox)Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last().Controls.Find(name, true).Single();
+            new EditContactController(contact.Id);
+            foreach (var typed in new[] { ("searchClientResponsible", "DL"), ("searchCurrencyCode", "NOK") })
+            {
+                box(typed.Item1).Text = typed.Item2;
+                box(typed.Item1).ExecuteSearch();
+            }
+            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last().Save();
+            foreach (bool reopen in new[] { false, true })
+            {
+                if (reopen)
+                    new EditContactController(contact.Id);
+                Assert.Equal(new[] { "DL Dag Lund", "NOK Norske kroner" }, new[] { box("searchClientResponsible").Text, box("searchCurrencyCode").Text });
+            }
+        }
     }
 }

@@ -18,7 +18,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private string CasesField;
 
-        private string ClientResponsibleField;
+        private Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE ClientResponsibleField;
 
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.Contact.ContactDistributionTypeBE> ContactDistributionsField;
 
@@ -30,7 +30,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
 
         private System.Guid? CountryIdField;
 
-        private string CurrencyCodeField;
+        private Zentezo.Server.Communication.Data.Contracts.FinancialManagement.CurrencyCodeBE CurrencyCodeField;
 
         private System.Guid? CurrencyCodeIdField;
 
@@ -185,7 +185,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public string ClientResponsible
+        public Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE ClientResponsible
         {
             get
             {
@@ -287,7 +287,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
         }
 
         [DataMemberAttribute()]
-        public string CurrencyCode
+        public Zentezo.Server.Communication.Data.Contracts.FinancialManagement.CurrencyCodeBE CurrencyCode
         {
             get
             {

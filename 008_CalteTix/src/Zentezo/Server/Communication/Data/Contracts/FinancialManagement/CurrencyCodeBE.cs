@@ -21,6 +21,8 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement {
         
         private string ShortFormField;
         
+        public string DisplayMember => this.ShortForm + " " + this.Name;
+        
         [System.Runtime.Serialization.DataMemberAttribute(IsRequired=true)]
         public System.Guid Id {
             get {
