@@ -1326,5 +1326,32 @@ namespace GarroRa.Tests
             card.FindForm()?.Dispose();
             list.FindForm()?.Dispose();
         }
+
+        // 11.4 (issue 125.1): Ny avtale, Tid fra "0930" + Tab goes to Tid til, "1115" + Tab to Ressursbruk, which shows 1,8.
+        [Fact]
+        public void TabFromTidFraGoesToTidTilAndThenToRessursbruk()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditCalendarController(new CalendarAppointmentSA(ServiceInfo.ActiveConnection).New(), null, null);
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            EditCalendarUC card = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<EditCalendarUC>().Last();
+            using (var form = card.FindForm())
+            {
+                var box = Box(card, "timeFrom");
+                box.Focus();
+                foreach (var (typed, next) in new[] { ("0930", "timeTo"), ("1115", "txtResourceUseage") })
+                {
+                    foreach (char key in typed)
+                        typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(box, new object[] { System.Windows.Forms.Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+                    Assert.True(form.SelectNextControl(box, true, true, true, true));
+                    box = all(card).Single(c => c.Focused);
+                    Assert.Equal(next, box.Name);
+                }
+                Assert.Equal(1.8.ToString(), box.Text);
+            }
+        }
     }
 }
