@@ -1075,6 +1075,32 @@ namespace GarroRa.Tests
             card.FindForm().Dispose();
             customer.FindForm().Dispose();
         }
+        // 12.3 (issue 125.3): a right cell in a group's rights grid emptied as a user would (its text cleared, the
+        // edit left) keeps its right, and Lagre saves that right, not an empty id.
+        [Fact]
+        public void EmptiedRightCellKeepsItsRightWhenSaved()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (UsergroupSA groups = new UsergroupSA(ServiceInfo.ActiveConnection))
+            {
+                UsergroupBE group = groups.New();
+                group.Name = "Tomrett";
+                group.UsergroupRights.Single(r => r.UserAreaId == DataIdentificator.UserArea.Kontakter).UserRightTypeId = DataIdentificator.UserRightType.Se;
+                group = groups.Save(group);
+                var card = new GarroRa.UI.Controllers.UserControls.User.EditUsergroupController(groups.GetAll().Single(g => g.Id == group.Id));
+                var view = Shown<GarroRa.WinUI.UserControls.User.EditUsergroupUC>();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)view.Controls.Find("gridUIRights", true).Single();
+                grid.Rows.Single(r => (Guid)r.Cells["UserAreaId"].Value == DataIdentificator.UserArea.Kontakter).Cells["UserRightTypeId"].Activate();
+                grid.Focus();
+                var edit = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                edit.EditingControl.Text = "";
+                edit.EndEdit();
+                card.SaveClicked();
+                view.FindForm().Dispose();
+                Assert.Equal(DataIdentificator.UserRightType.Se, groups.GetAll().Single(g => g.Id == group.Id).UsergroupRights.Single(r => r.UserAreaId == DataIdentificator.UserArea.Kontakter).UserRightTypeId);
+            }
+        }
     }
 
     public sealed class AdvokatSessionFixture : SessionFixture

@@ -96,8 +96,8 @@ namespace Infragistics.Win.UltraWinGrid
                         return item.DataValue;
                     }
                 }
-                // A drop-down list takes only its items: another text leaves the value as it was.
-                if ((Style != ColumnStyle.Default ? Style : Column.Style) == ColumnStyle.DropDownList && text.ToString().Length > 0)
+                // A drop-down list takes only its items: another text, an empty one too, leaves the value as it was.
+                if ((Style != ColumnStyle.Default ? Style : Column.Style) == ColumnStyle.DropDownList)
                 {
                     return Value;
                 }
