@@ -1154,5 +1154,18 @@ namespace GarroRa.Tests
                 Assert.Equal(new[] { "DL Dag Lund", "NOK Norske kroner" }, new[] { box("searchClientResponsible").Text, box("searchCurrencyCode").Text });
             }
         }
+
+        // 2.1 (issue 125.2c): the search's wizard-style tabs draw no header, so no page but the chosen search
+        // type's can be reached, and Søk searches what is shown.
+        [Fact]
+        public void SearchTypePagesShowNoTabHeader()
+        {
+            new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)screen.Controls.Find("tabGroup", true).Single();
+            Assert.True(tabs.Visible);
+            Assert.DoesNotContain(tabs.Controls.OfType<TabControl>(), header => header.Visible);
+            Assert.Equal("StandardSearch", tabs.SelectedTab.Key);
+        }
     }
 }

@@ -43,9 +43,9 @@ namespace Infragistics.Win.UltraWinTabControl
         public UltraTabsCollection Tabs { get; private set; }
         public UltraTabSharedControlsPage SharedControlsPage { get; set; }
         /// <summary>
-        /// Wizard: the program switches the pages itself. Where the control is no taller than a
-        /// button strip (its page takes the whole height), no header row is drawn over that page;
-        /// a taller one keeps its header, the only way to its pages that no code selects.
+        /// Wizard: the program switches the pages itself, and no header row is drawn over them; only
+        /// a Wizard control that fills its screen (the ledger card) keeps its header, the only way to
+        /// its pages that no code selects.
         /// </summary>
         public UltraTabControlStyle Style
         {
@@ -265,7 +265,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
         private bool HeaderShown
         {
-            get { return _style != UltraTabControlStyle.Wizard || Height >= 2 * _header.Height + 6; }
+            get { return _style != UltraTabControlStyle.Wizard || Dock == DockStyle.Fill; }
         }
 
         protected override void OnSizeChanged(EventArgs e)
