@@ -812,10 +812,15 @@ namespace ZentezoServer
         /// PostalCodeFrom-PostalCodeTo (as numbers), its BusinessSectorId, CountryId and a DistributionTypeId among
         /// its distributions; with a CaseId, RoleTypeCategoryId, RoleTypeId, DisciplineId or DisciplineCodes (codes
         /// parted by commas) the contact is a party on a case (that case) in a role of that type and category, the
-        /// case of that discipline. Status and the flags name nothing the stand-in stores and filter nothing.
+        /// case of that discipline. The flags name nothing the stand-in stores and filter nothing; Status see issue 125.2a.
         /// </summary>
         private static bool AdvancedCriteriaMet(ContractStore store, XElement search, object id)
         {
+            // issue 125.2a: nothing makes a contact passive, so every stored contact is active: Status "P" (Passiv)
+            // finds none, "A" (Aktiv) and "X" (Alle) find all.
+            if ((string)search.Element("Status") == "P")
+                return false;
+            // end of issue 125.2a
             ContactBE contact = Stored<ContactBE>(store).FirstOrDefault(c => ContractStore.SameId(c.Id, id));
             Func<string, IEnumerable<object>, bool> among = (name, values) => search.Element(name) == null || values.Contains(new Guid(search.Element(name).Value));
             string[] codes = ((string)search.Element("DisciplineCodes") ?? "").Split(',').Select(c => c.Trim()).ToArray();

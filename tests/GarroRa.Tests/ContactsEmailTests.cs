@@ -1154,5 +1154,51 @@ namespace GarroRa.Tests
                 Assert.Equal(new[] { "DL Dag Lund", "NOK Norske kroner" }, new[] { box("searchClientResponsible").Text, box("searchCurrencyCode").Text });
             }
         }
+
+        // 2.1 (issue 125.2a): Avansert with Sak 1001 finds the case's parties with Status Aktiv and Alle, and none
+        // with Passiv, as no contact is passive.
+        [Fact]
+        public void AdvancedSearchStatusPassiveFindsNone()
+        {
+            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single();
+            screen.SearchType = "adv";
+            screen.Controls.Find("txtCaseNumber", true).Single().Text = "1001";
+            Func<string, int[]> found = status =>
+            {
+                ((RalriTia.WinForm.Components.ProGridCombo)screen.Controls.Find("drpStatus", true).Single()).Value = status;
+                search.SearchClicked();
+                return grid.Rows.Select(r => (int)r.Cells["Number"].Value).OrderBy(n => n).ToArray();
+            };
+            Assert.Superset(new HashSet<int> { 3, 101, 102 }, new HashSet<int>(found("A")));
+            Assert.Empty(found("P"));
+            Assert.Equal(found("A"), found("X"));
+        }
+
+        // 2.1 (issue 125.2b): the Bruker page finds the signed-in user's contact and a user made and saved.
+        [Fact]
+        public void UserSearchFindsTheUsers()
+        {
+            using (UserSA users = new UserSA(ServiceInfo.ActiveConnection))
+            {
+                var user = users.New();
+                user.Username = "ibrukersen";
+                user.UserContact.FirstName = "Ida";
+                user.UserContact.LastName = "Brukersen";
+                user.UserContact.Name = "Brukersen Ida";
+                users.Save(user);
+            }
+            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single();
+            screen.SearchType = "usr";
+            foreach (var typed in new[] { ("Dag", "Dag Lund"), ("Brukersen", "Brukersen Ida") })
+            {
+                screen.User = typed.Item1;
+                search.SearchClicked();
+                Assert.Equal(new[] { typed.Item2 }, grid.Rows.Select(r => (string)r.Cells["Name"].Value));
+            }
+        }
     }
 }
