@@ -812,7 +812,8 @@ namespace ZentezoServer
         /// PostalCodeFrom-PostalCodeTo (as numbers), its BusinessSectorId, CountryId and a DistributionTypeId among
         /// its distributions; with a CaseId, RoleTypeCategoryId, RoleTypeId, DisciplineId or DisciplineCodes (codes
         /// parted by commas) the contact is a party on a case (that case) in a role of that type and category, the
-        /// case of that discipline. The flags name nothing the stand-in stores and filter nothing; Status see issue 125.2a.
+        /// case of that discipline. Status "P" (Passiv) finds none, as no contact is passive; the flags name nothing the
+        /// stand-in stores and filter nothing.
         /// </summary>
         private static bool AdvancedCriteriaMet(ContractStore store, XElement search, object id)
         {
