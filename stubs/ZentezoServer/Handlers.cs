@@ -330,6 +330,13 @@ namespace ZentezoServer
                     && ((bool?)args[5] != true || p.RemainingAmount.GetValueOrDefault() != 0)).ToList() },
                 // The ledger accounts with the given ids (one id: AccountsAccountSA.Get).
                 { "GetAccountsAccountsByIds", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => ((List<Guid>)args[0]).Contains(a.Id)).Select(a => WithFunction(store, a)).ToList() },
+                // issue 129.5: "Slett ubrukte kontoer": the ledger's accounts on which nothing is posted are deleted; the ledger stays.
+                { "DeleteAccountsAccountsUnused", (store, op, args) =>
+                    {
+                        HashSet<Guid> used = new HashSet<Guid>(Stored<FM.AccountsEntryBE>(store).Select(e => e.AccountsAccountId));
+                        store.Remove(a => a is FM.AccountsAccountBE && ((FM.AccountsAccountBE)a).AccountsId == (Guid)args[0] && !used.Contains(((FM.AccountsAccountBE)a).Id));
+                        return null;
+                    } },
                 // The ledger's accounts that have a bank account number.
                 { "GetAccountsAccountsByAccountIdWithBankAccountNr", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => a.AccountsId == (Guid)args[0] && a.BankAccountNumber != null).OrderBy(a => a.AccountNumber).ToList() },
                 // Client funds of a case and contact: the balance up to the year on each of the ledger's client bank accounts.
@@ -2344,7 +2351,33 @@ namespace ZentezoServer
             entry.ForeignPaymentTypeId = (Guid?)args[18];
             entry.CostRegistrationTypeId = (Guid?)args[19];
             entry.VoucherDate = (DateTime)args[22];
-            return new List<FM.AccountsEntryBE> { entry };
+            // issue 129.4: a VAT code of a rate sent with the line adds its VAT line on the ledger's account with the code's
+            // function, chained to it; a gross amount (Brutto) is split into the line and its VAT, a net one gets the VAT on top.
+            FM.ValueAddedTaxTypeBE vat = Stored<FM.ValueAddedTaxTypeBE>(store).FirstOrDefault(v => v.Id == (Guid?)args[2]);
+            Guid? function = VatFunction(vat?.Code);
+            if (vat == null || vat.Rate.GetValueOrDefault() == 0 || function == null)
+                return new List<FM.AccountsEntryBE> { entry };
+            bool gross = (Guid?)args[3] == DI.ChargeBalanceType.Brutto;
+            decimal amount = entry.Amount, rate = vat.Rate.Value;
+            decimal tax = gross ? amount - Math.Round(amount * 100 / (100 + rate), 2, MidpointRounding.AwayFromZero) : Math.Round(amount * rate / 100, 2, MidpointRounding.AwayFromZero);
+            FM.AccountsEntryBE line = With(Entry(store, (Guid)args[0], Function(store, (Guid)args[0], function.Value), tax, entry.Description), entry.CaseId, entry.ContactId, null, null);
+            line.VatTypeId = null;
+            line.VoucherDate = entry.VoucherDate;
+            entry.Amount = gross ? amount - tax : amount;
+            entry.VatChainId = line.VatChainId = Guid.NewGuid();
+            return new List<FM.AccountsEntryBE> { entry, line };
+        }
+
+        // issue 129.4: the VAT account function of a VAT code: the one whose name ends in the code's digits in words
+        // (MvaUtgaaendeAlminneligSatsThree for 3, MvaInngaaendeRedusertSatsNaringsmidlerOneOne for 11), the basis ones (Grunnlag) not.
+        private static Guid? VatFunction(string code)
+        {
+            string[] digits = { "Zero", "One", "Two", "Three", "Four", "Five", "Six", "Seven", "Eight", "Nine" };
+            if (string.IsNullOrEmpty(code) || !code.All(char.IsDigit))
+                return null;
+            string words = string.Concat(code.Select(c => digits[c - '0']));
+            return typeof(AF).GetFields().Where(f => f.Name.StartsWith("Mva") && !f.Name.Contains("Grunnlag") && f.Name.EndsWith(words) && !digits.Any(d => f.Name.EndsWith(d + words)))
+                .Select(f => (Guid?)f.GetValue(null)).FirstOrDefault();
         }
 
         private static List<FM.AccountsEntryBE> PostEntries(ContractStore store, List<FM.AccountsEntryBE> list)
@@ -3587,21 +3620,27 @@ namespace ZentezoServer
         /// The run of a stored generic report lists the stored items of the contract its procedure
         /// names ("[Rpt_CaseBE]" lists the cases), in the report's columns; a parameter that names a
         /// member keeps the items whose value holds it. With Label the one row holds each column's
-        /// heading.
+        /// heading (a value of its type for a value-type member, issue 129.8).
         /// </summary>
         private static IEnumerable<Dictionary<string, object>> GenericReportRun(ContractStore store, object report, Dictionary<string, object> values)
         {
             List<object> columns = ((IList)report.GetType().GetProperty("GenericReportColumns").GetValue(report) ?? new object[0]).Cast<object>().ToList();
             Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name)?.GetValue(item);
-            object label;
-            if (values.TryGetValue("Label", out label) && true.Equals(label))
-                return new[] { columns.ToDictionary(c => (string)member(c, "Name"), c => member(c, "NameLanguage") ?? member(c, "Name")) };
             string procedure = (string)member(report, "StoredProcedure");
             Type type = store.Types[procedure.Substring(procedure.IndexOf('_') + 1).TrimEnd(']')];
+            // issue 129.8: a column named for the contract and one of its members (CaseNumber, CaseId of [Rpt_CaseBE]) lists that
+            // member; the client types its table's columns by the label row's values, so a value-type member's column gets a value of its type.
+            string prefix = type.Name.Substring(0, type.Name.Length - 2);
+            Func<string, PropertyInfo> property = name => type.GetProperty(name) ?? (name.StartsWith(prefix) ? type.GetProperty(name.Substring(prefix.Length)) : null);
+            Func<string, Type> kind = name => property(name) == null ? null : Nullable.GetUnderlyingType(property(name).PropertyType) ?? property(name).PropertyType;
+            object label;
+            if (values.TryGetValue("Label", out label) && true.Equals(label))
+                return new[] { columns.ToDictionary(c => (string)member(c, "Name"), c => kind((string)member(c, "Name"))?.IsValueType == true ? Activator.CreateInstance(kind((string)member(c, "Name")))
+                    : member(c, "NameLanguage") ?? member(c, "Name")) };
             IEnumerable<object> items = store.Items(type);
             foreach (KeyValuePair<string, object> value in values.Where(v => v.Value != null && !"".Equals(v.Value) && type.GetProperty(v.Key) != null))
                 items = items.Where(i => Convert.ToString(member(i, value.Key) ?? "").IndexOf(Convert.ToString(value.Value), StringComparison.OrdinalIgnoreCase) >= 0);
-            return items.Select(i => columns.ToDictionary(c => (string)member(c, "Name"), c => member(i, (string)member(c, "Name")))).ToList();
+            return items.Select(i => columns.ToDictionary(c => (string)member(c, "Name"), c => property((string)member(c, "Name"))?.GetValue(i))).ToList();
         }
 
         /// <summary>

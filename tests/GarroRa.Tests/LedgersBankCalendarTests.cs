@@ -1353,5 +1353,41 @@ namespace GarroRa.Tests
                 Assert.Equal(1.8.ToString(), box.Text);
             }
         }
+
+        // 9.5 (issue 129.5): Kontoer of the client ledger, Slett ubrukte kontoer, Ja: the unused 6995 is deleted, 1940 with a
+        // posting stays in the reloaded list, and the ledger stays (it was deleted instead).
+        [Fact]
+        public void DeleteUnusedAccountsKeepsThePostedAccountsAndTheLedger()
+        {
+            var accounts = new AccountsAccountSA(ServiceInfo.ActiveConnection);
+            Func<int, AccountsAccountBE> saved = number =>
+            {
+                AccountsAccountBE account = accounts.New();
+                account.AccountsId = LedgerSession.Client;
+                account.AccountNumber = number;
+                account.Name = "Konto " + number;
+                return accounts.Save(account);
+            };
+            AccountsAccountBE used = saved(1940);
+            saved(6995);
+            var entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            entries.SaveList(new[] { 100m, -100m }.Select(amount => entries.CreateAccountsEntry(LedgerSession.Client, used.Id, null, null, null, null, null, null, null, null, null, null, null,
+                amount, "Bruk", null, null, null, null, null, null, null, new DateTime(2026, 3, 2)).Single()).ToList());
+            var list = new GarroRa.WinUI.UserControls.Finance.ListAccountsAccountUC();
+            _view.Setup(v => v.AccountsAccountList()).Returns(list);
+            _view.Setup(v => v.MainForm).Returns(new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object);
+            new ListAccountsAccountController(GarroRa.UI.Controllers.UserControls.SearchMode.Open, LedgerSession.Client, null, false);
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)
+                ?.Controls.Find("btnYes", true).OfType<System.Windows.Forms.Button>().Single().PerformClick();
+            answer.Start();
+            list.DeleteSelected();
+            answer.Dispose();
+            List<int> shown = ((UltraGrid)Box(list, "_grid")).Rows.Select(r => ((AccountsAccountBE)r.ListObject).AccountNumber).ToList();
+            Assert.Contains(1940, shown);
+            Assert.DoesNotContain(6995, shown);
+            Assert.NotNull(Accounts().Get(LedgerSession.Client));
+            list.FindForm()?.Dispose();
+        }
     }
 }

@@ -187,13 +187,13 @@ namespace GarroRa.Tests
             using (var adapter = new GenericProcedureSA(ServiceInfo.ActiveConnection))
             {
                 var report = adapter.GetGenericReport(new Guid("77aaee8b-9e94-4407-86f4-b5b08b602525"), "NO");
-                Assert.Equal(new[] { "Number", "Title", "StartedDate" }, report.GenericReportColumns.Select(c => c.Name));
+                Assert.Equal(new[] { "CaseNumber", "Title", "StartedDate", "CaseId" }, report.GenericReportColumns.Select(c => c.Name));
                 Assert.Equal("Title", report.GenericReportParameters.Single().Name);
 
                 Func<bool, string, List<Dictionary<string, object>>> run = (label, title) => adapter.RunGenericReport(report.StoredProcedure,
                     new[] { adapter.NewParameter("Label", "bit", null, label), adapter.NewParameter("Title", "varchar", 100, title) }.ToList()).Select(r => r.DataSet).ToList();
-                Assert.Equal("Saksnr.", run(true, null).Single()["Number"]);
-                Assert.Equal(1001, run(false, "hansen").Single()["Number"]);
+                Assert.Equal("Tittel", run(true, null).Single()["Title"]);
+                Assert.Equal(1001, run(false, "hansen").Single()["CaseNumber"]);
                 Assert.Empty(run(false, "ingen slik sak"));
             }
         }
@@ -617,6 +617,26 @@ namespace GarroRa.Tests
                         .Invoke(amount, new object[] { System.Windows.Forms.Message.Create(amount.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
                 typeof(Control).GetMethod("OnLeave", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(amount, new object[] { EventArgs.Empty });
                 Assert.Equal("1250.50", panel.GetParameters().Single(p => p.ParameterName == "Amount").ParameterValue);
+            }
+        }
+
+        // 4.x (issue 129.8): R62 (Generelle rapporter) run, a double click on a row's Saksnr. opens that case's card (it opened nothing).
+        [Fact]
+        public void GenericReportRowDoubleClickedOpensItsCase()
+        {
+            Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Reports.GenericReportController();
+            using (System.Windows.Forms.Form screen = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("GenericReportUC", true).Any()))
+            {
+                ((GarroRa.WinUI.UserControls.Base.SearchBaseUserControl)screen.Controls.Find("GenericReportUC", true).Single()).RefreshData();
+                System.Windows.Forms.Application.DoEvents();
+                var view = screen.Controls.Find("gridReport", true).Single().Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                int column = Enumerable.Range(0, view.ColumnCount).Single(i => view.Columns[i].Visible && view.Columns[i].HeaderText == "Saksnr.");
+                typeof(System.Windows.Forms.DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(view, new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(column, 0) });
+                var card = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.EditCaseUserControl>().Single();
+                Assert.Equal(Convert.ToInt32(view[column, 0].Value), card.Controller.CurrentElement.Number);
+                card.FindForm().Dispose();
             }
         }
     }

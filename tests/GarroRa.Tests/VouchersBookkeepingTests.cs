@@ -508,5 +508,25 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { voucher(posted[0]), voucher(posted[0]) }, listed("VS", posted[0].VoucherNumber));
             Assert.Equal(new[] { voucher(posted[1]) }, listed("VS", posted[1].VoucherNumber));
         }
+
+        // 8.1 (issue 129.4): Bilagsregistrering, 3200 with MVA kode 3 (25 %): -1 250 gross gives 3200 -1 000,00 and its VAT
+        // line 2700 -250,00 in one chain; -1 000 net gives 3200 -1 000,00 and 2700 -250,00 on top (the line came alone).
+        [Fact]
+        public void Job8_1_LineWithVatCodeThreeGetsItsVatLineOn2700()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (EditVouchersController vouchers = new EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)screen.Controls.Find("_gcboVoucherSeries", true).Single()).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                foreach (Tuple<Guid, decimal> line in new[] { Tuple.Create(DataIdentificator.ChargeBalanceType.Brutto, -1250m), Tuple.Create(DataIdentificator.ChargeBalanceType.Netto, -1000m) })
+                    vouchers.AddNewAccountsEntry(new Guid("5eed0000-0000-0000-2202-000000003200"), DataIdentificator.ValueAddedTaxType.UtgaaendeMvaAlminneligSats, line.Item1,
+                        null, null, null, null, null, null, null, line.Item2, "Honorar", null, null, null, null, null, null, null);
+                Assert.Equal(new object[] { 3200, -1000m, 2700, -250m, 3200, -1000m, 2700, -250m }, vouchers.PostingEntries.SelectMany(e => new object[] { e.AccountNumber, e.Amount }));
+                Assert.Equal(new[] { 2, 2 }, vouchers.PostingEntries.Where(e => e.VatChainId != null).GroupBy(e => e.VatChainId).Select(g => g.Count()));
+                Assert.Null(vouchers.PostingEntries[1].VatTypeId);
+            }
+        }
     }
 }
