@@ -1920,5 +1920,32 @@ namespace GarroRa.Tests
                 Screen<EditCaseUserControl>().FindForm().Dispose();
             }
         }
+
+        // 6.1 (issue 128.1): on Fakturering ▸ Timer, Tab from each field goes to the next as they stand, Dato down to the
+        // buttons and on to the totals at the right (it ran bottom-up: Timetype → Utført av → Fakturatype …, Dato to the buttons).
+        [Fact]
+        public void HourFormTabGoesFromEachFieldToTheNextInScreenOrder()
+        {
+            Create.View = Views;
+            new EditCaseController(Case1001);
+            var card = Screen<EditCaseUserControl>();
+            using (var form = card.FindForm())
+            {
+                form.Show();
+                var tabs = Part<Infragistics.Win.UltraWinTabControl.UltraTabControl>(card, "tabCase");
+                tabs.SelectedTab = tabs.Tabs["tabCharging"];
+                var charge = Part<Infragistics.Win.UltraWinTabControl.UltraTabControl>(card, "tabCaseCharge");
+                charge.SelectedTab = charge.Tabs["tabHourRegistration"];
+                var hours = Screen<HourRegistrationUC>();
+                var order = new[] { "dateDate", "srchEmployee", "srchHourRegType", "mtxtHoursWorked", "mtxtMinuttesWorked", "mtxtRate", "mtxtFee", "cboInvoiceType",
+                                    "txtDescription", "chkReadyForInvoicing", "chkMonthlyInvoice", "btnShowExcel", "btnSave", "btnCancel", "btnDelete", "txtTotalFees" };
+                var reached = order.Take(order.Length - 1).Select(field =>
+                {
+                    form.SelectNextControl(Part<System.Windows.Forms.Control>(hours, field), true, true, true, true);
+                    return order.FirstOrDefault(name => Part<System.Windows.Forms.Control>(hours, name).ContainsFocus) ?? "another control";
+                }).ToList();
+                Assert.Equal(order.Skip(1), reached);
+            }
+        }
     }
 }
