@@ -685,6 +685,7 @@ namespace GarroRa.Tests
         {
             new GarroRa.UI.Controllers.UserControls.Case.Document.Email.EditEmailController(new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase));
             var email = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last();
+            Assert.False(email.Controls.Find("chkReplyAll", true).Single().Visible, "Svar alle belongs to a reply only");
             email.EmailMainRecipient = "per@test.no";
             var category = (RalriTia.WinForm.Components.ProCombo)email.Controls.Find("cboCategoryChoose", true).Single();
             category.SelectedIndex = category.FindStringExact("Avtaler");
