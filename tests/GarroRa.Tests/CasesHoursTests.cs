@@ -1920,5 +1920,70 @@ namespace GarroRa.Tests
                 Screen<EditCaseUserControl>().FindForm().Dispose();
             }
         }
+
+        // 6.5 (issue 129.2a): the correction screen's Fakturatype-id cell (a Guid member) emptied keeps its invoice type, and
+        // nothing is saved (it became 00000000-…, which the screen saved at once).
+        [Fact]
+        public void CorrectionScreenEmptiedInvoiceTypeKeepsItsType()
+        {
+            Create.View = Views;
+            using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Tom fakturatype Olsen");
+                var hour = hours.Save(new HourRegistrationBE { CaseId = sak.Id, CompletedBy = NorraVelontext.User.Id, WorkedMinuttes = 60, Rate = 2000, Fee = 2000, CompletedDate = DateTime.Today,
+                    HourRegistrationTypeId = new Guid("5eed0000-0000-0000-0025-000000000001"), InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres });
+                new CorrectHoursCostsOutlaysController(sak.Id);
+                var correct = Screen<CorrectHoursCostsOutlayUC>();
+                using (var form = correct.FindForm())
+                {
+                    form.Show();
+                    Part<System.Windows.Forms.Button>(correct, "btnGetRates").PerformClick();
+                    System.Windows.Forms.Application.DoEvents();
+                    var grid = Part<UltraGrid>(correct, "gridHoursCosts");
+                    var cell = grid.Rows.Single().Cells["InvoiceTypeId"];
+                    cell.IsInEditMode = true;
+                    grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single().EditingControl.Text = "";
+                    cell.IsInEditMode = false;
+                    Assert.Equal(DataIdentificator.InvoiceType.SkalFaktureres, cell.Value);
+                }
+                Assert.Equal(DataIdentificator.InvoiceType.SkalFaktureres, hours.GetById(hour.Id).InvoiceTypeId);
+            }
+        }
+
+        // 3.21 (issue 129.2b): in the AML form, Delete on the Statsborgerskap cell empties it, and Lagre saves no
+        // country (the editor's null only emptied the box, and an emptied drop-down list cell keeps its value).
+        [Fact]
+        public void AmlFormDeleteInTheCountryCellSavesNoCountry()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Slett land Olsen");
+                var shown = new List<string>();
+                for (int opened = 0; opened < 3; opened++)
+                {
+                    new EditMoneyLaunderingController((Guid?)null, sak.CaseContacts.Single(), sak.Number, false);
+                    var card = Screen<GarroRa.WinUI.UserControls.Case.MoneyLaundering.EditMoneyLaunderingUC>();
+                    using (card.FindForm())
+                    {
+                        var grid = Part<UltraGrid>(card, "gridMoneyLaundering");
+                        var country = grid.Rows.Single(r => "CountryId2".Equals(r.Cells["Key"].Value)).Cells["Data"];
+                        shown.Add(country.Text);
+                        if (opened == 0)
+                            country.Value = ((Infragistics.Win.ValueList)country.ValueList).ValueListItems.Cast<Infragistics.Win.ValueListItem>().Single(i => i.DisplayText == "Sverige").DataValue;
+                        else if (opened == 1)
+                        {
+                            country.Activate();
+                            var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                            typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                                .Invoke(view, new object[] { System.Windows.Forms.Message.Create(view.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Delete, IntPtr.Zero) });
+                        }
+                        card.Save();
+                    }
+                }
+                Assert.Equal(new[] { "", "Sverige", "" }, shown);
+            }
+        }
     }
 }

@@ -1213,5 +1213,26 @@ namespace GarroRa.Tests
                 Assert.Equal(new[] { typed.Item2 }, grid.Rows.Select(r => (string)r.Cells["Name"].Value));
             }
         }
+
+        // 2.3 (issue 129.1): Kontaktsektor, a drop-down list, takes the characters typed one after another: "Offentlig"
+        // chooses Offentlig (Mono's one-character search went on to Næring), and "zzz" after it, which no sector begins with, keeps it.
+        [Fact]
+        public void TypedSectorChoosesTheSectorItBegins()
+        {
+            new EditContactController("", DataIdentificator.ContactSector.Naring);
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            var sector = (RalriTia.WinForm.Components.ProCombo)card.Controls.Find("cboContactSector", true).Single();
+            var chosen = new List<string>();
+            foreach (string typed in new[] { "Offentlig", "zzz" })
+            {
+                foreach (char key in typed)
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(sector, new object[] { Message.Create(sector.Handle, 0x102, (IntPtr)key, IntPtr.Zero) });
+                chosen.Add(sector.Text);
+            }
+            card.FindForm().Dispose();
+
+            Assert.Equal(new[] { "Offentlig", "Offentlig" }, chosen);
+        }
     }
 }

@@ -1101,6 +1101,26 @@ namespace GarroRa.Tests
                 Assert.Equal(DataIdentificator.UserRightType.Se, groups.GetAll().Single(g => g.Id == group.Id).UsergroupRights.Single(r => r.UserAreaId == DataIdentificator.UserArea.Kontakter).UserRightTypeId);
             }
         }
+
+        // 13.3 (issue 129.3): Retning "Send fil" picked in a new file transfer's card makes it go to the customer (the drop-down
+        // list combo passed no text change on, so the program's TextChanged never switched it from Hent fil).
+        [Fact]
+        public void NewFileTransferSendFilGoesToTheCustomer()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            Guid customerId = new Guid("5eed0000-0000-0000-0005-000000000001");
+            new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(customerId);
+            var customer = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+            customer.CreateNewFileCopy();
+            var card = Shown<GarroRa.WinUI.UserControls.Customer.EditFileTransferUC>();
+            var box = card.Controls.Find("cboDirection", true).Single().Controls.OfType<System.Windows.Forms.ComboBox>().Single();
+            box.SelectedIndex = box.FindString("Send fil");
+            var transfer = card.Controller.CurrentElementCopy;
+            card.FindForm().Dispose();
+            customer.FindForm().Dispose();
+
+            Assert.Equal(new Guid?[] { customerId, null }, new[] { transfer.ToCustomerId, transfer.FromCustomerId });
+        }
     }
 
     public sealed class AdvokatSessionFixture : SessionFixture

@@ -351,27 +351,35 @@ namespace Infragistics.Win.UltraWinEditors
         /// <summary>
         /// With Append or SuggestAppend, a typed character completes the text typed so far with the rest of the first item
         /// whose text begins with it, the rest selected so that typing on replaces it, and that item is selected. A text
-        /// that no item begins with stays as typed; a drop-down list, whose text is always an item's, starts anew from the
-        /// character. False when nothing was completed.
+        /// that no item begins with stays as typed; a drop-down list, whose text is always an item's, does so whatever the
+        /// mode, and keeps its choice for a text no item begins with. False when nothing was completed.
         /// </summary>
         internal static bool AppendTyped(ComboBox box, AutoCompleteMode mode, char key, ref int typedLength)
         {
-            if ((mode != AutoCompleteMode.Append && mode != AutoCompleteMode.SuggestAppend) || char.IsControl(key))
-                return false;
             bool list = box.DropDownStyle == ComboBoxStyle.DropDownList;
+            if ((!list && mode != AutoCompleteMode.Append && mode != AutoCompleteMode.SuggestAppend) || char.IsControl(key))
+                return false;
             if (!list && box.SelectionStart + box.SelectionLength < box.Text.Length)
                 return false;
-            string typed = box.Text.Substring(0, list ? (box.SelectedIndex < 0 ? 0 : Math.Min(typedLength, box.Text.Length)) : box.SelectionStart) + key;
+            string typed = list ? TypedInList(box.SelectedIndex < 0 ? string.Empty : box.Text, key, typedLength) : box.Text.Substring(0, box.SelectionStart) + key;
             int index = box.FindString(typed);
-            if (index < 0 && list)
-                index = box.FindString(typed = key.ToString());
             if (index < 0)
-                return false;
+                return list;
             box.SelectedIndex = index;
             typedLength = typed.Length;
             if (!list)
                 box.Select(typed.Length, box.Text.Length - typed.Length);
             return true;
+        }
+
+        private static int typedAt; // when a character was last typed into a list
+
+        /// <summary>The text typed into a drop-down list: the first typedLength characters of its text and the key; the key alone after a pause of a second, as in a Windows list.</summary>
+        internal static string TypedInList(string shown, char key, int typedLength)
+        {
+            bool goesOn = unchecked(Environment.TickCount - typedAt) < 1000;
+            typedAt = Environment.TickCount;
+            return (goesOn ? shown.Substring(0, Math.Min(typedLength, shown.Length)) : string.Empty) + key;
         }
 
         /// <summary>Escape with the list dropped down only closes the list, as a WinForms combo does, and does not reach the screen.</summary>

@@ -253,6 +253,10 @@ namespace Infragistics.Win.UltraWinGrid
             }
             RowSelected?.Invoke(this, new RowSelectedEventArgs(row));
             OnValueChanged(EventArgs.Empty);
+            if (_box.DropDownStyle == ComboBoxStyle.DropDownList)
+            {
+                OnTextChanged(EventArgs.Empty); // Mono's list box raises none as its text follows the row: it comes once the row is taken
+            }
         }
 
         protected virtual void OnValueChanged(EventArgs e)

@@ -20,6 +20,7 @@ namespace Infragistics.Win.UltraWinGrid
         private int _syncing;
         private bool _layoutDirty = true;
         private TextBox _editingTextBox;
+        private int _typedLength; // the characters typed into a drop-down list cell's box so far
         private bool _refreshPending;
         private bool _entered;
         // A cell has the focus (edited, or activated by keys or code), not only its row (Tab goes from cell to cell).
@@ -922,6 +923,33 @@ namespace Infragistics.Win.UltraWinGrid
             menu.Show(_view, new Point(bounds.Left, bounds.Bottom));
         }
 
+        /// <summary>
+        /// A character typed into the box of a drop-down list cell (its own or its column's style, or its column's editor a
+        /// drop-down list combo) chooses as the combo's list does: the first item whose text begins with the characters typed
+        /// one after another; a text no item begins with leaves the box as it was. False for another cell.
+        /// </summary>
+        internal bool TypeInCellList(char key)
+        {
+            UltraGridCell cell = CellAt(_view.CurrentCell);
+            TextBox box = cell == null ? null : EditingTextBoxOf(cell);
+            UltraComboEditor combo = cell?.Column.EditorComponent as UltraComboEditor;
+            ValueListItemsCollection items = ((cell?.ValueList ?? cell?.Column.ValueList) as ValueList)?.ValueListItems ?? combo?.Items;
+            if (box == null || items == null || char.IsControl(key)
+                || (cell.Style != ColumnStyle.Default ? cell.Style : cell.Column.Style) != ColumnStyle.DropDownList && combo?.DropDownStyle != DropDownStyle.DropDownList)
+            {
+                return false;
+            }
+            string typed = UltraComboEditor.TypedInList(box.Text, key, _typedLength);
+            ValueListItem item = items.FirstOrDefault(i => i.DisplayText.StartsWith(typed, StringComparison.CurrentCultureIgnoreCase));
+            if (item != null)
+            {
+                box.Text = item.DisplayText;
+                box.Select(typed.Length, box.Text.Length - typed.Length);
+                _typedLength = typed.Length;
+            }
+            return true;
+        }
+
         private void SyncSelectionToView()
         {
             _syncing++;
@@ -1270,6 +1298,7 @@ namespace Infragistics.Win.UltraWinGrid
                     _grid._editingTextBox.TextChanged -= EditingTextBox_TextChanged;
                 }
                 _grid._editingTextBox = e.Control as TextBox;
+                _grid._typedLength = 0;
                 if (_grid._editingTextBox != null)
                 {
                     _grid._editingTextBox.TextChanged += EditingTextBox_TextChanged;
@@ -1650,6 +1679,10 @@ namespace Infragistics.Win.UltraWinGrid
                     && editor.EditingControlWantsInputKey((Keys)m.WParam.ToInt32() | ModifierKeys, false))
                 {
                     return _grid.PreviewKey(ref m);
+                }
+                if (m.Msg == 0x102 && _grid.TypeInCellList((char)m.WParam.ToInt32()))
+                {
+                    return true;
                 }
                 return base.ProcessKeyPreview(ref m);
             }

@@ -154,6 +154,10 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     return type == typeof(object) || target == typeof(string) ? value : null;
                 }
+                if (value is string)
+                {
+                    throw new FormatException(); // an emptied cell of a member that cannot be empty (a Guid, an int) keeps its value
+                }
                 return Activator.CreateInstance(type);
             }
             if (target.IsInstanceOfType(value))

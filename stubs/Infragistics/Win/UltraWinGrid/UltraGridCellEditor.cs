@@ -43,7 +43,13 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 TextBox box = EditBox;
-                if (box != null)
+                // A null given a drop-down list cell's editor empties the cell (its member takes the empty text shown), where a text
+                // emptied by typing keeps the value (UltraGridCell.ValueFromText).
+                if (value == null && (_cell.Style != ColumnStyle.Default ? _cell.Style : _cell.Column.Style) == ColumnStyle.DropDownList)
+                {
+                    _cell.Value = string.Empty;
+                }
+                else if (box != null)
                 {
                     ValueListItem item = value == null ? null : Combo?.Items.FindByDataValue(value);
                     box.Text = item != null ? item.DisplayText : value == null ? string.Empty : value.ToString();
