@@ -1681,7 +1681,7 @@ namespace GarroRa.Tests
                 Part<System.Windows.Forms.Button>(card, "btnOKMove").PerformClick();
                 answer.Dispose();
 
-                Assert.Contains("Melding Flytt krav Feil Tekst", shown);
+                Assert.Contains("Den valgte saken har ikke noe bo. Kravet ble ikke flyttet.", shown);
                 Assert.Equal(estates.CurrentElement.Id, claims.GetBankruptcyClaimById(claim.Id).BankruptcyEstateId);
                 Assert.Equal(claim.Id, Assert.Single(estates.CurrentElement.BankruptcyEstateClaims).Id);
             }

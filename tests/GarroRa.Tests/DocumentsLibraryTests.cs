@@ -1120,7 +1120,7 @@ namespace GarroRa.Tests
             CloseViews();
         }
 
-        // 4.10 / 4.11 (issue 106.2): View Dokument Info on a document of case 1001's list, Beskrivelse
+        // 4.10 / 4.11 (issue 106.2): Dokumentinfo on a document of case 1001's list, Beskrivelse
         // changed, Avbryt: the dialog closes without asking to save, and the document keeps its description.
         [Fact]
         public void DocumentInfoCancelledClosesWithoutAskingAndKeepsNothing()
@@ -1161,7 +1161,7 @@ namespace GarroRa.Tests
                 row = (DocumentLimitedBE)list.SearchGrid.ActiveRow.ListObject;
                 avbryt.Start();
                 guard.Start();
-                ClickToolbarButton(form, "View Dokument Info");
+                ClickToolbarButton(form, "Dokumentinfo");
                 avbryt.Dispose();
                 guard.Dispose();
             }

@@ -1307,7 +1307,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 7.5 (issue 113.3a): Endre Klient Funds takes a decimal comma; its Decimal editor with no MaskInput typed through
+        // 7.5 (issue 113.3a): Endre klientmidler takes a decimal comma; its Decimal editor with no MaskInput typed through
         // a whole mask, so "250,50" became 25050 and was capped to the balance.
         [Fact]
         public void Job7_5_ClientFundsTakeADecimalComma()
