@@ -160,12 +160,13 @@ namespace ZentezoServer
                 // a given responsible or handler picks the cases where that contact is one of the two; the status ticks pick (CaseStatusTicked).
                 { "FindCasesNew", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE), op,
                     // ---- issue 113.1: Navn/initialer (nameInitials) is matched against the case's contacts (CaseContactNamed), not the row's own strings ----
-                    args.Select((value, n) => n == 7 ? null : value).ToArray())
+                    args.Select((value, n) => n == 7 || n == 1 || n == 4 ? null : value).ToArray()) // issue 129.7: caseTitle (1) and reference (4) as CaseTextsHeld reads them
                     .Cast<Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE>().Select(hit => CaseSearchHit(store, hit)).Where(hit => CaseContactNamed(store, hit, args))
                     // ---- end of issue 113.1 ----
                     // ---- issue 110.3: a picked Rolle or Rollekategori keeps the cases where a contact holds it ----
                     .Where(hit => CaseRoleHeld(store, hit, args))
                     // ---- end of issue 110.3 ----
+                    .Where(hit => CaseTextsHeld(store, hit, args)) // issue 129.7
                     .Where(hit => (((Guid?)args[2]).GetValueOrDefault() == Guid.Empty || hit.CaseResponsibleId == (Guid?)args[2] || hit.CaseHandlerId == (Guid?)args[2]) && CaseStatusTicked(store, hit.Id, args)).ToList() },
                 // Copy documents due for deletion on or before the date, on cases of the responsible when given;
                 // a document already blanked is not offered again.
@@ -772,7 +773,8 @@ namespace ZentezoServer
 
         /// <summary>
         /// The search arrives as "XML:&lt;StandardSearch&gt;&lt;ContactName&gt;...": a contact is found when
-        /// each criterion with a text is in one of its texts or is its number; flags (True/False)
+        /// each criterion with a text is in one of its texts or is its number, a Standard search field in its own
+        /// members (ContactFieldHeld, issue 129.6c); flags (True/False)
         /// filter nothing, and an empty sector means all sectors. All names are the contact's names.
         /// A CaseId names the case the search is made for: an advanced search keeps that case's parties,
         /// and its other criteria are met as AdvancedCriteriaMet reads them (issue 122.3), not as texts.
@@ -786,8 +788,10 @@ namespace ZentezoServer
             caseId?.Remove();
             List<object> parties = caseId == null || search.Name != "AdvancedSearch" ? null
                 : store.Items(store.Types["CaseContactBE"]).Where(p => Equals(Member(p, "CaseId"), new Guid(caseId.Value))).Select(p => Member(p, "ContactId")).ToList();
-            string[] criteria = search.Elements().Select(e => e.Value.Trim())
+            string[] criteria = search.Elements().Where(e => !ContactSearchFields.ContainsKey(e.Name.LocalName)).Select(e => e.Value.Trim()) // issue 129.6c
                 .Where(v => v.Length > 0 && v != bool.TrueString && v != bool.FalseString).ToArray();
+            // issue 129.6c: the fields given, each looked for in its own members; the number-or-initials lookup (with a Shortform) finds either
+            XElement[] fields = search.Elements().Where(e => ContactSearchFields.ContainsKey(e.Name.LocalName) && e.Value.Trim().Length > 0).ToArray();
             PropertyInfo[] texts = element.GetProperties().Where(p => p.PropertyType == typeof(string)).ToArray();
             PropertyInfo number = element.GetProperty("Number");
             PropertyInfo allNames = element.GetProperty("AllNames");
@@ -800,11 +804,40 @@ namespace ZentezoServer
                 if ((sector != Guid.Empty && !Equals(element.GetProperty("ContactSectorId")?.GetValue(contact), sector)) || (parties != null && !parties.Contains(ContractStore.GetId(contact))))
                     continue;
                 if (advanced != null ? AdvancedCriteriaMet(store, advanced, ContractStore.GetId(contact)) : criteria.All(c => texts.Any(t => ((string)t.GetValue(contact) ?? "").IndexOf(c, StringComparison.OrdinalIgnoreCase) >= 0)
-                        || (number != null && Convert.ToString(number.GetValue(contact)) == c)))
+                        || (number != null && Convert.ToString(number.GetValue(contact)) == c))
+                        && (search.Element("Shortform") != null ? fields.Any(f => ContactFieldHeld(store, contact, f)) : fields.All(f => ContactFieldHeld(store, contact, f)))) // issue 129.6c
                     found.Add(contact);
             }
             return ContractStore.ToList(element, found);
         }
+
+        // ---- issue 129.6c: the Standard search's fields, each in its own members ----
+        /// <summary>
+        /// The members of a contact's search row that each field of the Standard search (and the number-or-initials
+        /// lookup's Shortform) is looked for in.
+        /// </summary>
+        private static readonly Dictionary<string, string[]> ContactSearchFields = new Dictionary<string, string[]>
+        {
+            { "ContactNumber", new[] { "Number" } },
+            { "ContactName", new[] { "AllNames", "FirstName", "LastName" } },
+            { "Address", new[] { "Address", "PostalAddress", "VisitorAddress", "PPostCode", "PPostOffice", "VPostCode", "VPostOffice" } },
+            { "Com", new[] { "AllPhoneNumbers", "Phone", "PhoneNumberMobile", "PhoneOther", "PhonePrivate", "PhoneVacation", "EmailAddress" } },
+            { "Id", new[] { "OrganizationNumber", "NationalIdentityNumber" } },
+            { "Shortform", new[] { "Shortform" } },
+        };
+
+        /// <summary>
+        /// A text member holds the field's text; a whole number (the contact number; the org. and national identity
+        /// numbers, read from the stored contact, whose card keeps them as texts) is it, compared as text.
+        /// </summary>
+        private static bool ContactFieldHeld(ContractStore store, object contact, XElement field)
+        {
+            string text = field.Value.Trim();
+            object stored = field.Name == "Id" ? Stored<ContactBE>(store).FirstOrDefault(c => ContractStore.SameId(c.Id, ContractStore.GetId(contact))) : contact;
+            return stored != null && ContactSearchFields[field.Name.LocalName].Select(m => Member(stored, m)).Any(v => v is string && field.Name != "Id"
+                ? ((string)v).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0 : (Convert.ToString(v) ?? "").Trim() == text);
+        }
+        // ---- end of issue 129.6c ----
 
         // ---- issue 122.3: the contact search's advanced criteria ----
         /// <summary>
@@ -812,8 +845,8 @@ namespace ZentezoServer
         /// PostalCodeFrom-PostalCodeTo (as numbers), its BusinessSectorId, CountryId and a DistributionTypeId among
         /// its distributions; with a CaseId, RoleTypeCategoryId, RoleTypeId, DisciplineId or DisciplineCodes (codes
         /// parted by commas) the contact is a party on a case (that case) in a role of that type and category, the
-        /// case of that discipline. Status "P" (Passiv) finds none, as no contact is passive; the flags name nothing the
-        /// stand-in stores and filter nothing.
+        /// case of that discipline. Status "P" (Passiv) finds none, as no contact is passive; IncludeUsers False leaves out
+        /// the users' contacts (the Medarbeider sector, issue 129.6b); ActiveUsers names nothing the stand-in stores and filters nothing.
         /// </summary>
         private static bool AdvancedCriteriaMet(ContractStore store, XElement search, object id)
         {
@@ -823,6 +856,10 @@ namespace ZentezoServer
                 return false;
             // end of issue 125.2a
             ContactBE contact = Stored<ContactBE>(store).FirstOrDefault(c => ContractStore.SameId(c.Id, id));
+            // issue 129.6b: Inkluder brukere unticked leaves out the users' contacts (the Medarbeider sector)
+            if ((string)search.Element("IncludeUsers") == bool.FalseString && contact?.ContactSectorId == DI.ContactSector.Medarbeider)
+                return false;
+            // end of issue 129.6b
             Func<string, IEnumerable<object>, bool> among = (name, values) => search.Element(name) == null || values.Contains(new Guid(search.Element(name).Value));
             string[] codes = ((string)search.Element("DisciplineCodes") ?? "").Split(',').Select(c => c.Trim()).ToArray();
             object[] disciplines = Stored<Zentezo.Server.Communication.Data.Contracts.Common.DisciplineBE>(store)
@@ -1633,6 +1670,22 @@ namespace ZentezoServer
         }
         // ---- end of issue 110.3 ----
 
+        // ---- issue 129.7: the case search's Referanse and Tittel/beskrivelse ----
+        /// <summary>
+        /// Referanse (reference) keeps the cases whose stored reference holds it; Tittel/beskrivelse (caseTitle) those
+        /// whose stored title or description holds its words, any of them with Eller (searchOrOnTitle true), all with Og.
+        /// </summary>
+        private static bool CaseTextsHeld(ContractStore store, Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE hit, object[] args)
+        {
+            CaseBE stored = CaseOf(store, hit.Id);
+            Func<string, string, bool> holds = (t, part) => (t ?? "").IndexOf(part, StringComparison.OrdinalIgnoreCase) >= 0;
+            string[] words = ((string)args[1] ?? "").Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            Func<string, bool> inCase = w => holds(stored?.Title, w) || holds(stored?.Description, w);
+            return (string.IsNullOrEmpty((string)args[4]) || holds(stored?.Reference, (string)args[4]))
+                && (words.Length == 0 || ((bool)args[8] ? words.Any(inCase) : words.All(inCase)));
+        }
+        // ---- end of issue 129.7 ----
+
         // ---- issue 113.1: the case search's Navn/initialer ----
         /// <summary>
         /// With Navn/initialer given and no Rolle or Rollekategori picked, the case search keeps a case where one of its
@@ -1781,14 +1834,41 @@ namespace ZentezoServer
                 claim.ClaimNumber = Stored<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE>(store)
                     .Where(c => c.BankruptcyEstateId == claim.BankruptcyEstateId && c.Id != claim.Id).Select(c => c.ClaimNumber).DefaultIfEmpty(0).Max() + 1;
             claim.StatusName = NameOf<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyStatusBE>(store, claim.StatusId, s => s.Id, s => s.Name) ?? claim.StatusName;
-            return claim;
+            return WithClaimerCards(store, claim); // issue 129.9
         }
 
         private static Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE WithClaims(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE estate)
         {
-            estate.BankruptcyEstateClaims = Stored<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE>(store).Where(c => c.BankruptcyEstateId == estate.Id).ToList();
+            estate.BankruptcyEstateClaims = Stored<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE>(store).Where(c => c.BankruptcyEstateId == estate.Id)
+                .Select(c => WithClaimerCards(store, c)).ToList(); // issue 129.9
             return estate;
         }
+
+        // ---- issue 129.9: a claim's claimer and original claimer as their contact cards hold them ----
+        /// <summary>
+        /// The claimer's (C..., Claimer...) and original claimer's (O..., OriginalClaimer...) address (the postal
+        /// address, else the first), its postal code and office and country, the first phone number and the e-mail address.
+        /// </summary>
+        private static BankruptcyClaimBE WithClaimerCards(ContractStore store, BankruptcyClaimBE claim)
+        {
+            foreach (string who in new[] { "C", "O" })
+            {
+                Guid? id = who == "C" ? claim.ClaimerContactId : claim.OriginalClaimerContactId;
+                ContactBE contact = Stored<ContactBE>(store).FirstOrDefault(c => id != null && c.Id == id);
+                if (contact == null)
+                    continue;
+                ContactAddressBE address = (contact.Addresses ?? new List<ContactAddressBE>()).OrderBy(a => a.AddressTypeId == DI.AddressType.Postadresse ? 0 : 1).FirstOrDefault();
+                CountryBE country = Stored<CountryBE>(store).FirstOrDefault(c => c.Id == (address?.PostalAddress?.CountryId ?? Guid.Empty));
+                string phone = (contact.Phones ?? new List<ContactPhoneBE>()).Select(p => p.Number).FirstOrDefault(n => !string.IsNullOrEmpty(n));
+                foreach (var member in new Dictionary<string, string> { { who + "Address", address?.Address }, { who + "PostCode", address?.PostalAddress?.PostCode },
+                    { who + "PostOffice", address?.PostalAddress?.PostOffice }, { who + "CountryCode", country?.Code ?? address?.PostalAddress?.CountryCode },
+                    { who + "CountryName", country?.Name ?? address?.PostalAddress?.CountryName },
+                    { (who == "C" ? "" : "Original") + "ClaimerPhone", phone }, { (who == "C" ? "" : "Original") + "ClaimerEmail", contact.EmailAddress } })
+                    typeof(BankruptcyClaimBE).GetProperty(member.Key).SetValue(claim, member.Value);
+            }
+            return claim;
+        }
+        // ---- end of issue 129.9 ----
 
         private static Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE WithUser(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE cost)
         {

@@ -1920,5 +1920,66 @@ namespace GarroRa.Tests
                 Screen<EditCaseUserControl>().FindForm().Dispose();
             }
         }
+
+        // 3.1 (issue 129.7): the case search finds a case by a part of its stored Referanse, and by the words of its
+        // description in Tittel/beskrivelse: any of them with Eller, all of them with Og.
+        [Fact]
+        public void CaseSearchFindsByReferenceAndByDescriptionWords()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = cases.New();
+                sak.Title = "Nabotvist Lia";
+                sak.Reference = "REF-129-7";
+                sak.Description = "Tvist om gjerdet mot naboen";
+                sak = cases.Save(sak);
+                new SearchCaseController(GarroRa.UI.Controllers.UserControls.SearchMode.Open);
+                var search = Screen<SearchCaseUC>();
+                using (search.FindForm())
+                {
+                    Func<string, string, int, string[]> found = (reference, words, operatorIndex) =>
+                    {
+                        Part<System.Windows.Forms.Control>(search, "txtReference").Text = reference;
+                        Part<System.Windows.Forms.Control>(search, "txtTitleDescription").Text = words;
+                        Part<RalriTia.WinForm.Components.ProRadioButton>(search, "radioOperator").CheckedIndex = operatorIndex;
+                        Part<System.Windows.Forms.Button>(search, "cmdSearchAdvanced").PerformClick();
+                        return Part<UltraGrid>(search, "gridCases").Rows.Select(r => r.Cells["CaseNumber"].Text).ToArray();
+                    };
+                    string number = sak.Number.ToString();
+                    Assert.Equal(new[] { number }, found("ref-129", "", 0));
+                    Assert.Equal(new[] { number }, found("", "gjerdet hagen", 0));
+                    Assert.Empty(found("", "gjerdet hagen", 1));
+                    Assert.Equal(new[] { number }, found("", "gjerdet naboen", 1));
+                }
+            }
+        }
+
+        // 3.13 (issue 129.9): the estate's claims list shows a claim's claimer and original claimer with the address,
+        // postal code and office, country and e-mail of their contact cards (Ola Hansen, Fjord Bygg AS).
+        [Fact]
+        public void ClaimShowsItsClaimersAddressAndEmail()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var claims = new BankruptcyClaimSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Konkursbo kontaktinfo");
+                sak.BankruptcyEstateItem = new BankruptcyEstateSA(ServiceInfo.ActiveConnection).New();
+                sak.BankruptcyEstateItem.CaseId = sak.Id;
+                sak.IsBankruptcyEstate = true;
+                sak = cases.Save(sak);
+                var claim = claims.New();
+                claim.BankruptcyEstateId = sak.BankruptcyEstateItem.Id;
+                claim.ClaimerContactId = new Guid("5eed0000-0000-0000-0019-000000000002");
+                claim.OriginalClaimerContactId = new Guid("5eed0000-0000-0000-0019-000000000001");
+                claims.Save(claim);
+                new EditCaseController(sak.Id);
+                var row = Part<UltraGrid>(Screen<EditBankruptcyEstateUC>(), "gridClaims").Rows.Single();
+                Assert.Equal(new[] { "Bygdøy allé 5", "0150", "OSLO", "Norge", "ola.hansen@test.no", "post@fjordbygg.no" },
+                    new[] { "CAddress", "CPostCode", "CPostOffice", "CCountryName", "ClaimerEmail", "OriginalClaimerEmail" }.Select(c => row.Cells[c].Text));
+                Screen<EditCaseUserControl>().FindForm().Dispose();
+            }
+        }
     }
 }

@@ -974,7 +974,7 @@ namespace GarroRa.Tests
         {
             Func<string, EditContactUC> open = typed =>
             {
-                new EditContactController(new Guid("5eed0000-0000-0000-0002-000000000001"));
+                new EditContactController(Company);
                 EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
                 card.FindForm().Show();
                 Control name = card.Controls.Find("txtName", true).Single();
@@ -986,7 +986,7 @@ namespace GarroRa.Tests
             };
 
             Assert.False(AsksOnLukk(open(null)));
-            Assert.True(AsksOnLukk(open("Kari Saksbehandler avd. Nord")));
+            Assert.True(AsksOnLukk(open("Fjord Bygg AS avd. Nord")));
         }
 
         // 2.12: a company linked to its parent company with a note, from the card's Koblinger tab,
@@ -1184,7 +1184,7 @@ namespace GarroRa.Tests
                 search.SearchClicked();
                 return grid.Rows.Select(r => (int)r.Cells["Number"].Value).OrderBy(n => n).ToArray();
             };
-            Assert.Superset(new HashSet<int> { 3, 101, 102 }, new HashSet<int>(found("A")));
+            Assert.Superset(new HashSet<int> { 101, 102 }, new HashSet<int>(found("A")));
             Assert.Empty(found("P"));
             Assert.Equal(found("A"), found("X"));
         }
@@ -1212,6 +1212,62 @@ namespace GarroRa.Tests
                 search.SearchClicked();
                 Assert.Equal(new[] { typed.Item2 }, grid.Rows.Select(r => (string)r.Cells["Name"].Value));
             }
+        }
+
+        // 2.1 (issue 129.6a): the Bruker page finds the seed users' own contacts, Kari and Per.
+        [Fact]
+        public void UserSearchFindsTheSeedUsersKariAndPer()
+        {
+            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single();
+            screen.SearchType = "usr";
+            Func<string, string[]> found = typed => { screen.User = typed; search.SearchClicked(); return grid.Rows.Select(r => (string)r.Cells["Name"].Value).ToArray(); };
+            Assert.Equal(new[] { "Kari Saksbehandler" }, found("Kari"));
+            Assert.Equal(new[] { "Per Advokat" }, found("Per"));
+        }
+
+        // 2.1 (issue 129.6b): Avansert with Sak 1001 leaves out the user's contact (3 Dag Lund) with Inkluder brukere
+        // unticked and keeps it ticked.
+        [Fact]
+        public void AdvancedSearchIncludeUsersKeepsTheUsersContacts()
+        {
+            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single();
+            screen.SearchType = "adv";
+            screen.Controls.Find("txtCaseNumber", true).Single().Text = "1001";
+            Func<bool, int[]> found = ticked =>
+            {
+                ((RalriTia.WinForm.Components.ProCheckBox)screen.Controls.Find("chkIncludeUsers", true).Single()).Checked = ticked;
+                search.SearchClicked();
+                return grid.Rows.Select(r => (int)r.Cells["Number"].Value).ToArray();
+            };
+            Assert.DoesNotContain(3, found(false));
+            Assert.Contains(101, found(false));
+            Assert.Contains(3, found(true));
+        }
+
+        // 2.1 (issue 129.6c): the Standard search looks for each field in its own members: 101's org. number in Id
+        // finds 101; Ola Hansen's postal code in Telefon/e-post and his first name in Adresse find nobody.
+        [Fact]
+        public void StandardSearchLooksForEachFieldInItsOwnMembers()
+        {
+            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single();
+            screen.SearchType = "std";
+            Func<string, string, int[]> found = (field, typed) =>
+            {
+                foreach (string box in new[] { "txtId", "txtCom", "txtAddress" })
+                    screen.Controls.Find(box, true).Single().Text = box == field ? typed : "";
+                search.SearchClicked();
+                return grid.Rows.Select(r => (int)r.Cells["Number"].Value).ToArray();
+            };
+            Assert.Equal(new[] { 101 }, found("txtId", "987654321"));
+            Assert.Empty(found("txtCom", "0150"));
+            Assert.Empty(found("txtAddress", "Ola"));
+            Assert.Contains(102, found("txtAddress", "0150"));
         }
     }
 }
