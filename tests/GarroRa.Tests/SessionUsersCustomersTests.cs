@@ -981,7 +981,7 @@ namespace GarroRa.Tests
 
         // 12.3 (issue 97.1): in a group's rights grid a right picked from the dropped list (F4), then Tab, moves on
         // to the next row's first cell as from any edited cell (no cell left in edit without its box), and Tab from
-        // the last cell's edit leaves the grid for Prioritet; the pick is saved.
+        // the last cell's edit leaves the grid, the card's last field (issue 128.1: Navn, Prioritet come before it); the pick is saved.
         [Fact]
         public void TabAfterAPickInTheRightsGridMovesOnAndFromTheLastCellLeavesIt()
         {
@@ -1021,10 +1021,7 @@ namespace GarroRa.Tests
 
                 click(view.RowCount - 1);
                 key(System.Windows.Forms.Keys.Tab);
-                System.Windows.Forms.Control focus = form;
-                while (focus is System.Windows.Forms.ContainerControl container && container.ActiveControl != null)
-                    focus = container.ActiveControl;
-                Assert.Equal(new object[] { "mtxtOrder", false }, new object[] { focus.Name, view.IsCurrentCellInEditMode });
+                Assert.Equal(new object[] { false, false }, new object[] { grid.ContainsFocus, view.IsCurrentCellInEditMode });
                 card.SaveClicked();
                 form.Dispose();
                 Assert.Equal(DataIdentificator.UserRightType.Full, groups.GetAll().Single(g => g.Name == "Tabgruppe").UsergroupRights.Single(r => r.UserAreaId == DataIdentificator.UserArea.BoRegnskap).UserRightTypeId);
@@ -1100,6 +1097,26 @@ namespace GarroRa.Tests
                 view.FindForm().Dispose();
                 Assert.Equal(DataIdentificator.UserRightType.Se, groups.GetAll().Single(g => g.Id == group.Id).UsergroupRights.Single(r => r.UserAreaId == DataIdentificator.UserArea.Kontakter).UserRightTypeId);
             }
+        }
+
+        // 12.2 (issue 128.1): Tab on the user card's Åpne kontakt link moves on to Avdeling, Shift+Tab back to Språk.
+        [Fact]
+        public void TabLeavesTheUserCardsOpenContactLink()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (UserSA users = new UserSA(ServiceInfo.ActiveConnection))
+                new GarroRa.UI.Controllers.UserControls.User.EditUserController(users.Get(new Guid("5eed0000-0000-0000-0001-000000000002")));
+            var card = Shown<GarroRa.WinUI.UserControls.User.EditUserUC>();
+            var link = card.Controls.Find("linkOpenContact", true).Single();
+            var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (var (key, next) in new[] { (System.Windows.Forms.Keys.Tab, "cboDepartment"), (System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Tab, "cboCulture") })
+            {
+                link.Focus();
+                typeof(System.Windows.Forms.Control).GetMethod("ProcessDialogKey", flags).Invoke(link, new object[] { key });
+                Assert.False(link.Focused, key + " keeps the focus on the link");
+                Assert.True(card.Controls.Find(next, true).Single().ContainsFocus, key + " does not reach " + next);
+            }
+            card.FindForm().Dispose();
         }
     }
 

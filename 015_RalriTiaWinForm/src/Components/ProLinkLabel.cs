@@ -54,6 +54,16 @@ namespace RalriTia.WinForm.Components
                 ParentStatusBar.StatusbarText = string.Empty;
         }
 
+        /// <summary>
+        /// Tab and Shift+Tab move on to the next or previous control; Mono's LinkLabel would select its own link again.
+        /// </summary>
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if ((keyData & (Keys.KeyCode | Keys.Control | Keys.Alt)) == Keys.Tab && TopLevelControl != null)
+                return TopLevelControl.SelectNextControl(this, (keyData & Keys.Shift) == 0, true, true, true);
+            return base.ProcessDialogKey(keyData);
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
