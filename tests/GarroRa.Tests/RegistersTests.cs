@@ -372,10 +372,10 @@ namespace GarroRa.Tests
             {
                 search.NewClicked();
                 var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentTypeUC>().Last();
-                card.Controller.CurrentElementCopy.Name = "Kjennelse";
+                card.Controls.Find("txtName", true).Single().Text = "Kjennelse";
                 Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
                 Assert.Contains("Kjennelse", typeNames());
-                card.Controller.CurrentElementCopy.Name = "Kjennelse lagmannsrett";
+                card.Controls.Find("txtName", true).Single().Text = "Kjennelse lagmannsrett";
                 card.Controller.CurrentElementCopy.IsTemplateType = true;
                 Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
                 var grid = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Case.Document.Registers.SearchDocumentTypeUC>().Last().SearchGrid;
