@@ -2012,5 +2012,50 @@ namespace GarroRa.Tests
                 Assert.Equal(new[] { "", "Sverige", "" }, shown);
             }
         }
+
+        // issue 128.1: on the case search, Tab from Tittel/beskrivelse reaches Rollekategori's box and then Fagområde's, one
+        // press each, passing by the Eller/Og choice (TabStop false), and goes on from the empty case list to Saksnummer.
+        [Fact]
+        public void CaseSearchTabStopsOnceAtEachFieldAndLeavesTheEmptyList()
+        {
+            Create.View = Views;
+            new SearchCaseController(GarroRa.UI.Controllers.UserControls.SearchMode.Open);
+            var search = Screen<SearchCaseUC>();
+            using (var form = search.FindForm())
+            {
+                form.Show();
+                Func<string, System.Windows.Forms.Control> inner = name => Part<System.Windows.Forms.Control>(search, name).Controls[0];
+                var order = new[] { inner("drpRolecategory"), inner("drpDiscipline"), Part<System.Windows.Forms.Control>(search, "txtNameInitials"),
+                    Part<System.Windows.Forms.Control>(search, "srcCaseResposibleCaseHandler"), Part<System.Windows.Forms.Control>(search, "txtReference"),
+                    Part<System.Windows.Forms.Control>(search, "cmdSearchAdvanced"), inner("gridCases"), Part<System.Windows.Forms.Control>(search, "txtCaseNumber") };
+                Part<System.Windows.Forms.Control>(search, "txtTitleDescription").Focus();
+                Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+                all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                var reached = order.Select(field =>
+                {
+                    var focused = all(form).Single(c => c.Focused);
+                    var tab = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Tab, IntPtr.Zero);
+                    focused.PreProcessMessage(ref tab);
+                    return all(form).SingleOrDefault(c => c.Focused);
+                }).ToList();
+                Assert.Equal(order, reached);
+            }
+        }
+
+        // issue 128.1: the case card, which gives its tab control the focus as it opens, opens with the focus on the tab strip
+        // (it was on the control around it, which shows none and takes no keys).
+        [Fact]
+        public void CaseCardOpensWithTheFocusOnItsTabStrip()
+        {
+            Create.View = Views;
+            new EditCaseController(Case1001);
+            var card = Screen<EditCaseUserControl>();
+            using (var form = card.FindForm())
+            {
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.True(Part<System.Windows.Forms.Control>(card, "tabCase").Controls.OfType<System.Windows.Forms.TabControl>().Single().Focused);
+            }
+        }
     }
 }

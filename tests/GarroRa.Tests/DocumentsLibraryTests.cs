@@ -1233,5 +1233,33 @@ namespace GarroRa.Tests
             Assert.Equal("Arverett, Familierett", Row("gridLibraryDocuments", r => true).Cells["Discipline"].Value);
             CloseViews();
         }
+
+
+        // issue 128.1: on the library card (Bibliotek ▸ Ny), Tab from Beskrivelse stops once at the tab strip and then at the
+        // Plassering page's first field, and from the page's last button goes round to Tittel with no stop at the status
+        // bar or the toolbars' dock areas.
+        [Fact]
+        public void LibraryCardTabStopsOnceAtTheTabStripAndNotAtTheBars()
+        {
+            RealViews();
+            new GarroRa.UI.Controllers.UserControls.Library.SearchLibraryDocumentController().NewClicked();
+            Form form = Application.OpenForms.Cast<Form>().Last();
+            form.Show();
+            Func<string, Control> part = name => form.Controls.Find(name, true).Single();
+            Func<Control> tab = () =>
+            {
+                Control focused = AllControls(form).Single(c => c.Focused);
+                Message key = Message.Create(focused.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                if (!focused.PreProcessMessage(ref key))
+                    Send(focused, key.Msg, key.WParam, key.LParam);
+                return AllControls(form).SingleOrDefault(c => c.Focused);
+            };
+            part("txtDescription").Focus();
+            var reached = new List<Control> { tab(), tab() };
+            part("btnGo").Focus();
+            reached.Add(tab());
+            Assert.Equal(new[] { part("libraryTabs").Controls.OfType<TabControl>().Single(), part("txtArchive"), part("txtTitle") }, reached);
+            CloseViews();
+        }
     }
 }

@@ -166,7 +166,7 @@ namespace Infragistics.Win.UltraWinEditors
                         AutoSize = true,
                         Checked = i == checkedIndex,
                         BackColor = Color.Transparent,
-                        TabStop = i == 0
+                        TabStop = i == 0 && TabStop // the set's TabStop false keeps its buttons out of the Tab order
                     };
                     button.CheckedChanged += (s, e) =>
                     {
@@ -227,6 +227,8 @@ namespace Infragistics.Win.UltraWinEditors
                 RadioButton button = Controls[i] as RadioButton;
                 if (button != null)
                     button.Checked = i == checkedIndex;
+                if (button != null && !TabStop)
+                    button.TabStop = false; // a checked button takes a Tab stop: the set's TabStop false keeps it out
             }
         }
     }

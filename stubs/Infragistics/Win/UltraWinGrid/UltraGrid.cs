@@ -1700,11 +1700,11 @@ namespace Infragistics.Win.UltraWinGrid
                     return true;
                 }
                 // Tab goes from a cell with the focus to the next that can be activated (an edit goes on there), from a row
-                // with the focus to the next row, and from the last to the next control.
-                if (!e.Handled && (keyData == Keys.Tab || keyData == (Keys.Tab | Keys.Shift)) && CurrentCell != null)
+                // with the focus to the next row, and from the last (or from a grid with no cell) to the next control.
+                if (!e.Handled && (keyData == Keys.Tab || keyData == (Keys.Tab | Keys.Shift)))
                 {
-                    int row = CurrentCell.RowIndex + (keyData == Keys.Tab ? 1 : -1);
-                    if (IsCurrentCellInEditMode || (_grid._cellFocus && _grid.ActiveCell != null))
+                    int row = CurrentCell == null ? -1 : CurrentCell.RowIndex + (keyData == Keys.Tab ? 1 : -1);
+                    if (CurrentCell != null && (IsCurrentCellInEditMode || (_grid._cellFocus && _grid.ActiveCell != null)))
                     {
                         if (TabToCell(keyData == Keys.Tab ? 1 : -1))
                         {

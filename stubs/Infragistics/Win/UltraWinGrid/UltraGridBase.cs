@@ -30,6 +30,7 @@ namespace Infragistics.Win.UltraWinGrid
             DisplayLayout = new UltraGridLayout(this);
             Rows = new RowsCollection(this);
             Selected = new Selected(this);
+            SetStyle(ControlStyles.Selectable, false); // Tab stops at the inner view or box alone, either way round
         }
 
         public UltraGridLayout DisplayLayout { get; private set; }

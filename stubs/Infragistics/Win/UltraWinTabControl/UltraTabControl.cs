@@ -32,6 +32,7 @@ namespace Infragistics.Win.UltraWinTabControl
             _header.MouseEnter += (s, e) => MouseEnterElement?.Invoke(this, new UIElementEventArgs(HeaderElement()));
             _header.MouseLeave += (s, e) => MouseLeaveElement?.Invoke(this, new UIElementEventArgs(HeaderElement()));
             Controls.Add(_header);
+            SetStyle(ControlStyles.Selectable, false); // Tab stops at the header row and the page's fields, not at the control around them
         }
 
         /// <summary>The element of the tab header row, whose context is this control.</summary>
@@ -266,6 +267,13 @@ namespace Infragistics.Win.UltraWinTabControl
         private bool HeaderShown
         {
             get { return _style != UltraTabControlStyle.Wizard || Dock == DockStyle.Fill; }
+        }
+
+        /// <summary>The focus given the control itself (its Focus()) goes on to its header row, when one is drawn.</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            _header.Focus();
         }
 
         protected override void OnSizeChanged(EventArgs e)

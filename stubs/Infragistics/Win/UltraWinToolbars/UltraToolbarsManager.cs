@@ -675,6 +675,7 @@ namespace Infragistics.Win.UltraWinToolbars
         public UltraToolbarsDockArea()
         {
             SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+            SetStyle(ControlStyles.Selectable, false); // no Tab stop, as a toolbar has none
             Dock = DockStyle.Top;
         }
 
