@@ -1666,7 +1666,7 @@ namespace GarroRa.Tests
                 claim = claims.Save(claim);
                 estates.SelectedClaim = estates.CurrentElement.BankruptcyEstateClaims.Single();
                 card.Controls.Find("_EditBaseUserControl_Toolbars_Dock_Area_Top", true).Single().Controls.OfType<System.Windows.Forms.ToolStrip>()
-                    .SelectMany(t => t.Items.Cast<System.Windows.Forms.ToolStripItem>()).First(i => i.Text == "Move Claim").PerformClick();
+                    .SelectMany(t => t.Items.Cast<System.Windows.Forms.ToolStripItem>()).First(i => i.Text == "Flytt krav").PerformClick();
                 Part<CaseSearchTextBox>(card, "searchCaseNumber").Id = SavedCaseOfOlsen(cases, "Uten bo").Id;
                 string shown = null;
                 // The message box is modal: a timer in its message loop reads it and presses OK.
@@ -1804,7 +1804,7 @@ namespace GarroRa.Tests
                 var panel = card.Controls.Find("tabsTop", true).Single();
                 Assert.False(panel.Visible, "the move panel showed before Move Claim");
                 card.Controls.Find("_EditBaseUserControl_Toolbars_Dock_Area_Top", true).Single().Controls.OfType<System.Windows.Forms.ToolStrip>()
-                    .SelectMany(t => t.Items.Cast<System.Windows.Forms.ToolStripItem>()).First(i => i.Text == "Move Claim").PerformClick();
+                    .SelectMany(t => t.Items.Cast<System.Windows.Forms.ToolStripItem>()).First(i => i.Text == "Flytt krav").PerformClick();
                 Assert.True(panel.Visible, "Move Claim did not show the move panel");
             }
         }
