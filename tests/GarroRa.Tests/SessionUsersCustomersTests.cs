@@ -1138,6 +1138,41 @@ namespace GarroRa.Tests
             }
             card.FindForm().Dispose();
         }
+
+        // 12.3 (issue 132.1c): in a group's rights grid, "Fu" typed into the right cell that Tab made active (not in edit mode,
+        // the grid's click only selects) begins its edit and chooses Full as typed; Lagre saves it.
+        [Fact]
+        public void RightTypedAfterTabInTheRightsGridIsSaved()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (UsergroupSA groups = new UsergroupSA(ServiceInfo.ActiveConnection))
+            {
+                UsergroupBE group = groups.New();
+                group.Name = "Skrivegruppe";
+                group = groups.Save(group);
+                var card = new GarroRa.UI.Controllers.UserControls.User.EditUsergroupController(group);
+                System.Windows.Forms.Form form = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("gridUIRights", true).Any());
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)form.Controls.Find("gridUIRights", true).Single();
+                var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                var flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                System.Windows.Forms.Application.DoEvents();
+                grid.Focus(); // The grid's Enter edits the first row's right.
+                for (int i = 0; i < 3; i++)
+                    typeof(System.Windows.Forms.Control).GetMethod("ProcessDialogKey", flags).Invoke(view.EditingControl ?? view, new object[] { System.Windows.Forms.Keys.Tab });
+                Assert.Equal(new object[] { 1, "UserRightTypeId", false }, new object[] { view.CurrentCell.RowIndex, grid.ActiveCell.Column.Key, view.IsCurrentCellInEditMode });
+                Guid area = (Guid)grid.ActiveCell.Row.Cells["UserAreaId"].Value;
+                foreach (char key in "Fu")
+                {
+                    System.Windows.Forms.Control box = view.EditingControl ?? view;
+                    typeof(System.Windows.Forms.Control).GetMethod("WndProc", flags).Invoke(box, new object[] { System.Windows.Forms.Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+                }
+                typeof(System.Windows.Forms.Control).GetMethod("ProcessDialogKey", flags).Invoke(view.EditingControl ?? view, new object[] { System.Windows.Forms.Keys.Tab });
+                card.SaveClicked();
+                form.Dispose();
+                Assert.Equal(DataIdentificator.UserRightType.Full, groups.GetAll().Single(g => g.Name == "Skrivegruppe").UsergroupRights.Single(r => r.UserAreaId == area).UserRightTypeId);
+            }
+        }
     }
 
     public sealed class AdvokatSessionFixture : SessionFixture

@@ -1783,10 +1783,21 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 bool editing = IsCurrentCellInEditMode;
                 _grid.OnKeyPress(e);
-                // A key that made the program begin an edit goes on to the new edit box.
+                // A character typed into the active cell that can be edited begins its edit (where a click only selects, its column
+                // stays read-only in the view, which then drops the key).
+                UltraGridCell cell = _grid.CellAt(CurrentCell);
+                if (!e.Handled && !editing && !IsCurrentCellInEditMode && !char.IsControl(e.KeyChar) && _grid._cellFocus && CurrentCell is DataGridViewTextBoxCell
+                    && cell != null && cell.CanEnterEditMode && _grid.IsEditable(cell.Column, false))
+                {
+                    _grid.PerformAction(UltraGridAction.EnterEditMode);
+                }
+                // A key that began an edit (the program's or the one above) goes on to the new edit box: a drop-down list cell chooses as typed.
                 if (!e.Handled && !editing && IsCurrentCellInEditMode && _grid._editingTextBox != null && !char.IsControl(e.KeyChar))
                 {
-                    _grid._editingTextBox.SelectedText = e.KeyChar.ToString();
+                    if (!_grid.TypeInCellList(e.KeyChar))
+                    {
+                        _grid._editingTextBox.SelectedText = e.KeyChar.ToString();
+                    }
                     e.Handled = true;
                 }
                 if (!e.Handled)
