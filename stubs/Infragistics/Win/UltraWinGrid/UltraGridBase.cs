@@ -135,11 +135,16 @@ namespace Infragistics.Win.UltraWinGrid
                 band.BoundProperties = properties;
                 foreach (PropertyDescriptor property in properties)
                 {
+                    UltraGridColumn column = band.Columns.Find(property.Name);
                     if (IsChildList(property.PropertyType))
                     {
+                        // A list member is a child band: a column laid out for it shows none of its own.
+                        if (column != null)
+                        {
+                            column.IsChildBand = true;
+                        }
                         continue;
                     }
-                    UltraGridColumn column = band.Columns.Find(property.Name);
                     if (column == null)
                     {
                         column = new UltraGridColumn(property.Name);

@@ -54,6 +54,9 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The bound property this column reads and writes; null for an unbound column.</summary>
         internal PropertyDescriptor PropertyDescriptor { get; set; }
 
+        /// <summary>The column stands for a list member of the bound items (a child band), shown in no row of its band.</summary>
+        internal bool IsChildBand { get; set; }
+
         public Type DataType
         {
             get { return _dataType ?? (PropertyDescriptor != null ? PropertyDescriptor.PropertyType : typeof(string)); }
@@ -365,7 +368,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>The visible columns in the order of their headers' visible positions.</summary>
         internal List<UltraGridColumn> VisibleInOrder()
         {
-            return _columns.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition).ThenBy(c => _columns.IndexOf(c)).ToList();
+            return _columns.Where(c => !c.Hidden && !c.IsChildBand).OrderBy(c => c.Header.VisiblePosition).ThenBy(c => _columns.IndexOf(c)).ToList();
         }
     }
 

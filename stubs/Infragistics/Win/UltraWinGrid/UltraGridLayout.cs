@@ -102,6 +102,7 @@ namespace Infragistics.Win.UltraWinGrid
                 clone.PropertyDescriptor = column.PropertyDescriptor;
                 clone.DataType = column.DataType;
                 clone.Hidden = column.Hidden;
+                clone.IsChildBand = column.IsChildBand;
                 clone.Width = column.Width;
                 clone.Format = column.Format;
                 clone.ValueList = column.ValueList;
