@@ -1258,5 +1258,29 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { part("libraryTabs").Controls.OfType<TabControl>().Single(), part("txtArchive") }, reached);
             CloseViews();
         }
+
+        // issue 132.2: Administrasjon ▸ Papirkurv, a deleted document's row, Vis fil: its file is shown.
+        [Fact]
+        public void TrashBinShowsTheFileOfADeletedDocument()
+        {
+            DocumentLimitedBE row = Import("vises fra papirkurven", new byte[] { 4, 2 }, ".docx");
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                documents.Delete(row.Id);
+            RealViews();
+            new SearchTrashBinController(GarroRa.UI.Controllers.UserControls.SearchMode.Open);
+            Form window = Application.OpenForms.Cast<Form>().Last();
+            window.Controls.Find("txtSearch", true).Single().Text = "vises fra papirkurven";
+            window.Controls.Find("btnSearch", true).OfType<Button>().Single().PerformClick();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)window.Controls.Find("gridTrashBins", true).Single();
+            grid.Rows.Single().Activate();
+            grid.ContextMenuStrip.Show(grid, System.Drawing.Point.Empty);
+            grid.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Vis fil").PerformClick();
+            grid.ContextMenuStrip.Close();
+            CloseViews();
+
+            OpenDocument opened = NorraVelontext.OpenDocuments.Single(d => Path.GetFileName(d.DocumentPath) == row.Filename);
+            Assert.Equal(new byte[] { 4, 2 }, File.ReadAllBytes(opened.DocumentPath));
+            opened.Dispose();
+        }
     }
 }

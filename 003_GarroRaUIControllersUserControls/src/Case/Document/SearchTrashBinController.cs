@@ -58,8 +58,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
         }
 
         /// <summary>
-        /// In a searchable dialog open picks the active row. The trash bin has no editor of its
-        /// own, so in the open list this does nothing.
+        /// In a searchable dialog open picks the active row. In the open list it shows the active
+        /// row's file read-only, the way a stored file is opened elsewhere (the document editor).
         /// </summary>
         public void OpenClicked()
         {
@@ -67,6 +67,13 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
             {
                 _iContract.SetViewResult(true);
                 _iContract.CloseSearch();
+            }
+            else if (_iContract.ActiveRow != null)
+            {
+                using (var documentSA = new DocumentSA(ServiceInfo.ActiveConnection))
+                {
+                    new DocumentEditor(documentSA.GetFileWithoutFileData(_iContract.ActiveRow.FileId), true).Dispose();
+                }
             }
         }
 
