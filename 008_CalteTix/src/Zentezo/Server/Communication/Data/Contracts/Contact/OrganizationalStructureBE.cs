@@ -10,7 +10,26 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
     [DataContractAttribute(Name = "OrganizationalStructureBE", Namespace = "http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.Contact")]
     public class OrganizationalStructureBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags
     {
+        private System.Guid IdField;
+
         private string NameField;
+
+        [DataMemberAttribute()]
+        public System.Guid Id
+        {
+            get
+            {
+                return this.IdField;
+            }
+            set
+            {
+                if ((this.IdField.Equals(value) != true))
+                {
+                    this.IdField = value;
+                    this.RaisePropertyChanged("Id");
+                }
+            }
+        }
 
         [DataMemberAttribute()]
         public string Name
