@@ -260,7 +260,7 @@ namespace GarroRa.Tests
                 form.Show();
                 var charge = Part<Infragistics.Win.UltraWinTabControl.UltraTabControl>(card, "tabCaseCharge");
                 var toolbar = Part<System.Windows.Forms.Control>(card, "_panelTabCharging_Toolbars_Dock_Area_Top").Controls.OfType<System.Windows.Forms.ToolStrip>().Single();
-                foreach (var buttonAndTab in new[] { "Kostnader:tabCosts", "Outlay:tabOutlay", "Time Kostnader:tabHourCosts", "Time Registration:tabHourRegistration" })
+                foreach (var buttonAndTab in new[] { "Kostnader:tabCosts", "Utleggskorrigering:tabOutlay", "Timesatser:tabHourCosts", "Timer:tabHourRegistration" })
                 {
                     var pair = buttonAndTab.Split(':');
                     toolbar.Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text == pair[0]).PerformClick();

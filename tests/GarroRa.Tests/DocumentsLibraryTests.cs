@@ -389,7 +389,7 @@ namespace GarroRa.Tests
                 typeof(Control).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view, new object[] { down });
                 Assert.Equal(2, grid.Selected.Rows.Count);
                 grid.ContextMenuStrip.Show(view, down.Location);
-                grid.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Compare").PerformClick();
+                grid.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "Sammenlign").PerformClick();
                 grid.ContextMenuStrip.Close();
             }
 
