@@ -959,7 +959,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Giro Beløp Tekst 1.
+        ///   Looks up a localized string similar to Girobeløp.
         /// </summary>
         internal static string lblGiroAmount_Text1 {
             get {
@@ -968,7 +968,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Giro Beløp Tekst 2.
+        ///   Looks up a localized string similar to Beløp til gode.
         /// </summary>
         internal static string lblGiroAmount_Text2 {
             get {
