@@ -436,7 +436,20 @@ namespace Infragistics.Win.UltraWinToolbars
                 box.Text = textTool.Text;
                 box.TextBox.PasswordChar = (textTool.RootTool as TextBoxTool ?? textTool).PasswordChar;
                 box.TextChanged += (sender, e) => textTool.SetTextFromItem(box.Text);
-                box.KeyDown += (sender, e) => ToolKeyDown?.Invoke(this, new ToolKeyEventArgs(textTool.RootTool ?? textTool, e.KeyData));
+                box.KeyDown += (sender, e) =>
+                {
+                    ToolKeyDown?.Invoke(this, new ToolKeyEventArgs(textTool.RootTool ?? textTool, e.KeyData));
+                    // Tab and Shift+Tab go on to the next or previous text tool of the bar (Mono's tool strip keeps the focus).
+                    List<ToolStripItem> boxes = e.KeyCode == Keys.Tab && !e.Control && !e.Alt && box.Owner != null
+                        ? box.Owner.Items.OfType<ToolTextBox>().Where(b => b.Available && b.Enabled).Cast<ToolStripItem>().ToList() : null;
+                    if (boxes != null && boxes.Count > 1)
+                    {
+                        int next = (boxes.IndexOf(box) + (e.Shift ? boxes.Count - 1 : 1)) % boxes.Count;
+                        ((ToolStripTextBox)boxes[next]).Focus();
+                        ((ToolStripTextBox)boxes[next]).SelectAll();
+                        e.Handled = e.SuppressKeyPress = true;
+                    }
+                };
                 item = box;
             }
             else if (tool is ComboBoxTool comboTool)
