@@ -180,6 +180,7 @@ namespace Infragistics.Win.UltraWinTabControl
                 return;
             }
             _syncing++;
+            bool keepFocus = HoldFocus();
             try
             {
                 _header.TabPages.Clear();
@@ -212,6 +213,30 @@ namespace Infragistics.Win.UltraWinTabControl
             finally
             {
                 _syncing--;
+                ReleaseFocus(keepFocus);
+            }
+        }
+
+        /// <summary>
+        /// Mono's tab header takes the focus whenever its selected page changes, also when the program changes it or
+        /// its pages while the focus is elsewhere, even in another window: a header without the focus is disabled
+        /// meanwhile, so that the focus stays where it is. True when it was disabled here.
+        /// </summary>
+        private bool HoldFocus()
+        {
+            if (_header.Focused || !_header.Enabled)
+            {
+                return false;
+            }
+            _header.Enabled = false;
+            return true;
+        }
+
+        private void ReleaseFocus(bool held)
+        {
+            if (held)
+            {
+                _header.Enabled = true;
             }
         }
 
@@ -224,7 +249,9 @@ namespace Infragistics.Win.UltraWinTabControl
                 {
                     if (_header.TabPages[i].Tag == _selectedTab && _header.SelectedIndex != i)
                     {
+                        bool keepFocus = HoldFocus();
                         _header.SelectedIndex = i;
+                        ReleaseFocus(keepFocus);
                     }
                 }
             }
