@@ -528,5 +528,34 @@ namespace GarroRa.Tests
                 Assert.Null(vouchers.PostingEntries[1].VatTypeId);
             }
         }
+
+        // 8.1 (issue 132.1a): Bankinnbetaling, Konto "3200" and Tab as the message loop passes it on: the account
+        // is looked up and the focus goes past B/N to Beløp, so the amount typed next is the line's (it went to
+        // Tekst, and with the lookup in place to B/N's own box).
+        [Fact]
+        public void Job8_1_AccountTypedAndLeftByTabTakesTheAmountTypedNext()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (EditVouchersController vouchers = new EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                ProGridCombo series = (ProGridCombo)screen.Controls.Find("_gcboVoucherSeries", true).Single();
+                series.SelectedRow = series.Rows.Single(r => ((VoucherSeriesBE)r.ListObject).Name == "Bankinnbetaling");
+                Control account = screen.Controls.Find("srchAccountsAccount", true).Single();
+                account.Focus();
+                account.Text = "3200";
+                Message tab = Message.Create(account.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                account.PreProcessControlMessage(ref tab);
+                Control focused = screen;
+                while (focused is ContainerControl && ((ContainerControl)focused).ActiveControl != null)
+                    focused = ((ContainerControl)focused).ActiveControl;
+                Assert.Same(screen.Controls.Find("txtAmount", true).Single(), focused);
+                focused.Text = "500";
+                screen.Controls.Find("txtPostingText", true).Single().Text = "Honorar";
+                ((Button)screen.Controls.Find("btnAddPost", true).Single()).PerformClick();
+                Assert.Equal(500m, vouchers.PostingEntries.Sum(e => e.Amount));
+            }
+        }
     }
 }

@@ -373,10 +373,21 @@ namespace RalriTia.WinForm.Components
 
         /// <summary>
         /// Enter searches typed text that has no choice yet; only once an item is chosen does
-        /// UseEnterAsTab move on.
+        /// UseEnterAsTab move on. Tab and Shift+Tab look typed text up for a single match (as
+        /// leaving does) and reach KeyDown, as the vendor's editor hands them on; a Tab that a
+        /// handler took moves on no further.
         /// </summary>
         protected override bool ProcessDialogKey(Keys keyData)
         {
+            if ((keyData & ~Keys.Shift) == Keys.Tab)
+            {
+                if (_selectedItem == null && !string.IsNullOrEmpty(Text))
+                    TrySingleSearch();
+                KeyEventArgs e = new KeyEventArgs(keyData);
+                OnKeyDown(e);
+                if (e.Handled)
+                    return true;
+            }
             if (keyData == Keys.Return && _selectedItem == null && !string.IsNullOrEmpty(Text))
             {
                 if (!ExecuteSearch())

@@ -38,6 +38,8 @@ namespace Infragistics.Win.UltraWinGrid
             _box.Enter += startAnew;
             _box.SelectionChangeCommitted += startAnew;
             _box.SelectedIndexChanged += startAnew; // Mono's arrow keys pick without committing; a completion sets its own length after this
+            _box.TabStop = false;
+            SetStyle(ControlStyles.Selectable, true); // Tab stops at the combo, not at its box (see Select)
             Controls.Add(_box);
             Height = _box.PreferredHeight;
             _buttonsHost = new EditorButtonsHost(this, button => OnEditorButtonClick(new EditorButtonEventArgs(button)));
@@ -61,6 +63,18 @@ namespace Infragistics.Win.UltraWinGrid
         public event EventHandler ValueChanged;
         public event RowSelectedEventHandler RowSelected;
         public event CancelEventHandler BeforeDropDown;
+
+        /// <summary>
+        /// Tab stops at the combo itself, which hands the focus to its box, so that the control after
+        /// the combo (SelectNextControl) is not its own box; Shift+Tab out of the box goes on back.
+        /// </summary>
+        protected override void Select(bool directed, bool forward)
+        {
+            if (directed && _box.Focused)
+                ((Control)GetContainerControl()).SelectNextControl(this, false, true, true, true);
+            else
+                _box.Select();
+        }
 
         /// <summary>Raises BeforeDropDown as the list opens; a cancel closes it again.</summary>
         private void Box_DropDown(object sender, EventArgs e)
