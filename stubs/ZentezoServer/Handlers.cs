@@ -265,7 +265,8 @@ namespace ZentezoServer
                 // The series with the given identifier in the ledger; a fault when it has none (the client then makes it).
                 { "GetVoucherSeriesByDi", (store, op, args) => SeriesByDi(store, (Guid)args[0], (Guid)args[1]) },
                 // The server builds the entry line the client asks for from the ledger's account.
-                { "CreateAccountsEntry", (store, op, args) => CreateAccountsEntry(store, args) },
+                // issue 135.2a: a new line comes with the records of its case and contact, whose numbers the voucher shows (Saksnr, Kontaktnr), as a posted one.
+                { "CreateAccountsEntry", (store, op, args) => WithCaseAndContact(store, CreateAccountsEntry(store, args)) },
                 // Posting: a voucher must balance; its lines are stored, the series' number for the year advances and
                 // the open post of an invoice paid on the receivables account goes down.
                 { "SaveAccountsEntrys", (store, op, args) => PostEntries(store, (List<FM.AccountsEntryBE>)args[0]) },
@@ -3505,8 +3506,11 @@ namespace ZentezoServer
             string from = RemittanceBankAccount(store, accountsId);
             System.Text.StringBuilder file = new System.Text.StringBuilder();
             file.AppendLine(TelepayRecord("BETFOR00", (settings?.OurOrganisationNumber ?? "").Trim().PadLeft(11, '0'), DateTime.Today.ToString("yyyyMMdd"), isInTest ? "T" : "P"));
+            // issue 135.2b: each line pays from the bank account of its row's Belast. konto; the settings' account where the row names none.
+            Func<IncommingInvoiceExtendedBE, string> payer = l => Stored<AccountsAccountBE>(store).Where(a => l.ChargedAccountsAccountId != null && a.Id == l.ChargedAccountsAccountId)
+                .Select(a => a.BankAccountNumber.HasValue ? a.BankAccountNumber.Value.ToString("D11") : null).FirstOrDefault() ?? from;
             foreach (IncommingInvoiceExtendedBE line in lines)
-                file.AppendLine(TelepayRecord("BETFOR21", (from ?? "").PadLeft(11), (line.BankAccountNumber ?? "").PadLeft(11), (line.DueDate < DateTime.Today ? DateTime.Today : line.DueDate).ToString("yyyyMMdd"),
+                file.AppendLine(TelepayRecord("BETFOR21", (payer(line) ?? "").PadLeft(11), (line.BankAccountNumber ?? "").PadLeft(11), (line.DueDate < DateTime.Today ? DateTime.Today : line.DueDate).ToString("yyyyMMdd"),
                     ((long)Math.Round(line.RemittanceAmount.GetValueOrDefault() * 100)).ToString("D15"), (line.Number ?? "").PadRight(20).Substring(0, 20),
                     (line.CustomerIdentificationNumber ?? "").PadLeft(25), (line.MessageToSupplier ?? "").PadRight(40).Substring(0, 40)));
             file.AppendLine(TelepayRecord("BETFOR99", lines.Count.ToString("D5"), ((long)Math.Round(lines.Sum(l => l.RemittanceAmount.GetValueOrDefault()) * 100)).ToString("D15")));

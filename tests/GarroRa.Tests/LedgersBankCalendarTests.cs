@@ -1389,5 +1389,39 @@ namespace GarroRa.Tests
             Assert.NotNull(Accounts().Get(LedgerSession.Client));
             list.FindForm()?.Dispose();
         }
+
+        // 10.2 (issue 135.2b): BB-501 with Belast. konto set to 1950 in the remittance list is paid in the Telepay file
+        // from 1950's bank account (15030054321), not from the settings' remittance account (1920).
+        [Fact]
+        public void TelepayLinePaysFromTheBankAccountOfItsChargedAccount()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            string folder = Path.Combine(Path.GetTempPath(), "remit-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            AccountsSA accounts = Accounts();
+            AccountsBE ledger = accounts.Get(LedgerSession.Main);
+            ledger.RemittanceSettings = new RemittanceSettingsBE { AccountsId = ledger.Id, Divizion = "Telepay2:1", OurOrganisationNumber = "987654321", FolderOut = folder, FilenameOut = "telepay.txt",
+                AccountsAccountRemittance = new Guid("5eed0000-0000-0023-0012-000000000001") };
+            accounts.Save(ledger);
+            var screen = new GenerateRemittanceUC();
+            _view.Setup(v => v.Remittance()).Returns(screen);
+            _view.Setup(v => v.MainForm).Returns(new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object);
+            new SearchRemittanceController();
+            UltraGridRow invoice = ((UltraGrid)screen.Controls.Find("gridInvoices", true).Single()).Rows.Single(r => ((IncommingInvoiceExtendedBE)r.ListObject).Number == "BB-501");
+            invoice.Activate();
+            invoice.Cells["ChargedAccountsAccountId"].Value = new Guid("5eed0000-0000-0000-2202-000000001950");
+            invoice.Cells["chkRemittance"].Value = true;
+            ((ProCheckBox)screen.Controls.Find("chkTestMode", true).Single()).Checked = true;
+            ((System.Windows.Forms.Button)screen.Controls.Find("btnGenerateFile", true).Single()).PerformClick();
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)?.Close();
+            answer.Start();
+            ((System.Windows.Forms.Button)screen.Controls.Find("btnConfirmRemittance", true).Single()).PerformClick();
+            answer.Dispose();
+
+            Assert.Equal("15030054321", File.ReadAllLines(Path.Combine(folder, "telepay.txt")).Single(l => l.StartsWith("BETFOR21")).Substring(8, 11));
+            screen.FindForm()?.Dispose();
+            Directory.Delete(folder, true);
+        }
     }
 }

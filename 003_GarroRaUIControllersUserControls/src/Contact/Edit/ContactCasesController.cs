@@ -62,6 +62,8 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Edit
                     caseBE = _saCase.GetLimited(caseId);
                 else if (int.TryParse(part, out int caseNumber))
                     caseBE = _saCase.GetLimitedByNumber(caseNumber);
+                if (caseBE != null)
+                    caseBE.CaseRoleName = _saCase.GetNoUserCheck(caseBE.Id)?.CaseContacts?.Find(p => p.ContactId == _client.ContactId)?.RoleTypeName;
                 if (caseBE != null && !result.Exists(c => c.Id == caseBE.Id))
                     result.Add(caseBE);
             }
