@@ -1164,7 +1164,8 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 else
                 {
-                    e.Value = cell.Text;
+                    // A picture column shows no text of a value that is no picture.
+                    e.Value = typeof(Image).IsAssignableFrom(cell.Column.DataType) && !(cell.Value is Image) ? null : cell.Text;
                 }
             }
 
@@ -1784,9 +1785,9 @@ namespace Infragistics.Win.UltraWinGrid
                 bool editing = IsCurrentCellInEditMode;
                 _grid.OnKeyPress(e);
                 // A character typed into the active cell that can be edited begins its edit (where a click only selects, its column
-                // stays read-only in the view, which then drops the key).
+                // stays read-only in the view, which then drops the key); a drop-down cell takes it also where its row has the focus, as F2 does.
                 UltraGridCell cell = _grid.CellAt(CurrentCell);
-                if (!e.Handled && !editing && !IsCurrentCellInEditMode && !char.IsControl(e.KeyChar) && _grid._cellFocus && CurrentCell is DataGridViewTextBoxCell
+                if (!e.Handled && !editing && !IsCurrentCellInEditMode && !char.IsControl(e.KeyChar) && (_grid._cellFocus || _grid.ShowsDropDown(cell)) && CurrentCell is DataGridViewTextBoxCell
                     && cell != null && cell.CanEnterEditMode && _grid.IsEditable(cell.Column, false))
                 {
                     _grid.PerformAction(UltraGridAction.EnterEditMode);

@@ -223,9 +223,9 @@ namespace Infragistics.Win.UltraWinGrid
                 string text = Convert.ToString(value, CultureInfo.CurrentCulture);
                 ColumnStyle style = Style != ColumnStyle.Default ? Style : Column.Style;
                 // A date shows as its date editor's short date unless the style or the mask asks for a time;
-                // a Date-styled cell shows the date alone, also of a date held as text.
+                // a Date-styled cell (with or without its drop-down) shows the date alone, also of a date held as text.
                 if ((value is DateTime && style != ColumnStyle.DateTime && style != ColumnStyle.Time && !MaskAsksForTime(Column.MaskInput)
-                        || style == ColumnStyle.Date) && DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime date))
+                        || style == ColumnStyle.Date || style == ColumnStyle.DateWithoutDropDown) && DateTime.TryParse(text, CultureInfo.CurrentCulture, DateTimeStyles.None, out DateTime date))
                 {
                     return date.ToString("d", CultureInfo.CurrentCulture);
                 }
