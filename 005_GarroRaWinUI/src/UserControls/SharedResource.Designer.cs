@@ -61,7 +61,7 @@ namespace GarroRa.WinUI.UserControls {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Mangler Logg inn Passord.
+        ///   Looks up a localized string similar to Nytt passord må ha en verdi..
         /// </summary>
         internal static string MissingLoginPassword {
             get {

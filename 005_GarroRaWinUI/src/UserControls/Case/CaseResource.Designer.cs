@@ -124,7 +124,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Legg til Ny Klient Konto.
+        ///   Looks up a localized string similar to Legg til ny klientkonto.
         /// </summary>
         internal static string AddNewClientAccount {
             get {
@@ -950,7 +950,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Invalid bookmark.
+        ///   Looks up a localized string similar to Ugyldig bokmerke.
         /// </summary>
         internal static string InvalidBookmark {
             get {
@@ -2129,7 +2129,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Melding Nr Åpne Regnskap År Tekst: {0} {1}.
+        ///   Looks up a localized string similar to Regnskapsåret {0} er ikke åpent. Første åpne regnskapsår er {1}..
         /// </summary>
         internal static string MessageNoOpenAccountsYearText {
             get {
@@ -2417,7 +2417,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Melding Søk minimum.
+        ///   Looks up a localized string similar to Fyll ut minst ett søkekriterium.
         /// </summary>
         internal static string MessageSearchMinimum {
             get {
@@ -2723,7 +2723,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Relation Til parent.
+        ///   Looks up a localized string similar to Kobling til overordnet sak.
         /// </summary>
         internal static string RelationToParent {
             get {
@@ -3002,7 +3002,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Validering Dato Fra er påkrevd.
+        ///   Looks up a localized string similar to Fra dato er obligatorisk.
         /// </summary>
         internal static string ValidationDateFromIsRequired {
             get {
@@ -3119,7 +3119,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Validering Faktura Adresse Post Adresse er påkrevd.
+        ///   Looks up a localized string similar to Fakturamottakerens postadresse er obligatorisk.
         /// </summary>
         internal static string ValidationInvoiceAddressPostalAddressIsRequired {
             get {
@@ -3164,7 +3164,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Validering Ny Sats er påkrevd.
+        ///   Looks up a localized string similar to Ny sats er obligatorisk.
         /// </summary>
         internal static string ValidationNewRateIsRequired {
             get {
@@ -3173,7 +3173,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Validering Nummer er påkrevd.
+        ///   Looks up a localized string similar to Antall er obligatorisk.
         /// </summary>
         internal static string ValidationNumberIsRequired {
             get {
@@ -3182,7 +3182,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Validering old Sats er påkrevd.
+        ///   Looks up a localized string similar to Nåværende sats er obligatorisk.
         /// </summary>
         internal static string ValidationOldRateIsRequired {
             get {
@@ -3272,7 +3272,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Validering unit Navn er påkrevd.
+        ///   Looks up a localized string similar to Enhet er obligatorisk.
         /// </summary>
         internal static string ValidationUnitNameIsRequired {
             get {
@@ -3299,7 +3299,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Valid bookmark.
+        ///   Looks up a localized string similar to Gyldig bokmerke.
         /// </summary>
         internal static string ValidBookmark {
             get {

@@ -61,7 +61,7 @@ namespace GarroRa.WinUI.UserControls.Finance {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Remittering Søk Tilbakestill Melding.
+        ///   Looks up a localized string similar to Det finnes merkede fakturaer. Vil du beholde markeringene? Velg Nei for å søke på nytt og fjerne dem..
         /// </summary>
         internal static string RemittanceSearchResetMessage {
             get {
@@ -79,7 +79,7 @@ namespace GarroRa.WinUI.UserControls.Finance {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Remittering Innstillinger ikke satt Melding.
+        ///   Looks up a localized string similar to Innstillingene for remittering er ikke fullstendige. Regnskapet må ha Org.nr/kundenr, Mappe - utfil, Filnavn - utfil og en remitteringskonto..
         /// </summary>
         internal static string RemittanceSettingsNotSetMessage {
             get {
