@@ -880,6 +880,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case
                 // The access tab edits the returned case's list, a stored case's too.
                 _caseUserRightsController?.Dispose();
                 _caseUserRightsController = new EditCaseUserRightController(CurrentElement, _iContract.CaseUserRightsContract);
+                _iContract.SetRightsCounter = _caseUserRightsController.UserCounter;
 
                 // Calendar, documents and bankruptcy estate need a stored case Id. For a new case
                 // they are created here, matching the Id check in InitializeCase.

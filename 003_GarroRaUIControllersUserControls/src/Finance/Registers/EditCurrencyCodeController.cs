@@ -52,8 +52,8 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
             _serviceAdapter = new CurrencyCodeSA(ServiceInfo.ActiveConnection);
             _contract = Create.View.EditCurrencyCode();
             _contract.Controller = this;
-            _contract.SetDatasource(CurrentElement);
             _contract.ShowView();
+            _contract.SetDatasource(CurrentElement);
         }
 
         private void CurrentElement_PropertyChanged(object sender, PropertyChangedEventArgs e)

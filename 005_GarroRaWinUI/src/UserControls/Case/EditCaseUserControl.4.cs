@@ -561,8 +561,8 @@ namespace GarroRa.WinUI.UserControls.Case
         }
 
         /// <summary>
-        /// The case card offers the case's detailed report, to show and to print. The header names
-        /// the case bound before the window was made.
+        /// The case card offers the case's detailed report, to show and to print. The title and the
+        /// header name the case bound before the window was made.
         /// </summary>
         public override void Initialize()
         {
@@ -571,6 +571,7 @@ namespace GarroRa.WinUI.UserControls.Case
             ShowToolMenuCaseRegisters = true;
             if (bsrcSelectedCase.DataSource is CaseBE current)
             {
+                FormTitle = CaseResource.EditCaseUserControl_FormTitle + " - " + current.Number + " " + current.Title;
                 HeaderElementName = current.Title;
             }
         }
