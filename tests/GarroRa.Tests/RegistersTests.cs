@@ -1322,5 +1322,27 @@ namespace GarroRa.Tests
                 Assert.Equal(new Guid("63977e11-a681-4b6e-b36e-8b85664085e8"), new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountId(NorraVelontext.Accounts.Id, false).Single(a => a.AccountNumber == 2600).AccountsAccountFunctionId);
             }
         }
+
+        // 15.4 (issue 135.3e): Postnumre, Land "Sve" typed over Norge + Tab chooses Sverige, and Lagre saves it; the card's
+        // handler put the stored Norge back at the first letter typed.
+        [Fact]
+        public void PostalCodeLandTypedAsSveIsSavedAsSverige()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditPostalAddressController(new CountryBE { Id = DataIdentificator.Country.Norge, Name = "Norge" }, "9799");
+            var card = Shown<EditPostalAddressUC>();
+            card.Controls.Find("_txtPostOffice", true).Single().Text = "GRENSE";
+            var land = (TextBox)card.Controls.Find("srchCountry", true).Single();
+            land.Focus();
+            land.SelectAll();
+            foreach (char key in "Sve")
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(land, new object[] { Message.Create(land.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+            Message tab = Message.Create(land.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
+            land.PreProcessControlMessage(ref tab);
+            Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+            Assert.Equal(new CountrySA(ServiceInfo.ActiveConnection).GetByCountryCode("SE").Id, new PostalAddressSA(ServiceInfo.ActiveConnection).Get(card.Controller.CurrentElementCopy.Id).CountryId);
+            card.FindForm().Dispose();
+        }
     }
 }

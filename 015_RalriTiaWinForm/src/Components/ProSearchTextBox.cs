@@ -81,6 +81,8 @@ namespace RalriTia.WinForm.Components
 
         private object _selectedItem;
         private bool _settingText;
+        private bool _typing;
+        private bool _typedOver;
 
         /// <summary>
         /// Raised before every search, so the owner can set ProSearchableUserControl.
@@ -150,7 +152,8 @@ namespace RalriTia.WinForm.Components
 
         /// <summary>
         /// The chosen item; null when nothing is chosen. Setting it shows the item as the text and
-        /// raises AfterItemChanged when it differs from the current one.
+        /// raises AfterItemChanged when it differs from the current one; an item set by a handler
+        /// of the clearing that typing raises leaves the typed text, which is still searched.
         /// </summary>
         [Browsable(false)]
         public object SelectedItem
@@ -160,7 +163,9 @@ namespace RalriTia.WinForm.Components
             {
                 bool changed = !Equals(_selectedItem, value);
                 _selectedItem = value;
-                SetTextSilently(value != null ? GetDisplayText(value) : string.Empty);
+                _typedOver = _typing;
+                if (!_typing)
+                    SetTextSilently(value != null ? GetDisplayText(value) : string.Empty);
 
                 if (changed)
                     OnAfterItemChanged(EventArgs.Empty);
@@ -367,7 +372,15 @@ namespace RalriTia.WinForm.Components
             if (!_settingText && _selectedItem != null)
             {
                 _selectedItem = null;
-                OnAfterItemChanged(EventArgs.Empty);
+                _typing = !string.IsNullOrEmpty(Text);
+                try
+                {
+                    OnAfterItemChanged(EventArgs.Empty);
+                }
+                finally
+                {
+                    _typing = false;
+                }
             }
         }
 
@@ -381,14 +394,14 @@ namespace RalriTia.WinForm.Components
         {
             if ((keyData & ~Keys.Shift) == Keys.Tab)
             {
-                if (_selectedItem == null && !string.IsNullOrEmpty(Text))
+                if (HasUnsearchedText)
                     TrySingleSearch();
                 KeyEventArgs e = new KeyEventArgs(keyData);
                 OnKeyDown(e);
                 if (e.Handled)
                     return true;
             }
-            if (keyData == Keys.Return && _selectedItem == null && !string.IsNullOrEmpty(Text))
+            if (keyData == Keys.Return && HasUnsearchedText)
             {
                 if (!ExecuteSearch())
                     return true;
@@ -417,7 +430,7 @@ namespace RalriTia.WinForm.Components
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
-            if (_selectedItem == null && !string.IsNullOrEmpty(Text))
+            if (HasUnsearchedText)
             {
                 bool singleOnly = TrySingleSearchOnly;
                 TrySingleSearchOnly = true;
@@ -431,6 +444,14 @@ namespace RalriTia.WinForm.Components
                 }
             }
             base.OnLeave(e);
+        }
+
+        /// <summary>
+        /// Typed text that no choice shows yet.
+        /// </summary>
+        private bool HasUnsearchedText
+        {
+            get { return (_selectedItem == null || _typedOver) && !string.IsNullOrEmpty(Text); }
         }
 
         private void SetTextSilently(string text)
