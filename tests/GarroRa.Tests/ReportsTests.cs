@@ -639,5 +639,39 @@ namespace GarroRa.Tests
                 card.FindForm().Dispose();
             }
         }
+
+        // 1.12 (issue 135.1b): Dag Lund ▸ Send melding: a click on the first row (advokat), shown selected as the list opens,
+        // selects it, so Send melding opens the Ny melding form (it did nothing: the row was not in Selected.Rows).
+        [Fact]
+        public void SendMessageToTheClickedFirstRowOpensTheMessageForm()
+        {
+            Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Reports.GenericReportController(new Guid("5eed0000-0000-0000-0018-200000000002"));
+            using (System.Windows.Forms.Form screen = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("GenericReportUC", true).Any()))
+            {
+                System.Windows.Forms.Application.DoEvents();
+                var view = screen.Controls.Find("gridReport", true).Single().Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                var cell = view.GetCellDisplayRectangle(Enumerable.Range(0, view.ColumnCount).First(i => view.Columns[i].Visible), 0, false);
+                foreach (string name in new[] { "OnMouseDown", "OnMouseUp" })
+                    typeof(Control).GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(view,
+                        new object[] { new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, cell.X + 5, cell.Y + 5, 0) });
+                string form = null;
+                using (var send = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    send.Tick += (sender, e) =>
+                    {
+                        var dialog = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Visible && f.Text == "Ny melding");
+                        if (dialog == null)
+                            return;
+                        form = dialog.Text;
+                        dialog.Controls.OfType<System.Windows.Forms.TextBox>().Last().Text = "Partnermøte kl 15";
+                        dialog.DialogResult = System.Windows.Forms.DialogResult.OK;
+                    };
+                    send.Start();
+                    ((GarroRa.WinUI.UserControls.Finance.Reports.GenericReportUC)screen.Controls.Find("GenericReportUC", true).Single()).SendMessage();
+                }
+                Assert.Equal("Ny melding", form);
+            }
+        }
     }
 }

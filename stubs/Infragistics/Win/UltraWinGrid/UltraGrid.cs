@@ -121,6 +121,11 @@ namespace Infragistics.Win.UltraWinGrid
             switch (action)
             {
                 case UltraGridAction.EnterEditMode:
+                    // A row added since the last refresh is shown first, so that the edit begins in its cell.
+                    if (_refreshPending)
+                    {
+                        RefreshView();
+                    }
                     SyncCurrentCell();
                     UltraGridCell cell = CellAt(_view.CurrentCell);
                     // The program enters edit mode itself where a click only selects (RowSelect):
@@ -1003,12 +1008,10 @@ namespace Infragistics.Win.UltraWinGrid
                 if (_view.CurrentCell != target)
                 {
                     _view.CurrentCell = target;
-                    // Activating a row keeps the selection (Mono's view selects the current cell's row alone).
-                    if (Selected.Rows.Count > 0)
-                    {
-                        SyncSelectionToView();
-                    }
                 }
+                // Activating a row keeps the selection (Mono's view selects the current cell's row alone): a row shows
+                // as selected only when it is, so a click on it selects it.
+                SyncSelectionToView();
             }
             catch (InvalidOperationException)
             {
