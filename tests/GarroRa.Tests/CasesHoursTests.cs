@@ -2119,5 +2119,23 @@ namespace GarroRa.Tests
                 Assert.True(Part<System.Windows.Forms.Control>(card, "tabCase").Controls.OfType<System.Windows.Forms.TabControl>().Single().Focused);
             }
         }
+
+        // issue 135.1a: on the case card's Tilgang, a user given access with Legg til bruker leaves Ansatte at once.
+        [Fact]
+        public void UserGivenAccessLeavesAnsatteAtOnce()
+        {
+            Create.View = Views;
+            new EditCaseController(Case1001);
+            var card = Screen<EditCaseUserControl>();
+            using (card.FindForm())
+            {
+                Assert.True(card.SetCaseTabAsActive("tabAccessRights"));
+                var tab = Screen<CaseUserRightUserControl>();
+                var employees = Part<UltraGrid>(tab, "gridEmployees");
+                employees.Rows.Single(r => ((UserLimitedBE)r.ListObject).Id == Kari).Activate();
+                Part<System.Windows.Forms.Button>(tab, "btnAddUser").PerformClick();
+                Assert.True(employees.Rows.Single(r => ((UserLimitedBE)r.ListObject).Id == Kari).Hidden);
+            }
+        }
     }
 }

@@ -166,8 +166,12 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 HookCurrentItem(this, EventArgs.Empty);
             }
+            // A new binding makes its rows anew; a reset of the bound list keeps those of its items.
+            Rows.List.Clear();
             if (!_layoutInitialized && _dataSource != null)
             {
+                // The handler of InitializeLayout works on the rows of the binding it lays out (BuildRows keeps them).
+                Rows.List.AddRange((_list ?? new object[0]).Cast<object>().Select((item, index) => new UltraGridRow(band, item, index)));
                 _layoutInitialized = true;
                 _rebuilding++;
                 try
@@ -180,8 +184,6 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 OnLayoutChanged();
             }
-            // A new binding makes its rows anew; a reset of the bound list keeps those of its items.
-            Rows.List.Clear();
             BuildRows();
         }
 
@@ -328,7 +330,10 @@ namespace Infragistics.Win.UltraWinGrid
                         if (row != null)
                         {
                             row.ListIndex = index++;
-                            reInitialized.Add(row);
+                            if (row.TimesInitialized > 0)
+                            {
+                                reInitialized.Add(row);
+                            }
                         }
                         rows.Add(row ?? new UltraGridRow(band, item, index++));
                     }
