@@ -8,8 +8,13 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [DataContractAttribute(Name = "MoneyLaunderingListItemBE", Namespace = "http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.Case")]
-    public class MoneyLaunderingListItemBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags
+    public class MoneyLaunderingListItemBE : System.ComponentModel.INotifyPropertyChanged
     {
+        [field: NonSerialized]
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+        public bool HasChanges { get; set; }
+
         private string DataField;
 
         private System.DateTime? Data_DateField;
@@ -312,6 +317,12 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
                     this.RaisePropertyChanged("SimpelControlText");
                 }
             }
+        }
+
+        protected void RaisePropertyChanged(string propertyName)
+        {
+            this.HasChanges = true;
+            this.PropertyChanged?.Invoke(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
         }
     }
 }

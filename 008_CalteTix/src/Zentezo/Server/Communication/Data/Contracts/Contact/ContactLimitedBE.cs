@@ -8,7 +8,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Contact
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [DataContractAttribute(Name = "ContactLimitedBE", Namespace = "http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.Contact")]
-    public class ContactLimitedBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags
+    public class ContactLimitedBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityState
     {
         private System.Guid? AccountsIdField;
 

@@ -5,7 +5,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.DocumentManagement {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
     [System.Runtime.Serialization.DataContractAttribute(Name="DocumentBE", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.Communication.Data.Contracts.DocumentManagement")]
-    public class DocumentBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityFlags, CalteTix.Interface.IEntityState {
+    public class DocumentBE : Zentezo.Server.Communication.Data.Contracts.Utilities.EntityState, CalteTix.Interface.IEntityState {
         
         private System.Nullable<System.Guid> AccountsIdField;
         
