@@ -124,9 +124,9 @@ namespace Infragistics.Win.UltraWinGrid
             if (_dataSource != null)
             {
                 _list = ResolveList(_dataSource, _dataMember, DisplayLayout.Bands[0].Key);
-                // A binding source that stands for a data set's table hands on a new data set by
-                // changing its DataSource, not through the table's list.
-                if (_dataSource is BindingSource binding && binding.DataSource is System.Data.DataSet)
+                // A binding source hands on a new list or data set by changing its DataSource: a new
+                // binding, whose layout is initialized again.
+                if (_dataSource is BindingSource binding)
                 {
                     binding.DataSourceChanged -= BindingDataSourceChanged;
                     binding.DataSourceChanged += BindingDataSourceChanged;
@@ -280,6 +280,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void BindingDataSourceChanged(object sender, EventArgs e)
         {
+            _layoutInitialized = false;
             Bind();
         }
 
