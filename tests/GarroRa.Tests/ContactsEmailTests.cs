@@ -1291,5 +1291,27 @@ namespace GarroRa.Tests
             Assert.Empty(found("txtAddress", "Ola"));
             Assert.Contains(102, found("txtAddress", "0150"));
         }
+
+        // 2.11 (issue 135): 101's Saker show Rolle "Motpart" on 1001, and the grid's bar, moved to its end, brings
+        // the Rolle column whole into view.
+        [Fact]
+        public void CasesTabScrollsTheRoleOnTheCaseIntoView()
+        {
+            new EditContactController(Company);
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            var cases = (Infragistics.Win.UltraWinGrid.UltraGrid)card.Controls.Find("gridContactCases", true).Single();
+            Application.DoEvents();
+            HScrollBar bar = cases.Controls.OfType<HScrollBar>().Single();
+            bar.Value = bar.Maximum - bar.LargeChange + 1;
+            DataGridView view = cases.Controls.OfType<DataGridView>().Single();
+            Rectangle role = view.GetCellDisplayRectangle(view.Columns["CaseRoleName"].Index, 0, false);
+            role.Offset(view.Location);
+            string shown = cases.Rows.Single(r => r.Cells["Number"].Text == "1001").Cells["CaseRoleName"].Text;
+            int wanted = TextRenderer.MeasureText(shown, view.Font).Width;
+            card.FindForm().Dispose();
+
+            Assert.Equal("Motpart", shown);
+            Assert.True(cases.ClientRectangle.Contains(role) && role.Width >= wanted, "Rolle at " + role + " in " + cases.ClientRectangle);
+        }
     }
 }

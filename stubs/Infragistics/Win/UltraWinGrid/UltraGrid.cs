@@ -648,6 +648,11 @@ namespace Infragistics.Win.UltraWinGrid
             // (Filled columns fill the view, which is the grid's width unless their least widths take more room.)
             bool fill = _view.AutoSizeColumnsMode == DataGridViewAutoSizeColumnsMode.Fill;
             int columns = _view.Columns.Cast<DataGridViewColumn>().Sum(c => fill ? c.MinimumWidth : c.Width) + edges;
+            if (fill && columns > width)
+            {
+                // Where the least widths take more room than the grid has, a column of no least width of its own keeps its width.
+                columns += _view.Columns.Cast<DataGridViewColumn>().Take(count).Where(c => _viewColumns[c.Index].MinWidth <= 0).Sum(c => (int)c.FillWeight - c.MinimumWidth);
+            }
             bool scrolls = columns > width && width > 0;
             if (scrolls)
             {
