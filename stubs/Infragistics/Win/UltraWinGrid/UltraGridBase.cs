@@ -280,7 +280,20 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void BindingDataSourceChanged(object sender, EventArgs e)
         {
-            _layoutInitialized = false;
+            if (!(((BindingSource)sender).DataSource is System.Data.DataSet))
+            {
+                // (The source's reset has already made the rows of its new list.)
+                _rebuilding++;
+                try
+                {
+                    OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
+                }
+                finally
+                {
+                    _rebuilding--;
+                }
+                return;
+            }
             Bind();
         }
 
