@@ -1274,5 +1274,29 @@ namespace GarroRa.Tests
             next.Verify(w => w.ChangeTheme("ZentezoBlack"));
             nextMenu.Verify(m => m.SetMenuText(false));
         }
+
+        // 1.8 (issue 138.2): a right-click on the toolbar opens the program's own toolbar menu, whose
+        // Skjul automatisk tells the window to hide itself.
+        [Fact]
+        public void ToolbarRightClickMenuTurnsOnAutoHide()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            var controller = new Mock<GarroRa.UI.Interfaces.Forms.Controllers.Main.IMenuItemsController>();
+            var menu = new GarroRa.WinUI.Forms.Menubar.MenuItemsUC { Controller = controller.Object };
+            using (var form = new System.Windows.Forms.Form())
+            {
+                form.Controls.Add(menu);
+                form.Show();
+                var toolbar = menu.Controls.Cast<System.Windows.Forms.Control>().SelectMany(c => c.Controls.OfType<System.Windows.Forms.ToolStrip>()).First();
+                typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(toolbar, new object[] { System.Windows.Forms.Message.Create(toolbar.Handle, 0x0205, IntPtr.Zero, (IntPtr)((5 << 16) | (toolbar.Width - 5))) });
+                var menus = (List<WeakReference>)typeof(System.Windows.Forms.ToolStripManager).GetField("toolstrips", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+                var popup = menus.Select(m => m.Target).OfType<System.Windows.Forms.ContextMenuStrip>().Last(m => m.Visible);
+                popup.Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text == "Skjul automatisk").PerformClick();
+                popup.Close();
+
+                controller.Verify(c => c.AutoHideClicked(true));
+            }
+        }
     }
 }

@@ -288,6 +288,14 @@ namespace Infragistics.Win.UltraWinToolbars
                 strip.Text = toolbar.Text;
                 strip.GripStyle = ToolStripGripStyle.Hidden;
                 strip.ShowItemToolTips = ShowToolTips;
+                // A right-click on a toolbar raises BeforeToolbarListDropdown; the stand-in has no toolbar list to show.
+                strip.MouseUp += (sender, e) =>
+                {
+                    if (e.Button == MouseButtons.Right)
+                    {
+                        BeforeToolbarListDropdown?.Invoke(this, new BeforeToolbarListDropdownEventArgs());
+                    }
+                };
                 foreach (ToolBase tool in toolbar.Tools)
                 {
                     if (tool.InstanceProps.IsFirstInGroup && strip.Items.Count > 0)
