@@ -336,6 +336,8 @@ namespace ZentezoServer
                 { "DeleteAccountsAccountsUnused", (store, op, args) =>
                     {
                         HashSet<Guid> used = new HashSet<Guid>(Stored<FM.AccountsEntryBE>(store).Select(e => e.AccountsAccountId));
+                        // issue 138.3c: an account is in use, too, that the ledger's account functions or settings name, or that an invoice or open post uses.
+                        used.UnionWith(AccountsInUse(store, (Guid)args[0]));
                         store.Remove(a => a is FM.AccountsAccountBE && ((FM.AccountsAccountBE)a).AccountsId == (Guid)args[0] && !used.Contains(((FM.AccountsAccountBE)a).Id));
                         return null;
                     } },
@@ -2841,6 +2843,10 @@ namespace ZentezoServer
             // invoice's number and its voucher's.
             int voucher = series.GetVoucherInvoiceNumber() + 1;
             invoice.Number = voucher.ToString();
+            // issue 138.3b: with the ledger's "Generer KID på faktura" (BbsSettings.OcrIsActive) the invoice gets its KID, in the
+            // seed's form (10001 of contact 101: 0101100014): the contact's number in 4 digits, the invoice's in 5, a modulus 10 check digit.
+            if (Ledger(store, accountsId)?.BbsSettings?.OcrIsActive == true)
+                invoice.CustomerIdentificationNumber = WithModulus10(Stored<ContactBE>(store).Where(c => c.Id == invoice.ContactId).Select(c => c.Number).FirstOrDefault().ToString("0000") + voucher.ToString("00000"));
             List<FM.AccountsEntryBE> entries = data.Where(d => d.PostingAmount != 0).Select(d =>
             {
                 FM.AccountsEntryBE e = With(Entry(store, accountsId, d.AccountId, d.PostingAmount, "Faktura " + invoice.Number + " " + d.AccountName), invoice.CaseId, invoice.ContactId, invoice.Number, invoice.Id);
@@ -2886,6 +2892,16 @@ namespace ZentezoServer
             store.Add(invoice);
             AddOpenPost(store, invoice, series, voucher);
             return invoice;
+        }
+
+        /// <summary>
+        /// issue 138.3b: the digits with their modulus 10 check digit: from the right every second digit is doubled (a product
+        /// over 9 counts as the sum of its digits), and the check digit makes the sum divide by 10.
+        /// </summary>
+        private static string WithModulus10(string digits)
+        {
+            int sum = digits.Reverse().Select((c, n) => (c - '0') * (n % 2 == 0 ? 2 : 1)).Sum(d => d / 10 + d % 10);
+            return digits + (10 - sum % 10) % 10;
         }
 
         /// <summary>
@@ -3249,6 +3265,22 @@ namespace ZentezoServer
                 list.Add(item);
             }
             return list;
+        }
+
+        /// <summary>
+        /// issue 138.3c: the ledger's accounts in use besides those posted on: each account with an account function, each
+        /// account the ledger's remittance and OCR (BBS) settings name, and each account of an outgoing invoice or open post.
+        /// </summary>
+        private static IEnumerable<Guid> AccountsInUse(ContractStore store, Guid accountsId)
+        {
+            AccountsBE ledger = Ledger(store, accountsId);
+            IEnumerable<Guid?> settings = new object[] { ledger?.RemittanceSettings, ledger?.BbsSettings }.Where(x => x != null)
+                .SelectMany(x => x.GetType().GetProperties().Where(p => p.PropertyType == typeof(Guid?) && p.Name.StartsWith("AccountsAccount")).Select(p => (Guid?)p.GetValue(x)))
+                .Concat((ledger?.RemittanceSettings?.AccountsAccountCurrency ?? new List<AccountsAccountBE>()).Select(a => (Guid?)a.Id));
+            return Stored<AccountsAccountBE>(store).Where(a => a.AccountsId == accountsId && a.AccountsAccountFunctionId != null).Select(a => (Guid?)a.Id).Concat(settings)
+                .Concat(Stored<OutgoingInvoiceBE>(store).SelectMany(i => (i.InvoiceData ?? new List<OutgoingInvoiceDataBE>()).Select(d => (Guid?)d.AccountId).Concat(new[] { i.CreditMemoAccountsAccountId, i.PaymentAccountsAccountId })))
+                .Concat(Stored<OutgoingInvoiceOpenPostsBE>(store).SelectMany(p => new[] { (Guid?)p.AccountsAccountId, p.PaymentAccountsAccountId }))
+                .Where(id => id != null).Select(id => id.Value);
         }
 
         /// <summary>

@@ -1418,5 +1418,32 @@ namespace GarroRa.Tests
                 accounts.Save(account);
             }
         }
+
+        // 7.1 (issue 138.3b): with Generer KID på faktura ticked, the invoice F7 makes on 2201 gets its KID: the contact's number
+        // 2201, the invoice's number and a modulus 10 check digit.
+        [Fact]
+        public void Job7_1_InvoiceMadeWithKidTickedGetsTheContactsAndItsNumberAndACheckDigit()
+        {
+            AccountsSA ledgers = new AccountsSA(ServiceInfo.ActiveConnection);
+            AccountsBE ledger = ledgers.Get(Ledger);
+            ledger.BbsSettings.OcrIsActive = true;
+            ledgers.Save(ledger);
+            try
+            {
+                using (Form screen = InvoiceScreenWithPosts(new DateTime(2026, 10, 8)))
+                    Press(screen.Controls.Find("txtInvoiceTitleLineTwo", true).Single(), Keys.F7);
+            }
+            finally
+            {
+                ledger = ledgers.Get(Ledger);
+                ledger.BbsSettings.OcrIsActive = false;
+                ledgers.Save(ledger);
+            }
+            OutgoingInvoiceOpenPostsBE post = Invoices.GetOutgoingInvoicesByCaseOrContactId(Ledger, Case, null, true).Last();
+            string kid = Invoices.GetOutgoingInvoice(post.Id).CustomerIdentificationNumber;
+            Assert.StartsWith("2201" + post.Number.PadLeft(5, '0'), kid);
+            Assert.Equal(10, kid.Length);
+            Assert.True(ModulusControl.CidModulusControl10(kid));
+        }
     }
 }

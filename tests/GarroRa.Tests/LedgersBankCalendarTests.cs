@@ -1423,5 +1423,44 @@ namespace GarroRa.Tests
             screen.FindForm()?.Dispose();
             Directory.Delete(folder, true);
         }
+
+        // 9.5 (issue 138.3c): Kontoer of the client ledger, Slett ubrukte kontoer, Ja: nothing is posted on 1505 and 1925, but
+        // 1505 has an account function and the ledger's OCR settings name 1925 as their bank account, so both stay; the unused 6997 is deleted.
+        [Fact]
+        public void DeleteUnusedAccountsKeepsTheAccountsThatFunctionsAndSettingsName()
+        {
+            var accounts = new AccountsAccountSA(ServiceInfo.ActiveConnection);
+            Func<int, Guid?, AccountsAccountBE> saved = (number, function) =>
+            {
+                AccountsAccountBE account = accounts.New();
+                account.AccountsId = LedgerSession.Client;
+                account.AccountNumber = number;
+                account.Name = "Konto " + number;
+                account.AccountsAccountFunctionId = function;
+                return accounts.Save(account);
+            };
+            saved(1505, DataIdentificator.AccountsAccountFunction.Debitorerkundefordringer);
+            AccountsAccountBE bank = saved(1925, null);
+            saved(6997, null);
+            AccountsSA ledgers = Accounts();
+            AccountsBE ledger = ledgers.Get(LedgerSession.Client);
+            ledger.BbsSettings.AccountsAccountBankId = bank.Id;
+            ledgers.Save(ledger);
+            var list = new GarroRa.WinUI.UserControls.Finance.ListAccountsAccountUC();
+            _view.Setup(v => v.AccountsAccountList()).Returns(list);
+            _view.Setup(v => v.MainForm).Returns(new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object);
+            new ListAccountsAccountController(GarroRa.UI.Controllers.UserControls.SearchMode.Open, LedgerSession.Client, null, false);
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) => System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)
+                ?.Controls.Find("btnYes", true).OfType<System.Windows.Forms.Button>().Single().PerformClick();
+            answer.Start();
+            list.DeleteSelected();
+            answer.Dispose();
+            List<int> shown = ((UltraGrid)Box(list, "_grid")).Rows.Select(r => ((AccountsAccountBE)r.ListObject).AccountNumber).ToList();
+            Assert.Contains(1505, shown);
+            Assert.Contains(1925, shown);
+            Assert.DoesNotContain(6997, shown);
+            list.FindForm()?.Dispose();
+        }
     }
 }
