@@ -2137,5 +2137,26 @@ namespace GarroRa.Tests
                 Assert.True(employees.Rows.Single(r => ((UserLimitedBE)r.ListObject).Id == Kari).Hidden);
             }
         }
+
+        // issue 138.4a: the AML form's Fra kontakt, Forenklet, Normal and Utvidet columns mark each row's flags as its Excel export does.
+        [Fact]
+        public void AmlFormMarksWhereEachRowIsTakenFromAndAsked()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Kontroll Olsen");
+                new EditMoneyLaunderingController((Guid?)null, sak.CaseContacts.Single(), sak.Number, false);
+                var card = Screen<GarroRa.WinUI.UserControls.Case.MoneyLaundering.EditMoneyLaunderingUC>();
+                using (card.FindForm())
+                {
+                    var grid = Part<UltraGrid>(card, "gridMoneyLaundering");
+                    Func<string, string[]> marks = key => new[] { "FromContactText", "SimpelControlText", "NormalControlText", "ExtendedControlText" }
+                        .Select(column => grid.Rows.Single(r => r.Cells["Key"].Text == key).Cells[column].Text).ToArray();
+                    Assert.Equal(new[] { "Ko", "Fe", "No", "Fo" }, marks("DateOfBirth"));
+                    Assert.Equal(new[] { "", "Fe", "", "" }, marks("SimpleCtrlGrounds"));
+                }
+            }
+        }
     }
 }

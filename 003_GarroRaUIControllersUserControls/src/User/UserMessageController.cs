@@ -96,8 +96,8 @@ namespace GarroRa.UI.Controllers.UserControls.User
                 form.StartPosition = FormStartPosition.CenterParent;
                 form.MinimizeBox = false;
                 form.MaximizeBox = false;
-                txtTitle.SetBounds(12, 12, 376, 23);
-                txtMessage.SetBounds(12, 44, 376, 170);
+                txtTitle.SetBounds(76, 12, 312, 23);
+                txtMessage.SetBounds(76, 44, 312, 170);
                 txtMessage.Multiline = true;
                 txtMessage.ScrollBars = ScrollBars.Vertical;
                 btnSend.Text = "Send";
@@ -106,7 +106,8 @@ namespace GarroRa.UI.Controllers.UserControls.User
                 btnCancel.Text = "Avbryt";
                 btnCancel.SetBounds(313, 224, 75, 25);
                 btnCancel.DialogResult = DialogResult.Cancel;
-                form.Controls.AddRange(new Control[] { txtTitle, txtMessage, btnSend, btnCancel });
+                form.Controls.AddRange(new Control[] { new Label { Text = "Tittel", Bounds = new System.Drawing.Rectangle(12, 15, 60, 20) }, txtTitle,
+                    new Label { Text = "Melding", Bounds = new System.Drawing.Rectangle(12, 47, 60, 20) }, txtMessage, btnSend, btnCancel });
                 form.AcceptButton = btnSend;
                 form.CancelButton = btnCancel;
                 if (form.ShowDialog() != DialogResult.OK || string.IsNullOrWhiteSpace(txtMessage.Text))

@@ -167,6 +167,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.MoneyLaundering
                     SimpelControl = (bool)field[4],
                     NormalControl = (bool)field[5],
                     ExtendedControl = (bool)field[6],
+                    FromContactText = (bool)field[3] ? "Ko" : string.Empty,
+                    SimpelControlText = (bool)field[4] ? "Fe" : string.Empty,
+                    NormalControlText = (bool)field[5] ? "No" : string.Empty,
+                    ExtendedControlText = (bool)field[6] ? "Fo" : string.Empty,
                 };
                 switch (type)
                 {
