@@ -941,7 +941,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Incomming.
+        ///   Looks up a localized string similar to Inn.
         /// </summary>
         internal static string Incomming {
             get {
@@ -2678,7 +2678,7 @@ namespace GarroRa.WinUI.UserControls.Case {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Outgoing.
+        ///   Looks up a localized string similar to Ut.
         /// </summary>
         internal static string Outgoing {
             get {
