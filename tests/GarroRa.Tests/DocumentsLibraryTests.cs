@@ -1282,5 +1282,27 @@ namespace GarroRa.Tests
             Assert.Equal(new byte[] { 4, 2 }, File.ReadAllBytes(opened.DocumentPath));
             opened.Dispose();
         }
+
+        // issue 138.1b: Dokumentmaler ▸ Ny with a Word file holding a bookmark, Lagre: the Bokmerker grid's Gyldig column shows the
+        // text of the value list the card gives it, "Ugyldig bokmerke", and no check box.
+        [Fact]
+        public void TemplateBookmarkShowsItsValueListText()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "Fullmaktsmal.docx");
+            using (var word = DocumentFormat.OpenXml.Packaging.WordprocessingDocument.Create(file, DocumentFormat.OpenXml.WordprocessingDocumentType.Document))
+                word.AddMainDocumentPart().Document = new DocumentFormat.OpenXml.Wordprocessing.Document(new DocumentFormat.OpenXml.Wordprocessing.Body(new DocumentFormat.OpenXml.Wordprocessing.Paragraph(
+                    new DocumentFormat.OpenXml.Wordprocessing.BookmarkStart { Name = "Klientnavn", Id = "0" }, new DocumentFormat.OpenXml.Wordprocessing.BookmarkEnd { Id = "0" })));
+            RealViews();
+            new GarroRa.UI.Controllers.UserControls.Case.Document.Registers.SearchDocumentTemplateController().NewClicked();
+            var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Case.Document.Registers.EditDocumentTemplateUC>().Last();
+            card.Controller.AddTemplateFile(file, true);
+            card.FindForm().Show();
+            ClickToolbarButton(card.FindForm(), "Lagre");
+            Application.DoEvents();
+            DataGridView shown = card.Controls.Find("gridBookmarks", true).Single().Controls.OfType<DataGridView>().Single();
+            object validity = shown.Rows[0].Cells["IsValidBookmark"].FormattedValue;
+            CloseViews();
+            Assert.Equal("Ugyldig bokmerke", validity);
+        }
     }
 }

@@ -958,7 +958,8 @@ namespace GarroRa.Tests
         }
 
         // 11.1 (issue 88.3): the calendar list printed (Skriv ut ▸ the preview's print button) leaves a meeting
-        // row's hidden Fullført empty, as the screen shows it, while the to-do row prints its value.
+        // row's hidden Fullført empty, as the screen shows it, while the to-do row prints its value; the
+        // picture column I Outlook prints empty, as it shows (issue 138.1c).
         [Fact]
         public void PrintedCalendarListLeavesAMeetingsHiddenCompletedMarkEmpty()
         {
@@ -988,8 +989,8 @@ namespace GarroRa.Tests
                 string[] page = ReportsTests.Printed(() => print.PerformClick()).Split('\n');
                 Func<string, int> falses = title => System.Text.RegularExpressions.Regex.Matches(page.Single(l => l.Contains(title)), "False").Count;
 
-                Assert.Equal(1, falses("Tingmøte")); // I Outlook only
-                Assert.Equal(2, falses("Les anke")); // Fullført and I Outlook
+                Assert.Equal(0, falses("Tingmøte"));
+                Assert.Equal(1, falses("Les anke")); // Fullført only
             }
             finally
             {

@@ -538,7 +538,8 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     viewColumn = new DataGridViewButtonColumn();
                 }
-                else if (type == typeof(bool) || column.Style == ColumnStyle.CheckBox)
+                // A yes/no column with a value list shows the list's text, as other value-list columns do.
+                else if (type == typeof(bool) && !(column.ValueList is ValueList) || column.Style == ColumnStyle.CheckBox)
                 {
                     viewColumn = new DataGridViewCheckBoxColumn { ThreeState = type != column.DataType };
                 }

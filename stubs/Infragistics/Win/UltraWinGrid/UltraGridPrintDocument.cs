@@ -79,7 +79,9 @@ namespace Infragistics.Win.UltraWinGrid
                     foreach (UltraGridColumn column in columns)
                     {
                         float width = Grid.ShownWidth(column) * scale;
-                        string text = _nextRow < rows.Length ? (rows[_nextRow].Cells[column].Hidden ? null : rows[_nextRow].Cells[column].Text) // a hidden cell prints empty, as it shows
+                        UltraGridCell cell = _nextRow < rows.Length ? rows[_nextRow].Cells[column] : null;
+                        // A hidden cell, and a picture column's cell whose value is no picture, print empty, as they show.
+                        string text = cell != null ? (cell.Hidden || typeof(Image).IsAssignableFrom(column.DataType) && !(cell.Value is Image) ? null : cell.Text)
                             : sums[_nextRow - rows.Length].TryGetValue(column, out SummaryValue sum) ? sum.SummaryText : null;
                         DrawCell(e.Graphics, text, font, x, y, width, textScale);
                         x += width;
