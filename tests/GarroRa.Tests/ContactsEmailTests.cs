@@ -1313,5 +1313,39 @@ namespace GarroRa.Tests
             Assert.Equal("Motpart", shown);
             Assert.True(cases.ClientRectangle.Contains(role) && role.Width >= wanted, "Rolle at " + role + " in " + cases.ClientRectangle);
         }
+
+        // 2.1 (issue 138.1a): Kontaktnavn "a" + Søk makes row 0 the active row, which shows in the designer's orange;
+        // the mark moves with the active row.
+        [Fact]
+        public void SearchShowsTheActiveRowInOrange()
+        {
+            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single();
+            DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+            screen.SearchType = "std";
+            screen.ContactName = "a";
+            search.SearchClicked();
+            Func<int[]> orange = () =>
+            {
+                Application.DoEvents();
+                using (Bitmap shown = new Bitmap(view.Width, view.Height))
+                {
+                    view.DrawToBitmap(shown, new Rectangle(Point.Empty, view.Size));
+                    return Enumerable.Range(0, 3).Where(i =>
+                    {
+                        Rectangle row = view.GetRowDisplayRectangle(i, false);
+                        return Enumerable.Range(row.Left, row.Width).Any(x => shown.GetPixel(x, row.Top + 2).ToArgb() == Color.Orange.ToArgb());
+                    }).ToArray();
+                }
+            };
+            int[] first = orange();
+            grid.Rows[1].Activate();
+            int[] moved = orange();
+            screen.FindForm().Dispose();
+
+            Assert.Equal(new[] { 0 }, first);
+            Assert.Equal(new[] { 1 }, moved);
+        }
     }
 }

@@ -1215,9 +1215,12 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     return;
                 }
-                Color back = FirstColor(cell.Appearance.BackColor, cell.Row.Appearance.BackColor, cell.Row.CellAppearance.BackColor,
+                // The active row shows its layout's active row look, unless active appearances are off in the layout or the band.
+                Appearance active = cell.Row == _grid.ActiveRow && _grid.DisplayLayout.Override.ActiveAppearancesEnabled != DefaultableBoolean.False
+                    && cell.Row.Band.Override.ActiveAppearancesEnabled != DefaultableBoolean.False ? _grid.DisplayLayout.Override.ActiveRowAppearance : new Appearance();
+                Color back = FirstColor(cell.Appearance.BackColor, active.BackColor, cell.Row.Appearance.BackColor, cell.Row.CellAppearance.BackColor,
                     cell.Column.CellAppearance.BackColor);
-                Color fore = FirstColor(cell.Appearance.ForeColor, cell.Row.Appearance.ForeColor, cell.Row.CellAppearance.ForeColor,
+                Color fore = FirstColor(cell.Appearance.ForeColor, active.ForeColor, cell.Row.Appearance.ForeColor, cell.Row.CellAppearance.ForeColor,
                     cell.Column.CellAppearance.ForeColor);
                 if (!back.IsEmpty)
                 {
