@@ -168,7 +168,9 @@ namespace ZentezoServer
         /// Members of a short form that are the item's own only, empty when it has none (a library
         /// document's Nr, not its owner's number; issue 97.5).
         /// </summary>
-        private static readonly HashSet<string> OwnMembers = new HashSet<string> { "LibraryDocumentLimitedBE.Number" };
+        private static readonly HashSet<string> OwnMembers = new HashSet<string> { "LibraryDocumentLimitedBE.Number",
+            // issue 138.3a: a contact's Kortform, not its Ansvarlig's (ClientResponsible.Shortform)
+            "ContactLimitedBE.Shortform", "ContactExtendedBE.Shortform" };
 
         /// <summary>
         /// The full item copied into its short form (Copy); each member left empty is then filled

@@ -1775,6 +1775,8 @@ namespace ZentezoServer
                         ClientResponsibleName = client.ResponsibleUserFullName, ClientResponsibleINI = client.ResponsibleUserInitials,
                         RiskType = risk.ToString(), RiskTypeName = riskNames[Math.Min(Math.Max(risk, 0), 4)], MoneyLaunderingTypeId = type,
                         MoneyLaunderingTypeCode = typeName ?? client.MoneyLaunderingTypeCode, MoneyLaunderingTypeName = typeName ?? client.MoneyLaunderingTypeName,
+                        // issue 138.3d: the saved form's Legitimasjon
+                        Credentials = (saved ?? client.MoneyLaundering)?.Credentials,
                         Conclusion = (saved ?? client.MoneyLaundering)?.Conclusion, RoleTypeId = client.RoleTypeId, RoleTypeCode = client.RoleTypeCode, RoleTypeName = client.RoleTypeName
                     });
                 }

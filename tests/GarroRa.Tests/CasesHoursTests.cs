@@ -2137,5 +2137,38 @@ namespace GarroRa.Tests
                 Assert.True(employees.Rows.Single(r => ((UserLimitedBE)r.ListObject).Id == Kari).Hidden);
             }
         }
+
+        // 3.21 (issue 138.3d): Hvitvaskingsliste shows the Legitimasjon typed in the client's AML form and saved with Lagre.
+        [Fact]
+        public void AmlListShowsTheSavedFormsLegitimasjon()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = SavedCaseOfOlsen(cases, "Legitimasjon i listen");
+                new EditMoneyLaunderingController((Guid?)null, sak.CaseContacts.Single(), sak.Number, false);
+                var card = Screen<GarroRa.WinUI.UserControls.Case.MoneyLaundering.EditMoneyLaunderingUC>();
+                using (card.FindForm())
+                {
+                    var grid = Part<UltraGrid>(card, "gridMoneyLaundering");
+                    grid.Rows.Single(r => "Credentials".Equals(r.Cells["Key"].Value)).Cells["Data"].Activate();
+                    grid.PerformAction(UltraGridAction.EnterEditMode);
+                    var view = grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                    view.EditingControl.Text = "Pass 1";
+                    view.EndEdit();
+                    card.Save();
+                }
+
+                new MoneyLaunderingListController();
+                var list = Screen<MoneyLaunderingListUC>();
+                using (list.FindForm())
+                {
+                    Part<ContactSearchTextBox>(list, "srchCaseResponsible").Id = null;
+                    list.RefreshData();
+                    var row = Part<UltraGrid>(list, "gridReport").Rows.Single(r => ((MoneyLaunderingListBE)r.ListObject).CaseNumber == sak.Number);
+                    Assert.Equal("Pass 1", row.Cells["Credentials"].Text);
+                }
+            }
+        }
     }
 }

@@ -1313,5 +1313,30 @@ namespace GarroRa.Tests
             Assert.Equal("Motpart", shown);
             Assert.True(cases.ClientRectangle.Contains(role) && role.Width >= wanted, "Rolle at " + role + " in " + cases.ClientRectangle);
         }
+
+        // 2.1 (issue 138.3a): a contact given Ansvarlig KS and saved shows its own Kortform in Kontakter, empty as
+        // on its card, not its Ansvarlig's.
+        [Fact]
+        public void SearchRowShowsTheContactsOwnShortformNotItsResponsibles()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Kortform Ansvarlig AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact = Contacts.Save(contact);
+            new EditContactController(contact.Id);
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            var responsible = (RalriTia.WinForm.Components.ProSearchTextBox)card.Controls.Find("searchClientResponsible", true).Single();
+            responsible.Text = "KS";
+            responsible.ExecuteSearch();
+            card.Save();
+            card.FindForm().Dispose();
+            SearchContactController search = new SearchContactController(GarroRa.UI.Interfaces.Misc.Enums.OperationMode.Normal, GarroRa.UI.Interfaces.Enums.SearchFilter.All);
+            SearchContactsUC screen = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<SearchContactsUC>().Last();
+            var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridContacts", true).Single();
+            screen.Controls.Find("txtContactName", true).Single().Text = "Kortform Ansvarlig";
+            search.SearchClicked();
+
+            Assert.Equal(new[] { "" }, grid.Rows.Select(r => r.Cells["Shortform"].Text));
+        }
     }
 }
