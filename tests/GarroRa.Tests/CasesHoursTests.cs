@@ -2137,5 +2137,16 @@ namespace GarroRa.Tests
                 Assert.True(employees.Rows.Single(r => ((UserLimitedBE)r.ListObject).Id == Kari).Hidden);
             }
         }
+
+        // issue 138.4b: the card of the active case 1001 shows Sluttdato empty, as the case list does (not 01.01.0001).
+        [Fact]
+        public void ActiveCaseCardShowsSluttdatoEmpty()
+        {
+            Create.View = Views;
+            new EditCaseController(Case1001);
+            var card = Screen<EditCaseUserControl>();
+            using (card.FindForm())
+                Assert.Equal("", Part<RalriTia.WinForm.Components.ProDate>(card, "dateEndDate").Text);
+        }
     }
 }

@@ -1423,5 +1423,26 @@ namespace GarroRa.Tests
             screen.FindForm()?.Dispose();
             Directory.Delete(folder, true);
         }
+
+        // 11.1 (issue 138.4d): Kalender ▸ Kalender shows the Saksnr column, and it stays shown Søk after Søk.
+        [Fact]
+        public void CalendarCaseColumnStaysShownSearchAfterSearch()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new SearchCalendarController(CalendarMode.Normal);
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            SearchCalendarUC list = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<SearchCalendarUC>().Last();
+            var column = ((UltraGrid)Box(list, "gridCalendar")).DisplayLayout.Bands[0].Columns["CaseNr"];
+            using (list.FindForm())
+            {
+                foreach (int search in new[] { 1, 2 })
+                {
+                    ((System.Windows.Forms.Button)Box(list, "btnSearch")).PerformClick();
+                    Assert.False(column.Hidden, "after Søk " + search);
+                }
+            }
+        }
     }
 }

@@ -1344,5 +1344,25 @@ namespace GarroRa.Tests
             Assert.Equal(new CountrySA(ServiceInfo.ActiveConnection).GetByCountryCode("SE").Id, new PostalAddressSA(ServiceInfo.ActiveConnection).Get(card.Controller.CurrentElementCopy.Id).CountryId);
             card.FindForm().Dispose();
         }
+
+        // 15.4 (issue 138.4e): Postnumre, a card of Norge: Land typed over as "Xyz", which names no country, + Tab
+        // shows again the country the card keeps.
+        [Fact]
+        public void PostalCodeLandTypedAsXyzShowsTheKeptCountryAfterTab()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditPostalAddressController(new CountryBE { Id = DataIdentificator.Country.Norge, Name = "Norge" }, "9798");
+            var card = Shown<EditPostalAddressUC>();
+            var land = (TextBox)card.Controls.Find("srchCountry", true).Single();
+            land.Focus();
+            land.SelectAll();
+            foreach (char key in "Xyz")
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(land, new object[] { Message.Create(land.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+            Message tab = Message.Create(land.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
+            land.PreProcessControlMessage(ref tab);
+            Assert.Equal("Norge", land.Text);
+            card.FindForm().Dispose();
+        }
     }
 }

@@ -585,7 +585,7 @@ namespace GarroRa.UI.Controllers.UserControls.User
 
                 var employedFrom = CurrentElementCopy.EmployedFrom;
                 var employedTo = CurrentElementCopy.EmployedTo;
-                if (employedTo != null && employedTo.Value.Date < employedFrom.Date)
+                if (employedTo != null && employedTo.Value.Date < employedFrom?.Date)
                 {
                     CurrentElementCopy.EmployedFrom = employedTo.Value;
                 }

@@ -192,7 +192,8 @@ namespace RalriTia.WinForm.Components
 
         /// <summary>
         /// Searches the text as the search mode says and takes the result as the choice. Empty
-        /// text clears the choice. Returns true when an item is chosen afterwards.
+        /// text clears the choice; typed text that finds nothing shows again the item a handler
+        /// kept. Returns true when an item is chosen afterwards.
         /// </summary>
         public bool ExecuteSearch()
         {
@@ -220,6 +221,8 @@ namespace RalriTia.WinForm.Components
 
             if (item != null)
                 SelectedItem = item;
+            else if (_typedOver)
+                SelectedItem = _selectedItem;
             return _selectedItem != null;
         }
 

@@ -404,7 +404,7 @@ namespace GarroRa.WinUI.UserControls.Calendar
         /// </summary>
         public bool ShowCaseColumn
         {
-            get { return gridCalendar.DisplayLayout.Bands[0].Columns["CaseNr"].Hidden; }
+            get { return !gridCalendar.DisplayLayout.Bands[0].Columns["CaseNr"].Hidden; }
             set
             {
                 if (gridCalendar.DisplayLayout != null)

@@ -36,7 +36,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
 
         private System.Collections.Generic.List<Zentezo.Server.Communication.Data.Contracts.Case.CaseUserRightsBE> CaseUserRightsField;
 
-        private System.DateTime ClosedDateField;
+        private System.DateTime? ClosedDateField;
 
         private System.DateTime? DeleteDateField;
 
@@ -314,7 +314,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.Case
         }
 
         [DataMemberAttribute()]
-        public System.DateTime ClosedDate
+        public System.DateTime? ClosedDate
         {
             get
             {

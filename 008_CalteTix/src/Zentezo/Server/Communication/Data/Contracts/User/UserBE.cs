@@ -18,7 +18,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
 
         private System.Guid? DepartmentIdField;
 
-        private System.DateTime EmployedFromField;
+        private System.DateTime? EmployedFromField;
 
         private System.DateTime? EmployedToField;
 
@@ -117,7 +117,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.User
         }
 
         [DataMemberAttribute()]
-        public System.DateTime EmployedFrom
+        public System.DateTime? EmployedFrom
         {
             get
             {
