@@ -140,6 +140,10 @@ namespace ZentezoServer
                 // A user by initials is the user whose short form (its contact's) has exactly those initials.
                 { "GetUserByInitials", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE>(store)
                     .FirstOrDefault(u => string.Equals(u.Shortform, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
+                // ---- issue 141.1a: without includeFormerEmployees ("Vis bare aktive brukere") a user whose Ansatt til lies before today is left out ----
+                { "FindUsersLimited", (store, op, args) => store.Filter(typeof(UserLimitedBE), op, args).Cast<UserLimitedBE>()
+                    .Where(u => (bool)args[1] || !(u.EmployedTo < DateTime.Today)).ToList() },
+                // ---- end of issue 141.1a ----
                 { "GetRateForUserInCase", (store, op, args) => RateForUserInCase(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0],
                     (Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE)args[1], (Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE)args[2], (decimal)args[3], (bool)args[4], (DateTime)args[5]) },
                 { "ChangeHourAndCostInvoiceType", (store, op, args) => ChangeInvoiceType(store, (Guid)args[0], (Guid)args[1]) },

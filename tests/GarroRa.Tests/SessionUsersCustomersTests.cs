@@ -1173,6 +1173,35 @@ namespace GarroRa.Tests
                 Assert.Equal(DataIdentificator.UserRightType.Full, groups.GetAll().Single(g => g.Name == "Skrivegruppe").UsergroupRights.Single(r => r.UserAreaId == area).UserRightTypeId);
             }
         }
+
+        // 12.1, 12.2 (issue 141.1a): a user ended on its card by Slett ▸ Ja (Ansatt til yesterday) leaves Brukere searched
+        // with "Vis bare aktive brukere" ticked, and is listed again with the tick taken off.
+        [Fact]
+        public void UserEndedBySlettIsListedOnlyWithoutTheActiveTick()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            using (var search = new GarroRa.UI.Controllers.UserControls.User.SearchUserController(SearchMode.Open))
+            using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                var list = Shown<GarroRa.WinUI.UserControls.User.SearchUserUC>();
+                Func<bool> clerkListed = () => list.SearchGrid.Rows.Any(r => "clerk".Equals(r.Cells["Username"].Value));
+                list.SearchGrid.ActiveRow = list.SearchGrid.Rows.Single(r => "clerk".Equals(r.Cells["Username"].Value));
+                search.OpenClicked();
+                var card = Shown<GarroRa.WinUI.UserControls.User.EditUserUC>();
+                answer.Tick += (s, e) => Shown<System.Windows.Forms.Button>(b => b.Text == "Ja" && b.FindForm() is RalriTia.WinForm.Forms.ProMessageBoxDialog)?.PerformClick();
+                answer.Start();
+                Func<System.Windows.Forms.ToolStrip, System.Windows.Forms.ToolStripItem> slett = t => t.Items.Cast<System.Windows.Forms.ToolStripItem>().FirstOrDefault(i => i.Text == "Slett");
+                slett(Shown<System.Windows.Forms.ToolStrip>(t => t.FindForm() == card.FindForm() && slett(t) != null)).PerformClick();
+                answer.Stop();
+                card.FindForm()?.Dispose();
+
+                ((System.Windows.Forms.Button)list.Controls.Find("btnSearch", true).Single()).PerformClick();
+                Assert.False(clerkListed());
+                ((System.Windows.Forms.CheckBox)list.Controls.Find("cbActiveUsers", true).Single()).Checked = false;
+                Assert.True(clerkListed());
+                list.FindForm().Dispose();
+            }
+        }
     }
 
     public sealed class AdvokatSessionFixture : SessionFixture
