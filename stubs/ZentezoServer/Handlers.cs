@@ -4187,6 +4187,13 @@ namespace ZentezoServer
                         interest += p.RemainingAmount.GetValueOrDefault() * rates[i].Rate / 100 / 365 * ((to - from).Days + 1);
                 }
                 post.Interests = Math.Round(interest, 2, MidpointRounding.AwayFromZero);
+                // issue 141.1c: KA, SA and SB: the initials of the Ansvarlig of the case's client (of the post's contact where
+                // it has no case), of the case's Saksansvarlig and of its Saksbehandler, read now, for seed and new posts alike.
+                CaseBE found = Stored<CaseBE>(store).FirstOrDefault(c => c.Id == p.CaseId);
+                Guid? client = Party(found, DI.RoleType.KlientHovedadressat)?.ContactId ?? p.ContactId;
+                post.CaseClientResponsibleINI = UserOf(store, Stored<ContactBE>(store).Where(c => c.Id == client).Select(c => c.ResponsibleUserId).FirstOrDefault())?.Shortform;
+                post.CaseResponsibleINI = Party(found, DI.RoleType.Saksansvarlig)?.ContactInitials;
+                post.CaseWorkerINI = Party(found, DI.RoleType.Saksbehandler)?.ContactInitials;
                 return post;
             }).ToList();
         }

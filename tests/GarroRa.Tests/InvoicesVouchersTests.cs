@@ -1445,5 +1445,43 @@ namespace GarroRa.Tests
             Assert.Equal(10, kid.Length);
             Assert.True(ModulusControl.CidModulusControl10(kid));
         }
+
+        // 7.7 (issue 141.1c): Inkasso og purringer shows on a new invoice's open post KA, SA and SB: the initials of the Ansvarlig of
+        // the case's client (Kari, KS), of the case's Saksansvarlig (Dag Lund, DL) and of its Saksbehandler (Per Advokat, PA).
+        [Fact]
+        public void Job7_7_OpenPostShowsTheInitialsOfTheClientsAnsvarligAndTheCasesSaksansvarligAndSaksbehandler()
+        {
+            ContactSA contacts = new ContactSA(ServiceInfo.ActiveConnection);
+            CaseSA cases = new CaseSA(ServiceInfo.ActiveConnection);
+            var client = contacts.Get(Client);
+            client.ResponsibleUserId = new Guid("5eed0000-0000-0000-0001-000000000001");
+            contacts.Save(client);
+            var worker = contacts.GetLimited(new Guid("5eed0000-0000-0000-0002-000000000002")).ToCaseContactBE();
+            worker.RoleTypeId = DataIdentificator.RoleType.Saksbehandler;
+            var sak = cases.Get(Case);
+            sak.CaseContacts.Add(worker);
+            cases.Save(sak);
+            try
+            {
+                OutgoingInvoiceBE invoice = InvoiceOf(900m, new DateTime(2026, 5, 12), DateTime.Today.AddDays(-1));
+                NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+                GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+                using (new GarroRa.UI.Controllers.UserControls.Finance.OutgoingInvoiceOpenPostController())
+                using (Form screen = Application.OpenForms.Cast<Form>().Last())
+                {
+                    var row = ((Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridReport", true).Single()).Rows.Single(r => ((OutgoingInvoiceOpenPostsBE)r.ListObject).Id == invoice.Id);
+                    Assert.Equal(new[] { "KS", "DL", "PA" }, new[] { "CaseClientResponsibleINI", "CaseResponsibleINI", "CaseWorkerINI" }.Select(k => row.Cells[k].Text));
+                }
+            }
+            finally
+            {
+                client = contacts.Get(Client);
+                client.ResponsibleUserId = null;
+                contacts.Save(client);
+                sak = cases.Get(Case);
+                sak.CaseContacts.RemoveAll(p => p.Id == worker.Id);
+                cases.Save(sak);
+            }
+        }
     }
 }
