@@ -1231,6 +1231,13 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     e.CellStyle.ForeColor = fore;
                 }
+                // A selected row keeps its cells' own look where selected appearances are off in the layout or the band.
+                if (_grid.DisplayLayout.Override.SelectedAppearancesEnabled == DefaultableBoolean.False
+                    || cell.Row.Band.Override.SelectedAppearancesEnabled == DefaultableBoolean.False)
+                {
+                    e.CellStyle.SelectionBackColor = e.CellStyle.BackColor;
+                    e.CellStyle.SelectionForeColor = e.CellStyle.ForeColor;
+                }
                 if (cell.Appearance.TextHAlign != HAlign.Default)
                 {
                     e.CellStyle.Alignment = ToAlignment(cell.Appearance.TextHAlign, cell.Column.DataType);
