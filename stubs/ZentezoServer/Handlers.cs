@@ -3364,7 +3364,8 @@ namespace ZentezoServer
         private static OutgoingInvoiceOpenPostsBE OpenPost(ContractStore store, string kid)
         {
             OutgoingInvoiceBE invoice = Stored<OutgoingInvoiceBE>(store).FirstOrDefault(i => !string.IsNullOrEmpty(kid) && i.CustomerIdentificationNumber == kid);
-            return invoice == null ? null : Stored<OutgoingInvoiceOpenPostsBE>(store).FirstOrDefault(p => p.Id == invoice.Id);
+            // issue 141.1b: an invoice with nothing left to pay is no open invoice, so a KID read again is refused, not paid twice.
+            return invoice == null ? null : Stored<OutgoingInvoiceOpenPostsBE>(store).FirstOrDefault(p => p.Id == invoice.Id && p.RemainingAmount.GetValueOrDefault(p.Amount) > 0);
         }
 
         /// <summary>

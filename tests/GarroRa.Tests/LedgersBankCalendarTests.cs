@@ -1484,5 +1484,32 @@ namespace GarroRa.Tests
                 }
             }
         }
+
+        // 10.5 (issue 141.1b): Importer BBS reads an OCR file that pays a new invoice in full; the same file read again is
+        // refused, as its invoice has nothing left to pay, and nothing is paid twice.
+        [Fact]
+        public void OcrFileReadTwiceIsRefusedTheSecondTime()
+        {
+            var entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            AccountsEntryBE receivable = entries.GetAccountEntriesForOutgoingInvoice(null, new Guid("5eed0000-0000-0000-0002-000000000001"), "10141", 500m, DateTime.Today, "0000101411", LedgerSession.Main).Single();
+            entries.SaveList(new List<AccountsEntryBE> { receivable, new AccountsEntryBE { AccountsId = LedgerSession.Main, AccountsAccountId = new Guid("5eed0000-0000-0023-0012-000000000003"), Amount = -500m } });
+            string path = Path.Combine(Path.GetTempPath(), "ocr-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(path, string.Join("\r\n", new[] { "NY000010", "NY090020", "NY09123000000011312260113112345000000000000050000" + "0000101411".PadLeft(25) + "000000",
+                "NY091231", "NY090088", "NY000089" }.Select(line => line.PadRight(80, '0'))));
+            var screen = new Mock<IImportBbsContract>();
+            screen.Setup(s => s.FilePath).Returns(path);
+            screen.Setup(s => s.SaveReportPrintFormat(It.IsAny<string>(), It.IsAny<string>())).Callback<string, string>((title, file) => File.WriteAllText(file, title));
+            screen.Setup(s => s.SaveReportExcelFormat(It.IsAny<string>(), It.IsAny<string>())).Callback<string, string>((title, file) => File.WriteAllText(file, title));
+            _view.Setup(v => v.ImportBBS()).Returns(screen.Object);
+            var import = new ImportBbsController();
+
+            import.ImportClicked();
+            import.ImportClicked();
+
+            screen.Verify(s => s.CreateOpenPostsUpdatedList(It.IsAny<List<OutgoingInvoiceOpenPostsBE>>()), Times.Once());
+            screen.Verify(s => s.ShowErrorMessage("KID 0000101411: ingen åpen faktura."));
+            Assert.Equal(0m, new OutgoingInvoiceSA(ServiceInfo.ActiveConnection).GetOutgoingInvoice(receivable.OutgoingInvoiceId.Value).RemainingAmount);
+            File.Delete(path);
+        }
     }
 }
