@@ -1372,5 +1372,32 @@ namespace GarroRa.Tests
 
             Assert.Equal(new[] { "" }, grid.Rows.Select(r => r.Cells["Shortform"].Text));
         }
+
+        // 2.7 (issue 141.3): contact 2201, without Org.nr. ▸ Sjekk kontakt mot Brønnøysund: "Søk i
+        // enhetsregisteret" shows the register's BERG BYGG AS in its grid at its opening size.
+        [Fact]
+        public void BrregSearchByNameShowsTheRowAtOnce()
+        {
+            EditContactController card = new EditContactController(new Guid("5eed0000-0000-0000-2203-000000000001"));
+            string shown = null;
+            // The dialog is modal: a timer in its message loop reads it and closes it.
+            var read = new System.Windows.Forms.Timer { Interval = 100 };
+            read.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<GarroRa.WinUI.Dialogs.Common.DynamicDialog>().FirstOrDefault(d => d.Visible);
+                if (box == null)
+                    return;
+                read.Stop();
+                DataGridView view = All(box).OfType<DataGridView>().Single();
+                shown = view.GetRowDisplayRectangle(0, false).Bottom <= view.ClientSize.Height ? view.Rows[0].Cells["navn"].Value + "" : "no row in sight";
+                box.Close();
+            };
+            read.Start();
+            card.BRREGCheckContact();
+            read.Dispose();
+            Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last().FindForm().Dispose();
+
+            Assert.Equal("BERG BYGG AS", shown);
+        }
     }
 }

@@ -115,10 +115,11 @@ namespace GarroRa.WinUI.Dialogs.Common
             lowerPanel.KeyDown += new KeyEventHandler(DynamicDialog_KeyDown);
             bottomPanel.KeyDown += new KeyEventHandler(DynamicDialog_KeyDown);
             // The panels are laid out again when the dialog shows if it was given no size (Mono
-            // raises no Resize when the form is shown) or rows added to the lower panel reach into
-            // the upper one; otherwise the upper panel keeps the height its size gave it, so its
-            // controls stay where the code placed them.
-            this.Load += (s, e) => { if (bottomPanel.Height != Height - 20 - 18 || upperPanel.Bottom > lowerPanel.Top) DynamicDialog_Resize(s, e); };
+            // raises no Resize when the form is shown), rows added to the lower panel reach into
+            // the upper one or a grid fills it (its rows take the height the buttons left);
+            // otherwise the upper panel keeps the height its size gave it, so its controls stay
+            // where the code placed them.
+            this.Load += (s, e) => { if (bottomPanel.Height != Height - 20 - 18 || upperPanel.Bottom > lowerPanel.Top || _grid?.Dock == DockStyle.Fill) DynamicDialog_Resize(s, e); };
         }
         #endregion
         public void Focus(string controlName)
