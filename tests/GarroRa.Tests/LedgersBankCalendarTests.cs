@@ -1496,19 +1496,28 @@ namespace GarroRa.Tests
             string path = Path.Combine(Path.GetTempPath(), "ocr-" + Guid.NewGuid().ToString("N") + ".txt");
             File.WriteAllText(path, string.Join("\r\n", new[] { "NY000010", "NY090020", "NY09123000000011312260113112345000000000000050000" + "0000101411".PadLeft(25) + "000000",
                 "NY091231", "NY090088", "NY000089" }.Select(line => line.PadRight(80, '0'))));
-            var screen = new Mock<IImportBbsContract>();
-            screen.Setup(s => s.FilePath).Returns(path);
-            screen.Setup(s => s.SaveReportPrintFormat(It.IsAny<string>(), It.IsAny<string>())).Callback<string, string>((title, file) => File.WriteAllText(file, title));
-            screen.Setup(s => s.SaveReportExcelFormat(It.IsAny<string>(), It.IsAny<string>())).Callback<string, string>((title, file) => File.WriteAllText(file, title));
-            _view.Setup(v => v.ImportBBS()).Returns(screen.Object);
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            var screen = new ImportBbsUC { FilePath = path };
+            _view.Setup(v => v.ImportBBS()).Returns(() => { GarroRa.WinUI.Forms.Factories.FormFactory.CreateBaseEditForm(screen).Show(); return screen; });
             var import = new ImportBbsController();
-
             import.ImportClicked();
+            Assert.True(System.Windows.Forms.Application.OpenForms.OfType<ImportBbsResultListUC>().Single().Visible);
+            string shown = null;
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                var box = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                shown = box?.Controls.Find("_labMessage", true).FirstOrDefault()?.Text ?? shown;
+                box?.Close();
+            };
+            answer.Start();
             import.ImportClicked();
+            answer.Dispose();
 
-            screen.Verify(s => s.CreateOpenPostsUpdatedList(It.IsAny<List<OutgoingInvoiceOpenPostsBE>>()), Times.Once());
-            screen.Verify(s => s.ShowErrorMessage("KID 0000101411: ingen åpen faktura."));
+            Assert.Equal("KID 0000101411: ingen åpen faktura.", shown);
             Assert.Equal(0m, new OutgoingInvoiceSA(ServiceInfo.ActiveConnection).GetOutgoingInvoice(receivable.OutgoingInvoiceId.Value).RemainingAmount);
+            System.Windows.Forms.Application.OpenForms.OfType<ImportBbsResultListUC>().ToList().ForEach(f => f.Dispose());
+            screen.FindForm()?.Dispose();
             File.Delete(path);
         }
     }
