@@ -958,7 +958,7 @@ namespace GarroRa.Tests
         }
 
         // 11.1 (issue 88.3): the calendar list printed (Skriv ut ▸ the preview's print button) leaves a meeting
-        // row's hidden Fullført empty, as the screen shows it, while the to-do row prints its value; the
+        // row's hidden Fullført empty, as the screen shows it, while the to-do row prints its box; the
         // picture column I Outlook prints empty, as it shows (issue 138.1c).
         [Fact]
         public void PrintedCalendarListLeavesAMeetingsHiddenCompletedMarkEmpty()
@@ -990,7 +990,8 @@ namespace GarroRa.Tests
                 Func<string, int> falses = title => System.Text.RegularExpressions.Regex.Matches(page.Single(l => l.Contains(title)), "False").Count;
 
                 Assert.Equal(0, falses("Tingmøte"));
-                Assert.Equal(1, falses("Les anke")); // Fullført only
+                Assert.Equal(0, falses("Les anke"));
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(ReportsTests.Drawing(), @" re\s+S\s")); // Les anke's Fullført, a box (issue 141.2a)
             }
             finally
             {

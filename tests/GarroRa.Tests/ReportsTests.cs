@@ -124,6 +124,17 @@ namespace GarroRa.Tests
             }
         }
 
+        /// <summary>The drawing of the page printed last, uncompressed (a stroked rectangle reads "x y w h re S").</summary>
+        internal static string Drawing()
+        {
+            string pdf = Directory.GetFiles(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"), "*.pdf").OrderBy(f => new FileInfo(f).LastWriteTimeUtc).Last();
+            var gs = new System.Diagnostics.ProcessStartInfo("gs", "-q -sDEVICE=pdfwrite -dCompressPages=false -o - \"" + pdf + "\"") { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var process = System.Diagnostics.Process.Start(gs))
+            {
+                return process.StandardOutput.ReadToEnd();
+            }
+        }
+
         [Fact]
         public void CustomerLedgerSpecificationOffersTheLedgersCustomerAccounts()
         {
@@ -672,6 +683,26 @@ namespace GarroRa.Tests
                 }
                 Assert.Equal("Ny melding", form);
             }
+        }
+
+        // 2a (issue 141.2a): R8's table printed (Skriv ut tabell), M ticked on its first row: M and F print as the screen
+        // shows them, a box on each row, ticked or empty (they printed the words True/False).
+        [Fact]
+        public void PrintedReportTableShowsItsYesNoColumnsAsBoxes()
+        {
+            int rows = 0;
+            string page = Printed(() => Shown(new CaseSettledLedgerReportPUC(), new object[] { "_mtxtAccountsYear", "Text", "2026", "_cboPeriod", "SelectedIndex", 11 }, form =>
+            {
+                form.Show();
+                var grid = (UltraGrid)form.Controls.Find("gridReport", true).Single();
+                grid.Rows.First().Cells["MonthlyInvoice"].Value = true;
+                rows = grid.Rows.Count;
+                Button(form, "Skriv ut tabell").PerformClick();
+                return 0;
+            }));
+            Assert.DoesNotMatch("True|False", page);
+            Assert.Equal(2 * rows, System.Text.RegularExpressions.Regex.Matches(Drawing(), @" re\s+S\s").Count); // a box: a stroked rectangle
+            Assert.Single(System.Text.RegularExpressions.Regex.Matches(Drawing(), @" m\s+\S+ \S+ l\s+\S+ \S+ l\s+S\s")); // a tick: a line of two strokes
         }
     }
 }

@@ -538,8 +538,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     viewColumn = new DataGridViewButtonColumn();
                 }
-                // A yes/no column with a value list shows the list's text, as other value-list columns do.
-                else if (type == typeof(bool) && !(column.ValueList is ValueList) || column.Style == ColumnStyle.CheckBox)
+                else if (column.ShowsCheckBox)
                 {
                     viewColumn = new DataGridViewCheckBoxColumn { ThreeState = type != column.DataType };
                 }

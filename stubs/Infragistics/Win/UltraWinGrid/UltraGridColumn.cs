@@ -134,6 +134,14 @@ namespace Infragistics.Win.UltraWinGrid
         public ButtonDisplayStyle ButtonDisplayStyle { get; set; }
         /// <summary>A ValueList, an UltraDropDown or another value list whose texts the cells show.</summary>
         public object ValueList { get; set; }
+
+        /// <summary>The grid shows the column's cells as check boxes: a yes/no column (one with a value list shows the list's text,
+        /// as other value-list columns do), or a column styled so.</summary>
+        internal bool ShowsCheckBox
+        {
+            get { return (System.Nullable.GetUnderlyingType(DataType) ?? DataType) == typeof(bool) && !(ValueList is ValueList) || Style == ColumnStyle.CheckBox; }
+        }
+
         public EmbeddableEditorBase Editor { get; set; }
         public object EditorComponent { get; set; }
         public AutoCompleteMode AutoCompleteMode { get; set; }

@@ -80,10 +80,14 @@ namespace Infragistics.Win.UltraWinGrid
                     {
                         float width = Grid.ShownWidth(column) * scale;
                         UltraGridCell cell = _nextRow < rows.Length ? rows[_nextRow].Cells[column] : null;
-                        // A hidden cell, and a picture column's cell whose value is no picture, print empty, as they show.
-                        string text = cell != null ? (cell.Hidden || typeof(Image).IsAssignableFrom(column.DataType) && !(cell.Value is Image) ? null : cell.Text)
+                        // A hidden cell, and a picture column's cell whose value is no picture, print empty, as they show; a check box column's cell prints its box.
+                        string text = cell != null ? (cell.Hidden || column.ShowsCheckBox || typeof(Image).IsAssignableFrom(column.DataType) && !(cell.Value is Image) ? null : cell.Text)
                             : sums[_nextRow - rows.Length].TryGetValue(column, out SummaryValue sum) ? sum.SummaryText : null;
                         DrawCell(e.Graphics, text, font, x, y, width, textScale);
+                        if (cell != null && !cell.Hidden && column.ShowsCheckBox)
+                        {
+                            DrawCheckBox(e.Graphics, cell.Value != null && cell.Value != DBNull.Value && Convert.ToBoolean(cell.Value), x, y, width, (lineHeight - 4) * textScale);
+                        }
                         x += width;
                     }
                     y += lineHeight;
@@ -91,6 +95,18 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
             e.HasMorePages = _nextRow < rows.Length + sums.Count;
+        }
+
+        /// <summary>A check box cell's box, ticked or empty, in the middle of its column and as high as its row's text, as the screen's check box shows it.</summary>
+        private static void DrawCheckBox(Graphics graphics, bool ticked, float x, float y, float width, float height)
+        {
+            float side = Math.Min(width - 2, height);
+            float left = x + (width - side) / 2, top = y + (height - side) / 2;
+            graphics.DrawRectangle(Pens.Black, left, top, side, side);
+            if (ticked)
+            {
+                graphics.DrawLines(Pens.Black, new[] { new PointF(left + side * 0.2f, top + side * 0.5f), new PointF(left + side * 0.4f, top + side * 0.75f), new PointF(left + side * 0.8f, top + side * 0.25f) });
+            }
         }
 
         /// <summary>A cell's text from its corner, cut to the column's width (Mono's print surface draws nothing into a layout rectangle).</summary>
