@@ -1521,5 +1521,46 @@ namespace GarroRa.Tests
             screen.FindForm()?.Dispose();
             File.Delete(path);
         }
+    
+
+        // 9.4 (issue 144.2): Regnskap ▸ Regnskap ▸ Generelt, Regnskapseier typed over with "2201" + Tab takes the
+        // company (any contact, not only users); after Lagre the card opened again shows "2201 Berg Bygg AS".
+        [Fact]
+        public void LedgerOwnerTypedAsACompanyIsSavedAndShownAgain()
+        {
+            Guid owner = Accounts().Get(LedgerSession.Main).AccountsOwnerId;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            Func<ContactSearchTextBox> open = () =>
+            {
+                new EditAccountsController(Accounts().Get(LedgerSession.Main), EditAccountsController.StartMode.Normal);
+                return System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last().Controls.Find("srchAccountsOwner", true).OfType<ContactSearchTextBox>().Single();
+            };
+            try
+            {
+                var box = open();
+                using (box.FindForm())
+                {
+                    box.Focus();
+                    box.SelectAll();
+                    foreach (char key in "2201")
+                        typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                            .Invoke(box, new object[] { System.Windows.Forms.Message.Create(box.Handle, 0x0102, (IntPtr)key, IntPtr.Zero) });
+                    var tab = System.Windows.Forms.Message.Create(box.Handle, 0x0100, (IntPtr)System.Windows.Forms.Keys.Tab, IntPtr.Zero);
+                    box.PreProcessMessage(ref tab);
+                    System.Windows.Forms.Control screen = box;
+                    while (!(screen is GarroRa.WinUI.UserControls.Finance.Accounts.EditAccountsUC))
+                        screen = screen.Parent;
+                    ((GarroRa.WinUI.UserControls.Finance.Accounts.EditAccountsUC)screen).Save();
+                }
+                using (var again = open().FindForm())
+                    Assert.Equal("2201 Berg Bygg AS", again.Controls.Find("srchAccountsOwner", true).Single().Text);
+            }
+            finally
+            {
+                AccountsBE stored = Accounts().Get(LedgerSession.Main);
+                stored.AccountsOwnerId = owner;
+                Accounts().Save(stored);
+            }
+        }
     }
 }
