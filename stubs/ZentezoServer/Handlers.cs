@@ -326,8 +326,11 @@ namespace ZentezoServer
                 // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection; each with its interest to the date.
                 { "GetOutgoingInvoiceOpenPostsByStatus", (store, op, args) => WithInterests(store, OpenPostsByStatus(store, (Guid?)args[0], (int)args[1], ((DateTime?)args[2] ?? DateTime.Today).Date), ((DateTime?)args[2] ?? DateTime.Today).Date) },
                 // An open post saved at a new level gets the stage's date, due date and charge from the ledger's reminder
-                // settings; one put back at invoice level loses them.
-                { "SaveOutgoingInvoiceOpenPosts", (store, op, args) => SaveOpenPost(store, (FM.OutgoingInvoiceOpenPostsBE)args[0]) },
+                // settings; one put back at invoice level keeps what the program sends (issue 144.1b).
+                // ---- issue 144.1a: a post read by its key or answered by a save carries KA/SA/SB and Renter as the list reads them, from the data as it is now ----
+                { "GetOutgoingInvoiceOpenPostsByPk", (store, op, args) => WithInterests(store, Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == (Guid)args[0]).ToList(), DateTime.Today).FirstOrDefault() },
+                { "SaveOutgoingInvoiceOpenPosts", (store, op, args) => WithInterests(store, new List<FM.OutgoingInvoiceOpenPostsBE> { SaveOpenPost(store, (FM.OutgoingInvoiceOpenPostsBE)args[0]) }, DateTime.Today)[0] },
+                // ---- end of issue 144.1a ----
                 // Open posts by invoice number or by the customer's name; only unpaid ones when asked for open posts.
                 { "SearchOutgoingInvoiceOpenPostByNumberOrName", (store, op, args) => Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p =>
                     (args[0] == null || p.AccountsId == (Guid)args[0]) && (args[1] == null || p.CaseId == (Guid?)args[1]) && (args[2] == null || p.ContactId == (Guid?)args[2])
@@ -2997,11 +3000,7 @@ namespace ZentezoServer
         {
             FM.AccountsBE ledger = Stored<FM.AccountsBE>(store).FirstOrDefault(a => a.Id == post.AccountsId) ?? new FM.AccountsBE();
             DateTime today = DateTime.Today;
-            if (post.InvoiceLevelId == DI.InvoiceLevel.Faktura)
-            {
-                post.ReminderDate = post.ReminderDueDate = post.NoticeOfDebtDate = post.NoticeOfDeptDueDate = post.DebtCollectionDate = null;
-                post.ReminderCharges = post.NoticeOfDeptCharges = null;
-            }
+            // issue 144.1b: a post saved at Faktura keeps what the program sends (Slett purreinfo empties it on its second call).
             if (post.InvoiceLevelId == DI.InvoiceLevel.Betalingspaaminnelse && post.ReminderDate == null)
             {
                 post.ReminderDate = today;

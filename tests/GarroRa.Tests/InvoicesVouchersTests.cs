@@ -1483,5 +1483,59 @@ namespace GarroRa.Tests
                 cases.Save(sak);
             }
         }
+
+        // 144.1a: Inkasso og purringer ▸ right-click a post ▸ Slett purreinfo: the row answered by the save keeps its SA and Renter.
+        [Fact]
+        public void Job7_7_OpenPostKeepsItsInitialsAndInterestAfterSlettPurreinfo()
+        {
+            OutgoingInvoiceBE invoice = InvoiceOf(800m, new DateTime(2026, 5, 13), DateTime.Today.AddDays(-20));
+            OpenPostScreen(invoice.Id, (post, action) =>
+            {
+                decimal? interest = post.Interests;
+                action();
+                Assert.Equal(new object[] { "DL", interest }, new object[] { post.CaseResponsibleINI, post.Interests });
+                Assert.NotNull(interest);
+            });
+        }
+
+        // 144.1b: Slett purreinfo on a post at Betalingspåminnelse sets it back to Faktura first, keeping its Purredato; the second call empties it.
+        [Fact]
+        public void Job7_7_SlettPurreinfoKeepsThePurredatoUntilItsSecondCall()
+        {
+            OutgoingInvoiceBE invoice = InvoiceOf(850m, new DateTime(2026, 5, 14), DateTime.Today.AddDays(-20));
+            OutgoingInvoiceOpenPostsBE reminded = Invoices.GetOutgoingInvoiceOpenPostsByPk(invoice.Id);
+            reminded.InvoiceLevelId = DataIdentificator.InvoiceLevel.Betalingspaaminnelse;
+            Invoices.SaveOutgoingInvoiceOpenPosts(reminded);
+            OpenPostScreen(invoice.Id, (post, action) =>
+            {
+                action();
+                Assert.Equal(new object[] { DataIdentificator.InvoiceLevel.Faktura, DateTime.Today }, new object[] { post.InvoiceLevelId, post.ReminderDate });
+                action();
+                Assert.Null(post.ReminderDate);
+            });
+        }
+
+        // Opens Inkasso og purringer and hands over the post's row object and a right-click on its row followed by Slett purreinfo (Ctrl+Del).
+        private static void OpenPostScreen(Guid id, Action<OutgoingInvoiceOpenPostsBE, Action> use)
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (new GarroRa.UI.Controllers.UserControls.Finance.OutgoingInvoiceOpenPostController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridReport", true).Single();
+                DataGridView rows = grid.Controls.OfType<DataGridView>().Single();
+                int index = grid.Rows.Single(r => ((OutgoingInvoiceOpenPostsBE)r.ListObject).Id == id).Index;
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                use((OutgoingInvoiceOpenPostsBE)grid.Rows[index].ListObject, () =>
+                {
+                    Application.DoEvents();
+                    rows.FirstDisplayedScrollingRowIndex = index;
+                    System.Drawing.Rectangle cell = rows.GetCellDisplayRectangle(0, index, false);
+                    typeof(Control).GetMethod("OnMouseDown", flags).Invoke(rows, new object[] { new MouseEventArgs(MouseButtons.Right, 1, cell.X + 5, cell.Y + 5, 0) });
+                    typeof(Control).GetMethod("OnKeyDown", flags).Invoke(screen, new object[] { new KeyEventArgs(Keys.Control | Keys.Delete) });
+                });
+            }
+        }
     }
 }
