@@ -1767,6 +1767,7 @@ namespace ZentezoServer
             foreach (var c in CasesLimited(store, (Guid?)args[1], null, c => (args[2] == null || c.StartedDate >= (DateTime)args[2]) && (args[3] == null || c.StartedDate <= (DateTime)args[3])))
                 foreach (var client in cases[c.Id].CaseContacts.Where(p => !p.IsDeleted && p.RoleTypeCategoryId == CalteTix.DataIdentificators.DataIdentificator.RoleTypeCategory.Klient))
                 {
+                    WithResponsibleUser(store, client); // issue 144.1c
                     var saved = Stored<Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingBE>(store).FirstOrDefault(m => m.CaseContactId == client.Id);
                     int risk = saved?.RiskType ?? client.MoneyLaunderingRiskType ?? client.MoneyLaundering?.RiskType ?? 0;
                     Guid? type = (saved ?? client.MoneyLaundering)?.MoneyLaunderingTypeId;
@@ -4358,8 +4359,23 @@ namespace ZentezoServer
         private static CaseBE WithPartyPhones(ContractStore store, CaseBE found)
         {
             foreach (CaseContactBE party in found?.CaseContacts ?? new List<CaseContactBE>())
+            {
                 WithPhonesAndAddress(store, party, party.ContactId);
+                WithResponsibleUser(store, party); // issue 144.1c
+            }
             return found;
+        }
+
+        // issue 144.1c: a party comes with its contact's Ansvarlig as it is now (the user the contact's
+        // ResponsibleUserId names): his name, initials and his own contact, which the Roller button opens
+        // for a saved case (ResponsibleUserId) and the Hvitvaskingsliste filters on (ResponsibleUserContactId).
+        private static CaseContactBE WithResponsibleUser(ContractStore store, CaseContactBE party)
+        {
+            UserLimitedBE user = UserOf(store, Stored<ContactBE>(store).Where(c => c.Id == party.ContactId).Select(c => c.ResponsibleUserId).FirstOrDefault());
+            party.ResponsibleUserId = party.ResponsibleUserContactId = user?.ContactId;
+            party.ResponsibleUserFullName = user?.FullName;
+            party.ResponsibleUserInitials = user?.Shortform;
+            return party;
         }
 
         /// <summary>

@@ -2202,5 +2202,31 @@ namespace GarroRa.Tests
             using (card.FindForm())
                 Assert.Equal("", Part<RalriTia.WinForm.Components.ProDate>(card, "dateEndDate").Text);
         }
+
+        // 3.3 (issue 144.1c): the Roller button names the client's Ansvarlig (the user the contact card stores) and opens his contact card.
+        [Fact]
+        public void RollerButtonNamesTheClientsAnsvarligAndOpensHisCard()
+        {
+            Create.View = Views;
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var contacts = new ContactSA(ServiceInfo.ActiveConnection))
+            {
+                var client = contacts.Get(OlsenEiendom);
+                client.ResponsibleUserId = Kari;
+                contacts.Save(client);
+                new EditCaseController(SavedCaseOfOlsen(cases, "Klientansvarlig Olsen").Id);
+                var roles = Screen<EditCaseRolesUserControl>();
+                using (roles.FindForm())
+                {
+                    var button = Part<System.Windows.Forms.Control>(roles, "_CaseRolesEditUserControl_Toolbars_Dock_Area_Top").Controls.OfType<System.Windows.Forms.ToolStrip>().Single()
+                        .Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text == "Kari Saksbehandler");
+                    Assert.True(button.Enabled);
+                    button.PerformClick();
+                    var card = Screen<GarroRa.WinUI.UserControls.Contact.EditContactUC>();
+                    using (card.FindForm())
+                        Assert.Equal(KariContact, card.Controller.CurrentElementCopy.Id);
+                }
+            }
+        }
     }
 }
