@@ -57,6 +57,8 @@ namespace Infragistics.Win.UltraWinEditors
             if (editorButton != null)
             {
                 child.Text = editorButton.Text ?? string.Empty;
+                if (editorButton.Width <= 0 && child.Text.Length > 0)
+                    child.Width = Math.Max(20, TextRenderer.MeasureText(child.Text, owner.Font).Width + 6);
                 Image image = editorButton.Appearance.GetImage(null);
                 if (image != null)
                 {
@@ -65,6 +67,14 @@ namespace Infragistics.Win.UltraWinEditors
                         child.Width = Math.Max(20, image.Width + 6);
                 }
             }
+            // Mono draws a button's text only where it fits 4 px within each edge, so at a box's
+            // height (17-21 px) the text is drawn here; an image Mono draws at any height.
+            child.Paint += (s, e) =>
+            {
+                if (child.Height - 8 <= child.Font.Height)
+                    TextRenderer.DrawText(e.Graphics, child.Text, child.Font, child.ClientRectangle, child.Enabled ? child.ForeColor : SystemColors.GrayText,
+                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            };
             child.Click += (s, e) => clicked(button);
             child.Name = button.Key;
             shown.Add(child);
