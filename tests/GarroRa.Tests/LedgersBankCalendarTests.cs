@@ -1521,5 +1521,39 @@ namespace GarroRa.Tests
             screen.FindForm()?.Dispose();
             File.Delete(path);
         }
+
+        // 10.5 (issue 144.3b): after Importer BBS reads an OCR file, Oppdaterte faktura shows its grid (with the sums),
+        // the message and Print, Excel and OK within the window, at its opening size and after a resize.
+        [Fact]
+        public void OcrResultWindowShowsItsGridMessageAndButtonsWhole()
+        {
+            var entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            AccountsEntryBE receivable = entries.GetAccountEntriesForOutgoingInvoice(null, new Guid("5eed0000-0000-0000-0002-000000000001"), "10142", 300m, DateTime.Today, "0000101429", LedgerSession.Main).Single();
+            entries.SaveList(new List<AccountsEntryBE> { receivable, new AccountsEntryBE { AccountsId = LedgerSession.Main, AccountsAccountId = new Guid("5eed0000-0000-0023-0012-000000000003"), Amount = -300m } });
+            string path = Path.Combine(Path.GetTempPath(), "ocr-" + Guid.NewGuid().ToString("N") + ".txt");
+            File.WriteAllText(path, string.Join("\r\n", new[] { "NY000010", "NY090020", "NY09123000000011312260113112345000000000000030000" + "0000101429".PadLeft(25) + "000000",
+                "NY091231", "NY090088", "NY000089" }.Select(line => line.PadRight(80, '0'))));
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            var screen = new ImportBbsUC { FilePath = path };
+            _view.Setup(v => v.ImportBBS()).Returns(() => { GarroRa.WinUI.Forms.Factories.FormFactory.CreateBaseEditForm(screen).Show(); return screen; });
+            new ImportBbsController().ImportClicked();
+            var result = System.Windows.Forms.Application.OpenForms.OfType<ImportBbsResultListUC>().Single();
+            Func<string> cut = () => string.Join(" ", new[] { "gridReport", "lblMessageBox", "btnPrint", "btnExcel", "btnOk" }.Where(name =>
+            {
+                System.Windows.Forms.Control control = result.Controls.Find(name, true).Single();
+                System.Drawing.Rectangle bounds = control.Bounds;
+                for (System.Windows.Forms.Control parent = control.Parent; parent != result; parent = parent.Parent)
+                    bounds.Offset(parent.Location);
+                return !result.ClientRectangle.Contains(bounds);
+            }));
+            string opened = cut();
+            result.Size = new System.Drawing.Size(result.Width - 100, result.Height + 60);
+            System.Windows.Forms.Application.DoEvents();
+
+            Assert.Equal(new[] { "", "" }, new[] { opened, cut() });
+            result.Dispose();
+            screen.FindForm()?.Dispose();
+            File.Delete(path);
+        }
     }
 }

@@ -44,6 +44,9 @@ namespace GarroRa.WinUI.UserControls.Finance.Remittance
 		public ImportBbsResultListUC(List<OutgoingInvoiceOpenPostsBE> list)
 		{
 			InitializeComponent();
+			// Mono raises Resize while it scales the window to its font, before it scales the
+			// panels, so the panels are sized again once the window shows.
+			this.Load += InvoiceResultListUC_Resize;
 
 			bsrcOutgoingInvoiceOpenPosts.DataSource = list;
 			bsrcOutgoingInvoiceOpenPosts.ResetBindings(false);
@@ -199,14 +202,14 @@ namespace GarroRa.WinUI.UserControls.Finance.Remittance
 		private void InvoiceResultListUC_Resize(object sender, EventArgs e)
 		{
 			// The 20 and 34 pixel margins match the designer layout. A 957x511 client gives a
-			// 941x469 background, and 469 minus the 34 pixel bottom panel leaves 435 for the top
-			// panel.
-			this.pnlBackground.Width = this.Width - 20;
-			this.pnlBackground.Height = this.Height - 34;
+			// 937x477 background, and 477 minus the 34 pixel bottom panel leaves 443 for the top
+			// panel. The client size is used, as Mono's window frame is not the one of Windows.
+			this.pnlBackground.Width = this.ClientSize.Width - 20;
+			this.pnlBackground.Height = this.ClientSize.Height - 34;
 
-			this.pnlTop.Width = this.Width - 20;
-			this.pnlTop.Height = this.Height - 34 - this.pnlBottom.Height;
-			this.pnlBottom.Width = this.Width - 20;
+			this.pnlTop.Width = this.ClientSize.Width - 20;
+			this.pnlTop.Height = this.ClientSize.Height - 34 - this.pnlBottom.Height;
+			this.pnlBottom.Width = this.ClientSize.Width - 20;
 
 		}
 
