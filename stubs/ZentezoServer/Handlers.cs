@@ -3763,7 +3763,9 @@ namespace ZentezoServer
             IEnumerable<object> items = store.Items(type);
             foreach (KeyValuePair<string, object> value in values.Where(v => v.Value != null && !"".Equals(v.Value) && type.GetProperty(v.Key) != null))
                 items = items.Where(i => Convert.ToString(member(i, value.Key) ?? "").IndexOf(Convert.ToString(value.Value), StringComparison.OrdinalIgnoreCase) >= 0);
-            return items.Select(i => columns.ToDictionary(c => (string)member(c, "Name"), c => property((string)member(c, "Name"))?.GetValue(i))).ToList();
+            // issue 145.1: an hour or cost report's Type column (no member of theirs) marks its rows "T" or "O", the letter Export checks.
+            Func<string, object> letter = name => name == "Type" && property(name) == null ? (type.Name == "HourRegistrationBE" ? "T" : type.Name == "CostRegistrationBE" ? "O" : null) : null;
+            return items.Select(i => columns.ToDictionary(c => (string)member(c, "Name"), c => property((string)member(c, "Name"))?.GetValue(i) ?? letter((string)member(c, "Name")))).ToList();
         }
 
         /// <summary>
