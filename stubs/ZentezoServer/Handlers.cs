@@ -1276,10 +1276,45 @@ namespace ZentezoServer
                 store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE { Id = Guid.NewGuid(), UtilFileId = file.Id, Number = 1, FileData = data });
                 store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.ServerJobResultBE { ServerJobId = id, Number = 1, Name = file.Filename, UtilFileId = file.Id });
             }
+            // issue 145.2a: the case, hour and cost exports ("<Kind>BETo" Excel or Json), as the contact export
+            if (!export && !import)
+                export = ExportItems(store, job, id);
             job.GetType().GetProperty("Failed").SetValue(job, !export && !import);
             job.GetType().GetProperty("Progress").SetValue(job, (int?)100);
             job.GetType().GetProperty("FinishedDate").SetValue(job, (DateTime?)DateTime.Now);
+            // issue 145.2c: a job the stand-in does not know ends failed with a result whose ReturnValue says so
+            if (true.Equals(Member(job, "Failed")))
+                store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.ServerJobResultBE { ServerJobId = id, Number = 1, Name = (string)Member(job, "Name"), ReturnValue = string.Format("Serveren kjenner ikke jobben {0}.", Member(job, "Name")) });
             return null;
+        }
+
+        /// <summary>
+        /// issue 145.2a: a case, hour or cost export writes the stored items whose ids its parameters list (by the
+        /// parameter's name: their own Id, or the items of the listed cases for CaseId) to its result file,
+        /// Cases/HourRegistrations/CostRegistrations .xlsx or .json, and counts them; false for any other job.
+        /// </summary>
+        private static bool ExportItems(ContractStore store, object job, Guid id)
+        {
+            string name = (string)Member(job, "Name") ?? "";
+            string kind = new[] { "Case", "HourRegistration", "CostRegistration" }.FirstOrDefault(k => name == k + "BEToExcel" || name == k + "BEToJson");
+            if (kind == null)
+                return false;
+            Type type = store.Types[kind + "BE"];
+            List<object> parameters = store.Items(store.Types["ServerJobParameterBE"]).Where(p => Equals(Member(p, "ServerJobId"), (Guid?)id)).ToList();
+            Func<bool, HashSet<Guid>> ids = byCase => new HashSet<Guid>(parameters.Where(p => byCase == (kind != "Case" && (string)Member(p, "Name") == "CaseId"))
+                .SelectMany(p => System.Text.RegularExpressions.Regex.Matches((string)Member(p, "Value") ?? "", "[0-9a-fA-F-]{36}").Cast<System.Text.RegularExpressions.Match>().Select(m => new Guid(m.Value))));
+            HashSet<Guid> own = ids(false), cases = ids(true);
+            IList items = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(type));
+            foreach (object item in store.Items(type).Where(i => own.Contains((Guid)ContractStore.GetId(i)) || cases.Contains(Member(i, "CaseId") as Guid? ?? Guid.Empty)))
+                items.Add(item);
+            job.GetType().GetProperty("RecordsAffected").SetValue(job, (int?)items.Count);
+            bool excel = name.EndsWith("Excel");
+            byte[] data = excel ? ItemSheet(type, items, kind + "s") : ItemJson(items);
+            var file = new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFileBE { Id = Guid.NewGuid(), Name = kind + "s", Filename = kind + (excel ? "s.xlsx" : "s.json"), Size = data.Length };
+            store.Add(file);
+            store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE { Id = Guid.NewGuid(), UtilFileId = file.Id, Number = 1, FileData = data });
+            store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.ServerJobResultBE { ServerJobId = id, Number = 1, Name = file.Filename, UtilFileId = file.Id });
+            return true;
         }
 
         /// <summary>
@@ -1316,6 +1351,46 @@ namespace ZentezoServer
             using (var stream = new System.IO.MemoryStream())
             {
                 new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(List<ContactBE>)).WriteObject(stream, contacts);
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// issue 145.2a: the items of any kind as a sheet, as ContactSheet lays out the contacts.
+        /// </summary>
+        private static byte[] ItemSheet(Type type, IList items, string sheet)
+        {
+            PropertyInfo[] columns = type.GetProperties().Where(p => p.GetCustomAttribute<System.Runtime.Serialization.DataMemberAttribute>() != null
+                && (p.PropertyType.IsValueType || p.PropertyType == typeof(string))).ToArray();
+            using (var stream = new System.IO.MemoryStream())
+            {
+                using (var document = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Create(stream, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
+                {
+                    var workbook = document.AddWorkbookPart();
+                    var worksheet = workbook.AddNewPart<DocumentFormat.OpenXml.Packaging.WorksheetPart>();
+                    var rows = new DocumentFormat.OpenXml.Spreadsheet.SheetData();
+                    worksheet.Worksheet = new DocumentFormat.OpenXml.Spreadsheet.Worksheet(rows);
+                    foreach (IEnumerable<object> values in new[] { columns.Select(c => (object)c.Name) }.Concat(items.Cast<object>().Select(i => columns.Select(p => p.GetValue(i)))))
+                        rows.AppendChild(new DocumentFormat.OpenXml.Spreadsheet.Row(values.Select(v => new DocumentFormat.OpenXml.Spreadsheet.Cell
+                        {
+                            DataType = DocumentFormat.OpenXml.Spreadsheet.CellValues.InlineString,
+                            InlineString = new DocumentFormat.OpenXml.Spreadsheet.InlineString(new DocumentFormat.OpenXml.Spreadsheet.Text(Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture) ?? ""))
+                        })));
+                    workbook.Workbook = new DocumentFormat.OpenXml.Spreadsheet.Workbook(new DocumentFormat.OpenXml.Spreadsheet.Sheets(
+                        new DocumentFormat.OpenXml.Spreadsheet.Sheet { Id = workbook.GetIdOfPart(worksheet), SheetId = 1, Name = sheet }));
+                }
+                return stream.ToArray();
+            }
+        }
+
+        /// <summary>
+        /// issue 145.2a: the items of any kind as Json, as ContactJson writes the contacts.
+        /// </summary>
+        private static byte[] ItemJson(IList items)
+        {
+            using (var stream = new System.IO.MemoryStream())
+            {
+                new System.Runtime.Serialization.Json.DataContractJsonSerializer(items.GetType()).WriteObject(stream, items);
                 return stream.ToArray();
             }
         }

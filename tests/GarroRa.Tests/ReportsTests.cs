@@ -704,5 +704,59 @@ namespace GarroRa.Tests
             Assert.Equal(2 * rows, System.Text.RegularExpressions.Regex.Matches(Drawing(), @" re\s+S\s").Count); // a box: a stroked rectangle
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(Drawing(), @" m\s+\S+ \S+ l\s+\S+ \S+ l\s+S\s")); // a tick: a line of two strokes
         }
+
+        // 145.2a: Saker (eksport/import), two rows chosen ▸ Eksporter, Json to a folder: the folder gets Cases.json holding those two cases
+        // and the message counts 2 (the stand-in failed every export but the contacts' without a result: "ferdig", no file, no count).
+        [Fact]
+        public void GenericReportCaseExportWritesTheTwoChosenCases()
+        {
+            Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Reports.GenericReportController(new Guid("5eed0000-0000-0000-0145-000000000002"));
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            var shown = new List<string>();
+            object[] numbers;
+            using (System.Windows.Forms.Form screen = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("GenericReportUC", true).Any()))
+            {
+                ((GarroRa.WinUI.UserControls.Base.SearchBaseUserControl)screen.Controls.Find("GenericReportUC", true).Single()).RefreshData();
+                System.Windows.Forms.Application.DoEvents();
+                var grid = (UltraGrid)screen.Controls.Find("gridReport", true).Single();
+                grid.Rows[0].Selected = grid.Rows[1].Selected = true;
+                numbers = new[] { grid.Rows[0].Cells["CaseNumber"].Value, grid.Rows[1].Cells["CaseNumber"].Value };
+                bool busy = false;
+                // The export dialog and the message after it are modal: a timer in their message loop fills the one and reads the other.
+                using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+                {
+                    answer.Tick += (s, e) =>
+                    {
+                        var box = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(d => d.Visible && (d is GarroRa.WinUI.Dialogs.Common.DynamicDialog || d is RalriTia.WinForm.Forms.ProMessageBoxDialog));
+                        if (busy || box == null)
+                            return;
+                        busy = true;
+                        if (box is GarroRa.WinUI.Dialogs.Common.DynamicDialog dialog)
+                        {
+                            dialog.SetControlValue("ddFileFormat", "Json");
+                            dialog.SetControlValue("fldFolder", folder);
+                            All(dialog).OfType<System.Windows.Forms.Button>().Single(b => b.Text == "Eksporter").PerformClick();
+                        }
+                        else
+                        {
+                            shown.Add(string.Join(" ", All(box).Select(c => c.Text)));
+                            box.Close();
+                        }
+                        busy = false;
+                    };
+                    answer.Start();
+                    ((System.Windows.Forms.Button)screen.Controls.Find("button_CaseExport", true).Single()).PerformClick();
+                }
+            }
+            string[] files = Directory.GetFiles(folder).Select(Path.GetFileName).ToArray();
+            string json = files.Contains("Cases.json") ? File.ReadAllText(Path.Combine(folder, "Cases.json")) : "";
+            Directory.Delete(folder, true);
+
+            Assert.Equal(new[] { "Cases.json" }, files);
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(json, "\"Number\":").Count);
+            Assert.All(numbers, n => Assert.Contains("\"Number\":" + n + ",", json));
+            Assert.Contains("2 saker", Assert.Single(shown));
+        }
     }
 }
