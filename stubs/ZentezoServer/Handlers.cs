@@ -21,6 +21,7 @@ namespace ZentezoServer
     using AF = CalteTix.DataIdentificators.DataIdentificator.AccountsAccountFunction;
     // Area 25: short name of the hour and cost contracts its handlers use.
     using HM = Zentezo.Server.Communication.Data.Contracts.HourManagement;
+    using LG = Zentezo.Server.Communication.Data.Contracts.Legala; // issue 146.2
 
     /// <summary>
     /// One small handler per operation whose result the client needs to go on. As licence server
@@ -620,6 +621,13 @@ namespace ZentezoServer
                         return claim;
                     } },
                 // ---- end of issue 103.3 ----
+
+                // ---- issue 146.2: the Legala register (its estates in the seed): the estates whose organisation number or name holds
+                // the search text, an estate by its uuid, and a case's estate linked to one (null: done; an unknown uuid: the message) ----
+                { "LegalaSearch", (store, op, args) => Stored<LG.LegalaEstateSearchResult>(store).Where(e => new[] { e.orgnr, e.name }.Any(t => (t ?? "").IndexOf((string)args[0] ?? "", StringComparison.OrdinalIgnoreCase) >= 0)).ToList() },
+                { "LegalaGetEstate", (store, op, args) => Stored<LG.LegalaEstateSearchResult>(store).Where(e => e.uuid == (string)args[0]).Select(e => ContractStore.Copy(e, op.ReturnType)).FirstOrDefault() },
+                { "LegalaUpdateCase", (store, op, args) => LegalaUpdateCase(store, (string)args[0], (Guid)args[1]) },
+                // ---- end of issue 146.2 ----
 
                 // ---- issue 110.2: the SAF-T code list grouped by category, and a category's by group ----
                 // One row per category; one row per group of the given category, with the group's code range. (A group's
@@ -4289,6 +4297,25 @@ namespace ZentezoServer
             estate.BankruptcyCoverage = coverage;
             return estate;
         }
+
+        // ---- issue 146.2 ----
+        /// <summary>
+        /// The case's estate is linked to the Legala register's estate of the uuid (its ProviderId) and
+        /// takes over its Legala case number (Boets ref.), stored with the estate and with its case.
+        /// </summary>
+        private static string LegalaUpdateCase(ContractStore store, string uuid, Guid caseId)
+        {
+            LG.LegalaEstateSearchResult found = Stored<LG.LegalaEstateSearchResult>(store).FirstOrDefault(e => e.uuid == uuid);
+            if (found == null)
+                return "Fant ikke boet " + uuid + " i Legala.";
+            foreach (BankruptcyEstateBE held in Stored<BankruptcyEstateBE>(store).Concat(Stored<CaseBE>(store).Select(c => c.BankruptcyEstateItem)).Where(e => e?.CaseId == caseId))
+            {
+                held.ProviderId = found.uuid;
+                held.Refrencenr = found.case_number;
+            }
+            return null;
+        }
+        // ---- end of issue 146.2 ----
 
         #endregion
         // ---- end of area ----

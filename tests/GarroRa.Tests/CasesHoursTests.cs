@@ -2202,5 +2202,64 @@ namespace GarroRa.Tests
             using (card.FindForm())
                 Assert.Equal("", Part<RalriTia.WinForm.Components.ProDate>(card, "dateEndDate").Text);
         }
+
+        // 3.13 (issue 146): 2201 made an estate ▸ Bo ▸ "Koble sak til legala" lists Berg Bygg AS's estate of the Legala register;
+        // "Synkroniser med valgte BO" asks to link it with its Legala number and name, and Ja links it: the card opened again shows
+        // the Legala number as Boets ref., and the button asks to sync the linked case.
+        [Fact]
+        public void EstateLinkedToLegalaIsLinkedWhenTheCaseOpensAgain()
+        {
+            Create.View = Views;
+            var case2201 = new Guid("5eed0000-0000-0000-2204-000000000001");
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = cases.Get(case2201);
+                sak.BankruptcyEstateItem = new BankruptcyEstateSA(ServiceInfo.ActiveConnection).New();
+                sak.BankruptcyEstateItem.CaseId = sak.Id;
+                sak.IsBankruptcyEstate = true;
+                cases.Save(sak);
+            }
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            var asked = new List<string>();
+            // The dialog and the message boxes are modal: a timer in the dialog's message loop picks the estate, another answers the boxes.
+            var pick = new System.Windows.Forms.Timer { Interval = 100 };
+            pick.Tick += (s, e) =>
+            {
+                var dialog = System.Windows.Forms.Application.OpenForms.OfType<GarroRa.WinUI.Dialogs.Common.DynamicDialog>().FirstOrDefault(d => d.Visible);
+                if (dialog == null)
+                    return;
+                pick.Stop();
+                all(dialog).OfType<UltraGrid>().Single().Rows.Single(r => r.Cells["orgnr"].Text == "912345688").Activate();
+                all(dialog).OfType<System.Windows.Forms.Button>().Single(b => b.Text == "Synkroniser med valgte BO").PerformClick();
+            };
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                var box = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (box == null)
+                    return;
+                asked.Add(box.Controls.Find("_labMessage", true).Single().Text);
+                box.Controls.Find(asked.Last().Contains("koble") ? "btnYes" : "btnNo", true).Concat(box.Controls.Find("btnOk", true)).OfType<System.Windows.Forms.Button>().First(x => x.Visible).PerformClick();
+            };
+            pick.Start();
+            answer.Start();
+            Func<EditBankruptcyEstateUC, System.Windows.Forms.ToolStripItem> legala = card => card.Controls.Find("_EditBaseUserControl_Toolbars_Dock_Area_Top", true).Single()
+                .Controls.OfType<System.Windows.Forms.ToolStrip>().SelectMany(t => t.Items.Cast<System.Windows.Forms.ToolStripItem>()).Single(i => i.Text.Contains("egala"));
+            new EditCaseController(case2201);
+            using (Screen<EditCaseUserControl>().FindForm())
+                legala(Screen<EditBankruptcyEstateUC>()).PerformClick();
+            new EditCaseController(case2201);
+            using (Screen<EditCaseUserControl>().FindForm())
+            {
+                var card = Screen<EditBankruptcyEstateUC>();
+                Assert.Equal("26-014512KON-OTIR/05", Part<System.Windows.Forms.Control>(card, "txtEstateRefNr").Text);
+                legala(card).PerformClick();
+            }
+            pick.Dispose();
+            answer.Dispose();
+            Assert.Equal(new[] { string.Join(Environment.NewLine, "Legala saksnr: 26-014512KON-OTIR/05", "Legala navn på BO: Berg Bygg AS, konkursbo", "Vil du koble denne saken til Legala?"),
+                "Vil du synkronisere denne saken med Legala?" }, asked);
+        }
     }
 }
