@@ -1262,9 +1262,12 @@ namespace ZentezoServer
                 throw new FaultException("Jobben finnes ikke.");
             string format = ((string)Member(job, "Name") ?? "").StartsWith("ContactBETo") ? ((string)Member(job, "Name")).Substring("ContactBETo".Length) : null;
             bool export = format == "Excel" || format == "Json";
-            bool import = new[] { "ContactBEFromExcel", "ContactBEFromJson" }.Contains((string)Member(job, "Name"));
+            // issue 145.2b: an import ("<Kind>BEFrom" Excel or Json) of contacts, cases, documents, hours or costs
+            string kind = new[] { "Contact", "Case", "Document", "HourRegistration", "CostRegistration" }.FirstOrDefault(k => new[] { k + "BEFromExcel", k + "BEFromJson" }.Contains((string)Member(job, "Name")));
+            bool import = kind != null;
             if (import)
-                job.GetType().GetProperty("RecordsAffected").SetValue(job, (int?)ImportContacts(store, id, (string)Member(job, "Arguments"), ((string)Member(job, "Name")).EndsWith("Excel")));
+                job.GetType().GetProperty("RecordsAffected").SetValue(job, (int?)ImportItems(store, id, kind, (string)Member(job, "Arguments"), ((string)Member(job, "Name")).EndsWith("Excel")));
+            // issue 145.2b end
             if (export)
             {
                 string ids = string.Join(",", store.Items(store.Types["ServerJobParameterBE"]).Where(p => Equals(Member(p, "ServerJobId"), (Guid?)id)).Select(p => (string)Member(p, "Value")));
@@ -1328,61 +1331,143 @@ namespace ZentezoServer
             public bool Save { get; set; }
             public int? NewCounter { get; set; }
             public int? AddNumber { get; set; }
+            // issue 145.2b: the ledger chosen in the import dialog, and where a document's file is read (GenericReportController.DoImport)
+            public Guid? AccountsId { get; set; }
+            public bool? ImportOnServer { get; set; }
+            public string ServerFolder { get; set; }
+            // issue 145.2b end
         }
 
+        // issue 145.2b: the import of a kind (Contact, Case, Document, HourRegistration, CostRegistration)
         /// <summary>
-        /// The contacts of the job's file (a sheet or Json as the export writes them), each a new
-        /// contact with its addresses, phones and notes new too, numbered as the arguments say: from
-        /// NewCounter on (the next number not in use), the file's number plus AddNumber, or else the
-        /// next contact number; they are stored only when Save is set (else it is a test run).
+        /// The items of the job's file, as the exports write it (Json or a sheet; a document's
+        /// metadata as the program's document export writes Documents.json or Documents.xlsx), each
+        /// a new item (OriginalId its id in the file) with its listed items, and the nested items that
+        /// name it (a case's estate), new too; contacts, cases and documents numbered as the arguments
+        /// say: from NewCounter on (the next number not in use), the file's number plus AddNumber, or
+        /// else the next number as the kind's save gives it; a case or document in the ledger
+        /// AccountsId when it is given. A document imported on the server reads its file from
+        /// DumpFolder under ServerFolder; else the program reads and saves it itself. The items are
+        /// stored by the kind's own save only when Save is set (else it is a test run), and answered
+        /// as the result named after the kind, with an ImportState result (OriginalId to state) where
+        /// the kind has an OriginalId.
         /// </summary>
-        private static int ImportContacts(ContractStore store, Guid jobId, string arguments, bool sheet)
+        private static int ImportItems(ContractStore store, Guid jobId, string kind, string arguments, bool sheet)
         {
             ImportArguments how = System.Text.Json.JsonSerializer.Deserialize<ImportArguments>(arguments ?? "{}");
+            Type type = store.Types[kind + "BE"], list = typeof(List<>).MakeGenericType(type);
             Guid? fileId = Stored<Zentezo.Server.Communication.Data.Contracts.Utilities.ServerJobParameterBE>(store).Where(p => p.ServerJobId == jobId).Select(p => p.UtilFileId).FirstOrDefault();
             byte[] data = FileParts(store, fileId, null).SelectMany(p => p.FileData).ToArray();
-            List<ContactBE> contacts = sheet ? ContactsOfSheet(store, data)
-                : (List<ContactBE>)new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(List<ContactBE>)).ReadObject(new System.IO.MemoryStream(data));
+            IList items = kind == "Document" ? (sheet ? DocumentsOfSheet(data) : System.Text.Json.JsonSerializer.Deserialize<List<DM.DocumentBE>>(data))
+                : sheet ? ItemsOfSheet(store, type, data) : (IList)new System.Runtime.Serialization.Json.DataContractJsonSerializer(list).ReadObject(new System.IO.MemoryStream(data));
+            PropertyInfo number = type.GetProperty(kind == "Document" ? "DocumentNr" : kind == "Case" || kind == "Contact" ? "Number" : "-");
+            bool onServer = how.ImportOnServer != false || kind != "Document";
+            var states = new Dictionary<string, string>();
             int next = how.NewCounter ?? 0;
-            foreach (ContactBE contact in contacts)
+            foreach (object item in items)
             {
-                contact.Id = Guid.NewGuid();
-                foreach (object member in typeof(ContactBE).GetProperties().Select(p => p.GetValue(contact)).OfType<IList>().SelectMany(l => l.Cast<object>()))
-                {
-                    ContractStore.SetProperty(member, "Id", Guid.NewGuid());
-                    ContractStore.SetProperty(member, "ContactId", contact.Id);
-                }
-                while (how.NewCounter != null && store.Items(typeof(ContactBE)).Any(c => ((ContactBE)c).Number == next))
+                string original = ContractStore.GetId(item).ToString();
+                ContractStore.SetProperty(item, "OriginalId", original);
+                ContractStore.SetProperty(item, "Id", Guid.NewGuid());
+                foreach (PropertyInfo member in type.GetProperties().Where(p => p.GetIndexParameters().Length == 0 && ContractStore.IsContract(ContractStore.ElementType(p.PropertyType) ?? p.PropertyType)))
+                    foreach (object owned in member.GetValue(item) is IList listed ? listed.Cast<object>() : new[] { member.GetValue(item) }.Where(m => m?.GetType().GetProperty(kind + "Id") != null))
+                    {
+                        ContractStore.SetProperty(owned, "Id", Guid.NewGuid());
+                        ContractStore.SetProperty(owned, kind + "Id", ContractStore.GetId(item));
+                    }
+                while (how.NewCounter != null && number != null && store.Items(type).Any(c => Equals(number.GetValue(c), next)))
                     next++;
-                contact.Number = how.NewCounter != null ? next : how.AddNumber != null ? contact.Number + how.AddNumber.Value : 0;
-                if (how.Save)
-                    SaveContact(store, typeof(ContactBE), new object[] { contact });
+                if (number != null)
+                    number.SetValue(item, how.NewCounter != null ? next++ : how.AddNumber != null ? Convert.ToInt32(number.GetValue(item) ?? 0) + how.AddNumber.Value : number.PropertyType == typeof(int) ? 0 : (object)null);
+                if (how.AccountsId != null)
+                    ContractStore.SetProperty(item, type.GetProperty("AccountsId") != null ? "AccountsId" : "AccountId", how.AccountsId.Value);
+                states[original] = "Ikke lagret";
+                if (item is DM.DocumentBE document && document.File != null)
+                {
+                    document.File.Id = Guid.NewGuid();
+                    document.File.IsNew = true;
+                    document.FileId = document.File.Id;
+                    try
+                    {
+                        if (onServer)
+                            document.File.FileSize = (document.File.FileData = System.IO.File.ReadAllBytes(System.IO.Path.Combine(how.ServerFolder ?? "", document.DumpFolder ?? ""))).Length;
+                    }
+                    catch (Exception e)
+                    {
+                        states[original] = "Dokument import feilet (" + e.Message + ")";
+                        continue;
+                    }
+                }
+                if (how.Save && onServer)
+                {
+                    store.Invoke(typeof(CalteTix.INorraVelontract).GetMethod("Save" + kind), new[] { item });
+                    states[original] = "Importert";
+                }
+                if (item is DM.DocumentBE read && read.File != null)
+                    read.File.FileData = null;
             }
-            return contacts.Count;
+            var options = new System.Text.Json.JsonSerializerOptions { TypeInfoResolver = new System.Text.Json.Serialization.Metadata.DefaultJsonTypeInfoResolver { Modifiers = { info =>
+            {
+                foreach (var property in info.Kind == System.Text.Json.Serialization.Metadata.JsonTypeInfoKind.Object ? info.Properties.Where(p => p.Name == "ExtensionData") : Enumerable.Empty<System.Text.Json.Serialization.Metadata.JsonPropertyInfo>())
+                    property.ShouldSerialize = (o, v) => false;
+            } } } };
+            AddJobResult(store, jobId, kind, System.Text.Json.JsonSerializer.SerializeToUtf8Bytes(items, list, options));
+            if (type.GetProperty("OriginalId") != null)
+                AddJobResult(store, jobId, kind + "ImportState", System.Text.Json.JsonSerializer.SerializeToUtf8Bytes(states));
+            return items.Count;
         }
 
         /// <summary>
-        /// A sheet as ContactSheet writes it: a row of member names, then a contact per row.
+        /// A result of the job (number 1) named as the program looks it up, its data in a util file.
         /// </summary>
-        private static List<ContactBE> ContactsOfSheet(ContractStore store, byte[] data)
+        private static void AddJobResult(ContractStore store, Guid jobId, string name, byte[] data)
+        {
+            var file = new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFileBE { Id = Guid.NewGuid(), Name = name, Filename = name + ".json", Size = data.Length };
+            store.Add(file);
+            store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE { Id = Guid.NewGuid(), UtilFileId = file.Id, Number = 1, FileData = data });
+            store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.ServerJobResultBE { ServerJobId = jobId, Number = 1, Name = name, UtilFileId = file.Id });
+        }
+
+        /// <summary>
+        /// A sheet as the exports write it (ContactSheet): a row of member names, then an item per row.
+        /// </summary>
+        private static IList ItemsOfSheet(ContractStore store, Type type, byte[] data)
         {
             using (var document = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(new System.IO.MemoryStream(data), false))
             {
                 List<string[]> rows = document.WorkbookPart.WorksheetParts.First().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Row>()
                     .Select(r => r.Elements<DocumentFormat.OpenXml.Spreadsheet.Cell>().Select(c => c.InnerText).ToArray()).ToList();
-                return rows.Skip(1).Select(row =>
+                return ContractStore.ToList(type, rows.Skip(1).Select(row =>
                 {
-                    ContactBE contact = (ContactBE)store.NewItem(typeof(ContactBE));
+                    object item = store.NewItem(type);
                     for (int n = 0; n < row.Length; n++)
                     {
-                        PropertyInfo member = typeof(ContactBE).GetProperty(rows[0][n]);
+                        PropertyInfo member = type.GetProperty(rows[0][n]);
                         if (row[n] != "")
-                            member.SetValue(contact, System.ComponentModel.TypeDescriptor.GetConverter(member.PropertyType).ConvertFromInvariantString(row[n]));
+                            member.SetValue(item, System.ComponentModel.TypeDescriptor.GetConverter(member.PropertyType).ConvertFromInvariantString(row[n]));
                     }
-                    return contact;
-                }).ToList();
+                    return item;
+                }).ToList());
             }
         }
+
+        /// <summary>
+        /// Documents.xlsx as the program's document export writes it (GarroRa.BusinessLogic.Excel):
+        /// a sheet of documents, and one of their files, which each document names by FileId.
+        /// </summary>
+        private static List<DM.DocumentBE> DocumentsOfSheet(byte[] data)
+        {
+            using (var sheet = new GarroRa.BusinessLogic.Excel())
+            {
+                sheet.OpenDocument(data);
+                sheet.ConvertFromExcel();
+                List<DM.DocumentBE> documents = sheet.ReadObjects.Values.OfType<DM.DocumentBE>().ToList();
+                foreach (DM.DocumentBE document in documents)
+                    document.File = sheet.ReadObjects.Values.OfType<DM.FileBE>().FirstOrDefault(f => f.Id == document.FileId);
+                return documents;
+            }
+        }
+        // issue 145.2b end
 
         /// <summary>
         /// The contact's tree of links: the contact at the top of its parents (an entry without a parent;

@@ -704,5 +704,84 @@ namespace GarroRa.Tests
             Assert.Equal(2 * rows, System.Text.RegularExpressions.Regex.Matches(Drawing(), @" re\s+S\s").Count); // a box: a stroked rectangle
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(Drawing(), @" m\s+\S+ \S+ l\s+\S+ \S+ l\s+S\s")); // a tick: a line of two strokes
         }
+
+        // 2b (issue 145.2b): Saker (eksport/import) ▸ Importer, a Cases.json as the case export writes it (the seed case, retitled), Test unticked,
+        // SaksNr "Tildel fra teller =>" 5000: the case is stored anew as number 5000 and the grid shows it (the job CaseBEFromJson
+        // failed, so "Import er ferdig!" came with nothing imported).
+        [Fact]
+        public void ImportedCasesFileStoresNewCasesWithNewNumbers()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "cases145-" + Guid.NewGuid().ToString("N"))).FullName;
+            var exported = new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase);
+            exported.Title = "Arv etter Olsen"; // (the other tests find the seed case alone by its title)
+            using (var file = File.Create(Path.Combine(folder, "Cases.json")))
+                new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(List<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE>))
+                    .WriteObject(file, new List<Zentezo.Server.Communication.Data.Contracts.Case.CaseBE> { exported });
+            UltraGridRow row = Assert.Single(Imported(new Guid("5eed0000-0000-0000-0145-000000000002"), "button_CaseImport", folder, "Cases.json", 5000));
+            var stored = new CaseSA(ServiceInfo.ActiveConnection).Get((Guid)row.Cells["CaseId"].Value);
+            Assert.Equal(5000, stored.Number);
+            Assert.Equal(5000, row.Cells["CaseNumber"].Value);
+            Assert.Equal("Arv etter Olsen", stored.Title);
+            Assert.Equal(1001, new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase).Number);
+        }
+
+        // 2b (issue 145.2b): Dokumenter (eksport/import) ▸ Importer, a Documents.json as the document export writes it with its file
+        // under Case/0000001001, Test and "Importer fra server" unticked, DokumentNr "Tildel fra teller =>" 7000: the program reads the file
+        // and stores the document anew as number 7000 with the file's text (the job DocumentBEFromJson failed, nothing was imported).
+        [Fact]
+        public void ImportedDocumentsFileStoresNewDocumentsWithTheirFiles()
+        {
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "docs145-" + Guid.NewGuid().ToString("N"), "Documents", "Case", "0000001001")).Parent.Parent.FullName;
+            File.WriteAllText(Path.Combine(folder, "Case", "0000001001", "Brev.txt"), "Importert brev");
+            var document = new Zentezo.Server.Communication.Data.Contracts.DocumentManagement.DocumentBE { Id = Guid.NewGuid(), Title = "Brev til Hansen", CaseId = SeedCase, Date = DateTime.Today,
+                DumpFolder = Path.Combine("Case", "0000001001", "Brev.txt"), File = new Zentezo.Server.Communication.Data.Contracts.DocumentManagement.FileBE { Id = Guid.NewGuid(), Filename = "Brev.txt", Extension = ".txt" } };
+            File.WriteAllText(Path.Combine(folder, "Documents.json"), System.Text.Json.JsonSerializer.Serialize(new[] { document }));
+            UltraGridRow row = Assert.Single(Imported(new Guid("5eed0000-0000-0000-0145-000000000003"), "button_DocumentImport", folder, "Documents.json", 7000));
+            Assert.Equal(7000, row.Cells["DocumentNr"].Value);
+            var stored = new DocumentSA(ServiceInfo.ActiveConnection).Get(null, 0, 100, Assert.Single(new DocumentSA(ServiceInfo.ActiveConnection).GetByDocumentNr(7000)).Id);
+            Assert.Equal("Brev til Hansen", stored.Title);
+            Assert.Equal("Importert brev", System.Text.Encoding.UTF8.GetString(stored.File.FileData));
+            Assert.NotEqual(document.Id, stored.Id);
+        }
+
+        /// <summary>
+        /// The rows the generic report <paramref name="report"/> shows after its import button <paramref name="button"/> imports the
+        /// Json file <paramref name="file"/> of <paramref name="folder"/>, Test and "Importer fra server" unticked, numbered
+        /// "Tildel fra teller =>" <paramref name="number"/>; the message that follows is answered OK.
+        /// </summary>
+        private static List<UltraGridRow> Imported(Guid report, string button, string folder, string file, int number)
+        {
+            Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Reports.GenericReportController(report);
+            using (System.Windows.Forms.Form screen = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("GenericReportUC", true).Any()))
+            using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                bool started = false;
+                answer.Tick += (sender, e) =>
+                {
+                    var message = System.Windows.Forms.Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                    if (message != null)
+                        All(message).OfType<System.Windows.Forms.Button>().First().PerformClick();
+                    var dialog = System.Windows.Forms.Application.OpenForms.OfType<GarroRa.WinUI.Dialogs.Common.DynamicDialog>().FirstOrDefault(d => d.Visible);
+                    if (dialog == null || started)
+                        return;
+                    started = true;
+                    dialog.SetControlValue("ddFileFormat", "Json");
+                    dialog.SetControlValue("fldFolder", folder);
+                    dialog.SetControlValue("ddFiles", Path.Combine(folder, file));
+                    foreach (string box in new[] { "chkTest", "chkImportOnServer" })
+                        if (dialog.GetControl(box) != null)
+                            ((System.Windows.Forms.CheckBox)dialog.GetControl(box)).Checked = false;
+                    dialog.SetControlValue("ddNumberType", "2");
+                    dialog.SetControlValue("txtNumber", number.ToString());
+                    All(dialog).OfType<System.Windows.Forms.Button>().Single(b => b.Text == "Importer").PerformClick();
+                };
+                answer.Start();
+                ((System.Windows.Forms.Button)screen.Controls.Find(button, true).Single()).PerformClick();
+                return ((UltraGrid)screen.Controls.Find("gridReport", true).Single()).Rows.ToList();
+            }
+
+            IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
     }
 }

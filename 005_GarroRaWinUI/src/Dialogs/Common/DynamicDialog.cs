@@ -324,6 +324,8 @@ namespace GarroRa.WinUI.Dialogs.Common
 
         public void CloseDialog()
         {
+            // Mono's Form ignores the close of a disabled form (DisableDialog), so it is enabled again first (issue 145.2b).
+            Enabled = true;
             Close();
         }
 

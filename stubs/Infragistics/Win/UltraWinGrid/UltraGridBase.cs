@@ -15,6 +15,7 @@ namespace Infragistics.Win.UltraWinGrid
         private object _dataSource;
         private string _dataMember = string.Empty;
         private IBindingList _boundList;
+        private System.Data.DataView _boundView; // issue 145.2b
         private IEnumerable _list;
         private UltraGridRow _activeRow;
         private UltraGridCell _activeCell;
@@ -115,6 +116,10 @@ namespace Infragistics.Win.UltraWinGrid
                 _boundList.ListChanged -= BoundList_ListChanged;
                 _boundList = null;
             }
+            if (_boundView != null)
+            {
+                _boundView.ListChanged -= BoundView_ListChanged;
+            }
             _list = null;
             UltraGridBand band = DisplayLayout.Bands[0];
             foreach (UltraGridColumn column in band.Columns)
@@ -158,6 +163,13 @@ namespace Infragistics.Win.UltraWinGrid
                 if (_boundList != null)
                 {
                     _boundList.ListChanged += BoundList_ListChanged;
+                }
+                // issue 145.2b: a binding source over a data set lists its first table's view, whose rows added or deleted later
+                // (the binding source raises nothing for them) show as in .NET's grid (a generic report's imported rows).
+                _boundView = !ReferenceEquals(_boundList, _list) ? _list as System.Data.DataView : null;
+                if (_boundView != null)
+                {
+                    _boundView.ListChanged += BoundView_ListChanged;
                 }
                 if (_dataSource is BindingSource currency)
                 {
@@ -318,6 +330,14 @@ namespace Infragistics.Win.UltraWinGrid
                 return;
             }
             BuildRows();
+        }
+
+        private void BoundView_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemAdded || e.ListChangedType == ListChangedType.ItemDeleted)
+            {
+                BuildRows();
+            }
         }
 
         /// <summary>Makes one row per item of the bound list, raising InitializeRow for each.</summary>
