@@ -284,6 +284,13 @@ namespace Infragistics.Win.UltraWinGrid
             RequestRefresh();
         }
 
+        // issue 145.2b: a paint before the view is shown anew (Mono paints the grid under a message box first) draws
+        // no row of the binding before, whose items the new binding's columns cannot read.
+        internal override void OnRowsUnbound()
+        {
+            _viewRows = new List<UltraGridRow>();
+        }
+
         internal override void OnRowsChanged()
         {
             RequestRefresh();

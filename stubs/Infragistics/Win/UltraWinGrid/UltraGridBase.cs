@@ -180,6 +180,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             // A new binding makes its rows anew; a reset of the bound list keeps those of its items.
             Rows.List.Clear();
+            OnRowsUnbound(); // issue 145.2b
             if (!_layoutInitialized && _dataSource != null)
             {
                 // The handler of InitializeLayout works on the rows of the binding it lays out (BuildRows keeps them).
@@ -651,6 +652,11 @@ namespace Infragistics.Win.UltraWinGrid
 
         /// <summary>Active row or cell changed; the view follows.</summary>
         internal virtual void OnActiveRowChanged()
+        {
+        }
+
+        // issue 145.2b: the rows of the binding before are gone (the view shows none of them until it is shown anew).
+        internal virtual void OnRowsUnbound()
         {
         }
 
