@@ -1260,39 +1260,24 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The job is done when it starts: a contact export ("ContactBETo" Excel or Json) writes the
-        /// stored contacts whose ids its parameters list (JSON arrays of ids) to its result file,
-        /// Contacts.xlsx or Contacts.json, and counts them; a contact import ("ContactBEFrom" Excel or
-        /// Json) stores the contacts of its parameter's file and counts them; any other job finishes
-        /// as failed.
+        /// The job is done when it starts: an export ("<Kind>BETo" Excel or Json) writes the stored items
+        /// whose ids its parameters list to its result file and counts them (ExportItems); an import
+        /// ("<Kind>BEFrom" Excel or Json) stores the items of its parameter's file and counts them
+        /// (ImportItems); any other job finishes as failed.
         /// </summary>
         private static object RunServerJob(ContractStore store, Guid id)
         {
             object job = store.Items(store.Types["ServerJobBE"]).FirstOrDefault(j => Equals(ContractStore.GetId(j), id));
             if (job == null)
                 throw new FaultException("Jobben finnes ikke.");
-            string format = ((string)Member(job, "Name") ?? "").StartsWith("ContactBETo") ? ((string)Member(job, "Name")).Substring("ContactBETo".Length) : null;
-            bool export = format == "Excel" || format == "Json";
             // issue 145.2b: an import ("<Kind>BEFrom" Excel or Json) of contacts, cases, documents, hours or costs
             string kind = new[] { "Contact", "Case", "Document", "HourRegistration", "CostRegistration" }.FirstOrDefault(k => new[] { k + "BEFromExcel", k + "BEFromJson" }.Contains((string)Member(job, "Name")));
             bool import = kind != null;
             if (import)
                 job.GetType().GetProperty("RecordsAffected").SetValue(job, (int?)ImportItems(store, id, kind, (string)Member(job, "Arguments"), ((string)Member(job, "Name")).EndsWith("Excel")));
             // issue 145.2b end
-            if (export)
-            {
-                string ids = string.Join(",", store.Items(store.Types["ServerJobParameterBE"]).Where(p => Equals(Member(p, "ServerJobId"), (Guid?)id)).Select(p => (string)Member(p, "Value")));
-                List<ContactBE> contacts = store.Items(typeof(ContactBE)).Cast<ContactBE>().Where(c => ids.IndexOf(c.Id.ToString(), StringComparison.OrdinalIgnoreCase) >= 0).ToList();
-                job.GetType().GetProperty("RecordsAffected").SetValue(job, (int?)contacts.Count);
-                byte[] data = format == "Excel" ? ContactSheet(contacts) : ContactJson(contacts);
-                var file = new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFileBE { Id = Guid.NewGuid(), Name = "Contacts", Filename = format == "Excel" ? "Contacts.xlsx" : "Contacts.json", Size = data.Length };
-                store.Add(file);
-                store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.UtilFilePartBE { Id = Guid.NewGuid(), UtilFileId = file.Id, Number = 1, FileData = data });
-                store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.ServerJobResultBE { ServerJobId = id, Number = 1, Name = file.Filename, UtilFileId = file.Id });
-            }
-            // issue 145.2a: the case, hour and cost exports ("<Kind>BETo" Excel or Json), as the contact export
-            if (!export && !import)
-                export = ExportItems(store, job, id);
+            // issue 145.2a: the exports ("<Kind>BETo" Excel or Json) of contacts, cases, hours and costs
+            bool export = !import && ExportItems(store, job, id);
             job.GetType().GetProperty("Failed").SetValue(job, !export && !import);
             job.GetType().GetProperty("Progress").SetValue(job, (int?)100);
             job.GetType().GetProperty("FinishedDate").SetValue(job, (DateTime?)DateTime.Now);
@@ -1303,14 +1288,14 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// issue 145.2a: a case, hour or cost export writes the stored items whose ids its parameters list (by the
+        /// issue 145.2a: a contact, case, hour or cost export writes the stored items whose ids its parameters list (by the
         /// parameter's name: their own Id, or the items of the listed cases for CaseId) to its result file,
-        /// Cases/HourRegistrations/CostRegistrations .xlsx or .json, and counts them; false for any other job.
+        /// Contacts/Cases/HourRegistrations/CostRegistrations .xlsx or .json, and counts them; false for any other job.
         /// </summary>
         private static bool ExportItems(ContractStore store, object job, Guid id)
         {
             string name = (string)Member(job, "Name") ?? "";
-            string kind = new[] { "Case", "HourRegistration", "CostRegistration" }.FirstOrDefault(k => name == k + "BEToExcel" || name == k + "BEToJson");
+            string kind = new[] { "Contact", "Case", "HourRegistration", "CostRegistration" }.FirstOrDefault(k => name == k + "BEToExcel" || name == k + "BEToJson");
             if (kind == null)
                 return false;
             Type type = store.Types[kind + "BE"];
@@ -1332,45 +1317,8 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// The contacts as a sheet: a row of the contact's member names, then a row per contact
+        /// The items of any kind (contacts, cases, hours, costs) as a sheet: a row of the kind's member names, then a row per item
         /// with its values (lists and nested items left out).
-        /// </summary>
-        private static byte[] ContactSheet(List<ContactBE> contacts)
-        {
-            PropertyInfo[] columns = typeof(ContactBE).GetProperties().Where(p => p.GetCustomAttribute<System.Runtime.Serialization.DataMemberAttribute>() != null
-                && (p.PropertyType.IsValueType || p.PropertyType == typeof(string))).ToArray();
-            using (var stream = new System.IO.MemoryStream())
-            {
-                using (var document = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Create(stream, DocumentFormat.OpenXml.SpreadsheetDocumentType.Workbook))
-                {
-                    var workbook = document.AddWorkbookPart();
-                    var worksheet = workbook.AddNewPart<DocumentFormat.OpenXml.Packaging.WorksheetPart>();
-                    var rows = new DocumentFormat.OpenXml.Spreadsheet.SheetData();
-                    worksheet.Worksheet = new DocumentFormat.OpenXml.Spreadsheet.Worksheet(rows);
-                    foreach (IEnumerable<object> values in new[] { columns.Select(c => (object)c.Name) }.Concat(contacts.Select(c => columns.Select(p => p.GetValue(c)))))
-                        rows.AppendChild(new DocumentFormat.OpenXml.Spreadsheet.Row(values.Select(v => new DocumentFormat.OpenXml.Spreadsheet.Cell
-                        {
-                            DataType = DocumentFormat.OpenXml.Spreadsheet.CellValues.InlineString,
-                            InlineString = new DocumentFormat.OpenXml.Spreadsheet.InlineString(new DocumentFormat.OpenXml.Spreadsheet.Text(Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture) ?? ""))
-                        })));
-                    workbook.Workbook = new DocumentFormat.OpenXml.Spreadsheet.Workbook(new DocumentFormat.OpenXml.Spreadsheet.Sheets(
-                        new DocumentFormat.OpenXml.Spreadsheet.Sheet { Id = workbook.GetIdOfPart(worksheet), SheetId = 1, Name = "Contacts" }));
-                }
-                return stream.ToArray();
-            }
-        }
-
-        private static byte[] ContactJson(List<ContactBE> contacts)
-        {
-            using (var stream = new System.IO.MemoryStream())
-            {
-                new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(List<ContactBE>)).WriteObject(stream, contacts);
-                return stream.ToArray();
-            }
-        }
-
-        /// <summary>
-        /// issue 145.2a: the items of any kind as a sheet, as ContactSheet lays out the contacts.
         /// </summary>
         private static byte[] ItemSheet(Type type, IList items, string sheet)
         {
@@ -1398,7 +1346,7 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// issue 145.2a: the items of any kind as Json, as ContactJson writes the contacts.
+        /// The items of any kind as Json.
         /// </summary>
         private static byte[] ItemJson(IList items)
         {
@@ -1515,7 +1463,7 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// A sheet as the exports write it (ContactSheet): a row of member names, then an item per row.
+        /// A sheet as the exports write it (ItemSheet): a row of member names, then an item per row.
         /// </summary>
         private static IList ItemsOfSheet(ContractStore store, Type type, byte[] data)
         {
