@@ -540,7 +540,8 @@ namespace GarroRa.Tests
         }
 
         // 13.3: a new file transfer's card, opened with the customer card's Ny, closes untouched
-        // without a question, and asks once a name is typed.
+        // without a question, and asks once its Fra fil is typed (a new transfer has no file for the name
+        // box until one is picked, issue 149.3a).
         [Fact]
         public void NewFileTransferAsksToSaveOnlyAfterAChange()
         {
@@ -550,7 +551,7 @@ namespace GarroRa.Tests
             customer.CreateNewFileCopy();
             var card = Shown<GarroRa.WinUI.UserControls.Customer.EditFileTransferUC>();
             Assert.False(card.AskUserToSaveChangesOnFormClosing);
-            card.Controls.Find("txtName", true).Single().Text = "Logg";
+            card.Controls.Find("txtImportPath", true).Single().Text = "C:\\Logg\\logg.txt";
             Assert.True(card.AskUserToSaveChangesOnFormClosing);
             card.FindForm().Dispose();
             customer.FindForm().Dispose();
@@ -1201,6 +1202,56 @@ namespace GarroRa.Tests
                 Assert.True(clerkListed());
                 list.FindForm().Dispose();
             }
+        }
+
+        // 13.3 (issue 149.3a, 3b): a new file transfer's Vedlagt fil reads "Hent fil" after Retning "Send fil"; its
+        // click picks a file from disk (the path typed in the file dialog), the transfer saves with it, and the
+        // customer's Filkopiering tab lists it when the card opens again (the empty file given to a new transfer was
+        // shown and written: ArgumentNullException; a transfer to the customer was not listed).
+        [Fact]
+        public void NewSendFilTransferSavesThePickedFileAndIsListed()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            Guid customerId = new Guid("5eed0000-0000-0000-0005-000000000001");
+            string path = Path.Combine(Path.GetTempPath(), "Logg149.txt");
+            File.WriteAllText(path, "logg");
+            new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(customerId);
+            var customer = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+            customer.CreateNewFileCopy();
+            var card = Shown<GarroRa.WinUI.UserControls.Customer.EditFileTransferUC>();
+            var box = card.Controls.Find("cboDirection", true).Single().Controls.OfType<System.Windows.Forms.ComboBox>().Single();
+            box.SelectedIndex = box.FindString("Send fil");
+            var button = (System.Windows.Forms.Button)card.Controls.Find("btnAttachedFile", true).Single();
+            Assert.Equal("Hent fil", button.Text);
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var dialog = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(f => f.AcceptButton != null && f.Visible);
+                if (dialog == null) return;
+                timer.Stop();
+                Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+                all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                all(dialog).OfType<System.Windows.Forms.ComboBox>().First(c => c.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown).Text = path;
+                ((System.Windows.Forms.Button)dialog.AcceptButton).PerformClick();
+            };
+            timer.Start();
+            button.PerformClick();
+            card.Save();
+            Guid id = card.Controller.CurrentElementCopy.Id;
+            card.FindForm().Dispose();
+            customer.FindForm().Dispose();
+
+            new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(customerId);
+            customer = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+            var rows = ((Infragistics.Win.UltraWinGrid.UltraGrid)customer.Controls.Find("gridFileCopy", true).Single()).Rows;
+            Assert.Contains(Enumerable.Range(0, rows.Count), i => ((UtilFileTransferExtendedBE)rows[i].ListObject).Id == id);
+            customer.Controller.OpenFileTransfer(id);
+            card = Shown<GarroRa.WinUI.UserControls.Customer.EditFileTransferUC>();
+            button = (System.Windows.Forms.Button)card.Controls.Find("btnAttachedFile", true).Single();
+            Assert.Equal(new object[] { customerId, "Logg149.txt", "logg" },
+                new object[] { card.Controller.CurrentElementCopy.ToCustomerId, button.Text, System.Text.Encoding.UTF8.GetString(card.Controller.CurrentFileCopy.FileData) });
+            card.FindForm().Dispose();
+            customer.FindForm().Dispose();
         }
     }
 

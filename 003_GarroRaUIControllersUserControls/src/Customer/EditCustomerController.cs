@@ -70,11 +70,14 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
             CurrentElementCopy = (CustomerBE)_saCustomer.GetCustomerByIdWithStat(_customerId).Clone();
             CustomerInfo = _saCustomer.GetCustomerInfoByCustomerId(_customerId);
             _iContract.SetCurrentElementDatasource(CurrentElementCopy);
+            // The customer's transfers of both directions: from it and to it.
+            List<UtilFileTransferExtendedBE> fileTransfers = _saFileTransfer.GetUtilFileTransfersExtended(null, null, _customerId, null, null, null, null, null, null, null);
+            fileTransfers.AddRange(_saFileTransfer.GetUtilFileTransfersExtended(null, null, null, _customerId, null, null, null, null, null, null));
             _iContract.SetDataSources(
                 _saUserInfo.GetUserInfosByCustomerId(_customerId),
                 _saTraceMessages.GetUtilTraceMessagesByCustomerId(_customerId),
                 _saRemoteCommand.GetUtilRemoteCommandsByCustomerId(_customerId),
-                _saFileTransfer.GetUtilFileTransfersExtended(null, null, _customerId, null, null, null, null, null, null, null));
+                fileTransfers);
             _iContract.IsLoaded = true;
         }
 

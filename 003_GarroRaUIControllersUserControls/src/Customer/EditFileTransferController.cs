@@ -50,13 +50,17 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
             CustomerId = customerId;
             CustomerName = customerName;
             CurrentElementCopy = (UtilFileTransferBE)be.Clone();
-            CurrentFileCopy = be.UtilFileId.HasValue ? _saFile.GetUtilFileById(be.UtilFileId.Value) : _saFile.NewUtilFile();
-            // The name box edits the file copy, so its changes count too.
-            CurrentFileCopy.PropertyChanged += CurrentElementCopy_PropertyChanged;
+            // A new transfer has no file: the view makes it when a file is picked.
+            CurrentFileCopy = be.UtilFileId.HasValue ? _saFile.GetUtilFileById(be.UtilFileId.Value) : null;
             _iContract = Create.View.EditFileTransfer();
             _iContract.Controller = this;
             _iContract.SetCurrentElementDatasource(CurrentElementCopy);
-            _iContract.SetCurrentFileDatasource(CurrentFileCopy);
+            if (CurrentFileCopy != null)
+            {
+                // The name box edits the file copy, so its changes count too.
+                CurrentFileCopy.PropertyChanged += CurrentElementCopy_PropertyChanged;
+                _iContract.SetCurrentFileDatasource(CurrentFileCopy);
+            }
             _iContract.IsLoaded = true;
             _iContract.ShowView();
             // Changes count once the view is filled: what it writes back while filling is none.
@@ -81,7 +85,10 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
             }
             CurrentElementCopy = _saFileTransfer.SaveUtilFileTransfer(CurrentElementCopy);
             _iContract.SetCurrentElementDatasource(CurrentElementCopy);
-            _iContract.SetCurrentFileDatasource(CurrentFileCopy);
+            if (CurrentFileCopy != null)
+            {
+                _iContract.SetCurrentFileDatasource(CurrentFileCopy);
+            }
         }
 
         public void DeleteClicked()
