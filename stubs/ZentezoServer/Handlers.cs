@@ -1190,6 +1190,7 @@ namespace ZentezoServer
             {
                 found.ClientResponsible = UserOf(store, found.ResponsibleUserId);
                 found.CurrencyCode = Stored<FM.CurrencyCodeBE>(store).FirstOrDefault(c => c.Id == found.CurrencyCodeId);
+                found.Addresses?.ForEach(a => a.AddressString = AddressLine(a)); // issue 149.2b: each address its text, as a party's Adresse
             }
             return contact;
         }
@@ -4481,12 +4482,27 @@ namespace ZentezoServer
             if (row == null || contact == null)
                 return row;
             ContractStore.SetProperty(row, "AllPhoneNumbers", string.Join(", ", (contact.Phones ?? new List<ContactPhoneBE>()).Select(p => p.Number).Where(n => !string.IsNullOrEmpty(n))));
-            ContractStore.SetProperty(row, "Address", string.Join(", ", (contact.Addresses ?? new List<ContactAddressBE>())
-                .Select(a => string.Join(" ", new[] { a.Address, a.PostalAddress?.PostCode, a.PostalAddress?.PostOffice }.Where(p => !string.IsNullOrEmpty(p))).Replace("\r\n", " ").Replace('\n', ' '))
-                .Where(a => a.Length > 0)));
+            ContractStore.SetProperty(row, "Address", string.Join(", ", (contact.Addresses ?? new List<ContactAddressBE>()).Select(AddressLine).Where(a => a.Length > 0))); // issue 149.2b
             if (row is CaseContactBE party)
+            {
                 party.Email = contact.EmailAddress;
+                // issue 149.2b: and what the program copies onto it from a saved contact (EditCaseRolesController.ItemChanged)
+                if (contact.Addresses?.Count > 0)
+                    party.Address = AddressLine(contact.Addresses[0]);
+                if (contact.Phones?.Count > 0)
+                    party.PhoneNumber = contact.Phones[0].Number;
+                party.ContactName = contact.Name;
+                party.EmailAddressInvoice = contact.EmailAddressInvoice;
+                party.EmailInvoice = contact.EmailInvoice;
+                party.Digipost = contact.Digipost;
+            }
             return row;
+        }
+
+        // issue 149.2b: an address's text, "Address PostCode PostOffice" on one line
+        private static string AddressLine(ContactAddressBE a)
+        {
+            return string.Join(" ", new[] { a.Address, a.PostalAddress?.PostCode, a.PostalAddress?.PostOffice }.Where(p => !string.IsNullOrEmpty(p))).Replace("\r\n", " ").Replace('\n', ' ');
         }
 
         /// <summary>

@@ -2287,5 +2287,25 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { string.Join(Environment.NewLine, "Legala saksnr: 26-014512KON-OTIR/05", "Legala navn på BO: Berg Bygg AS, konkursbo", "Vil du koble denne saken til Legala?"),
                 "Vil du synkronisere denne saken med Legala?" }, asked);
         }
+
+        // 3.3 (issue 149.2b): with 1001 open, Roller ▸ 102 ▸ Åpne kontakt ▸ Lagre unchanged leaves 102's row as it was: its Adresse
+        // and Digipost (ticked, as on his card).
+        [Fact]
+        public void ContactSavedUnchangedFromTheOpenCaseLeavesItsRow()
+        {
+            Create.View = Views;
+            new EditCaseController(Case1001);
+            var card = Screen<EditCaseUserControl>();
+            using (card.FindForm())
+            {
+                var row = Part<UltraGrid>(Screen<EditCaseRolesUserControl>(), "gridCaseContacts").Rows.Single(r => r.Cells["ContactNumber"].Text == "102");
+                row.Activate();
+                Screen<EditCaseRolesUserControl>().Controller.OpenSelectedContact();
+                var contact = Screen<GarroRa.WinUI.UserControls.Contact.EditContactUC>();
+                using (contact.FindForm())
+                    contact.Save();
+                Assert.Equal(new[] { "Bygdøy allé 5 0150 OSLO", "True" }, new[] { "Address", "Digipost" }.Select(c => row.Cells[c].Text));
+            }
+        }
     }
 }
