@@ -1693,6 +1693,11 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     return base.ProcessDataGridViewKey(e);
                 }
+                // Return in a cell's edit reaches the grid's KeyPress with the edit still on, as a row's Return does (the view passes none).
+                if (IsCurrentCellInEditMode && e.KeyData == Keys.Enter)
+                {
+                    _grid.OnKeyPress(new KeyPressEventArgs('\r'));
+                }
                 EndEditInGrid();
                 return true;
             }
