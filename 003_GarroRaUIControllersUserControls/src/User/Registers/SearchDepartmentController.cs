@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using CalteTix.Adapters;
 using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Settings;
@@ -46,7 +47,10 @@ namespace GarroRa.UI.Controllers.UserControls.User.Registers
 
         private void Search()
         {
-            _collection = _serviceAdapter.GetAll();
+            // The adapter has no Find: the departments whose name or code holds the text are kept.
+            SearchText = _iContract.SearchText ?? string.Empty;
+            _collection = _serviceAdapter.GetAll().Where(d => (d.Name ?? string.Empty).IndexOf(SearchText, StringComparison.OrdinalIgnoreCase) >= 0
+                || (d.Code ?? string.Empty).IndexOf(SearchText, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
             _iContract.SetDatasource(_collection);
         }
 

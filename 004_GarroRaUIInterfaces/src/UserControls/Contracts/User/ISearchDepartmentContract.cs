@@ -13,6 +13,8 @@ namespace GarroRa.UI.Interfaces.UserControls.Contracts.User
 	{
 		ISearchDepartmentController Controller { get; set; }
 
+		string SearchText { get; }
+
 		/// <summary>
 		/// Replaces the grid contents; ShowRowCount is a separate call and should follow it.
 		/// </summary>
