@@ -51,6 +51,9 @@ namespace GarroRa.WinUI.UserControls.Finance.Remittance
         public ImportRemittanceResultListUC(List<IncommingInvoiceBE> list)
         {
             InitializeComponent();
+            // Mono raises Resize while it scales the window to its font, before it scales the
+            // panels, so the panels are sized again once the window shows.
+            Load += InvoiceResultListUC_Resize;
             bsrcIncommingInvoice.DataSource = list;
             bsrcIncommingInvoice.ResetBindings(false);
 
@@ -194,15 +197,16 @@ namespace GarroRa.WinUI.UserControls.Finance.Remittance
 
         private void InvoiceResultListUC_Resize(object sender, EventArgs e)
         {
-            // 10 + 10 and 18 + 16 are the margins around pnlBackground. At the designer size of
-            // 870 by 511 this gives 850 by 477.
-            pnlBackground.Width = (Width - (10 + 10));
-            pnlBackground.Height = (Height- (18+ 16));
-            pnlTop.Width = Width - (10 + 10);
+            // 10 + 10 and 18 + 16 are the margins around pnlBackground. At the designer client size
+            // of 870 by 511 this gives 850 by 477. The client size is used, as Mono's window frame
+            // is not the one of Windows.
+            pnlBackground.Width = (ClientSize.Width - (10 + 10));
+            pnlBackground.Height = (ClientSize.Height- (18+ 16));
+            pnlTop.Width = ClientSize.Width - (10 + 10);
             // pnlTop fills the height left above pnlBottom, so pnlBottom.Height must be set before
             // a resize.
-            pnlTop.Height = Height - (18 + 16) - pnlBottom.Height;
-            pnlBottom.Width = Width - (10 + 10);
+            pnlTop.Height = ClientSize.Height - (18 + 16) - pnlBottom.Height;
+            pnlBottom.Width = ClientSize.Width - (10 + 10);
         }
 
         /// <summary>
