@@ -2289,12 +2289,12 @@ namespace GarroRa.Tests
         }
 
         // 3.3 (issue 149.2b): with 1001 open, Roller ▸ 102 ▸ Åpne kontakt ▸ Lagre unchanged leaves 102's row as it was: its Adresse
-        // and Digipost (ticked, as on his card).
+        // and Digipost (ticked, as on his card), and the case unchanged, so closing it asks nothing.
         [Fact]
         public void ContactSavedUnchangedFromTheOpenCaseLeavesItsRow()
         {
             Create.View = Views;
-            new EditCaseController(Case1001);
+            var controller = new EditCaseController(Case1001);
             var card = Screen<EditCaseUserControl>();
             using (card.FindForm())
             {
@@ -2305,6 +2305,7 @@ namespace GarroRa.Tests
                 using (contact.FindForm())
                     contact.Save();
                 Assert.Equal(new[] { "Bygdøy allé 5 0150 OSLO", "True" }, new[] { "Address", "Digipost" }.Select(c => row.Cells[c].Text));
+                Assert.False(controller.HasValueChanged);
             }
         }
     }

@@ -888,7 +888,9 @@ namespace GarroRa.UI.Controllers.UserControls.Case
             if (_iContract == null)
                 return;
             // The loop returns after the first case contact with this contact id; any further rows
-            // for the same contact keep their old values.
+            // for the same contact keep their old values. The copy is the contact's, not an edit of
+            // the case, so the case's changed flag is kept (as UpdateCaseContactMoneyLaundering does).
+            var currentFlag = this.CaseController.HasValueChanged;
             foreach (var caseContact in this.CaseController.CurrentElement.CaseContacts.Where(caseContact => caseContact.ContactId == entity.Id))
             {
                 // Only the first address and phone are copied. An empty list leaves the previous
@@ -906,6 +908,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case
                 caseContact.EmailAddressInvoice = entity.EmailAddressInvoice;
                 caseContact.EmailInvoice = entity.EmailInvoice;
                 caseContact.Digipost = entity.Digipost;
+                this.CaseController.HasValueChanged = currentFlag;
                 return;
             }
         }
