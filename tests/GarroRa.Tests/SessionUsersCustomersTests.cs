@@ -1202,6 +1202,64 @@ namespace GarroRa.Tests
                 list.FindForm().Dispose();
             }
         }
+
+        // 13.1 (issue 149.1a): the customer card's empty Stopp dato drops down its calendar on today's month; a day
+        // clicked there becomes the date, and the keys typed next in Navn land there (a key after the pick ended the program).
+        [Fact]
+        public void DayClickedInStopDateCalendarLeavesTheCardTakingKeys()
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(new Guid("5eed0000-0000-0000-0005-000000000001"));
+            var card = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
+            var date = (RalriTia.WinForm.Components.ProDate)card.Controls.Find("dateEndDate", true).Single();
+            var name = (System.Windows.Forms.TextBox)card.Controls.Find("txtName", true).Single();
+            DateTime day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 10);
+            Assert.Null(date.Value);
+            date.Controls.OfType<System.Windows.Forms.Button>().Single().PerformClick();
+            var menus = (List<WeakReference>)typeof(System.Windows.Forms.ToolStripManager).GetField("toolstrips", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            var calendar = menus.Select(m => m.Target).OfType<System.Windows.Forms.ToolStripDropDown>().Last(m => m.Visible).Controls.OfType<System.Windows.Forms.MonthCalendar>().Single();
+            var at = Enumerable.Range(0, calendar.Width * calendar.Height).Select(i => new System.Drawing.Point(i % calendar.Width, i / calendar.Width))
+                .First(p => calendar.HitTest(p).HitArea == System.Windows.Forms.MonthCalendar.HitArea.Date && calendar.HitTest(p).Time == day);
+            foreach (int message in new[] { 0x201, 0x202 })
+                typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(calendar, new object[] { System.Windows.Forms.Message.Create(calendar.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)(at.Y << 16 | at.X)) });
+            string typed = null;
+            var loop = new System.Windows.Forms.ApplicationContext();
+            var steps = new System.Windows.Forms.Timer { Interval = 200 };
+            int step = 0;
+            // The key is queued as the X server's would be (the program's message loop reads it), typed at the end of Navn.
+            var post = Type.GetType("System.Windows.Forms.XplatUI, System.Windows.Forms").GetMethods(System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .Single(m => m.Name == "PostMessage" && m.GetParameters().Length == 4);
+            steps.Tick += (s, e) =>
+            {
+                if (step++ == 0)
+                {
+                    name.Focus();
+                    name.Select(name.TextLength, 0);
+                    post.Invoke(null, new object[] { name.Handle, Enum.ToObject(post.GetParameters()[1].ParameterType, 0x0102), (IntPtr)'x', IntPtr.Zero });
+                }
+                else
+                {
+                    typed = name.Text;
+                    steps.Stop();
+                    loop.ExitThread();
+                }
+            };
+            steps.Start();
+            try
+            {
+                System.Windows.Forms.Application.Run(loop);
+            }
+            finally
+            {
+                steps.Dispose();
+                card.FindForm().Dispose();
+            }
+
+            Assert.Equal(day, date.Value);
+            Assert.Equal("Advokatfirma ASx", typed);
+        }
     }
 
     public sealed class AdvokatSessionFixture : SessionFixture
