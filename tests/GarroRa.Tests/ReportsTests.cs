@@ -837,5 +837,32 @@ namespace GarroRa.Tests
 
             IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
+
+        // 1b (issue 149.1b): Saker (eksport/import) ▸ Eksporter: the Folder box shows one "..." (reading the editor button's Appearance
+        // raised a change that showed the buttons again inside the first Add, so two were made).
+        [Fact]
+        public void GenericReportExportDialogShowsOneBrowseButtonOnItsFolderBox()
+        {
+            Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Reports.GenericReportController(new Guid("5eed0000-0000-0000-0145-000000000002"));
+            int buttons = -1;
+            using (System.Windows.Forms.Form screen = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("GenericReportUC", true).Any()))
+            using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                ((GarroRa.WinUI.UserControls.Base.SearchBaseUserControl)screen.Controls.Find("GenericReportUC", true).Single()).RefreshData();
+                System.Windows.Forms.Application.DoEvents();
+                answer.Tick += (sender, e) =>
+                {
+                    var dialog = System.Windows.Forms.Application.OpenForms.OfType<GarroRa.WinUI.Dialogs.Common.DynamicDialog>().FirstOrDefault(d => d.Visible);
+                    if (dialog == null)
+                        return;
+                    buttons = dialog.GetControl("fldFolder").Controls.OfType<System.Windows.Forms.Button>().Count(b => b.Text == "...");
+                    dialog.Close();
+                };
+                answer.Start();
+                ((System.Windows.Forms.Button)screen.Controls.Find("button_CaseExport", true).Single()).PerformClick();
+            }
+            Assert.Equal(1, buttons);
+        }
     }
 }

@@ -70,7 +70,10 @@ namespace Infragistics.Win.UltraWinEditors
             get
             {
                 if (appearance == null)
-                    Appearance = new Appearance();
+                {
+                    appearance = new Appearance(); // made on first read: no change to show
+                    appearance.SubObjectPropChanged += OnAppearanceChanged;
+                }
                 return appearance;
             }
             set

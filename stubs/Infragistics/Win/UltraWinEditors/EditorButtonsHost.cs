@@ -17,7 +17,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             this.owner = owner;
             this.clicked = clicked;
-            owner.Resize += (s, e) => Arrange();
+            owner.Layout += (s, e) => Arrange(); // also after a scaling has moved the buttons with the owner's children
             owner.EnabledChanged += (s, e) => UpdateEnabled();
         }
 
@@ -79,6 +79,7 @@ namespace Infragistics.Win.UltraWinEditors
             child.Name = button.Key;
             shown.Add(child);
             owner.Controls.Add(child);
+            child.BringToFront(); // above a child that fills the owner (a combo's own box)
             buttonOf[child] = button;
         }
 
