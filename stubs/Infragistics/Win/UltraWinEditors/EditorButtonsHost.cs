@@ -67,14 +67,7 @@ namespace Infragistics.Win.UltraWinEditors
                         child.Width = Math.Max(20, image.Width + 6);
                 }
             }
-            // Mono draws a button's text only where it fits 4 px within each edge, so at a box's
-            // height (17-21 px) the text is drawn here; an image Mono draws at any height.
-            child.Paint += (s, e) =>
-            {
-                if (child.Height - 8 <= child.Font.Height)
-                    TextRenderer.DrawText(e.Graphics, child.Text, child.Font, child.ClientRectangle, child.Enabled ? child.ForeColor : SystemColors.GrayText,
-                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
-            };
+            DrawTextWhenLow(child);
             child.Click += (s, e) => clicked(button);
             child.Name = button.Key;
             shown.Add(child);
@@ -84,6 +77,20 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         private readonly Dictionary<Button, EditorButtonBase> buttonOf = new Dictionary<Button, EditorButtonBase>();
+
+        /// <summary>
+        /// Mono draws a button's text only where it fits 4 px within each edge, so at a box's
+        /// height (17-21 px) the text is drawn here; an image Mono draws at any height.
+        /// </summary>
+        internal static void DrawTextWhenLow(Button child)
+        {
+            child.Paint += (s, e) =>
+            {
+                if (child.Height - 8 <= child.Font.Height)
+                    TextRenderer.DrawText(e.Graphics, child.Text, child.Font, child.ClientRectangle, child.Enabled ? child.ForeColor : SystemColors.GrayText,
+                        TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+            };
+        }
 
         private void Arrange()
         {
