@@ -332,6 +332,8 @@ namespace ZentezoServer
                 { "GetOutgoingInvoiceOpenPostsByPk", (store, op, args) => WithInterests(store, Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == (Guid)args[0]).ToList(), DateTime.Today).FirstOrDefault() },
                 { "SaveOutgoingInvoiceOpenPosts", (store, op, args) => WithInterests(store, new List<FM.OutgoingInvoiceOpenPostsBE> { SaveOpenPost(store, (FM.OutgoingInvoiceOpenPostsBE)args[0]) }, DateTime.Today)[0] },
                 // ---- end of issue 144.1a ----
+                // issue 149.2a: a contact's or case's Åpne poster (read as the store filters them) carries Renter reckoned now, as the Inkasso list does.
+                { "GetOutgoingInvoiceOpenPosts", (store, op, args) => WithInterests(store, store.Filter(typeof(FM.OutgoingInvoiceOpenPostsBE), op, args).Cast<FM.OutgoingInvoiceOpenPostsBE>().ToList(), DateTime.Today) },
                 // Open posts by invoice number or by the customer's name; only unpaid ones when asked for open posts.
                 { "SearchOutgoingInvoiceOpenPostByNumberOrName", (store, op, args) => Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p =>
                     (args[0] == null || p.AccountsId == (Guid)args[0]) && (args[1] == null || p.CaseId == (Guid?)args[1]) && (args[2] == null || p.ContactId == (Guid?)args[2])
@@ -1869,6 +1871,9 @@ namespace ZentezoServer
                     Id = c.Id, Number = c.Number, Title = c.Title, Description = c.Description, ArchiveName = c.ArchiveName, ArchiveNumber = c.ArchiveNumber ?? 0,
                     ClosedDate = c.CloseDate, StartedDate = c.StartedDate, CaseClient = c.CaseClient, CaseResponsible = c.CaseResponsible,
                     CaseAdversary = c.CaseAdversary, CaseResponsibleINI = Party(cases[c.Id], DI.RoleType.Saksansvarlig)?.ContactInitials,
+                    // issue 149.2c: Saksbeh. and Klientansv.: the Saksbehandler's initials and those of the client's Ansvarlig, as the open-post and AML lists give them
+                    CaseWorkerINI = Party(cases[c.Id], DI.RoleType.Saksbehandler)?.ContactInitials,
+                    ClientResponsibleINI = Party(cases[c.Id], DI.RoleType.KlientHovedadressat) is CaseContactBE client ? WithResponsibleUser(store, client).ResponsibleUserInitials : null,
                     HourlyRate = cases[c.Id].HourlyRate, IsInternal = cases[c.Id].IsInternal ?? false
                 }).ToList();
         }

@@ -1537,5 +1537,30 @@ namespace GarroRa.Tests
                 });
             }
         }
+
+        // 149.2a: contact 102 ▸ Åpne poster shows 5001's Renter reckoned now (at a 36,5 % forsinkelsesrente, from a date before the rates
+        // the class's other tests set), as Inkasso og purringer reckons it, not the Renter stored at the post's last save.
+        [Fact]
+        public void Job7_7_ContactsOpenPostsShowTheInterestReckonedNow()
+        {
+            Guid post = new Guid("5eed0000-0000-0000-0031-000000000001");
+            new MoraIntrestRateSA(ServiceInfo.ActiveConnection).Save(new MoraInterestRateBE { IsNew = true, AccountsId = Ledger, ActiveFrom = new DateTime(2020, 1, 1), Rate = 36.5m });
+            var contact = new Mock<GarroRa.UI.Interfaces.Controllers.UserControls.Contact.IEditContactController>();
+            contact.Setup(c => c.CurrentElementCopy).Returns(new ContactSA(ServiceInfo.ActiveConnection).Get(new Guid("5eed0000-0000-0000-0019-000000000002")));
+            var ledger = new GarroRa.WinUI.UserControls.Case.EditCaseLedgerUC { Dock = DockStyle.Fill };
+            using (var form = new Form { ClientSize = new System.Drawing.Size(1200, 600) })
+            {
+                form.Controls.Add(ledger);
+                form.Show();
+                using (new GarroRa.UI.Controllers.UserControls.Case.EditCaseLedgerController(ledger, contact.Object))
+                {
+                    Application.DoEvents();
+                    var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)ledger.Controls.Find("gridOpenPosts", true).Single();
+                    decimal? reckoned = Invoices.GetOutgoingInvoiceOpenPostsByPk(post).Interests;
+                    Assert.True(reckoned > 0);
+                    Assert.Equal(reckoned, grid.Rows.Select(r => (OutgoingInvoiceOpenPostsBE)r.ListObject).Single(p => p.Id == post).Interests);
+                }
+            }
+        }
     }
 }
