@@ -334,12 +334,12 @@ namespace ZentezoServer
                 // ---- end of issue 144.1a ----
                 // issue 149.2a: a contact's or case's Åpne poster (read as the store filters them) carries Renter reckoned now, as the Inkasso list does.
                 { "GetOutgoingInvoiceOpenPosts", (store, op, args) => WithInterests(store, store.Filter(typeof(FM.OutgoingInvoiceOpenPostsBE), op, args).Cast<FM.OutgoingInvoiceOpenPostsBE>().ToList(), DateTime.Today) },
-                // Open posts by invoice number or by the customer's name; only unpaid ones when asked for open posts.
-                { "SearchOutgoingInvoiceOpenPostByNumberOrName", (store, op, args) => Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p =>
+                // Open posts by invoice number or by the customer's name; only unpaid ones when asked for open posts (issue 149.2a: with Renter reckoned now).
+                { "SearchOutgoingInvoiceOpenPostByNumberOrName", (store, op, args) => WithInterests(store, Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p =>
                     (args[0] == null || p.AccountsId == (Guid)args[0]) && (args[1] == null || p.CaseId == (Guid?)args[1]) && (args[2] == null || p.ContactId == (Guid?)args[2])
                     && (string.IsNullOrEmpty((string)args[3]) || p.Number == (string)args[3])
                     && (string.IsNullOrEmpty((string)args[4]) || (p.ContactName ?? "").IndexOf((string)args[4], StringComparison.OrdinalIgnoreCase) >= 0)
-                    && ((bool?)args[5] != true || p.RemainingAmount.GetValueOrDefault() != 0)).ToList() },
+                    && ((bool?)args[5] != true || p.RemainingAmount.GetValueOrDefault() != 0)).ToList(), DateTime.Today) },
                 // The ledger accounts with the given ids (one id: AccountsAccountSA.Get).
                 { "GetAccountsAccountsByIds", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => ((List<Guid>)args[0]).Contains(a.Id)).Select(a => WithFunction(store, a)).ToList() },
                 // issue 129.5: "Slett ubrukte kontoer": the ledger's accounts on which nothing is posted are deleted; the ledger stays.
