@@ -1227,8 +1227,7 @@ namespace GarroRa.Tests
             timer.Tick += (s, e) =>
             {
                 var dialog = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().LastOrDefault(f => f.AcceptButton != null && f.Visible);
-                if (dialog == null) return;
-                timer.Stop();
+                if (dialog == null) return; // tried again on each tick until the dialog has closed
                 Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
                 all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
                 all(dialog).OfType<System.Windows.Forms.ComboBox>().First(c => c.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown).Text = path;
@@ -1236,6 +1235,7 @@ namespace GarroRa.Tests
             };
             timer.Start();
             button.PerformClick();
+            timer.Dispose();
             card.Save();
             Guid id = card.Controller.CurrentElementCopy.Id;
             card.FindForm().Dispose();
