@@ -1276,7 +1276,9 @@ namespace GarroRa.Tests
                 typeof(System.Windows.Forms.Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(calendar, new object[] { System.Windows.Forms.Message.Create(calendar.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)(at.Y << 16 | at.X)) });
             string typed = null;
-            var loop = new System.Windows.Forms.ApplicationContext();
+            // The card's form is the loop's main form: Mono posts the loop's quit to the main form, or without one to the window
+            // of the thread that first made a window, which need not be this test's thread (the loop then never ends).
+            var loop = new System.Windows.Forms.ApplicationContext(card.FindForm());
             var steps = new System.Windows.Forms.Timer { Interval = 200 };
             int step = 0;
             // The key is queued as the X server's would be (the program's message loop reads it), typed at the end of Navn.
