@@ -1230,8 +1230,14 @@ namespace GarroRa.Tests
                 if (dialog == null) return; // tried again on each tick until the dialog has closed
                 Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
                 all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-                all(dialog).OfType<System.Windows.Forms.ComboBox>().First(c => c.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown).Text = path;
-                ((System.Windows.Forms.Button)dialog.AcceptButton).PerformClick();
+                var name = all(dialog).OfType<System.Windows.Forms.ComboBox>().First(c => c.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown);
+                // Mono's dialog opens in the last folder kept in ~/.mono, or on ~/Desktop when that folder is gone, and a pick
+                // in a folder that does not exist waits on a message box: the dialog goes to the file's folder first.
+                foreach (string step in new[] { Path.GetDirectoryName(path), path })
+                {
+                    name.Text = step;
+                    ((System.Windows.Forms.Button)dialog.AcceptButton).PerformClick();
+                }
             };
             timer.Start();
             button.PerformClick();
