@@ -1213,7 +1213,8 @@ namespace GarroRa.Tests
         {
             Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
             Guid customerId = new Guid("5eed0000-0000-0000-0005-000000000001");
-            string path = Path.Combine(Path.GetTempPath(), "Logg149.txt");
+            // A folder of its own: in a folder with pictures Mono's dialog makes thumbnails on a thread that fails once it has closed.
+            string path = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "Logg149")).FullName, "Logg149.txt");
             File.WriteAllText(path, "logg");
             new GarroRa.UI.Controllers.UserControls.Customer.EditCustomerController(customerId);
             var customer = Shown<GarroRa.WinUI.UserControls.Customer.EditCustomerUC>();
@@ -1232,7 +1233,7 @@ namespace GarroRa.Tests
                 all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(x => new[] { x }.Concat(all(x)));
                 var name = all(dialog).OfType<System.Windows.Forms.ComboBox>().First(c => c.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown);
                 // Mono's dialog opens in the last folder kept in ~/.mono, or on ~/Desktop when that folder is gone, and a pick
-                // in a folder that does not exist waits on a message box: the dialog goes to the file's folder first.
+                // in a folder that does not exist waits on a message box: the dialog goes to the file's own folder first.
                 foreach (string step in new[] { Path.GetDirectoryName(path), path })
                 {
                     name.Text = step;
