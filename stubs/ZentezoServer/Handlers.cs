@@ -2476,7 +2476,9 @@ namespace ZentezoServer
             document.Title = (string)args[8];
             document.Description = (string)args[9];
             document.IsOut = true;
-            document.AuthorId = ((Zentezo.Server.Communication.Data.Contracts.User.UserBE)LoginUser(store)).ContactId;
+            // issue 153.1a: the author is the contact of the addressee of type "ATH" (Forfatter); the login user where none is sent
+            document.AuthorId = ((List<DM.DocumentAddresseeBE>)args[3]).FirstOrDefault(a => a.AddresseeType == "ATH")?.ContactId
+                ?? ((Zentezo.Server.Communication.Data.Contracts.User.UserBE)LoginUser(store)).ContactId;
             document.File = new DM.FileBE { FileData = file.FileData, Filename = (string)args[10], Extension = System.IO.Path.GetExtension((string)args[10]), ChangedDate = DateTime.Now };
             return SaveDocument(store, document);
         }

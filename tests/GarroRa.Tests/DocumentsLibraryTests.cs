@@ -1304,5 +1304,28 @@ namespace GarroRa.Tests
             CloseViews();
             Assert.Equal("Ugyldig bokmerke", validity);
         }
+
+        // 4.9 (issue 153.1a): case 1001 ▸ Nytt dokument fra mal, Forfatter "Kari" (KS), Åpne: the document's author is Kari, not the login user.
+        [Fact]
+        public void TemplateDocumentKeepsThePickedAuthor()
+        {
+            RealViews();
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            {
+                var sak = cases.Get(Case1001, false);
+                new EditNewTemplateDocumentController(sak.Id, sak.CaseContacts, sak, false);
+            }
+            Form window = Application.OpenForms.Cast<Form>().Last(f => f.Controls.Find("searchAuthor", true).Any());
+            window.Controls.Find("txtDocumentTitle", true).Single().Text = "Brev fra Kari";
+            var author = (RalriTia.WinForm.Components.ProSearchTextBox)window.Controls.Find("searchAuthor", true).Single();
+            author.Text = "Kari";
+            author.ExecuteSearch();
+            ClickToolbarButton(window, "Åpne");
+            CloseViews();
+            NorraVelontext.OpenDocuments.Last().Dispose();
+
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                Assert.Equal("Kari Saksbehandler", documents.FindLimitedForCase(Case1001).Single(d => d.DocumentName == "Brev fra Kari").AuthorName);
+        }
     }
 }
