@@ -165,13 +165,16 @@ namespace ZentezoServer
                 // a given responsible or handler picks the cases where that contact is one of the two; the status ticks pick (CaseStatusTicked).
                 { "FindCasesNew", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE), op,
                     // ---- issue 113.1: Navn/initialer (nameInitials) is matched against the case's contacts (CaseContactNamed), not the row's own strings ----
-                    args.Select((value, n) => n == 7 || n == 1 || n == 4 ? null : value).ToArray()) // issue 129.7: caseTitle (1) and reference (4) as CaseTextsHeld reads them
+                    args.Select((value, n) => n == 7 || n == 1 || n == 4 || n == 3 ? null : value).ToArray()) // issue 129.7: caseTitle (1) and reference (4) as CaseTextsHeld reads them; issue 153.1b: dicipline (3) below
                     .Cast<Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE>().Select(hit => CaseSearchHit(store, hit)).Where(hit => CaseContactNamed(store, hit, args))
                     // ---- end of issue 113.1 ----
                     // ---- issue 110.3: a picked Rolle or Rollekategori keeps the cases where a contact holds it ----
                     .Where(hit => CaseRoleHeld(store, hit, args))
                     // ---- end of issue 110.3 ----
                     .Where(hit => CaseTextsHeld(store, hit, args)) // issue 129.7
+                    // issue 153.1b: a Fagområde (the discipline's code) keeps the cases whose disciplines hold the discipline of that code
+                    .Where(hit => string.IsNullOrEmpty((string)args[3]) || (CaseOf(store, hit.Id)?.CaseDisciplines ?? new List<CaseDisciplineBE>()).Any(d => Stored<Zentezo.Server.Communication.Data.Contracts.Common.DisciplineBE>(store)
+                        .Any(x => x.Id == d.DisciplineId && string.Equals(x.Code, (string)args[3], StringComparison.OrdinalIgnoreCase))))
                     .Where(hit => (((Guid?)args[2]).GetValueOrDefault() == Guid.Empty || hit.CaseResponsibleId == (Guid?)args[2] || hit.CaseHandlerId == (Guid?)args[2]) && CaseStatusTicked(store, hit.Id, args)).ToList() },
                 // Copy documents due for deletion on or before the date, on cases of the responsible when given;
                 // a document already blanked is not offered again.

@@ -2308,5 +2308,36 @@ namespace GarroRa.Tests
                 Assert.False(controller.HasValueChanged);
             }
         }
+
+        // 3.1 (issue 153.1b): Fagområde Arverett lists the case holding it, and not 1001, whose title "Arv etter Hansen" holds
+        // its code ARV; Familierett the case holding that.
+        [Fact]
+        public void CaseSearchFagomradeListsTheCasesHoldingTheDiscipline()
+        {
+            Create.View = Views;
+            var held = new Dictionary<Guid, string>();
+            using (var disciplines = new DisciplineSA(ServiceInfo.ActiveConnection))
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+                foreach (string name in new[] { "Arverett", "Familierett" })
+                {
+                    var discipline = disciplines.New();
+                    discipline.Code = name.Substring(0, 3).ToUpper();
+                    discipline.Name = name;
+                    discipline = disciplines.Save(discipline);
+                    var sak = cases.New();
+                    sak.Title = "Fagsak " + name;
+                    sak.CaseDisciplines.Add(new CaseDisciplineBE { Id = Guid.NewGuid(), DisciplineId = discipline.Id, DisciplineName = name, IsNew = true });
+                    held[discipline.Id] = cases.Save(sak).Number.ToString();
+                }
+            new SearchCaseController(GarroRa.UI.Controllers.UserControls.SearchMode.Open);
+            var search = Screen<SearchCaseUC>();
+            using (search.FindForm())
+                foreach (var discipline in held)
+                {
+                    Part<RalriTia.WinForm.Components.ProGridCombo>(search, "drpDiscipline").Value = discipline.Key;
+                    Part<System.Windows.Forms.Button>(search, "cmdSearchAdvanced").PerformClick();
+                    Assert.Equal(new[] { discipline.Value }, Part<UltraGrid>(search, "gridCases").Rows.Select(r => r.Cells["CaseNumber"].Text));
+                }
+        }
     }
 }
