@@ -1907,6 +1907,7 @@ namespace ZentezoServer
                         CaseId = c.Id, CaseNumber = c.Number, CaseTitle = c.Title, CaseContactId = client.Id, ContactName = client.ContactName, ContactNumber = client.ContactNumber,
                         StartedDate = c.StartedDate, CaseStatusTypeId = cases[c.Id].CaseStatusTypeId, CaseStatusTypeName = c.CaseStatusTypeName,
                         CaseResponsibleId = c.CaseResponsibleId, CaseResponsibleName = c.CaseResponsible, CaseResponsibleINI = Party(cases[c.Id], DI.RoleType.Saksansvarlig)?.ContactInitials, ClientResponsibleId = client.ResponsibleUserContactId,
+                        CaseWorkerINI = Party(cases[c.Id], DI.RoleType.Saksbehandler)?.ContactInitials, // issue 153.1d: Saksbeh., as the archive list gives it
                         ClientResponsibleName = client.ResponsibleUserFullName, ClientResponsibleINI = client.ResponsibleUserInitials,
                         RiskType = risk.ToString(), RiskTypeName = riskNames[Math.Min(Math.Max(risk, 0), 4)], MoneyLaunderingTypeId = type,
                         MoneyLaunderingTypeCode = typeName ?? client.MoneyLaunderingTypeCode, MoneyLaunderingTypeName = typeName ?? client.MoneyLaunderingTypeName,
