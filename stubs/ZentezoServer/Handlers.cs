@@ -436,7 +436,13 @@ namespace ZentezoServer
                 // The bank's return file holds the payment records it carried out: it is checked, then each payment
                 // is paid on the invoice its reference names (voucher series UBE); the invoices paid are answered.
                 { "ImportTelepay2FileTest", (store, op, args) => ReturnFileErrors(store, (string)args[0], (Guid)args[1]) },
-                { "ImportTelepay2File", (store, op, args) => ImportReturnFile(store, (string)args[0], (Guid)args[1]) },
+                { "ImportTelepay2File", (store, op, args) => ImportReturnFile(store, TelepayPayments((string)args[0]), (Guid)args[1]) },
+                // issue 153.1c: an ISO 20022 return file (pain.002 status report, camt.054 debit notification) is checked and
+                // paid as the Telepay one, from the transactions the bank carried out in it.
+                { "ImportISOPain002FileTest", (store, op, args) => ReturnFileErrors(store, IsoPayments((string)args[0], false), (Guid)args[1], new List<string>()) },
+                { "ImportISOPain002File", (store, op, args) => ImportReturnFile(store, IsoPayments((string)args[0], false), (Guid)args[1]) },
+                { "ImportISOCamt054FileTest", (store, op, args) => ReturnFileErrors(store, IsoPayments((string)args[0], true), (Guid)args[1], new List<string>()) },
+                { "ImportISOCamt054File", (store, op, args) => ImportReturnFile(store, IsoPayments((string)args[0], true), (Guid)args[1]) },
                 // ---- end of area 23 ----
 
                 // ---- Area 24: registers ----
@@ -3708,7 +3714,7 @@ namespace ZentezoServer
 
         private static IncommingInvoiceBE PaidInvoice(ContractStore store, Guid accountsId, Tuple<DateTime, decimal, string, string> payment)
         {
-            return Stored<IncommingInvoiceBE>(store).FirstOrDefault(i => i.AccountsId == accountsId && i.Number == payment.Item3 && i.BankAccountNumber == payment.Item4);
+            return Stored<IncommingInvoiceBE>(store).FirstOrDefault(i => i.AccountsId == accountsId && i.Number == payment.Item3 && (payment.Item4 == null || i.BankAccountNumber == payment.Item4));
         }
 
         /// <summary>
@@ -3722,23 +3728,56 @@ namespace ZentezoServer
             for (int n = 0; n < lines.Length; n++)
                 if (!lines[n].StartsWith("BETFOR"))
                     errors.Add(string.Format("Linje {0} er ikke en Telepay-post (BETFOR).", n + 1));
-            if (errors.Count == 0 && !TelepayPayments(content).Any())
+            return ReturnFileErrors(store, TelepayPayments(content), accountsId, errors);
+        }
+
+        /// <summary>
+        /// The file holds payments (when nothing else was wrong with it), and each names an invoice
+        /// of the ledger (to that account, where the file names one).
+        /// </summary>
+        private static List<string> ReturnFileErrors(ContractStore store, IEnumerable<Tuple<DateTime, decimal, string, string>> payments, Guid accountsId, List<string> errors)
+        {
+            if (errors.Count == 0 && !payments.Any())
                 errors.Add("Filen har ingen betalinger.");
-            foreach (Tuple<DateTime, decimal, string, string> payment in TelepayPayments(content).Where(p => PaidInvoice(store, accountsId, p) == null))
-                errors.Add(string.Format("Faktura {0} til konto {1} finnes ikke i regnskapet.", payment.Item3, payment.Item4));
+            foreach (Tuple<DateTime, decimal, string, string> payment in payments.Where(p => PaidInvoice(store, accountsId, p) == null))
+                errors.Add(payment.Item4 == null ? string.Format("Faktura {0} finnes ikke i regnskapet.", payment.Item3)
+                    : string.Format("Faktura {0} til konto {1} finnes ikke i regnskapet.", payment.Item3, payment.Item4));
             return errors;
+        }
+
+        /// <summary>
+        /// issue 153.1c: the payments of an ISO 20022 return file, as TelepayPayments reads them
+        /// but without the account (the end-to-end id, the invoice number the stand-in's pain.001
+        /// gives, names the invoice): a pain.002's transactions not rejected (TxSts not RJCT), with
+        /// the original amount, on the requested execution date, else the report's date; a
+        /// camt.054's booked debits, with the transaction's amount (else the entry's), on the
+        /// booking date.
+        /// </summary>
+        private static IEnumerable<Tuple<DateTime, decimal, string, string>> IsoPayments(string content, bool camt054)
+        {
+            System.Xml.XmlDocument file = new System.Xml.XmlDocument();
+            file.LoadXml(content);
+            System.Xml.XmlNamespaceManager ns = new System.Xml.XmlNamespaceManager(file.NameTable);
+            ns.AddNamespace("d", file.DocumentElement.NamespaceURI);
+            foreach (System.Xml.XmlNode tx in file.SelectNodes(camt054 ? "//d:Ntry[d:CdtDbtInd='DBIT' and d:Sts='BOOK']/d:NtryDtls/d:TxDtls" : "//d:TxInfAndSts[not(d:TxSts='RJCT')]", ns))
+            {
+                System.Xml.XmlNode date = camt054 ? tx.SelectSingleNode("../../d:BookgDt", ns) : tx.SelectSingleNode("d:OrgnlTxRef/d:ReqdExctnDt", ns) ?? file.SelectSingleNode("//d:GrpHdr/d:CreDtTm", ns);
+                System.Xml.XmlNode amount = camt054 ? tx.SelectSingleNode("d:Amt", ns) ?? tx.SelectSingleNode("../../d:Amt", ns) : tx.SelectSingleNode("d:OrgnlTxRef/d:Amt/d:InstdAmt", ns);
+                yield return Tuple.Create(System.Xml.XmlConvert.ToDateTime(date.InnerText, System.Xml.XmlDateTimeSerializationMode.Unspecified).Date,
+                    decimal.Parse(amount.InnerText, System.Globalization.CultureInfo.InvariantCulture), tx.SelectSingleNode(camt054 ? "d:Refs/d:EndToEndId" : "d:OrgnlEndToEndId", ns).InnerText, (string)null);
+            }
         }
 
         /// <summary>
         /// Each payment is paid on its invoice in the series "UBE" (Utbetalinger, elektronisk),
         /// one voucher for the file.
         /// </summary>
-        private static List<IncommingInvoiceBE> ImportReturnFile(ContractStore store, string content, Guid accountsId)
+        private static List<IncommingInvoiceBE> ImportReturnFile(ContractStore store, IEnumerable<Tuple<DateTime, decimal, string, string>> payments, Guid accountsId)
         {
             List<IncommingInvoiceBE> paid = new List<IncommingInvoiceBE>();
             VoucherSeriesBE series = Stored<VoucherSeriesBE>(store).FirstOrDefault(v => v.AccountsId == accountsId && v.Code == "UBE");
             int voucher = Stored<IncommingInvoiceBE>(store).Where(i => i.AccountsId == accountsId && i.VoucherSeriesCode == "UBE").Select(i => i.VoucherNumber.GetValueOrDefault()).DefaultIfEmpty().Max() + 1;
-            foreach (Tuple<DateTime, decimal, string, string> payment in TelepayPayments(content))
+            foreach (Tuple<DateTime, decimal, string, string> payment in payments)
             {
                 IncommingInvoiceBE invoice = PaidInvoice(store, accountsId, payment);
                 if (invoice == null)

@@ -705,6 +705,55 @@ namespace GarroRa.Tests
             Assert.Equal(before - 100m, invoices.FindExtended(LedgerSession.Main, null, null, null, false).Single(i => i.Number == "BB-502").RemaingingBalance);
         }
 
+        // 10.3 (issue 153.1c): a pain.002 status report read with "Les fil" pays the amount of its accepted
+        // transaction on the invoice its end-to-end id names; Oppdaterte faktura lists that invoice.
+        [Fact]
+        public void Pain002ReturnFilePaysTheInvoiceItsTransactionNames()
+        {
+            IncommingInvoiceSA invoices = new IncommingInvoiceSA(ServiceInfo.ActiveConnection);
+            decimal before = invoices.FindExtended(LedgerSession.Main, null, null, null, false).Single(i => i.Number == "BB-502").RemaingingBalance;
+
+            Assert.Equal("", ReadReturnFile("pain.002.001.03\"><CstmrPmtStsRpt><GrpHdr><MsgId>1</MsgId><CreDtTm>2026-12-18T10:00:00</CreDtTm></GrpHdr><OrgnlPmtInfAndSts><OrgnlPmtInfId>1</OrgnlPmtInfId>"
+                + "<TxInfAndSts><OrgnlEndToEndId>BB-502</OrgnlEndToEndId><TxSts>ACCP</TxSts><OrgnlTxRef><Amt><InstdAmt Ccy=\"NOK\">100.00</InstdAmt></Amt><ReqdExctnDt>2026-12-17</ReqdExctnDt></OrgnlTxRef></TxInfAndSts>"
+                + "</OrgnlPmtInfAndSts></CstmrPmtStsRpt>"));
+            Assert.Equal(before - 100m, invoices.FindExtended(LedgerSession.Main, null, null, null, false).Single(i => i.Number == "BB-502").RemaingingBalance);
+            System.Windows.Forms.Form updated = System.Windows.Forms.Application.OpenForms.OfType<ImportRemittanceResultListUC>().Last();
+            Assert.Equal(new[] { "BB-502" }, ((UltraGrid)Box(updated, "gridReport")).Rows.Select(r => ((IncommingInvoiceBE)r.ListObject).Number));
+            updated.Dispose();
+        }
+
+        // 10.3 (issue 153.1c): a camt.054 booked debit for no invoice of the ledger is reported by the check.
+        [Fact]
+        public void Camt054DebitForNoInvoiceIsReported()
+        {
+            Assert.Equal("Faktura BB-999 finnes ikke i regnskapet.", ReadReturnFile("camt.054.001.02\"><BkToCstmrDbtCdtNtfctn><Ntfctn><Ntry><Amt Ccy=\"NOK\">50.00</Amt><CdtDbtInd>DBIT</CdtDbtInd>"
+                + "<Sts>BOOK</Sts><BookgDt><Dt>2026-12-17</Dt></BookgDt><NtryDtls><TxDtls><Refs><EndToEndId>BB-999</EndToEndId></Refs></TxDtls></NtryDtls></Ntry></Ntfctn></BkToCstmrDbtCdtNtfctn>"));
+        }
+
+        // An ISO 20022 document (its namespace from the message name on) read with "Les fil" on the Importer remittering screen, in
+        // a folder of its own as the ledger's return file folder; the messages shown.
+        private static string ReadReturnFile(string document)
+        {
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            string folder = Path.Combine(Path.GetTempPath(), "iso-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            File.WriteAllText(Path.Combine(folder, "return.xml"), "<?xml version=\"1.0\" encoding=\"utf-8\"?>\n<Document xmlns=\"urn:iso:std:iso:20022:tech:xsd:" + document + "</Document>");
+            AccountsSA accounts = Accounts();
+            AccountsBE ledger = accounts.Get(LedgerSession.Main);
+            ledger.RemittanceSettings.FolderInn = folder + "/";
+            ledger.RemittanceSettings.FilenameInn = "xml";
+            accounts.Save(ledger);
+            NorraVelontext.Accounts = accounts.Get(LedgerSession.Main);
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new ImportRemittanceController();
+            ImportRemittanceUC screen = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Select(f => f.Controls.Find("ImportRemittanceUC", true).OfType<ImportRemittanceUC>().FirstOrDefault()).Last(uc => uc != null);
+            ((UltraGrid)Box(screen, "gridFiles")).Rows.Single().Activate();
+            string shown = Shown(((System.Windows.Forms.Button)Box(screen, "btnImportFile")).PerformClick);
+            screen.FindForm().Dispose();
+            Directory.Delete(folder, true);
+            return shown;
+        }
+
         // 10.3: the return file screen's "Les fil" lies inside its control. The control is made
         // on a thread of its own, so this thread's service calls get no forms context.
         [Fact]
