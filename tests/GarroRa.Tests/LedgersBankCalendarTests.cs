@@ -1486,6 +1486,33 @@ namespace GarroRa.Tests
             }
         }
 
+        // 11.1 (issue 153.2a): with Kalender ▸ Kalender open, an appointment saved from its card shows in the list and
+        // leaves it when deleted from the card, without Søk.
+        [Fact]
+        public void CalendarListShowsAnAppointmentSavedOrDeletedFromItsCard()
+        {
+            DateTime day = DateTime.Today.AddDays(74);
+            System.Windows.Forms.WindowsFormsSynchronizationContext.AutoInstall = false;
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new SearchCalendarController(CalendarMode.Normal);
+            Func<System.Windows.Forms.Control, IEnumerable<System.Windows.Forms.Control>> all = null;
+            all = c => c.Controls.Cast<System.Windows.Forms.Control>().SelectMany(k => new[] { k }.Concat(all(k)));
+            SearchCalendarUC list = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().SelectMany(all).OfType<SearchCalendarUC>().Last();
+            var grid = (UltraGrid)Box(list, "gridCalendar");
+            using (list.FindForm())
+            {
+                list.DateFrom = list.DateTo = day;
+                ((System.Windows.Forms.Button)Box(list, "btnSearch")).PerformClick();
+                EditCalendarUC card = Appointment("Rettsmøte 153", day, 9, 10);
+                using (card.FindForm())
+                {
+                    Assert.Contains(grid.Rows, r => "Rettsmøte 153".Equals(r.Cells["Title"].Value));
+                    card.Controller.DeleteClicked();
+                    Assert.DoesNotContain(grid.Rows, r => "Rettsmøte 153".Equals(r.Cells["Title"].Value));
+                }
+            }
+        }
+
         // 10.5 (issue 141.1b): Importer BBS reads an OCR file that pays a new invoice in full; the same file read again is
         // refused, as its invoice has nothing left to pay, and nothing is paid twice.
         [Fact]

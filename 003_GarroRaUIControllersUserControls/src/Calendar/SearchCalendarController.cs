@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using CalteTix.Adapters;
+using CalteTix.Adapters.DataChangeListner;
 using GarroRa.BusinessLogic.Cache;
 using GarroRa.BusinessLogic.Contexts;
 using GarroRa.BusinessLogic.Settings;
@@ -19,7 +20,7 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
     /// appointments and tells the caller through Empty whether there is anything to show. Inside
     /// a case it fills the case's calendar view with the case's appointments.
     /// </summary>
-    public class SearchCalendarController : ISearchCalendarController, IDisposable
+    public class SearchCalendarController : ISearchCalendarController, IDisposable, IServiceDataChangeListner<CalendarAppointmentSA, CalendarAppointmentBE>
     {
         private ISearchCalendarContract _iContract;
         private CalendarAppointmentSA _saAppointment;
@@ -36,6 +37,7 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
         {
             _mode = mode;
             _saAppointment = new CalendarAppointmentSA(ServiceInfo.ActiveConnection);
+            _saAppointment.StartListeningForChanges(this);
             _saAppointmentLimited = new CalendarAppointmentLimitedSA(ServiceInfo.ActiveConnection);
             _iContract = Create.View.CalendarSearch();
             _iContract.Controller = this;
@@ -78,6 +80,7 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
             _mode = CalendarMode.Normal;
             _caseId = caseId;
             _saAppointment = new CalendarAppointmentSA(ServiceInfo.ActiveConnection);
+            _saAppointment.StartListeningForChanges(this);
             _saAppointmentLimited = new CalendarAppointmentLimitedSA(ServiceInfo.ActiveConnection);
             _iContract = contract;
             _iContract.Controller = this;
@@ -225,6 +228,7 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
         {
             if (_saAppointment != null)
             {
+                _saAppointment.EndListeningForChanges(this);
                 _saAppointment.Dispose();
                 _saAppointment = null;
             }
@@ -235,6 +239,19 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
             }
             _iContract = null;
             Disposed = true;
+        }
+
+        /// <summary>
+        /// An appointment saved or deleted from its card is shown in the list, as in the other lists.
+        /// </summary>
+        public void ItemChanged(ServiceDataChangeType changeType, CalendarAppointmentSA sender, CalendarAppointmentBE entity)
+        {
+            RefreshData();
+        }
+
+        public void ItemDeleted(CalendarAppointmentSA sender, Guid id)
+        {
+            RefreshData();
         }
     }
 }
