@@ -104,7 +104,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact.Edit
             }
 
             UpdateTree();
-            _iContract.EnableDeleteBtn = true;
+            _iContract.EnableDeleteBtn = CurrentConnection != null && CurrentConnection.ParentContactId != null;
         }
 
         public void DeleteClicked()
