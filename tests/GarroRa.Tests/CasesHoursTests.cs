@@ -886,6 +886,53 @@ namespace GarroRa.Tests
             }
         }
 
+        // 3.13 (issue 153.3): 17000 typed over a claim's Godkjent (18000) in the claims grid and Return opens the claim's card with 17000.
+        [Fact]
+        public void ReturnInAClaimsGodkjentCellOpensTheClaimWithTheTypedValue()
+        {
+            var card = new EditBankruptcyEstateUC { Dock = System.Windows.Forms.DockStyle.Fill };
+            var caseCard = new Mock<IEditCaseContract>();
+            caseCard.Setup(c => c.GetBankruptcyEstateContract).Returns(card);
+            caseCard.Setup(c => c.CaseRolesContract).Returns(new Mock<IEditCaseRolesContract>().Object);
+            var claimCard = new EditBankruptcyClaimUC();
+            var view = new Mock<IViewCreator>();
+            view.Setup(v => v.EditBankruptcyClaimUC()).Returns(claimCard);
+            view.Setup(v => v.MainForm).Returns(new Mock<IStartupFormContract>().Object);
+            Create.View = view.Object;
+            using (var form = new System.Windows.Forms.Form { ClientSize = new System.Drawing.Size(1000, 700) })
+            using (var cases = new CaseSA(ServiceInfo.ActiveConnection))
+            using (var claims = new BankruptcyClaimSA(ServiceInfo.ActiveConnection))
+            using (var estates = new EditBankruptcyEstateController(null, caseCard.Object))
+            {
+                form.Controls.Add(card);
+                form.Show();
+                var sak = SavedCaseOfOlsen(cases, "Konkursbo Return");
+                sak.BankruptcyEstateItem = estates.NewClicked(sak.Id);
+                estates.UpdateBankruptcyEstateControllerAfterCaseSave(cases.Save(sak).BankruptcyEstateItem);
+                var claim = claims.New();
+                claim.BankruptcyEstateId = estates.CurrentElement.Id;
+                claim.ApprovedAmount = 18000;
+                claims.Save(claim);
+                try
+                {
+                    var tabs = Part<Infragistics.Win.UltraWinTabControl.UltraTabControl>(card, "tabBankruptcy");
+                    tabs.SelectedTab = tabs.Tabs["tabClaim"];
+                    var rows = Part<UltraGrid>(card, "gridClaims").Controls.OfType<System.Windows.Forms.DataGridView>().Single();
+                    System.Windows.Forms.Application.DoEvents();
+                    rows.CurrentCell = rows.Rows[0].Cells[rows.Columns["ApprovedAmount"].Index];
+                    rows.BeginEdit(true);
+                    rows.EditingControl.Text = "17000";
+                    typeof(System.Windows.Forms.Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(rows.EditingControl, new object[] { System.Windows.Forms.Keys.Enter });
+                    Assert.Equal(17000m, claimCard.Controller.CurrentElementCopy.ApprovedAmount);
+                }
+                finally
+                {
+                    claimCard.FindForm()?.Dispose();
+                }
+            }
+        }
+
         // 3.13, 3.14 (issue 62.9): Godkjent picked in a saved claim's Status and saved again is shown
         // in the status column of the estate card's claims list.
         [Fact]
