@@ -1693,14 +1693,14 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     return base.ProcessDataGridViewKey(e);
                 }
-                // Return in a cell's edit reaches the grid's KeyPress, as a row's Return does (the view passes none), once the edit
-                // has ended: a KeyPress that opens the row opens it with the value typed.
-                bool editing = IsCurrentCellInEditMode && e.KeyData == Keys.Enter;
-                EndEditInGrid();
-                if (editing)
+                // Return in a cell's edit reaches the grid's KeyPress with the edit still on, as a row's Return does (the view passes none),
+                // and with the value typed in the row: a KeyPress that opens the row opens it with that value.
+                if (IsCurrentCellInEditMode && e.KeyData == Keys.Enter)
                 {
+                    CommitEdit(DataGridViewDataErrorContexts.Commit);
                     _grid.OnKeyPress(new KeyPressEventArgs('\r'));
                 }
+                EndEditInGrid();
                 return true;
             }
 
