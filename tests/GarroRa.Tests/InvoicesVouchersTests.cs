@@ -1124,6 +1124,26 @@ namespace GarroRa.Tests
             typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(focused.FindForm(), new object[] { new KeyEventArgs(key) });
         }
 
+        // 7.1 (issue 156.1): 400 typed over a found line's Fakturabeløp and Return keep the line at -400 (the program lives on),
+        // and the MVA and Girobeløp follow it.
+        [Fact]
+        public void Job7_1_ReturnAfterTypingAFakturabelopKeepsItAndTheSumFollows()
+        {
+            using (Form screen = InvoiceScreenWithPosts(new DateTime(2026, 10, 8)))
+            {
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridInvoiceRecords", true).Single();
+                var rows = grid.Controls.OfType<DataGridView>().Single();
+                Application.DoEvents();
+                int line = Enumerable.Range(0, grid.Rows.Count).First(i => grid.Rows[i].Cells["PostingAmount"].Activation == Infragistics.Win.UltraWinGrid.Activation.AllowEdit);
+                rows.CurrentCell = rows.Rows[line].Cells[rows.Columns["PostingAmount"].Index];
+                rows.BeginEdit(true);
+                rows.EditingControl.Text = "400";
+                typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(rows.EditingControl, new object[] { Keys.Enter });
+                Assert.Equal(-400m, grid.Rows[line].Cells["PostingAmount"].Value);
+                Assert.Equal(500m, decimal.Parse(screen.Controls.Find("txtGiroAmount", true).Single().Text));
+            }
+        }
+
         // 59.2: F6 (Skriv ut Faktura) acts with the focus in Tittel, outside the panel its toolbar docks in: it asks whether
         // to go on without the printers (none here; the only Ja/Nei question of the print path), and on Ja makes the invoice.
         [Fact]

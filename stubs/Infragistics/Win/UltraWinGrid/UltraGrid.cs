@@ -243,6 +243,11 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override void RaiseAfterCellUpdate(UltraGridCell cell)
         {
+            if (_heldCellUpdates != null)
+            {
+                _heldCellUpdates.Add(cell);
+                return;
+            }
             AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
             base.RaiseAfterCellUpdate(cell);
         }
@@ -1121,6 +1126,9 @@ namespace Infragistics.Win.UltraWinGrid
             RefreshView();
         }
 
+        /// <summary>The cells whose AfterCellUpdate waits for the end of the edit that Return ends (null where none waits).</summary>
+        private List<UltraGridCell> _heldCellUpdates;
+
         /// <summary>The DataGridView that shows the grid's rows; it reads and writes cells through the grid's model.</summary>
         private sealed class GridView : DataGridView
         {
@@ -1694,13 +1702,23 @@ namespace Infragistics.Win.UltraWinGrid
                     return base.ProcessDataGridViewKey(e);
                 }
                 // Return in a cell's edit reaches the grid's KeyPress with the edit still on, as a row's Return does (the view passes none),
-                // and with the value typed in the row: a KeyPress that opens the row opens it with that value.
-                if (IsCurrentCellInEditMode && e.KeyData == Keys.Enter)
+                // and with the value typed in the row: a KeyPress that opens the row opens it with that value. AfterCellUpdate waits
+                // for the edit's end, so that a handler of it that binds the rows anew leaves the KeyPress its active cell.
+                List<UltraGridCell> updated = _grid._heldCellUpdates = IsCurrentCellInEditMode && e.KeyData == Keys.Enter ? new List<UltraGridCell>() : null;
+                try
                 {
-                    CommitEdit(DataGridViewDataErrorContexts.Commit);
-                    _grid.OnKeyPress(new KeyPressEventArgs('\r'));
+                    if (updated != null)
+                    {
+                        CommitEdit(DataGridViewDataErrorContexts.Commit);
+                        _grid.OnKeyPress(new KeyPressEventArgs('\r'));
+                    }
+                    EndEditInGrid();
                 }
-                EndEditInGrid();
+                finally
+                {
+                    _grid._heldCellUpdates = null;
+                }
+                updated?.ForEach(_grid.RaiseAfterCellUpdate);
                 return true;
             }
 
