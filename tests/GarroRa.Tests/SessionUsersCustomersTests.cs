@@ -661,6 +661,43 @@ namespace GarroRa.Tests
             view.FindForm().Dispose();
         }
 
+        // 13.4 (issue 156.2): Klar and Oppdateres set on a server update's customer row make the card ask on Lukk; Lagre stores
+        // the row, and the card opened again shows them.
+        [Fact]
+        public void ServerUpdateSavesTheCustomerRowsChangedInItsGrid()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            UtilServerUpdateBE update;
+            using (UtilServerUpdateSA updates = new UtilServerUpdateSA(ServiceInfo.ActiveConnection))
+            using (UtilServerUpdateCustomerSA customers = new UtilServerUpdateCustomerSA(ServiceInfo.ActiveConnection))
+            {
+                update = updates.NewUtilServerUpdate();
+                update.Name = "Oppdatering 156.2";
+                update = updates.SaveUtilServerUpdate(update);
+                UtilServerUpdateCustomerBE linked = customers.NewUtilServerUpdateCustomer();
+                linked.CustomerId = new Guid("5eed0000-0000-0000-0005-000000000001");
+                linked.UtilServerUpdateId = update.Id;
+                customers.SaveUtilServerUpdateCustomer(linked, true);
+            }
+            var shown = new List<object>();
+            for (int open = 0; open < 2; open++)
+            {
+                new GarroRa.UI.Controllers.UserControls.Customer.EditUtilServerUpdateController(update);
+                var view = Shown<GarroRa.WinUI.UserControls.Customer.EditUtilServerUpdateUC>();
+                var grid = (Infragistics.Win.UltraWinGrid.UltraGrid)view.Controls.Find("gridUtilServerUpdateCustomer", true).Single();
+                if (open == 0)
+                {
+                    grid.Rows.Single().Cells["Ready"].Value = true;
+                    grid.Rows.Single().Cells["UpdateTime"].Value = new DateTime(2026, 12, 19);
+                    Assert.True(view.AskUserToSaveChangesOnFormClosing);
+                    view.Save();
+                }
+                shown.AddRange(new[] { grid.Rows.Single().Cells["Ready"].Value, grid.Rows.Single().Cells["UpdateTime"].Value, view.AskUserToSaveChangesOnFormClosing });
+                view.FindForm().Dispose();
+            }
+            Assert.Equal(new object[] { true, new DateTime(2026, 12, 19), false, true, new DateTime(2026, 12, 19), false }, shown);
+        }
+
         // 13.4 (issue 94.6): Oppdater server lists an update with the numbers of its customers,
         // those linked (CustomersToUpdate) and those of them updated (CustomersUpdated).
         [Fact]

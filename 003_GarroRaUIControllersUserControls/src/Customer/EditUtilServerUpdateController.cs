@@ -25,6 +25,8 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
         private UtilFileSA _saFile;
         private IEditUtilServerUpdateContract _iContract;
         private UtilServerUpdateBE _currentElementCopy;
+        private List<UtilServerUpdateCustomerBE> _customers = new List<UtilServerUpdateCustomerBE>();
+        private bool _hasValueChanged;
 
         public UtilServerUpdateBE CurrentElementCopy
         {
@@ -44,7 +46,12 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
             }
         }
 
-        public bool HasValueChanged { get; private set; }
+        /// <summary>The update or one of its customer rows (Klar, AutoExitTid, Oppdateres edited in the grid) is changed.</summary>
+        public bool HasValueChanged
+        {
+            get { return _hasValueChanged || _customers.Exists(c => c.HasChanges); }
+            private set { _hasValueChanged = value; }
+        }
         public TempFolderBE TempFolder { get; private set; }
         public string ZIPFilePath { get; set; }
 
@@ -68,12 +75,13 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
             // A new update has no messages or customers yet.
             if (CurrentElementCopy.IsNew)
             {
-                _iContract.SetDataSources(new List<UtilTraceMessagesBE>(), new List<UtilServerUpdateCustomerBE>());
+                _customers = new List<UtilServerUpdateCustomerBE>();
+                _iContract.SetDataSources(new List<UtilTraceMessagesBE>(), _customers);
             }
             else
             {
-                _iContract.SetDataSources(_saTraceMessages.GetUtilTraceMessagesBySourceId(CurrentElementCopy.Id),
-                    _saServerUpdateCustomer.GetUtilServerUpdateCustomersByUtilServerUpdateId(CurrentElementCopy.Id, null));
+                _customers = _saServerUpdateCustomer.GetUtilServerUpdateCustomersByUtilServerUpdateId(CurrentElementCopy.Id, null);
+                _iContract.SetDataSources(_saTraceMessages.GetUtilTraceMessagesBySourceId(CurrentElementCopy.Id), _customers);
             }
             // The file can be chosen until one is stored with the update.
             _iContract.FileEnable = !CurrentElementCopy.UtilFileId.HasValue;
@@ -86,7 +94,7 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
         }
 
         /// <summary>
-        /// Uploads the chosen zip file first, so the update points at it.
+        /// Uploads the chosen zip file first, so the update points at it; then saves each customer row changed in the grid.
         /// </summary>
         public void SaveClicked()
         {
@@ -97,6 +105,7 @@ namespace GarroRa.UI.Controllers.UserControls.Customer
                 ZIPFilePath = null;
             }
             CurrentElementCopy = _saServerUpdate.SaveUtilServerUpdate(CurrentElementCopy);
+            _customers.FindAll(c => c.HasChanges).ForEach(c => _saServerUpdateCustomer.SaveUtilServerUpdateCustomer(c, true));
             LoadData();
         }
 
