@@ -1792,6 +1792,9 @@ namespace ZentezoServer
                 hit.CaseHandlerId = c.CaseHandlerId;
                 hit.CaseStatusTypeName = c.CaseStatusTypeName;
             }
+            // issue 156.3: the hit's Fagområde names the case's disciplines, as a library row's does (WithDisciplines)
+            hit.CaseDiscipline = string.Join(", ", (CaseOf(store, hit.Id)?.CaseDisciplines ?? new List<CaseDisciplineBE>())
+                .Select(d => NameOf<Zentezo.Server.Communication.Data.Contracts.Common.DisciplineBE>(store, d.DisciplineId, i => i.Id, i => i.Name)));
             return hit;
         }
 

@@ -2357,7 +2357,7 @@ namespace GarroRa.Tests
         }
 
         // 3.1 (issue 153.1b): Fagområde Arverett lists the case holding it, and not 1001, whose title "Arv etter Hansen" holds
-        // its code ARV; Familierett the case holding that.
+        // its code ARV; Familierett the case holding that. Each hit names its discipline in the Fagområde column (issue 156.3).
         [Fact]
         public void CaseSearchFagomradeListsTheCasesHoldingTheDiscipline()
         {
@@ -2374,7 +2374,7 @@ namespace GarroRa.Tests
                     var sak = cases.New();
                     sak.Title = "Fagsak " + name;
                     sak.CaseDisciplines.Add(new CaseDisciplineBE { Id = Guid.NewGuid(), DisciplineId = discipline.Id, DisciplineName = name, IsNew = true });
-                    held[discipline.Id] = cases.Save(sak).Number.ToString();
+                    held[discipline.Id] = cases.Save(sak).Number + " " + name;
                 }
             new SearchCaseController(GarroRa.UI.Controllers.UserControls.SearchMode.Open);
             var search = Screen<SearchCaseUC>();
@@ -2383,7 +2383,7 @@ namespace GarroRa.Tests
                 {
                     Part<RalriTia.WinForm.Components.ProGridCombo>(search, "drpDiscipline").Value = discipline.Key;
                     Part<System.Windows.Forms.Button>(search, "cmdSearchAdvanced").PerformClick();
-                    Assert.Equal(new[] { discipline.Value }, Part<UltraGrid>(search, "gridCases").Rows.Select(r => r.Cells["CaseNumber"].Text));
+                    Assert.Equal(new[] { discipline.Value }, Part<UltraGrid>(search, "gridCases").Rows.Select(r => r.Cells["CaseNumber"].Text + " " + r.Cells["CaseDiscipline"].Text)); // issue 156.3: with its Fagområde
                 }
         }
     }
