@@ -243,11 +243,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override void RaiseAfterCellUpdate(UltraGridCell cell)
         {
-            if (_heldCellUpdates != null)
-            {
-                _heldCellUpdates.Add(cell);
-                return;
-            }
             AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
             base.RaiseAfterCellUpdate(cell);
         }
@@ -1126,9 +1121,6 @@ namespace Infragistics.Win.UltraWinGrid
             RefreshView();
         }
 
-        /// <summary>The cells whose AfterCellUpdate waits for the end of the edit that Return ends (null where none waits).</summary>
-        private List<UltraGridCell> _heldCellUpdates;
-
         /// <summary>The DataGridView that shows the grid's rows; it reads and writes cells through the grid's model.</summary>
         private sealed class GridView : DataGridView
         {
@@ -1702,23 +1694,19 @@ namespace Infragistics.Win.UltraWinGrid
                     return base.ProcessDataGridViewKey(e);
                 }
                 // Return in a cell's edit reaches the grid's KeyPress with the edit still on, as a row's Return does (the view passes none),
-                // and with the value typed in the row: a KeyPress that opens the row opens it with that value. AfterCellUpdate waits
-                // for the edit's end, so that a handler of it that binds the rows anew leaves the KeyPress its active cell.
-                List<UltraGridCell> updated = _grid._heldCellUpdates = IsCurrentCellInEditMode && e.KeyData == Keys.Enter ? new List<UltraGridCell>() : null;
-                try
+                // and with the value typed in the row: a KeyPress that opens the row opens it with that value. Where an AfterCellUpdate
+                // handler binds the rows anew, the row found again keeps the cell in edit active for the KeyPress.
+                if (IsCurrentCellInEditMode && e.KeyData == Keys.Enter)
                 {
-                    if (updated != null)
+                    UltraGridCell edited = _grid.ActiveCell;
+                    CommitEdit(DataGridViewDataErrorContexts.Commit);
+                    if (_grid.ActiveCell == null && edited != null && _grid.ActiveRow != null)
                     {
-                        CommitEdit(DataGridViewDataErrorContexts.Commit);
-                        _grid.OnKeyPress(new KeyPressEventArgs('\r'));
+                        _grid.ActiveCell = _grid.ActiveRow.Cells[edited.Column.Key];
                     }
-                    EndEditInGrid();
+                    _grid.OnKeyPress(new KeyPressEventArgs('\r'));
                 }
-                finally
-                {
-                    _grid._heldCellUpdates = null;
-                }
-                updated?.ForEach(_grid.RaiseAfterCellUpdate);
+                EndEditInGrid();
                 return true;
             }
 
