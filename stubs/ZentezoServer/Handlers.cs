@@ -550,8 +550,9 @@ namespace ZentezoServer
                 // ---- end of area ----
 
                 // ---- Area: contact links and case parties (issue 50) ----
-                // A deleted contact's links (its own to its parent, and those of the contacts under it) go with it.
-                { "DeleteContact", (store, op, args) => { store.Remove(c => ContractStore.SameId(ContractStore.GetId(c), args[0])
+                // A deleted contact's links (its own to its parent, and those of the contacts under it) go with it;
+                // a contact that other stored data names is refused (issue 159.1).
+                { "DeleteContact", (store, op, args) => { RefuseContactInUse(store, (Guid)args[0]); store.Remove(c => ContractStore.SameId(ContractStore.GetId(c), args[0])
                     || c is ContactConnectionBE && (((ContactConnectionBE)c).ContactId == (Guid)args[0] || ((ContactConnectionBE)c).ParentContactId == (Guid)args[0])); return null; } },
                 // ---- end of area ----
 
@@ -4974,5 +4975,27 @@ namespace ZentezoServer
 
         #endregion
         // ---- end of issue 110.2 ----
+
+        // ---- issue 159.1: a contact that other stored data names is not deleted ----
+        #region issue 159.1
+
+        /// <summary>
+        /// Refuses, as the server's rule fault that the card and the list show, to delete a contact that a stored item outside
+        /// the contact's own (its addresses, phones, notes and links) names by id: a case's party, a document, an invoice,
+        /// an entry, a user.
+        /// </summary>
+        private static void RefuseContactInUse(ContractStore store, Guid id)
+        {
+            if (!store.Items(typeof(object)).Any(i => i.GetType().Namespace != typeof(ContactBE).Namespace && i.GetType().GetProperties()
+                .Any(p => (p.PropertyType == typeof(Guid) || p.PropertyType == typeof(Guid?)) && p.GetIndexParameters().Length == 0 && id.Equals(p.GetValue(i)))))
+                return;
+            ContactBE contact = Stored<ContactBE>(store).FirstOrDefault(c => c.Id == id);
+            string message = "Kontakt " + contact?.Number + " " + contact?.Name + " er i bruk og kan ikke slettes.";
+            throw new FaultException<Zentezo.Server.ExceptionManagers.Faults.ReferenceInUseFault>(
+                new Zentezo.Server.ExceptionManagers.Faults.ReferenceInUseFault { ExceptionMessage = message }, message);
+        }
+
+        #endregion
+        // ---- end of issue 159.1 ----
     }
 }

@@ -83,7 +83,14 @@ namespace ZentezoServer
                 throw new FaultException("Unknown operation: " + action);
             Log?.WriteLine(name);
 
-            object result = _store.Invoke(op, ReadParameters(m, op));
+            object result;
+            try { result = _store.Invoke(op, ReadParameters(m, op)); }
+            // A rule fault that the operation declares (FaultException<ReferenceInUseFault>) goes out with its detail, as the client reads it.
+            catch (FaultException fault) when (fault.GetType().IsGenericType)
+            {
+                FaultContractAttribute declared = op.GetCustomAttributes<FaultContractAttribute>().FirstOrDefault(f => f.DetailType == fault.GetType().GetGenericArguments()[0]);
+                return Message.CreateMessage(m.Version, fault.CreateMessageFault(), declared?.Action ?? fault.Action);
+            }
 
             OperationContractAttribute attribute = op.GetCustomAttribute<OperationContractAttribute>();
             string replyAction = attribute != null && attribute.ReplyAction != null ? attribute.ReplyAction : action + "Response";

@@ -212,6 +212,31 @@ namespace GarroRa.Tests
             Assert.Null(Contacts.Get(contact.Id));
         }
 
+        // 2.5 (issue 159.1): Slett on Ola Hansen, a party of case 1001, is refused with the server's
+        // message, which the card shows; the contact stays.
+        [Fact]
+        public void ContactThatACaseHoldsIsNotDeleted()
+        {
+            EditContactController card = new EditContactController(Person);
+            string shown = null;
+            // The message box is modal: a timer in its message loop reads it and presses OK.
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (box == null)
+                    return;
+                shown = string.Join("\n", All(box).Select(c => c.Text));
+                All(box).OfType<Button>().First().PerformClick();
+            };
+            answer.Start();
+            Assert.Throws<System.ServiceModel.FaultException<Zentezo.Server.ExceptionManagers.Faults.ReferenceInUseFault>>(() => card.DeleteClicked());
+            answer.Dispose();
+
+            Assert.Contains("er i bruk og kan ikke slettes", shown);
+            Assert.NotNull(Contacts.Get(Person));
+        }
+
         // 2.5, 2.12 (issue 50): two companies linked under a third on their cards; the one deleted
         // takes its link along, and the third's card opens with the other link left.
         [Fact]

@@ -2447,9 +2447,11 @@ namespace CalteTix {
         System.Threading.Tasks.Task<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE> SaveContactAsync(Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE contact);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/INorraVelontract/DeleteContact", ReplyAction="http://tempuri.org/INorraVelontract/DeleteContactResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(Zentezo.Server.ExceptionManagers.Faults.ReferenceInUseFault), Action="http://tempuri.org/INorraVelontract/DeleteContactReferenceInUseFaultFault", Name="ReferenceInUseFault", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.ExceptionManagers.Faults")]
         void DeleteContact(System.Guid id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/INorraVelontract/DeleteContact", ReplyAction="http://tempuri.org/INorraVelontract/DeleteContactResponse")]
+        [System.ServiceModel.FaultContractAttribute(typeof(Zentezo.Server.ExceptionManagers.Faults.ReferenceInUseFault), Action="http://tempuri.org/INorraVelontract/DeleteContactReferenceInUseFaultFault", Name="ReferenceInUseFault", Namespace="http://schemas.datacontract.org/2004/07/Zentezo.Server.ExceptionManagers.Faults")]
         System.Threading.Tasks.Task DeleteContactAsync(System.Guid id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/INorraVelontract/GetContactName", ReplyAction="http://tempuri.org/INorraVelontract/GetContactNameResponse")]
