@@ -50,6 +50,8 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
                     _iContract.EmployeeId = NorraVelontext.User.Id;
                     RefreshData();
                     _iContract.ShowView();
+                    // The count read before the view had its window shows once it has one.
+                    _iContract.ShowRowCount();
                     break;
                 case CalendarMode.Startup:
                     // At startup the list opens only when the user has open appointments.
@@ -60,6 +62,7 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
                     if (!Empty)
                     {
                         _iContract.ShowView();
+                        _iContract.ShowRowCount();
                     }
                     break;
                 case CalendarMode.Closeup:
