@@ -4980,7 +4980,7 @@ namespace ZentezoServer
         #region issue 159.1
 
         /// <summary>
-        /// Refuses, as the server's rule fault that the card and the list show, to delete a contact that a stored item outside
+        /// Refuses, as the server's rule fault that the contact card shows, to delete a contact that a stored item outside
         /// the contact's own (its addresses, phones, notes and links) names by id: a case's party, a document, an invoice,
         /// an entry, a user.
         /// </summary>
