@@ -217,6 +217,9 @@ namespace GarroRa.Tests
         [Fact]
         public void ContactThatACaseHoldsIsNotDeleted()
         {
+            // A card of the contact left open by another test would take the place of this one.
+            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Name == "Contact-" + Person).ToList())
+                open.Dispose();
             EditContactController card = new EditContactController(Person);
             string shown = null;
             // The message box is modal: a timer in its message loop reads it and presses OK.
@@ -230,8 +233,8 @@ namespace GarroRa.Tests
                 All(box).OfType<Button>().First().PerformClick();
             };
             answer.Start();
-            Assert.Throws<System.ServiceModel.FaultException<Zentezo.Server.ExceptionManagers.Faults.ReferenceInUseFault>>(() => card.DeleteClicked());
-            answer.Dispose();
+            using (answer)
+                Assert.Throws<System.ServiceModel.FaultException<Zentezo.Server.ExceptionManagers.Faults.ReferenceInUseFault>>(() => card.DeleteClicked());
 
             Assert.Contains("er i bruk og kan ikke slettes", shown);
             Assert.NotNull(Contacts.Get(Person));
