@@ -217,9 +217,9 @@ namespace GarroRa.Tests
         [Fact]
         public void ContactThatACaseHoldsIsNotDeleted()
         {
-            // A card of the contact left open by another test would take the place of this one.
-            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Name == "Contact-" + Person).ToList())
-                open.Dispose();
+            // A card of the contact left open would take the place of a new one: none is left before or after.
+            Action close = () => Application.OpenForms.Cast<Form>().Where(f => f.Name == "Contact-" + Person).ToList().ForEach(f => f.Dispose());
+            close();
             EditContactController card = new EditContactController(Person);
             string shown = null;
             // The message box is modal: a timer in its message loop reads it and presses OK.
@@ -235,6 +235,7 @@ namespace GarroRa.Tests
             answer.Start();
             using (answer)
                 Assert.Throws<System.ServiceModel.FaultException<Zentezo.Server.ExceptionManagers.Faults.ReferenceInUseFault>>(() => card.DeleteClicked());
+            close();
 
             Assert.Contains("er i bruk og kan ikke slettes", shown);
             Assert.NotNull(Contacts.Get(Person));
