@@ -1012,6 +1012,8 @@ namespace GarroRa.BusinessLogic
 
             List<PDFDocument> pdfDocs = new List<PDFDocument>();
             TempFolderBE tempDocFolder = TempFileOperations.CreateRandomTempFolderUnderZentezo("MergePDFDocuments");
+            try
+            {
             Guid? mergedCaseId = null;
             Guid? mergedContactId = null;
             Guid? mergedAccountsId = null;
@@ -1151,9 +1153,13 @@ namespace GarroRa.BusinessLogic
                 }
             }
 
-            if (tempDocFolder != null)
+            }
+            finally
             {
-                TempFileOperations.DeleteTempFilesAndFolders(tempDocFolder);
+                if (tempDocFolder != null)
+                {
+                    TempFileOperations.DeleteTempFilesAndFolders(tempDocFolder);
+                }
             }
         }
 
@@ -1278,7 +1284,7 @@ namespace GarroRa.BusinessLogic
                 }
                 catch
                 {
-                    ShowErrorMessage("Slå sammen dokumenter", string.Format("Det oppstod en feil ifm lesing av dokumentet;\\n{0}\\nSjekk at dokumentet ikke inneholder sikkerhetsbegrensninger.\\nDu kan skrive dokumentet ut til en \"PDF skriver\" for å fjerne begrensninger (Åpne dokumentet i Zentezo, Velg utskrift til PDF skriver, skriv ut, kopier resultatet inn i Zentezo).", System.IO.Path.GetFileName(docInfo.DocumentPath)));
+                    ShowErrorMessage("Slå sammen dokumenter", string.Format("Det oppstod en feil ifm lesing av dokumentet;\n{0}\nSjekk at dokumentet ikke inneholder sikkerhetsbegrensninger.\nDu kan skrive dokumentet ut til en \"PDF skriver\" for å fjerne begrensninger (Åpne dokumentet i Zentezo, Velg utskrift til PDF skriver, skriv ut, kopier resultatet inn i Zentezo).", System.IO.Path.GetFileName(docInfo.DocumentPath)));
                 }
 
                 progressCount = progressCount + progressIncrement;
@@ -1315,9 +1321,10 @@ namespace GarroRa.BusinessLogic
             // If the download fails, path2 stays null and the compare below still runs. It then
             // fails, and reports that error on its own.
             string path2 = null;
+            TempFolderBE tempFolder = null;
             try
             {
-                TempFolderBE tempFolder = TempFileOperations.CreateRandomTempFolderUnderZentezo($"CompareWordDocuments");
+                tempFolder = TempFileOperations.CreateRandomTempFolderUnderZentezo($"CompareWordDocuments");
                 DocumentBE document;
                 using (var saDocument = new DocumentSA(ServiceInfo.ActiveConnection))
                 {
@@ -1352,6 +1359,10 @@ namespace GarroRa.BusinessLogic
             }
 
             CompareWordDocuments(path, path2);
+            if (tempFolder != null)
+            {
+                TempFileOperations.DeleteTempFilesAndFolders(tempFolder);
+            }
         }
 
         /// <summary>
