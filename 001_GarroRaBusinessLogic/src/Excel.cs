@@ -30,6 +30,11 @@ namespace GarroRa.BusinessLogic
         /// repeat skip their data row.
         /// </summary>
         private readonly List<string> _ids;
+        /// <summary>
+        /// Holds the records whose nested objects are being walked, so a record met again on
+        /// that path does not walk them a second time.
+        /// </summary>
+        private readonly List<object> _walking = new List<object>();
         private WorkbookPart _workbookPart = null;
 
         #region Properties
@@ -133,7 +138,7 @@ namespace GarroRa.BusinessLogic
 
         private string GetCellValue(Cell cell)
         {
-            string ret = cell.CellValue.InnerText;
+            string ret = cell.CellValue?.InnerText;
             // A shared-string cell holds an index into the shared string table, not the text
             // itself.
             if (cell.DataType != null && cell.DataType.Value == CellValues.SharedString)
@@ -321,6 +326,7 @@ namespace GarroRa.BusinessLogic
                         string columnRef = Regex.Replace(cell.CellReference, "[0-9]", "");
                         string columnName = GetColumnName(sheetName, columnRef);
                         string cellValue = GetCellValue(cell);
+                        if (cellValue == null) continue;
                         if (columnName.Equals("Id") && Guid.TryParse(cellValue, out Guid guidId))
                             recordId = guidId;
                         // The Id column is also assigned to the record like any other column.
@@ -385,8 +391,13 @@ namespace GarroRa.BusinessLogic
         private bool PropertyIsCustomClass(PropertyInfo property)
         {
             if (property != null)
-                if (!GetType(property.PropertyType.FullName).StartsWith("System.")) return true;
+                if (!GetType(property.PropertyType.FullName).StartsWith("System.") && !PropertyIsEnum(property)) return true;
             return false;
+        }
+
+        private bool PropertyIsEnum(PropertyInfo property)
+        {
+            return (Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType).IsEnum;
         }
 
         /// <summary>
@@ -396,7 +407,7 @@ namespace GarroRa.BusinessLogic
         private bool PropertyIsData(PropertyInfo property)
         {
             if (property != null)
-                if (GetType(property.PropertyType.FullName).StartsWith("System."))
+                if (GetType(property.PropertyType.FullName).StartsWith("System.") || PropertyIsEnum(property))
                     if (!property.Name.Equals("IsNew") && !property.Name.Equals("IsDeleted"))
                         return true;
             return false;
@@ -496,6 +507,17 @@ namespace GarroRa.BusinessLogic
                 indexRow++;
             }
 
+            // The row is claimed before nested records are written, and only when data will be
+            // written.
+            if (!ignoreFlag)
+            {
+                LastUsedRowUpdate(sheetName, indexRow);
+                acutalWorkSheetPart.Worksheet.GetFirstChild<SheetData>().Append(new Row { RowIndex = indexRow });
+            }
+
+            bool onWalk = _walking.Exists(o => ReferenceEquals(o, record));
+            _walking.Add(record);
+
             foreach (PropertyInfo info in props)
             {
                 string propertyType = GetType(info.PropertyType.FullName);
@@ -504,7 +526,7 @@ namespace GarroRa.BusinessLogic
                 if (PropertyIsList(info))
                 {
                     // Iterate list
-                    if (info.GetValue(record) is IList listValue)
+                    if (!onWalk && info.GetValue(record) is IList listValue)
                         IterateRecords(propertyType.Substring(5).Split('.').Last(), listValue, false, null, 0, 100);
                 }
                 else if (PropertyIsCustomClass(info))
@@ -512,7 +534,7 @@ namespace GarroRa.BusinessLogic
                     // Iterate class
                     object customClassValue = info.GetValue(record);
                     // A null nested object writes nothing, not even a header on its sheet.
-                    if (customClassValue != null)
+                    if (!onWalk && customClassValue != null)
                         IterateRecord(propertyType.Split('.').Last(), customClassValue, false);
                 }
                 else if (PropertyIsData(info))
@@ -523,9 +545,7 @@ namespace GarroRa.BusinessLogic
                             InsertCellValue(sheetName, indexRow, indexColumn++, info.GetValue(record), propertyType);
                 }
             }
-            // The row is claimed only after nested records are written, and only when data was
-            // written.
-            if (!ignoreFlag) LastUsedRowUpdate(sheetName, indexRow);
+            _walking.RemoveAt(_walking.Count - 1);
         }
 
         private void InsertCellValue(string sheetName, uint row, uint column, object propertyValue, string propertyType)
