@@ -80,16 +80,15 @@ namespace GarroRa.BusinessLogic.Financial
 
 	    public static bool ContainsOutlays(this List<OutgoingInvoiceDataBE> items)
 	    {
-		    // Only the first "U" line is checked, so a zero first outlay hides later non-zero
-		    // ones.
-		    var outlay = items.Find(item => item.Type == "U");
+		    // Finds the first "U" line with a non-zero posting amount.
+		    var outlay = items.Find(item => item.Type == "U" && item.PostingAmount != 0);
 
 		    return outlay != null && outlay.PostingAmount != 0;
 	    }
 
 	    public static bool ContainsMarkUp(this List<OutgoingInvoiceDataBE> items)
 	    {
-		    // Only the first "P" line is checked, as with outlays.
+		    // Only the first "P" line is checked.
 		    var markUp = items.Find(item => item.Type == "P");
 
 		    return markUp != null && markUp.PostingAmount != 0;
