@@ -146,15 +146,19 @@ namespace GarroRa.BusinessLogic
             }
 
             // If the window still is not in front, the foreground lock timeout is set to zero
-            // around a second SetForegroundWindow call. The value read by the GET call is not
-            // kept, so the timeout is left at zero afterwards.
+            // around a second SetForegroundWindow call. The value read by the GET call is
+            // restored afterwards.
             if (GetForegroundWindow() != hWnd)
             {
-                SystemParametersInfo(SPI_GETFOREGROUNDLOCKTIMEOUT, 0, IntPtr.Zero, 0);
+                IntPtr timeoutPtr = Marshal.AllocHGlobal(sizeof(int));
+                bool gotTimeout = SystemParametersInfo(SPI_GETFOREGROUNDLOCKTIMEOUT, 0, timeoutPtr, 0);
+                int timeout = gotTimeout ? Marshal.ReadInt32(timeoutPtr) : 0;
+                Marshal.FreeHGlobal(timeoutPtr);
                 SystemParametersInfo(SPI_SETFOREGROUNDLOCKTIMEOUT, 0, IntPtr.Zero, SPIF_SENDCHANGE);
                 BringWindowToTop(hWnd);
                 SetForegroundWindow(hWnd);
-                SystemParametersInfo(SPI_SETFOREGROUNDLOCKTIMEOUT, 0, IntPtr.Zero, SPIF_SENDCHANGE);
+                if (gotTimeout)
+                    SystemParametersInfo(SPI_SETFOREGROUNDLOCKTIMEOUT, 0, new IntPtr(timeout), SPIF_SENDCHANGE);
             }
             else
                 return;
@@ -273,13 +277,12 @@ namespace GarroRa.BusinessLogic
                 int hwnd = FindWindow(null, windowName);
                 if (hwnd != 0)
                 {
-                    // The main window of the owning process is raised rather than the found hwnd
-                    // itself.
+                    // The found hwnd itself is raised, since the process main window may belong
+                    // to another document.
                     GetWindowThreadProcessId(hwnd, out int pid);
                     if (pid != 0)
                     {
-                        Process proc = System.Diagnostics.Process.GetProcessById(pid);
-                        ForceForegroundWindow(proc.MainWindowHandle);
+                        ForceForegroundWindow(new IntPtr(hwnd));
                         return;
                     }
                 }
@@ -331,7 +334,7 @@ namespace GarroRa.BusinessLogic
                     ForceForegroundWindow(proc.MainWindowHandle);
                     return;
                 }
-                ForceForegroundFindByProcess("PowerPoint", fileAndEndter);
+                ForceForegroundFindByProcess("POWERPNT", fileAndEndter);
             }
             catch { }
         }
