@@ -15,6 +15,10 @@ namespace GarroRa.BusinessLogic
 
             foreach (var sourceProperty in fromType.GetProperties())
             {
+                if (sourceProperty.GetIndexParameters().Length > 0)
+                {
+                    continue;
+                }
                 var newValue = sourceProperty.GetValue(from, null);
                 var destProperty = intoType.GetProperty(sourceProperty.Name);
                 // Read-only destination properties are skipped; values are copied as references.
