@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using GarroRa.BusinessLogic.Contexts;
@@ -49,7 +50,7 @@ namespace GarroRa.BusinessLogic
                 if (genericBe != null && !string.IsNullOrEmpty(genericBe.ValueS3))
                     return genericBe.ValueS3;
                 if (genericBe != null && !string.IsNullOrEmpty(genericBe.ValueS1))
-                    return "\\((Vår|Zentezo|" + genericBe.ValueS1 + ")\\sref:\\s(\\w+)-(\\d+)\\)";
+                    return "\\((Vår|Zentezo|" + Regex.Escape(genericBe.ValueS1) + ")\\sref:\\s(\\w+)-(\\d+)\\)";
                 return "\\((Vår|Zentezo)\\sref:\\s(\\w+)-(\\d+)\\)";
             }
         }
@@ -498,13 +499,14 @@ namespace GarroRa.BusinessLogic
         public static Guid? AddSentEmail(MailItem mailItem, string refMatch)
         {
             DocumentBE documentBe1 = (DocumentBE) null;
+            TempFolderBE tempFolderZentezo = (TempFolderBE) null;
             try
             {
                 // Unsent drafts are ignored. The temp folder is created only for sent mail and is
                 // deleted below even when no case matches.
                 if (mailItem.Sent)
                 {
-                    TempFolderBE tempFolderZentezo = TempFileOperations.CreateRandomTempFolderUnderZentezo("OutlookIntegration");
+                    tempFolderZentezo = TempFileOperations.CreateRandomTempFolderUnderZentezo("OutlookIntegration");
                     (Guid? caseId, int caseNumber, string caseMatch) caseAndCaseResponsible = OutlookIntegration.GetCaseAndCaseResponsibleFromText(refMatch, mailItem.Subject);
                     Guid? nullable1 = caseAndCaseResponsible.caseId;
                     if (nullable1.HasValue)
@@ -545,8 +547,10 @@ namespace GarroRa.BusinessLogic
             }
             catch (Exception ex)
             {
+                // On failure the temp folder from this call is deleted together with its files.
+                if (tempFolderZentezo != null)
+                    TempFileOperations.DeleteTempFilesAndFolders(tempFolderZentezo);
                 OutlookIntegration.SaveErrorMessage("AddSentEmail", "Message: " + ex.Message + "\nSource: " + ex.Source + "\nStacktrace: " + ex.StackTrace);
-                // On failure the temp folder from this call is not deleted.
                 return new Guid?();
             }
             if (documentBe1 == null)
@@ -611,6 +615,7 @@ namespace GarroRa.BusinessLogic
                     catch (Exception ex)
                     {
                         OutlookIntegration.SaveErrorMessage("AddEmails", "Message: " + ex.Message + "\nSource: " + ex.Source + "\nStacktrace: " + ex.StackTrace);
+                        continue;
                     }
                     if (!flag)
                     {
@@ -719,8 +724,8 @@ namespace GarroRa.BusinessLogic
                 // Stored dates are cut to whole seconds before comparing, and a document within 5
                 // seconds either way counts as the same mail. Example: stored 10:00:03.700 becomes
                 // 10:00:03; a mail sent at 10:00:07.2 is 4.2 s away and matches, while one sent at
-                // 10:00:09 is 6 s away and does not.
-                if (Math.Abs((documentLimitedBe.Date.Value.Truncate(TimeSpan.FromSeconds(1.0)) - dateTime).TotalSeconds) <= 5.0)
+                // 10:00:09 is 6 s away and does not. A document without a date is no such mail.
+                if (documentLimitedBe.Date.HasValue && Math.Abs((documentLimitedBe.Date.Value.Truncate(TimeSpan.FromSeconds(1.0)) - dateTime).TotalSeconds) <= 5.0)
                 {
                     flag = true;
                     // A matching document with no entry id gets this mail's entry id, so the next
@@ -828,9 +833,9 @@ namespace GarroRa.BusinessLogic
                     }
                     else
                         address = mailItem.SenderEmailAddress;
-                    // This is a substring test: the user's address must contain the sender's
-                    // address, compared in lower case.
-                    if (!string.IsNullOrEmpty(address) && !string.IsNullOrEmpty(NorraVelontext.User?.UserContact?.EmailAddress) && NorraVelontext.User.UserContact.EmailAddress.ToLower().Contains(address.ToLower()))
+                    // The sender's address must equal one of the user's ';'-separated addresses,
+                    // ignoring case.
+                    if (!string.IsNullOrEmpty(address) && !string.IsNullOrEmpty(NorraVelontext.User?.UserContact?.EmailAddress) && NorraVelontext.User.UserContact.EmailAddress.Split(';').Any(a => a.Trim().Equals(address, StringComparison.OrdinalIgnoreCase)))
                         flag = true;
                 }
                 catch
