@@ -25,6 +25,9 @@ namespace GarroRa.BusinessLogic
             SetLastError = true)]
         private static extern uint RegisterClipboardFormat(string lpszFormat);
 
+        [System.Runtime.InteropServices.DllImport("ole32.dll")]
+        private static extern void ReleaseStgMedium(ref System.Runtime.InteropServices.ComTypes.STGMEDIUM pmedium);
+
         #region TempFolder
 
         public static TempFolderBE GetTempFolder(string folderPath)
@@ -2036,12 +2039,11 @@ namespace GarroRa.BusinessLogic
                             DateTime lastWrite = ConvertArrayToDateTime(fileDescriptorArray, 56);
 
                             StringBuilder stringBuilder = new StringBuilder("");
-                            // Reads the file name as UTF-16LE by taking only the low byte of each
-                            // character, starting at offset 72 and stopping at the first zero
-                            // byte; characters above 0xFF lose their high byte.
-                            for (int j = 72; fileDescriptorArray[j] != 0; j += 2)
+                            // Reads the file name as UTF-16LE, starting at offset 72 and stopping
+                            // at the first zero character or the end of the record.
+                            for (int j = 72; j + 1 < fileDescriptorArray.Length && (fileDescriptorArray[j] != 0 || fileDescriptorArray[j + 1] != 0); j += 2)
                             {
-                                stringBuilder.Append((char)(fileDescriptorArray[j]));
+                                stringBuilder.Append((char)(fileDescriptorArray[j] | (fileDescriptorArray[j + 1] << 8)));
                             }
                             FileDescriptor fd = new FileDescriptor()
                             {
@@ -2080,6 +2082,8 @@ namespace GarroRa.BusinessLogic
                         // is expected to fill it completely.
                         byte[] result = new byte[iStat.cbSize];
                         iStream.Read(result, result.Length, IntPtr.Zero);
+                        System.Runtime.InteropServices.Marshal.ReleaseComObject(iStream);
+                        ReleaseStgMedium(ref medium);
 
                         TempFileBE tempFile = null;
                         if (uniqueFileName)
