@@ -194,8 +194,10 @@ namespace NorraVel.GUI.Factories
         {
             // An empty list is passed as the last argument. The main-menu context is given as a
             // fixed string.
-            ProReportBug proReportBug = new ProReportBug(ProWindowCapture.CaptureWindowAsByteArray(), "Hovedmeny", new List<int>());
-            proReportBug.ShowDialog();
+            using (ProReportBug proReportBug = new ProReportBug(ProWindowCapture.CaptureWindowAsByteArray(), "Hovedmeny", new List<int>()))
+            {
+                proReportBug.ShowDialog();
+            }
         }
 
         /// <summary>
