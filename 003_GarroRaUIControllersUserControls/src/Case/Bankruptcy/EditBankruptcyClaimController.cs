@@ -216,8 +216,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Bankruptcy
             // fresh copy is bound.
             CurrentElement = _saClaim.Save(CurrentElement);
 
+            CurrentElementCopy.PropertyChanged -= this_PropertyChanged;
             CurrentElementCopy = CurrentElement.Copy();
             _iContract.SetDataSource(CurrentElementCopy);
+            InitializationHasChangesEvent();
             _hasValueChanged = false;
         }
         /// <summary>
