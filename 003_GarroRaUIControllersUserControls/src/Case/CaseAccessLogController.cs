@@ -350,13 +350,13 @@ namespace GarroRa.UI.Controllers.UserControls.Case
                                 logItem.Charged = AddMinutesToCharged(logItem.Charged, entity.WorkedMinuttes.GetValueOrDefault());
                                 decimal totalfee = logItem.Fee.GetValueOrDefault();
                                 logItem.Fee = (entity.Fee.HasValue) ?
-                                    totalfee + entity.Fee.GetValueOrDefault() : (decimal?)null; 
+                                    totalfee + entity.Fee.GetValueOrDefault() : logItem.Fee; 
 
                                 _iContract.SetDataSource(_caseAccessLogList);
                             }
-                            else if (changeType == ServiceDataChangeType.Delete)
+                            else if (changeType == ServiceDataChangeType.Delete || changeType == ServiceDataChangeType.Update)
                             {
-                                // A delete carries no amount to subtract, so the day's totals for
+                                // A delete or update carries no amount to subtract, so the day's totals for
                                 // this case and user are summed again from the server.
                                 int minutes = 0;
                                 decimal totalfee = 0; ;
