@@ -270,6 +270,11 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit
             var hourRegs = new List<CostRegistrationBE>();
             decimal? newRate = _iContract.NewRate;
 
+            if (newRate == null)
+            {
+                return;
+            }
+
             // The fee is the rate times the quantity, e.g. 3 units at 250 gives 750. Only
             // rate-variable types whose rate matches the current rate change.
             foreach (var cbe in _collectionCosts.FindAll(item => item.Rate == _iContract.CurrentRate && item.CostRegistrationTypeIsRateVariable == true))
