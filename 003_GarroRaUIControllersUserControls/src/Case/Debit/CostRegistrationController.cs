@@ -565,9 +565,13 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit
             }
             if (string.IsNullOrEmpty(description))
             {
-                // Find returns null when there is no NO description, and reading Description on it
-                // then throws.
-                description = SelectedCostRegistrationType.CostRegistrationTypeDescriptions.Find(item => item.Country.Code == "NO").Description.Trim();
+                // Find returns null when there is no NO description, and the description then stays
+                // empty.
+                CostRegistrationTypeDescriptionBE noDescription = SelectedCostRegistrationType.CostRegistrationTypeDescriptions.Find(item => item.Country.Code == "NO");
+                if (noDescription != null)
+                {
+                    description = noDescription.Description.Trim();
+                }
             }
 
             // The type's Name is used when the chosen description is empty.
