@@ -135,8 +135,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit
             this._userAdapter = new UserSA(ServiceInfo.ActiveConnection);
             this._outgoingInvoiceServiceAdapter.StartListeningForChanges(this);
 
-            // The case can come back null, but SetLanguageFromCaseContact and SetDefaultValues
-            // read it before the null check below is reached.
+            // The case can come back null; SetLanguageFromCaseContact and SetDefaultValues
+            // then skip the case values before the null check below is reached.
             _caseElement = this._caseSA.Get(caseId, true);
 
             _contract = Create.View.EditHourRegistrationUC();
@@ -171,13 +171,13 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit
         /// </summary>
         private void SetLanguageFromCaseContact()
         {
-            var contact = _caseElement.CaseContacts.FirstOrDefault(item => item.RoleTypeId == DataIdentificator.RoleType.Fakturaadressat);
+            var contact = _caseElement?.CaseContacts.FirstOrDefault(item => item.RoleTypeId == DataIdentificator.RoleType.Fakturaadressat);
 
             if (contact == null)
-                contact = _caseElement.CaseContacts.FirstOrDefault(item => item.RoleTypeId == DataIdentificator.RoleType.KlientsFakturaadressat);
+                contact = _caseElement?.CaseContacts.FirstOrDefault(item => item.RoleTypeId == DataIdentificator.RoleType.KlientsFakturaadressat);
 
             if (contact == null)
-                contact = _caseElement.CaseContacts.FirstOrDefault(item => item.RoleTypeId == DataIdentificator.RoleType.KlientHovedadressat);
+                contact = _caseElement?.CaseContacts.FirstOrDefault(item => item.RoleTypeId == DataIdentificator.RoleType.KlientHovedadressat);
 
             if (contact == null)
                 _countryCode = "NO";
@@ -195,7 +195,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit
                 _caseElement = _iCaseController.CurrentElement;
 
             _contract.SetDefaultValues();
-            _contract.SetTypeMainGroup(_caseElement.HourRegistrationMaingroupId);
+            if (_caseElement != null)
+                _contract.SetTypeMainGroup(_caseElement.HourRegistrationMaingroupId);
             _contract.SetSelectedUser(this._userAdapter.GetLimitedById(NorraVelontext.User.Id));
         }
 
