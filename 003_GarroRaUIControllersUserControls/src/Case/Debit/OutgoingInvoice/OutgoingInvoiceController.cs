@@ -114,11 +114,11 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
 
             #region Som error checking
             // The accounts need an open year equal to the current calendar year. The message also
-            // names the earliest open year.
+            // names the earliest open year, or the current year when there is none.
             if (!_accounts.AccountsYears.Exists(ay => ay.OpenYear.Equals(DateTime.Now.Year)))
             {
                 var yearNow = DateTime.Now.Year;
-                var minYear = _accounts.AccountsYears.Min(ay => ay.OpenYear);
+                var minYear = _accounts.AccountsYears.Count > 0 ? _accounts.AccountsYears.Min(ay => ay.OpenYear) : yearNow;
 
                 _contract.ShowNoOpenAccountsYearMessage(yearNow, minYear);
                 // After Dispose the constructor returns, so the view is never shown and the EHF
@@ -310,11 +310,11 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
 
                 // The due date is reset only when the term changes. Since _paymentTerm starts at
                 // 0, a first addressee with a term of 0 leaves the due date untouched. A term of
-                // 14 gives today plus 14 days.
+                // 14 gives the invoice date plus 14 days.
                 if (!newPaymentTerm.Equals(_paymentTerm))
                 {
                     _paymentTerm = newPaymentTerm;
-                    _contract.SetInvoiceDueDate(DateTime.Today.AddDays(_paymentTerm));
+                    _contract.SetInvoiceDueDate(_contract.GetInvoiceDate().Date.AddDays(_paymentTerm));
                 }
 
                 _contract.SetValueAddedTaxObligated(_selectedAddressee.VatObligated.GetValueOrDefault());
@@ -447,8 +447,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
 
         public void InvoiceDateValueChanged(DateTime invoiceDate)
         {
-            // The due date counts from today plus the current payment term.
-            _contract.SetInvoiceDueDate(DateTime.Today.AddDays(_paymentTerm));
+            // The due date counts from the invoice date plus the current payment term.
+            _contract.SetInvoiceDueDate(invoiceDate.Date.AddDays(_paymentTerm));
         }
 
         private void SetTextsForInvoice(Guid textType, Guid country)
@@ -1104,6 +1104,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
                     // the report can read it by id. It is deleted again once the report call
                     // returns.
                     OutgoingInvoiceBE invoice = CreateInvoicePreview();
+                    if (invoice == null)
+                    {
+                        return;
+                    }
 
                     switch (previewType)
                     {
@@ -1143,6 +1147,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
                 }
 
                 OutgoingInvoiceBE invoice = CreateInvoicePreview();
+                if (invoice == null)
+                {
+                    return;
+                }
                 OutgoingInvoiceOpenPostsBE credited = _contract.GetSelectedReverseInvoice();
                 Create.Report.Preview.OutgoingInvoice_ShowCaseOutgoingInvoiceCreditMemoReport(invoice.Id, credited.Amount, vatAmount, invoiceUserInfo);
                 DeleteInvoicePreview(invoice);
@@ -1205,6 +1213,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
         private OutgoingInvoiceBE CreateInvoicePreview()
         {
             OutgoingInvoiceBE invoice = CreateInvoice();
+            if (invoice == null)
+            {
+                return null;
+            }
             invoice.InvoiceRecordTypeId = DataIdentificator.InvoiceRecordType.Forhaandsvisning;  // Forhaandsvisning
             invoice = _outgoingInvoiceSA.CreateForPreview(invoice);
             return invoice;
@@ -1213,6 +1225,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
         private OutgoingInvoiceBE CreateInvoiceOriginal(bool EHFInvoice, bool createPDFs, bool invoiceMerge, bool digipost)
         {
             var invoice = CreateInvoice();
+            if (invoice == null)
+            {
+                return null;
+            }
             invoice.InvoiceRecordTypeId = DataIdentificator.InvoiceRecordType.SkrevetUt;  // Utskrevet
             if (invoice.InvoiceMethodId == DataIdentificator.InvoiceMethod.ReverseringAvFaktura)
             {
@@ -1335,7 +1351,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
                     // With invoiceAddressFirst false, an address of the invoice type is moved
                     // back, so for the sender another complete address is preferred. Note that
                     // this reorders accountContact.Addresses in place.
-                    accountsInvoiceAddress = GetContactAddress(accountContact.Addresses, false);
+                    accountsInvoiceAddress = accountContact != null ? GetContactAddress(accountContact.Addresses, false) : null;
                     // EHF needs, for the sender, an owner, a usable address with post code, post
                     // office and country code, and an organization number that still has digits
                     // after stripping.
@@ -1412,6 +1428,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
                     // still null.
                     GetInvoiceTextContent(false, invoiceMethod, printSpesification);
                     invoice = CreateInvoiceOriginal(EHFInvoice, true, invoiceMerge, digipost);
+                    if (invoice == null)
+                    {
+                        return;
+                    }
 
                     #region update invoice files generated
                     // Newly generated documents are flagged IsNew and announced, so other views
@@ -1460,6 +1480,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
                     return;
                 }
                 invoice = CreateInvoiceOriginal(EHFInvoice, true, invoiceMerge, false);
+                if (invoice == null)
+                {
+                    return;
+                }
                 var credited = _contract.GetSelectedReverseInvoice();
 
                 decimal? vatAmount = null;
@@ -1655,6 +1679,11 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
         {
             // A regular run needs all three printer names set and online. An eInvoice run needs
             // only the eInvoice printer. Only an empty string counts as an unset name.
+            if (invoiceUserInfo == null)
+            {
+                _printerOnline = false;
+                return;
+            }
             if (!chechEInvoicePrinter)
             {
                 if (invoiceUserInfo.WithGiroPrinterName == string.Empty ||
@@ -2118,12 +2147,12 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice
                 }
                 else
                 {
-                    // Moves the invoice-type address toward the end unless it is already last.
+                    // Moves the invoice-type address to the end unless it is already last.
                     // This also mutates the caller's list.
                     if (contactAddresses.IndexOf(placed) < contactAddresses.Count - 1)
                     {
                         contactAddresses.Remove(placed);
-                        contactAddresses.Insert(contactAddresses.Count - 1, placed);
+                        contactAddresses.Add(placed);
                     }
                 }
             }
