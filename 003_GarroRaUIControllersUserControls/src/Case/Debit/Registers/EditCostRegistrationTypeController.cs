@@ -183,7 +183,21 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.Registers
         public void SaveClicked()
         {
             CurrentEntity = _serviceAdapter.Save(CurrentEntity);
+            if (_currentDescription != null)
+            {
+                string code = _currentDescription.Country.Code;
+                _currentDescription = null;
+                foreach (var desc in CurrentEntity.CostRegistrationTypeDescriptions)
+                {
+                    if (desc.Country.Code == code)
+                    {
+                        _currentDescription = desc;
+                        break;
+                    }
+                }
+            }
             _contract.SetCurrentDatasource(CurrentEntity);
+            InitializationHasChangesEvent();
             // The stored state now matches the view, so the unsaved-changes flag is cleared.
             HasValueChanged = false;
         }
@@ -217,7 +231,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.Registers
         public void DescriptionLanguagesChanged(InvoiceLanguageBE language)
         {
             // Selects the first description whose country code matches the language. With no
-            // match, the previously selected description stays selected.
+            // match, no description is selected.
             foreach (var desc in CurrentEntity.CostRegistrationTypeDescriptions)
             {
                 if (desc.Country.Code == language.Code)
@@ -227,6 +241,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.Registers
                     return;
                 }
             }
+            _currentDescription = null;
         }
 
         public void DescriptionChanged(string text)
@@ -240,9 +255,9 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.Registers
 
         public void FetchVatForCostType(Guid accountsId)
         {
-            // The VAT item is fetched per type Id and account. It is fetched again only when the
-            // account really changes, which avoids a needless round trip and rebind.
-            if (accountsId != CurrentEntity.CostTypeVatItem.AccountsId)
+            // The VAT item is fetched per type Id and account. It is fetched only when none is
+            // loaded yet or the account really changes, which avoids a needless round trip and rebind.
+            if (CurrentEntity.CostTypeVatItem == null || accountsId != CurrentEntity.CostTypeVatItem.AccountsId)
             {
                 CurrentEntity.CostTypeVatItem = _serviceAdapter.GetCostTypeVatItem(CurrentEntity.Id, accountsId);
                 _contract.SetCurrentDatasource(CurrentEntity);
