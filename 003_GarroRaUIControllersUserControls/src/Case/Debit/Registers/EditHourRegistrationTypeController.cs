@@ -180,7 +180,21 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.Registers
         public void SaveClicked()
         {
             CurrentEntity = _serviceAdapter.Save(CurrentEntity);
+            if (_currentDescription != null)
+            {
+                string code = _currentDescription.CountryEntity.Code;
+                _currentDescription = null;
+                foreach (var desc in CurrentEntity.HourRegistrationTypeDescriptions)
+                {
+                    if (desc.CountryEntity.Code == code)
+                    {
+                        _currentDescription = desc;
+                        break;
+                    }
+                }
+            }
             _contract.SetCurrentDatasource(CurrentEntity);
+            InitializationHasChangesEvent();
             // The saved state matches the view, so the unsaved-changes flag is reset.
             HasValueChanged = false;
         }
@@ -236,7 +250,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.Registers
         public void DescriptionLanguagesChanged(InvoiceLanguageBE language)
         {
             // Picks the first description whose country code equals the language code. If none
-            // matches, the earlier selection is kept.
+            // matches, no description is selected.
             foreach (var desc in CurrentEntity.HourRegistrationTypeDescriptions)
             {
                 if (desc.CountryEntity.Code == language.Code)
@@ -246,6 +260,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Debit.Registers
                     return;
                 }
             }
+            _currentDescription = null;
         }
 
         public void DescriptionChanged(string text)
