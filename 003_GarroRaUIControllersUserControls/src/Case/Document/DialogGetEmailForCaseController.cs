@@ -258,7 +258,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
         /// <param name="folder">Given Outlook Folder</param>
         private void GetMailFromFolderRecursive(ref List<String> returnList, Func<Microsoft.Office.Interop.Outlook.MailItem, bool> predicate, String restrict, Microsoft.Office.Interop.Outlook.Folder folder)
         {
-            // Any error ends the scan of this folder silently. Entry ids added before the error
+            // Any error ends the scan of this folder and is logged. Entry ids added before the error
             // stay in returnList, because the list is shared by reference.
             try
             {
@@ -295,8 +295,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 }
                 _iContract.MessageBarText = $"Henter epost fra Outlook, folder: \"{folder.Name}\", epost {count} av {items.Count.ToString()}";
             }
-            catch
+            catch (Exception e)
             {
+                if (!_disposing)
+                    SaveErrorMessage("GetMailFromFolderRecursive", "Message: " + e.Message + "\nSource: " + e.Source + "\nStacktrace: " + e.StackTrace);
             }
         }
 
