@@ -358,6 +358,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 {
                     DigipostContactBE digipostContact = CreateDigipostContactFromContact(contact);
                     _currentDigipostContacts.Add(digipostContact);
+                    currentContacts.Add(contact);
                 }
             }
 
@@ -554,6 +555,15 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                                 _hasValueChanged = true;
                             }
                         }
+                        else
+                        {
+                            DigipostDocumentBE existing = _currentDigipostDocuments.Find(d => d.DocumentId.Equals(attachmentEntity.Id));
+                            if (existing != null && existing.IsDeleted)
+                            {
+                                existing.IsDeleted = false;
+                                _hasValueChanged = true;
+                            }
+                        }
                     }
 
                     foreach (DigipostDocumentBE digipostDocument in _currentDigipostDocuments)
@@ -588,6 +598,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 if (string.IsNullOrEmpty(contact.NationalIdentityNumber) || contact.NationalIdentityNumber.Trim().Length != 11)
                 {
                     this._iContract.ShowMessage("Legg til mottaker", "Mottaker har ikke personnummer utfylt!", MessageBoxButtons.OK, ProMessageBoxIcon.SmallIcon, MessageBoxDefaultButton.Button1);
+                    contactController.Dispose();
                     return;
                 }
 
@@ -607,6 +618,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                     else
                     {
                         this._iContract.ShowMessage("Legg til mottaker", "Mottaker har ikke Digipost konto!", MessageBoxButtons.OK, ProMessageBoxIcon.SmallIcon, MessageBoxDefaultButton.Button1);
+                        contactController.Dispose();
                         return;
                     }
                 }
