@@ -262,9 +262,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                     }
                 }
             }
-            catch
+            catch (Exception ex)
             {
-                //Silent
+                ShowErrorMessage("Lagre temp fil", "Det skjedde en feil ved lagring av temp fil på saken.");
+                SaveErrorMessage(".SaveTempFileCopyLocked", "Message: " + ex.Message + "\nSource: " + ex.Source + "\nStacktrace: " + ex.StackTrace);
             }
         }
 
@@ -333,9 +334,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 }
                 
             }
-            catch
+            catch (Exception ex)
             {
-                //Silent
+                ShowErrorMessage("Lagre temp fil", "Det skjedde en feil ved lagring av temp fil på saken.");
+                SaveErrorMessage(".SaveTempFileCopyNewer", "Message: " + ex.Message + "\nSource: " + ex.Source + "\nStacktrace: " + ex.StackTrace);
             }
         }
 
@@ -384,12 +386,11 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
 
         private void ListTempFiles(FileInfo fileInfo, EventHandler eventHandler)
         {
-            var dynamicDialog = GarroRa.UI.Controllers.Factories.Create.View.DynamicDialog();
             // ReSharper disable once UseNullPropagation
             if (Directory.Exists(fileInfo.Directory.FullName))
             {
                 var files = GetFiles(fileInfo.Directory.FullName, fileInfo.Extension);
-                dynamicDialog = GarroRa.UI.Controllers.Factories.Create.View.DynamicDialog();
+                var dynamicDialog = GarroRa.UI.Controllers.Factories.Create.View.DynamicDialog();
                 dynamicDialog.Title = "Temp filer";
                 dynamicDialog.FormWidth = 400;
                 dynamicDialog.FormHeight = 400;
@@ -754,6 +755,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
 
         private bool OpenDocumentInWeb(Action<Int32, string> progress)
         {
+            bool fileLocked = false;
             try
             {                
                 // When a lock exists, a message is shown and true is returned, so the caller
@@ -813,6 +815,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 // This lock has no temp file. CloseDocumentInWeb releases it when the viewer
                 // raises ClosedEvent.
                 SetFileInUse(null);
+                fileLocked = true;
 
                 //Open
                 var webApp = GarroRa.UI.Controllers.Factories.Create.View.WebAppUC(SelectedFile.Filename, SelectedFile.Filename + " - " + SelectedDocument.Title);
@@ -820,6 +823,11 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 webApp.SaveErrorEvent += this.SaveErrorMessage;
                 webApp.Debug = _debug;
                 webApp.Open(webAppUrl, cookie, SelectedFile.Id);
+
+                if (!webApp.IsSuccess)
+                {
+                    CloseDocumentInWeb(SelectedFile.Id);
+                }
 
                 return webApp.IsSuccess;
             }
@@ -829,6 +837,10 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 String description = "Message: " + ex.Message + "\nSource: " + ex.Source + "\nStacktrace: " + ex.StackTrace;
                 const string procedure = ".OpenDocumentInWeb";
                 SaveErrorMessage(procedure, description);
+                if (fileLocked)
+                {
+                    CloseDocumentInWeb(SelectedFile?.Id);
+                }
                 return false;
             }
         }
