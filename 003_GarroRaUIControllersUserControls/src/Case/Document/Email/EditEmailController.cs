@@ -49,6 +49,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
         private List<EmailContact> _emailContactsCase;
         private List<EmailContact> _emailContactsZentezo;
         private List<EmailContact> _emailContactsOutlook;
+        private bool _caseContactsShown;
         public EmailContact SelectedContact { get; set; }
         private IOutlook _outlook;
         private DialogAddAttachmentController _attachmentDiag;
@@ -568,6 +569,9 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
             // If the stored file doesn't open as a MailItem, the constructor closes the form
             // instead of showing it.
             if (!(objectEmail is MailItem)) {
+                if (objectEmail != null && System.Runtime.InteropServices.Marshal.IsComObject(objectEmail)) System.Runtime.InteropServices.Marshal.ReleaseComObject(objectEmail);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(mapi)) System.Runtime.InteropServices.Marshal.ReleaseComObject(mapi);
+                if (System.Runtime.InteropServices.Marshal.IsComObject(appEmail)) System.Runtime.InteropServices.Marshal.ReleaseComObject(appEmail);
                 return false;
             }
 
@@ -754,9 +758,11 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
         }
 
         public void CaseContactsSelected() {
-            // Built only once per form. Later calls, including those from the case-contact insert
-            // listener, just rebind the cached list. External roles come first and internal ones
+            // Built while the cached list is empty. Later calls just rebind it; the case-contact
+            // insert listener empties it first so it is rebuilt, and rebinds only while the case
+            // contacts are shown. External roles come first and internal ones
             // last. A contact with an invoice address gets a second entry marked InvoiceEmail "F".
+            _caseContactsShown = true;
             if (_emailContactsZentezo.Count == 0) {
                 List<EmailContact> internalContacts = new List<EmailContact>();
 
@@ -799,6 +805,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
         }
 
         public void OutlookContactsSelected() {
+            _caseContactsShown = false;
             _outlook = OutlookFactory.GetOutlook();
             if (_outlook != null) {
                 // Outlook contacts are read once, and only those with an Email1Address are listed.
@@ -828,6 +835,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
         }
 
         public void NorraVelontactsSelected() {
+            _caseContactsShown = false;
             if (_emailContactsCase.Count == 0) {
                 foreach (ContactLimitedBE contact in ContactEmailCollection()) {
                     if (!string.IsNullOrEmpty(contact.EmailAddress)) {
@@ -1178,7 +1186,13 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
             if (changeType == ServiceDataChangeType.Create) {
                 Guid caseId = caseContact.CaseId;
                 if (caseId.Equals(CurrentCase?.Id)) {
-                    CaseContactsSelected();
+                    if (CurrentCase.CaseContacts != null && !CurrentCase.CaseContacts.Exists(cc => cc.Id.Equals(caseContact.Id))) {
+                        CurrentCase.CaseContacts.Add(caseContact);
+                    }
+                    _emailContactsZentezo.Clear();
+                    if (_caseContactsShown) {
+                        CaseContactsSelected();
+                    }
                 }
             }
         }
