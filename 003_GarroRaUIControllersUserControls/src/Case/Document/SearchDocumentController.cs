@@ -1990,7 +1990,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
 
                 // The file is printed through the shell "Print" verb of whatever program handles
                 // its extension.
-                Process process = new Process()
+                using Process process = new Process()
                 {
                     StartInfo =
                     {
@@ -2840,12 +2840,12 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                             }
 
                             FileOperations.CreateFile(document.File.FileData, document.DateChanged, fullPath, false);
+
+                            saved++;
+
+                            document.File.FileData = null;
+                            document.File = null;
                         }
-
-                        saved++;
-
-                        document.File.FileData = null;
-                        document.File = null;
 
                         documentIds.Remove(item);
                     }
