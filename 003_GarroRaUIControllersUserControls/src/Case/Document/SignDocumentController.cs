@@ -86,7 +86,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
             { 
                 GetSendSecureByDocumentId(documentId);          
                 SetDataSourceTypes();
-                _iContract.ShowView();
+                _iContract?.ShowView();
             }
             if (_iContract == null)
             {
@@ -481,6 +481,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 {
                     // In contact mode the saved recipients are shown as stored.
                     CurrentSendSecureContacts.AddRange(sendSecureContacts);
+                    CurrentSendSecureContacts.ForEach(c => c.PropertyChanged += this_PropertyChanged);
                 }
 
                 _iContract.SetDatasourceSendSecureContacts(CurrentSendSecureContacts);
@@ -595,6 +596,11 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
             // returned object.
             bool isNew = CurrentSendSecure.IsNew;
             CurrentSendSecure = _sendSecureSA.SaveSendSecure(CurrentSendSecure);
+            if (CurrentSendSecure != null)
+            {
+                CurrentSendSecure.PropertyChanged -= this_PropertyChanged;
+                CurrentSendSecure.PropertyChanged += this_PropertyChanged;
+            }
             if (CurrentSendSecure?.DocumentId != null)
             {
                 var document = _documentSA.GetWithoutFileData(CurrentSendSecure.DocumentId);
@@ -952,7 +958,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
         #region DataChanged
         /// <summary>
         /// Refreshes a listed document from the server but keeps the send's own fields (Id,
-        /// SendSecureId, Sign, ReceiveSignedDocument, Timestamp). The fresh values are copied onto
+        /// SendSecureId, Sign, ReceiveSignedDocument, Timestamp, IsNew). The fresh values are copied onto
         /// the existing object so the list keeps the same instances, and the change flag is
         /// restored so a refresh does not count as an edit.
         /// </summary>
@@ -970,6 +976,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                     sendSecureDocument.Sign = existingSendSecureDocument.Sign;
                     sendSecureDocument.ReceiveSignedDocument = existingSendSecureDocument.ReceiveSignedDocument;
                     sendSecureDocument.Timestamp = existingSendSecureDocument.Timestamp;
+                    sendSecureDocument.IsNew = existingSendSecureDocument.IsNew;
                     CopyProperties(sendSecureDocument, existingSendSecureDocument);
                     _iContract.SetDatasourceSendSecureDocuments(CurrentSendSecureDocuments);
                     _hasValueChanged = currentHasValueChanged;
@@ -990,8 +997,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
         }
 
         /// <summary>
-        /// Applies the same refresh to recipients, and also keeps IsNew so an unsaved recipient
-        /// stays new. Skipped while locked.
+        /// Applies the same refresh to recipients; keeping IsNew lets an unsaved recipient stay
+        /// new. Skipped while locked.
         /// </summary>
         public void ItemChanged(ServiceDataChangeType changeType, ContactSA sender, ContactBE contact)
         {
@@ -1123,7 +1130,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
 
         /// <summary>
         /// An unsaved send has nothing on the server to show. Otherwise the send is reloaded so the
-        /// dialog shows the latest provider status.
+        /// dialog shows the latest provider status; it replaces the shown send only when there are
+        /// no unsaved edits.
         /// </summary>
         public void ShowStatus()
         {
@@ -1132,13 +1140,18 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 return;
             }
 
-            CurrentSendSecure = _sendSecureSA.GetSendSecure(CurrentSendSecure.Id);
-            _iContract.SetDatasourceSendSecure(CurrentSendSecure);
+            SendSecureBE latestSendSecure = _sendSecureSA.GetSendSecure(CurrentSendSecure.Id);
+            if (!HasValueChanged)
+            {
+                CurrentSendSecure = latestSendSecure;
+                CurrentSendSecure.PropertyChanged += this_PropertyChanged;
+                _iContract.SetDatasourceSendSecure(CurrentSendSecure);
+            }
 
             var dialogContract = Factory.View.DynamicDialog();
             dialogContract.FormHeight = 335;
             dialogContract.Title = "Status";
-            dialogContract.AddTextBox(CurrentSendSecure.ProviderStatus);
+            dialogContract.AddTextBox(latestSendSecure.ProviderStatus);
             dialogContract.AddButton("OK", null, 100, 22, "OK");
             dialogContract.ShowDialog();
             dialogContract.Dispose();
