@@ -1136,7 +1136,9 @@ namespace GarroRa.UI.Controllers.UserControls.Case
             // Initiate Ui with new invoiceType
             UpdateCaseFinanceNumbers();
 
+            _hourRegistrationController?.Dispose();
             _hourRegistrationController = new HourRegistrationController(this);
+            _costRegistrationController?.Dispose();
             _costRegistrationController = new CostRegistrationController(this);
 
         }
