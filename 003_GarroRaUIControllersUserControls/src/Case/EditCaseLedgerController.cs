@@ -328,7 +328,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case
                          }
                          else
                          {
-                            this._collection = sender.GetOutgoingInvoicesByCaseOrContactId(null, null,ContactId, false);
+                            this._collection = sender.GetOutgoingInvoicesByCaseOrContactId(null, null,ContactId, _iContract.ShowAllInvoices);
                          }
 
                         _iContract.SetDataSource(_collection);
@@ -341,7 +341,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case
                         }
                         else
                         {
-                           this._collection = sender.GetOutgoingInvoicesByCaseOrContactId(null, null, ContactId, false);
+                           this._collection = sender.GetOutgoingInvoicesByCaseOrContactId(null, null, ContactId, _iContract.ShowAllInvoices);
                         }
 
                         _iContract.SetDataSource(_collection);
