@@ -16,8 +16,10 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
             {
                 try
                 {
-                    // Parsing only rejects non-numeric input, which the FormatException handler
-                    // turns into the letters message; the result is unused.
+                    // Parsing rejects non-numeric input, which the FormatException handler turns
+                    // into the letters message, and numbers too long for a long, which the
+                    // OverflowException handler turns into the too-many-digits message; the result
+                    // is unused.
                     var x = Convert.ToInt64(socialId);
                     if (socialId.Trim().Length == 6)
                     {
@@ -55,6 +57,10 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
                 catch (FormatException)
                 {
                     return ContactResource.ValidateNatIdentLettersNotAllowed;
+                }
+                catch (OverflowException)
+                {
+                    return ContactResource.ValidateNatIdentMax11Numbers;
                 }
             }
             return string.Empty;
