@@ -836,13 +836,13 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 					while (!serverJobBE.FinishedDate.HasValue)
 					{
 						serverJobBE = saServerJob.Get(serverJobBE.Id);
-						_iContract.SetStatusBarMessage("Genererer " + format + " fil, " + serverJobBE.Progress.ToString() + "%", RalriTia.Enums.MessageIcons.ExclamationTriangle);
 						if (serverJobBE == null)
 							break;
+						_iContract.SetStatusBarMessage("Genererer " + format + " fil, " + serverJobBE.Progress.ToString() + "%", RalriTia.Enums.MessageIcons.ExclamationTriangle);
 						Delay(delayTime * 1000);
 					}
 
-					if (serverJobBE.FinishedDate.HasValue)
+					if (serverJobBE != null && serverJobBE.FinishedDate.HasValue)
 					{
 						// A null Failed counts as success.
 						if (serverJobBE.Failed != true)
@@ -932,12 +932,12 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 				while (!serverJobBE.FinishedDate.HasValue)
 				{
 					serverJobBE = saServerJob.Get(serverJobBE.Id);
-					_iContract.SetStatusBarMessage("Importerer " + format + " fil, " + serverJobBE.Progress.ToString() + "%", RalriTia.Enums.MessageIcons.ExclamationTriangle);
 					if (serverJobBE == null)
 						break;
+					_iContract.SetStatusBarMessage("Importerer " + format + " fil, " + serverJobBE.Progress.ToString() + "%", RalriTia.Enums.MessageIcons.ExclamationTriangle);
 					Delay(delayTime * 1000);
 				}
-				if (serverJobBE.FinishedDate.HasValue)
+				if (serverJobBE != null && serverJobBE.FinishedDate.HasValue)
 				{
 					if (serverJobBE.Failed != true)
 					{
@@ -1124,7 +1124,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 
 		public void ItemDeleted(ContactSA sender, Guid id)
 		{
-			if (_iContract != null)
+			if (_searchCollection != null && _iContract != null)
 			{
 				_searchCollection.Remove(id);
 				_iContract.SetGridDatasource(_searchCollection);
