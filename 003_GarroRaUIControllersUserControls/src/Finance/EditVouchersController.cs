@@ -1514,10 +1514,10 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
             List<VoucherSeriesBE> voucherSeries = _voucherSeriesSA.GetByAccountsId(CurrentAccounts.Id);
             if (voucherSeries.Count > 0)
             {
-                voucherSeries.Remove(voucherSeries.Find(item => item.IdForVoucheSeriesDI == Voucher.MVAoppgjor).Id);
-                voucherSeries.Remove(voucherSeries.Find(item => item.IdForVoucheSeriesDI == Voucher.UtgaendeFakturaerSystemgenerert).Id);
-                voucherSeries.Remove(voucherSeries.Find(item => item.IdForVoucheSeriesDI == Voucher.InnbetalingerElektronisk).Id);
-                voucherSeries.Remove(voucherSeries.Find(item => item.IdForVoucheSeriesDI == Voucher.UtbetalingerElektronisk).Id);
+                voucherSeries.RemoveAll(item => item.IdForVoucheSeriesDI == Voucher.MVAoppgjor);
+                voucherSeries.RemoveAll(item => item.IdForVoucheSeriesDI == Voucher.UtgaendeFakturaerSystemgenerert);
+                voucherSeries.RemoveAll(item => item.IdForVoucheSeriesDI == Voucher.InnbetalingerElektronisk);
+                voucherSeries.RemoveAll(item => item.IdForVoucheSeriesDI == Voucher.UtbetalingerElektronisk);
             }
             _headerContract.UpdateVoucherSeriesDataSource(voucherSeries);
         }

@@ -460,10 +460,10 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Accounts
             // and electronic receipts and payments are taken out of the list offered to the user.
             if (vouchers.Count > 0)
             {
-                vouchers.Remove(vouchers.Find(item => item.IdForVoucheSeriesDI == DataIdentificator.Voucher.MVAoppgjor).Id);
-                vouchers.Remove(vouchers.Find(item => item.IdForVoucheSeriesDI == DataIdentificator.Voucher.UtgaendeFakturaerSystemgenerert).Id);
-                vouchers.Remove(vouchers.Find(item => item.IdForVoucheSeriesDI == DataIdentificator.Voucher.InnbetalingerElektronisk).Id);
-                vouchers.Remove(vouchers.Find(item => item.IdForVoucheSeriesDI == DataIdentificator.Voucher.UtbetalingerElektronisk).Id);
+                vouchers.RemoveAll(item => item.IdForVoucheSeriesDI == DataIdentificator.Voucher.MVAoppgjor);
+                vouchers.RemoveAll(item => item.IdForVoucheSeriesDI == DataIdentificator.Voucher.UtgaendeFakturaerSystemgenerert);
+                vouchers.RemoveAll(item => item.IdForVoucheSeriesDI == DataIdentificator.Voucher.InnbetalingerElektronisk);
+                vouchers.RemoveAll(item => item.IdForVoucheSeriesDI == DataIdentificator.Voucher.UtbetalingerElektronisk);
             }
 
             return vouchers;
@@ -750,6 +750,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Accounts
             _iContract.SetDatasource(CurrentElement);
             // The invoice users controller is rebuilt on the reloaded CurrentElement. The earlier
             // one still points at the object from before the save.
+            _accountsInvoiceUsers?.Dispose();
             _accountsInvoiceUsers = new EditAccountsInvoiceUsersController(_iContract.InvoiceUsersContract, CurrentElement);
 
             // Handlers are attached to the reloaded element and the collection counts become the
