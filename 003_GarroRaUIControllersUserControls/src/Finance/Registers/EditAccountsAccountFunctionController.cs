@@ -169,7 +169,8 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
         public void SaveClicked()
         {
             // Checks run only when a new account is chosen. Removing the link skips them.
-            if (_SelectedAccountsAccount != null)
+            if (_SelectedAccountsAccount != null &&
+                (_CurrentAccountsAccount == null || _CurrentAccountsAccount.Id != _SelectedAccountsAccount.Id))
             {
                 // Same "number / 1000 as text" test as in LoadData. 4010 is rejected when
                 // AccountGroup is "3".
