@@ -180,8 +180,11 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
 
         public void ItemDeleted(CurrencyCodeSA sender, Guid id)
         {
-            _searchCollection.Remove(id);
-            _contract.SetDatasource(_searchCollection);
+            if (_searchCollection != null)
+            {
+                _searchCollection.Remove(id);
+                _contract.SetDatasource(_searchCollection);
+            }
         }
 
         public void Dispose()
