@@ -32,7 +32,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
             _iContract = Create.View.SearchVoucherSeriesUC();
             _iContract.Controller = this;
             // Only series belonging to the current NorraVelontext.Accounts are loaded. Added
-            // entities from ItemChanged are appended without that filter.
+            // entities from ItemChanged are appended only when they belong to it.
             _collection = _saVoucherSeries.GetByAccountsId(NorraVelontext.Accounts.Id);
             _iContract.SetDataSource(_collection);
             _iContract.ShowView();
@@ -95,8 +95,11 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Registers
                 switch (changeType)
                 {
                     case ServiceDataChangeType.Create:
-                        _collection.Add(entity);
-                        _iContract.SetDataSource(_collection);
+                        if (entity.AccountsId == NorraVelontext.Accounts.Id)
+                        {
+                            _collection.Add(entity);
+                            _iContract.SetDataSource(_collection);
+                        }
                         break;
                     case ServiceDataChangeType.Update:
                         // Every row with the matching Id is updated in place, and the grid is
