@@ -155,6 +155,10 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Remittance
 							{
 								//Lag Temp mappe for å lage eventuelt vedlegg
 								TempFolderBE tempFolder = TempFileOperations.CreateRandomTempFolderUnderZentezo("ImportBbsFile");
+								TempFileBE tempFile = null;
+								TempFileBE tempFileExcel = null;
+								try
+								{
 
 								_iContract.CreateOpenPostsUpdatedList(openPosts);
 
@@ -182,7 +186,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Remittance
 
 											string fileExtension = ".pdf";
 
-											TempFileBE tempFile = TempFileOperations.CreateUniqueTempFile(tempFolder, "Report", fileExtension);
+											tempFile = TempFileOperations.CreateUniqueTempFile(tempFolder, "Report", fileExtension);
 
 											_iContract.SaveReportPrintFormat(reportTitle, tempFile.FullPath);
 
@@ -193,13 +197,26 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Remittance
 											TempFileOperations.DeleteTempFile(tempFile);
 
 											fileExtension = ".xlsx";
-											TempFileBE tempFileExcel = TempFileOperations.CreateUniqueTempFile(tempFolder, "Report", fileExtension);
+											tempFileExcel = TempFileOperations.CreateUniqueTempFile(tempFolder, "Report", fileExtension);
 											_iContract.SaveReportExcelFormat(reportTitle, tempFileExcel.FullPath);
 
 											DocumentUtilities.CreateDocument(tempFileExcel.FullPath, reportTitle, docName, fileExtension, DataIdentificator.DocumentType.Diverse, null, null, accountsId, voucher.First().VoucherSeriesId, voucher.First().VoucherNumber, voucherNumber);
 											TempFileOperations.DeleteTempFile(tempFileExcel);
 										}
 									}
+								}
+								}
+								finally
+								{
+									if (tempFile != null && File.Exists(tempFile.FullPath))
+									{
+										TempFileOperations.DeleteTempFile(tempFile);
+									}
+									if (tempFileExcel != null && File.Exists(tempFileExcel.FullPath))
+									{
+										TempFileOperations.DeleteTempFile(tempFileExcel);
+									}
+									TempFileOperations.DeleteTempFolder(tempFolder);
 								}
 
 								_iContract.ShowOpenPostsUpdatedList();

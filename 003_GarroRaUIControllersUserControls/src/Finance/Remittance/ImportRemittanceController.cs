@@ -314,6 +314,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Remittance
                                     NorraVelontext.Accounts.Id, voucherSeriesId, voucherNumber,
                                     year, null, null);
                                 TempFileOperations.DeleteTempFile(tempFile2);
+                                TempFileOperations.DeleteTempFolder(tempFolder);
                                 _iContract.ShowOpenPostsUpdatedList();
                                 _iContract.MessagebarText("Kvitteringen er lagret under regnskaps dokumenter!");
                                 // The file is marked as handled only after both documents are
