@@ -385,7 +385,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
             catch (FaultException ex)
             {
                 //show errors but do not close
-                string detailMsg = ex.Message.Split(new string[1] { "\r\n" }, StringSplitOptions.None)?.FirstOrDefault() ?? ex.Message;
+                string detailMsg = ex.Message.Split(new string[1] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries)?.FirstOrDefault() ?? ex.Message;
                 _Contract.ShowNothingtoPostMessage(detailMsg);
                 return;
             }
@@ -654,7 +654,15 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
                     Guid.TryParse(((IDynamicContract)parent).GetActiveRow("Id"), out id))
                 {
                     // Only rows of type VATSalesTaskBE with a parseable Id are opened.
-                    LoadVATSalesTask(id);
+                    try
+                    {
+                        LoadVATSalesTask(id);
+                    }
+                    catch (Exception ex)
+                    {
+                        _Contract.ShowMessage("Feil", "Lasting av MVA melding feilet. Melding: " + ex.Message, MessageBoxButtons.OK, ProMessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
+                        return;
+                    }
                     _Contract.EnableSelectionArea(false);
                     _Contract.EnableTxtFilePath(true);
                     _Contract.EnableCancelButton(true);
