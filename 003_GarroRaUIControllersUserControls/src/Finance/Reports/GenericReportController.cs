@@ -592,8 +592,8 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
             else if (record.GetType() == typeof(CostRegistrationBE))
             {
                 FillColumn(templateRow, properties, record, "CostRegistrationTypeId", "TypeId");
-                FillColumn(templateRow, properties, record, "CostRegistrationTypeCode", "TypeName");
-                FillColumn(templateRow, properties, record, "CostRegistrationTypeName", "TypeCode");
+                FillColumn(templateRow, properties, record, "CostRegistrationTypeCode", "TypeCode");
+                FillColumn(templateRow, properties, record, "CostRegistrationTypeName", "TypeName");
                 FillColumn(templateRow, properties, record, "CostRegistrationMaingroupId", "MaingroupId");
                 FillColumn(templateRow, properties, record, "CostRegistrationTypeIsRateVariable", "IsRateVariable");
                 FillColumn(templateRow, properties, record, "CostRegistrationMaingroupCode", "MaingroupCode");
@@ -635,21 +635,21 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
                                 CaseContactBE client = caseContacts.Find(cc => cc.RoleTypeId.Equals(DataIdentificator.RoleType.KlientHovedadressat));
                                 if (client != null)
                                 {
-                                    templateRow["ClientNumber"] = client.ContactNumber;
-                                    templateRow["ClientName"] = client.ContactName;
-                                    templateRow["ClientResponsibleINI"] = client.ResponsibleUserInitials;
+                                    if (templateRow.Table.Columns.Contains("ClientNumber")) templateRow["ClientNumber"] = client.ContactNumber;
+                                    if (templateRow.Table.Columns.Contains("ClientName")) templateRow["ClientName"] = client.ContactName;
+                                    if (templateRow.Table.Columns.Contains("ClientResponsibleINI")) templateRow["ClientResponsibleINI"] = client.ResponsibleUserInitials;
                                 }
 
                                 CaseContactBE caseResponsible = caseContacts.Find(cc => cc.RoleTypeId.Equals(DataIdentificator.RoleType.Saksansvarlig));
                                 if (caseResponsible != null)
                                 {
-                                    templateRow["CaseResponsibleINI"] = caseResponsible.ContactInitials;
+                                    if (templateRow.Table.Columns.Contains("CaseResponsibleINI")) templateRow["CaseResponsibleINI"] = caseResponsible.ContactInitials;
                                 }
 
                                 CaseContactBE caseWorker = caseContacts.Find(cc => cc.RoleTypeId.Equals(DataIdentificator.RoleType.Saksbehandler));
                                 if (caseWorker != null)
                                 {
-                                    templateRow["CaseWorkerINI"] = caseWorker.ContactInitials;
+                                    if (templateRow.Table.Columns.Contains("CaseWorkerINI")) templateRow["CaseWorkerINI"] = caseWorker.ContactInitials;
                                 }
                             }
                         }
@@ -2242,7 +2242,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
                     // written, so Export can show "0 ..." when nothing had content.
                     _recordsAffected = 0;
 
-                    Excel excel = new Excel();
+                    using Excel excel = new Excel();
 
                     List<DocumentBE> documentsBE = new List<DocumentBE>();
 
