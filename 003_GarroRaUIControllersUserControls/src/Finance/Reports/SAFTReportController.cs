@@ -142,7 +142,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Reports
                                     // steps back one level, and anything else steps in one.
                                     // Example: "<a><b>1</b></a>" becomes "<a>", "\t<b>1</b>",
                                     // "</a>".
-                                    if (isPreClosingTag && nextChar != '/' || ((i > 1) && (saftText[i - 2] == '/')))
+                                    if ((isPreClosingTag || ((i > 1) && (saftText[i - 2] == '/'))) && nextChar != '/')
                                     {
                                         saftContentBuilder.Append(Environment.NewLine);
                                         saftContentBuilder.Append(new string('\t', depth));
