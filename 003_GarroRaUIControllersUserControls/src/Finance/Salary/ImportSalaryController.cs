@@ -43,6 +43,7 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
     DateTime m_prodDate = DateTime.MinValue;
     private EditVouchersController _editVouchersController;
     private string _fileContent;
+    private string _fileName;
     private List<Salary> _salaries = new List<Salary>();
     private List<AccountsEntryBE> _accountsEntries = new List<AccountsEntryBE>();
 
@@ -99,12 +100,18 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
     {
         try
         {
+        if (_iContract.IsElementOpen("Bilagspostering"))
+        {
+            _iContract.ShowErrorMessage("Bilagspostering er åpen, du må lukke Bilagspostering før du kan lese inn filen!");
+            return;
+        }
         // Clears the previous file's content, lines and entries, because the converters and
         // StartEditVoucherController append to them.
         reset();
         if (!string.IsNullOrEmpty(_iContract.FilePath))
         {
             _fileContent = FileOperations.GetTextFileContent(_iContract.FilePath);
+            _fileName = _iContract.FileName;
             if (!string.IsNullOrEmpty(_fileContent))
             {
                 // The HL setting always uses the semicolon reader. Otherwise a ".si" file name
@@ -425,6 +432,8 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
         ContactSA contactAdapter = new ContactSA(ServiceInfo.ActiveConnection);
         DepartmentSA departmentAdapter = new DepartmentSA(ServiceInfo.ActiveConnection);
         ValueAddedTaxTypeSA valueAddedTaxAdapter = new ValueAddedTaxTypeSA(ServiceInfo.ActiveConnection);
+        try
+        {
         // Departments, accounts and VAT types are fetched once for all lines. Cases and contacts
         // are looked up per line.
         var lDepartment = departmentAdapter.GetAll();
@@ -538,17 +547,23 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
             }
             _accountsEntries.Add(accountsEntry);
         }
+        lDepartment = null;
+        lAccount = null;
+        lVatTypes = null;
+        }
+        finally
+        {
         tempAdapter.Dispose();
         tempAdapter = null;
         caseAdapter.Dispose();
         caseAdapter = null;
+        contactAdapter.Dispose();
+        contactAdapter = null;
         departmentAdapter.Dispose();
         departmentAdapter = null;
         valueAddedTaxAdapter.Dispose();
         valueAddedTaxAdapter = null;
-        lDepartment = null;
-        lAccount = null;
-        lVatTypes = null;
+        }
         // The voucher editor gets the latest date found in the file. When it finishes, MoveFile
         // records the file and moves it aside.
         _editVouchersController = new EditVouchersController((Guid)lSeriesId, _accountsEntries, m_prodDate);
@@ -578,7 +593,10 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
                 SerieName = "Lønnsposteringer fra Visma Lønn (elektronisk)";
             }
         else
+            {
+                voucherSeriesAdapter.Dispose();
                 return null;
+            }
         // A failing lookup is treated as a missing series and leads to creating one.
         try
         {
@@ -619,6 +637,7 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
             }
             catch (Exception)
             {
+                voucherSeriesAdapter.Dispose();
                 return null;
             }
         }
@@ -796,7 +815,7 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
         // also changes the path held by the view.
         if (!_iContract.SalaryPath.EndsWith("\\"))
             _iContract.SalaryPath += "\\";
-        FileOperations.MoveFileToDirectory(_iContract.SalaryPath, _iContract.SalaryPath + Resource.HandledRemittanceFilesFolder, _iContract.FileName);
+        FileOperations.MoveFileToDirectory(_iContract.SalaryPath, _iContract.SalaryPath + Resource.HandledRemittanceFilesFolder, _fileName);
         GetFilesFromFolder(_iContract.SalaryPath, _iContract.SalaryFileName, false);
         reset();
     }
