@@ -240,8 +240,8 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Vouchers
         }
 
         /// <summary>
-        /// Does nothing unless both an invoice and a receiving account are selected. Lines are
-        /// rebuilt only when the invoice has a contact.
+        /// Does nothing unless both an invoice and a receiving account are selected and the invoice
+        /// has a contact.
         /// </summary>
         public void PostingClicked(string VoucherText)
         {
@@ -263,6 +263,10 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Vouchers
                     {
                         return;
                     }
+                }
+                else
+                {
+                    return;
                 }
                 // A non-empty voucher text replaces the default "Innbetaling" description on every
                 // line and is also stored on the edit controller. Null or empty text keeps the
@@ -312,6 +316,12 @@ namespace GarroRa.UI.Controllers.UserControls.Finance.Vouchers
             {
                 _outgoingInvoiceSA.Dispose();
                 _outgoingInvoiceSA = null;
+            }
+
+            if (_caseClientAccountSA != null)
+            {
+                _caseClientAccountSA.Dispose();
+                _caseClientAccountSA = null;
             }
 
 
