@@ -1366,23 +1366,24 @@ namespace GarroRa.UI.Controllers.Dialogs
         {
             try
             {
-                System.Net.NetworkInformation.Ping pingSender = new System.Net.NetworkInformation.Ping();
-
-                // Create a buffer of 32 bytes of data to be transmitted.
-                System.Net.NetworkInformation.PingOptions options = new System.Net.NetworkInformation.PingOptions();
-                options.DontFragment = true;
-                string data = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa";
-
-                byte[] buffer = System.Text.Encoding.ASCII.GetBytes(data);
-                int timeout = 1000;
-                System.Net.NetworkInformation.PingReply reply = pingSender.Send(address, timeout, buffer, options);
-                if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
+                using (System.Net.NetworkInformation.Ping pingSender = new System.Net.NetworkInformation.Ping())
                 {
-                    return true;
-                }
-                else
-                {
-                    return false;
+                    // Create a buffer of 32 bytes of data to be transmitted.
+                    System.Net.NetworkInformation.PingOptions options = new System.Net.NetworkInformation.PingOptions();
+                    options.DontFragment = true;
+                    string data = "aaaaaaaaaaaaaaaaaaaaaaaaaaaaaaaa";
+
+                    byte[] buffer = System.Text.Encoding.ASCII.GetBytes(data);
+                    int timeout = 1000;
+                    System.Net.NetworkInformation.PingReply reply = pingSender.Send(address, timeout, buffer, options);
+                    if (reply.Status == System.Net.NetworkInformation.IPStatus.Success)
+                    {
+                        return true;
+                    }
+                    else
+                    {
+                        return false;
+                    }
                 }
             }
             catch
