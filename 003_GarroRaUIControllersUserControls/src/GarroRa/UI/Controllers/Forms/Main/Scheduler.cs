@@ -29,6 +29,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
         private object _schedulerBodyStopping = new object();
         private System.Timers.Timer _timer;
         private bool _schedulerIsRunning = false;
+        private readonly object _schedulerBodyLock = new object();
 
         private readonly List<Schedule> _schedulers = new List<Schedule>();
 
@@ -201,8 +202,11 @@ namespace GarroRa.UI.Controllers.Forms.Main
         private void Delay(int milliseconds)
         {
             TaskCompletionSource<object> tcs = new TaskCompletionSource<object>();
-            new System.Threading.Timer(_ => { tcs.SetResult(null); }).Change(milliseconds, -1);
-            tcs.Task.Wait();
+            using (System.Threading.Timer timer = new System.Threading.Timer(_ => { tcs.SetResult(null); }))
+            {
+                timer.Change(milliseconds, -1);
+                tcs.Task.Wait();
+            }
         }
 
         /// <summary>
@@ -248,9 +252,9 @@ namespace GarroRa.UI.Controllers.Forms.Main
         {
             Boolean result = false;
 
-            lock (_schedulerBodyRunning)
+            lock (_schedulerBodyLock)
             {
-                if ((bool)_schedulerBodyRunning == false)
+                if ((bool)_schedulerBodyRunning == false && (bool)_schedulerBodyStopping == false)
                 {
                     _schedulerBodyRunning = true;
                     result = true;
@@ -264,7 +268,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
         {
             Boolean result = false;
 
-            lock (_schedulerBodyStopping)
+            lock (_schedulerBodyLock)
             {
                 _schedulerBodyStopping = status;
                 result = true;
@@ -275,7 +279,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
 
         private bool GetSchedulerBodyRunning()
         {
-            lock (_schedulerBodyRunning)
+            lock (_schedulerBodyLock)
             {
                 return (bool)_schedulerBodyRunning;
             }
@@ -283,7 +287,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
 
         private bool GetSchedulerBodyStopping()
         {
-            lock (_schedulerBodyStopping)
+            lock (_schedulerBodyLock)
             {
                 return (bool)_schedulerBodyStopping;
             }
@@ -291,7 +295,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
 
         private void SetSchedulerBodyFinished()
         {
-            lock (_schedulerBodyRunning)
+            lock (_schedulerBodyLock)
             {
                 _schedulerBodyRunning = false;
             }
@@ -456,9 +460,9 @@ namespace GarroRa.UI.Controllers.Forms.Main
                     GenericBE genericOutlookIntegrationSettings = TempFileOperations.GetGenericByUserOrDefault("OutlookIntegrationSettings");
                     disableSyncForAll = genericOutlookIntegrationSettings?.ValueB2 ?? false;
 
-                    // Looks at the character at index 2 of the short time string. "14.05" has a
-                    // "." there, which turns sync off. The error is logged only the first time.
-                    if (DateTime.Now.ToShortTimeString().Substring(2,1).Equals("."))
+                    // Looks at the character at index 2 of the short time string for 12:00. "12.00"
+                    // has a "." there, which turns sync off. The error is logged only the first time.
+                    if (DateTime.Today.AddHours(12).ToShortTimeString().Substring(2,1).Equals("."))
                     {
                         disableSyncForAll = true;
                         if (_outlookDisabledByHourFormatError == false)
@@ -780,7 +784,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
                 DateTime now = DateTime.Now;
 
                 schedule.LastDateTime = now;
-                if (schedule.Repeat && (schedule.EndDateTime == null || schedule.EndDateTime > now))
+                if (schedule.Repeat && schedule.PeriodInterval > 0 && (schedule.EndDateTime == null || schedule.EndDateTime > now))
                 {
                     switch (schedule.PeriodType)
                     {
@@ -836,7 +840,8 @@ namespace GarroRa.UI.Controllers.Forms.Main
                 }
                 else
                 {
-                    // A non-repeating job, or one past its end, is never run again by the timer.
+                    // A non-repeating job, one without a positive interval, or one past its end, is
+                    // never run again by the timer.
                     schedule.NextDateTime = null;
                     schedule.EndDateTime = now;
                 }
@@ -846,7 +851,7 @@ namespace GarroRa.UI.Controllers.Forms.Main
                     ErrorMessage(result);
                 }
 
-                if ((schedule.NextDateTime != null) && (schedule.EndDateTime != null) && (schedule.NextDateTime < schedule.EndDateTime))
+                if ((schedule.NextDateTime != null) && (schedule.EndDateTime != null) && (schedule.NextDateTime > schedule.EndDateTime))
                 {
                     schedule.NextDateTime = null;
                     schedule.EndDateTime = now;
