@@ -631,6 +631,16 @@ namespace GarroRa.UI.Controllers.Forms.Main
             // The agents are created and listening before the ledger list and menus are built. The
             // change handlers and the administration dialogs rely on these fields, which stay null
             // until a login has run.
+            _accountsSA?.EndListeningForChanges(this);
+            _accountsSA?.Dispose();
+            _userSA?.EndListeningForChanges(this);
+            _userSA?.Dispose();
+            _messageSA?.EndListeningForChanges(this);
+            _messageSA?.Dispose();
+            _customerSA?.Dispose();
+            _authenticationSA?.Dispose();
+            _genericSA?.Dispose();
+
             _accountsSA = new AccountsSA(ServiceInfo.ActiveConnection);
             _accountsSA.StartListeningForChanges(this);
 
@@ -946,20 +956,28 @@ namespace GarroRa.UI.Controllers.Forms.Main
             // replaces the customer's whole IpNumber, so the admin must fold the old rule, which
             // is shown read-only, into the new text to keep earlier addresses. After saving, the
             // pending generic row is deleted, so the entry leaves the unauthorized list.
-            if (Regex.Match(ipNumber, ipRegEx).Success)
+            try
             {
-                customer.IpNumber = ipRegEx;
-                _customerSA.SaveCustomer(customer);
-                GenericBE gbe = _genericSA.Get(be.GenericId);
-                _genericSA.Delete(gbe.Id);
+                if (Regex.Match(ipNumber, ipRegEx).Success)
+                {
+                    customer.IpNumber = ipRegEx;
+                    _customerSA.SaveCustomer(customer);
+                    GenericBE gbe = _genericSA.Get(be.GenericId);
+                    if (gbe != null)
+                        _genericSA.Delete(gbe.Id);
 
-                ((IDynamicContract)control).Result = "OK";
-                ((IDynamicContract)control).CloseDialog();
+                    ((IDynamicContract)control).Result = "OK";
+                    ((IDynamicContract)control).CloseDialog();
+                }
+                else
+                {
+                    _iMenuItemsContract.ShowErrorMessage("Authorize", $"Ipnummeret {ipNumber}, matcher ikke den nye regelen!");
+                    return;
+                }
             }
-            else
+            catch (Exception ex)
             {
-                _iMenuItemsContract.ShowErrorMessage("Authorize", $"Ipnummeret {ipNumber}, matcher ikke den nye regelen!");
-                return;
+                _iMenuItemsContract.ShowErrorMessage("Authorize", ex.Message);
             }
         }
 
