@@ -2,6 +2,7 @@ using CalteTix.Adapters;
 using Zentezo.Server.Communication.Data.Contracts.Common;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Text.Json;
@@ -107,10 +108,11 @@ namespace GarroRa.UI.Controllers.Tools
       {
         _searchResults.Clear();
       }
+      _errormessage = null;
       string url = null;
       try
       {
-        HttpClient httpClient = new HttpClient();
+        using HttpClient httpClient = new HttpClient();
         httpClient.DefaultRequestHeaders.Add("Accept", "application/json");
         httpClient.DefaultRequestHeaders.Add("charset", "UTF-8");
         int pageNo = 0;
@@ -118,7 +120,7 @@ namespace GarroRa.UI.Controllers.Tools
         int totalCount = 0;
         do
         {
-          url = string.Format(_urlName, WebUtility.UrlEncode(name.Replace(' ', '+')), _pageSize.ToString(), pageNo.ToString());
+          url = string.Format(_urlName, WebUtility.UrlEncode(name), _pageSize.ToString(), pageNo.ToString());
           if (string.IsNullOrEmpty(url))
           {
             break;
@@ -155,7 +157,7 @@ namespace GarroRa.UI.Controllers.Tools
             // defaults of 100 and 100, only one page is fetched.
             totalPages = rootObject.page.totalPages;
           }
-          foreach (Enheter enhet in rootObject._embedded.enheter)
+          foreach (Enheter enhet in rootObject?._embedded?.enheter ?? Enumerable.Empty<Enheter>())
           {
             if (!string.IsNullOrEmpty(enhet.navn) && !string.IsNullOrEmpty(enhet.organisasjonsnummer))
             {
@@ -172,7 +174,6 @@ namespace GarroRa.UI.Controllers.Tools
           totalCount += _pageSize;
         }
         while (totalPages > 0 && totalCount < _maxCount);
-        _errormessage = null;
       }
       catch (Exception e)
       {
@@ -194,7 +195,7 @@ namespace GarroRa.UI.Controllers.Tools
       string url = null;
       try
       {
-        HttpClient httpClient = new HttpClient();
+        using HttpClient httpClient = new HttpClient();
         httpClient.DefaultRequestHeaders.Add("Accept", "application/json");
         httpClient.DefaultRequestHeaders.Add("charset", "UTF-8");
         url = string.Format(_urlOrgNumber, organizationNumber);
