@@ -58,14 +58,15 @@ namespace GarroRa.WinUI.Dialogs
                                                      object sender,
                                                      Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
-            System.Windows.Forms.FolderBrowserDialog folderBrowse =
-                                                   new System.Windows.Forms.FolderBrowserDialog();
+            using (System.Windows.Forms.FolderBrowserDialog folderBrowse =
+                                                   new System.Windows.Forms.FolderBrowserDialog())
+            {
+                // On cancel, the current path stays unchanged.
+                if (folderBrowse.ShowDialog() != DialogResult.OK)
+                    return;
 
-            // On cancel, the current path stays unchanged.
-            if (folderBrowse.ShowDialog() != DialogResult.OK)
-                return;
-
-            this.txtScannedFolderPath.Text = folderBrowse.SelectedPath;
+                this.txtScannedFolderPath.Text = folderBrowse.SelectedPath;
+            }
         }
 
         private void btnSave_Click(object sender, System.EventArgs e)
@@ -102,13 +103,16 @@ namespace GarroRa.WinUI.Dialogs
             {
                 // Margins are read from the editors and sent to all accounts at once, separately
                 // from Save. The "nn" mask limits each value to 0–99, so it fits in a short.
-                _accountsSA.UpdateMarginsGlobally(
-                    short.Parse(_txtJustToppkant.Value.ToString()),
-                    short.Parse(_txtJustVenstrekant.Value.ToString()),
-                    short.Parse(_txtJustAdressat.Value.ToString()),
-                    short.Parse(_txtJustKvittering.Value.ToString()),
-                    short.Parse(_txtJustGiro.Value.ToString()),
-                    short.Parse(_txtJustBelop.Value.ToString()));
+                short top, left, addressee, receipt, giro, amount;
+                if (!short.TryParse(Convert.ToString(_txtJustToppkant.Value), out top) ||
+                    !short.TryParse(Convert.ToString(_txtJustVenstrekant.Value), out left) ||
+                    !short.TryParse(Convert.ToString(_txtJustAdressat.Value), out addressee) ||
+                    !short.TryParse(Convert.ToString(_txtJustKvittering.Value), out receipt) ||
+                    !short.TryParse(Convert.ToString(_txtJustGiro.Value), out giro) ||
+                    !short.TryParse(Convert.ToString(_txtJustBelop.Value), out amount))
+                    return;
+
+                _accountsSA.UpdateMarginsGlobally(top, left, addressee, receipt, giro, amount);
             }
         }
     }
