@@ -154,9 +154,9 @@ namespace GarroRa.WinUI.Dialogs.Common
         {
             if (!char.IsDigit(e.KeyChar) && !char.IsControl(e.KeyChar) && (e.KeyChar != '-'))
             {
-                // The decimal separator comes from the current UI culture, so on a Norwegian setup
-                // a comma is accepted and a period is rejected.
-                if (!(e.KeyChar.ToString() == CultureInfo.CurrentUICulture.NumberFormat.NumberDecimalSeparator))
+                // The decimal separator comes from the current culture's number format, so on a
+                // Norwegian setup a comma is accepted and a period is rejected.
+                if (!(e.KeyChar.ToString() == CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator))
                 {
                     e.Handled = true;
                 }
@@ -899,22 +899,24 @@ namespace GarroRa.WinUI.Dialogs.Common
 
         private void txtFolder_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
-            FolderBrowserDialog fbd = new FolderBrowserDialog();
-            // The picker opens at the current path only if that folder exists. The text is changed
-            // only when the user presses OK.
-            if (Directory.Exists(((ProTextBox)sender).Text))
+            using (FolderBrowserDialog fbd = new FolderBrowserDialog())
             {
-                fbd.SelectedPath = ((ProTextBox)sender).Text;
+                // The picker opens at the current path only if that folder exists. The text is changed
+                // only when the user presses OK.
+                if (Directory.Exists(((ProTextBox)sender).Text))
+                {
+                    fbd.SelectedPath = ((ProTextBox)sender).Text;
+                }
+
+                DialogResult result = fbd.ShowDialog();
+
+                if (result != System.Windows.Forms.DialogResult.OK)
+                {
+                    return;
+                }
+
+                ((ProTextBox)sender).Text = fbd.SelectedPath;
             }
-
-            DialogResult result = fbd.ShowDialog();
-
-            if (result != System.Windows.Forms.DialogResult.OK)
-            {
-                return;
-            }
-
-            ((ProTextBox)sender).Text = fbd.SelectedPath;
         }
 
         public bool GetCheckBoxValue(string name)
