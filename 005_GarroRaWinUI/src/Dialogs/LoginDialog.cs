@@ -63,9 +63,9 @@ namespace GarroRa.WinUI.Dialogs
                 }
                 else lblValidationMessage.Text = message;
 
-                // The caption replaces any message text set just above, so the label ends up
-                // showing the caption in both branches.
-                lblValidationMessage.Text = caption;
+                // After a message box the label shows the caption; otherwise it keeps the
+                // message set just above.
+                if (messagebox) lblValidationMessage.Text = caption;
                 lblValidationMessage.Visible = true;
                 lblValidationMessage.ToolTipText = tooltip;
                 // Unhooking before hooking keeps repeated alerts from stacking the double-click
