@@ -125,13 +125,13 @@ namespace GarroRa.WinUI.Dialogs {
         }
 
         /// <summary>
-        /// The amount's text, which uses the current culture, is split on a comma, and the integer
-        /// and fraction digits are joined and zero-padded to 17 digits. Example: 1234,50 gives
-        /// "123450", which becomes "00000000000123450".
+        /// The amount's text, written with two decimals in the invariant culture (null as zero), is
+        /// split on the point, and the integer and fraction digits are joined and zero-padded to 17
+        /// digits. Example: 1234.50 gives "123450", which becomes "00000000000123450".
         /// </summary>
         private string DecimalAmountToString(decimal? remittanceAmount) {
-            string[] resultSplitted = remittanceAmount.ToString().Split(',');
-            return Convert.ToInt32(resultSplitted[0] + resultSplitted[1]).ToString("00000000000000000");
+            string[] resultSplitted = remittanceAmount.GetValueOrDefault().ToString("0.00", System.Globalization.CultureInfo.InvariantCulture).Split('.');
+            return Convert.ToInt64(resultSplitted[0] + resultSplitted[1]).ToString("00000000000000000");
         }
 
         private void proGrid1_AfterRowActivate(object sender, EventArgs e)
