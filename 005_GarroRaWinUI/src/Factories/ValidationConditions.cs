@@ -93,12 +93,13 @@ namespace GarroRa.WinUI.Factories
             {
                 // Values of zero or below get a rule; a positive value gets no condition, so it
                 // passes.
-                if (Convert.ToDecimal(control.Text) <= 0)
+                decimal value;
+                if (!decimal.TryParse(control.Text, out value) || value <= 0)
                 {
                     // Fails while the text still equals the value read here, so the check is fixed
                     // when the rule is built and the user clears it by entering any other text.
-                    // Convert.ToDecimal uses the current culture and throws FormatException on
-                    // text that is not a number.
+                    // The number is read with the current culture; text that is not a number
+                    // also gets this rule.
                     settings.Condition = new OperatorCondition(ConditionOperator.NotEquals, control.Text, true,
                         typeof(string));
                     settings.NotificationSettings.Caption = Resources.ValidationCaption;
@@ -127,7 +128,8 @@ namespace GarroRa.WinUI.Factories
             else
             {
                 // Only an exact zero gets a rule; negative values pass.
-                if (Convert.ToDecimal(control.Text) == 0)
+                decimal value;
+                if (decimal.TryParse(control.Text, out value) && value == 0)
                 {
                     // Fails only while the text equals the zero value read here; any other text,
                     // including another spelling of zero, passes.
