@@ -75,12 +75,14 @@ namespace GarroRa.WinUI.Forms.Base
 
 		protected void ToolClickSendSuggestion()
 		{
-			ZentezoErrorReport.SendSuggestion(this, (System.Windows.Forms.UserControl)UserControl, UserControl.WindowTitle);
+			if (this.UserControl != null)
+				ZentezoErrorReport.SendSuggestion(this, (System.Windows.Forms.UserControl)UserControl, UserControl.WindowTitle);
 		}
 
 		protected void ToolClickUpdateCompletion()
 		{
-			ZentezoErrorReport.UpdateCompletion(this, UserControl.FormNamespace, UserControl.WindowTitle);
+			if (this.UserControl != null)
+				ZentezoErrorReport.UpdateCompletion(this, UserControl.FormNamespace, UserControl.WindowTitle);
 		}
 
 		protected void ToolClickAbout()
@@ -134,13 +136,13 @@ namespace GarroRa.WinUI.Forms.Base
 
         public System.Windows.Forms.DialogResult ShowDialog(System.Windows.Forms.IWin32Window owner)
 		{
-			this.Name = UserControl.ElementId??System.Guid.NewGuid().ToString();
+			this.Name = UserControl?.ElementId??System.Guid.NewGuid().ToString();
 			if (WindowControl.CheckIfElementIsOpen(this.Name))
 			{
 				this.Close();
 				return DialogResult.None;
 			}
-			if (this.CheckUserRights(UserControl.UserRight))
+			if (UserControl == null || this.CheckUserRights(UserControl.UserRight))
 			{
 				return base.ShowDialog(owner);
 			}
