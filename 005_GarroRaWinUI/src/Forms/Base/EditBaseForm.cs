@@ -753,9 +753,12 @@ namespace GarroRa.WinUI.Forms.Base
 					}
 				}
 
-				// DialogResult is set to OK even when the window stays open, so a modal caller
-				// sees success after any good save.
-				DialogResult = DialogResult.OK;
+				// DialogResult is set to OK after a good save; on a modal form only when closing,
+				// because setting it there closes the window.
+				if (closeWindow || !this.Modal)
+				{
+					DialogResult = DialogResult.OK;
+				}
 
 				if (closeWindow && !_formClosing)
 				{
