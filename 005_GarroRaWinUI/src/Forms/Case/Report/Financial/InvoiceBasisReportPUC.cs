@@ -66,7 +66,7 @@ namespace GarroRa.WinUI.Forms.Case.Report.Financial
 		{
 			chkShowCriterias.Checked = SearchCriteriaChecked;
 			dtpDate.DateTime = DateTime.Today;
-			chkShowHistory.Checked = false;
+			chkShowHistory.Checked = true;
 		}
 	}
 }
