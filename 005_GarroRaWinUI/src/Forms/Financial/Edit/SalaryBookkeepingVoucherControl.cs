@@ -154,6 +154,7 @@ namespace GarroRa.WinUI.Forms.Financial.Edit
         private void txtHollidayPayRate_ValueChanged(object sender, EventArgs e)
         {
             CalculateHollidayPayAmount();
+            CalculateMarkOffEmployerTaxRateFromHollidayPay();
         }
 
         #endregion
@@ -244,17 +245,24 @@ namespace GarroRa.WinUI.Forms.Financial.Edit
 
         /// <summary>
         /// Account and person ids are copied into the settings only after a contact was picked from
-        /// search. Each Selected* account must then be set, or the Id access throws.
+        /// search. A Selected* account that is not set keeps its stored id.
         /// </summary>
         private void btnPost_Click(object sender, EventArgs e)
         {
+            if (txtSalaryAmount.Text == string.Empty || txtTaxDeductionPercent.Text == string.Empty
+                || txtEmployerTaxRatePercent.Text == string.Empty || txtHollidayPayRate.Text == string.Empty)
+                return;
+
             if (_isContactSelected)
             {
                 SalaryInformation.AccountsId = Controller.CurrentAccounts.Id;
-                SalaryInformation.NetSalaryAccountsAccountId = SelectedNetSalaryAccount.Id;
+                if (SelectedNetSalaryAccount != null)
+                    SalaryInformation.NetSalaryAccountsAccountId = SelectedNetSalaryAccount.Id;
                 SalaryInformation.PersonId = SelectedProvider.Id;
-                SalaryInformation.SalaryAccountsAccountId = SelectedSalaryAccountsAccount.Id;
-                SalaryInformation.TaxDeductionPaymentAccountsAccountId = SelectedTaxDeductionFromAccount.Id;
+                if (SelectedSalaryAccountsAccount != null)
+                    SalaryInformation.SalaryAccountsAccountId = SelectedSalaryAccountsAccount.Id;
+                if (SelectedTaxDeductionFromAccount != null)
+                    SalaryInformation.TaxDeductionPaymentAccountsAccountId = SelectedTaxDeductionFromAccount.Id;
             }
 
             // With no contact the entries are still requested, with a null contact id.
@@ -404,7 +412,7 @@ namespace GarroRa.WinUI.Forms.Financial.Edit
         /// </summary>
         private void CalculateMarkOffEmployerTaxRateFromHollidayPay()
         {
-            if (txtSalaryAmount.Text != string.Empty && txtEmployerTaxRatePercent2.Text != string.Empty)
+            if (txtSalaryAmount.Text != string.Empty && txtEmployerTaxRatePercent2.Text != string.Empty && txtHollidayPayRate.Text != string.Empty)
             {
                 decimal salaryAmount = Convert.ToDecimal(txtSalaryAmount.Text);
                 decimal employerTaxPercent = Convert.ToDecimal(txtEmployerTaxRatePercent2.Text) / 100;
