@@ -62,7 +62,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports
 
             // Runs after UpdateSources has bound the list, since the combo has no items before
             // that.
-            cboInvoiceType.SelectedIndex = 0;
+            cboInvoiceType.Value = Guid.Empty;
 
         }
 
@@ -194,9 +194,8 @@ namespace GarroRa.WinUI.Forms.Financial.Reports
             dateFromDate.DateTime = Convert.ToDateTime("01.01.1990");
             chkShowCriterias.Checked = SearchCriteriaChecked;
 
-            // Index 0 is whichever entry comes first in the bound list, which is not always
-            // "Alle".
-            cboInvoiceType.SelectedIndex = 0;
+            // Selects the "Alle" entry by its empty id, wherever it sits in the bound list.
+            cboInvoiceType.Value = Guid.Empty;
             srchUser.Value = null;
             txtInvoiceNo.Value = null;
 
