@@ -535,7 +535,7 @@ namespace GarroRa.WinUI.UserControls.Finance
             if (e.Column.Key.Equals("Amount", StringComparison.CurrentCultureIgnoreCase))
             {
                 // The number format is passed as a plain string to the spreadsheet.
-                e.ExcelFormatStr = "0,00";
+                e.ExcelFormatStr = "0.00";
             }
 
             if (e.Column.Key.Equals("VoucherDate", StringComparison.CurrentCultureIgnoreCase))
@@ -579,7 +579,7 @@ namespace GarroRa.WinUI.UserControls.Finance
             // formula text.
             worksheet.Rows[row].Cells[column].ApplyFormula(string.Format("=SUBTOTAL(109;{0}{1}:{0}{2})", chColumn, fromRow.ToString(), toRow.ToString()));
             
-            worksheet.Columns[column].CellFormat.FormatString = "0,00";
+            worksheet.Columns[column].CellFormat.FormatString = "0.00";
             // Alignment is copied from the first data row of the same column, which is row index
             // fromRow - 1 because the grid index is 0-based while the formula row is 1-based.
             worksheet.Columns[column].CellFormat.Alignment = worksheet.Rows[fromRow - 1].Cells[column].CellFormat.Alignment;

@@ -176,7 +176,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Remittance
 				// The amount, paid and remaining columns get an Excel number format here. Keys are
 				// compared ignoring case, so a column's key must match one of these names apart
 				// from case.
-				e.ExcelFormatStr = "0,00";
+				e.ExcelFormatStr = "0.00";
 			}
 
 			if (e.Column.Key.Equals("InvoiceDate", StringComparison.CurrentCultureIgnoreCase) ||

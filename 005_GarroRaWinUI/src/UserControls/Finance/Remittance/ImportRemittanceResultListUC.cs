@@ -179,7 +179,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Remittance
             if (e.Column.Key.Equals("Number", StringComparison.CurrentCultureIgnoreCase)) e.ExcelFormatStr = "0";
             if (e.Column.Key.Equals("InvoiceAmount", StringComparison.CurrentCultureIgnoreCase) || 
                 e.Column.Key.Equals("InvoiceCurrencyAmount", StringComparison.CurrentCultureIgnoreCase) ||
-                e.Column.Key.Equals("RemittanceAmount", StringComparison.CurrentCultureIgnoreCase)) e.ExcelFormatStr = "0,00";
+                e.Column.Key.Equals("RemittanceAmount", StringComparison.CurrentCultureIgnoreCase)) e.ExcelFormatStr = "0.00";
             if (e.Column.Key.Equals("InvoiceDate", StringComparison.CurrentCultureIgnoreCase) ||
                 e.Column.Key.Equals("DueDate", StringComparison.CurrentCultureIgnoreCase))e.ExcelFormatStr = "DD.MM.YYYY";
         }

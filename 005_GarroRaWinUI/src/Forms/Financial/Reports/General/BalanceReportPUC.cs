@@ -489,7 +489,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                 e.Column.Key.Equals("MovementInPeriod", StringComparison.CurrentCultureIgnoreCase) ||
                 e.Column.Key.Equals("OB", StringComparison.CurrentCultureIgnoreCase) ||
                 e.Column.Key.Equals("LastYearHitherto", StringComparison.CurrentCultureIgnoreCase))
-            e.ExcelFormatStr = "0,00";
+            e.ExcelFormatStr = "0.00";
         }
         /// <summary>
         /// Handles the ExportEnding event of the geExporter control.
@@ -530,7 +530,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             // totals of the shown rows. The argument separator is ';', e.g.
             // "=SUBTOTAL(109;C2:C41)" for column 2 with 40 visible rows.
             worksheet.Rows[row].Cells[column].ApplyFormula(String.Format("=SUBTOTAL(109;{0}{1}:{0}{2})", formulaColumn, fromRow.ToString(), toRow.ToString()));
-            worksheet.Columns[column].CellFormat.FormatString = "0,00";
+            worksheet.Columns[column].CellFormat.FormatString = "0.00";
             // fromRow is one-based for the formula, so fromRow - 1 is the zero-based index of the
             // first data row whose alignment is copied.
             worksheet.Columns[column].CellFormat.Alignment = worksheet.Rows[fromRow - 1].Cells[column].CellFormat.Alignment;

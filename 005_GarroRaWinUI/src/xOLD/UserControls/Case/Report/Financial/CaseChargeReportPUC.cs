@@ -503,12 +503,12 @@ namespace GarroRa.WinUI.xOLD.UserControls.Case.Report.Financial {
             // gives 'J'. This only works up to index 25 ('Z'); two-letter columns are not handled.
             char cell = Convert.ToChar(Convert.ToInt32('A') + column);
             // Function 109 is SUM that skips hidden rows, so rows hidden by a filter are left out
-            // of the total. The ';' argument separator and the "0,00" format assume a locale that
-            // uses a comma as the decimal sign.
+            // of the total. The ';' argument separator assumes a locale that uses a comma as the
+            // decimal sign.
             worksheet.Rows[row].Cells[column].ApplyFormula(
                 string.Format("=SUBTOTAL(109;{0}{1}:{0}{2})",
                 cell, fromRow.ToString(), toRow.ToString()));
-            worksheet.Columns[column].CellFormat.FormatString = "0,00";
+            worksheet.Columns[column].CellFormat.FormatString = "0.00";
             worksheet.Columns[column].CellFormat.Alignment =
                 worksheet.Rows[fromRow - 1].Cells[column].CellFormat.Alignment;
             worksheet.Columns[column].CellFormat.VerticalAlignment =
@@ -547,7 +547,7 @@ namespace GarroRa.WinUI.xOLD.UserControls.Case.Report.Financial {
                 }
             }
             // Rate and Fee get a fixed width after the auto-resize so the numbers formatted as
-            // "0,00" are not cut off in Excel.
+            // "0.00" are not cut off in Excel.
             e.Layout.Bands[0].Columns["Rate"].Width = 100;
             e.Layout.Bands[0].Columns["Fee"].Width = 100;
 
@@ -585,7 +585,7 @@ namespace GarroRa.WinUI.xOLD.UserControls.Case.Report.Financial {
                 e.Column.Key.Equals("Rate", StringComparison.CurrentCultureIgnoreCase) ||
                 e.Column.Key.Equals("Fee", StringComparison.CurrentCultureIgnoreCase)
             ) {
-                e.ExcelFormatStr = "0,00";
+                e.ExcelFormatStr = "0.00";
             } else if (e.Column.Key.Equals("DateCompleted", StringComparison.CurrentCultureIgnoreCase) ||
                     e.Column.Key.Equals("InvoiceDate", StringComparison.CurrentCultureIgnoreCase)) {
                 e.ExcelFormatStr = "DD.MM.YYYY";
