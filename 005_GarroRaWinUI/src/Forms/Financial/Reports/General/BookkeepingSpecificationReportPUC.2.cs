@@ -488,10 +488,18 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                 // workbook that is still open is never overwritten.
                 TempFileBE tempFileBE = TempFileOperations.CreateUniqueTempFile(TempFileOperations.CreateRandomTempFolderUnderZentezo((string)"ExportToExcel"), "ExportToExcelTemp", ".xlsx");
                 // The summary row is removed so the sum does not go into the workbook, then added
-                // back for the on-screen grid after the export.
+                // back for the on-screen grid after the export if the grid had it.
+                bool hadSummary = this.gridReport.DisplayLayout.Bands[0].Summaries.Exists("Amount");
                 this.RemoveSummaryColumns(this.gridReport);
-                this.geExporter.Export((UltraGrid)this.gridReport, tempFileBE.FullPath, WorkbookFormat.Excel2007);
-                this.AddSummaryColumn(this.gridReport, "Amount");                
+                try
+                {
+                    this.geExporter.Export((UltraGrid)this.gridReport, tempFileBE.FullPath, WorkbookFormat.Excel2007);
+                }
+                finally
+                {
+                    if (hadSummary)
+                        this.AddSummaryColumn(this.gridReport, "Amount");
+                }
                 GarroRa.BusinessLogic.Contexts.NorraVelontext.OpenDocument(tempFileBE.FullPath, true, false, true);
             }
         }
