@@ -92,8 +92,10 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             {
                 // Item names have the form "Search:<key>:<value...>" and are built in
                 // add_ContextMenuItem. arr[1] is the key, and the values start at arr[2]. A value
-                // that itself contains ':' is cut into more parts.
+                // that itself contains ':' is cut into more parts in arr; searchValue keeps
+                // everything after the key whole.
                 var arr = e.ClickedItem.Name.Split(':');
+                var searchValue = e.ClickedItem.Name.Split(new[] { ':' }, 3)[2];
 
                 switch (arr[1])
                 {
@@ -145,7 +147,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                         }
                     case "Description":
                         {
-                            _txtText.Text = arr[2];
+                            _txtText.Text = searchValue;
 
                             ShowGridLocal();
                             break;
@@ -201,7 +203,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                             // The contact link is cleared before the case search, so the case is
                             // not limited by a contact chosen earlier.
                             _srchCase.ContactId = null;
-                            _srchCase.TrySingleSearchForGrid(arr[2]);
+                            _srchCase.TrySingleSearchForGrid(searchValue);
 
                             ShowGridLocal();
                             break;
@@ -218,7 +220,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                         }
                     case "InvoiceNumber":
                         {
-                            _txtInvoiceNo.Text = arr[2];
+                            _txtInvoiceNo.Text = searchValue;
 
                             ShowGridLocal();
                             break;
@@ -293,7 +295,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                         UltraGridRow row = (UltraGridRow)aUIElement.GetContext(typeof(UltraGridRow));
                         // Clicks on group-by or summary rows end here, so only data rows get a
                         // menu.
-                        if (!(row.IsDataRow))
+                        if (row == null || !(row.IsDataRow))
                             return;
 
                         if (row != null && row.Cells != null && row.Cells.Exists("CIExternalId"))
@@ -478,7 +480,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             // rows above it.
             if (e.Column.Key.Equals("Amount", StringComparison.CurrentCultureIgnoreCase))
             {
-                e.ExcelFormatStr = "0,00";
+                e.ExcelFormatStr = "0.00";
             }
             if (e.Column.Key.Equals("VoucherDate", StringComparison.CurrentCultureIgnoreCase))
             {
@@ -501,7 +503,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             // changes the total. The arguments are separated with ';'. Example: fromRow 2 and
             // toRow 11 give =SUBTOTAL(109;N2:N11).
             worksheet.Rows[row].Cells[column].ApplyFormula(String.Format("=SUBTOTAL(109;{0}{1}:{0}{2})", columnChar, fromRow.ToString(), toRow.ToString()));
-            worksheet.Columns[column].CellFormat.FormatString = "0,00";
+            worksheet.Columns[column].CellFormat.FormatString = "0.00";
             // fromRow is a 1-based Excel row number, while Rows[] is zero-based. So fromRow - 1 is
             // the first data row, and its alignment is copied to the whole column.
             worksheet.Columns[column].CellFormat.Alignment = worksheet.Rows[fromRow - 1].Cells[column].CellFormat.Alignment;
