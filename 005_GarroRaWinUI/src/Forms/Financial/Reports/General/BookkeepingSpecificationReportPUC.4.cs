@@ -311,7 +311,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
 			this._txtToAccountNumber.Size = new System.Drawing.Size(88, 21);
 			this._txtToAccountNumber.TabIndex = 15;
 			this._txtToAccountNumber.UseEnterAsTab = false;
-			this.proValidator.GetValidationSettings(this._txtToAccountNumber).Condition = new Infragistics.Win.RangeCondition(1000, 9999, typeof(int));
+			this.proValidator.GetValidationSettings(this._txtToAccountNumber).Condition = new Infragistics.Win.RangeCondition(1000, 8999, typeof(int));
 			this.proValidator.GetValidationSettings(this._txtToAccountNumber).DataType = typeof(int);
 			this.proValidator.GetValidationSettings(this._txtToAccountNumber).NotificationSettings.Caption = "Validering";
 			this.proValidator.GetValidationSettings(this._txtToAccountNumber).NotificationSettings.Text = "Konto til må være mellom 1000 og 8999";
