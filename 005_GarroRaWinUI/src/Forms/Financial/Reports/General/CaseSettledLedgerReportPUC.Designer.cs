@@ -675,7 +675,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             ultraGridColumn11.Header.Appearance = appearance34;
             ultraGridColumn11.Header.Caption = "Kl.Eiend";
             ultraGridColumn11.Header.VisiblePosition = 8;
-            ultraGridColumn11.MaxLength = 120;
+            ultraGridColumn11.MaxWidth = 120;
             ultraGridColumn11.MinWidth = 50;
             ultraGridColumn11.Width = 70;
             appearance35.TextHAlignAsString = "Right";
