@@ -527,7 +527,10 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                 // Toggles the cell and then saves; the save is gated on DataChanged, which this
                 // assignment sets.
                 row.Cells["ReadyForInvoicing"].Value = !(bool)row.Cells["ReadyForInvoicing"].Value;
-                UpdateReadyForInvoice();
+                if (!UpdateReadyForInvoice())
+                {
+                    row.Cells["ReadyForInvoicing"].Value = !(bool)row.Cells["ReadyForInvoicing"].Value;
+                }
             }
         }
 
@@ -578,7 +581,10 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             if (row != null && row.IsDataRow && row.Cells.Exists("CaseId") && row.Cells.Exists("MonthlyInvoice"))
             {
                 row.Cells["MonthlyInvoice"].Value = !(bool)row.Cells["MonthlyInvoice"].Value;
-                UpdateMonthlyInvoice();
+                if (!UpdateMonthlyInvoice())
+                {
+                    row.Cells["MonthlyInvoice"].Value = !(bool)row.Cells["MonthlyInvoice"].Value;
+                }
             }
         }
 
@@ -800,7 +806,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                 || key.Equals("Hours", StringComparison.CurrentCultureIgnoreCase))
             {
                 // Money and hour columns use a two-decimal number format in the sheet.
-                e.ExcelFormatStr = "0,00";
+                e.ExcelFormatStr = "0.00";
                 return;
             }
 
@@ -852,7 +858,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             // Function 109 makes SUBTOTAL sum only rows that are not hidden, so a sheet filtered
             // in Excel shows the total of the visible rows.
             worksheet.Rows[row].Cells[column].ApplyFormula(string.Format("=SUBTOTAL(109;{0}{1}:{0}{2})", columnLetter, fromRow.ToString(), toRow.ToString()));
-            worksheet.Columns[column].CellFormat.FormatString = "0,00";
+            worksheet.Columns[column].CellFormat.FormatString = "0.00";
             worksheet.Columns[column].CellFormat.Alignment = worksheet.Rows[fromRow - 1].Cells[column].CellFormat.Alignment;
             worksheet.Columns[column].CellFormat.VerticalAlignment = worksheet.Rows[fromRow - 1].Cells[column].CellFormat.VerticalAlignment;
             worksheet.Columns[column].SetWidth(width, Infragistics.Documents.Excel.WorksheetColumnWidthUnit.Pixel);
