@@ -166,7 +166,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             _accumulatedCheckBox.Checked = false;
 
             chkShowCriterias.Checked = SearchCriteriaChecked;
-            _chkCRHours.Checked = false;
+            _chkCRHours.Checked = true;
         }
 
         #region Event Handlers
