@@ -211,7 +211,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
         /// </summary>
         public void ResetDataToDefaultValues()
         {
-            // Same defaults as the constructor, plus internal hours on and accumulated off.
+            // Same defaults as the constructor, plus internal and not-invoicable hours on and accumulated off.
             _mtxtAccountsYear.Text = DateTime.Now.Year.ToString();
             _cboMonth.SelectedIndex = DateTime.Now.Month - 1;
             _srchContactWorker.SearchFilter = SearchFilter.UserAccess;
@@ -219,6 +219,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             this.chkShowCriterias.Checked = SearchCriteriaChecked;
 
             chkIncludeInternalHours.Checked = true;
+            chkIncludeNotInvoicableHours.Checked = true;
             chkAccumulated.Checked = false;
         }
         #endregion
