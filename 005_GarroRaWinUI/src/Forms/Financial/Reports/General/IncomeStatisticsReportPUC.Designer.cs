@@ -147,7 +147,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             this.cbSort.InfoField = null;
             valueListItem1.DataValue = 1;
             valueListItem1.DisplayText = "Honorar";
-            valueListItem2.DataValue = 1;
+            valueListItem2.DataValue = 2;
             valueListItem2.DisplayText = "Klientansv.";
             valueListItem3.DataValue = 3;
             valueListItem3.DisplayText = "Saksanvs.";
