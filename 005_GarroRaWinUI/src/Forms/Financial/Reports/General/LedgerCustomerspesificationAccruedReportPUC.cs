@@ -33,6 +33,8 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
 
         public LedgerCustomerspesificationAccruedReport Report { get; set; }
 
+        private Guid? _gridAccountsAccountId;
+
         public IBaseUserControl CurrentUserControl
         {
             get { return this; }
@@ -398,6 +400,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                     var result =  financeReportsSA.ReportFinancialGLedgerCustomerSpesificationAccruedRun((Guid)AccountsId, (Int16)Year, (Byte)Period, (int)AccountNumber, (byte)Details, (Guid?)CaseResponsibleId, (bool)Closed);
                     bsReportFinancialGLedgerCustomerspesificationAccrued.DataSource = result;
                     bsReportFinancialGLedgerCustomerspesificationAccrued.ResetBindings(false);
+                    _gridAccountsAccountId = ((AccountsAccountBE)_srchAccountsAccount.SelectedItem).Id;
                 }
             }
         }
@@ -475,9 +478,9 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
 
                 Guid? caseId = (Guid?)e.Cell.Row.Cells["CaseId"].Value;
                 Guid? contactId = (Guid?)e.Cell.Row.Cells["ContactId"].Value;
-                // This needs an account to be selected. The grid only gets data in CreateGrid once
-                // AccountNumber is non-zero.
-                Guid accountsAccountId = ((AccountsAccountBE)_srchAccountsAccount.SelectedItem).Id;
+                // The account is the one the grid rows were loaded for. The grid only gets data in
+                // CreateGrid once AccountNumber is non-zero, and that account is saved there.
+                Guid accountsAccountId = _gridAccountsAccountId.Value;
                 // Each detail level decides which row keys filter the entries. A missing id on a
                 // dimension the level splits on is passed as Guid.Empty rather than null. The
                 // dimension the level does not split on is set to null.
