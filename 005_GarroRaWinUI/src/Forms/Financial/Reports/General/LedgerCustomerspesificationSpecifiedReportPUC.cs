@@ -176,7 +176,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             }
             srchCase.Value = null;
             chkShowCriterias.Checked = SearchCriteriaChecked;
-            chkClosed.Checked = false;
+            chkClosed.Checked = true;
             chkPageBreak.Checked = false;
         }
 
