@@ -177,7 +177,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             this.cboSort.AutoSize = false;
             this.cboSort.BackColor = System.Drawing.Color.White;
             this.cboSort.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Office2007;
-            this.cboSort.DropDownStyle = Infragistics.Win.DropDownStyle.DropDown;
+            this.cboSort.DropDownStyle = Infragistics.Win.DropDownStyle.DropDownList;
             this.cboSort.InfoField = null;
             valueListItem1.DataValue = "1";
             valueListItem1.DisplayText = "Bilagsnummer";
