@@ -357,7 +357,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
         }
 
         /// <summary>
-        /// Gives the five amount columns the same "0,00" Excel format that ExcelAddSum uses for the
+        /// Gives the five amount columns the same "0.00" Excel format that ExcelAddSum uses for the
         /// sum row.
         /// </summary>
         private void geExporter_InitializeColumn(object sender, Infragistics.Win.UltraWinGrid.ExcelExport.InitializeColumnEventArgs e)
@@ -368,7 +368,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                 e.Column.Key.Equals("OB", StringComparison.CurrentCultureIgnoreCase) ||
                 e.Column.Key.Equals("LastYearToPeriod", StringComparison.CurrentCultureIgnoreCase))
             {
-                e.ExcelFormatStr = "0,00";
+                e.ExcelFormatStr = "0.00";
             }
         }
 
@@ -412,7 +412,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
         {
             char c = Convert.ToChar(Convert.ToInt32('A') + column);
             worksheet.Rows[row].Cells[column].ApplyFormula(string.Format("=SUBTOTAL(109;{0}{1}:{0}{2})", c, fromRow.ToString(), toRow.ToString()));
-            worksheet.Columns[column].CellFormat.FormatString = "0,00";
+            worksheet.Columns[column].CellFormat.FormatString = "0.00";
             // fromRow - 1 is the zero-based index of the first data row, so the sum column takes
             // that row's alignment.
             worksheet.Columns[column].CellFormat.Alignment = worksheet.Rows[fromRow - 1].Cells[column].CellFormat.Alignment;
