@@ -385,7 +385,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             this.proValidator.GetValidationSettings(this.txtYear).DataType = typeof(int);
             this.proValidator.GetValidationSettings(this.txtYear).IsRequired = true;
             this.proValidator.GetValidationSettings(this.txtYear).NotificationSettings.Caption = "Validering";
-            this.proValidator.GetValidationSettings(this.txtYear).NotificationSettings.Text = "Regnskapsår må være mellom 1900 og 9999";
+            this.proValidator.GetValidationSettings(this.txtYear).NotificationSettings.Text = "Regnskapsår må være mellom 1900 og 2021";
             this.proValidator.GetValidationSettings(this.txtYear).ValidationPropertyName = "Text";
             this.txtYear.Leave += new System.EventHandler(this.txtYear_Leave);
             // 
