@@ -66,7 +66,8 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                     // Returns from 2022 on are dropped so the default year never goes past the
                     // 2021 cap. The first remaining entry sets the default year, so this depends
                     // on the order the service returns.
-                    l_lstOfVATSalesTask.RemoveAll(v => v.FinancialYear >= 2022);
+                    if (l_lstOfVATSalesTask != null)
+                        l_lstOfVATSalesTask.RemoveAll(v => v.FinancialYear >= 2022);
                     if (l_lstOfVATSalesTask != null && l_lstOfVATSalesTask.Count > 0)
                     {
                         lastYear = l_lstOfVATSalesTask[0].FinancialYear;
