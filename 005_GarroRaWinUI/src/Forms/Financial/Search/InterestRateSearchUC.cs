@@ -96,6 +96,7 @@ namespace GarroRa.WinUI.Forms.Financial.Search
         public override void OpenSelected()
         {
             /// Get the selcted row
+            _selectedEntity = proGrid1.ActiveRow?.ListObject as InterestRateBE;
             if (_selectedEntity != null)
             {
                 var editForm = FormFactory.CreateBaseEditForm(new InterestRateEditUC(_selectedEntity));

@@ -90,8 +90,9 @@ namespace GarroRa.WinUI.Forms.Financial.Search
 
         public override void OpenSelected()
         {
-            // Nothing happens until a row has been activated; the field keeps the last activated
-            // entity even after a refresh replaces the list.
+            // Nothing happens while no row is active; the entity is read from the active row, so
+            // a refresh that replaces the list does not leave an old entity to open.
+            _selectedEntity = gridMoraInterestRates.ActiveRow?.ListObject as MoraInterestRateBE;
             if (_selectedEntity != null)
             {
                 var baseEditForm = FormFactory.CreateBaseEditForm(new MoraInterestRateEditUC(_selectedEntity));
