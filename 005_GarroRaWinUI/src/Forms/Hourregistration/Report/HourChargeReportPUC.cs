@@ -601,7 +601,7 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
                         case 0: //Kontakt
                             reportSource.Sort(delegate (ReportFinancialHourRegistrationsBE x, ReportFinancialHourRegistrationsBE y)
                             {
-                                return x.CaseClientName.CompareTo(y.CaseClientName);
+                                return String.Compare(x.CaseClientName, y.CaseClientName);
                             });
                             break;
 
