@@ -83,7 +83,7 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
             _srchContactWorker.SearchFilter = SearchFilter.Current;
 
             chkShowCriterias.Checked = SearchCriteriaChecked;
-            _mtxtAccountsYear.Value = null;
+            _mtxtAccountsYear.Text = DateTime.Now.Year.ToString();
             _srchCase.Value = null;
             _rbRole.Value = null;
         }
