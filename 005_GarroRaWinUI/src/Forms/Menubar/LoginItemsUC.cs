@@ -166,9 +166,9 @@ namespace GarroRa.WinUI.Forms.Menubar {
 
                 var fgw = IntPtr.Zero;
                 try { fgw = GetForegroundWindow(); } catch (EntryPointNotFoundException) { } // no user32 under Mono
-                System.Diagnostics.Trace.WriteLine("fgw="+fgw.ToString() + " " + Parent.Handle.ToString() + " " + ParentForm.Handle.ToString());
+                System.Diagnostics.Trace.WriteLine("fgw="+fgw.ToString() + " " + (Parent != null ? Parent.Handle.ToString() : "null") + " " + (ParentForm != null ? ParentForm.Handle.ToString() : "null"));
 
-                if (fgw == this.Parent.Handle || fgw == this.ParentForm.Handle) {
+                if ((this.Parent != null && fgw == this.Parent.Handle) || (this.ParentForm != null && fgw == this.ParentForm.Handle)) {
                     t.Stop();
                     return;
                 }
