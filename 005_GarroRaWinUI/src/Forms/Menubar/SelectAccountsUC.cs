@@ -200,7 +200,7 @@ namespace GarroRa.WinUI.Forms.Menubar
                     _contextMenuAccountsId = (Guid)cell.Row.Cells["Id"].Value;
                     ComponentResourceManager resources = new ComponentResourceManager(typeof(SelectAccountsUC));
 
-                    if ((bool)cell.Row.Cells["Active"].Value)
+                    if ((cell.Row.Cells["Active"].Value as bool?).GetValueOrDefault())
                     {
                         ctxMenu.Items["mnuActivateAccounts"].Visible = false;
                         ctxMenu.Items["mnuDeactivateAccounts"].Visible = true;
@@ -244,7 +244,7 @@ namespace GarroRa.WinUI.Forms.Menubar
             // CellChange fires while the cell is being edited. Comparing the original value's text
             // with the current text means only a real toggle reaches the controller, not a
             // re-click to the same state.
-            if (e.Cell.Column.Key.Equals("Active") && !e.Cell.OriginalValue.ToString().Equals(e.Cell.Text, StringComparison.CurrentCultureIgnoreCase))
+            if (e.Cell.Column.Key.Equals("Active") && !Convert.ToString(e.Cell.OriginalValue).Equals(e.Cell.Text, StringComparison.CurrentCultureIgnoreCase))
             {
                 Guid _Id = (Guid)e.Cell.Row.Cells["Id"].Value;
                 // The cell text follows the bool's text form, so "True" means active and anything
