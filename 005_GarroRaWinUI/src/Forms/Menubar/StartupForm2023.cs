@@ -174,6 +174,7 @@ namespace GarroRa.WinUI.Forms.Menubar
         private void UnReserveTop()
         {
             APPBARDATA barData = new APPBARDATA();
+            barData.cbSize = (uint)Marshal.SizeOf(barData);
             barData.hWnd = Handle;
             // Unregisters the bar so the shell gives the reserved band back to other windows.
             SHAppBarMessage(ABM_REMOVE, ref barData);
