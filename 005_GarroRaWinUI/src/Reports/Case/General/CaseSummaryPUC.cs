@@ -122,7 +122,10 @@ namespace GarroRa.WinUI.Reports.Case.General
             srchCaseManager.SelectedItem = null;
             srchCaseResponsible.SelectedItem = null;
             _cboDepartment.Value = null;
-            cboCaseStatus.SelectedIndex = 0;
+            if (cboCaseStatus.Items.Count > 0)
+            {
+                cboCaseStatus.SelectedIndex = 0;
+            }
             chkOnlyInternalCases.Checked = false;
             chkShowCriteras.Checked = false;
 
