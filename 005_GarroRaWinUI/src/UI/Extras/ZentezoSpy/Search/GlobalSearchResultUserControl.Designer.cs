@@ -17,6 +17,9 @@ namespace GarroRa.WinUI.UI.Extras.ZentezoSpy.Search {
 
         public void LoadResult(List<GlobalSearchResultBE> result) {
 
+            while (proPanel1.Controls.Count > 0) {
+                proPanel1.Controls[0].Dispose();
+            }
             proPanel1.Controls.Clear();
             if (result.Count > 1) {
                 foreach (var item in result) {
@@ -76,7 +79,7 @@ namespace GarroRa.WinUI.UI.Extras.ZentezoSpy.Search {
         }
 
         private void proPanel1_MouseMove(object sender, MouseEventArgs e) {
-            var active = this.GetChildAtPoint(e.Location) as ResultItemBaseUserControl;
+            var active = proPanel1.GetChildAtPoint(e.Location) as ResultItemBaseUserControl;
             if (active != currentControl) {
                 currentControl = active;
             }
