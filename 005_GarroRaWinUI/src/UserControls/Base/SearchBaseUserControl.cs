@@ -42,6 +42,15 @@ namespace GarroRa.WinUI.UserControls.Base
 		private ProGridExcelExporter geExporter;
 
 		/// <summary>
+		/// The handlers last attached to geExporter by the handler setter methods.
+		/// </summary>
+		private ExportStartedEventHandler exportStartedHandler;
+		private ExportEndingEventHandler exportEndingHandler;
+		private EventHandler<ExportEndedEventArgs> exportEndedHandler;
+		private InitializeColumnEventHandler initializeColumnHandler;
+		private CellExportedEventHandler cellExportedHandler;
+
+		/// <summary>
 		/// Initializes a new instance of the <see cref="SearchBaseUserControl"/> class.
 		/// </summary>
 		protected SearchBaseUserControl()
@@ -587,12 +596,11 @@ namespace GarroRa.WinUI.UserControls.Base
 		/// <param name="exportStarted">The handler be invoked.</param>
 		public void geExporter_SetExportStartedEvent(Action<object, ExportStartedEventArgs> exportStarted)
 		{
-			// Each lambda is a new delegate instance, so this removal never matches the one added
-			// by an earlier call; repeated calls stack handlers and each call adds one more
-			// invocation per ExportStarted.
-			this.geExporter.ExportStarted -= (sender, e) => exportStarted(sender, e);
-
-			this.geExporter.ExportStarted += (sender, e) => exportStarted(sender, e);
+			// Detaches the handler added by an earlier call, so only the latest one runs per
+			// ExportStarted.
+			this.geExporter.ExportStarted -= this.exportStartedHandler;
+			this.exportStartedHandler = (sender, e) => exportStarted(sender, e);
+			this.geExporter.ExportStarted += this.exportStartedHandler;
 		}
 
 		/// <summary>
@@ -601,11 +609,11 @@ namespace GarroRa.WinUI.UserControls.Base
 		/// <param name="exportEnding">The handler be invoked.</param>
 		public void geExporter_SetExportEndingEvent(Action<object, ExportEndingEventArgs> exportEnding)
 		{
-			// A fresh lambda never equals the previously added one, so this removal has no effect;
-			// every call adds another ExportEnding subscription.
-			this.geExporter.ExportEnding -= (sender, e) => exportEnding(sender, e);
-
-			this.geExporter.ExportEnding += (sender, e) => exportEnding(sender, e);
+			// Detaches the handler added by an earlier call, so only the latest one runs per
+			// ExportEnding.
+			this.geExporter.ExportEnding -= this.exportEndingHandler;
+			this.exportEndingHandler = (sender, e) => exportEnding(sender, e);
+			this.geExporter.ExportEnding += this.exportEndingHandler;
 		}
 
 		/// <summary>
@@ -614,11 +622,11 @@ namespace GarroRa.WinUI.UserControls.Base
 		/// <param name="exportEnded">The handler be invoked.</param>
 		public void geExporter_SetExportEndedEvent(Action<object, ExportEndedEventArgs> exportEnded)
 		{
-			// The removed lambda is a new instance and matches nothing already attached; calling
-			// this twice makes the handler run twice per ExportEnded.
-			this.geExporter.ExportEnded -= (sender, e) => exportEnded(sender, e);
-
-			this.geExporter.ExportEnded += (sender, e) => exportEnded(sender, e);
+			// Detaches the handler added by an earlier call, so only the latest one runs per
+			// ExportEnded.
+			this.geExporter.ExportEnded -= this.exportEndedHandler;
+			this.exportEndedHandler = (sender, e) => exportEnded(sender, e);
+			this.geExporter.ExportEnded += this.exportEndedHandler;
 		}
 
 		/// <summary>
@@ -627,11 +635,11 @@ namespace GarroRa.WinUI.UserControls.Base
 		/// <param name="initializeColumn">The handler be invoked.</param>
 		public void geExporter_SetInitializeColumnEvent(Action<object, InitializeColumnEventArgs> initializeColumn)
 		{
-			// The removal targets a new delegate and detaches nothing; each call adds one more
-			// InitializeColumn subscription.
-			this.geExporter.InitializeColumn -= (sender, e) => initializeColumn(sender, e);
-
-			this.geExporter.InitializeColumn += (sender, e) => initializeColumn(sender, e);
+			// Detaches the handler added by an earlier call, so only the latest one runs per
+			// InitializeColumn.
+			this.geExporter.InitializeColumn -= this.initializeColumnHandler;
+			this.initializeColumnHandler = (sender, e) => initializeColumn(sender, e);
+			this.geExporter.InitializeColumn += this.initializeColumnHandler;
 		}
 
 		/// <summary>
@@ -640,12 +648,12 @@ namespace GarroRa.WinUI.UserControls.Base
 		/// <param name="cellExported">The handler be invoked.</param>
 		public void geExporter_SetCellExportedEvent(Action<object, CellExportedEventArgs> cellExported)
 		{
-			// This removal cannot detach an earlier lambda. A handler added here runs alongside
+			// Detaches the handler added by an earlier call. A handler added here runs alongside
 			// geExporter_CellExported, which the designer already attaches, so both may write the
 			// same cell.
-			this.geExporter.CellExported -= (sender, e) => cellExported(sender, e);
-
-			this.geExporter.CellExported += (sender, e) => cellExported(sender, e);
+			this.geExporter.CellExported -= this.cellExportedHandler;
+			this.cellExportedHandler = (sender, e) => cellExported(sender, e);
+			this.geExporter.CellExported += this.cellExportedHandler;
 		}
 
 		/// <summary>

@@ -104,10 +104,9 @@ namespace GarroRa.WinUI.UserControls.Case.MoneyLaundering
             gridMoneyLaundering.DisplayLayout.Override.RowAlternateAppearance.BackColorDisabled = Color.FromArgb(235, 235, 235);            
             gridMoneyLaundering.DisplayLayout.Bands[0].Columns["Data"].CellAppearance.BackColor = Color.LightYellow;
 
-            // Removing and re-adding a lambda does not detach the previous one, because each
-            // lambda is a new delegate. Every Initialize call can therefore add one more handler.
-            geExporter.CellExported -= (sender, e) => geExporter_CellExported(sender, e);
-            geExporter.CellExported += (sender, e) => geExporter_CellExported(sender, e);
+            // The handler is detached before it is attached, so repeated Initialize calls keep one.
+            geExporter.CellExported -= geExporter_CellExported;
+            geExporter.CellExported += geExporter_CellExported;
         }
 
         public override void CloseForm()
