@@ -178,6 +178,7 @@ namespace GarroRa.WinUI.UserControls.Calendar
             else
             {
                 Controller.CurrentElementCopy.CaseId = null;
+                Controller.CurrentElementCopy.CaseItem = null;
                 vlblCaseTitle.Text = string.Empty;
                 vlblClient.Text = string.Empty;
             }
