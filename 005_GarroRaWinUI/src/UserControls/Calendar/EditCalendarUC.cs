@@ -380,14 +380,13 @@ namespace GarroRa.WinUI.UserControls.Calendar
         #region Validation
 
         /// <summary>
-        /// Both times are compared as whole Int32 values parsed from the text. Text that does not
-        /// parse throws, and equal times pass.
+        /// Both times are compared by their time of day, and equal times pass.
         /// </summary>
         public Boolean ValidateHours()
         {
             Boolean valid = true;
 
-            if (Convert.ToInt32(timeTo.Text) < Convert.ToInt32(timeFrom.Text))
+            if (timeTo.DateTime.TimeOfDay < timeFrom.DateTime.TimeOfDay)
             {
                 SetInvalidControl(timeTo, CalendarResource.MessageValidateHoursText);
                 valid = false;
@@ -461,7 +460,7 @@ namespace GarroRa.WinUI.UserControls.Calendar
 
         private void btnReserve_Click(object sender, EventArgs e)
         {
-            var conferenceRoom = cboMeetingRom.SelectedRow.ListObject as ConferenceRoomBE;
+            var conferenceRoom = cboMeetingRom.SelectedRow?.ListObject as ConferenceRoomBE;
             // Only an available room is reserved. Otherwise the selection and the model's room id
             // are both cleared and the already-reserved dialog is shown.
             if (conferenceRoom != null && conferenceRoom.RoomAvailable)
