@@ -279,9 +279,11 @@ public partial class EditBankruptcyEstateUC : EditBaseUserControl, IEditBankrupt
         // The receipt cell shows the same tooltip as its column header.
         e.Row.Cells[nameof(elm.SendtReceipt)].ToolTipText = e.Row.Cells[nameof(elm.SendtReceipt)].Column.Header.ToolTipText;
 
-        // These tooltips are reset to their defaults first because the checks below override them
+        // These tooltips and activations are reset to their defaults first because the checks below override them
         // per row. Where the rules disagree, the status checks further down win because they run
         // last.
+        e.Row.Cells["btnApproveClaimAmount"].Activation = Activation.AllowEdit;
+        e.Row.Cells["btnApproveAccountedAmount"].Activation = Activation.AllowEdit;
         e.Row.Cells["btnApproveClaimAmount"].ToolTipText = CaseResource.btnApproveClaimAmount_ToolTipText1;
         e.Row.Cells["btnApproveAccountedAmount"].ToolTipText = CaseResource.btnApproveAccountedAmount_ToolTipText1;
 
@@ -313,7 +315,7 @@ public partial class EditBankruptcyEstateUC : EditBaseUserControl, IEditBankrupt
             {
                 e.Row.Cells[nameof(elm.StatusId)].ToolTipText = CaseResource.BankruptcyStatus_Approved;
 
-                if (e.Row.Cells[nameof(elm.ApprovedAmount)].Value != null || (decimal?)e.Row.Cells[nameof(elm.ApprovedAmount)].Value != 0)
+                if (e.Row.Cells[nameof(elm.ApprovedAmount)].Value != null && (decimal?)e.Row.Cells[nameof(elm.ApprovedAmount)].Value != 0)
                 {
                     e.Row.Cells["btnApproveClaimAmount"].Activation = Activation.Disabled;
                     e.Row.Cells["btnApproveClaimAmount"].ToolTipText = CaseResource.btnApproveClaimAmount_ToolTipText2;
