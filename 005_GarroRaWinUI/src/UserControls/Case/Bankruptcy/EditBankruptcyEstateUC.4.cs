@@ -139,7 +139,7 @@ namespace GarroRa.WinUI.UserControls.Case.Bankruptcy
                         this.tabsTop.Visible = false;
                     }
                     else
-                        ZentezoDialogFactory.ShowCustomMessageDialog(CaseResource.MessageMoveClaimErrorCaption, CaseResource.MessageMoveClaimErrorText, MessageBoxButtons.OK, RalriTia.WinForm.Forms.ProMessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+                        ZentezoDialogFactory.ShowCustomMessageDialog(CaseResource.MessageMoveClaimErrorCaption, CaseResource.MessageMoveClaimErrorText, MessageBoxButtons.OK, RalriTia.WinForm.Forms.ProMessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 }
             }
         }
