@@ -525,10 +525,12 @@ namespace GarroRa.WinUI.UserControls.Case.Bankruptcy
                     // using the dialog's free text.
                     if (Controller.SelectedClaim != null)
                     {
-                        var recepitDialog = new GenerateRecepitDialog(Controller.SelectedClaim.StatusId, Controller.CaseAccountsId);
-                        if (recepitDialog.ShowDialog() == DialogResult.OK)
+                        using (var recepitDialog = new GenerateRecepitDialog(Controller.SelectedClaim.StatusId, Controller.CaseAccountsId))
                         {
-                            Controller.CreateRecepitForStatusClicked(recepitDialog.FreeText);
+                            if (recepitDialog.ShowDialog() == DialogResult.OK)
+                            {
+                                Controller.CreateRecepitForStatusClicked(recepitDialog.FreeText);
+                            }
                         }
                     }
                     break;
