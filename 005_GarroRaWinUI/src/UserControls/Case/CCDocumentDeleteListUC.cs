@@ -255,14 +255,17 @@ namespace GarroRa.WinUI.UserControls.Case
 
             // Runs only after all documents have been handled, once per distinct case that had at
             // least one ticked row, including rows whose document call failed. Errors here are
-            // swallowed, so nothing in the grid shows whether this step failed.
+            // shown in a message box, since the grid has no case-level row to mark.
             foreach (var caseId in caseIds)
             {
                 try
                 {
                     Controller.MoneyLaunderingBlanc(caseId);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
 
