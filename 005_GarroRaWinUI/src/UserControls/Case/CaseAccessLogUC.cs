@@ -142,11 +142,14 @@ namespace GarroRa.WinUI.UserControls.Case
         {
             switch ((int)e.KeyChar)
             {
-                // Also reached when the selection is empty, because CopyCaseRefToClipboard reads
-                // SelectedRow without a check.
+                // Does nothing when the selection is empty, because CopyCaseRefToClipboard needs
+                // SelectedRow to be set.
                 case 3: //Ctrl-C - copy To Clipboard 
                 {
-                   CopyCaseRefToClipboard();
+                   if (Controller.SelectedRow != null)
+                   {
+                       CopyCaseRefToClipboard();
+                   }
 
                    break;
                 }
