@@ -224,6 +224,8 @@ namespace GarroRa.WinUI.UserControls.Case.Debit
 
             if (gridClientAccount.ActiveRow.Cells["BankAccountNr"].Value != null)
                 txtBankAccountNr.Text = gridClientAccount.ActiveRow.Cells["BankAccountNr"].Value.ToString();
+            else
+                txtBankAccountNr.Text = string.Empty;
 
             srchContact.Focus();
         }
