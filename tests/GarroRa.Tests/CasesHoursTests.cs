@@ -1735,7 +1735,7 @@ namespace GarroRa.Tests
         }
 
         // 6.5 (issue 103.2): the correction screen's Fakturatype-id cell, where a click selects the row, drops the invoice
-        // types on F4 (as ids, the list's DisplayStyle); Ikke fakturerbart picked and Enter saves the hour with it.
+        // types on F4 (by name, the list's DisplayStyle); Ikke fakturerbart picked and Enter saves the hour with it.
         [Fact]
         public void CorrectionScreenInvoiceTypePickedFromTheDroppedListIsSaved()
         {
@@ -1761,7 +1761,7 @@ namespace GarroRa.Tests
                     key(System.Windows.Forms.Keys.F4);
                     var menus = (List<WeakReference>)typeof(System.Windows.Forms.ToolStripManager).GetField("toolstrips", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
                     var dropped = menus.Select(m => m.Target).OfType<System.Windows.Forms.ContextMenuStrip>().Last(m => m.Visible);
-                    dropped.Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text == DataIdentificator.InvoiceType.IkkeFakturerbart.ToString()).PerformClick();
+                    dropped.Items.Cast<System.Windows.Forms.ToolStripItem>().Single(i => i.Text == "Ikke fakturerbart").PerformClick();
                     dropped.Close();
                     key(System.Windows.Forms.Keys.Enter);
                 }

@@ -174,12 +174,16 @@ namespace GarroRa.WinUI.UserControls.Case.Debit
                 case "valueHours":
                     srchHourType.Visible = true;
                     srchCostType.Visible = false;
+                    srchHourType.Enabled = true;
+                    srchCostType.Enabled = true;
                     break;
                 case "valueCosts":
                     srchHourType.Visible = false;
                     srchCostType.Visible = true;
+                    srchHourType.Enabled = true;
+                    srchCostType.Enabled = true;
                     break;
-                case "valueOutlays":
+                case "valueOutlay":
                     srchHourType.Enabled = false;
                     srchCostType.Enabled = false;
                     break;
@@ -239,11 +243,11 @@ namespace GarroRa.WinUI.UserControls.Case.Debit
 
         private void gridHoursCosts_InitializeRow(object sender, InitializeRowEventArgs e)
         {
-            // The list shows the item's data value, which is the invoice type Id, rather than its
-            // name.
+            // The list shows the item's display text, which is the invoice type name, rather than
+            // its Id.
             var invoiceTypeValueList = new ValueList
             {
-                DisplayStyle = ValueListDisplayStyle.DataValue
+                DisplayStyle = ValueListDisplayStyle.DisplayText
             }; 
             if (Controller.InvoiceTypesCollection != null)
             {
