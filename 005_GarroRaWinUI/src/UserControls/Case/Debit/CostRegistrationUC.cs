@@ -213,7 +213,7 @@ namespace GarroRa.WinUI.UserControls.Case.Debit
             {
                 gridRegisteredCosts.DisplayLayout.Bands[0].SortedColumns.Clear();
                 gridRegisteredCosts.DisplayLayout.Bands[0].SortedColumns.Add("CompletedDate", true);
-
+                gridRegisteredCosts.DisplayLayout.Bands[0].SortedColumns.Add("CreatedDate", true);
             }
 
         }
