@@ -42,6 +42,7 @@ namespace GarroRa.WinUI.UserControls.Case.Debit
             _gridHourlyRates.AssignDeleteSelectedMethod(DeleteSelection);
 
             proValidator.SetValidationSettings(_srchUser, ValidationConditions.CreateIsRequiredCondition(_srchUser, proValidator));
+            proValidator.SetValidationSettings(_mtxtRate, ValidationConditions.CreateAboveZeroCondition(_mtxtRate, proValidator));
         }
         #endregion Constructor
 
@@ -145,9 +146,8 @@ namespace GarroRa.WinUI.UserControls.Case.Debit
 
         private void _mtxtRate_Validating(object sender, System.ComponentModel.CancelEventArgs e)
         {
-            // The above-zero rule is attached here, the first time the box validates, and set
-            // again on every later Validating event. Before that, only the employee field is
-            // required.
+            // The above-zero rule is attached in the constructor, and set again on every
+            // Validating event.
             proValidator.SetValidationSettings(_mtxtRate, ValidationConditions.CreateAboveZeroCondition(_mtxtRate, proValidator));
         }
     }
