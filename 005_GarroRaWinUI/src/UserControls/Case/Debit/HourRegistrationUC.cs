@@ -455,9 +455,10 @@ namespace GarroRa.WinUI.UserControls.Case.Debit
             if (needsSorting)
             {
                 gridRegisteredHours.DisplayLayout.Bands[0].SortedColumns.Clear();
-                // The arguments mean descending and not grouped. CreatedDate is not added here, so
-                // the check above will not match the state this leaves.
+                // The arguments mean descending and not grouped. CreatedDate is added as the
+                // second key, so the check above matches the state this leaves.
                 gridRegisteredHours.DisplayLayout.Bands[0].SortedColumns.Add("CompletedDate", true, false);
+                gridRegisteredHours.DisplayLayout.Bands[0].SortedColumns.Add("CreatedDate", true, false);
             }
         }
 
