@@ -498,9 +498,8 @@ namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice
 			}
 		}
 		/// <summary>
-		/// Fills the text boxes top-down, one content entry per box, starting at line 1. The
-		/// content queue must hold at most 14 entries, because only 14 boxes are queued. A 15th
-		/// entry would make Dequeue on the empty box queue throw InvalidOperationException. Boxes
+		/// Fills the text boxes top-down, one content entry per box, starting at line 1. Only 14
+		/// boxes are queued, so content entries beyond the 14th are not placed. Boxes
 		/// left over keep whatever they held before.
 		/// </summary>
 		private void MergeQueue(Queue<ProDoubleTextBoxContentHolderEntity> contentQueue)
@@ -508,23 +507,25 @@ namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice
 			Queue<ProDoubleTextBox> textboxQueue = GetTextBoxQueue();
 			// Counts down from the starting size because both queues shrink inside the loop.
 			// Reading contentQueue.Count as the loop bound would stop halfway.
-			for (int i = contentQueue.Count; 0 < i; i--)
+			for (int i = contentQueue.Count; 0 < i && textboxQueue.Count > 0; i--)
 			{
 				controlOrganizer.LoadContentHolder(textboxQueue.Dequeue(), contentQueue.Dequeue());
 			}
 		}
 		/// <summary>
-		/// Refreshes the amounts in place and matches entries by ItemType only. Entries without a
-		/// type, such as the deductible, prepaid and reversal lines, keep their old amounts. Every
-		/// VAT entry gets the same single VAT amount and account name, even where several VAT lines
-		/// were created.
+		/// Refreshes the amounts in place and matches entries by ItemType, except the outlay total,
+		/// which is matched by its DataType. Entries without a type, such as the deductible,
+		/// prepaid and reversal lines, keep their old amounts. Each VAT entry takes the amount and
+		/// account name of the VAT posting in the same order.
 		/// </summary>
 		public void UpdateAmountDataSource(List<OutgoingInvoiceDataBE> source)
 		{
 			List<ProDoubleTextBoxContentHolderEntity> contentHolderEntities = InvoiceTextContent;
+			List<OutgoingInvoiceDataBE> vatPostings = source.FindAll(s => s.Type == "M");
+			int vatIndex = 0;
 			foreach (ProDoubleTextBoxContentHolderEntity item in contentHolderEntities)
 			{
-				if (item.ItemType == PrintoutItemTypes.Outlays)
+				if (item.DataType == "U")
 				{
 
 					item.ItemAmount = source.GetOutlayTotalPostingAmount() * -1;
@@ -535,8 +536,12 @@ namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice
 				}
 				if (item.ItemType == PrintoutItemTypes.ValueAddedTax)
 				{
-					item.ItemAmount = source.GetValueAddedTaxPostingAmount() * -1;
-					item.ItemText = source.GetValueAddedTax().AccountName;
+					if (vatIndex < vatPostings.Count)
+					{
+						item.ItemAmount = vatPostings[vatIndex].PostingAmount * -1;
+						item.ItemText = vatPostings[vatIndex].AccountName;
+					}
+					vatIndex++;
 				}
 				if (item.ItemType == PrintoutItemTypes.CostGroups)
 				{
