@@ -348,10 +348,10 @@ namespace GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice
             // and -250 stays as it is.
             var NewValue = (decimal)e.Cell.Value > 0 ? (decimal)e.Cell.Value * -1 : (decimal)e.Cell.Value;
 
-            // For type "U" rows the value is replaced by the row's Amount whenever Amount is below
-            // the negated entry. With Amount -100, an entry of 40 becomes -40, which is above
+            // For type "U" rows the value is replaced by the row's Amount whenever the negated
+            // entry is below Amount. With Amount -100, an entry of 140 becomes -140, which is below
             // -100, so the cell is set to -100.
-            if (e.Cell.Row.Cells["Type"].Text == "U" && (decimal)e.Cell.Row.Cells["Amount"].Value < NewValue)
+            if (e.Cell.Row.Cells["Type"].Text == "U" && NewValue < (decimal)e.Cell.Row.Cells["Amount"].Value)
             {
                 e.Cell.SetValue((decimal)e.Cell.Row.Cells["Amount"].Value, false);
             }
