@@ -94,7 +94,7 @@ namespace GarroRa.WinUI.UserControls.Case.Debit
 
             summary.SummaryPositionColumn = col;
 
-            summary.SummaryPosition = SummaryPosition.Center;
+            summary.SummaryPosition = SummaryPosition.UseSummaryPositionColumn;
 
             summary.SummaryDisplayArea = SummaryDisplayAreas.Bottom;
 
