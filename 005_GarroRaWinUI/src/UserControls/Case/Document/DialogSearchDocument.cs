@@ -300,10 +300,13 @@ namespace GarroRa.WinUI.UserControls.Case.Document
         return;
 
       // Fires for every edited cell, including the programmatic writes in the checkbox handlers,
-      // so SelectedDocumentTypes tracks each chkSelect change. A type set to true twice is added
-      // twice, and Remove takes out only one copy.
+      // so SelectedDocumentTypes tracks each chkSelect change. A type set to true twice is kept
+      // only once, so a single Remove takes it out.
       if ((bool)activeCell.Value)
-        Controller.SelectedDocumentTypes.Add(documentType.Id);
+      {
+        if (!Controller.SelectedDocumentTypes.Contains(documentType.Id))
+          Controller.SelectedDocumentTypes.Add(documentType.Id);
+      }
       else
         Controller.SelectedDocumentTypes.Remove(documentType.Id);
     }
