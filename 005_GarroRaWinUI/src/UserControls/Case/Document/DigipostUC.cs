@@ -614,8 +614,8 @@ namespace GarroRa.WinUI.UserControls.Case.Document
         }
 
         /// <summary>
-        /// Delete removes recipients and Insert adds them. Both are ignored while locked but still
-        /// work when partially locked.
+        /// Delete removes recipients and Insert adds them. Both are ignored while locked; when
+        /// partially locked only Delete still works.
         /// </summary>
         private void gridRecipients_KeyDown(object sender, KeyEventArgs e)
         {
@@ -628,18 +628,18 @@ namespace GarroRa.WinUI.UserControls.Case.Document
             {
                 RemoveRecipients();
             }
-            else if (e.KeyCode == Keys.Insert)
+            else if (e.KeyCode == Keys.Insert && !Controller.PartiallyLocked)
             {
                 Controller.AddRecipients();
             }
         }
 
         /// <summary>
-        /// Insert opens the add-documents action unless the shipment is locked.
+        /// Insert opens the add-documents action unless the shipment is locked or partially locked.
         /// </summary>
         private void gridDocuments_KeyDown(object sender, KeyEventArgs e)
         {
-            if (Controller.Locked)
+            if (Controller.Locked || Controller.PartiallyLocked)
             {
                 return;
             }
