@@ -261,7 +261,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document
             bsrcDocumentTemplates.DataSource = documentTemplates;
             // Remembers the loaded document's category so the first SelectionChanged raised by
             // binding does not wipe the document's stored subcategory.
-            _oldDocumentCategoryId = documentBe.DocumentCategoryId;
+            _oldDocumentCategoryId = documentBe?.DocumentCategoryId;
             if(documentBe!=null)
                bsrcCboDocumentType.DataSource = documentTypes.FindAll(item => item.IsTemplateType);
             searchAuthor.SelectedItem = Controller.GetAuthorUserLimited();
