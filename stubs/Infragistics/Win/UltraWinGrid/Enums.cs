@@ -443,6 +443,11 @@ namespace Infragistics.Win.UltraWinGrid
         CheckOnExpand
     }
 
+    public enum SiblingRow
+    {
+        Next
+    }
+
     public enum SortIndicator
     {
         Disabled,

@@ -34,6 +34,13 @@ namespace Infragistics.Win.UltraWinGrid
 
         public virtual bool IsDataRow { get { return ListObject != null; } }
         public virtual bool IsFilterRow { get { return false; } }
+
+        /// <summary>The first row after this one (the only sibling the program asks for), skipping hidden and filtered-out rows when asked.</summary>
+        public UltraGridRow GetSibling(SiblingRow siblingRow, bool spanBands, bool excludeHidden)
+        {
+            List<UltraGridRow> rows = Grid.Rows.ToList();
+            return rows.Skip(rows.IndexOf(this) + 1).FirstOrDefault(r => !excludeHidden || (!r.Hidden && !r.IsFilteredOut));
+        }
         /// <summary>A row the template add row added that no cell has changed yet and that is not committed.</summary>
         public bool IsUnmodifiedTemplateAddRow { get { return IsTemplateAddition && !DataChanged; } }
         internal bool IsTemplateAddition { get; set; }
@@ -289,6 +296,12 @@ namespace Infragistics.Win.UltraWinGrid
 
         /// <summary>All rows as an array (of UltraGridRow).</summary>
         public object[] All { get { return _rows.ToArray(); } }
+
+        /// <summary>All data rows; the stand-in makes no group-by rows.</summary>
+        public UltraGridRow[] GetAllNonGroupByRows()
+        {
+            return _rows.ToArray();
+        }
 
         public UltraGridRow[] GetFilteredInNonGroupByRows()
         {

@@ -186,12 +186,12 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
             // contents of Selected.Rows.
             Controller.SelectedCaseDocuments = caseDocument;
 
-            // When exactly one row was added and it is not the last, selection advances to the
-            // next row. Repeated Add or Enter then walks down the list. On the last row the
+            // When exactly one row was added and a visible data row follows it, selection advances
+            // to that row. Repeated Add or Enter then walks down the list. On the last row the
             // selection stays where it is.
-            if (gridCaseDocuments.Selected.Rows.Count == 1 && (gridCaseDocuments.Selected.Rows[0].Index < this.gridCaseDocuments.Rows.Count - 1))
+            UltraGridRow nextRow = gridCaseDocuments.Selected.Rows.Count == 1 ? gridCaseDocuments.Selected.Rows[0].GetSibling(SiblingRow.Next, false, true) : null;
+            if (nextRow != null && nextRow.IsDataRow)
             {
-                int tempIndex = this.gridCaseDocuments.Selected.Rows[0].Index;
                 if (this.gridCaseDocuments.ActiveRow != null)
                 {
                     // The active row is cleared first so the old row does not stay highlighted as
@@ -199,7 +199,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
                     this.gridCaseDocuments.ActiveRow = null;
                 }
                 this.gridCaseDocuments.Selected.Rows.Clear();
-                this.gridCaseDocuments.Rows[tempIndex + 1].Selected = true;
+                nextRow.Selected = true;
             }
         }
 
@@ -223,7 +223,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
         /// </summary>
         public void RowActivation(System.Guid documentId, Activation activation)
         {
-            foreach (UltraGridRow r in gridCaseDocuments.Rows)
+            foreach (UltraGridRow r in gridCaseDocuments.Rows.GetAllNonGroupByRows())
             {
                 // Non-data rows are skipped and rows are matched by the type name of their list
                 // object. The loop stops at the first row with the id, so any later row with the
@@ -305,7 +305,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
             // Every case row is re-enabled, which undoes the disabling done by Add. The
             // controller's attachment list is not touched here, and the next ShowUIDialog disables
             // the rows that are still attached.
-            foreach (UltraGridRow r in gridCaseDocuments.Rows)
+            foreach (UltraGridRow r in gridCaseDocuments.Rows.GetAllNonGroupByRows())
             {
                 if (r.Activation != Activation.AllowEdit)
                 {
@@ -581,9 +581,9 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
 
             public override bool MeetsCriteria(UltraGridRow row)
             {
-                // A compare value that is not a DateTime falls back to the grid's own evaluation,
-                // so only date operands get the day-only comparison.
-                if (!(CompareValue is DateTime))
+                // A compare value or cell value that is not a DateTime falls back to the grid's own
+                // evaluation, so only date operands get the day-only comparison.
+                if (!(CompareValue is DateTime) || !(row.Cells[Column].Value is DateTime))
                 {
                     return base.MeetsCriteria(row);
                 }
