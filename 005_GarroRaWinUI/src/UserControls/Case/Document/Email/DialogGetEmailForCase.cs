@@ -170,11 +170,11 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
         }
 
         /// <summary>
-        /// Cancel is the default button, so pressing Enter does not start the import.
+        /// No is the default button, so pressing Enter does not start the import.
         /// </summary>
         public RalriTia.Enums.UserResponse ShowReadFromCaseStructureWarning()
         {
-            return ZentezoDialogFactory.ShowCustomMessageDialog(GarroRa.WinUI.Properties.Resources.InfoTitle, GarroRa.WinUI.Properties.Resources.WarningReadFromCaseStructure, MessageBoxButtons.OKCancel, ProMessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
+            return ZentezoDialogFactory.ShowCustomMessageDialog(GarroRa.WinUI.Properties.Resources.InfoTitle, GarroRa.WinUI.Properties.Resources.WarningReadFromCaseStructure, MessageBoxButtons.YesNo, ProMessageBoxIcon.Warning, MessageBoxDefaultButton.Button2);
         }
 
         public void ShowErrorReadingOutlookMessage()
