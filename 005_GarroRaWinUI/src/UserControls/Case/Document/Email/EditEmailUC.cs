@@ -242,7 +242,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
             // The same call as OpenInOutlook. The boolean false here selects sending rather than
             // opening.
             Controller.OutlookSyncClicked(txtMainRecipient.Text, txtCopyRecipient.Text, txtBlindCopyRecipient.Text,
-                txtBody.Text, _emailHTMLBody, _emailRTFBody, _emailBodyFormat, txtSubject.Text, false, chkWithSignature.Checked, DocumentCategory, DocumentSubCategory);
+                txtBody.Text, _emailHTMLBody, _emailRTFBody, _emailBodyFormat, txtSubject.Text, false, chkWithSignature.Enabled && chkWithSignature.Checked, DocumentCategory, DocumentSubCategory);
         }
         public override void OpenInOutlook()
         {
@@ -358,7 +358,8 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
         {
             if (!string.IsNullOrEmpty(emailAddress) && EmailExists(emailAddress, control.Text))
             {
-                control.Text = control.Text.Replace(PrepareEmailAddressForAdding(emailAddress), string.Empty);
+                control.Text = string.Concat(control.Text.Split(';').Select(a => a.Trim())
+                    .Where(a => a.Length > 0 && Regex.Replace(a, @"\s+", "") != emailAddress).Select(a => a + "; "));
             }
         }
 
