@@ -401,17 +401,19 @@ namespace GarroRa.WinUI.UserControls.Case.Document
 
         private void txtFolderPath_EditorButtonClick(object sender, EditorButtonEventArgs e)
         {
-            FolderBrowserDialog theDialog = new FolderBrowserDialog();
-            // A saved path is used as the dialog's start only if the folder still exists. A
-            // cancelled dialog keeps the old path and does not reload files.
-            if (!string.IsNullOrEmpty(FolderPath)
-                && Directory.Exists(FolderPath))
-                theDialog.SelectedPath = FolderPath;
+            using (FolderBrowserDialog theDialog = new FolderBrowserDialog())
+            {
+                // A saved path is used as the dialog's start only if the folder still exists. A
+                // cancelled dialog keeps the old path and does not reload files.
+                if (!string.IsNullOrEmpty(FolderPath)
+                    && Directory.Exists(FolderPath))
+                    theDialog.SelectedPath = FolderPath;
 
-            if (theDialog.ShowDialog() != DialogResult.OK)
-                return;
+                if (theDialog.ShowDialog() != DialogResult.OK)
+                    return;
 
-            FolderPath = theDialog.SelectedPath;
+                FolderPath = theDialog.SelectedPath;
+            }
 
             Controller.GetFilesFromFolderClicked();
         }
