@@ -38,6 +38,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Registers
         public SearchDocumentTypeUC()
         {
             InitializeComponent();
+            gridSearchResult.KeyDown += gridSearchResult_KeyDown;
         }
 
         public void SetDatasource(List<DocumentTypeBE> searchResults)
@@ -81,8 +82,8 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Registers
 
         private void gridSearchResult_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // KeyPress delivers characters, so Return and Delete are compared by their character
-            // codes; a Delete press that produces no character never reaches this switch.
+            // KeyPress delivers characters, so Return is compared by its character code; the Delete
+            // key produces no character and is handled in KeyDown.
             var intKey = (int)e.KeyChar;
 
             switch (intKey)
@@ -90,11 +91,16 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Registers
                 case (int)Keys.Return:
                     OpenSelected();
                     break;
-                case (int)Keys.Delete:
-                    // Controller must be assigned before key, activate or toolbar events fire, or
-                    // these calls throw.
-                    Controller.DeleteClicked();
-                    break;
+            }
+        }
+
+        private void gridSearchResult_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+            {
+                // Controller must be assigned before key, activate or toolbar events fire, or
+                // these calls throw.
+                Controller.DeleteClicked();
             }
         }
 
