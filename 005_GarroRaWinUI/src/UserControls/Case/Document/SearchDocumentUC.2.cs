@@ -350,7 +350,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document
         private void gridDocuments_DragOver(object sender, DragEventArgs e)
         {
             // The copy cursor is offered to every user right except Se. The drop handler does not
-            // check the right again, so this is the only place it is gated.
+            // check the right again, so for drops this is the only place it is gated.
             e.Effect = (UserRight != DataIdentificator.UserRightType.Se) ? DragDropEffects.Copy : DragDropEffects.None;
         }
 
@@ -403,13 +403,15 @@ namespace GarroRa.WinUI.UserControls.Case.Document
                             filesdata.Add(new Tuple<string, string>(tmpFile, fileName));
                     }
 
-                    if (filesdata.Count > 0)
+                    try
                     {
-                        Controller.AddFiles(filesdata);
-
-                        // Every temp file is deleted, skipped ones included, but only once
-                        // AddFiles has returned. If nothing was queued, the temp files stay on
-                        // disk.
+                        if (filesdata.Count > 0)
+                            Controller.AddFiles(filesdata);
+                    }
+                    finally
+                    {
+                        // Every temp file is deleted, skipped ones included, once AddFiles has
+                        // returned or thrown, and also when nothing was queued.
                         foreach (string tmpFile in tmpFiles)
                         {
                             if (tmpFile != null)
@@ -484,7 +486,8 @@ namespace GarroRa.WinUI.UserControls.Case.Document
                     gridDocuments.Selected.Rows.AddRange(gridDocuments.Rows.GetFilteredInNonGroupByRows());
                     break;
                 case (char)22: // CTRL + v
-                    DoZentezoDragDrop(Clipboard.GetDataObject());
+                    if (UserRight != DataIdentificator.UserRightType.Se)
+                        DoZentezoDragDrop(Clipboard.GetDataObject());
                     break;
                 case (char)3: // CTRL + C
                     CopyFilesToClipboard();
