@@ -533,9 +533,9 @@ namespace GarroRa.WinUI.UserControls.Case.Document
 
 
             List<Tuple<Guid, string>> documentIds = new List<Tuple<Guid, string>>();
-            // Total is held in an int, so the sum of FileSize values wraps past int.MaxValue
-            // (about 2 GB) and the reported size becomes wrong or negative.
-            int bytesTotal = 0;
+            // Total is held in a long, so the sum of FileSize values stays correct past
+            // int.MaxValue (about 2 GB).
+            long bytesTotal = 0;
 
             //Some documents has no files, and is not shown.  Selecting the first because his well.
             if (gridDocuments.ActiveRow != null && !gridDocuments.ActiveRow.Selected)
