@@ -343,6 +343,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document
                         catch
                         {
                             // We can't rename the file (typically because it is not available) so keep the original one
+                            newFileName = null;
                         }
 
                     }
