@@ -102,6 +102,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document
                     return base.MeetsCriteria(row);
                 }
                 DateTime dt = (DateTime)base.CompareValue;
+                if (!(row.Cells[base.Column].Value is DateTime)) return false;
 
                 // Times are dropped on both sides, so a filter on a day matches every document
                 // from that day. The operators read as "cell is greater than the filter value",
@@ -110,8 +111,8 @@ namespace GarroRa.WinUI.UserControls.Case.Document
                 {
                     case FilterComparisionOperator.Equals:
 
-                        // These casts assume the cell holds a DateTime; a null or other value
-                        // throws here, unlike the Contains branch.
+                        // These casts rely on the check above; a row with a null or other value
+                        // is excluded, as in the Contains branch.
                         return dt.Date == ((DateTime)row.Cells[base.Column].Value).Date;
                     case FilterComparisionOperator.NotEquals:
                         return dt.Date != ((DateTime)row.Cells[base.Column].Value).Date;
