@@ -275,7 +275,7 @@ namespace GarroRa.WinUI.UserControls.Case.Document
             this.bsrcSendSecureSignTypes.ResetBindings(false);
 
             this.bsrcSendSecureTransTypes.DataSource = sendSecureTransTypes;
-            this.bsrcSendSecureSignTypes.ResetBindings(false);
+            this.bsrcSendSecureTransTypes.ResetBindings(false);
 
 
             // Each provider default is written into its combo whenever the combo is empty or
