@@ -187,7 +187,7 @@ namespace GarroRa.WinUI.UserControls.Case
           e.Column.Key.Equals("Interests", StringComparison.CurrentCultureIgnoreCase) ||
           e.Column.Key.Equals("ReminderCharges", StringComparison.CurrentCultureIgnoreCase))
       {
-        e.ExcelFormatStr = "0,00";
+        e.ExcelFormatStr = "0.00";
       }
       if (e.Column.Key.Equals("InvoiceDate", StringComparison.CurrentCultureIgnoreCase) ||
           e.Column.Key.Equals("DueDate", StringComparison.CurrentCultureIgnoreCase) ||
@@ -254,7 +254,7 @@ namespace GarroRa.WinUI.UserControls.Case
       // Function 109 sums only the rows that are not hidden, so the total follows any Excel filter
       // the user applies later. The argument separator is ";" rather than ",".
       worksheet.Rows[row].Cells[column].ApplyFormula("=SUBTOTAL(109;" + colName + fromRow.ToString() + ":" + colName + toRow.ToString() + ")");
-      worksheet.Columns[column].CellFormat.FormatString = "0,00";
+      worksheet.Columns[column].CellFormat.FormatString = "0.00";
       // fromRow is 1-based, so fromRow - 1 is the 0-based index of the first data row. The total
       // copies that row's alignment so it lines up with the amounts above it.
       worksheet.Columns[column].CellFormat.Alignment = worksheet.Rows[fromRow - 1].Cells[column].CellFormat.Alignment;
@@ -280,18 +280,18 @@ namespace GarroRa.WinUI.UserControls.Case
       // The summed columns are fixed worksheet indexes (D, E, J, K) that match the grid's visible
       // column order; reordering or hiding columns before them moves the totals onto the wrong
       // data. Data starts at worksheet row 2 (row 1 is the header), and the last data row equals
-      // the visible row count because the header takes one row.
+      // the visible row count, which also counts the grid's filter row.
       ExcelAddSum(e.CurrentWorksheet, e.CurrentRowIndex + 1, 3, 2, rowCount, 80);
       ExcelAddSum(e.CurrentWorksheet, e.CurrentRowIndex + 1, 4, 2, rowCount, 80);
-      // The optional totals are added only for columns the user has not hidden, so the fixed
-      // indexes above must still point at Interests and ReminderCharges.
+      // The optional totals are added only for columns the user has not hidden; ReminderCharges
+      // moves one index left when Interests is hidden.
       if (!gridOpenPosts.DisplayLayout.Bands[0].Columns["Interests"].Hidden)
       {
         ExcelAddSum(e.CurrentWorksheet, e.CurrentRowIndex + 1, 9, 2, rowCount, 80);
       }
       if (!gridOpenPosts.DisplayLayout.Bands[0].Columns["ReminderCharges"].Hidden)
       {
-        ExcelAddSum(e.CurrentWorksheet, e.CurrentRowIndex + 1, 10, 2, rowCount, 80);
+        ExcelAddSum(e.CurrentWorksheet, e.CurrentRowIndex + 1, gridOpenPosts.DisplayLayout.Bands[0].Columns["Interests"].Hidden ? 9 : 10, 2, rowCount, 80);
       }
 
     }
