@@ -75,8 +75,8 @@ namespace GarroRa.WinUI.UserControls.Case
     public Guid? Type
     {
       // Guid.Empty is the "all types" choice set by SetTypeDatasource and maps to null, meaning no
-      // type filter. The cast assumes cboType.Value always holds a Guid.
-      get { return (((Guid)(cboType.Value))) == Guid.Empty ? null : (Guid?)cboType.Value; }
+      // type filter. A null combo value is also reported as null.
+      get { return (cboType.Value == null || ((Guid)(cboType.Value)) == Guid.Empty) ? null : (Guid?)cboType.Value; }
     }
 
     public DateTime StartedDateFrom
