@@ -251,9 +251,9 @@ namespace GarroRa.WinUI.UserControls.Library
 
         #region UI Events Discipline
 
-        private void gridDisciplines_KeyPress(object sender, KeyPressEventArgs e)
+        private void gridDisciplines_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyChar == 46) DeleteDiscipline();
+            if (e.KeyCode == Keys.Delete) DeleteDiscipline();
         }
 
         public void DeleteDiscipline()
@@ -1012,7 +1012,7 @@ namespace GarroRa.WinUI.UserControls.Library
             this.gridDisciplines.VisibleGridMenu = true;
             this.gridDisciplines.InitializeRow += new Infragistics.Win.UltraWinGrid.InitializeRowEventHandler(this.gridDisciplines_InitializeRow);
             this.gridDisciplines.ClickCellButton += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.gridDisciplines_ClickCellButton);
-            this.gridDisciplines.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.gridDisciplines_KeyPress);
+            this.gridDisciplines.KeyDown += new System.Windows.Forms.KeyEventHandler(this.gridDisciplines_KeyDown);
             // 
             // bsrcDisciplines
             // 

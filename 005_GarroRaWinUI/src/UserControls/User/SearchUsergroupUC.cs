@@ -19,6 +19,7 @@ namespace GarroRa.WinUI.UserControls.User
             // double-click and toolbar, so every action reaches the controller one way.
             gridUsergroups.AssignDeleteSelectedMethod(DeleteSelected);
             gridUsergroups.AssignOpenSelectedMethod(OpenSelected);
+            gridUsergroups.KeyDown += gridUsergroups_KeyDown;
         }
 
         /// <summary>
@@ -77,10 +78,15 @@ namespace GarroRa.WinUI.UserControls.User
                 case (char)13:
                     OpenSelected();
                     break;
+            }
+        }
 
-                case (char)46:
-                    DeleteSelected();
-                    break;
+        // The Delete key sends no character to KeyPress, so it is handled here.
+        private void gridUsergroups_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+            {
+                DeleteSelected();
             }
         }
 

@@ -42,6 +42,7 @@ namespace GarroRa.WinUI.UserControls.Case.Registers
         public SearchDisciplineUC()
         {
             InitializeComponent();
+            gridSearchResult.KeyDown += gridSearchResult_KeyDown;
         }
 
         #endregion
@@ -58,18 +59,23 @@ namespace GarroRa.WinUI.UserControls.Case.Registers
 
         private void gridSearchResult_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // KeyPress delivers characters, not key codes: 13 is Enter, and 46 is the '.'
-            // character, so Delete only fires here if the grid turns that key into a '.' press.
+            // KeyPress delivers characters, not key codes: 13 is Enter. The Delete key sends no
+            // character, so it is handled in KeyDown.
             switch ((int)e.KeyChar)
             {
                 case 13:
                     //Call the present method for when enter is pressed
                     Controller.OpenClicked();
                     break;
-                case 46:
-                    //Call the delete method for delete is pressed
-                    Controller.DeleteClicked();
-                    break;
+            }
+        }
+
+        private void gridSearchResult_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+            {
+                //Call the delete method for delete is pressed
+                Controller.DeleteClicked();
             }
         }
 

@@ -41,6 +41,7 @@ namespace GarroRa.WinUI.UserControls.User.Registers
         public SearchDepartmentUC()
         {
             InitializeComponent();
+            gridSearchResult.KeyDown += gridSearchResult_KeyDown;
         }
 
         public void SetDatasource(List<DepartmentBE> collection)
@@ -138,14 +139,20 @@ namespace GarroRa.WinUI.UserControls.User.Registers
         {
             switch (e.KeyChar)
             {
-                // Both keys act on the row last stored in SelectedRow, not on any row under the
-                // mouse.
+                // Enter and Delete act on the row last stored in SelectedRow, not on any row under
+                // the mouse.
                 case (char)Keys.Enter:
                     this.Controller.OpenSelectedClicked();
                     break;
-                case (char)Keys.Delete:
-                    this.Controller.DeleteSelectedClicked();
-                    break;
+            }
+        }
+
+        // The Delete key sends no character to KeyPress, so it is handled here.
+        private void gridSearchResult_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete)
+            {
+                this.Controller.DeleteSelectedClicked();
             }
         }
 
