@@ -143,29 +143,31 @@ namespace GarroRa.WinUI.UserControls.Case
          if (this.dateClosedFrom.Value != null && this.dateClosedTo.Value != null)
          {
             closedFromDate = this.dateClosedFrom.DateTime;
-            // The upper bound is moved to 23:59 of the chosen day, so cases closed during that day
-            // are included. For example, a To date of day D at 00:00 becomes D 23:59.
-            closedToDate = this.dateClosedTo.DateTime.Add(new TimeSpan(23, 59, 0));
+            // The upper bound is moved to the end of the chosen day, so cases closed during that day
+            // are included. For example, a To date of day D at 00:00 becomes the last instant of D.
+            closedToDate = this.dateClosedTo.DateTime.Date.AddDays(1).AddTicks(-1);
          }
 
-         // The text must parse as an Int32. Convert.ToInt32 throws on non-numeric text or values
-         // outside the int range, and an empty box leaves the bound null.
+         // The text must parse as an Int32. Non-numeric text, values outside the int range and
+         // an empty box leave the bound null.
          if (this.txtArchiveNrFrom.Text != string.Empty)
          {
-            archiveNumberFrom = Convert.ToInt32(this.txtArchiveNrFrom.Text);
+            if (int.TryParse(this.txtArchiveNrFrom.Text, out int parsedFrom))
+               archiveNumberFrom = parsedFrom;
          }
 
          if (this.txtArchiveNrTo.Text != string.Empty)
          {
-            archiveNumberTo = Convert.ToInt32(this.txtArchiveNrTo.Text);
+            if (int.TryParse(this.txtArchiveNrTo.Text, out int parsedTo))
+               archiveNumberTo = parsedTo;
          }
 
          // As with the closed dates, the started range is sent only when both ends are set, and
-         // the upper bound is extended to 23:59.
+         // the upper bound is extended to the end of that day.
          if (this.dateStartedFrom.Value != null && this.dateStartedTo.Value != null)
          {
             startedFromDate = this.dateStartedFrom.DateTime;
-            startedDateTo = this.dateStartedTo.DateTime.Add(new TimeSpan(23, 59, 0));
+            startedDateTo = this.dateStartedTo.DateTime.Date.AddDays(1).AddTicks(-1);
          }
 
          if (this.cboDiscipline.SelectedItem != null)
