@@ -534,9 +534,9 @@ namespace GarroRa.WinUI.UserControls.Case
             srcCaseResposibleCaseHandler.Item = null;
             drpDiscipline.Value = (System.Guid?)null;
             txtTitleDescription.Text = string.Empty;
-            // This selects the second operator item (DataValue false), while the constructor
-            // starts on the first.
-            radioOperator.CheckedIndex = 1;
+            // This selects the first operator item (DataValue true), as the constructor
+            // does.
+            radioOperator.CheckedIndex = 0;
             txtNameInitials.Text = string.Empty;
             drpRolecategory.Value = null;
             drpRole.Value = null;
