@@ -114,6 +114,7 @@ namespace GarroRa.WinUI.UserControls.Common
             // '\r' is the character that the Enter key produces.
             if (e.KeyChar == '\r')
             {
+                Controller.ActiveRow = grid.ActiveRow == null ? null : grid.ActiveRow.ListObject as Zentezo.Server.Communication.Data.Contracts.Common.TextsBE;
                 Controller.OpenClicked();
             }
         }
