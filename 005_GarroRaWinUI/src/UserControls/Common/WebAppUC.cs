@@ -171,7 +171,7 @@ public class WebAppUC : EditBaseUserControl, IWebAppContract
             {
                 // Only the text "true", ignoring case, counts as auto-save. A missing element, an
                 // empty result or a timeout all mean no auto-save.
-                if (task.Result?.ToString() != null && task.Result.ToString().Equals("true", StringComparison.CurrentCultureIgnoreCase))
+                if (task.Result?.Result?.ToString() != null && task.Result.Result.ToString().Equals("true", StringComparison.CurrentCultureIgnoreCase))
                 {
                     return true;
                 }
@@ -198,7 +198,7 @@ public class WebAppUC : EditBaseUserControl, IWebAppContract
             {
                 // Only the literal "false" means unsaved. Any other text, or a null result, counts
                 // as saved.
-                if (task.Result?.ToString() != null && task.Result.ToString().Equals("false", StringComparison.CurrentCultureIgnoreCase))
+                if (task.Result?.Result?.ToString() != null && task.Result.Result.ToString().Equals("false", StringComparison.CurrentCultureIgnoreCase))
                 {
                     return false;
                 }
