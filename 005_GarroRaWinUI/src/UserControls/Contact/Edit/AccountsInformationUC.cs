@@ -106,6 +106,7 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
 					{
 						Controller.ContactPaymentTermCollection[index].OverriddenPaymentTerm = overriddenPaymentTerm;
 					}
+					Controller.ContactPaymentTermCollection[index].IsDeleted = false;
 					hasOriginalValue = true;
 				}
 			}
@@ -141,17 +142,17 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
 			switch ((int)e.KeyChar)
 			{
 				case (int)(Keys.Tab):
-					gridPaymentTerms.PerformAction(UltraGridAction.NextRowPage);
+					gridPaymentTerms.PerformAction(UltraGridAction.NextRow);
 					gridPaymentTerms.ActiveRow.Activate();
 					break;
 				case (int)(Keys.Enter):
-					gridPaymentTerms.PerformAction(UltraGridAction.NextRowPage);
+					gridPaymentTerms.PerformAction(UltraGridAction.NextRow);
 					gridPaymentTerms.ActiveRow.Activate();
 					break;
 				default:
 					// Any other key moves focus into the override cell and starts editing, so
 					// typing always lands in that column.
-					if (!gridPaymentTerms.ActiveRow.Cells["OverriddenPaymentTerm"].IsInEditMode)
+					if (gridPaymentTerms.ActiveRow != null && !gridPaymentTerms.ActiveRow.Cells["OverriddenPaymentTerm"].IsInEditMode)
 					{
 						gridPaymentTerms.ActiveRow.Cells["OverriddenPaymentTerm"].Activate();
 						gridPaymentTerms.PerformAction(UltraGridAction.EnterEditMode);
