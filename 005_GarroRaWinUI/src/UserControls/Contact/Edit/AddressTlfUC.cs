@@ -121,9 +121,9 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
                 }
                 else
                 {
-                    // Checked is set before ThreeState is turned off. The box leaves the
+                    // CheckState is set before ThreeState is turned off. The box leaves the
                     // indeterminate state through the value it is given.
-                    chkEmailInvoice.Checked = value.Value;
+                    chkEmailInvoice.CheckState = value.Value ? CheckState.Checked : CheckState.Unchecked;
                     chkEmailInvoice.ThreeState = false;
                 }
                 chkEmailInvoice.CheckedChanged += CheckedChanged;
@@ -148,7 +148,7 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
                 }
                 else
                 {
-                    chkDigipostInvoice.Checked = value.Value;
+                    chkDigipostInvoice.CheckState = value.Value ? CheckState.Checked : CheckState.Unchecked;
                     chkDigipostInvoice.ThreeState = false;
                 }
                 chkDigipostInvoice.CheckedChanged += CheckedChanged;
