@@ -234,6 +234,11 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
                         this.proToolTip.SetUltraToolTip(treeContactConnection, toolTip);
                         this.proToolTip.ShowToolTip(treeContactConnection);
                     }
+                    else
+                    {
+                        this.proToolTip.HideToolTip();
+                        this.proToolTip.SetUltraToolTip(treeContactConnection, null);
+                    }
                 }
                 else
                 {
