@@ -24,13 +24,22 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
         {
             DistributionTypeSA adapter = new DistributionTypeSA(BusinessLogic.Settings.ServiceInfo.ActiveConnection);
             this.ContactDistributions = contactDistributions;
-            List<DistributionTypeBE> distributions = adapter.GetAll();
-            adapter.Dispose();
+            List<DistributionTypeBE> distributions;
+            try
+            {
+                distributions = adapter.GetAll();
+            }
+            finally
+            {
+                adapter.Dispose();
+            }
             adapter = null;
-            // With no lists from the server, only the empty message is shown and the grid keeps
-            // its previous data source.
+            // With no lists from the server, the grid is bound to the empty list and the empty
+            // message is shown.
             if (distributions.Count == 0)
             {
+                this.bsrcCompanyDistribution.DataSource = distributions;
+                this.bsrcCompanyDistribution.ResetBindings(false);
                 this.lblDistributionsEmptyMessage.Visible = true;
                 return;
             }
@@ -75,9 +84,10 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
                     {
                         foreach (var contactDistribution in ContactDistributions)
                         {
-                            // Matches on the membership Id that SetDistributions stored on the
-                            // row.
-                            if (contactDistribution.Id == distribution.ContactDistributionId)
+                            // Matches on the row's list: the membership Id that SetDistributions
+                            // stored on the row, or a membership ticked since (new, without an Id).
+                            if ((contactDistribution.Id == distribution.ContactDistributionId || contactDistribution.IsNew)
+                                && contactDistribution.DistributionTypeId == distribution.Id)
                             {
                                 contactDistribution.IsDeleted = true;
                             }
