@@ -81,7 +81,10 @@ namespace GarroRa.WinUI.UserControls.Contact
                 ElementId = "Contact-" + Controller.CurrentElementCopy.Id.ToString();
                 FormTitle = ContactResource.EditFormTitle + " - " + Controller.CurrentElementCopy.Name;
             }
-            SetHeader();
+            if (Controller != null)
+            {
+                SetHeader();
+            }
 
             WindowTitle = ContactResource.EditWindowTitle;
             StatusbarText = string.Empty;
