@@ -342,6 +342,7 @@ namespace GarroRa.WinUI.UserControls.Contact
                 this.srchCountry.Id = be.CountryId;
                 // The handler is attached after Id is assigned, so it does not handle the
                 // assignment of the loaded country.
+                this.srchCountry.AfterItemChanged -= searchNationality_AfterItemChanged;
                 this.srchCountry.AfterItemChanged += searchNationality_AfterItemChanged;
                 if (be.PublicCompany)
                 {
@@ -421,7 +422,7 @@ namespace GarroRa.WinUI.UserControls.Contact
 
             this.lblName.Text = ContactResource.LabelCompanyName;
 
-            RepositionControl(this.lblName, this.txtName, 2, 0, ContactResource.LabelPersonName);
+            RepositionControl(this.lblName, this.txtName, 2, 0, null);
             RepositionControl(lblShortForm, this.txtShortForm, 5, 1, ContactResource.LabelShortForm);
             RepositionControl(this.lblBusinessSector, this.cboBusinessSector, 5, 2, null);
             RepositionControl(this.lblOrgNumber, this.txtOrgNumber, 6, 1, null);
