@@ -96,11 +96,6 @@ namespace GarroRa.WinUI.UserControls.Contact.Registers
                         Controller.OpenClicked();
                     }
                     break;
-                case (char)46:
-                    {
-                        DeleteSelected();
-                    }
-                    break;
             }
         }
         private void _gridResults_AfterRowActivate(object sender, System.EventArgs e)
