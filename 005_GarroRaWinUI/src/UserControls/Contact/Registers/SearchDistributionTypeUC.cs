@@ -110,9 +110,6 @@ namespace GarroRa.WinUI.UserControls.Contact.Registers
                 case 13: //Enter
                     OpenSelected();
                     break;
-                case 46:
-                    DeleteSelected();
-                    break;
             }
         }
 
