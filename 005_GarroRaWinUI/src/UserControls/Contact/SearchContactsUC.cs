@@ -453,7 +453,6 @@ namespace GarroRa.WinUI.UserControls.Contact
             drpDiscipline.KeyPress += new KeyPressEventHandler(txtSearchText_KeyPress);
             drpBusinessSector.KeyPress += new KeyPressEventHandler(txtSearchText_KeyPress);
             drpDistributionType.KeyPress += new KeyPressEventHandler(txtSearchText_KeyPress);
-            drpDiscipline.KeyPress += new KeyPressEventHandler(txtSearchText_KeyPress);
             txtCaseNumber.KeyPress += new KeyPressEventHandler(txtSearchText_KeyPress);
             // The "dup" row is only remembered here and removed after the loop, because removing a
             // row from bsrcSearchType.Rows while enumerating it would break the foreach.
