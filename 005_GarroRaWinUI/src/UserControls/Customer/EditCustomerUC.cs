@@ -462,7 +462,7 @@ namespace GarroRa.WinUI.UserControls.Customer
                 // Each export writes to a new unique file in a fresh random folder, so repeated
                 // exports never overwrite an open workbook.
                 var tempFileBE = TempFileOperations.CreateUniqueTempFile(TempFileOperations.CreateRandomTempFolderUnderZentezo("ExportToExcel"), "ExportToExcelTemp", ".xlsx");
-                geExporter.Export(_currentGrid, tempFileBE.FullPath, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                geExporter.Export(_currentGrid, tempFileBE.FullPath, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
                 NorraVelontext.OpenDocument(tempFileBE.FullPath, true, false, true);
             }
         }
