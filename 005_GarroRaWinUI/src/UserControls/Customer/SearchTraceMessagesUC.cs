@@ -336,19 +336,19 @@ namespace GarroRa.WinUI.UserControls.Customer
                             // case-sensitive here. Like uses Text comparison, so only Like ignores
                             // case. The grid filter row is set to CaseInsensitive, so a pattern
                             // can match fewer rows here than it did on screen.
-                            collection = collection.FindAll(utm => utm.Type.Equals(filter.compareValueType));
+                            collection = collection.FindAll(utm => utm.Type != null && utm.Type.Equals(filter.compareValueType));
                             break;
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.Like:
                             collection = collection.FindAll(utm => Microsoft.VisualBasic.CompilerServices.LikeOperator.LikeString(utm.Type, filter.compareValueType, Microsoft.VisualBasic.CompareMethod.Text));
                             break;
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.StartsWith:
-                            collection = collection.FindAll(utm => utm.Type.StartsWith(filter.compareValueType));
+                            collection = collection.FindAll(utm => utm.Type != null && utm.Type.StartsWith(filter.compareValueType));
                             break;
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.EndsWith:
-                            collection = collection.FindAll(utm => utm.Type.EndsWith(filter.compareValueType));
+                            collection = collection.FindAll(utm => utm.Type != null && utm.Type.EndsWith(filter.compareValueType));
                             break;
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.Contains:
-                            collection = collection.FindAll(utm => utm.Type.Contains(filter.compareValueType));
+                            collection = collection.FindAll(utm => utm.Type != null && utm.Type.Contains(filter.compareValueType));
                             break;
                     }
                 }
@@ -358,19 +358,19 @@ namespace GarroRa.WinUI.UserControls.Customer
                     switch ((Infragistics.Win.UltraWinGrid.FilterComparisionOperator)filter.compareOperatorProc)
                     {
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.Equals:
-                            collection = collection.FindAll(utm => utm.Procedure.Equals(filter.compareValueProc));
+                            collection = collection.FindAll(utm => utm.Procedure != null && utm.Procedure.Equals(filter.compareValueProc));
                             break;
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.Like:
                             collection = collection.FindAll(utm => Microsoft.VisualBasic.CompilerServices.LikeOperator.LikeString(utm.Procedure, filter.compareValueProc, Microsoft.VisualBasic.CompareMethod.Text));
                             break;
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.StartsWith:
-                            collection = collection.FindAll(utm => utm.Procedure.StartsWith(filter.compareValueProc));
+                            collection = collection.FindAll(utm => utm.Procedure != null && utm.Procedure.StartsWith(filter.compareValueProc));
                             break;
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.EndsWith:
-                            collection = collection.FindAll(utm => utm.Procedure.EndsWith(filter.compareValueProc));
+                            collection = collection.FindAll(utm => utm.Procedure != null && utm.Procedure.EndsWith(filter.compareValueProc));
                             break;
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.Contains:
-                            collection = collection.FindAll(utm => utm.Procedure.Contains(filter.compareValueProc));
+                            collection = collection.FindAll(utm => utm.Procedure != null && utm.Procedure.Contains(filter.compareValueProc));
                             break;
                     }
                 }
@@ -380,19 +380,19 @@ namespace GarroRa.WinUI.UserControls.Customer
                     switch ((Infragistics.Win.UltraWinGrid.FilterComparisionOperator)filter.compareOperatorDesc)
                     {
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.Equals:
-                            collection = collection.FindAll(utm => utm.Description.Equals(filter.compareValueDesc));
+                            collection = collection.FindAll(utm => utm.Description != null && utm.Description.Equals(filter.compareValueDesc));
                             break;
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.Like:
                             collection = collection.FindAll(utm => Microsoft.VisualBasic.CompilerServices.LikeOperator.LikeString(utm.Description, filter.compareValueDesc, Microsoft.VisualBasic.CompareMethod.Text));
                             break;
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.StartsWith:
-                            collection = collection.FindAll(utm => utm.Description.StartsWith(filter.compareValueDesc));
+                            collection = collection.FindAll(utm => utm.Description != null && utm.Description.StartsWith(filter.compareValueDesc));
                             break;
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.EndsWith:
-                            collection = collection.FindAll(utm => utm.Description.EndsWith(filter.compareValueDesc));
+                            collection = collection.FindAll(utm => utm.Description != null && utm.Description.EndsWith(filter.compareValueDesc));
                             break;
                         case Infragistics.Win.UltraWinGrid.FilterComparisionOperator.Contains:
-                            collection = collection.FindAll(utm => utm.Description.Contains(filter.compareValueDesc));
+                            collection = collection.FindAll(utm => utm.Description != null && utm.Description.Contains(filter.compareValueDesc));
                             break;
                     }
                 }
@@ -623,7 +623,7 @@ namespace GarroRa.WinUI.UserControls.Customer
 
         private void gridUtilTraceMessages_DoubleClickRow(object sender, DoubleClickRowEventArgs e)
         {
-            OpenSelectedMessage();
+            OpenSelected();
         }
 
         /// <summary>
@@ -631,6 +631,7 @@ namespace GarroRa.WinUI.UserControls.Customer
         /// </summary>
         private void gridUtilTraceMessages_BeforeRowsDeleted(object sender, BeforeRowsDeletedEventArgs e)
         {
+            e.Cancel = true;
             DeleteSelected();
         }
 
