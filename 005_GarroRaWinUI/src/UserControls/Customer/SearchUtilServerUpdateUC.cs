@@ -356,33 +356,33 @@ namespace GarroRa.WinUI.UserControls.Customer
 		}
 
 		/// <summary>
-		/// Runs when an Excel export starts and changes only the exported layout. The count columns
-		/// get un-hidden, right-aligned and auto-sized, so the file carries them even when they are
-		/// hidden in the grid.
+		/// Runs when an Excel export starts and changes only the exported layout. Count columns that
+		/// exist in the band get un-hidden, right-aligned and auto-sized, so the file carries them even
+		/// when they are hidden in the grid.
 		/// </summary>
 		private void geExporter_ExportStarted(object sender, ExportStartedEventArgs e)
 		{
 			// alle synlig kolonner, ogsaa gridkolonner
-			e.Layout.Bands[0].Columns["CountActiveUsers"].Hidden = false;
-			e.Layout.Bands[0].Columns["CountBankruptcyEstates"].Hidden = false;
-			e.Layout.Bands[0].Columns["CountCases"].Hidden = false;
-			e.Layout.Bands[0].Columns["CountContacts"].Hidden = false;
-			e.Layout.Bands[0].Columns["CountDocuments"].Hidden = false;
-			e.Layout.Bands[0].Columns["CountMainAccounts"].Hidden = false;
-			e.Layout.Bands[0].Columns["CountOtherAccounts"].Hidden = false;
-			e.Layout.Bands[0].Columns["CountPropertyAssignments"].Hidden = false;
-			e.Layout.Bands[0].Columns["CountUsers"].Hidden = false;
+			if (e.Layout.Bands[0].Columns.Exists("CountActiveUsers")) e.Layout.Bands[0].Columns["CountActiveUsers"].Hidden = false;
+			if (e.Layout.Bands[0].Columns.Exists("CountBankruptcyEstates")) e.Layout.Bands[0].Columns["CountBankruptcyEstates"].Hidden = false;
+			if (e.Layout.Bands[0].Columns.Exists("CountCases")) e.Layout.Bands[0].Columns["CountCases"].Hidden = false;
+			if (e.Layout.Bands[0].Columns.Exists("CountContacts")) e.Layout.Bands[0].Columns["CountContacts"].Hidden = false;
+			if (e.Layout.Bands[0].Columns.Exists("CountDocuments")) e.Layout.Bands[0].Columns["CountDocuments"].Hidden = false;
+			if (e.Layout.Bands[0].Columns.Exists("CountMainAccounts")) e.Layout.Bands[0].Columns["CountMainAccounts"].Hidden = false;
+			if (e.Layout.Bands[0].Columns.Exists("CountOtherAccounts")) e.Layout.Bands[0].Columns["CountOtherAccounts"].Hidden = false;
+			if (e.Layout.Bands[0].Columns.Exists("CountPropertyAssignments")) e.Layout.Bands[0].Columns["CountPropertyAssignments"].Hidden = false;
+			if (e.Layout.Bands[0].Columns.Exists("CountUsers")) e.Layout.Bands[0].Columns["CountUsers"].Hidden = false;
 
 			// hoeyrejuster celleinnhold
-			e.Layout.Bands[0].Columns["CountActiveUsers"].CellAppearance.TextHAlign = HAlign.Right;
-			e.Layout.Bands[0].Columns["CountBankruptcyEstates"].CellAppearance.TextHAlign = HAlign.Right;
-			e.Layout.Bands[0].Columns["CountCases"].CellAppearance.TextHAlign = HAlign.Right;
-			e.Layout.Bands[0].Columns["CountContacts"].CellAppearance.TextHAlign = HAlign.Right;
-			e.Layout.Bands[0].Columns["CountDocuments"].CellAppearance.TextHAlign = HAlign.Right;
-			e.Layout.Bands[0].Columns["CountMainAccounts"].CellAppearance.TextHAlign = HAlign.Right;
-			e.Layout.Bands[0].Columns["CountOtherAccounts"].CellAppearance.TextHAlign = HAlign.Right;
-			e.Layout.Bands[0].Columns["CountPropertyAssignments"].CellAppearance.TextHAlign = HAlign.Right;
-			e.Layout.Bands[0].Columns["CountUsers"].CellAppearance.TextHAlign = HAlign.Right;
+			if (e.Layout.Bands[0].Columns.Exists("CountActiveUsers")) e.Layout.Bands[0].Columns["CountActiveUsers"].CellAppearance.TextHAlign = HAlign.Right;
+			if (e.Layout.Bands[0].Columns.Exists("CountBankruptcyEstates")) e.Layout.Bands[0].Columns["CountBankruptcyEstates"].CellAppearance.TextHAlign = HAlign.Right;
+			if (e.Layout.Bands[0].Columns.Exists("CountCases")) e.Layout.Bands[0].Columns["CountCases"].CellAppearance.TextHAlign = HAlign.Right;
+			if (e.Layout.Bands[0].Columns.Exists("CountContacts")) e.Layout.Bands[0].Columns["CountContacts"].CellAppearance.TextHAlign = HAlign.Right;
+			if (e.Layout.Bands[0].Columns.Exists("CountDocuments")) e.Layout.Bands[0].Columns["CountDocuments"].CellAppearance.TextHAlign = HAlign.Right;
+			if (e.Layout.Bands[0].Columns.Exists("CountMainAccounts")) e.Layout.Bands[0].Columns["CountMainAccounts"].CellAppearance.TextHAlign = HAlign.Right;
+			if (e.Layout.Bands[0].Columns.Exists("CountOtherAccounts")) e.Layout.Bands[0].Columns["CountOtherAccounts"].CellAppearance.TextHAlign = HAlign.Right;
+			if (e.Layout.Bands[0].Columns.Exists("CountPropertyAssignments")) e.Layout.Bands[0].Columns["CountPropertyAssignments"].CellAppearance.TextHAlign = HAlign.Right;
+			if (e.Layout.Bands[0].Columns.Exists("CountUsers")) e.Layout.Bands[0].Columns["CountUsers"].CellAppearance.TextHAlign = HAlign.Right;
 
 			// resize alle synlige kolonner
 			foreach (UltraGridColumn col in e.Layout.Bands[0].Columns)
