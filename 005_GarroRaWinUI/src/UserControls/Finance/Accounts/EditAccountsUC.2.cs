@@ -316,7 +316,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Accounts
         private void cboInvoiceLanguage_ValueChanged(object sender, EventArgs e)
         {
 
-            var invoiceLanguage = cboInvoiceLanguage.SelectedItem.ListObject as InvoiceLanguageBE;
+            var invoiceLanguage = cboInvoiceLanguage.SelectedItem?.ListObject as InvoiceLanguageBE;
 
             if (invoiceLanguage != null)
             {
@@ -423,12 +423,18 @@ namespace GarroRa.WinUI.UserControls.Finance.Accounts
                 termOfPaymentTextsBindingSource.Position = termIndex;
 
                 // For English invoices the mark-up rate and mark-up cost code are disabled;
-                // choosing another language afterwards does not enable them again here.
+                // choosing another language afterwards enables them again when mark-up is used.
                 if (invoiceLanguage.Id == DataIdentificator.InvoiceLanguage.Engelsk)
                 {
                     mtxtMarkUpRate.Enabled = false;
 
                     srchMarkupCostCodeId.Enabled = false;
+                }
+                else
+                {
+                    mtxtMarkUpRate.Enabled = chkUseMarkUp.Checked;
+
+                    srchMarkupCostCodeId.Enabled = chkUseMarkUp.Checked;
                 }
             }
         }
