@@ -88,26 +88,28 @@ namespace GarroRa.WinUI.UserControls.Finance.Accounts
 
                 if (ofd.ShowDialog() == DialogResult.OK)
                 {
-                    Stream stream = ofd.OpenFile();
-                    string mimeType = GetMimeTypeFromFilename(ofd.FileName);
+                    using (Stream stream = ofd.OpenFile())
+                    {
+                        string mimeType = GetMimeTypeFromFilename(ofd.FileName);
 
-                    // Files of 1 MiB (1048576 bytes) or more are rejected with a warning, and the
-                    // current logo stays as it was.
-                    if (stream.Length >= 1048576) // 1MB
-                    {
-                        ProMessageBoxDialogFactory.ShowWarningDialog("Bildet er større enn 1 MB, dette kan føre til tregheter i systemet. Last opp et mindre bilde.");
+                        // Files of 1 MiB (1048576 bytes) or more are rejected with a warning, and the
+                        // current logo stays as it was.
+                        if (stream.Length >= 1048576) // 1MB
+                        {
+                            ProMessageBoxDialogFactory.ShowWarningDialog("Bildet er større enn 1 MB, dette kan føre til tregheter i systemet. Last opp et mindre bilde.");
+                        }
+                        else
+                        {
+                            // The stored padding is cleared before SetLogoImage, because SetLogoImage
+                            // copies the element's padding into the textbox. A new image therefore
+                            // starts at 0 cm.
+                            Controller.CurrentElement.InvoiceLogoPaddingLeft = null;
+                            txtPaddingLeft.Value = null;
+                            SetLogoImage(stream, mimeType);
+                        }
+                        stream.Close();
+                        stream.Dispose();
                     }
-                    else
-                    {
-                        // The stored padding is cleared before SetLogoImage, because SetLogoImage
-                        // copies the element's padding into the textbox. A new image therefore
-                        // starts at 0 cm.
-                        Controller.CurrentElement.InvoiceLogoPaddingLeft = null;
-                        txtPaddingLeft.Value = null;
-                        SetLogoImage(stream, mimeType);
-                    }
-                    stream.Close();
-                    stream.Dispose();
                 }
             }
         }
@@ -139,12 +141,14 @@ namespace GarroRa.WinUI.UserControls.Finance.Accounts
             // MIME type and the padding to the element together.
             if (CurrentLogoImage != null)
             {
-                var stream = new MemoryStream();
-                var bitmap = new Bitmap(CurrentLogoImage);
-                // Re-encodes the image in the format of its MIME type, so the stored bytes and
-                // InvoiceLogoMimeType always agree.
-                bitmap.Save(stream, GetFormatFromMimeType(CurrentLogoMimeType));
-                Controller.CurrentElement.InvoiceLogo = stream.ToArray();
+                using (var stream = new MemoryStream())
+                using (var bitmap = new Bitmap(CurrentLogoImage))
+                {
+                    // Re-encodes the image in the format of its MIME type, so the stored bytes and
+                    // InvoiceLogoMimeType always agree.
+                    bitmap.Save(stream, GetFormatFromMimeType(CurrentLogoMimeType));
+                    Controller.CurrentElement.InvoiceLogo = stream.ToArray();
+                }
                 Controller.CurrentElement.InvoiceLogoMimeType = CurrentLogoMimeType;
                 // A null (invalid) or zero padding clears the field, so only a positive value is
                 // stored, and always with a "cm" suffix.
@@ -218,13 +222,18 @@ namespace GarroRa.WinUI.UserControls.Finance.Accounts
         //metoden setter bildet i bilde-wrapperen
         private void SetLogoImage(Stream imageStream, string mimeType)
         {
-            CurrentLogoImage = Image.FromStream(imageStream);
+            var previousImage = CurrentLogoImage;
+            using (var loadedImage = Image.FromStream(imageStream))
+            {
+                CurrentLogoImage = new Bitmap(loadedImage);
+            }
             CurrentLogoMimeType = mimeType;
             CurrentLogoBoxSize = CurrentLogoImage.Size;
             // Loads the padding saved on the element, which discards any unconfirmed padding the
             // user typed.
             txtPaddingLeft.Value = Controller.CurrentElement.InvoiceLogoPaddingLeft;
             RefreshLogoBox();
+            previousImage?.Dispose();
         }
 
         //metoden justerer størrelsen på bildet
@@ -346,7 +355,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Accounts
 
                 _pboxLogoImage.Padding = new Padding(leftPadding, 0, rightPadding, bottomPadding);
 
-                decimal centimeterPadding = (decimal) leftPadding / LogoDotsPerCentimeter;
+                decimal centimeterPadding = Math.Floor((decimal) leftPadding / LogoDotsPerCentimeter * 100) / 100;
                 // The "N" format uses the current culture, and the appended "cm" matches what
                 // PaddingLeftCentimeter strips when it parses.
                 txtPaddingLeft.Text = centimeterPadding.ToString("N") + "cm";
@@ -562,7 +571,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Accounts
 
         private void txtFilenameInn_Validating(object sender, CancelEventArgs e)
         {
-            if (!string.IsNullOrEmpty(txtFilenameInn.Text))
+            if (!string.IsNullOrEmpty(txtFolderInn.Text))
             {
                 proValidator.SetValidationSettings(txtFilenameInn, ValidationConditions.CreateIsRequiredCondition(txtFilenameInn, proValidator));
             }
