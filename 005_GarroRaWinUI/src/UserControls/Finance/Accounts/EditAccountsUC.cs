@@ -639,7 +639,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Accounts
             {
                 // Main ledgers and all other categories get the same header colour. Only the
                 // window title and subtitle text differ between them.
-                if (Controller.CurrentElement.AccountsCategoryId == DataIdentificator.AccountsCategory.Hovedregnskap)
+                if (Controller.CurrentElement?.AccountsCategoryId == DataIdentificator.AccountsCategory.Hovedregnskap)
                 {
                     this.HeaderTopColor = System.Drawing.Color.DarkSeaGreen;
                     this.WindowTitle = "Faste opplysninger om regnskap";
@@ -674,7 +674,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Accounts
             // When Controller is null, `?.` makes the left side null, and null == false is false,
             // so no suffix is added. The suffix is appended after FormTitle has been built, so
             // only the header shows " - DEAKTIVERT" in dark red, not the window title.
-            if (this.Controller?.CurrentElement.Active == false)
+            if (this.Controller?.CurrentElement?.Active == false)
             {
                 this.HeaderElementName += " - DEAKTIVERT";
                 this.HeaderFontColor = System.Drawing.Color.DarkRed;
