@@ -962,12 +962,14 @@ namespace GarroRa.WinUI.UserControls.Finance
             {
                 if (_cboTemplateAccounts.SelectedItem.ListObject is DataContracts.FinancialManagement.AccountsAccountBE accountsAccount)
                 {
-                    // The template is applied first, then the screen rules run for its function,
-                    // then the ticks are read from the entity. The rules use the old ticks at that
-                    // point; UpdateLedgerSpecification then refreshes them.
+                    // The template is applied first so its function is on the entity, then the
+                    // ticks are read from the entity. The template is applied again so its default
+                    // department and profit centre follow the current ticks, and the screen rules
+                    // run last for its function.
+                    UpdateFromTemplate(accountsAccount);
+                    UpdateLedgerSpecification();
                     UpdateFromTemplate(accountsAccount);
                     ApplyAccountsAccountSettings(accountsAccount.AccountsAccountFunctionId.HasValue);
-                    UpdateLedgerSpecification();
                 }
             }
         }
