@@ -20,6 +20,15 @@ namespace GarroRa.WinUI.UserControls.Finance {
             // Scaling only runs while an entity is being edited; with no current copy the twelve
             // period fields keep their values.
             if (Controller != null && Controller.CurrentEntityCopy != null) {
+                // Nothing is scaled unless the factor and all twelve periods hold whole numbers.
+                Infragistics.Win.UltraWinMaskedEdit.MaskMode raw = Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw;
+                if (!AllRawTextsParse(mtxtFactor.GetText(raw),
+                        mtxtPeriod01.GetText(raw), mtxtPeriod02.GetText(raw), mtxtPeriod03.GetText(raw),
+                        mtxtPeriod04.GetText(raw), mtxtPeriod05.GetText(raw), mtxtPeriod06.GetText(raw),
+                        mtxtPeriod07.GetText(raw), mtxtPeriod08.GetText(raw), mtxtPeriod09.GetText(raw),
+                        mtxtPeriod10.GetText(raw), mtxtPeriod11.GetText(raw), mtxtPeriod12.GetText(raw))) {
+                    return;
+                }
                 // Each period is parsed as Int64 from the raw masked text and multiplied by the
                 // Int32 factor, so a factor of 3 turns a period of 1500 into 4500; the factor is
                 // re-read for every period rather than cached.
@@ -36,6 +45,20 @@ namespace GarroRa.WinUI.UserControls.Finance {
                 mtxtPeriod11.Text = (Convert.ToInt64(mtxtPeriod11.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw)) * Convert.ToInt32(mtxtFactor.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw))).ToString();
                 mtxtPeriod12.Text = (Convert.ToInt64(mtxtPeriod12.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw)) * Convert.ToInt32(mtxtFactor.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw))).ToString();
             }
+        }
+
+        private static bool AllRawTextsParse(string factorText, params string[] periodTexts) {
+            int factor;
+            long period;
+            if (!int.TryParse(factorText, out factor)) {
+                return false;
+            }
+            foreach (string text in periodTexts) {
+                if (!long.TryParse(text, out period)) {
+                    return false;
+                }
+            }
+            return true;
         }
 
         private void btnShowReport_Click(object sender, EventArgs e) {
