@@ -471,6 +471,10 @@ namespace GarroRa.WinUI.UserControls.Finance
                     validationSettings.ValidationPropertyName = "Text";
                     this.proValidator1.SetValidationSettings(this.srchAccountsAccount, validationSettings);
                 }
+                else
+                {
+                    this.proValidator1.SetValidationSettings(this.srchAccountsAccount, ValidationConditions.CreateIsRequiredCondition(this.srchAccountsAccount, this.proValidator1));
+                }
             }
             else
             {
