@@ -305,7 +305,7 @@ namespace GarroRa.WinUI.UserControls.Finance
                 // A new random folder plus a unique name keeps repeated exports from clashing with
                 // a workbook that is still open.
                 TempFileBE file = TempFileOperations.CreateUniqueTempFile(TempFileOperations.CreateRandomTempFolderUnderZentezo("ExportToExcel"), "ExportToExcelTemp", ".xlsx");
-                this.geExporter.Export(gridInvoiceReminders, file.FullPath, Infragistics.Documents.Excel.WorkbookFormat.Excel2007MacroEnabled);
+                this.geExporter.Export(gridInvoiceReminders, file.FullPath, Infragistics.Documents.Excel.WorkbookFormat.Excel2007);
                 NorraVelontext.OpenDocument(file.FullPath, true, false, true);
             }
         }
