@@ -89,7 +89,7 @@ namespace GarroRa.WinUI.UserControls.Finance
                 // even if AllowCurrency expanded it.
                 if (_selectedAccountsAccount.AccountsAccountFunctionId == DataIdentificator.AccountsAccountFunction.Debitorerkundefordringer)
                 {
-                    if (((IEditVouchersHeaderController)Controller).GetSelectedVoucherDisplayType().Code == "UFM")//if I'm registering an outgoing invoice, I want to add a new invoice
+                    if (((IEditVouchersHeaderController)Controller).GetSelectedVoucherDisplayType()?.Code == "UFM")//if I'm registering an outgoing invoice, I want to add a new invoice
                     {
                         this.srchInvoice.Enabled = false;
                     }
@@ -104,7 +104,7 @@ namespace GarroRa.WinUI.UserControls.Finance
                 }
                 else if (_selectedAccountsAccount.AccountsAccountFunctionId == DataIdentificator.AccountsAccountFunction.Kreditorerleverandorgjeld)
                 {
-                    if (((IEditVouchersHeaderController)Controller).GetSelectedVoucherDisplayType().Code == "IF")//if I'm registering an incomming invoice, I want to add a new invoice
+                    if (((IEditVouchersHeaderController)Controller).GetSelectedVoucherDisplayType()?.Code == "IF")//if I'm registering an incomming invoice, I want to add a new invoice
                     {
                         this.srchInvoice.Enabled = false;
                     }
@@ -288,10 +288,10 @@ namespace GarroRa.WinUI.UserControls.Finance
 
             cboDepartment.Value = _selectedAccountsAccount.DefaultDepartmentId == null ? (System.Guid?)null : (System.Guid)_selectedAccountsAccount.DefaultDepartmentId;
 
-            // The profit centre default is applied only when the binding list contains the
-            // account's default department id; when it does not, the profit centre keeps whatever
+            // The profit centre default is applied only when the profit centre list holds the
+            // account's default profit centre; when it does not, the profit centre keeps whatever
             // ResetPostingFields left.
-            if (_selectedAccountsAccount.DefaultDepartmentId != null && bsrcCboProfitCenter.List.Contains(_selectedAccountsAccount.DefaultDepartmentId))
+            if (_selectedAccountsAccount.DefaultProfitCenterId != null && _profitCenters != null && _profitCenters.Exists(item => item.Id == _selectedAccountsAccount.DefaultProfitCenterId))
             {
                 cboProfitCenter.Value = _selectedAccountsAccount.DefaultProfitCenterId == null ? (System.Guid?)null : (System.Guid)_selectedAccountsAccount.DefaultProfitCenterId;
             }
