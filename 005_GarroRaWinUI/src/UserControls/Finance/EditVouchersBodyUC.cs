@@ -459,6 +459,7 @@ namespace GarroRa.WinUI.UserControls.Finance
                     else
                     {
                         this.ShowErrorDialog("Valuta kode mangler, sjekk at valuta er satt under faste opplysninger for regnskapet!");
+                        return;
                     }
                 }
 
