@@ -328,10 +328,10 @@ namespace GarroRa.WinUI.UserControls.Finance
                     VoucherSeriesBE series = row.ListObject as VoucherSeriesBE;
                     if (series != null)
                     {
-                        // Series with no LockedBy are disabled, and locked series stay
+                        // Series with a LockedBy are disabled, and free series stay
                         // activatable. Rows that are not VoucherSeriesBE are also left
                         // activatable.
-                        if (!series.LockedBy.HasValue)
+                        if (series.LockedBy.HasValue)
                         {
                             row.Activation = Activation.Disabled;
                         }
