@@ -161,7 +161,7 @@ namespace GarroRa.WinUI.UserControls.Finance
 
         public void ShowWarningMessage(string title, string message)
         {
-            ZentezoDialogFactory.ShowCustomMessageDialog(title, message, MessageBoxButtons.OK, RalriTia.WinForm.Forms.ProMessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+            ZentezoDialogFactory.ShowCustomMessageDialog(title, message, MessageBoxButtons.OK, RalriTia.WinForm.Forms.ProMessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
         }
 
         public void ShowErrorMessage(string title, string message)
