@@ -460,10 +460,13 @@ namespace GarroRa.WinUI.UserControls.Finance
             extraWidth += _grid.DisplayLayout.Bands[0].Columns["CodeDescription"].Width;
 
             //InvoiceService (Kompello)
-            _grid.DisplayLayout.Bands[0].Columns["InvoiceService"].Hidden = true;
-            // The hidden approval column's width is subtracted so the form grows only by the net
-            // width. Example: 70 + 200 - 30 = 240 pixels wider with the designer width of 30.
-            extraWidth -= _grid.DisplayLayout.Bands[0].Columns["InvoiceService"].Width;
+            if (!_grid.DisplayLayout.Bands[0].Columns["InvoiceService"].Hidden)
+            {
+                _grid.DisplayLayout.Bands[0].Columns["InvoiceService"].Hidden = true;
+                // The hidden approval column's width is subtracted so the form grows only by the net
+                // width. Example: 70 + 200 - 30 = 240 pixels wider with the designer width of 30.
+                extraWidth -= _grid.DisplayLayout.Bands[0].Columns["InvoiceService"].Width;
+            }
             SearchForm.Width += extraWidth;
             // Auto-fit stays off while widths are set and the form resized, so the fixed 70 and
             // 200 widths are not redistributed before the form has grown.
@@ -489,8 +492,11 @@ namespace GarroRa.WinUI.UserControls.Finance
             extraWidth -= _grid.DisplayLayout.Bands[0].Columns["CodeDescription"].Width;
 
             //InvoiceService (Kompello)
-            _grid.DisplayLayout.Bands[0].Columns["InvoiceService"].Hidden = false;
-            extraWidth += _grid.DisplayLayout.Bands[0].Columns["InvoiceService"].Width;
+            if (GarroRa.BusinessLogic.Contexts.NorraVelontext.Accounts.CompelloInvoiceApprovalEnabled.GetValueOrDefault())
+            {
+                _grid.DisplayLayout.Bands[0].Columns["InvoiceService"].Hidden = false;
+                extraWidth += _grid.DisplayLayout.Bands[0].Columns["InvoiceService"].Width;
+            }
 
             // Calling the two toggle methods alternately keeps the form width stable only if
             // column widths are not changed in between, because each subtracts the current width
