@@ -271,7 +271,7 @@ namespace GarroRa.WinUI.UserControls.Finance
             // do any hidden charge columns.
             if (e.Column.Key.ToLower().Contains("amount") || e.Column.Key.ToLower().Contains("interests") || e.Column.Key.ToLower().Contains("charge"))
             {
-                e.ExcelFormatStr = "0,00";
+                e.ExcelFormatStr = "0.00";
             }
 
             // This runs after the amount check, so a key that matches both rules gets the date
@@ -674,7 +674,7 @@ namespace GarroRa.WinUI.UserControls.Finance
             // filter applied in the spreadsheet. Example for column 6 with 40 rows:
             // =SUBTOTAL(109;G2:G41).
             worksheet.Rows[row].Cells[column].ApplyFormula($"=SUBTOTAL(109;{colDecumentMonth}{fromRow.ToString()}:{colDecumentMonth}{toRow.ToString()})");
-            worksheet.Columns[column].CellFormat.FormatString = "0,00";
+            worksheet.Columns[column].CellFormat.FormatString = "0.00";
             // Alignment is copied from the first data row, since fromRow is one-based and Rows is
             // zero-based.
             worksheet.Columns[column].CellFormat.Alignment = worksheet.Rows[fromRow - 1].Cells[column].CellFormat.Alignment;
@@ -804,6 +804,7 @@ namespace GarroRa.WinUI.UserControls.Finance
                 }
                 else
                 {
+                    toolbarManager.Tools["btnRegretSendToDebtCollection"].SharedProps.Shortcut = Shortcut.None;
                     _multiSelectConsistent = true;
                 }
 
