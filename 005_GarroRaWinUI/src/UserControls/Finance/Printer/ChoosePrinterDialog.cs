@@ -82,7 +82,15 @@ namespace GarroRa.WinUI.UserControls.Finance.Printer
         private void cboPrinter_ValueChanged(object sender, EventArgs e)
         {
             var printerSettings = new PrinterSettings();
-            printerSettings.PrinterName = (string) this.cboPrinters.SelectedItem.DataValue;
+            if (this.cboPrinters.SelectedItem == null)
+            {
+                return;
+            }
+            var printerName = (string) this.cboPrinters.SelectedItem.DataValue;
+            if (printerName != DefaultPrinterName)
+            {
+                printerSettings.PrinterName = printerName;
+            }
 
             // Cleared first so trays from the previously chosen printer do not remain.
             this.cboTrays.Items.Clear();
