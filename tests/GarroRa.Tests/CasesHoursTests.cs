@@ -1169,6 +1169,34 @@ namespace GarroRa.Tests
                 Assert.Equal(due, invoices.GetOutgoingInvoice(invoice).DueDate);
         }
 
+        // 3.10 (issue 162): with Renter hidden, the case ledger's Excel file puts the reminder charges'
+        // total under their own column, which moved one to the left.
+        [Fact]
+        public void CaseLedgerExcelTotalOfReminderChargesFollowsItsColumnWithInterestsHidden()
+        {
+            var caseCard = new Mock<IEditCaseController>();
+            caseCard.Setup(c => c.CurrentElement).Returns(new CaseSA(ServiceInfo.ActiveConnection).Get(Case1001));
+            var ledger = new EditCaseLedgerUC { Dock = System.Windows.Forms.DockStyle.Fill };
+            using (var form = new System.Windows.Forms.Form { ClientSize = new System.Drawing.Size(1200, 600) })
+            {
+                form.Controls.Add(ledger);
+                form.Show();
+                new EditCaseLedgerController(ledger, caseCard.Object);
+                System.Windows.Forms.Application.DoEvents();
+                var columns = Part<UltraGrid>(ledger, "gridOpenPosts").DisplayLayout.Bands[0].Columns;
+                columns["Interests"].Hidden = true;
+                columns["ReminderCharges"].Hidden = false;
+                ledger.ExportGridToExcel();
+                using (var book = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(NorraVelontext.OpenDocuments.Last().DocumentPath, false))
+                {
+                    var cells = book.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Cell>().ToList();
+                    string column = cells.Single(c => c.CellReference.Value.Substring(1) == "1" && c.InnerText == columns["ReminderCharges"].Header.Caption).CellReference.Value.Substring(0, 1);
+                    var total = Assert.Single(cells, c => c.CellFormula != null && c.CellReference.Value.StartsWith(column));
+                    Assert.Contains(column + "2:" + column, total.CellFormula.Text);
+                }
+            }
+        }
+
         // 3.16: the cases the card logged today are listed on the recent-cases screen with their
         // responsible and the hours the user charged on them today, as the hour card stores them.
         [Fact]
@@ -1190,6 +1218,41 @@ namespace GarroRa.Tests
                     var rows = Part<UltraGrid>(recent, "gridCaseAccessLog").Rows.ToDictionary(r => (int)r.Cells["Number"].Value);
                     Assert.Equal(new[] { 1001, 1002 }, rows.Keys.OrderBy(n => n));
                     Assert.Equal(new[] { "DL", "1:30" }, new[] { rows[1001].Cells["SA"].Text, rows[1001].Cells["Charged"].Text });
+                }
+            }
+        }
+
+        // 3.16 (issue 162): an hour without a fee registered on a listed case leaves the fee that the
+        // case's row already sums for the day.
+        [Fact]
+        public void CaseAccessLogKeepsTheDaysFeeWhenAnHourWithoutFeeIsAdded()
+        {
+            Create.View = Views;
+            using (var log = new CaseAccessLogSA(ServiceInfo.ActiveConnection))
+            using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
+            {
+                log.Save(new CaseAccessLogBE { CaseId = Case1001 });
+                Func<decimal?, HourRegistrationBE> hour = fee => new HourRegistrationBE { IsNew = true, CaseId = Case1001, CompletedBy = NorraVelontext.User.Id, WorkedMinuttes = 30, Fee = fee,
+                    CompletedDate = DateTime.Today, HourRegistrationTypeId = new Guid("5eed0000-0000-0000-0025-000000000001"), InvoiceTypeId = DataIdentificator.InvoiceType.SkalFaktureres };
+                var saved = new List<HourRegistrationBE> { hours.Save(hour(1000)) };
+                try
+                {
+                    new CaseAccessLogController(ShortlistMode.Normal);
+                    var recent = Screen<CaseAccessLogUC>();
+                    using (recent.FindForm())
+                    {
+                        Func<decimal?> dayFee = () => ((CaseAccessLogExtendedBE)Part<UltraGrid>(recent, "gridCaseAccessLog").Rows.Single(r => (int)r.Cells["Number"].Value == 1001).ListObject).Fee;
+                        decimal? before = dayFee();
+                        Assert.True(before >= 1000);
+                        saved.Add(hours.Save(hour(null)));
+                        Assert.Equal(before, dayFee());
+                    }
+                }
+                finally
+                {
+                    // The day's hours of 1001 stay as the other cases of the class expect them. They go past the
+                    // adapter, whose delete notice would reach case cards that earlier tests left listening.
+                    saved.ForEach(h => ServiceInfo.ActiveConnection.Client.DeleteHourRegistration(h.Id));
                 }
             }
         }

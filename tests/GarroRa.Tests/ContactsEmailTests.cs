@@ -293,6 +293,33 @@ namespace GarroRa.Tests
             Assert.True(card.AddressTlfUC.Digipost == true);
         }
 
+        // 2.3 (issue 162): a national id of twenty digits typed on a person's card is refused by the card's
+        // check with the too-many-digits message, as a twelve-digit one is.
+        [Fact]
+        public void TwentyDigitNationalIdIsRefusedAsTooLong()
+        {
+            new EditContactController("kari nordmann", DataIdentificator.ContactSector.Person);
+            EditContactUC card = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            card.Controls.Find("txtSocialSecurityNumber", true).Single().Text = "12345678901234567890";
+            string shown = null;
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (box == null)
+                    return;
+                shown = string.Join("\n", All(box).Select(c => c.Text));
+                All(box).OfType<Button>().First().PerformClick();
+            };
+            answer.Start();
+            bool saved = card.ValidateUserdata().Ok;
+            answer.Dispose();
+            card.FindForm().Dispose();
+
+            Assert.False(saved);
+            Assert.Contains("høyst 11 siffer", shown);
+        }
+
         // 2.13: a ledger's payment term and "Vårt kundenr." typed on the card's accounting tab are
         // saved with the contact and shown again when the card is opened anew; the number, once
         // emptied, keeps its value (it cannot be empty).
@@ -445,6 +472,40 @@ namespace GarroRa.Tests
 
             new EditContactController(Company);
             Assert.Equal(new[] { false, true }, grid().Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => (bool)r.Cells["AddedToList"].Value));
+        }
+
+        // 2.15 (issue 162): on a contact on no list, one list ticked, another ticked, the first unticked again,
+        // then Lagre: only the list still ticked is stored.
+        [Fact]
+        public void DistributionTickedAndUntickedBeforeSavingIsNotStored()
+        {
+            Func<EditContactUC> card = () => Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            Func<Infragistics.Win.UltraWinGrid.UltraGrid> grid = () => (Infragistics.Win.UltraWinGrid.UltraGrid)card().Controls.Find("gridDistribution", true).Single();
+            Action<int> tick = row =>
+            {
+                var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)card().Controls.Find("tabContact", true).Single();
+                tabs.SelectedTab = tabs.Tabs["tabDistribution"];
+                Application.DoEvents();
+                DataGridView view = grid().Controls.OfType<DataGridView>().Single();
+                Rectangle cell = view.GetCellDisplayRectangle(view.Columns["AddedToList"].Index, row, false);
+                foreach (int message in new[] { 0x201, 0x202 })
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(view, new object[] { Message.Create(view.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)((cell.Y + cell.Height / 2) << 16 | cell.X + cell.Width / 2)) });
+            };
+            ContactBE contact = Contacts.New();
+            contact.Name = "Utsendelse AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact = Contacts.Save(contact);
+            new EditContactController(contact.Id);
+            tick(0);
+            tick(1);
+            tick(0);
+            card().Save();
+            card().FindForm().Dispose();
+
+            new EditContactController(contact.Id);
+            Assert.Equal(new[] { false, true }, grid().Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => (bool)r.Cells["AddedToList"].Value));
+            card().FindForm().Dispose();
         }
 
         private static IEnumerable<Control> All(Control parent)

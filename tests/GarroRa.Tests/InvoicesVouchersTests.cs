@@ -119,6 +119,20 @@ namespace GarroRa.Tests
             return number;
         }
 
+        // 7.1 (issue 162): invoice data whose first outlay line posts 0 and a later one 250 has outlays, and they are
+        // specified as the lines ask; the printout left them out.
+        [Fact]
+        public void Job7_1_OutlaysAfterAZeroOutlayLineAreOnTheInvoice()
+        {
+            List<OutgoingInvoiceDataBE> data = new List<OutgoingInvoiceDataBE>
+            {
+                new OutgoingInvoiceDataBE { Type = "U", PostingAmount = 0m, SpecifyOutlays = true },
+                new OutgoingInvoiceDataBE { Type = "U", PostingAmount = 250m, SpecifyOutlays = true }
+            };
+            Assert.True(data.ContainsOutlays());
+            Assert.True(data.SpesifyOutlays());
+        }
+
         [Fact]
         public void Job7_1_InvoiceFromTheCasesHoursAndCostsIsNumberedStoredAndPosted()
         {
@@ -1122,6 +1136,29 @@ namespace GarroRa.Tests
         {
             focused.Focus();
             typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(focused.FindForm(), new object[] { new KeyEventArgs(key) });
+        }
+
+        // 7.1 (issue 162): an invoice's printout text is built when its costs, MVA and eight itemised outlays give more
+        // lines than the printout's 14 boxes (the 15th line threw).
+        [Fact]
+        public void Job7_1_PrintoutWithMoreLinesThanItsBoxesIsBuilt()
+        {
+            List<OutlayBE> outlays = Enumerable.Range(1, 8).Select(i => new OutlayBE { Amount = 100m, AccountsAccountNumber = 2900 + i, CostRegistrationTypeName = "Gebyr " + i, CostRegistrationTypeCode = "GEB" + i }).ToList();
+            var data = new List<OutgoingInvoiceDataBE>
+            {
+                new OutgoingInvoiceDataBE { Type = "O", AccountName = "Omkostninger", Amount = 1000m, PostingAmount = -1000m },
+                new OutgoingInvoiceDataBE { Type = "M", AccountName = "Utgående mva", Amount = 250m, PostingAmount = -250m },
+                new OutgoingInvoiceDataBE { Type = "U", AccountName = "Utlegg", Amount = 800m, PostingAmount = -800m, SpecifyOutlays = true, Outlays = outlays },
+                new OutgoingInvoiceDataBE { Type = "S", Amount = 2050m, PostingAmount = 2050m },
+            };
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (var printout = new GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice.EditOutgoingInvoicePrintoutController())
+            {
+                printout.SetDatasource(data, DataIdentificator.InvoiceMethod.VanligFaktura, false, 0m, false, new List<TextsBE>(), DataIdentificator.InvoiceLanguage.Norsk);
+                List<RalriTia.WinForm.Components.DoubleTextBox.ProDoubleTextBoxContentHolderEntity> lines = printout.GetInvoiceTextContent();
+                Assert.Contains(lines, l => l.ItemText == "Utlegg");
+                Assert.Equal(8, lines.Count(l => l.ItemText != null && l.ItemText.StartsWith("- ")));
+            }
         }
 
         // 7.1 (issue 156.1): 400 typed over a found line's Fakturabeløp and Return keep the line at -400 (the program lives on),

@@ -841,6 +841,27 @@ namespace GarroRa.Tests
             Assert.Equal("Tvistesak time", again.Controls.Find("_txtDescription", true).Single().Text);
         }
 
+        // A Beskrivelse changed after a Lagre on a fee type's card, without picking its language
+        // again, is what the next Lagre stores (issue 162): the save binds the server's copy.
+        [Fact]
+        public void FeeTypesBeskrivelseChangedAfterLagreIsStored()
+        {
+            var card = new GarroRa.WinUI.UserControls.Case.Debit.Registers.EditHourRegistrationTypeUC();
+            _view.Setup(v => v.HourRegistrationTypeEdit()).Returns(card);
+            var controller = new EditHourRegistrationTypeController(new HourRegistrationTypeSA(ServiceInfo.ActiveConnection).New());
+            card.Controls.Find("txtCode", true).Single().Text = "FHL";
+            card.Controls.Find("_txtName", true).Single().Text = "Forhandling";
+            ((ProGridCombo)card.Controls.Find("_cboHourGroup", true).Single()).Value = new Guid("5eed0000-0000-0000-0027-000000000001");
+            card.Controls.Find("_txtDescription", true).Single().Text = "Forhandling time";
+            Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+            card.Controls.Find("_txtDescription", true).Single().Text = "Forhandlingsmøte";
+            Items(card.FindForm()).First(i => i.Text == "Lagre").PerformClick();
+            var again = new GarroRa.WinUI.UserControls.Case.Debit.Registers.EditHourRegistrationTypeUC();
+            _view.Setup(v => v.HourRegistrationTypeEdit()).Returns(again);
+            new EditHourRegistrationTypeController(controller.CurrentEntity);
+            Assert.Equal("Forhandlingsmøte", again.Controls.Find("_txtDescription", true).Single().Text);
+        }
+
         // A fee type's Hovedbokskonto 3200, a result account, is saved and shown when the card is
         // opened again (15.12, issue 72.3): the card's check "above 2999" reads the account's number.
         [Fact]
@@ -1282,6 +1303,25 @@ namespace GarroRa.Tests
                 Assert.Equal(new object[] { "Costs" }, search("Costs"));
                 Assert.Equal(new object[] { "Salær etter medgått tid" }, search("MEDGÅTT"));
                 Assert.Contains("Disbursements", search(""));
+            }
+        }
+
+        // Issue 162: Enter in Fakturatekster's list opens the row picked with the keyboard, not the row of an
+        // earlier double-click or none.
+        [Fact]
+        public void InvoiceTextListEnterOpensTheKeyboardPickedRow()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (new SearchTextsController(SearchMode.Open, DataIdentificator.TextsCategory.InvoiceTexts))
+            {
+                ProGrid grid = Shown<GarroRa.WinUI.UserControls.Common.SearchTextsUC>().SearchGrid;
+                grid.ActiveRow = grid.Rows.First(r => "Costs".Equals(r.Cells["TextValue"].Value));
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid, new object[] { Message.Create(grid.Handle, 0x0102, (IntPtr)'\r', IntPtr.Zero) });
+
+                var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Common.EditTextsUC>().LastOrDefault();
+                Assert.NotNull(card);
+                Assert.Equal("Costs", card.Controls.Find("txtValue", true).Single().Text);
             }
         }
 

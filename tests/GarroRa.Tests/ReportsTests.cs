@@ -487,6 +487,46 @@ namespace GarroRa.Tests
             Assert.Contains(1691.34m, customer.Item2);
         }
 
+        // Issue 162: R48 opened from a contact sends no invoice type, its Fakturatype being "Alle" (index 0 chose the
+        // list's first real type, so the report showed only that type's lines).
+        [Fact]
+        public void ContactChargeReportStartsWithEveryInvoiceType()
+        {
+            GarroRa.WinUI.Forms.UI.Reports.ReportController.ContactReports.ShowContactChargeReport(Hansen);
+            using (var form = System.Windows.Forms.Application.OpenForms.OfType<ReportViewForm>().Last())
+            {
+                var panel = All(form).OfType<GarroRa.WinUI.Forms.Financial.Reports.ContactChargeReportPUC>().Single();
+                Assert.Null(panel.GetParameters().Single(p => p.ParameterName == "InvoiceTypeId").ParameterValue);
+            }
+        }
+
+        // Issue 162: R7 shown for 1500 (one voucher of 2028 for Hansen Ola on case 1001), then its account box emptied:
+        // a double click on a row drills down for the account the rows were loaded for (it threw NullReferenceException).
+        [Fact]
+        public void AccruedCustomerLedgerRowDrillsDownAfterItsAccountBoxIsEmptied()
+        {
+            Guid receivables = new Guid("5eed0000-0000-0023-0012-000000000002"), fee = new Guid("5eed0000-0000-0000-2202-000000003200");
+            var entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+            VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(CalteTix.DataIdentificators.DataIdentificator.Voucher.UtbetalingerElektronisk, NorraVelontext.Accounts.Id);
+            List<AccountsEntryBE> lines = new[] { Tuple.Create(receivables, 500m), Tuple.Create(fee, -500m) }.Select(l => entries.CreateAccountsEntry(NorraVelontext.Accounts.Id, l.Item1,
+                null, null, null, null, "80", SeedCase, null, null, null, null, Hansen, l.Item2, "Faktura 80", null, null, null, null, null, null, null, new DateTime(2028, 1, 10)).Single()).ToList();
+            lines.ForEach(l => { l.VoucherSeriesId = series.Id; l.VoucherNumber = series.GetVoucherNumber(2028) + 1; l.FinancialYear = 2028; l.FinancialPeriod = 1; });
+            entries.SaveList(lines);
+            Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+
+            Shown(new LedgerCustomerspesificationAccruedReportPUC(), new object[] { "txtYear", "Text", "2028", "cboFinancialPeriod", "SelectedIndex", 0 }, form =>
+            {
+                form.Show();
+                var grid = (UltraGrid)form.Controls.Find("gridReport", true).Single();
+                Assert.NotEmpty(grid.Rows);
+                form.Controls.Find("_srchAccountsAccount", true).Single().Text = "";
+                System.Windows.Forms.Application.DoEvents();
+                typeof(System.Windows.Forms.DataGridView).GetMethod("OnCellDoubleClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid.Controls.OfType<System.Windows.Forms.DataGridView>().Single(), new object[] { new System.Windows.Forms.DataGridViewCellEventArgs(0, 0) });
+                return 0;
+            });
+        }
+
         [Fact]
         public void AccumulatedHoursPanelAsksForADateBeforeItsReport()
         {

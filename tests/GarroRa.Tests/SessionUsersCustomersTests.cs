@@ -922,6 +922,23 @@ namespace GarroRa.Tests
             Assert.Equal("IF", user.PrepressedPaperTypeCode);
         }
 
+        // Issue 162: "Oppdater marger" with one margin cleared leaves the stored margins as they were
+        // instead of failing on the empty box.
+        [Fact]
+        public void UpdateMarginsWithAClearedMarginKeepsTheStoredMargins()
+        {
+            Func<int> top = () => new AccountsSA(ServiceInfo.ActiveConnection).Get(NorraVelontext.User.AccountsId.Value).InvoiceUserInfos.First().AdjustTop;
+            int before = top();
+            using (AppSettingsDialog dialog = new AppSettingsDialog())
+            {
+                dialog.Show();
+                dialog.Controls.Find("_txtJustToppkant", true).Single().Text = "";
+                ((System.Windows.Forms.Button)dialog.Controls.Find("btnUpdateMargins", true).Single()).PerformClick();
+            }
+
+            Assert.Equal(before, top());
+        }
+
         // 13.5: the trace list lists the logged messages, and one opens by its id.
         [Fact]
         public void TraceMessagesListAndOpen()

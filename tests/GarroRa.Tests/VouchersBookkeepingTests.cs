@@ -314,6 +314,45 @@ namespace GarroRa.Tests
             System.IO.Directory.Delete(folder, true);
         }
 
+        // 8.10 (issue 162): Lønn ▸ Importer lønn, a second file chosen and read (Les fil) while the first one's voucher entry
+        // is still open is refused before anything is read; Poster then posts the first file and moves that file aside, not the second.
+        [Fact]
+        public void Job8_10_SalaryFileReadWhileItsVoucherIsOpenLeavesTheOpenImportAlone()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "HL-" + Guid.NewGuid());
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "lonn1.txt"), "5000;0;0;0;;;16122026;;161226;;;41250\n1920;0;0;0;;;16122026;;161226;;;-41250\n");
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "lonn2.txt"), "5000;0;0;0;;;16122026;;161226;;;52500\n1920;0;0;0;;;16122026;;161226;;;-52500\n");
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Salary.ImportSalaryController().ChooseFolderClicked(folder);
+            List<AccountsEntryBE> posted;
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                var files = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridFiles", true).Single();
+                files.ActiveRow = files.Rows.Single(r => "lonn1.txt".Equals(r.Cells["FileName"].Value));
+                ((Button)screen.Controls.Find("btnImportFile", true).Single()).PerformClick();
+                using (Form voucher = Application.OpenForms.Cast<Form>().Last())
+                {
+                    answer.Tick += (s, e) => Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().Where(d => d.Visible).ToList().ForEach(d => d.Close());
+                    answer.Start();
+                    files.ActiveRow = files.Rows.Single(r => "lonn2.txt".Equals(r.Cells["FileName"].Value));
+                    ((Button)screen.Controls.Find("btnImportFile", true).Single()).PerformClick();
+                    answer.Stop();
+                    var series = (ProGridCombo)voucher.Controls.Find("_gcboVoucherSeries", true).Single();
+                    int year = (int)((ProCombo)voucher.Controls.Find("_cboAccountsYear", true).Single()).Value;
+                    int number = int.Parse(voucher.Controls.Find("_mtxtVoucherNumber", true).Single().Text);
+                    ((Button)voucher.Controls.Find("btnPost", true).Single(b => b.Text == "&Poster")).PerformClick();
+                    AccountsEntrySA entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
+                    posted = entries.GetAccountEntriesLimitedVoucher(Ledger, year, ((VoucherSeriesBE)series.SelectedRow.ListObject).Id, number).Select(e => entries.Get(e.Id)).ToList();
+                }
+            }
+            Assert.Equal(new[] { 412.50m }, posted.Where(e => e.AccountNumber == 5000).Select(e => e.Amount));
+            Assert.Equal(new[] { "lonn2.txt" }, System.IO.Directory.GetFiles(folder).Select(System.IO.Path.GetFileName));
+            System.IO.Directory.Delete(folder, true);
+        }
+
         [Fact]
         public void Job8_13_LockingAPeriodClosesTheYearUpToItAndUnlockingReopensIt()
         {
