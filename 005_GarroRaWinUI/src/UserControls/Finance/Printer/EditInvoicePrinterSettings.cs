@@ -61,9 +61,10 @@ namespace GarroRa.WinUI.UserControls.Finance.Printer
 
             // System settings are fetched once, when the dialog is created. The defaults button
             // uses this snapshot, not values read at click time.
-            var systemAdapter = new SystemContextSA(ServiceInfo.ActiveConnection);
-            SystemSettingElement = systemAdapter.GetSystemSettings();
-            systemAdapter.Dispose();
+            using (var systemAdapter = new SystemContextSA(ServiceInfo.ActiveConnection))
+            {
+                SystemSettingElement = systemAdapter.GetSystemSettings();
+            }
         }
 
         /// <summary>
@@ -137,8 +138,19 @@ namespace GarroRa.WinUI.UserControls.Finance.Printer
 
             // If no paper type is selected, the value falls back to the not-preprinted type.
             InvoiceUserInfo.PrepressedPaperTypeId = cboPrePressedPaperType.Value != null ? (Guid) cboPrePressedPaperType.Value : DataIdentificator.PrePressedPaperType.IkkeFortrykt;
-            InvoiceUserInfo.PrepressedPaperTypeCode = ((PrePressedPaperTypeBE) cboPrePressedPaperType.SelectedItem.ListObject).Code;
+            var paperType = cboPrePressedPaperType.SelectedItem != null ? (PrePressedPaperTypeBE) cboPrePressedPaperType.SelectedItem.ListObject : FindPaperType(InvoiceUserInfo.PrepressedPaperTypeId);
+            if (paperType != null) InvoiceUserInfo.PrepressedPaperTypeCode = paperType.Code;
             InvoiceUserInfo.NumberOfCopies = int.Parse(txtNumberOfCopies.Text);
+        }
+
+        private PrePressedPaperTypeBE FindPaperType(Guid? id)
+        {
+            foreach (var item in bsrcPrePressedPaperTypes)
+            {
+                var paperType = item as PrePressedPaperTypeBE;
+                if (paperType != null && paperType.Id == id) return paperType;
+            }
+            return null;
         }
 
         private void btnGetDefaultMargins_Click(object sender, EventArgs e)
