@@ -42,14 +42,17 @@ namespace GarroRa.WinUI.UserControls.Finance.Registers
             // Passing false refreshes the bound values only; the InvoiceTitleBE schema is kept.
             bsrcSelectedInvoiceTitle.ResetBindings(false);
 
-            // These are set after binding so the rule sees the loaded lines. Only txtLine1 is
-            // marked required, but both boxes share the either-line rule.
-            proValidator.SetValidationSettings(txtLine1, CreateValidationCondition(txtLine1, true));
+            // These are set after binding so the rule sees the loaded lines. Both boxes share the
+            // either-line rule; txtLine1 is made required at validation only while txtLine2 is empty.
+            proValidator.SetValidationSettings(txtLine1, CreateValidationCondition(txtLine1, false));
             proValidator.SetValidationSettings(txtLine2, CreateValidationCondition(txtLine2, false));
         }
 
         public override IValidationResult ValidateUserdata()
         {
+            // The validator checks no rule on an empty box unless it is required, so with both
+            // lines empty txtLine1 is required and fails.
+            proValidator.GetValidationSettings(txtLine1).IsRequired = string.IsNullOrEmpty(txtLine2.Text);
             return proValidator.Validate().IsValid ? new ValidationResult(true, Resources.SaveSuccessfull, MessageIcons.Information) : new ValidationResult(false, Resources.SaveFailed, MessageIcons.Warning);
         }
 
