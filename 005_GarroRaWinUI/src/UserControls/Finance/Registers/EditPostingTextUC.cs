@@ -29,6 +29,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Registers
 
         public EditPostingTextUC()
         {
+            ShowDeleteToolButton = true;
             InitializeComponent();
         }
 
@@ -70,7 +71,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Registers
             }
 
             ShowToolbarButtonSave = true;
-            ShowToolbarButtonDelete = true;
+            ShowToolbarButtonDelete = ShowDeleteToolButton;
             ShowToolMenuRegisters = false;
         }
 
