@@ -141,8 +141,8 @@ namespace GarroRa.WinUI.UserControls.Finance.Registers
 
         private void gridRates_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // A '.' key press in the grid asks to delete the selected rate.
-            if (e.KeyChar == '.')
+            // A '.' key press in the grid, while no cell is being edited, asks to delete the selected rate.
+            if (e.KeyChar == '.' && (gridRates.ActiveCell == null || !gridRates.ActiveCell.IsInEditMode))
             {
                 DeleteSelectedValueAddedTaxRate();
             }
