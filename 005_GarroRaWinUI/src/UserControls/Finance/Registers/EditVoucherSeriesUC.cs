@@ -194,10 +194,10 @@ namespace GarroRa.WinUI.UserControls.Finance.Registers
         {
             if (Controller.CurrentElementCopy != null && chkLocked.Checked == false)
             {
-                // Answering No to the unlock warning is what clears the lock; Yes and Cancel both
+                // Answering Yes to the unlock warning is what clears the lock; No and Cancel both
                 // put the tick back. Setting Checked back to true raises this handler again, but
                 // it does nothing when the box is checked.
-                if (UserResponse.No == ZentezoDialogFactory.ShowCustomMessageDialog("Advarsel", "Denne bilagsserien er låst. Dersom noen posterer på denne serien for øyeblikket vil du risikere å postere feil i regnskapet. Det er ikke anbefalt å låse opp en serie dersom det ikke er høyst nødvendig!" + Environment.NewLine + "Er du sikker på at du ønsker å åpne denne serien?", MessageBoxButtons.YesNoCancel, ProMessageBoxIcon.Question, MessageBoxDefaultButton.Button1))
+                if (UserResponse.Yes == ZentezoDialogFactory.ShowCustomMessageDialog("Advarsel", "Denne bilagsserien er låst. Dersom noen posterer på denne serien for øyeblikket vil du risikere å postere feil i regnskapet. Det er ikke anbefalt å låse opp en serie dersom det ikke er høyst nødvendig!" + Environment.NewLine + "Er du sikker på at du ønsker å åpne denne serien?", MessageBoxButtons.YesNoCancel, ProMessageBoxIcon.Question, MessageBoxDefaultButton.Button1))
                 {
                     Controller.CurrentElementCopy.LockedBy = null;
                     Controller.CurrentElementCopy.LockedByName = null;
@@ -245,22 +245,23 @@ namespace GarroRa.WinUI.UserControls.Finance.Registers
             // The system-generated invoice series is added without a financial year only while it
             // has no voucher numbers yet, so it holds at most one yearless row. After that it
             // falls through to the normal branch, which needs both fields.
+            int voucherNr;
             if (Controller.CurrentElementCopy.IdForVoucheSeriesDI == DataIdentificator.Voucher.UtgaendeFakturaerSystemgenerert
                 && Controller.CurrentElementCopy.VoucherNumbers.Count == 0)
             {
-                if (!string.IsNullOrEmpty(mtxtVoucherNr.Text))
+                if (!string.IsNullOrEmpty(mtxtVoucherNr.Text) && int.TryParse(mtxtVoucherNr.Text, out voucherNr))
                 {
-                    // Convert.ToInt32 throws on text that is not a number or exceeds the Int32
-                    // range. The voucher-number box has no input mask, so it can hold such text.
-                    Controller.AddNewVoucherYear(null, Convert.ToInt32(mtxtVoucherNr.Text));
+                    // The voucher-number box has no input mask, so text that is not a number or
+                    // exceeds the Int32 range is ignored.
+                    Controller.AddNewVoucherYear(null, voucherNr);
                     mtxtVoucherNr.Text = string.Empty;
                 }
             }
-            else if (!string.IsNullOrEmpty(mtxtVoucherNr.Text) && !string.IsNullOrEmpty(mtxtFinancialYear.Text))
+            else if (!string.IsNullOrEmpty(mtxtVoucherNr.Text) && !string.IsNullOrEmpty(mtxtFinancialYear.Text) && int.TryParse(mtxtVoucherNr.Text, out voucherNr))
             {
                 // The year mask "nnnn" allows at most four digits. Duplicate-year checks are left
                 // to the controller, which can call ShowDuplicateVoucherYearMessage.
-                Controller.AddNewVoucherYear(Convert.ToInt32(mtxtFinancialYear.Text), Convert.ToInt32(mtxtVoucherNr.Text));
+                Controller.AddNewVoucherYear(Convert.ToInt32(mtxtFinancialYear.Text), voucherNr);
                 mtxtVoucherNr.Text = string.Empty;
                 mtxtFinancialYear.Text = string.Empty;
             }
