@@ -58,8 +58,9 @@ namespace GarroRa.WinUI.UserControls.Finance.Registers
             {
                 AccountsAccountFunctionBE be = (AccountsAccountFunctionBE)gridFunctions.ActiveRow.ListObject;
                 // Controller is null after Unload, so a double-click arriving after unloading
-                // would throw here.
-                Controller.OpenSelectionClicked(be);
+                // is ignored here.
+                if (Controller != null)
+                    Controller.OpenSelectionClicked(be);
             }
         }
         #region Component Designer generated code
