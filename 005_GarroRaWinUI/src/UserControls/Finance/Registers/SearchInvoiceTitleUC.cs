@@ -63,8 +63,9 @@ namespace GarroRa.WinUI.UserControls.Finance.Registers
         {
             if (e.KeyChar == '\r')
             {
-                // Enter does not update Controller.ActiveRow, so the open acts on whatever row the
-                // controller already holds.
+                // Enter sets Controller.ActiveRow from the grid's active row before opening.
+                Controller.ActiveRow = gridSearchResult.ActiveRow != null
+                    ? gridSearchResult.ActiveRow.ListObject as InvoiceTitleBE : null;
                 Controller.OpenClicked();
             }
         }
