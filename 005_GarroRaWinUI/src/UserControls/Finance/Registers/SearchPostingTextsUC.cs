@@ -84,9 +84,11 @@ namespace GarroRa.WinUI.UserControls.Finance.Registers
 
         private void grid_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            // Enter opens through the controller without setting ActiveRow here.
-            if (e.KeyChar == Convert.ToChar(13))
+            // Enter sets the controller's ActiveRow from the grid's active row, then opens it; with
+            // no active row it opens nothing.
+            if (e.KeyChar == Convert.ToChar(13) && grid.ActiveRow != null)
             {
+                Controller.ActiveRow = grid.ActiveRow.ListObject as PostingTextBE;
                 Controller.OpenClicked();
             }
 
