@@ -66,6 +66,10 @@ namespace Infragistics.Win.Misc
         {
         }
 
+        public void EndUpdate()
+        {
+        }
+
         public void BeginInit()
         {
         }

@@ -547,6 +547,8 @@ namespace GarroRa.WinUI.UserControls.Finance.Remittance
                 {
                     CollapseGroupBox();
                 }
+
+                grpConfrimRemittance.EndUpdate();
             }
         }
 
