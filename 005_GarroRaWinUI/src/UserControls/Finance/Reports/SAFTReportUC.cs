@@ -126,11 +126,11 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
 
         private void SetReportPath()
         {
-            if (_controller != null)
+            if (_controller != null && cboReportType.Value != null)
             {
                 var basePath = _controller.GetDefaultPath();
-                // cboReportType.Value must be non-null here, since ToString is called on it;
-                // Initialize sets it through SetReportVersion before the user can clear it.
+                // cboReportType.Value is checked for null above, since ToString is called on it;
+                // with no version chosen the path box keeps its current text.
                 var fileName = _controller.GetDefaultFileName(cboReportType.Value.ToString());
                 saveFileDialog1.InitialDirectory = basePath;
                 // A null default path is treated as empty, so the file name alone is shown as a
