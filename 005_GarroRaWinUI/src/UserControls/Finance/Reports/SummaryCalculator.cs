@@ -123,6 +123,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
             {
                 val = 0;
             }
+            ucm.Dispose();
             ucm = null;
             return val;
         }
