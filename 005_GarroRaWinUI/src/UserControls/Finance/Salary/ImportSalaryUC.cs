@@ -52,6 +52,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Salary
         public ImportSalaryUC()
         {
             InitializeComponent();
+            Disposed += (s, e) => { if (Controller != null) Controller.Dispose(); };
         }
 
         public void CloseFormManually()
@@ -185,13 +186,11 @@ namespace GarroRa.WinUI.UserControls.Finance.Salary
         }
 
         /// <summary>
-        /// Settings are saved before the controller is disposed. This runs on every Leave, so any
-        /// later use of Controller works on a disposed object.
+        /// Settings are saved on every Leave. The controller is disposed when the control is disposed.
         /// </summary>
         private void ImportSalaryUC_Leave(object sender, EventArgs e)
         {
             Controller.SaveSettings();
-            Controller.Dispose();
         }
         #endregion
     }
