@@ -356,6 +356,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
             this.srchAccountsAccount2.SelectedItem = null;
             this.srchAccountsAccount2.Size = new System.Drawing.Size(192, 21);
             this.srchAccountsAccount2.TabIndex = 10;
+            this.srchAccountsAccount2.Tag = "Konto Ansvar";
             this.srchAccountsAccount2.UseEnterAsTab = true;
             // 
             // lblAccount2
@@ -451,6 +452,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
             this.srchAccountsAccount.SelectedItem = null;
             this.srchAccountsAccount.Size = new System.Drawing.Size(192, 21);
             this.srchAccountsAccount.TabIndex = 5;
+            this.srchAccountsAccount.Tag = "Klient Konto";
             this.srchAccountsAccount.UseEnterAsTab = true;
             this.srchAccountsAccount.ValueChanged += new System.EventHandler(this.srchAccountsAccount_ValueChanged);
             // 

@@ -257,6 +257,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
       this.srchPaymentAccount.SelectedItem = null;
       this.srchPaymentAccount.Size = new System.Drawing.Size(255, 20);
       this.srchPaymentAccount.TabIndex = 3;
+      this.srchPaymentAccount.Tag = "Betalingskonto";
       this.srchPaymentAccount.UseEnterAsTab = true;
       // 
       // btnPost
