@@ -585,7 +585,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
         }
         else if ((int)control.Value < Controller.AccountsYear)
         {
-          validationSettings.Condition = new OperatorCondition(ConditionOperator.NotEquals, control.Value, true, typeof(DateTime));
+          validationSettings.Condition = new OperatorCondition(ConditionOperator.NotEquals, control.Value, true, typeof(int));
           validationSettings.NotificationSettings.Caption = "Feil i Betalingsdato - Regnskapsår";
           validationSettings.NotificationSettings.Text = "Betalingsdato - Regnskapsår kan ikke være lavere enn Bilagsdato - Regnskapsår";
         }
@@ -606,7 +606,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
         }
         else if (((int)(cboPaymentDateYear.Value ?? 0)) == Controller.AccountsYear && ((int)control.Value) < Controller.AccountsPeriod)
         {
-          validationSettings.Condition = new OperatorCondition(ConditionOperator.NotEquals, control.Value, true, typeof(DateTime));
+          validationSettings.Condition = new OperatorCondition(ConditionOperator.NotEquals, control.Value, true, typeof(int));
           validationSettings.NotificationSettings.Caption = "Feil i Betalingsdato - Regnskapsperiode";
           validationSettings.NotificationSettings.Text = "Betalingsdato - Regnskapsperiode kan ikke være lavere enn Bilagsdato - Regnskapsperiode";
         }
