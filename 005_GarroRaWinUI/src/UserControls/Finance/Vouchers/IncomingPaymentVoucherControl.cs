@@ -204,6 +204,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
       // just before validating; InterestAndFee is checked against the amount paid.
       SetAmountValidation(txtAmount);
       SetInterestAndFeeValidation(txtInterestAndFee, Amount);
+      SetIsRequiredValidation(srchPaymentAccount);
 
       if (proValidator.Validate().IsValid)
       {
