@@ -35,6 +35,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
         private RalriTia.WinForm.Components.ProValidator proValidator;
         private RalriTia.WinForm.Components.ProTextBox txtCustomerIdNr;
         private RalriTia.WinForm.Components.ProLabel lblCustomerIdnr;
+        private DateTime? dueDateBase;
 
         int IVoucherContract.Height
         {
@@ -127,8 +128,8 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
                 // Limits the case search to cases of the selected contact.
                 this.srchCase.ContactId = selectedContact.Id;
 
-                // The due date moves on every contact selection, counting from whatever date the
-                // field holds at that moment.
+                // The due date is recalculated on every contact selection, counting from the base
+                // date rather than the date already shifted.
                 CalculateDueDate();
             }
         }
@@ -139,18 +140,20 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
         public void UpdateDueDate(DateTime datetime)
         {
             this.dueDate.DateTime = datetime;
+            this.dueDateBase = datetime;
 
         	CalculateDueDate();
         }
 
         /// <summary>
-        /// Each call adds the term to the date currently shown, not to a fixed base. A date of 10
-        /// Jan with a 14-day term becomes 24 Jan, and a second call gives 7 Feb.
+        /// Each call adds the term to a fixed base date, not to the date currently shown. A date of
+        /// 10 Jan with a 14-day term becomes 24 Jan, and a second call also gives 24 Jan.
         /// </summary>
         private void CalculateDueDate()
         {
             int paymentTerm = Controller.GetAccountsPaymentTerm();
-            this.dueDate.DateTime = this.dueDate.DateTime.AddDays(paymentTerm);
+            if (this.dueDateBase == null) { this.dueDateBase = this.dueDate.DateTime; }
+            this.dueDate.DateTime = this.dueDateBase.Value.AddDays(paymentTerm);
         }
         
         private void btnPost_Click(object sender, EventArgs e)
@@ -250,9 +253,10 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
 
         private void txtInvoiceNr_Enter(object sender, System.EventArgs e)
         {
-            // Every time the field gains focus it is overwritten with the controller's voucher
-            // number, replacing anything typed earlier.
-            this.txtInvoiceNr.Text = Controller.GetVourcherNr().ToString();
+            // When the field gains focus while empty it is filled with the controller's voucher
+            // number; anything typed earlier is kept.
+            if (string.IsNullOrEmpty(this.txtInvoiceNr.Text))
+                this.txtInvoiceNr.Text = Controller.GetVourcherNr().ToString();
         }
 
         protected override void Dispose(bool disposing)
