@@ -133,12 +133,29 @@ namespace GarroRa.WinUI.UserControls.Finance.Vouchers
             if (errorSet) return;
 
 
-            // The raw mask text is converted with Convert.ToDecimal, so text it cannot parse
-            // throws here, before any server call.
-            var amount = Convert.ToDecimal(this.mtxtTaxAmount.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw));
+            // The raw mask text is parsed before any server call, and text it cannot parse
+            // gets an error mark on its field instead.
+            decimal amount, amount2;
+            if (!decimal.TryParse(this.mtxtTaxAmount.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw), out amount))
+            {
+                error.SetError(this.mtxtTaxAmount, "Må være utfylt!");
+                errorSet = true;
+            }
+            else
+                error.SetError(this.mtxtTaxAmount, string.Empty);
+
+            if (!decimal.TryParse(this.mtxtPayrollTaxAmount.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw), out amount2))
+            {
+                error.SetError(this.mtxtPayrollTaxAmount, "Må være utfylt!");
+                errorSet = true;
+            }
+            else
+                error.SetError(this.mtxtPayrollTaxAmount, string.Empty);
+
+            if (errorSet) return;
+
             var paymentAccountsId = this.srchTaxAccountsAccount.Id.Value;
 
-            var amount2 = Convert.ToDecimal(this.mtxtPayrollTaxAmount.GetText(Infragistics.Win.UltraWinMaskedEdit.MaskMode.Raw));
             var paymentAccountsId2 = this.srchPayrollTaxAccountsAccount.Id.Value;
 
             var accountsId = SelectedAccountsId;
