@@ -57,6 +57,8 @@ namespace GarroRa.WinUI.Forms.Financial.Search
         public override void Save()
         {
             _data = this._saMoraIntrestRate.Save(_data);
+            this.bsrcCurrentData.DataSource = _data;
+            this.bsrcCurrentData.ResetBindings(false);
         }
 
         public override IValidationResult ValidateUserdata()

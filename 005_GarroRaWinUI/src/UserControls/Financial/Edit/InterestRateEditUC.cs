@@ -77,8 +77,10 @@ namespace GarroRa.WinUI.UserControls.Financial.Edit
         public override void Save()
         {
             // The server's returned copy replaces _data, so a later save sends that copy.
-            // bsrcCurrentData stays bound to whatever object LoadDatasources gave it.
+            // bsrcCurrentData is pointed at that copy so later edits reach it.
             _data = this._saIntrestRate.Save(_data);  
+            this.bsrcCurrentData.DataSource = _data;
+            this.bsrcCurrentData.ResetBindings(false);
         }
 
         /// <summary>
@@ -178,7 +180,7 @@ namespace GarroRa.WinUI.UserControls.Financial.Edit
             this.mtxtCreditRate.DisplayStyle = Infragistics.Win.EmbeddableElementDisplayStyle.Flat;
             this.mtxtCreditRate.EditAs = Infragistics.Win.UltraWinMaskedEdit.EditAsType.SingleValue;
             this.mtxtCreditRate.InfoField = null;
-            this.mtxtCreditRate.InputMask = "nn.nn";
+            this.mtxtCreditRate.InputMask = "{LOC}nn.nn";
             this.mtxtCreditRate.Location = new System.Drawing.Point(126, 56);
             this.mtxtCreditRate.Name = "mtxtCreditRate";
             this.mtxtCreditRate.PromptChar = ' ';
