@@ -700,7 +700,7 @@ namespace GarroRa.WinUI.UserControls.User
         /// </summary>
         private void HandleUsergroupChanged()
         {
-            UsergroupBE usergroupBe = cboUserGroup.SelectedItem.ListObject as UsergroupBE;
+            UsergroupBE usergroupBe = cboUserGroup.SelectedItem?.ListObject as UsergroupBE;
             if (usergroupBe != null)
             {
                 if (Controller.CurrentElementCopy.IsNew)
@@ -749,7 +749,7 @@ namespace GarroRa.WinUI.UserControls.User
 
         public void ShowErrorMessage(string message)
         {
-            ZentezoDialogFactory.ShowCustomMessageDialog(UserResource.Error, message, MessageBoxButtons.YesNo,
+            ZentezoDialogFactory.ShowCustomMessageDialog(UserResource.Error, message, MessageBoxButtons.OK,
                 ProMessageBoxIcon.Error,
                 MessageBoxDefaultButton.Button1);
         }
