@@ -25,7 +25,7 @@ namespace GarroRa.WinUI.UserControls.User
         {
             ShowToolbarButtonNew = false;
             ShowToolbarButtonSave = true;            
-            ShowToolbarButtonDelete = true;
+            ShowToolbarButtonDelete = ShowDeleteToolButton;
             ShowToolMenuRegisters = false;
         }
 
@@ -60,6 +60,7 @@ namespace GarroRa.WinUI.UserControls.User
 
         public EditUsergroupUC()
         {
+            ShowDeleteToolButton = true;
             InitializeComponent();
         }
 
