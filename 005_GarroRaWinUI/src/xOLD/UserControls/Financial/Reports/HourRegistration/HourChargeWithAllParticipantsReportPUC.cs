@@ -358,6 +358,7 @@ namespace GarroRa.WinUI.xOLD.UserControls.Financial.Reports.HourRegistration
       this._dteInvoiceFromDate.Size = new System.Drawing.Size(88, 21);
       this._dteInvoiceFromDate.TabIndex = 2;
       this._dteInvoiceFromDate.UseEnterAsTab = false;
+      this._dteInvoiceFromDate.ValueChanged += new System.EventHandler(this._dteInvoiceFromDate_ValueChanged);
       // 
       // _lblRegistrationDate
       // 
