@@ -164,9 +164,10 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
         {
             // Any failure while logging, including a missing connection or user, is swallowed so
             // the error dialog can still be shown.
+            UtilTraceMessagesSA adapter = null;
             try
             {
-                UtilTraceMessagesSA adapter = new UtilTraceMessagesSA(ServiceInfo.ActiveConnection);
+                adapter = new UtilTraceMessagesSA(ServiceInfo.ActiveConnection);
 
                 List<UtilTraceMessagesBE> listToSave = new List<UtilTraceMessagesBE>();
 
@@ -183,10 +184,16 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
                 listToSave.Add(ProException);
 
                 listToSave = adapter.SaveUtilTraceMessages(listToSave);
-
-                adapter.Dispose();
             }
             catch { }
+            finally
+            {
+                if (adapter != null)
+                {
+                    try { adapter.Dispose(); }
+                    catch { }
+                }
+            }
         }
         private void ExpandDetails()
         {            
@@ -253,8 +260,10 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
         /// <param name="e"></param>
         private void btnReport_Click(object sender, EventArgs e)
         {
-            ProExceptionReport frm = new ProExceptionReport(_screenshot, _message, _stacktrace,_formTitle);
-            frm.ShowDialog();
+            using (ProExceptionReport frm = new ProExceptionReport(_screenshot, _message, _stacktrace,_formTitle))
+            {
+                frm.ShowDialog();
+            }
         }
 
         private void btnRestart_Click(object sender, EventArgs e)
