@@ -111,10 +111,12 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
 		{
 			// The stored screenshot bytes must be an image format that Image.FromStream can
 			// decode, or the preview throws.
-			MemoryStream memStream = new MemoryStream(_screendump);
-
-			PictureViewer pv = new PictureViewer(System.Drawing.Image.FromStream(memStream));
-			pv.ShowDialog(this);		
+			using (MemoryStream memStream = new MemoryStream(_screendump))
+			using (System.Drawing.Image image = System.Drawing.Image.FromStream(memStream))
+			using (PictureViewer pv = new PictureViewer(image))
+			{
+				pv.ShowDialog(this);
+			}
 		}
 		#endregion
 
