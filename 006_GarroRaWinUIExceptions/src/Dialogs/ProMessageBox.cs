@@ -57,6 +57,7 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
                     feilvarsler.Text = formTitle;
                 }
                 feilvarsler.ShowDialog();
+                feilvarsler.Dispose();
             }
             catch (Exception)
             {
