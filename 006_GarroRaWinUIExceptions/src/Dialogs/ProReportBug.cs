@@ -33,7 +33,7 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
         {
             FillScenarios(associatedScenarios);
 
-            if (associatedScenarios.Count > 0)
+            if (cmbAssociatedScenarios.Items.Count > 0)
             {
                 rbTilknyttetScenario.Checked = true;
             }
@@ -59,8 +59,8 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
             }
 
             // Resets to "no scenario" before the empty lists disable their radio buttons. The
-            // calling constructor then selects the associated scenario when the caller passed any
-            // ids.
+            // calling constructor then selects the associated scenario when the associated list
+            // has any.
             rbIkkeKnyttScenario.Checked = true;
 
             if (cmbOtherScenarios.Items.Count > 0)
