@@ -148,14 +148,13 @@ namespace GarroRa.WinUI.Exceptions.Dialogs {
         private Boolean ValidateRow(DataRow row) {
             Int32 iValue;
 
-            // The casts assume both cells hold strings; a DBNull or a non-string value would throw
-            // instead of showing the message.
-            if (!Int32.TryParse((String)row["ScenarioId"], out iValue)) {
+            // Both cells are read as text, so a DBNull or a non-numeric value shows the message.
+            if (!Int32.TryParse(Convert.ToString(row["ScenarioId"]), out iValue)) {
                 ProMessageBoxDialogFactory.ShowErrorDialog("ScenarioId må være et tall");
                 return false;
             }
 
-            if (!Int32.TryParse((String)row["Completion"], out iValue)) {
+            if (!Int32.TryParse(Convert.ToString(row["Completion"]), out iValue)) {
                 ProMessageBoxDialogFactory.ShowErrorDialog("Completion må være et tall");
                 return false;
             }
