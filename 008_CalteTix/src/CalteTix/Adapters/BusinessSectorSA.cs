@@ -48,7 +48,9 @@ namespace CalteTix.Adapters
             var beList = allUnFiltered.FindAll(item => item.Active);
             if (id != null && id != Guid.Empty && beList.Find(item => item.Id == id) == null)
             {
-                beList.Add(allUnFiltered.Find(item => item.Id == id));
+                var selected = allUnFiltered.Find(item => item.Id == id);
+                if (selected != null)
+                    beList.Add(selected);
             }
 
             var newItem = new BusinessSectorBE

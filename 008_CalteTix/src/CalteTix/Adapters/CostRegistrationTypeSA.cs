@@ -60,7 +60,11 @@ namespace CalteTix.Adapters
 
                 if (desiredItem == null)
                 {
-                    activeList.Add(list.Find(item => item.Id == id));
+                    var inactiveItem = list.Find(item => item.Id == id);
+                    if (inactiveItem != null)
+                    {
+                        activeList.Add(inactiveItem);
+                    }
                 }
             }
 
