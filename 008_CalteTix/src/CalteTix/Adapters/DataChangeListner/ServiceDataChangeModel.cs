@@ -79,9 +79,9 @@ namespace CalteTix.Adapters.DataChangeListner
                     }
                     catch (Exception e)
                     {
-                        // Matched on the message text, not the exception type; both sides are
-                        // uppercased with the same culture.
-                        if (e.Message.ToUpper(CultureInfo.CurrentCulture).Contains("ObjectDisposedException".ToUpper()))
+                        // Matched on the exception type or on the message text; both sides of the
+                        // text match are uppercased with the same culture.
+                        if (e is ObjectDisposedException || e.Message.ToUpper(CultureInfo.CurrentCulture).Contains("ObjectDisposedException".ToUpper()))
                         {
                             // A listener that failed this way is dropped and never called again.
                             _listeners.RemoveAt(i);
