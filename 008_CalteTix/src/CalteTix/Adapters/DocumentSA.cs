@@ -45,7 +45,7 @@ namespace CalteTix.Adapters
         public DocumentBE Get(Action<int, string> progress, int progressMin, int progressMax, Guid id)
         {
             DocumentBE result = _contract.GetDocumentWithoutFile(id);
-            var unread = result.UnRead;
+            var unread = result?.UnRead;
 
             if (result != null && result.File == null)
             {
@@ -81,7 +81,7 @@ namespace CalteTix.Adapters
         public DocumentBE GetWithoutFileData(Guid id)
         {
             DocumentBE result = _contract.GetDocumentWithoutFile(id);
-            var unread = result.UnRead;
+            var unread = result?.UnRead;
             if (result != null && result.File == null)
             {
                 if (result.FileId != null)
@@ -321,7 +321,7 @@ namespace CalteTix.Adapters
                         currentPart[0].FileData = null;
                         currentPart[0] = null;
                     }
-                    currentPart.Clear();
+                    currentPart?.Clear();
                     currentPart = null;
 
                     progressCurrent += progressPart;
@@ -370,7 +370,7 @@ namespace CalteTix.Adapters
             UtilFileBE ufi = new UtilFileBE();
             ufi.IsNew = true;
             ufi.CustomerId = null;
-            ufi.Size = be.FileData.Length;
+            ufi.Size = be.FileData?.Length ?? 0;
             ufi.Name = "TempFileForFileSaving";
             ufi.Filename = be.Id.ToString().ToUpper();
             ufi.FileData = be.FileData;
