@@ -424,7 +424,8 @@ namespace CalteTix.Adapters
                             // example, rows holding "<a>" and "</a>" give "<a></a>". The result
                             // stays null when no row carries a value, because += on a null string
                             // only starts from empty once a value arrives.
-                            vat2022XML += value.ToString();
+                            if (value != null)
+                                vat2022XML += value.ToString();
                         }
                     }
                 }
@@ -464,7 +465,8 @@ namespace CalteTix.Adapters
 
                             // Built the same way as the VAT export: all values of all rows in
                             // enumeration order, and null when nothing is returned.
-                            saftXML += value.ToString();
+                            if (value != null)
+                                saftXML += value.ToString();
                         }
                     }
                 }
