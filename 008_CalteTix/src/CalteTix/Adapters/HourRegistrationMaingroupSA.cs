@@ -122,7 +122,11 @@ namespace CalteTix.Adapters
             // added twice. Example: with A active and B inactive, the id of B gives [A, B] and the
             // id of A gives [A].
             if (id != null && id != Guid.Empty && workingList.Find(item => item.Id == id) == null)
-                workingList.Add(returnList.Find(item => item.Id == id));
+            {
+                var selected = returnList.Find(item => item.Id == id);
+                if (selected != null)
+                    workingList.Add(selected);
+            }
             return workingList;
         }
     }
