@@ -112,7 +112,11 @@ namespace CalteTix.Adapters
             // active items is not added a second time.
             if (id.HasValue && id != Guid.Empty && result.Find(item => item.Id == id) == null)
             {
-                result.Add(items.Find(item => item.Id == id));
+                var extra = items.Find(item => item.Id == id);
+                if (extra != null)
+                {
+                    result.Add(extra);
+                }
             }
 
             return result;
