@@ -58,7 +58,7 @@ namespace CalteTix.Adapters
 
 		public static bool IsTampered(UtilFilePartBE utilFilePart)
 		{
-			if (!utilFilePart.TamperControl.Equals(TamperControl(utilFilePart)))
+			if (!string.Equals(utilFilePart.TamperControl, TamperControl(utilFilePart)))
 				return true;
 
 			return false;
