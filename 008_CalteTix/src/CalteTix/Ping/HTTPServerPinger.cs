@@ -52,6 +52,10 @@ namespace CalteTix.Ping
             if (ex.Status == WebExceptionStatus.ProtocolError)
             {
                Trace.WriteLine("Ping ProtocolError (" + DateTime.Now.ToString() + ")");
+               if (ex.Response != null)
+               {
+                  ex.Response.Close();
+               }
                return ServerState.Online;
             }
             if (ex.Status == WebExceptionStatus.Timeout)
