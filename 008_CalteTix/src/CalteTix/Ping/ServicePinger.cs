@@ -42,10 +42,10 @@ namespace CalteTix.Ping
             // The interval is in milliseconds and is used as the timer period. Anything below
             // 10000 (10 seconds) is rejected.
             if (interval < 10000)
-                throw new ArgumentException("interval", "Interval må være høyere enn 10000 (10 sekund)");
+                throw new ArgumentException("Interval må være høyere enn 10000 (10 sekund)", "interval");
 
             if (callback == null)
-                throw new ArgumentNullException("handler", "Parameter handler må ha en ikke NULL verdi");
+                throw new ArgumentNullException("callback", "Parameter callback må ha en ikke NULL verdi");
 
             // Starting as Online means the callback fires on the first check only if that check
             // returns something other than Online.
