@@ -105,12 +105,17 @@ namespace CalteTix
 
         internal void Disconnect()
         {
-            // A client that is already closed or faulted is neither closed nor cleared here;
-            // Connect simply replaces it.
+            // A client that is already closed is neither closed nor cleared here; a faulted one is
+            // aborted. Connect simply replaces it.
             if (Client != null && Client.State != System.ServiceModel.CommunicationState.Closed && Client.State != System.ServiceModel.CommunicationState.Faulted)
             {
                 Client.Close();
                 ((IDisposable)Client).Dispose();
+                Client = null;
+            }
+            else if (Client != null && Client.State == System.ServiceModel.CommunicationState.Faulted)
+            {
+                Client.Abort();
                 Client = null;
             }
         }
@@ -165,7 +170,8 @@ namespace CalteTix
         /// </summary>
         public void Dispose()
         {
-            Close(ServiceUri.AbsoluteUri);
+            if (ServiceUri != null)
+                Close(ServiceUri.AbsoluteUri);
             Client = null;
             Credentials = null;
             ServiceUri = null;
