@@ -95,24 +95,37 @@ namespace CalteTix
                 // The system context is fetched first because its database name is needed to
                 // rewrite the user name before the key is built.
                 SystemContextSA adapter = new SystemContextSA(connection);
-                SystemContextBE systemContextBE = adapter.Get();
-                connection.Credentials.SetUsername(ReWriteUserName(credentials.GetUsername(), systemContextBE.Settings.InitialCatalog));
-
-                string connectionKey = CreateIdentificationKey(serviceUri, connection.Credentials);
-                if (ServersConnections.ContainsKey(connectionKey))
+                try
                 {
-                    ServersConnections.Remove(connectionKey);
+                    SystemContextBE systemContextBE = adapter.Get();
+                    connection.Credentials.SetUsername(ReWriteUserName(credentials.GetUsername(), systemContextBE.Settings.InitialCatalog));
+
+                    string connectionKey = CreateIdentificationKey(serviceUri, connection.Credentials);
+                    if (ServersConnections.ContainsKey(connectionKey))
+                    {
+                        ServersConnections.Remove(connectionKey);
+                    }
+                    ServersConnections.Add(connectionKey, connection);
+
+                    // credentials and connection.Credentials are the same object. These keys therefore
+                    // equal the registry key, and RemoveOpenServerConnection unloads context and cache
+                    // together with the entry.
+                    SystemCacheBE systemCacheBE = adapter.GetCacheData();
+                    ZentezoSDKContext.InitializeContext(CreateIdentificationKey(serviceUri, credentials), systemContextBE);
+                    ZentezoSDKCache.InitializeCache(CreateIdentificationKey(serviceUri, credentials), systemCacheBE);
                 }
-                ServersConnections.Add(connectionKey, connection);
-
-                // credentials and connection.Credentials are the same object. These keys therefore
-                // equal the registry key, and RemoveOpenServerConnection unloads context and cache
-                // together with the entry.
-                SystemCacheBE systemCacheBE = adapter.GetCacheData();
-                ZentezoSDKContext.InitializeContext(CreateIdentificationKey(serviceUri, credentials), systemContextBE);
-                ZentezoSDKCache.InitializeCache(CreateIdentificationKey(serviceUri, credentials), systemCacheBE);
-
-                adapter.Dispose();
+                catch
+                {
+                    ZentezoServiceConnection registered;
+                    if (ServersConnections.TryGetValue(CreateIdentificationKey(serviceUri, connection.Credentials), out registered) && registered == connection)
+                        RemoveOpenServerConnection(serviceUri, connection.Credentials);
+                    ((object)connection as IDisposable)?.Dispose();
+                    throw;
+                }
+                finally
+                {
+                    adapter.Dispose();
+                }
             }
 
             return connection;
