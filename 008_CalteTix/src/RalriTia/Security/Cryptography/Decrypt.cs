@@ -114,9 +114,12 @@ namespace RalriTia.Security.Cryptography
         {
             // We will read the input file through a file stream:
             FileStream fsIn = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
+            FileStream fsOut = null;
+            try
+            {
 
             // The output file will also be accessed through a stream:
-            FileStream fsOut = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write);
+            fsOut = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
 
             // The password is used as the key. Create an Rfc2898DeriveBytes and establish the password:
             Rfc2898DeriveBytes derivedBytes = new Rfc2898DeriveBytes(password, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
@@ -151,8 +154,12 @@ namespace RalriTia.Security.Cryptography
             } while (read != 0);
 
             cs.Close();
+            }
+            finally
+            {
             fsIn.Close();
-            fsOut.Close();
+            if (fsOut != null) fsOut.Close();
+            }
         }
     }
 }
