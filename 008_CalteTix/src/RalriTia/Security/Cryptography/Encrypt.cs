@@ -112,7 +112,7 @@ namespace RalriTia.Security.Cryptography
             FileStream fsIn = new FileStream(fileIn, FileMode.Open, FileAccess.Read);
 
             // The output file will also be accessed through a stream:
-            FileStream fsOut = new FileStream(fileOut, FileMode.OpenOrCreate, FileAccess.Write);
+            FileStream fsOut = new FileStream(fileOut, FileMode.Create, FileAccess.Write);
 
             // The password is used as the key. Create an Rfc2898DeriveBytes and establish the password:
             Rfc2898DeriveBytes derivedBytes = new Rfc2898DeriveBytes(password, new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 });
