@@ -232,7 +232,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.FinancialManagement
             }
             set
             {
-                _HasBeenManaged = true;
+                _HasBeenManaged = value;
             }
         }
 
