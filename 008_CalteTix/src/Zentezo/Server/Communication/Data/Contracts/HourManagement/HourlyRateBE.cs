@@ -142,6 +142,7 @@ namespace Zentezo.Server.Communication.Data.Contracts.HourManagement {
 
         public HourlyRateBE()
         {
+            this.PropertyChanged += this_PropertyChanged;
         }
     }
 }
