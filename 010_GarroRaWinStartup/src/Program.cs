@@ -14,6 +14,7 @@ namespace GarroRa.Win.Startup
         private static SplashForm splash;
         private static Thread splashThread;
         private static bool _doNotShowSplash;
+        private static readonly object SplashLock = new object();
 
         [STAThread]
         private static void Main(string[] args)
@@ -171,14 +172,23 @@ namespace GarroRa.Win.Startup
 
         private static void StartSplash()
         {
-            if (!_doNotShowSplash)
+            SplashForm form = null;
+            lock (SplashLock)
             {
-                splash = new SplashForm();
+                if (!_doNotShowSplash)
+                {
+                    form = new SplashForm();
+                    // The handle is created on this thread so that Invoke from the main thread
+                    // is queued until the message loop below runs; the form is handed to the
+                    // main thread only then, as Main under Mono waits for it.
+                    IntPtr handle = form.Handle;
+                    splash = form;
+                }
             }
 
-            if (!_doNotShowSplash)
+            if (form != null)
             {
-                Application.Run(splash);
+                Application.Run(form);
             }
         }
 
@@ -186,17 +196,22 @@ namespace GarroRa.Win.Startup
         {
             // The flag is set before the null check so that a splash thread that has not yet
             // created its form skips showing it.
-            _doNotShowSplash = true;
-            if (splash == null)
+            SplashForm form;
+            lock (SplashLock)
+            {
+                _doNotShowSplash = true;
+                form = splash;
+                splash = null;
+            }
+            if (form == null)
             {
                 return;
             }
 
             // The form belongs to the splash thread, so closing is marshalled there before it is
             // disposed.
-            splash.Invoke(new EventHandler(splash.KillMe));
-            splash.Dispose();
-            splash = null;
+            form.Invoke(new EventHandler(form.KillMe));
+            form.Dispose();
         }
     }
 }
