@@ -204,7 +204,7 @@ namespace RalriTia.API.Outlook
             var pattern = "^(.*<body[^>]*>)(.*)$";
             // "$" is doubled so text like "$1" in the body stays literal and is not read as a
             // group reference. A null newstring inserts nothing.
-            var replacement = string.Format("$1{0}$2", newstring?.Replace("$", "$$"));
+            var replacement = string.Format("${{1}}{0}${{2}}", newstring?.Replace("$", "$$"));
             var result = Regex.Replace(html, pattern, replacement, RegexOptions.IgnoreCase | RegexOptions.Multiline);
             return result;
         }
@@ -576,11 +576,14 @@ namespace RalriTia.API.Outlook
         {
             var outlookContacts = new List<OL.ContactItem>();
             var folder = OutlookNS.GetDefaultFolder(OL.OlDefaultFolders.olFolderContacts);
-            // The cast in foreach throws if the folder holds an item that is not a ContactItem,
-            // such as a distribution list.
-            foreach(OL.ContactItem item in folder.Items)
+            // Items that are not a ContactItem, such as a distribution list, are skipped.
+            foreach(var element in folder.Items)
             {
-                outlookContacts.Add(item);
+                var item = element as OL.ContactItem;
+                if (item != null)
+                {
+                    outlookContacts.Add(item);
+                }
             }
             return outlookContacts;
         }
