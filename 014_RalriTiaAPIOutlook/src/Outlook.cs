@@ -263,7 +263,7 @@ namespace RalriTia.API.Outlook
                             }
                         }
 
-                        foreach (var attachment in email.Attachments)
+                        foreach (var attachment in email.Attachments ?? new List<IOutlookAttachment>())
                         {
                             // An attachment with no Object is added as a plain file with Outlook's
                             // default type, position and name.

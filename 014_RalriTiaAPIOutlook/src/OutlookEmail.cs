@@ -91,7 +91,7 @@ namespace RalriTia.API.Outlook
 
                 // Every attachment is added as a plain file from its path, whatever its Object
                 // holds.
-                foreach (var attachment in Attachments)
+                foreach (var attachment in Attachments ?? new List<IOutlookAttachment>())
                 {
                     mailItem.Attachments.Add(attachment.FileName, Type.Missing, Type.Missing, Type.Missing);
                 }
