@@ -20,18 +20,17 @@ namespace RalriTia.API.Outlook
 
             // Outlook registers itself under this mail client key; without the key it is taken as
             // not installed.
-            outlookRegistryKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Clients\Mail\Microsoft Outlook");
-
+            using (outlookRegistryKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Clients\Mail\Microsoft Outlook"))
             if (outlookRegistryKey != null)
             {
-                // The first value is split on backslashes and its third part parsed as the version
-                // number, e.g. "a\b\16.0" gives 16.
+                // The first value is split on backslashes and its fourth part parsed as the version
+                // number, e.g. "Software\Microsoft\Office\16.0\Outlook" gives 16.
                 var appVersion = ((string[])outlookRegistryKey.GetValue("MSIApplicationLCID"))[0].Split('\\');
                 double version;
 
                 // Parsed with the invariant culture so "16.0" reads the same on every locale;
                 // version 11 or above is accepted.
-                if (double.TryParse(appVersion[2], NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture.NumberFormat, out version) && version >= 11)
+                if (double.TryParse(appVersion[3], NumberStyles.AllowDecimalPoint, CultureInfo.InvariantCulture.NumberFormat, out version) && version >= 11)
                 {
                     return new Outlook();
                 }
