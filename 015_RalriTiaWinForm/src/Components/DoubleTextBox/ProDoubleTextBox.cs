@@ -203,7 +203,8 @@ namespace RalriTia.WinForm.Components.DoubleTextBox
             int moneySpecial = 2; // ,00
             // "#" renders zero as an empty string, so zero counts as one digit.
             int amountLength = ItemAmount.ToString("#").Length == 0 ? 1 : ItemAmount.ToString("#").Length;
-            int thousendSpace = amountLength / 4;
+            // A minus sign is no digit, so the separators are counted from the digits alone.
+            int thousendSpace = (Math.Abs(ItemAmount).ToString("#").Length - 1) / 3;
             KrString += moneySpecial;
             KrString += thousendSpace;
             KrString += amountLength;
@@ -336,7 +337,7 @@ namespace RalriTia.WinForm.Components.DoubleTextBox
             {
                 itemText1 = itemText1.Substring(0, totalLength - this.ItemText2.Length - 1);
             }
-            int currentLength = itemText1.Length + this.ItemText2.Length;
+            int currentLength = itemText1.Length + (this.ItemText2 == null ? 0 : this.ItemText2.Length);
             int spaceCount = totalLength - currentLength;
             for (int i = 0; i < spaceCount; i++)
             {
@@ -409,20 +410,20 @@ namespace RalriTia.WinForm.Components.DoubleTextBox
             // the later assignment to the other row then restores the correct selection, so the
             // selection travels with the content.
             from.IsSelected = selected2;
-            from.ItemAmountLine = line2;
-            from.ItemAmountDoubleLine = doubleLine2;
             // Text is assigned before the amount because the ItemAmount setter reads ItemText.
             from.ItemText = itemText2;
             from.ItemAmount = itemAmount2;
+            from.ItemAmountLine = line2;
+            from.ItemAmountDoubleLine = doubleLine2;
             from.ItemType = itemType2;
             from.IsInvoiceLine = isInvoiceAmount2;
             from.DataType = dataType2;
 
             to.IsSelected = selected1;
-            to.ItemAmountLine = line1;
-            to.ItemAmountDoubleLine = doubleLine1;
             to.ItemText = itemText1;
             to.ItemAmount = itemAmount1;
+            to.ItemAmountLine = line1;
+            to.ItemAmountDoubleLine = doubleLine1;
             to.ItemType = itemType1;
             to.IsInvoiceLine = isInvoiceAmount1;
             to.DataType = dataType1;
@@ -529,13 +530,13 @@ namespace RalriTia.WinForm.Components.DoubleTextBox
         }
         public void LoadContentHolder(ProDoubleTextBox textBox, ProDoubleTextBoxContentHolderEntity contentHolder)
         {
-            // Line flags and text come before the amount, matching SwitchPlace, because the
-            // ItemAmount setter reads both.
-            textBox.ItemAmountDoubleLine = contentHolder.ItemAmountDoubleLine;
-            textBox.ItemAmountLine = contentHolder.ItemAmountLine;
+            // Text comes before the amount and the line flags after it, matching SwitchPlace,
+            // because the ItemAmount setter reads the text and the line setters read the amount.
             textBox.ItemType = contentHolder.ItemType;
             textBox.ItemText = contentHolder.ItemText;
             textBox.ItemAmount = contentHolder.ItemAmount;
+            textBox.ItemAmountDoubleLine = contentHolder.ItemAmountDoubleLine;
+            textBox.ItemAmountLine = contentHolder.ItemAmountLine;
             textBox.IsInvoiceLine = contentHolder.IsInvoiceLine;
             textBox.DataType = contentHolder.DataType;
 
