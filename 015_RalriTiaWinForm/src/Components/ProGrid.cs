@@ -349,10 +349,14 @@ namespace RalriTia.WinForm.Components
             }
             if (_toolbarManager.Tools.Exists(key)) //Check if tool is in _toolbarManager.
             {
-                // The button is found through the toolbar manager by key. The delegate is removed
-                // by equality, which takes out the first matching entry in GenericDelegates.
-                _genericButtons.Remove((ButtonTool)_toolbarManager.Tools[key]);
-                GenericDelegates.Remove(procedure);
+                // The button is found through the toolbar manager by key. The delegate at the same
+                // index in GenericDelegates is removed with it.
+                int index = _genericButtons.IndexOf((ButtonTool)_toolbarManager.Tools[key]);
+                if (index >= 0)
+                {
+                    _genericButtons.RemoveAt(index);
+                    GenericDelegates.RemoveAt(index);
+                }
                 _toolbarManager.Tools.Remove(_toolbarManager.Tools[key]);
             }
             // The menu entry is removed separately because the popup keeps its own tool list.
