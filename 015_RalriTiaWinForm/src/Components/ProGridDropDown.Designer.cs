@@ -42,7 +42,7 @@ namespace RalriTia.WinForm.Components
             get
             {
                 RalriTia.WinForm.Interfaces.Components.IChangeableStatusBarText oInterface = null;
-                System.Windows.Forms.Form oForm = Parent.FindForm();
+                System.Windows.Forms.Form oForm = Parent != null ? Parent.FindForm() : null;
                 if (oForm != null)
                 {
                     if (oForm is RalriTia.WinForm.Interfaces.Components.IChangeableStatusBarText)

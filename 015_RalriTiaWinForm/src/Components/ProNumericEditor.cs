@@ -28,9 +28,8 @@ namespace RalriTia.WinForm.Components
             get
             {
                 IChangeableStatusBarText parentStatus = null;
-                // Parent is dereferenced without a null check, so this getter may only be read
-                // while the control is parented.
-                var parent = this.Parent.FindForm();
+                // An unparented control has no form, so the getter then returns null.
+                var parent = this.Parent != null ? this.Parent.FindForm() : null;
                 if (parent != null)
                 {
                     if (parent is IChangeableStatusBarText)
