@@ -32,6 +32,11 @@ namespace RalriTia.WinForm.Components
 
         private string heldText;
 
+        /// <summary>
+        /// Whether the key last pressed is Oemplus, whose character OnKeyPress checks.
+        /// </summary>
+        private bool plusKey;
+
         #endregion
         #region Constructors
 
@@ -114,6 +119,7 @@ namespace RalriTia.WinForm.Components
         protected override void OnKeyDown(KeyEventArgs e)
         {
             bool allow = true;
+            plusKey = e.KeyCode == Keys.Oemplus;
 
             // Digits count only without Shift, so Shift+digit symbols are rejected; Ctrl or Alt
             // with a digit still pass.
@@ -137,7 +143,8 @@ namespace RalriTia.WinForm.Components
                              (e.KeyCode == Keys.End);
 
             // Oemplus and Add keep the plus sign usable for international prefixes; Space
-            // separates digit groups.
+            // separates digit groups. Oemplus types '+' unshifted on a Norwegian keyboard and '='
+            // on a US one, so OnKeyPress takes only its plus sign.
             bool isSymbol = (e.KeyCode == Keys.Oemplus) ||
                             (e.KeyCode == Keys.Add) ||
                             (e.KeyCode == Keys.Space);
@@ -158,6 +165,16 @@ namespace RalriTia.WinForm.Components
                 base.OnKeyDown(e);
             }
 
+        }
+
+        protected override void OnKeyPress(KeyPressEventArgs e)
+        {
+            if (plusKey && e.KeyChar != '+')
+            {
+                e.Handled = true;
+                return;
+            }
+            base.OnKeyPress(e);
         }
 
         /// <summary>
