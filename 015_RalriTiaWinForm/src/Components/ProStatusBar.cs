@@ -114,9 +114,9 @@ namespace RalriTia.WinForm.Components
             _MessagePanel.Appearance.BackColor = Color.LightYellow;
             _MessagePanel.Appearance.BorderColor = Color.CornflowerBlue;
 
-            // The Image is concatenated as text, so this shows the object's ToString() result
-            // rather than a picture.
-            _MessagePanel.Text = " " + MessageIcon + " " + MessageText;
+            // The icon is shown as the panel's image, beside the message text.
+            _MessagePanel.Appearance.Image = MessageIcon;
+            _MessagePanel.Text = " " + MessageText;
 
             _MessagePanel.SizingMode = PanelSizingMode.Automatic;
 
