@@ -97,26 +97,28 @@ namespace RalriTia.WinForm.Factories
         /// </summary>
         public static void DelayAction(int milliseconds, ProMessageBoxDialog dialog, bool exitOnClose)
         {
-            Timer timer = new Timer();
-            if (milliseconds == 0 || milliseconds < 0) return;
-
-            timer.Interval = milliseconds;
-            timer.Enabled = true;
-            timer.Start();
-
-            // The tick stops the timer, and that ends the wait loop below.
-            timer.Tick += (s, e) =>
+            using (Timer timer = new Timer())
             {
-                timer.Enabled = false;
-                timer.Stop();
-            };
+                if (milliseconds == 0 || milliseconds < 0) return;
 
-            // With exitOnClose set, the wait ends as soon as the dialog is hidden, without waiting
-            // for the timer.
-            while (timer.Enabled)
-            {
-                Application.DoEvents();
-                if (!dialog.Visible & exitOnClose) return;
+                timer.Interval = milliseconds;
+                timer.Enabled = true;
+                timer.Start();
+
+                // The tick stops the timer, and that ends the wait loop below.
+                timer.Tick += (s, e) =>
+                {
+                    timer.Enabled = false;
+                    timer.Stop();
+                };
+
+                // With exitOnClose set, the wait ends as soon as the dialog is hidden, without waiting
+                // for the timer.
+                while (timer.Enabled)
+                {
+                    Application.DoEvents();
+                    if (!dialog.Visible & exitOnClose) return;
+                }
             }
         }
 
