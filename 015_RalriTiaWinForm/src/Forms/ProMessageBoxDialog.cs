@@ -85,6 +85,7 @@ namespace RalriTia.WinForm.Forms
         /// </summary>
         private void SetButtons(List<ProButton> buttons)
         {
+            _panelButtons.Controls.Clear();
             int maxButtonWidth = 0;
             foreach (ProButton btn in buttons)
             {
