@@ -176,8 +176,8 @@ namespace RalriTia.WinForm.Misc.BackgroundWorkerControls
             using (ProBackgroundFunc<TResult> dialog = new ProBackgroundFunc<TResult>(labelText, slowOperation))
             {
                 dialog.ShowDialog();
-                // If the operation threw, the assignment in DoWork never ran, so ReturnValue keeps
-                // default(TResult), such as null or 0.
+                // If the operation threw, ShowDialog has thrown its exception, so ReturnValue is
+                // read only after the operation returned.
                 return dialog.ReturnValue;
             }
         }
@@ -256,7 +256,7 @@ namespace RalriTia.WinForm.Misc.BackgroundWorkerControls
             using (ProBackgroundFunc<T1, T2, TResult> dialog = new ProBackgroundFunc<T1, T2, TResult>(labelText, slowOperation, param1, param2))
             {
                 dialog.ShowDialog();
-                // Holds default(TResult) when the func ended with an exception.
+                // Not reached when the func ended with an exception: ShowDialog throws it.
                 return dialog.ReturnValue;
             }
         }
@@ -419,6 +419,7 @@ namespace RalriTia.WinForm.Misc.BackgroundWorkerControls
     {
         // ---------------------------------------------------------------------
         private readonly BackgroundWorker _backgroundWorker;
+        private Exception _error;
         // ---------------------------------------------------------------------
         protected ProBackgroundWorkerGui()
             : this(string.Empty)
@@ -478,6 +479,23 @@ namespace RalriTia.WinForm.Misc.BackgroundWorkerControls
             _backgroundWorker.RunWorkerAsync();
         }
         // ---------------------------------------------------------------------
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            // The dialog stays open until the work has completed.
+            if (_backgroundWorker.IsBusy)
+                e.Cancel = true;
+            base.OnFormClosing(e);
+        }
+        // ---------------------------------------------------------------------
+        public new DialogResult ShowDialog()
+        {
+            DialogResult result = base.ShowDialog();
+            // An exception of the operation is passed on to the caller here.
+            if (_error != null)
+                throw _error;
+            return result;
+        }
+        // ---------------------------------------------------------------------
         private void Init()
         {
             ShowInTaskbar = false;
@@ -535,12 +553,12 @@ namespace RalriTia.WinForm.Misc.BackgroundWorkerControls
             // this must be executed in the ui thread
             BeginInvoke(new Action(Close));
 
-            // throw if there was an exception
+            // keep the exception, if there was one
             if (e.Error != null)
             {
-                // Close is queued before this rethrow, so a failing operation still leaves the
-                // dialog scheduled to close. The exception is raised on the UI thread.
-                throw e.Error;
+                // Close is queued before this, so a failing operation still leaves the
+                // dialog scheduled to close. The exception is raised when ShowDialog returns.
+                _error = e.Error;
             }
         }
         // ---------------------------------------------------------------------
