@@ -63,6 +63,11 @@ namespace RalriTia.WinForm.Misc
         {
             lock (_UpdateLock)
             {
+                if (_CursorStack == null)
+                {
+                    Cursor.Current = Cursors.Default;
+                    return;
+                }
                 Cursor.Current = _CursorStack.Count > 0 ? _CursorStack.Pop() : Cursors.Default;
                 if (_CursorStack.Count == 0)
                 {
@@ -78,6 +83,7 @@ namespace RalriTia.WinForm.Misc
     /// </summary>
     public class DisposerOfWaitCursor : IDisposable
     {
+        private bool _disposed;
         /// <summary>
         /// Pattern for dispose
         /// </summary>
@@ -95,7 +101,12 @@ namespace RalriTia.WinForm.Misc
         /// <param name="disposing"></param>
         protected virtual void Dispose(bool disposing)
         {
-            // The disposing flag is not checked; every call ends one wait.
+            // The disposing flag is not checked; only the first call ends one wait.
+            if (_disposed)
+            {
+                return;
+            }
+            _disposed = true;
             ProCursor.EndWaiting();
         }
     }
