@@ -38,7 +38,7 @@ namespace RalriTia.WinForm.UserControls
 
         public PictureBoxSizeMode SizeMode
         {
-            get { return _SizeMode; }
+            get { return pictureBox.SizeMode; }
             set
             {
                 _SizeMode = value;
