@@ -577,6 +577,46 @@ namespace GarroRa.Tests
             Assert.True(card.Controls.Find("txtName", true).Single().Enabled);
         }
 
+        // 15.15 (issue 164): a locked series' Låst unticked and the warning answered Ja is stored unlocked
+        // (Ja put the tick back, and only Nei unlocked).
+        [Fact]
+        public void LockedSeriesUntickedAndAnsweredJaIsStoredUnlocked()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            var store = new VoucherSeriesSA(ServiceInfo.ActiveConnection);
+            VoucherSeriesBE series = store.New();
+            series.Code = "LS";
+            series.Name = "Låst serie";
+            series.LockedBy = NorraVelontext.User.Id;
+            series.LockedDate = DateTime.Today;
+            series = store.Save(series);
+            new EditVoucherSeriesController(series);
+            var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.EditVoucherSeriesUC>().Last();
+            using (var answer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                answer.Tick += (s, e) => Application.OpenForms.OfType<ProMessageBoxDialog>().Where(d => d.Visible).SelectMany(AllControls).OfType<Button>().FirstOrDefault(b => b.Text == "Ja")?.PerformClick();
+                answer.Start();
+                ((ProCheckBox)card.Controls.Find("chkLocked", true).Single()).Checked = false;
+            }
+            card.Save();
+            card.FindForm().Dispose();
+            Assert.Null(store.Get(series.Id).LockedBy);
+        }
+
+        // 15.15 (issue 164): Legg til with a voucher number too large for a number adds no year, and the
+        // card goes on (it failed on the number).
+        [Fact]
+        public void VoucherNumberTooLargeAddsNoYear()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new EditVoucherSeriesController(new VoucherSeriesSA(ServiceInfo.ActiveConnection).New());
+            var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Finance.Registers.EditVoucherSeriesUC>().Last();
+            card.Controls.Find("mtxtFinancialYear", true).Single().Text = "2027";
+            card.Controls.Find("mtxtVoucherNr", true).Single().Text = "99999999999";
+            ((Button)card.Controls.Find("btnAdd", true).Single()).PerformClick();
+            Assert.Empty(card.Controller.CurrentElementCopy.VoucherNumbers);
+        }
+
         // 15.15 (issue 76.9): a stored series' Sist brukte bilagsnummer typed over in its grid is a
         // change: closing the card asks to save it, and Lagre stores the typed number.
         [Fact]
@@ -1322,6 +1362,27 @@ namespace GarroRa.Tests
                 var card = Application.OpenForms.Cast<Form>().SelectMany(AllControls).OfType<GarroRa.WinUI.UserControls.Common.EditTextsUC>().LastOrDefault();
                 Assert.NotNull(card);
                 Assert.Equal("Costs", card.Controls.Find("txtValue", true).Single().Text);
+            }
+        }
+
+        // Issue 164: Enter in Posteringstekster's list opens the row picked with the keyboard (no row was
+        // handed on, and the card failed on none).
+        [Fact]
+        public void PostingTextListEnterOpensTheKeyboardPickedRow()
+        {
+            Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            var texts = new PostingTextSA(ServiceInfo.ActiveConnection);
+            PostingTextBE text = texts.New();
+            text.Name = "Husleie mars";
+            texts.Save(text);
+            using (new SearchPostingTextsController())
+            {
+                ProGrid grid = Shown<GarroRa.WinUI.UserControls.Finance.Registers.SearchPostingTextsUC>().SearchGrid;
+                grid.ActiveRow = grid.Rows.Single(r => "Husleie mars".Equals(r.Cells["Name"].Value));
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(grid, new object[] { Message.Create(grid.Handle, 0x0102, (IntPtr)'\r', IntPtr.Zero) });
+
+                Assert.Equal("Husleie mars", Shown<GarroRa.WinUI.UserControls.Finance.Registers.EditPostingTextUC>().Controls.Find("txtName", true).Single().Text);
             }
         }
 

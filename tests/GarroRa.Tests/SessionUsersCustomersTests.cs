@@ -939,6 +939,24 @@ namespace GarroRa.Tests
             Assert.Equal(before, top());
         }
 
+        // Issue 164: invoice printer settings closed with no paper type picked take Ikke fortrykt, its id
+        // and its code (closing failed on the missing pick, and nothing was taken).
+        [Fact]
+        public void InvoicePrinterSettingsWithoutPaperTypeTakeIkkeFortrykt()
+        {
+            InvoiceUserInfoBE user = new AccountsSA(ServiceInfo.ActiveConnection).Get(NorraVelontext.User.AccountsId.Value).InvoiceUserInfos.First();
+            user.PrepressedPaperTypeId = null;
+            user.PrepressedPaperTypeCode = null;
+            using (EditInvoicePrinterSettings printer = new EditInvoicePrinterSettings(user))
+            {
+                printer.Show();
+                ((System.Windows.Forms.Button)printer.Controls.Find("btnOk", true).Single()).PerformClick();
+                printer.Close();
+            }
+            Assert.Equal(DataIdentificator.PrePressedPaperType.IkkeFortrykt, user.PrepressedPaperTypeId);
+            Assert.Equal("IF", user.PrepressedPaperTypeCode);
+        }
+
         // 13.5: the trace list lists the logged messages, and one opens by its id.
         [Fact]
         public void TraceMessagesListAndOpen()
