@@ -127,6 +127,8 @@ namespace GarroRa.WinUI.xOLD.UserControls.Case.Report.Financial {
             get { return chkAccumulated.Checked; }
         }
 
+        private bool _ownHoursOnly;
+
         public CaseChargeReportPUC(CaseBE caseToShow) {
             Guid userArea = Access.Request(DataIdentificator.UserArea.Timerapporter);
             InitializeComponent();
@@ -144,6 +146,7 @@ namespace GarroRa.WinUI.xOLD.UserControls.Case.Report.Financial {
             if (userArea == DataIdentificator.UserRightType.EgneTimer) {
                 srchUser.Id = NorraVelontext.User.Id;
                 srchUser.Enabled = false;
+                _ownHoursOnly = true;
             }
 
             gridReport.InitializeRow +=
@@ -475,7 +478,8 @@ namespace GarroRa.WinUI.xOLD.UserControls.Case.Report.Financial {
             // While an invoice number is entered, every registration type is forced on and both
             // the invoice type and user filters are cleared and locked, so the invoice number
             // alone decides the result. Clearing the number only unlocks the controls; the forced
-            // values stay in place.
+            // values stay in place. A user limited to own hours keeps the user filter locked to
+            // themselves throughout.
             if (!string.IsNullOrEmpty(txtInvoiceNo.Text)) {
                 chkOutlays.Checked = true;
                 chkOutlays.Enabled = false;
@@ -485,14 +489,16 @@ namespace GarroRa.WinUI.xOLD.UserControls.Case.Report.Financial {
                 chkHours.Enabled = false;
                 cboInvoiceType.Value = new Guid();
                 cboInvoiceType.Enabled = false;
-                srchUser.SelectedItem = null;
-                srchUser.Enabled = false;
+                if (!_ownHoursOnly) {
+                    srchUser.SelectedItem = null;
+                    srchUser.Enabled = false;
+                }
             } else {
                 chkOutlays.Enabled = true;
                 chkCosts.Enabled = true;
                 chkHours.Enabled = true;
                 cboInvoiceType.Enabled = true;
-                srchUser.Enabled = true;
+                srchUser.Enabled = !_ownHoursOnly;
             }
         }
 
