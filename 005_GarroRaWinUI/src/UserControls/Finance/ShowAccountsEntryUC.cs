@@ -562,9 +562,21 @@ namespace GarroRa.WinUI.UserControls.Finance
 
             // The sum goes two rows below the last exported row. Data is taken to start on
             // spreadsheet row 2, under the header, so it spans rows 2 to rows+1; with 50 visible
-            // rows that is M2:M51. Column 12 is passed as a fixed index and is not looked up from
-            // the Amount column's position.
-            ExcelAddSum(e.CurrentWorksheet, e.CurrentRowIndex + 1, 12, 2, rows + 1, 80);
+            // rows and Amount in column O that is O2:O51. The column is looked up from the Amount
+            // column's position among the exported columns.
+            ExcelAddSum(e.CurrentWorksheet, e.CurrentRowIndex + 1, GetExportedColumnIndex("Amount"), 2, rows + 1, 80);
+        }
+
+        private int GetExportedColumnIndex(string key)
+        {
+            // The exporter writes the shown columns in their visible order, so the column's sheet
+            // index is the number of shown columns placed before it.
+            UltraGridColumn column = _grid.DisplayLayout.Bands[0].Columns[key];
+            int index = 0;
+            foreach (UltraGridColumn other in _grid.DisplayLayout.Bands[0].Columns)
+                if (!other.Hidden && other.Header.VisiblePosition < column.Header.VisiblePosition)
+                    index++;
+            return index;
         }
 
         private void ExcelAddSum(Worksheet worksheet, int row, int column, int fromRow, int toRow, int width)
