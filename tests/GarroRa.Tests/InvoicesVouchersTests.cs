@@ -620,6 +620,32 @@ namespace GarroRa.Tests
             }
         }
 
+        // 8.17 (issue 164): the drill-down opened without its VAT column, as the accrued customer ledger opens it, exported
+        // to Excel: its total sums the Amount column (a fixed column past the last one before).
+        [Fact]
+        public void Job8_17_DrillDownExportWithoutTheVatColumnSumsTheAmounts()
+        {
+            Post(Line(Bank, -180m, "Porto"), Line(Supplies, 180m, "Porto"));
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.ShowAccountsEntryController(GarroRa.UI.Controllers.UserControls.SearchMode.CollectByAccountsIdAndAccountsAccountId,
+                Ledger, Supplies, 2026, 2026, 1, 12, null, null, null, null, null, null, true, false);
+            decimal amounts;
+            using (Form window = Application.OpenForms.Cast<Form>().Last())
+            {
+                amounts = ((Infragistics.Win.UltraWinGrid.UltraGrid)window.Controls.Find("_grid", true).Single()).Rows.Sum(r => (decimal)r.Cells["Amount"].Value);
+                ((GarroRa.WinUI.UserControls.Base.SearchBaseUserControl)window.Controls.Find("ShowAccountsEntryUC", true).Single()).ExportGridToExcel();
+            }
+            using (var book = DocumentFormat.OpenXml.Packaging.SpreadsheetDocument.Open(NorraVelontext.OpenDocuments.Last().DocumentPath, false))
+            {
+                var cells = book.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Cell>().ToList();
+                var range = System.Text.RegularExpressions.Regex.Match(cells.Single(c => c.CellFormula != null).CellFormula.Text, @"([A-Z])(\d+):[A-Z](\d+)");
+                Func<DocumentFormat.OpenXml.Spreadsheet.Cell, int> row = c => int.Parse(c.CellReference.Value.Substring(1));
+                Assert.Equal(amounts, cells.Where(c => c.CellFormula == null && c.CellValue != null && c.CellReference.Value.Substring(0, 1) == range.Groups[1].Value
+                    && row(c) >= int.Parse(range.Groups[2].Value) && row(c) <= int.Parse(range.Groups[3].Value)).Sum(c => decimal.Parse(c.CellValue.Text, System.Globalization.CultureInfo.InvariantCulture)));
+            }
+        }
+
         // R9: the overdue invoices' Forfallsdato typed as digits alone is read as the date mask takes
         // them, day, month and year in turn, and goes to the report as that day.
         [Fact]
@@ -1338,6 +1364,53 @@ namespace GarroRa.Tests
                 lines.ActiveRow = null;
                 lines.ActiveRow = lines.Rows[0];
                 Assert.Equal(new[] { "Hansen Ola", "Hansen Ola" }, new[] { field("vlblCase").Text, field("vlblContact").Text });
+            }
+        }
+
+        // 8.6 (issue 164): Utgående faktura, Fakturanummer 22798 typed, the field entered again, Foreslå: the proposal carries
+        // the typed number (entering the field put the voucher number over it).
+        [Fact]
+        public void Job8_6_TypedInvoiceNumberStaysWhenItsFieldIsEnteredAgain()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (var vouchers = new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Control panel = screen;
+                Func<string, Control> field = name => panel.Controls.Find(name, true).Single();
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)field("_gcboVoucherSeries")).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                ((RalriTia.WinForm.Components.ProCombo)field("_cboVoucherDisplayTypes")).Value = DataIdentificator.VoucherDisplayType.UtgaaendeFaktura;
+                panel = field("OutgoingInvoiceVoucherControl");
+                Action<string, string> search = (name, text) => { field(name).Text = text; ((RalriTia.WinForm.Components.ProSearchTextBox)field(name)).ExecuteSearch(); };
+                search("srchContact", "102");
+                search("srchCase", "1001");
+                field("txtInvoiceNr").Text = "22798";
+                typeof(Control).GetMethod("OnEnter", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(field("txtInvoiceNr"), new object[] { EventArgs.Empty });
+                field("txtAmount").Text = "1500";
+                ((Button)field("btnPost")).PerformClick();
+                Assert.Equal(new[] { "22798" }, vouchers.PostingEntries.Select(l => l.InvoiceNumber).Distinct());
+            }
+        }
+
+        // 8.8 (issue 164): Oppgjør skatt og arbeidsgiveravgift, Skattetrekk 5 000 and Arbeidsgiveravgift left empty, Foreslå:
+        // nothing is proposed (a FormatException before).
+        [Fact]
+        public void Job8_8_TaxSettlementWithAnEmptyAmountProposesNothing()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (var vouchers = new GarroRa.UI.Controllers.UserControls.Finance.EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                Control panel = screen;
+                Func<string, Control> field = name => panel.Controls.Find(name, true).Single();
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)field("_gcboVoucherSeries")).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                ((RalriTia.WinForm.Components.ProCombo)field("_cboVoucherDisplayTypes")).Value = DataIdentificator.VoucherDisplayType.OppgjorSkattOgArbgiveravgift;
+                panel = field("TaxSettlementVoucherControl");
+                field("mtxtTaxAmount").Text = "5000";
+                ((Button)field("btnPost")).PerformClick();
+                Assert.Empty(vouchers.PostingEntries ?? new List<AccountsEntryBE>());
             }
         }
 

@@ -795,6 +795,33 @@ namespace GarroRa.Tests
             Assert.Equal(10.50m, new MoraIntrestRateSA(ServiceInfo.ActiveConnection).GetAll(NorraVelontext.Accounts.Id).Single(r => r.ActiveFrom.Date == new DateTime(2026, 3, 1)).Rate);
         }
 
+        // Rentetabell (issue 164): a new rate saved, its debit rate changed and saved again, is stored with the change (the
+        // second save sent the first save's answer, without it).
+        [Fact]
+        public void InterestRateChangedAfterItsFirstSaveIsStoredWithTheChange()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("nb-NO");
+            try
+            {
+                var screen = new GarroRa.WinUI.UserControls.Financial.Edit.InterestRateEditUC(new InterestRateBE { IsNew = true, AccountsId = NorraVelontext.Accounts.Id, ActiveFrom = new DateTime(2026, 4, 7) });
+                using (var form = new Form())
+                {
+                    form.Controls.Add(screen);
+                    form.Show();
+                    screen.Controls.Find("mtxtDebitRate", true).Single().Text = "8,50";
+                    screen.Save();
+                    screen.Controls.Find("mtxtDebitRate", true).Single().Text = "9,25";
+                    screen.Save();
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal(9.25m, new IntrestRateSA(ServiceInfo.ActiveConnection).GetAll(NorraVelontext.Accounts.Id).Single(r => r.ActiveFrom.Date == new DateTime(2026, 4, 7)).Debit);
+        }
+
         // The country card's in-use check (15.3): an empty code names no country, so the card's own
         // required-code message stands; a stored code is in use for a new country, not for itself.
         [Fact]
