@@ -658,6 +658,21 @@ namespace GarroRa.Tests
             Assert.Contains("Hei Ola<br>Se vedlagt.", shown.HTMLBody);
         }
 
+        // A body that begins with a digit goes in after the body tag and keeps the mail's head.
+        [Fact]
+        public void MailBodyBeginningWithADigitKeepsItsBodyTag()
+        {
+            RalriTia.API.Outlook.IOutlook outlook = RalriTia.API.Outlook.OutlookFactory.GetOutlook();
+            RalriTia.API.Outlook.IOutlookEmail email = RalriTia.API.Outlook.OutlookFactory.CreateOutlookEmail();
+            email.To = "ola.hansen@test.no";
+            email.Subject = "Vedlegg til Ola";
+            email.Body = "2 vedlegg følger.";
+
+            outlook.ShowEmail(email, true);
+
+            Assert.Contains("<body>2 vedlegg følger.", SentItems().Single(m => m.Subject == email.Subject).HTMLBody);
+        }
+
         // 5.3: the reply to a mail stored on the case goes to its sender, from the e-mail form's
         // "Åpne i Outlook", and Outlook sends it.
         [Fact]
