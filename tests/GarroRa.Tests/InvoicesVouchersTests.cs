@@ -1187,6 +1187,31 @@ namespace GarroRa.Tests
             }
         }
 
+        // 7.1 (issue 164): the Fakturabeløp line moved up over the rule line above it takes its amount along, and the rule
+        // line moved down in its place is a rule in the invoice's text (it kept the amount, with no rule).
+        [Fact]
+        public void Job7_1_PrintoutLineMovedUpOverTheRuleLineLeavesNoAmountBehind()
+        {
+            var data = new List<OutgoingInvoiceDataBE>
+            {
+                new OutgoingInvoiceDataBE { Type = "O", AccountName = "Omkostninger", Amount = 1000m, PostingAmount = -1000m },
+                new OutgoingInvoiceDataBE { Type = "S", Amount = 1000m, PostingAmount = 1000m },
+            };
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            using (var printout = new GarroRa.UI.Controllers.UserControls.Case.Debit.OutgoingInvoice.EditOutgoingInvoicePrintoutController())
+            {
+                printout.SetDatasource(data, DataIdentificator.InvoiceMethod.VanligFaktura, false, 0m, false, new List<TextsBE>(), DataIdentificator.InvoiceLanguage.Norsk);
+                var view = (Control)printout.GetType().GetField("_contract", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(printout);
+                var total = All(view).OfType<RalriTia.WinForm.Components.DoubleTextBox.ProDoubleTextBox>().Single(b => b.ItemText == "Fakturabeløp");
+                int rule = total.ItemNumber - 1;
+                total.MoveUp();
+                List<RalriTia.WinForm.Components.DoubleTextBox.ProDoubleTextBoxContentHolderEntity> lines = printout.GetInvoiceTextContent();
+                Assert.Equal("Fakturabeløp", lines.Single(l => l.ItemNumber == rule).ItemText);
+                Assert.Equal(new string('-', 21), lines.Single(l => l.ItemNumber == rule + 1).ItemText2);
+            }
+            IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+        }
+
         // 7.1 (issue 156.1): 400 typed over a found line's Fakturabeløp and Return keep the line at -400 (the program lives on),
         // and the MVA and Girobeløp follow it.
         [Fact]
