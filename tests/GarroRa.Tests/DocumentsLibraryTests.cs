@@ -977,6 +977,28 @@ namespace GarroRa.Tests
             Assert.Equal("prosesskriv-1001.docx", saved.Filename);
         }
 
+        // 4.21: a document's task opens after the document was deleted, without a document.
+        [Fact]
+        public void TaskOfADeletedDocumentStillOpens()
+        {
+            var edit = new Mock<IEditCalendarContract>();
+            edit.SetupProperty(e => e.AppointmentDocument);
+            var creator = new Mock<IViewCreator>();
+            creator.Setup(c => c.CalendarEdit()).Returns(edit.Object);
+            Create.View = creator.Object;
+            DocumentLimitedBE row = Import("fristbrev", new byte[] { 3 });
+            var calendar = new CalendarAppointmentSA(ServiceInfo.ActiveConnection);
+            var controller = new EditCalendarController(calendar.New(), Case1001, row.Id);
+            controller.CurrentElementCopy.Title = "Frist fristbrev";
+            controller.SaveClicked();
+            using (var documents = new DocumentSA(ServiceInfo.ActiveConnection))
+                documents.Delete(row.Id);
+
+            new EditCalendarController(calendar.Get(controller.CurrentElementCopy.Id), null, null);
+
+            Assert.Null(edit.Object.AppointmentDocument);
+        }
+
         // 4.22: a button added to the dynamic dialog before it shows is not covered by the upper
         // panel, so the list settings' Lagre can be clicked.
         [Fact]
