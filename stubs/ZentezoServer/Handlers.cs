@@ -21,7 +21,7 @@ namespace ZentezoServer
     using AF = CalteTix.DataIdentificators.DataIdentificator.AccountsAccountFunction;
     // Area 25: short name of the hour and cost contracts its handlers use.
     using HM = Zentezo.Server.Communication.Data.Contracts.HourManagement;
-    using LG = Zentezo.Server.Communication.Data.Contracts.Legala; // issue 146.2
+    using LG = Zentezo.Server.Communication.Data.Contracts.Legala;
 
     /// <summary>
     /// One small handler per operation whose result the client needs to go on. As licence server
@@ -123,7 +123,7 @@ namespace ZentezoServer
                 { "IdentifyDigipost", (store, op, args) => store.Items(store.Types["ContactBE"]).Any(c => Member(c, "NationalIdentityNumber") as string == (string)args[0] && (bool)Member(c, "Digipost")) },
                 // A case's short form names its responsible: the party in the Saksansvarlig role
                 // (e-mail import files a mail by the responsible's initials and the case number), and its client,
-                // counterparty and handler, as the case lists give it (issue 97.3); one stored as a short form, as stored.
+                // counterparty and handler, as the case lists give it; one stored as a short form, as stored.
                 { "GetCaseByNumber", (store, op, args) => CasesLimited(store, null, null, c => c.Number == (int)args[0]).FirstOrDefault() ?? store.Filter(op.ReturnType, op, args).FirstOrDefault() },
                 // The server runs a started job at once and marks it finished.
                 { "StartServerJob", (store, op, args) => RunServerJob(store, (Guid)args[0]) },
@@ -136,15 +136,15 @@ namespace ZentezoServer
 
                 // ---- Area 20: cases, hours and costs ----
                 // A new case gets the next case number (numbering is automatic), and is active, started
-                // today and in the user's ledger unless the card says otherwise. Its estate comes reckoned (issue 46), its parties with their phones and address as GetCase gives them (issue 50).
+                // today and in the user's ledger unless the card says otherwise. Its estate comes reckoned, its parties with their phones and address as GetCase gives them.
                 { "SaveCase", (store, op, args) => WithPartyPhones(store, WithEstateReckoned(store, SaveCase(store, op, args) as CaseBE)) },
                 // A user by initials is the user whose short form (its contact's) has exactly those initials.
                 { "GetUserByInitials", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE>(store)
                     .FirstOrDefault(u => string.Equals(u.Shortform, (string)args[0], StringComparison.OrdinalIgnoreCase)) },
-                // ---- issue 141.1a: without includeFormerEmployees ("Vis bare aktive brukere") a user whose Ansatt til lies before today is left out ----
+                // ---- Users: without includeFormerEmployees ("Vis bare aktive brukere") a user whose Ansatt til lies before today is left out ----
                 { "FindUsersLimited", (store, op, args) => store.Filter(typeof(UserLimitedBE), op, args).Cast<UserLimitedBE>()
                     .Where(u => (bool)args[1] || !(u.EmployedTo < DateTime.Today)).ToList() },
-                // ---- end of issue 141.1a ----
+                // ---- end of users ----
                 { "GetRateForUserInCase", (store, op, args) => RateForUserInCase(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0],
                     (Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE)args[1], (Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE)args[2], (decimal)args[3], (bool)args[4], (DateTime)args[5]) },
                 { "ChangeHourAndCostInvoiceType", (store, op, args) => ChangeInvoiceType(store, (Guid)args[0], (Guid)args[1]) },
@@ -164,15 +164,15 @@ namespace ZentezoServer
                 // The case search: the cases its parameters pick, with client, responsible and handler joined in;
                 // a given responsible or handler picks the cases where that contact is one of the two; the status ticks pick (CaseStatusTicked).
                 { "FindCasesNew", (store, op, args) => store.Filter(typeof(Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE), op,
-                    // ---- issue 113.1: Navn/initialer (nameInitials) is matched against the case's contacts (CaseContactNamed), not the row's own strings ----
-                    args.Select((value, n) => n == 7 || n == 1 || n == 4 || n == 3 ? null : value).ToArray()) // issue 129.7: caseTitle (1) and reference (4) as CaseTextsHeld reads them; issue 153.1b: dicipline (3) below
+                    // ---- Case search by name: Navn/initialer (nameInitials) is matched against the case's contacts (CaseContactNamed), not the row's own strings ----
+                    args.Select((value, n) => n == 7 || n == 1 || n == 4 || n == 3 ? null : value).ToArray()) // caseTitle (1) and reference (4) as CaseTextsHeld reads them; dicipline (3) below
                     .Cast<Zentezo.Server.Communication.Data.Contracts.CaseSearchResultBE>().Select(hit => CaseSearchHit(store, hit)).Where(hit => CaseContactNamed(store, hit, args))
-                    // ---- end of issue 113.1 ----
-                    // ---- issue 110.3: a picked Rolle or Rollekategori keeps the cases where a contact holds it ----
+                    // ---- end of case search by name ----
+                    // ---- Case search by role: a picked Rolle or Rollekategori keeps the cases where a contact holds it ----
                     .Where(hit => CaseRoleHeld(store, hit, args))
-                    // ---- end of issue 110.3 ----
-                    .Where(hit => CaseTextsHeld(store, hit, args)) // issue 129.7
-                    // issue 153.1b: a Fagområde (the discipline's code) keeps the cases whose disciplines hold the discipline of that code
+                    // ---- end of case search by role ----
+                    .Where(hit => CaseTextsHeld(store, hit, args))
+                    // A Fagområde (the discipline's code) keeps the cases whose disciplines hold the discipline of that code
                     .Where(hit => string.IsNullOrEmpty((string)args[3]) || (CaseOf(store, hit.Id)?.CaseDisciplines ?? new List<CaseDisciplineBE>()).Any(d => Stored<Zentezo.Server.Communication.Data.Contracts.Common.DisciplineBE>(store)
                         .Any(x => x.Id == d.DisciplineId && string.Equals(x.Code, (string)args[3], StringComparison.OrdinalIgnoreCase))))
                     .Where(hit => (((Guid?)args[2]).GetValueOrDefault() == Guid.Empty || hit.CaseResponsibleId == (Guid?)args[2] || hit.CaseHandlerId == (Guid?)args[2]) && CaseStatusTicked(store, hit.Id, args)).ToList() },
@@ -217,7 +217,7 @@ namespace ZentezoServer
                 { "GetContactByNumberOrInitials", (store, op, args) => ContactByNumberOrInitials(store, op, args) },
                 // A new claim gets the estate's next claim number; a claim comes with its status's name.
                 { "SaveBankruptcyClaim", (store, op, args) => store.Save(op.ReturnType, new object[] { NumberedClaim(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE)args[0]) }) },
-                // The recalculated estate comes with its claims as stored now, reckoned (issue 46; the client hands each one on to the estate's list).
+                // The recalculated estate comes with its claims as stored now, reckoned (the client hands each one on to the estate's list).
                 { "GetUpdatedDividendAndTotals", (store, op, args) => EstateReckoned(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE)args[0]) },
                 // ---- end of area 20 ----
 
@@ -252,7 +252,7 @@ namespace ZentezoServer
                 // A deleted document's file goes to the trash bin, from where it can be restored.
                 { "DeleteDocument", (store, op, args) => DeleteDocument(store, (Guid)args[0]) },
                 // A template keeps its file; a case document made from it gets a copy of that file.
-                // issue 100.3: the saved template carries a field per named bookmark of its file.
+                // The saved template carries a field per named bookmark of its file.
                 { "SaveDocumentTemplate", (store, op, args) => SaveWithFile(store, (DM.DocumentTemplateBE)args[0], t => t.File, (t, id) => { t.FileId = id; t.DocumentTemplateFields = TemplateFields(t, StoredFile(store, id).FileData); }) },
                 { "FindDocumentTemplates", (store, op, args) => FindDocumentTemplates(store, (string)args[0]) },
                 { "CreateCaseDocumentFromTemplate", (store, op, args) => DocumentFromTemplate(store, args) },
@@ -273,7 +273,7 @@ namespace ZentezoServer
                 // The series with the given identifier in the ledger; a fault when it has none (the client then makes it).
                 { "GetVoucherSeriesByDi", (store, op, args) => SeriesByDi(store, (Guid)args[0], (Guid)args[1]) },
                 // The server builds the entry line the client asks for from the ledger's account.
-                // issue 135.2a: a new line comes with the records of its case and contact, whose numbers the voucher shows (Saksnr, Kontaktnr), as a posted one.
+                // A new line comes with the records of its case and contact, whose numbers the voucher shows (Saksnr, Kontaktnr), as a posted one.
                 { "CreateAccountsEntry", (store, op, args) => WithCaseAndContact(store, CreateAccountsEntry(store, args)) },
                 // Posting: a voucher must balance; its lines are stored, the series' number for the year advances and
                 // the open post of an invoice paid on the receivables account goes down.
@@ -289,7 +289,7 @@ namespace ZentezoServer
                 { "GetAccountEntriesForPaymentToClientAccount", (store, op, args) => ClientAccountLines(store, args, 1) },
                 { "GetAccountEntriesForOutgoingPaymentFromClientAccount", (store, op, args) => ClientAccountLines(store, args, -1) },
                 // A manual outgoing invoice: the receivables line carries the new invoice (number, due date, KID), which
-                // is stored with its open post when the voucher is posted; and its case and contact (issue 97.4).
+                // is stored with its open post when the voucher is posted; and its case and contact.
                 { "GetAccountEntriesForOutgoingInvoice", (store, op, args) => WithCaseAndContact(store, Lines(ManualInvoice(With(Entry(store, (Guid)args[6], Function(store, (Guid)args[6], AF.Debitorerkundefordringer), (decimal)args[3], "Faktura " + args[2]),
                     (Guid?)args[0], (Guid?)args[1], (string)args[2], null), (DateTime)args[4], (string)args[5]))) },
                 // The ledger's invoices with the number (in the case and for the contact when given).
@@ -330,14 +330,14 @@ namespace ZentezoServer
                 // 2 for a notice of debt, 3 for debt collection, 4 sent to debt collection; each with its interest to the date.
                 { "GetOutgoingInvoiceOpenPostsByStatus", (store, op, args) => WithInterests(store, OpenPostsByStatus(store, (Guid?)args[0], (int)args[1], ((DateTime?)args[2] ?? DateTime.Today).Date), ((DateTime?)args[2] ?? DateTime.Today).Date) },
                 // An open post saved at a new level gets the stage's date, due date and charge from the ledger's reminder
-                // settings; one put back at invoice level keeps what the program sends (issue 144.1b).
-                // ---- issue 144.1a: a post read by its key or answered by a save carries KA/SA/SB and Renter as the list reads them, from the data as it is now ----
+                // settings; one put back at invoice level keeps what the program sends.
+                // ---- Open posts: a post read by its key or answered by a save carries KA/SA/SB and Renter as the list reads them, from the data as it is now ----
                 { "GetOutgoingInvoiceOpenPostsByPk", (store, op, args) => WithInterests(store, Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p => p.Id == (Guid)args[0]).ToList(), DateTime.Today).FirstOrDefault() },
                 { "SaveOutgoingInvoiceOpenPosts", (store, op, args) => WithInterests(store, new List<FM.OutgoingInvoiceOpenPostsBE> { SaveOpenPost(store, (FM.OutgoingInvoiceOpenPostsBE)args[0]) }, DateTime.Today)[0] },
-                // ---- end of issue 144.1a ----
-                // issue 149.2a: a contact's or case's Åpne poster (read as the store filters them) carries Renter reckoned now, as the Inkasso list does.
+                // ---- end of open posts ----
+                // A contact's or case's Åpne poster (read as the store filters them) carries Renter reckoned now, as the Inkasso list does.
                 { "GetOutgoingInvoiceOpenPosts", (store, op, args) => WithInterests(store, store.Filter(typeof(FM.OutgoingInvoiceOpenPostsBE), op, args).Cast<FM.OutgoingInvoiceOpenPostsBE>().ToList(), DateTime.Today) },
-                // Open posts by invoice number or by the customer's name; only unpaid ones when asked for open posts (issue 149.2a: with Renter reckoned now).
+                // Open posts by invoice number or by the customer's name; only unpaid ones when asked for open posts (with Renter reckoned now).
                 { "SearchOutgoingInvoiceOpenPostByNumberOrName", (store, op, args) => WithInterests(store, Stored<FM.OutgoingInvoiceOpenPostsBE>(store).Where(p =>
                     (args[0] == null || p.AccountsId == (Guid)args[0]) && (args[1] == null || p.CaseId == (Guid?)args[1]) && (args[2] == null || p.ContactId == (Guid?)args[2])
                     && (string.IsNullOrEmpty((string)args[3]) || p.Number == (string)args[3])
@@ -345,11 +345,11 @@ namespace ZentezoServer
                     && ((bool?)args[5] != true || p.RemainingAmount.GetValueOrDefault() != 0)).ToList(), DateTime.Today) },
                 // The ledger accounts with the given ids (one id: AccountsAccountSA.Get).
                 { "GetAccountsAccountsByIds", (store, op, args) => Stored<FM.AccountsAccountBE>(store).Where(a => ((List<Guid>)args[0]).Contains(a.Id)).Select(a => WithFunction(store, a)).ToList() },
-                // issue 129.5: "Slett ubrukte kontoer": the ledger's accounts on which nothing is posted are deleted; the ledger stays.
+                // "Slett ubrukte kontoer": the ledger's accounts on which nothing is posted are deleted; the ledger stays.
                 { "DeleteAccountsAccountsUnused", (store, op, args) =>
                     {
                         HashSet<Guid> used = new HashSet<Guid>(Stored<FM.AccountsEntryBE>(store).Select(e => e.AccountsAccountId));
-                        // issue 138.3c: an account is in use, too, that the ledger's account functions or settings name, or that an invoice or open post uses.
+                        // An account is in use, too, that the ledger's account functions or settings name, or that an invoice or open post uses.
                         used.UnionWith(AccountsInUse(store, (Guid)args[0]));
                         store.Remove(a => a is FM.AccountsAccountBE && ((FM.AccountsAccountBE)a).AccountsId == (Guid)args[0] && !used.Contains(((FM.AccountsAccountBE)a).Id));
                         return null;
@@ -440,7 +440,7 @@ namespace ZentezoServer
                 // is paid on the invoice its reference names (voucher series UBE); the invoices paid are answered.
                 { "ImportTelepay2FileTest", (store, op, args) => ReturnFileErrors(store, (string)args[0], (Guid)args[1]) },
                 { "ImportTelepay2File", (store, op, args) => ImportReturnFile(store, TelepayPayments((string)args[0]), (Guid)args[1]) },
-                // issue 153.1c: an ISO 20022 return file (pain.002 status report, camt.054 debit notification) is checked and
+                // An ISO 20022 return file (pain.002 status report, camt.054 debit notification) is checked and
                 // paid as the Telepay one, from the transactions the bank carried out in it.
                 { "ImportISOPain002FileTest", (store, op, args) => ReturnFileErrors(store, IsoPayments((string)args[0], false), (Guid)args[1], new List<string>()) },
                 { "ImportISOPain002File", (store, op, args) => ImportReturnFile(store, IsoPayments((string)args[0], false), (Guid)args[1]) },
@@ -474,7 +474,7 @@ namespace ZentezoServer
                 { "GetCostRegistrationTypes", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE>(store).Select(t => WithCodes(store, t)).ToList() },
                 // ---- end of area 24 ----
 
-                // ---- area: registers (issue 38) ----
+                // ---- area: registers ----
                 // A cost main group by its id; the empty id (the group of a new cost type, asked for by its card) names none.
                 { "GetCostRegistrationMaingroup", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationMaingroupBE>(store).FirstOrDefault(g => g.Id == (Guid)args[0]) },
                 // ---- end of area ----
@@ -516,28 +516,28 @@ namespace ZentezoServer
                 { "SendDigipost", (store, op, args) => SendDigipost(store, (Guid)args[0]) },
                 // ---- end of area 31 ----
 
-                // ---- Area: cases and documents (issue 42) ----
+                // ---- Area: cases and documents ----
                 // A case comes with its parties' stored AML assessments, as the case card shows them.
                 { "GetCase", (store, op, args) => WithDocumentCount(store, WithPartyPhones(store, WithAssessments(store, Stored<CaseBE>(store).FirstOrDefault(c => c.Id == (Guid)args[0])))) },
                 // ---- end of area ----
 
-                // ---- Area: contact search and customers (issue 46) ----
+                // ---- Area: contact search and customers ----
                 // The customers, and a customer's card, come with the counts of what the installation stores.
                 { "GetCustomers", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Select(c => WithStatistics(store, c))) },
                 { "GetCustomerByIdWithStat", (store, op, args) => WithStatistics(store, store.Items(op.ReturnType).FirstOrDefault(c => ContractStore.SameId(ContractStore.GetId(c), args[0]))) },
                 // ---- end of area ----
 
-                // ---- Area: bankruptcy estate (issue 46) ----
+                // ---- Area: bankruptcy estate ----
                 // The estate's totals: the number of its claims (the card counts the classes itself).
                 { "GetTotalsByEstateId", (store, op, args) => new BankruptcyClaimTotalsBE { AntallTotalt = Stored<BankruptcyClaimBE>(store).Count(c => c.BankruptcyEstateId == (Guid)args[0]) } },
                 // ---- end of area ----
 
-                // ---- Area: ledger reports (issue 46) ----
+                // ---- Area: ledger reports ----
                 // The budget's history of an account: its stored entries per year from yearFrom to yearTo.
                 { "GetAccountsBalanceLimited", (store, op, args) => AccountsBalanceLimited(store, (int)args[0], (int)args[1], (Guid)args[2], (Guid?)args[3], (Guid?)args[4]) },
                 // ---- end of area ----
 
-                // ---- Area: case key figures and ledger numbers (issue 46) ----
+                // ---- Area: case key figures and ledger numbers ----
                 // The case card's key figures, reckoned from the case's stored hours, costs, outlays, open posts and entries.
                 { "GetCaseFinanceNumbers", (store, op, args) => CaseKeyFigures(store, (Guid)args[0]) },
                 // A new ledger (a case's separate ledger too) gets the next ledger number; a number given on the card stays.
@@ -549,79 +549,79 @@ namespace ZentezoServer
                     .Where(c => c.CaseId == (Guid)args[0] && c.InvoiceId == null && c.InvoiceTypeId != DI.InvoiceType.IkkeFakturerbart).ToList() },
                 // ---- end of area ----
 
-                // ---- Area: contact links and case parties (issue 50) ----
+                // ---- Area: contact links and case parties ----
                 // A deleted contact's links (its own to its parent, and those of the contacts under it) go with it;
-                // a contact that other stored data names is refused (issue 159.1).
+                // a contact that other stored data names is refused.
                 { "DeleteContact", (store, op, args) => { RefuseContactInUse(store, (Guid)args[0]); store.Remove(c => ContractStore.SameId(ContractStore.GetId(c), args[0])
                     || c is ContactConnectionBE && (((ContactConnectionBE)c).ContactId == (Guid)args[0] || ((ContactConnectionBE)c).ParentContactId == (Guid)args[0])); return null; } },
                 // ---- end of area ----
 
-                // ---- Area: meeting rooms (issue 50) ----
+                // ---- Area: meeting rooms ----
                 // The rooms for an appointment's day and hours, each free unless a stored appointment's reservation holds it then.
                 { "GetConferenceRoomsForAppointment", (store, op, args) => RoomsForAppointment(store, (DateTime)args[0], (DateTime?)args[1], (DateTime?)args[2]) },
                 // ---- end of area ----
 
-                // ---- Area: currency rates and case document count (issue 54) ----
+                // ---- Area: currency rates and case document count ----
                 // The saved currencies, and a single currency, come with their rate in force, as the lists give them.
                 { "SaveCurrencyCodes", (store, op, args) => CurrencyCodesWithRate(((IList)store.Save(op.ReturnType, args)).Cast<object>().ToList()) },
                 { "GetCurrencyCode", (store, op, args) => CurrencyCodesWithRate(store.Items(op.ReturnType).Where(c => ContractStore.SameId(ContractStore.GetId(c), args[0])).ToList()).FirstOrDefault() },
-                // GetCase (issue 42's entry) answers the case's counters as GetCaseCounters counts them (WithDocumentCount).
+                // GetCase (the cases and documents area's entry) answers the case's counters as GetCaseCounters counts them (WithDocumentCount).
                 // ---- end of area ----
 
-                // ---- Area: new voucher series (issue 58) ----
+                // ---- Area: new voucher series ----
                 // NewVoucherSeries (area 17's entry) answers UpdateAllowed by MayChange's rule, as Get/SaveVoucherSeriess do.
                 // ---- end of area ----
 
-                // ---- Area: AML form change stamp (issue 58) ----
+                // ---- Area: AML form change stamp ----
                 // A saved AML form carries who made it and when, and who changed it last and when (Stamped).
                 { "SaveMoneyLaundering", (store, op, args) => store.Save(op.ReturnType, new object[] { Stamped(store, (MoneyLaunderingBE)args[0]) }) },
                 // A user's contact, by the user's ContactId.
                 { "GetContactByUserId", (store, op, args) => Stored<ContactBE>(store).FirstOrDefault(c => Stored<UserBE>(store).Any(u => u.Id == (Guid)args[0] && u.ContactId == c.Id)) },
                 // ---- end of area ----
 
-                // ---- Area: invoice margins (issue 62) ----
+                // ---- Area: invoice margins ----
                 // The system settings' six margin adjustments go to the invoice users of every ledger at once.
                 { "UpdateMarginsGlobally", (store, op, args) => UpdateMargins(store, args) },
                 // ---- end of area ----
 
-                // ---- Area: invoice due date (issue 69) ----
+                // ---- Area: invoice due date ----
                 // A saved invoice's due date is its open post's (the same id), which the ledgers list.
                 { "SaveOutgoingInvoice", (store, op, args) => DueDateToOpenPost(store, (FM.OutgoingInvoiceBE)store.Save(op.ReturnType, args)) },
                 // ---- end of area ----
 
-                // ---- Area: fee and cost type descriptions (issue 73.1) ----
+                // ---- Area: fee and cost type descriptions ----
                 // NewHourRegistrationType and NewCostRegistrationType (the entries at the top) build one description per
                 // invoice language (WithDescriptions): the card keeps a typed Beskrivelse in the chosen language's.
                 // ---- end of area ----
 
-                // ---- Area: salary settings (issue 79.8) ----
+                // ---- Area: salary settings ----
                 // A person's salary settings have no id: one set per person and ledger, which a save replaces.
                 { "SavePersonSalarySettings", (store, op, args) => { var s = (FM.PersonSalarySettingsBE)args[0]; store.Remove(i => i is FM.PersonSalarySettingsBE o && o.PersonId == s.PersonId && o.AccountsId == s.AccountsId); return store.Save(op.ReturnType, args); } },
                 // ---- end of area ----
 
-                // ---- Area: calendar list save (issue 82.5) ----
+                // ---- Area: calendar list save ----
                 // A row saved from the calendar list writes its three editable columns onto the stored appointment (SaveFromList).
                 { "SaveCalendarAppointmentLimited", (store, op, args) => SaveFromList(store, (CalendarAppointmentLimitedBE)args[0]) },
                 // ---- end of area ----
 
-                // ---- Area: server stand-in and seed (issue 94.6) ----
+                // ---- Area: server stand-in and seed ----
                 // A contact's supplier invoices (only those not paid unless all are asked for), each with what is left to pay of it (an invoice's RemittanceAmount; none: all of it).
                 { "GetIncommingInvoiceByContactId", (store, op, args) => store.Filter(typeof(IncommingInvoiceExtendedBE), op, args).Cast<IncommingInvoiceExtendedBE>().Select(l => WithRemaining(store, l))
                     .Where(l => (bool)args[2] || l.RemaingingBalance != 0).ToList() },
                 // ---- end of area ----
 
-                // ---- issue 97.3-5: a case's short form with its client; voucher proposal lines with their case and contact ----
+                // ---- Area: a case's short form with its client; voucher proposal lines with their case and contact ----
                 // A case's short form by its id is as the case lists give it: client, counterparty, responsible and handler joined in
                 // (the case search boxes: the client the payment voucher takes as Kontakt, an appointment's Klient, a voucher line's Sak);
                 // one stored as a short form, as stored.
                 { "GetCaseLimited", (store, op, args) => CasesLimited(store, null, null, c => c.Id == (Guid)args[0]).FirstOrDefault() ?? store.Filter(op.ReturnType, op, args).FirstOrDefault() },
-                // ---- end of issue 97.3-5 ----
+                // ---- end of area ----
 
-                // ---- issue 100.4: the library search filters each field by what it names ----
+                // ---- Area: the library search filters each field by what it names ----
                 { "FindLibraryDocuments", (store, op, args) => FindLibraryDocuments(store, args) },
-                // ---- end of issue 100.4 ----
+                // ---- end of area ----
 
-                // ---- issue 103.3: a case's estate, and a claim moved to another case's estate ----
+                // ---- Area: a case's estate, and a claim moved to another case's estate ----
                 // A case without an estate answers one without an Id (the move of a claim checks for it and shows its message).
                 { "GetBankruptcyEstateByCaseId", (store, op, args) => store.Filter(op.ReturnType, op, args).FirstOrDefault() ?? new BankruptcyEstateBE() },
                 // A moved claim is the other estate's, numbered after its claims; both estates list their claims, reckoned again.
@@ -635,32 +635,32 @@ namespace ZentezoServer
                         Stored<BankruptcyEstateBE>(store).Where(e => e.Id == from || e.Id == claim.BankruptcyEstateId).ToList().ForEach(e => EstateReckoned(store, e));
                         return claim;
                     } },
-                // ---- end of issue 103.3 ----
+                // ---- end of area ----
 
-                // ---- issue 146.2: the Legala register (its estates in the seed): the estates whose organisation number or name holds
+                // ---- Area: the Legala register (its estates in the seed): the estates whose organisation number or name holds
                 // the search text, an estate by its uuid, and a case's estate linked to one (null: done; an unknown uuid: the message) ----
                 { "LegalaSearch", (store, op, args) => Stored<LG.LegalaEstateSearchResult>(store).Where(e => new[] { e.orgnr, e.name }.Any(t => (t ?? "").IndexOf((string)args[0] ?? "", StringComparison.OrdinalIgnoreCase) >= 0)).ToList() },
                 { "LegalaGetEstate", (store, op, args) => Stored<LG.LegalaEstateSearchResult>(store).Where(e => e.uuid == (string)args[0]).Select(e => ContractStore.Copy(e, op.ReturnType)).FirstOrDefault() },
                 { "LegalaUpdateCase", (store, op, args) => LegalaUpdateCase(store, (string)args[0], (Guid)args[1]) },
-                // ---- end of issue 146.2 ----
+                // ---- end of area ----
 
-                // ---- issue 110.2: the SAF-T code list grouped by category, and a category's by group ----
+                // ---- Area: the SAF-T code list grouped by category, and a category's by group ----
                 // One row per category; one row per group of the given category, with the group's code range. (A group's
                 // codes, FindSAFTAccountMappings, and a code by its id, GetSAFTAccountMapping, are answered from the store.)
                 { "GetSAFTAccountMappingsGroupByCategoryDescription", (store, op, args) => SaftGroups(store, null, false) },
                 { "GetSAFTAccountMappingsGroupByGroupingCategory", (store, op, args) => SaftGroups(store, (string)args[0], true) },
-                // ---- end of issue 110.2 ----
+                // ---- end of area ----
 
-                // ---- issue 113.5: the invoice-text search keeps the texts that hold its text ----
+                // ---- Area: the invoice-text search keeps the texts that hold its text ----
                 // As with GetTexts the caller's type id is its list's category; a text holding the search text (any case)
                 // is kept, and an empty search text keeps all of them.
                 { "FindTexts", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.Common.TextsBE>(store).Where(t => ContractStore.SameId(t.TextCategoryId, args[0])
                     && (t.TextValue ?? "").IndexOf((string)args[1] ?? "", StringComparison.OrdinalIgnoreCase) >= 0).ToList() },
-                // ---- end of issue 113.5 ----
+                // ---- end of area ----
 
-                // ---- issue 119.4a: a saved account comes back with its currency's code, as its list rows have it ----
+                // ---- Area: a saved account comes back with its currency's code, as its list rows have it ----
                 { "SaveAccountsAccount", (store, op, args) => WithFunction(store, (FM.AccountsAccountBE)store.Save(op.ReturnType, args)) },
-                // ---- end of issue 119.4a ----
+                // ---- end of area ----
             };
 
         /// <summary>
@@ -708,7 +708,7 @@ namespace ZentezoServer
                 { "[App_GP_ProductionReport]", ProductionReport },
                 // ---- end of area 25 ----
 
-                // ---- Procedures of area: cases and documents (issue 38) ----
+                // ---- Procedures of area: cases and documents ----
                 // The financial years that have documents of the ledger (@AccountsId), one row (Year) each.
                 { "[App_GP_GetDocumentAccountsYears]", (store, values) => Stored<DM.DocumentBE>(store).Where(d => d.FinancialYear != null && Equals(d.AccountsId, values["AccountsId"]))
                     .Select(d => d.FinancialYear.Value).Distinct().OrderBy(y => y).Select(y => new Dictionary<string, object> { { "Year", y } }).ToList() },
@@ -811,23 +811,23 @@ namespace ZentezoServer
         /// <summary>
         /// The search arrives as "XML:&lt;StandardSearch&gt;&lt;ContactName&gt;...": a contact is found when
         /// each criterion with a text is in one of its texts or is its number, a Standard search field in its own
-        /// members (ContactFieldHeld, issue 129.6c); flags (True/False)
+        /// members (ContactFieldHeld); flags (True/False)
         /// filter nothing, and an empty sector means all sectors. All names are the contact's names.
         /// A CaseId names the case the search is made for: an advanced search keeps that case's parties,
-        /// and its other criteria are met as AdvancedCriteriaMet reads them (issue 122.3), not as texts.
+        /// and its other criteria are met as AdvancedCriteriaMet reads them, not as texts.
         /// </summary>
         private static object SearchContacts(ContractStore store, Type result, string searchText, Guid sector)
         {
             Type element = ContractStore.ElementType(result);
             XElement search = XElement.Parse(searchText.Substring(searchText.IndexOf(':') + 1));
             XElement caseId = search.Element("CaseId");
-            XElement advanced = search.Name == "AdvancedSearch" ? new XElement(search) : null; // issue 122.3
+            XElement advanced = search.Name == "AdvancedSearch" ? new XElement(search) : null;
             caseId?.Remove();
             List<object> parties = caseId == null || search.Name != "AdvancedSearch" ? null
                 : store.Items(store.Types["CaseContactBE"]).Where(p => Equals(Member(p, "CaseId"), new Guid(caseId.Value))).Select(p => Member(p, "ContactId")).ToList();
-            string[] criteria = search.Elements().Where(e => !ContactSearchFields.ContainsKey(e.Name.LocalName)).Select(e => e.Value.Trim()) // issue 129.6c
+            string[] criteria = search.Elements().Where(e => !ContactSearchFields.ContainsKey(e.Name.LocalName)).Select(e => e.Value.Trim())
                 .Where(v => v.Length > 0 && v != bool.TrueString && v != bool.FalseString).ToArray();
-            // issue 129.6c: the fields given, each looked for in its own members; the number-or-initials lookup (with a Shortform) finds either
+            // The fields given, each looked for in its own members; the number-or-initials lookup (with a Shortform) finds either
             XElement[] fields = search.Elements().Where(e => ContactSearchFields.ContainsKey(e.Name.LocalName) && e.Value.Trim().Length > 0).ToArray();
             PropertyInfo[] texts = element.GetProperties().Where(p => p.PropertyType == typeof(string)).ToArray();
             PropertyInfo number = element.GetProperty("Number");
@@ -842,13 +842,13 @@ namespace ZentezoServer
                     continue;
                 if (advanced != null ? AdvancedCriteriaMet(store, advanced, ContractStore.GetId(contact)) : criteria.All(c => texts.Any(t => ((string)t.GetValue(contact) ?? "").IndexOf(c, StringComparison.OrdinalIgnoreCase) >= 0)
                         || (number != null && Convert.ToString(number.GetValue(contact)) == c))
-                        && (search.Element("Shortform") != null ? fields.Any(f => ContactFieldHeld(store, contact, f)) : fields.All(f => ContactFieldHeld(store, contact, f)))) // issue 129.6c
+                        && (search.Element("Shortform") != null ? fields.Any(f => ContactFieldHeld(store, contact, f)) : fields.All(f => ContactFieldHeld(store, contact, f))))
                     found.Add(contact);
             }
             return ContractStore.ToList(element, found);
         }
 
-        // ---- issue 129.6c: the Standard search's fields, each in its own members ----
+        // ---- The Standard search's fields, each in its own members ----
         /// <summary>
         /// The members of a contact's search row that each field of the Standard search (and the number-or-initials
         /// lookup's Shortform) is looked for in.
@@ -874,29 +874,27 @@ namespace ZentezoServer
             return stored != null && ContactSearchFields[field.Name.LocalName].Select(m => Member(stored, m)).Any(v => v is string && field.Name != "Id"
                 ? ((string)v).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0 : (Convert.ToString(v) ?? "").Trim() == text);
         }
-        // ---- end of issue 129.6c ----
+        // ---- end of the Standard search's fields ----
 
-        // ---- issue 122.3: the contact search's advanced criteria ----
+        // ---- The contact search's advanced criteria ----
         /// <summary>
         /// Each criterion given is met: a postal code of one of the contact's addresses within
         /// PostalCodeFrom-PostalCodeTo (as numbers), its BusinessSectorId, CountryId and a DistributionTypeId among
         /// its distributions; with a CaseId, RoleTypeCategoryId, RoleTypeId, DisciplineId or DisciplineCodes (codes
         /// parted by commas) the contact is a party on a case (that case) in a role of that type and category, the
         /// case of that discipline. Status "P" (Passiv) finds none, as no contact is passive; IncludeUsers False leaves out
-        /// the users' contacts (the Medarbeider sector, issue 129.6b); ActiveUsers names nothing the stand-in stores and filters nothing.
+        /// the users' contacts (the Medarbeider sector); ActiveUsers names nothing the stand-in stores and filters nothing.
         /// </summary>
         private static bool AdvancedCriteriaMet(ContractStore store, XElement search, object id)
         {
-            // issue 125.2a: nothing makes a contact passive, so every stored contact is active: Status "P" (Passiv)
+            // Nothing makes a contact passive, so every stored contact is active: Status "P" (Passiv)
             // finds none, "A" (Aktiv) and "X" (Alle) find all.
             if ((string)search.Element("Status") == "P")
                 return false;
-            // end of issue 125.2a
             ContactBE contact = Stored<ContactBE>(store).FirstOrDefault(c => ContractStore.SameId(c.Id, id));
-            // issue 129.6b: Inkluder brukere unticked leaves out the users' contacts (the Medarbeider sector)
+            // Inkluder brukere unticked leaves out the users' contacts (the Medarbeider sector)
             if ((string)search.Element("IncludeUsers") == bool.FalseString && contact?.ContactSectorId == DI.ContactSector.Medarbeider)
                 return false;
-            // end of issue 129.6b
             Func<string, IEnumerable<object>, bool> among = (name, values) => search.Element(name) == null || values.Contains(new Guid(search.Element(name).Value));
             string[] codes = ((string)search.Element("DisciplineCodes") ?? "").Split(',').Select(c => c.Trim()).ToArray();
             object[] disciplines = Stored<Zentezo.Server.Communication.Data.Contracts.Common.DisciplineBE>(store)
@@ -911,7 +909,7 @@ namespace ZentezoServer
                         && (search.Element("DisciplineId") == null && search.Element("DisciplineCodes") == null
                             || (CaseOf(store, p.CaseId)?.CaseDisciplines ?? new List<CaseDisciplineBE>()).Any(d => disciplines.Contains(d.DisciplineId)))));
         }
-        // ---- end of issue 122.3 ----
+        // ---- end of the contact search's advanced criteria ----
 
         /// <summary>
         /// The ledger's accounts year of the given year gets the last closed period; the ledger is
@@ -1191,10 +1189,10 @@ namespace ZentezoServer
             object contact = args[0];
             if ((int)Member(contact, "Number") == 0)
                 type.GetProperty("Number").SetValue(contact, store.Items(type).Select(c => (int)Member(c, "Number")).DefaultIfEmpty(0).Max() + 1);
-            return WithResponsibleAndCurrency(store, store.Save(type, args)); // issue 122.4
+            return WithResponsibleAndCurrency(store, store.Save(type, args));
         }
 
-        // issue 122.4: a contact comes back with the user its ResponsibleUserId and the currency its
+        // A contact comes back with the user its ResponsibleUserId and the currency its
         // CurrencyCodeId name, which the card shows as Ansvarlig and Valuta.
         private static object WithResponsibleAndCurrency(ContractStore store, object contact)
         {
@@ -1202,7 +1200,7 @@ namespace ZentezoServer
             {
                 found.ClientResponsible = UserOf(store, found.ResponsibleUserId);
                 found.CurrencyCode = Stored<FM.CurrencyCodeBE>(store).FirstOrDefault(c => c.Id == found.CurrencyCodeId);
-                found.Addresses?.ForEach(a => a.AddressString = AddressLine(a)); // issue 149.2b: each address its text, as a party's Adresse
+                found.Addresses?.ForEach(a => a.AddressString = AddressLine(a)); // each address its text, as a party's Adresse
             }
             return contact;
         }
@@ -1228,7 +1226,7 @@ namespace ZentezoServer
                 type.GetProperty("Cases").SetValue(contact, string.Join(",", store.Items(store.Types["CaseBE"])
                     .Where(c => ((IEnumerable)Member(c, "CaseContacts") ?? new object[0]).Cast<object>().Any(p => Equals(Member(p, "ContactId"), id)))
                     .Select(c => Member(c, "Number"))));
-            return WithResponsibleAndCurrency(store, contact); // issue 122.4
+            return WithResponsibleAndCurrency(store, contact);
         }
 
         /// <summary>
@@ -1283,25 +1281,24 @@ namespace ZentezoServer
             object job = store.Items(store.Types["ServerJobBE"]).FirstOrDefault(j => Equals(ContractStore.GetId(j), id));
             if (job == null)
                 throw new FaultException("Jobben finnes ikke.");
-            // issue 145.2b: an import ("<Kind>BEFrom" Excel or Json) of contacts, cases, documents, hours or costs
+            // An import ("<Kind>BEFrom" Excel or Json) of contacts, cases, documents, hours or costs
             string kind = new[] { "Contact", "Case", "Document", "HourRegistration", "CostRegistration" }.FirstOrDefault(k => new[] { k + "BEFromExcel", k + "BEFromJson" }.Contains((string)Member(job, "Name")));
             bool import = kind != null;
             if (import)
                 job.GetType().GetProperty("RecordsAffected").SetValue(job, (int?)ImportItems(store, id, kind, (string)Member(job, "Arguments"), ((string)Member(job, "Name")).EndsWith("Excel")));
-            // issue 145.2b end
-            // issue 145.2a: the exports ("<Kind>BETo" Excel or Json) of contacts, cases, hours and costs
+            // The exports ("<Kind>BETo" Excel or Json) of contacts, cases, hours and costs
             bool export = !import && ExportItems(store, job, id);
             job.GetType().GetProperty("Failed").SetValue(job, !export && !import);
             job.GetType().GetProperty("Progress").SetValue(job, (int?)100);
             job.GetType().GetProperty("FinishedDate").SetValue(job, (DateTime?)DateTime.Now);
-            // issue 145.2c: a job the stand-in does not know ends failed with a result whose ReturnValue says so
+            // A job the stand-in does not know ends failed with a result whose ReturnValue says so
             if (true.Equals(Member(job, "Failed")))
                 store.Add(new Zentezo.Server.Communication.Data.Contracts.Utilities.ServerJobResultBE { ServerJobId = id, Number = 1, Name = (string)Member(job, "Name"), ReturnValue = string.Format("Serveren kjenner ikke jobben {0}.", Member(job, "Name")) });
             return null;
         }
 
         /// <summary>
-        /// issue 145.2a: a contact, case, hour or cost export writes the stored items whose ids its parameters list (by the
+        /// A contact, case, hour or cost export writes the stored items whose ids its parameters list (by the
         /// parameter's name: their own Id, or the items of the listed cases for CaseId) to its result file,
         /// Contacts/Cases/HourRegistrations/CostRegistrations .xlsx or .json, and counts them; false for any other job.
         /// </summary>
@@ -1378,14 +1375,13 @@ namespace ZentezoServer
             public bool Save { get; set; }
             public int? NewCounter { get; set; }
             public int? AddNumber { get; set; }
-            // issue 145.2b: the ledger chosen in the import dialog, and where a document's file is read (GenericReportController.DoImport)
+            // The ledger chosen in the import dialog, and where a document's file is read (GenericReportController.DoImport)
             public Guid? AccountsId { get; set; }
             public bool? ImportOnServer { get; set; }
             public string ServerFolder { get; set; }
-            // issue 145.2b end
         }
 
-        // issue 145.2b: the import of a kind (Contact, Case, Document, HourRegistration, CostRegistration)
+        // The import of a kind (Contact, Case, Document, HourRegistration, CostRegistration)
         /// <summary>
         /// The items of the job's file, as the exports write it (Json or a sheet; a document's
         /// metadata as the program's document export writes Documents.json or Documents.xlsx), each
@@ -1514,7 +1510,7 @@ namespace ZentezoServer
                 return documents;
             }
         }
-        // issue 145.2b end
+        // end of the import of a kind
 
         /// <summary>
         /// The contact's tree of links: the contact at the top of its parents (an entry without a parent;
@@ -1793,13 +1789,13 @@ namespace ZentezoServer
                 hit.CaseHandlerId = c.CaseHandlerId;
                 hit.CaseStatusTypeName = c.CaseStatusTypeName;
             }
-            // issue 156.3: the hit's Fagområde names the case's disciplines, as a library row's does (WithDisciplines)
+            // The hit's Fagområde names the case's disciplines, as a library row's does (WithDisciplines)
             hit.CaseDiscipline = string.Join(", ", (CaseOf(store, hit.Id)?.CaseDisciplines ?? new List<CaseDisciplineBE>())
                 .Select(d => NameOf<Zentezo.Server.Communication.Data.Contracts.Common.DisciplineBE>(store, d.DisciplineId, i => i.Id, i => i.Name)));
             return hit;
         }
 
-        // ---- issue 110.3: the case search's Rolle and Rollekategori ----
+        // ---- The case search's Rolle and Rollekategori ----
         /// <summary>
         /// With a Rolle picked (roleTypeId) the case search keeps a case where a contact holds that role, with only a
         /// Rollekategori (roleTypeCategoryId) one where a contact holds a role of that category; with Navn/initialer
@@ -1817,9 +1813,9 @@ namespace ZentezoServer
             hit.RoleCode = held == null ? null : roles.First(t => t.Id == held.RoleTypeId).Code;
             return (roleTypeId == Guid.Empty && categoryId == Guid.Empty) || held != null;
         }
-        // ---- end of issue 110.3 ----
+        // ---- end of the case search's Rolle and Rollekategori ----
 
-        // ---- issue 129.7: the case search's Referanse and Tittel/beskrivelse ----
+        // ---- The case search's Referanse and Tittel/beskrivelse ----
         /// <summary>
         /// Referanse (reference) keeps the cases whose stored reference holds it; Tittel/beskrivelse (caseTitle) those
         /// whose stored title or description holds its words, any of them with Eller (searchOrOnTitle true), all with Og.
@@ -1833,9 +1829,9 @@ namespace ZentezoServer
             return (string.IsNullOrEmpty((string)args[4]) || holds(stored?.Reference, (string)args[4]))
                 && (words.Length == 0 || ((bool)args[8] ? words.Any(inCase) : words.All(inCase)));
         }
-        // ---- end of issue 129.7 ----
+        // ---- end of the case search's Referanse and Tittel/beskrivelse ----
 
-        // ---- issue 113.1: the case search's Navn/initialer ----
+        // ---- The case search's Navn/initialer ----
         /// <summary>
         /// With Navn/initialer given and no Rolle or Rollekategori picked, the case search keeps a case where one of its
         /// contacts (parties and roles, the responsible and handler among them) has the text in its name or initials; with
@@ -1848,7 +1844,7 @@ namespace ZentezoServer
                 || (CaseOf(store, hit.Id)?.CaseContacts ?? new List<CaseContactBE>()).Any(p => !p.IsDeleted
                     && new[] { p.ContactName, p.ContactInitials }.Any(t => (t ?? "").IndexOf(name, StringComparison.OrdinalIgnoreCase) >= 0));
         }
-        // ---- end of issue 113.1 ----
+        // ---- end of the case search's Navn/initialer ----
 
         /// <summary>
         /// The given cases that may be closed (MayBeClosed) are closed today with the archive number sent,
@@ -1885,7 +1881,7 @@ namespace ZentezoServer
                     Id = c.Id, Number = c.Number, Title = c.Title, Description = c.Description, ArchiveName = c.ArchiveName, ArchiveNumber = c.ArchiveNumber ?? 0,
                     ClosedDate = c.CloseDate, StartedDate = c.StartedDate, CaseClient = c.CaseClient, CaseResponsible = c.CaseResponsible,
                     CaseAdversary = c.CaseAdversary, CaseResponsibleINI = Party(cases[c.Id], DI.RoleType.Saksansvarlig)?.ContactInitials,
-                    // issue 149.2c: Saksbeh. and Klientansv.: the Saksbehandler's initials and those of the client's Ansvarlig, as the open-post and AML lists give them
+                    // Saksbeh. and Klientansv.: the Saksbehandler's initials and those of the client's Ansvarlig, as the open-post and AML lists give them
                     CaseWorkerINI = Party(cases[c.Id], DI.RoleType.Saksbehandler)?.ContactInitials,
                     ClientResponsibleINI = Party(cases[c.Id], DI.RoleType.KlientHovedadressat) is CaseContactBE client ? WithResponsibleUser(store, client).ResponsibleUserInitials : null,
                     HourlyRate = cases[c.Id].HourlyRate, IsInternal = cases[c.Id].IsInternal ?? false
@@ -1905,7 +1901,7 @@ namespace ZentezoServer
             foreach (var c in CasesLimited(store, (Guid?)args[1], null, c => (args[2] == null || c.StartedDate >= (DateTime)args[2]) && (args[3] == null || c.StartedDate <= (DateTime)args[3])))
                 foreach (var client in cases[c.Id].CaseContacts.Where(p => !p.IsDeleted && p.RoleTypeCategoryId == CalteTix.DataIdentificators.DataIdentificator.RoleTypeCategory.Klient))
                 {
-                    WithResponsibleUser(store, client); // issue 144.1c
+                    WithResponsibleUser(store, client);
                     var saved = Stored<Zentezo.Server.Communication.Data.Contracts.Case.MoneyLaunderingBE>(store).FirstOrDefault(m => m.CaseContactId == client.Id);
                     int risk = saved?.RiskType ?? client.MoneyLaunderingRiskType ?? client.MoneyLaundering?.RiskType ?? 0;
                     Guid? type = (saved ?? client.MoneyLaundering)?.MoneyLaunderingTypeId;
@@ -1917,11 +1913,11 @@ namespace ZentezoServer
                         CaseId = c.Id, CaseNumber = c.Number, CaseTitle = c.Title, CaseContactId = client.Id, ContactName = client.ContactName, ContactNumber = client.ContactNumber,
                         StartedDate = c.StartedDate, CaseStatusTypeId = cases[c.Id].CaseStatusTypeId, CaseStatusTypeName = c.CaseStatusTypeName,
                         CaseResponsibleId = c.CaseResponsibleId, CaseResponsibleName = c.CaseResponsible, CaseResponsibleINI = Party(cases[c.Id], DI.RoleType.Saksansvarlig)?.ContactInitials, ClientResponsibleId = client.ResponsibleUserContactId,
-                        CaseWorkerINI = Party(cases[c.Id], DI.RoleType.Saksbehandler)?.ContactInitials, // issue 153.1d: Saksbeh., as the archive list gives it
+                        CaseWorkerINI = Party(cases[c.Id], DI.RoleType.Saksbehandler)?.ContactInitials, // Saksbeh., as the archive list gives it
                         ClientResponsibleName = client.ResponsibleUserFullName, ClientResponsibleINI = client.ResponsibleUserInitials,
                         RiskType = risk.ToString(), RiskTypeName = riskNames[Math.Min(Math.Max(risk, 0), 4)], MoneyLaunderingTypeId = type,
                         MoneyLaunderingTypeCode = typeName ?? client.MoneyLaunderingTypeCode, MoneyLaunderingTypeName = typeName ?? client.MoneyLaunderingTypeName,
-                        // issue 138.3d: the saved form's Legitimasjon
+                        // The saved form's Legitimasjon
                         Credentials = (saved ?? client.MoneyLaundering)?.Credentials,
                         Conclusion = (saved ?? client.MoneyLaundering)?.Conclusion, RoleTypeId = client.RoleTypeId, RoleTypeCode = client.RoleTypeCode, RoleTypeName = client.RoleTypeName
                     });
@@ -1990,17 +1986,17 @@ namespace ZentezoServer
                 claim.ClaimNumber = Stored<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE>(store)
                     .Where(c => c.BankruptcyEstateId == claim.BankruptcyEstateId && c.Id != claim.Id).Select(c => c.ClaimNumber).DefaultIfEmpty(0).Max() + 1;
             claim.StatusName = NameOf<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyStatusBE>(store, claim.StatusId, s => s.Id, s => s.Name) ?? claim.StatusName;
-            return WithClaimerCards(store, claim); // issue 129.9
+            return WithClaimerCards(store, claim);
         }
 
         private static Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE WithClaims(ContractStore store, Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE estate)
         {
             estate.BankruptcyEstateClaims = Stored<Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE>(store).Where(c => c.BankruptcyEstateId == estate.Id)
-                .Select(c => WithClaimerCards(store, c)).ToList(); // issue 129.9
+                .Select(c => WithClaimerCards(store, c)).ToList();
             return estate;
         }
 
-        // ---- issue 129.9: a claim's claimer and original claimer as their contact cards hold them ----
+        // ---- A claim's claimer and original claimer as their contact cards hold them ----
         /// <summary>
         /// The claimer's (C..., Claimer...) and original claimer's (O..., OriginalClaimer...) address (the postal
         /// address, else the first), its postal code and office and country, the first phone number and the e-mail address.
@@ -2024,7 +2020,7 @@ namespace ZentezoServer
             }
             return claim;
         }
-        // ---- end of issue 129.9 ----
+        // ---- end of the claimers' contact cards ----
 
         private static Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE WithUser(ContractStore store, Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationBE cost)
         {
@@ -2289,18 +2285,18 @@ namespace ZentezoServer
             row.DocumentCategoryName = NameOf<DM.DocumentCategoryBE>(store, document.DocumentCategoryId, c => c.Id, c => c.Name) ?? document.DocumentCategoryName;
             row.DocumentSubCategoryName = NameOf<DM.DocumentSubCategoryBE>(store, document.DocumentSubCategoryId, c => c.Id, c => c.Name) ?? document.DocumentSubCategoryName;
             row.AuthorName = NameOf<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store, document.AuthorId, c => c.Id, c => c.Name);
-            // ---- Area: the document list's Mottaker (issue 76.7) ----
+            // ---- Area: the document list's Mottaker ----
             // The recipient contact's name, else the recipient as written (an e-mail's To).
             row.RecipientName = NameOf<Zentezo.Server.Communication.Data.Contracts.Contact.ContactBE>(store, document.RecipientId, c => c.Id, c => c.Name) ?? document.Recipient;
             // ---- end of area ----
-            // ---- Area: document in use by (issue 82.7) ----
+            // ---- Area: document in use by ----
             // The full name of the user who holds the file locked, as the list shows it.
             row.InUseBy = document.FileId == null ? null : Stored<DM.FileLockBE>(store).Where(l => l.FileId == document.FileId)
                 .Select(l => NameOf<UserBE>(store, l.CreatedBy, u => u.Id, u => u.FullName)).FirstOrDefault();
             // ---- end of area ----
-            // ---- issue 107.2: the series code of the document's voucher (Bilagsserie) ----
+            // ---- Area: the series code of the document's voucher (Bilagsserie) ----
             row.VoucherSeriesCode = NameOf<FM.VoucherSeriesBE>(store, document.VoucherSeriesId, v => v.Id, v => v.Code);
-            // ---- end of issue 107.2 ----
+            // ---- end of area ----
             row.FileSizeInMB = document.FileSize == null ? null : (document.FileSize.Value / 1048576m).ToString("0.00");
             return row;
         }
@@ -2450,7 +2446,7 @@ namespace ZentezoServer
                 }).ToList();
         }
 
-        // issue 100.3: a template's fields are the named bookmarks of its Word file, Word's hidden
+        // A template's fields are the named bookmarks of its Word file, Word's hidden
         // ones ("_GoBack", "_Toc...") left out; a file that is no Open XML document (.doc, .dot) or no
         // file gives none. IsValidBookmark tells whether a document made from the template gets the
         // bookmark filled: this stand-in's CreateCaseDocumentFromTemplate fills none (the first commit
@@ -2490,7 +2486,7 @@ namespace ZentezoServer
             document.Title = (string)args[8];
             document.Description = (string)args[9];
             document.IsOut = true;
-            // issue 153.1a: the author is the contact of the addressee of type "ATH" (Forfatter); the login user where none is sent
+            // The author is the contact of the addressee of type "ATH" (Forfatter); the login user where none is sent
             document.AuthorId = ((List<DM.DocumentAddresseeBE>)args[3]).FirstOrDefault(a => a.AddresseeType == "ATH")?.ContactId
                 ?? ((Zentezo.Server.Communication.Data.Contracts.User.UserBE)LoginUser(store)).ContactId;
             document.File = new DM.FileBE { FileData = file.FileData, Filename = (string)args[10], Extension = System.IO.Path.GetExtension((string)args[10]), ChangedDate = DateTime.Now };
@@ -2577,12 +2573,12 @@ namespace ZentezoServer
             entry.CurrencyCodeId = (Guid?)args[15];
             entry.CurrencyRate = (decimal?)args[16];
             entry.CurrencyAmount = (decimal?)args[17];
-            // issue 116.1: the entry comes back with its currency, as with its VAT type.
+            // The entry comes back with its currency, as with its VAT type.
             entry.CurrencyCodeEntity = Stored<FM.CurrencyCodeBE>(store).FirstOrDefault(c => c.Id == entry.CurrencyCodeId);
             entry.ForeignPaymentTypeId = (Guid?)args[18];
             entry.CostRegistrationTypeId = (Guid?)args[19];
             entry.VoucherDate = (DateTime)args[22];
-            // issue 129.4: a VAT code of a rate sent with the line adds its VAT line on the ledger's account with the code's
+            // A VAT code of a rate sent with the line adds its VAT line on the ledger's account with the code's
             // function, chained to it; a gross amount (Brutto) is split into the line and its VAT, a net one gets the VAT on top.
             FM.ValueAddedTaxTypeBE vat = Stored<FM.ValueAddedTaxTypeBE>(store).FirstOrDefault(v => v.Id == (Guid?)args[2]);
             Guid? function = VatFunction(vat?.Code);
@@ -2599,7 +2595,7 @@ namespace ZentezoServer
             return new List<FM.AccountsEntryBE> { entry, line };
         }
 
-        // issue 129.4: the VAT account function of a VAT code: the one whose name ends in the code's digits in words
+        // The VAT account function of a VAT code: the one whose name ends in the code's digits in words
         // (MvaUtgaaendeAlminneligSatsThree for 3, MvaInngaaendeRedusertSatsNaringsmidlerOneOne for 11), the basis ones (Grunnlag) not.
         private static Guid? VatFunction(string code)
         {
@@ -2628,10 +2624,10 @@ namespace ZentezoServer
                 entry.IsNew = false;
                 FM.OutgoingInvoiceBE manual = entry.OutgoingInvoiceItem;
                 bool made = manual != null && invoicesBefore.Contains(manual.Id);
-                // A line sent with its account's id alone (the salary import, 8.10) is stored with that account's number.
+                // A line sent with its account's id alone (the salary import) is stored with that account's number.
                 entry.AccountNumber = Stored<FM.AccountsAccountBE>(store).Where(a => a.Id == entry.AccountsAccountId).Select(a => (int?)a.AccountNumber).FirstOrDefault() ?? entry.AccountNumber;
                 store.Add(entry);
-                // A supplier's invoice posted with its voucher is stored with it (8.2), to be paid later (8.3), and has its supplier joined in.
+                // A supplier's invoice posted with its voucher is stored with it, to be paid later, and has its supplier joined in.
                 if (entry.IncommingInvoiceItem != null && entry.IncommingInvoiceItem.Id != Guid.Empty && !Stored<FM.IncommingInvoiceBE>(store).Any(i => i.Id == entry.IncommingInvoiceItem.Id))
                 {
                     entry.IncommingInvoiceItem.IsNew = false;
@@ -2716,7 +2712,7 @@ namespace ZentezoServer
             string text = "Betaling faktura " + invoice?.Number;
             FM.AccountsEntryBE debt = With(Entry(store, accountsId, Function(store, accountsId, AF.Kreditorerleverandorgjeld), amount, text), invoice?.CaseId, providerId, invoice?.Number, null);
             debt.IncommingInvoiceId = invoice?.Id;
-            // issue 103.4: with their case and contact records, which the voucher's Saksnr/Kontaktnr and panel show.
+            // With their case and contact records, which the voucher's Saksnr/Kontaktnr and panel show.
             return WithCaseAndContact(store, Lines(debt, With(Entry(store, accountsId, paymentAccountId ?? Function(store, accountsId, AF.BankDriftskonto), -amount, text), null, providerId, invoice?.Number, null)));
         }
 
@@ -2749,11 +2745,11 @@ namespace ZentezoServer
             if (invoice.ChargedAccountsAccountId != null)
                 lines.InsertRange(0, Lines(With(Entry(store, accountsId, invoice.ChargedAccountsAccountId.Value, invoice.InvoiceAmount, text), invoice.CaseId, invoice.ContactId, invoice.Number, null)));
             lines.ForEach(l => { l.IncommingInvoiceId = invoice.Id; l.IncommingInvoiceItem = invoice; });
-            // issue 100.5: the lines of an invoice in another currency than the ledger's carry its currency, rate and currency amount (with the line's sign).
+            // The lines of an invoice in another currency than the ledger's carry its currency, rate and currency amount (with the line's sign).
             if (invoice.CurrencyCodeId != null && invoice.CurrencyCodeId != Stored<FM.AccountsBE>(store).FirstOrDefault(a => a.Id == accountsId)?.CurrencyCodeId)
                 lines.ForEach(l => { l.CurrencyCodeId = invoice.CurrencyCodeId; l.CurrencyCodeEntity = Stored<FM.CurrencyCodeBE>(store).FirstOrDefault(c => c.Id == invoice.CurrencyCodeId);
                     l.CurrencyRate = invoice.CurrencyRate; l.CurrencyAmount = Math.Sign(l.Amount) * invoice.InvoiceCurrencyAmount; });
-            return WithCaseAndContact(store, lines); // issue 103.4: with their case and contact records, as PaymentToCreditor's
+            return WithCaseAndContact(store, lines); // with their case and contact records, as PaymentToCreditor's
         }
 
         /// <summary>
@@ -2991,7 +2987,7 @@ namespace ZentezoServer
             // invoice's number and its voucher's.
             int voucher = series.GetVoucherInvoiceNumber() + 1;
             invoice.Number = voucher.ToString();
-            // issue 138.3b: with the ledger's "Generer KID på faktura" (BbsSettings.OcrIsActive) the invoice gets its KID, in the
+            // With the ledger's "Generer KID på faktura" (BbsSettings.OcrIsActive) the invoice gets its KID, in the
             // seed's form (10001 of contact 101: 0101100014): the contact's number in 4 digits, the invoice's in 5, a modulus 10 check digit.
             if (Ledger(store, accountsId)?.BbsSettings?.OcrIsActive == true)
                 invoice.CustomerIdentificationNumber = WithModulus10(Stored<ContactBE>(store).Where(c => c.Id == invoice.ContactId).Select(c => c.Number).FirstOrDefault().ToString("0000") + voucher.ToString("00000"));
@@ -3043,7 +3039,7 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// issue 138.3b: the digits with their modulus 10 check digit: from the right every second digit is doubled (a product
+        /// The digits with their modulus 10 check digit: from the right every second digit is doubled (a product
         /// over 9 counts as the sum of its digits), and the check digit makes the sum divide by 10.
         /// </summary>
         private static string WithModulus10(string digits)
@@ -3139,7 +3135,7 @@ namespace ZentezoServer
         {
             FM.AccountsBE ledger = Stored<FM.AccountsBE>(store).FirstOrDefault(a => a.Id == post.AccountsId) ?? new FM.AccountsBE();
             DateTime today = DateTime.Today;
-            // issue 144.1b: a post saved at Faktura keeps what the program sends (Slett purreinfo empties it on its second call).
+            // A post saved at Faktura keeps what the program sends (Slett purreinfo empties it on its second call).
             if (post.InvoiceLevelId == DI.InvoiceLevel.Betalingspaaminnelse && post.ReminderDate == null)
             {
                 post.ReminderDate = today;
@@ -3314,7 +3310,7 @@ namespace ZentezoServer
         {
             if (account != null)
                 account.AccountsAccountFunction = Stored<FM.AccountsAccountFunctionBE>(store).FirstOrDefault(f => f.Id == account.AccountsAccountFunctionId);
-            // issue 119.4a: and with the code (ShortForm) of its currency, which the chart of accounts lists (Valuta).
+            // And with the code (ShortForm) of its currency, which the chart of accounts lists (Valuta).
             if (account != null)
                 account.CurrencyCode = NameOf<FM.CurrencyCodeBE>(store, account.CurrencyId, c => c.Id, c => c.ShortForm);
             return account;
@@ -3412,7 +3408,7 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// issue 138.3c: the ledger's accounts in use besides those posted on: each account with an account function, each
+        /// The ledger's accounts in use besides those posted on: each account with an account function, each
         /// account the ledger's remittance and OCR (BBS) settings name, and each account of an outgoing invoice or open post.
         /// </summary>
         private static IEnumerable<Guid> AccountsInUse(ContractStore store, Guid accountsId)
@@ -3506,7 +3502,7 @@ namespace ZentezoServer
         private static OutgoingInvoiceOpenPostsBE OpenPost(ContractStore store, string kid)
         {
             OutgoingInvoiceBE invoice = Stored<OutgoingInvoiceBE>(store).FirstOrDefault(i => !string.IsNullOrEmpty(kid) && i.CustomerIdentificationNumber == kid);
-            // issue 141.1b: an invoice with nothing left to pay is no open invoice, so a KID read again is refused, not paid twice.
+            // An invoice with nothing left to pay is no open invoice, so a KID read again is refused, not paid twice.
             return invoice == null ? null : Stored<OutgoingInvoiceOpenPostsBE>(store).FirstOrDefault(p => p.Id == invoice.Id && p.RemainingAmount.GetValueOrDefault(p.Amount) > 0);
         }
 
@@ -3683,7 +3679,7 @@ namespace ZentezoServer
             string from = RemittanceBankAccount(store, accountsId);
             System.Text.StringBuilder file = new System.Text.StringBuilder();
             file.AppendLine(TelepayRecord("BETFOR00", (settings?.OurOrganisationNumber ?? "").Trim().PadLeft(11, '0'), DateTime.Today.ToString("yyyyMMdd"), isInTest ? "T" : "P"));
-            // issue 135.2b: each line pays from the bank account of its row's Belast. konto; the settings' account where the row names none.
+            // Each line pays from the bank account of its row's Belast. konto; the settings' account where the row names none.
             Func<IncommingInvoiceExtendedBE, string> payer = l => Stored<AccountsAccountBE>(store).Where(a => l.ChargedAccountsAccountId != null && a.Id == l.ChargedAccountsAccountId)
                 .Select(a => a.BankAccountNumber.HasValue ? a.BankAccountNumber.Value.ToString("D11") : null).FirstOrDefault() ?? from;
             foreach (IncommingInvoiceExtendedBE line in lines)
@@ -3756,7 +3752,7 @@ namespace ZentezoServer
         }
 
         /// <summary>
-        /// issue 153.1c: the payments of an ISO 20022 return file, as TelepayPayments reads them
+        /// The payments of an ISO 20022 return file, as TelepayPayments reads them
         /// but without the account (the end-to-end id, the invoice number the stand-in's pain.001
         /// gives, names the invoice): a pain.002's transactions not rejected (TxSts not RJCT), with
         /// the original amount, on the requested execution date, else the report's date; a
@@ -3914,7 +3910,7 @@ namespace ZentezoServer
         /// The run of a stored generic report lists the stored items of the contract its procedure
         /// names ("[Rpt_CaseBE]" lists the cases), in the report's columns; a parameter that names a
         /// member keeps the items whose value holds it. With Label the one row holds each column's
-        /// heading (a value of its type for a value-type member, issue 129.8).
+        /// heading (a value of its type for a value-type member).
         /// </summary>
         private static IEnumerable<Dictionary<string, object>> GenericReportRun(ContractStore store, object report, Dictionary<string, object> values)
         {
@@ -3922,7 +3918,7 @@ namespace ZentezoServer
             Func<object, string, object> member = (item, name) => item.GetType().GetProperty(name)?.GetValue(item);
             string procedure = (string)member(report, "StoredProcedure");
             Type type = store.Types[procedure.Substring(procedure.IndexOf('_') + 1).TrimEnd(']')];
-            // issue 129.8: a column named for the contract and one of its members (CaseNumber, CaseId of [Rpt_CaseBE]) lists that
+            // A column named for the contract and one of its members (CaseNumber, CaseId of [Rpt_CaseBE]) lists that
             // member; the client types its table's columns by the label row's values, so a value-type member's column gets a value of its type.
             string prefix = type.Name.Substring(0, type.Name.Length - 2);
             Func<string, PropertyInfo> property = name => type.GetProperty(name) ?? (name.StartsWith(prefix) ? type.GetProperty(name.Substring(prefix.Length)) : null);
@@ -3934,7 +3930,7 @@ namespace ZentezoServer
             IEnumerable<object> items = store.Items(type);
             foreach (KeyValuePair<string, object> value in values.Where(v => v.Value != null && !"".Equals(v.Value) && type.GetProperty(v.Key) != null))
                 items = items.Where(i => Convert.ToString(member(i, value.Key) ?? "").IndexOf(Convert.ToString(value.Value), StringComparison.OrdinalIgnoreCase) >= 0);
-            // issue 145.1: an hour or cost report's Type column (no member of theirs) marks its rows "T" or "O", the letter Export checks.
+            // An hour or cost report's Type column (no member of theirs) marks its rows "T" or "O", the letter Export checks.
             Func<string, object> letter = name => name == "Type" && property(name) == null ? (type.Name == "HourRegistrationBE" ? "T" : type.Name == "CostRegistrationBE" ? "O" : null) : null;
             return items.Select(i => columns.ToDictionary(c => (string)member(c, "Name"), c => property((string)member(c, "Name"))?.GetValue(i) ?? letter((string)member(c, "Name")))).ToList();
         }
@@ -4317,7 +4313,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area: cases and documents (issue 42)
+        #region Area: cases and documents
 
         /// <summary>
         /// Each party of the case with a stored AML assessment gets its id, risk (with the risk's
@@ -4341,13 +4337,13 @@ namespace ZentezoServer
 
         #endregion
 
-        // ---- Area: reminder interest (issue 46) ----
-        #region Area: reminder interest (issue 46)
+        // ---- Area: reminder interest ----
+        #region Area: reminder interest
 
         /// <summary>
         /// Each open post as a copy with its late-payment interest to the date: the remaining amount at the
-        /// ledger's stored rates (15.22), each for the days from the due date to the date that it was in force.
-        /// The days are counted as the interest calculator (7.9) counts them, both ends included, on a 365-day
+        /// ledger's stored rates, each for the days from the due date to the date that it was in force.
+        /// The days are counted as the interest calculator counts them, both ends included, on a 365-day
         /// year: amount × rate / 100 / 365 × days, rounded to øre.
         /// </summary>
         private static List<FM.OutgoingInvoiceOpenPostsBE> WithInterests(ContractStore store, List<FM.OutgoingInvoiceOpenPostsBE> posts, DateTime date)
@@ -4365,7 +4361,7 @@ namespace ZentezoServer
                         interest += p.RemainingAmount.GetValueOrDefault() * rates[i].Rate / 100 / 365 * ((to - from).Days + 1);
                 }
                 post.Interests = Math.Round(interest, 2, MidpointRounding.AwayFromZero);
-                // issue 141.1c: KA, SA and SB: the initials of the Ansvarlig of the case's client (of the post's contact where
+                // KA, SA and SB: the initials of the Ansvarlig of the case's client (of the post's contact where
                 // it has no case), of the case's Saksansvarlig and of its Saksbehandler, read now, for seed and new posts alike.
                 CaseBE found = Stored<CaseBE>(store).FirstOrDefault(c => c.Id == p.CaseId);
                 Guid? client = Party(found, DI.RoleType.KlientHovedadressat)?.ContactId ?? p.ContactId;
@@ -4378,8 +4374,8 @@ namespace ZentezoServer
 
         #endregion
 
-        // ---- Area: bankruptcy estate (issue 46) ----
-        #region Area: bankruptcy estate (issue 46)
+        // ---- Area: bankruptcy estate ----
+        #region Area: bankruptcy estate
 
         /// <summary>
         /// The saved case's estate, reckoned as the card loads it with the case.
@@ -4463,7 +4459,7 @@ namespace ZentezoServer
             return estate;
         }
 
-        // ---- issue 146.2 ----
+        // ---- Legala register: a case's estate linked to one of its estates ----
         /// <summary>
         /// The case's estate is linked to the Legala register's estate of the uuid (its ProviderId) and
         /// takes over its Legala case number (Boets ref.), stored with the estate and with its case.
@@ -4480,12 +4476,12 @@ namespace ZentezoServer
             }
             return null;
         }
-        // ---- end of issue 146.2 ----
+        // ---- end of Legala register ----
 
         #endregion
         // ---- end of area ----
 
-        // ---- Area: ledger reports (issue 46) ----
+        // ---- Area: ledger reports ----
 
         /// <summary>
         /// One row per year of the range in which the account (of the department and profit centre
@@ -4521,9 +4517,9 @@ namespace ZentezoServer
             return (thursday.DayOfYear - 1) / 7 + 1;
         }
 
-        // ---- end of area: ledger reports (issue 46) ----
+        // ---- end of area: ledger reports ----
 
-        #region Area: contact search and customers (issue 46)
+        #region Area: contact search and customers
 
         /// <summary>
         /// A contact's row (a search hit, a case's party) gets its Telefonnumre and Adresse from the
@@ -4536,11 +4532,11 @@ namespace ZentezoServer
             if (row == null || contact == null)
                 return row;
             ContractStore.SetProperty(row, "AllPhoneNumbers", string.Join(", ", (contact.Phones ?? new List<ContactPhoneBE>()).Select(p => p.Number).Where(n => !string.IsNullOrEmpty(n))));
-            ContractStore.SetProperty(row, "Address", string.Join(", ", (contact.Addresses ?? new List<ContactAddressBE>()).Select(AddressLine).Where(a => a.Length > 0))); // issue 149.2b
+            ContractStore.SetProperty(row, "Address", string.Join(", ", (contact.Addresses ?? new List<ContactAddressBE>()).Select(AddressLine).Where(a => a.Length > 0)));
             if (row is CaseContactBE party)
             {
                 party.Email = contact.EmailAddress;
-                // issue 149.2b: and what the program copies onto it from a saved contact (EditCaseRolesController.ItemChanged)
+                // And what the program copies onto it from a saved contact (EditCaseRolesController.ItemChanged)
                 if (contact.Addresses?.Count > 0)
                     party.Address = AddressLine(contact.Addresses[0]);
                 if (contact.Phones?.Count > 0)
@@ -4553,7 +4549,7 @@ namespace ZentezoServer
             return row;
         }
 
-        // issue 149.2b: an address's text, "Address PostCode PostOffice" on one line
+        // An address's text, "Address PostCode PostOffice" on one line
         private static string AddressLine(ContactAddressBE a)
         {
             return string.Join(" ", new[] { a.Address, a.PostalAddress?.PostCode, a.PostalAddress?.PostOffice }.Where(p => !string.IsNullOrEmpty(p))).Replace("\r\n", " ").Replace('\n', ' ');
@@ -4567,12 +4563,12 @@ namespace ZentezoServer
             foreach (CaseContactBE party in found?.CaseContacts ?? new List<CaseContactBE>())
             {
                 WithPhonesAndAddress(store, party, party.ContactId);
-                WithResponsibleUser(store, party); // issue 144.1c
+                WithResponsibleUser(store, party);
             }
             return found;
         }
 
-        // issue 144.1c: a party comes with its contact's Ansvarlig as it is now (the user the contact's
+        // A party comes with its contact's Ansvarlig as it is now (the user the contact's
         // ResponsibleUserId names): his name, initials and his own contact, which the Roller button opens
         // for a saved case (ResponsibleUserId) and the Hvitvaskingsliste filters on (ResponsibleUserContactId).
         private static CaseContactBE WithResponsibleUser(ContractStore store, CaseContactBE party)
@@ -4611,7 +4607,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area: case key figures and ledger numbers (issue 46)
+        #region Area: case key figures and ledger numbers
 
         /// <summary>
         /// A case's key figures as its card shows them, amounts as Norwegian text: what is charged
@@ -4654,8 +4650,8 @@ namespace ZentezoServer
 
         #endregion
 
-        // ---- Area: bulk close (issue 50) ----
-        #region Area: bulk close (issue 50)
+        // ---- Area: bulk close ----
+        #region Area: bulk close
 
         /// <summary>
         /// The case card's rule for closing (EditCaseController.CanCaseBeDeletedOrClosed) on the
@@ -4675,8 +4671,8 @@ namespace ZentezoServer
         #endregion
         // ---- end of area ----
 
-        // ---- Area: meeting rooms (issue 50) ----
-        #region Area: meeting rooms (issue 50)
+        // ---- Area: meeting rooms ----
+        #region Area: meeting rooms
 
         /// <summary>
         /// Every stored room, RoomAvailable unless the (not cancelled) room reservation of a stored
@@ -4698,7 +4694,7 @@ namespace ZentezoServer
         #endregion
         // ---- end of area ----
 
-        #region Area: currency rates and case document count (issue 54)
+        #region Area: currency rates and case document count
 
         /// <summary>
         /// The case's counters as GetCaseCounters counts them: its Dokumenter tab shows the number of
@@ -4713,7 +4709,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area: AML form change stamp (issue 58)
+        #region Area: AML form change stamp
 
         /// <summary>
         /// The form as saved now by the signed-in user; a new one also as made now by that user.
@@ -4733,7 +4729,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area: invoice margins (issue 62)
+        #region Area: invoice margins
 
         /// <summary>
         /// Each invoice user of each stored ledger takes the adjustments in the operation's order:
@@ -4755,7 +4751,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area: Prepayment invoices (issue 68.2)
+        #region Area: Prepayment invoices
 
         /// <summary>
         /// What the addressee has prepaid on the case: the prepaid lines ("F") of its stored invoices,
@@ -4769,7 +4765,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area: Case search status (issue 68.1)
+        #region Area: Case search status
 
         /// <summary>
         /// The case search keeps a case whose status is ticked (Aktiv; Sperret for the restricted
@@ -4784,7 +4780,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area: invoice due date (issue 69)
+        #region Area: invoice due date
 
         /// <summary>
         /// The open post of a saved invoice (the same id) takes the invoice's due date.
@@ -4798,7 +4794,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area: fee and cost type descriptions (issue 73.1)
+        #region Area: fee and cost type descriptions
 
         /// <summary>
         /// A new fee type has an empty description for each stored invoice language, its country
@@ -4823,8 +4819,8 @@ namespace ZentezoServer
 
         #endregion
 
-        // ---- Area: calendar list save (issue 82.5) ----
-        #region Area: calendar list save (issue 82.5)
+        // ---- Area: calendar list save ----
+        #region Area: calendar list save
 
         /// <summary>
         /// The list's priority, completed mark and Outlook id go onto the stored appointment; a
@@ -4847,8 +4843,8 @@ namespace ZentezoServer
         #endregion
         // ---- end of area ----
 
-        // ---- Area: remittance row status (issue 85.6) ----
-        #region Area: remittance row status (issue 85.6)
+        // ---- Area: remittance row status ----
+        #region Area: remittance row status
 
         /// <summary>
         /// A row saved from the remittance list is kept (its amount is listed again) and gives its
@@ -4868,8 +4864,8 @@ namespace ZentezoServer
         #endregion
         // ---- end of area ----
 
-        // ---- Area: server stand-in and seed (issue 94.6) ----
-        #region Area: server stand-in and seed (issue 94.6)
+        // ---- Area: server stand-in and seed ----
+        #region Area: server stand-in and seed
 
         /// <summary>
         /// A server update with the numbers of its customers, as texts: those it is linked to
@@ -4896,8 +4892,8 @@ namespace ZentezoServer
         #endregion
         // ---- end of area ----
 
-        // ---- issue 97.3-5: a case's short form with its client; voucher proposal lines with their case and contact ----
-        #region issue 97.3-5
+        // ---- Area: a case's short form with its client; voucher proposal lines with their case and contact ----
+        #region Area: case short form and voucher proposal lines
 
         /// <summary>
         /// A voucher proposal's lines with the records of their case (as GetCaseLimited gives it) and contact,
@@ -4911,10 +4907,10 @@ namespace ZentezoServer
         }
 
         #endregion
-        // ---- end of issue 97.3-5 ----
+        // ---- end of area ----
 
-        // ---- issue 100.4: the library search filters each field by what it names ----
-        #region issue 100.4
+        // ---- Area: the library search filters each field by what it names ----
+        #region Area: library search
 
         /// <summary>
         /// The library items that each search field given keeps: title by Title, author/publisher by Author or Publisher,
@@ -4930,23 +4926,23 @@ namespace ZentezoServer
                     && (string.IsNullOrEmpty((string)args[2]) || (d.DocumentDisciplines ?? new List<DM.LibraryDocumentDisciplinesBE>()).Any(x => disciplines.Contains(x.DisciplineId)))
                     && (borrowerId == null || (d.DocumentLoans ?? new List<DM.LibraryDocumentLoanBE>()).Any(l => l.IsBorrowed && l.BorrowerId == borrowerId))
                     && (publicationTypeId == null || d.PublicationTypeId == publicationTypeId) && (ownerId == null || d.OwnerItem?.Id == ownerId))
-                .Select(d => WithDisciplines(store, d, (DM.LibraryDocumentLimitedBE)store.ShortForm(d, typeof(DM.LibraryDocumentLimitedBE)))).ToList(); // issue 119.4b: with its disciplines
+                .Select(d => WithDisciplines(store, d, (DM.LibraryDocumentLimitedBE)store.ShortForm(d, typeof(DM.LibraryDocumentLimitedBE)))).ToList(); // with its disciplines
         }
 
-        // ---- issue 119.4b: a library row's Fagområde names the item's disciplines ----
+        // ---- A library row's Fagområde names the item's disciplines ----
         private static DM.LibraryDocumentLimitedBE WithDisciplines(ContractStore store, DM.LibraryDocumentBE document, DM.LibraryDocumentLimitedBE row)
         {
             row.Discipline = string.Join(", ", (document.DocumentDisciplines ?? new List<DM.LibraryDocumentDisciplinesBE>())
                 .Select(x => NameOf<Zentezo.Server.Communication.Data.Contracts.Common.DisciplineBE>(store, x.DisciplineId, i => i.Id, i => i.Name)));
             return row;
         }
-        // ---- end of issue 119.4b ----
+        // ---- end of the library row's Fagområde ----
 
         #endregion
-        // ---- end of issue 100.4 ----
+        // ---- end of area ----
 
-        // ---- issue 107.2: the ledger's document list holds the documents of its vouchers ----
-        #region issue 107.2
+        // ---- Area: the ledger's document list holds the documents of its vouchers ----
+        #region Area: ledger document list
 
         /// <summary>
         /// The ledger a document belongs to: its own, else its voucher series' (a note made in a voucher's list).
@@ -4957,10 +4953,10 @@ namespace ZentezoServer
         }
 
         #endregion
-        // ---- end of issue 107.2 ----
+        // ---- end of area ----
 
-        // ---- issue 110.2: the SAF-T code list grouped by category, and a category's by group ----
-        #region issue 110.2
+        // ---- Area: the SAF-T code list grouped by category, and a category's by group ----
+        #region Area: SAF-T code list
 
         /// <summary>
         /// The stored SAF-T codes (of the category, when given) grouped by their category, or by their group: one row per
@@ -4974,10 +4970,10 @@ namespace ZentezoServer
         }
 
         #endregion
-        // ---- end of issue 110.2 ----
+        // ---- end of area ----
 
-        // ---- issue 159.1: a contact that other stored data names is not deleted ----
-        #region issue 159.1
+        // ---- Area: a contact that other stored data names is not deleted ----
+        #region Area: contact in use
 
         /// <summary>
         /// Refuses, as the server's rule fault that the contact card shows, to delete a contact that a stored item outside
@@ -4996,6 +4992,6 @@ namespace ZentezoServer
         }
 
         #endregion
-        // ---- end of issue 159.1 ----
+        // ---- end of area ----
     }
 }
