@@ -284,7 +284,7 @@ namespace Infragistics.Win.UltraWinGrid
             RequestRefresh();
         }
 
-        // issue 145.2b: a paint before the view is shown anew (Mono paints the grid under a message box first) draws
+        // A paint before the view is shown anew (Mono paints the grid under a message box first) draws
         // no row of the binding before, whose items the new binding's columns cannot read.
         internal override void OnRowsUnbound()
         {

@@ -15,7 +15,7 @@ namespace Infragistics.Win.UltraWinGrid
         private object _dataSource;
         private string _dataMember = string.Empty;
         private IBindingList _boundList;
-        private System.Data.DataView _boundView; // issue 145.2b
+        private System.Data.DataView _boundView;
         private IEnumerable _list;
         private UltraGridRow _activeRow;
         private UltraGridCell _activeCell;
@@ -164,7 +164,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     _boundList.ListChanged += BoundList_ListChanged;
                 }
-                // issue 145.2b: a binding source over a data set lists its first table's view, whose rows added or deleted later
+                // A binding source over a data set lists its first table's view, whose rows added or deleted later
                 // (the binding source raises nothing for them) show as in .NET's grid (a generic report's imported rows).
                 _boundView = !ReferenceEquals(_boundList, _list) ? _list as System.Data.DataView : null;
                 if (_boundView != null)
@@ -180,7 +180,7 @@ namespace Infragistics.Win.UltraWinGrid
             }
             // A new binding makes its rows anew; a reset of the bound list keeps those of its items.
             Rows.List.Clear();
-            OnRowsUnbound(); // issue 145.2b
+            OnRowsUnbound();
             if (!_layoutInitialized && _dataSource != null)
             {
                 // The handler of InitializeLayout works on the rows of the binding it lays out (BuildRows keeps them).
@@ -655,7 +655,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
         }
 
-        // issue 145.2b: the rows of the binding before are gone (the view shows none of them until it is shown anew).
+        // The rows of the binding before are gone (the view shows none of them until it is shown anew).
         internal virtual void OnRowsUnbound()
         {
         }
