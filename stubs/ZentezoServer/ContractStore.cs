@@ -166,10 +166,10 @@ namespace ZentezoServer
 
         /// <summary>
         /// Members of a short form that are the item's own only, empty when it has none (a library
-        /// document's Nr, not its owner's number; issue 97.5).
+        /// document's Nr, not its owner's number).
         /// </summary>
         private static readonly HashSet<string> OwnMembers = new HashSet<string> { "LibraryDocumentLimitedBE.Number",
-            // issue 138.3a: a contact's Kortform, not its Ansvarlig's (ClientResponsible.Shortform)
+            // A contact's Kortform, not its Ansvarlig's (ClientResponsible.Shortform)
             "ContactLimitedBE.Shortform", "ContactExtendedBE.Shortform" };
 
         /// <summary>
