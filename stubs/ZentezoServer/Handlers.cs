@@ -15,11 +15,11 @@ using DM = Zentezo.Server.Communication.Data.Contracts.DocumentManagement;
 
 namespace ZentezoServer
 {
-    // Area 22: short names of the contracts and identifiers its handlers use.
+    // Invoices and bookkeeping area: short names of the contracts and identifiers its handlers use.
     using FM = Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
     using DI = CalteTix.DataIdentificators.DataIdentificator;
     using AF = CalteTix.DataIdentificators.DataIdentificator.AccountsAccountFunction;
-    // Area 25: short name of the hour and cost contracts its handlers use.
+    // Reports area: short name of the hour and cost contracts its handlers use.
     using HM = Zentezo.Server.Communication.Data.Contracts.HourManagement;
     using LG = Zentezo.Server.Communication.Data.Contracts.Legala;
 
@@ -40,10 +40,10 @@ namespace ZentezoServer
                 { "GetCacheData", (store, op, args) => Cache(store, op.ReturnType) },
                 { "UpdateCacheData", (store, op, args) => Cache(store, op.ReturnType) },
                 { "FindGenerics", (store, op, args) => FindGenerics(store, op.ReturnType, (string)args[0], (string)args[1]) },
-                // The server builds a new user with its contact and a right on each user area (area 18); the client sets the contact's sector.
+                // The server builds a new user with its contact and a right on each user area (see the session and users area); the client sets the contact's sector.
                 { "NewUserBE", (store, op, args) => WithRights(store, NewWith(store, op.ReturnType, "UserContact", "UserRights"), "UserRights", "UserId") },
                 // The server builds a new room's equipment; the client reads it without a check
-                // (a new appointment: area 23).
+                // (a new appointment: the calendar area).
                 { "NewConferenceRoom", (store, op, args) => NewWith(store, op.ReturnType, "Equipment") },
                 // An hour or cost type has its VAT accounts per ledger and its descriptions, built with a new type.
                 { "NewHourRegistrationType", (store, op, args) => WithDescriptions(store, (HM.HourRegistrationTypeBE)NewWith(store, op.ReturnType, "HourTypeVatItem", "HourRegistrationTypeDescriptions")) },
@@ -61,7 +61,7 @@ namespace ZentezoServer
                 { "RunGenericProcedure", (store, op, args) => GenericProcedure(store, op.ReturnType, (string)args[0], (IList)args[1]) },
                 { "GetCustomersLocal", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType))) },
 
-                // ---- Area 17: shared faults: sign-in, new items, ids, short forms, nested items ----
+                // ---- Area: shared faults: sign-in, new items, ids, short forms, nested items ----
                 // The server builds a new item's nested members that its readers use without a check:
                 // a case's counters, a document's file, a ledger's remittance and OCR settings.
                 { "NewCase", (store, op, args) => NewCase(store, NewWith(store, op.ReturnType, "CaseCounters")) },
@@ -73,9 +73,9 @@ namespace ZentezoServer
                 { "NewVoucherSeries", (store, op, args) => MayChange(store, (VoucherSeriesBE)With(NewWith(store, op.ReturnType), "AccountsId", LoginUser(store).GetType().GetProperty("AccountsId").GetValue(LoginUser(store)))) },
                 // The server logs who opened a case and when: one row per user and case, as the access log lists it.
                 { "SaveCaseAccessLog", (store, op, args) => LogCaseAccess(store, args[0]) },
-                // ---- end of area 17 ----
+                // ---- end of area ----
 
-                // ---- Area 18: session, users and customer administration ----
+                // ---- Area: session, users and customer administration ----
                 // This installation is the master when its own customer record (the first stored) says so.
                 { "ValidateMaster", (store, op, args) => store.Items(store.Types["CustomerBE"]).Select(c => (bool?)Member(c, "Master")).FirstOrDefault() == true },
                 // A user's or group's rights: one row per user area, its stored right (else none), with the names joined in.
@@ -107,9 +107,9 @@ namespace ZentezoServer
                 // The customers a server update goes to are named as their customer records name them.
                 { "GetUtilServerUpdateCustomersByUtilServerUpdateId", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Filter(ContractStore.ElementType(op.ReturnType), op, args)
                     .Select(u => WithCustomerNames(store, u))) },
-                // ---- end of area 18 ----
+                // ---- end of area ----
 
-                // ---- Area 19: contacts and e-mail ----
+                // ---- Area: contacts and e-mail ----
                 // The server gives a new contact the next contact number.
                 { "SaveContact", (store, op, args) => SaveContact(store, op.ReturnType, args) },
                 // A contact comes with the numbers of the cases it is a party to (its Cases text).
@@ -132,9 +132,9 @@ namespace ZentezoServer
                 { "GetContactConnectionsByContactId", (store, op, args) => ContactConnectionTree(store, (Guid)args[0]) },
                 { "SaveContactConnection", (store, op, args) => { store.Remove(c => c is ContactConnectionBE && ((ContactConnectionBE)c).ContactId == ((ContactConnectionBE)args[0]).ContactId); return store.Save(op.ReturnType, args); } },
                 { "DeleteContactConnections", (store, op, args) => { store.Remove(c => c is ContactConnectionBE && ((List<Guid>)args[0]).Contains(((ContactConnectionBE)c).ContactId ?? Guid.Empty)); return null; } },
-                // ---- end of area 19 ----
+                // ---- end of area ----
 
-                // ---- Area 20: cases, hours and costs ----
+                // ---- Area: cases, hours and costs ----
                 // A new case gets the next case number (numbering is automatic), and is active, started
                 // today and in the user's ledger unless the card says otherwise. Its estate comes reckoned, its parties with their phones and address as GetCase gives them.
                 { "SaveCase", (store, op, args) => WithPartyPhones(store, WithEstateReckoned(store, SaveCase(store, op, args) as CaseBE)) },
@@ -148,7 +148,7 @@ namespace ZentezoServer
                 { "GetRateForUserInCase", (store, op, args) => RateForUserInCase(store, (Zentezo.Server.Communication.Data.Contracts.Case.CaseBE)args[0],
                     (Zentezo.Server.Communication.Data.Contracts.User.UserLimitedBE)args[1], (Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE)args[2], (decimal)args[3], (bool)args[4], (DateTime)args[5]) },
                 { "ChangeHourAndCostInvoiceType", (store, op, args) => ChangeInvoiceType(store, (Guid)args[0], (Guid)args[1]) },
-                // GetCaseCounters (the card's document count) is area 21's.
+                // GetCaseCounters (the card's document count) is the documents and library area's.
                 { "GetCaseAccessLogByUserAndDate2", (store, op, args) => CaseAccessLog(store, (Guid)args[0], (DateTime)args[1], (bool)args[2]) },
                 // Active cases started on or before the date, of the responsible and ledger when given.
                 { "GetCaseCloseList", (store, op, args) => CasesLimited(store, (Guid?)args[0], (Guid?)args[2],
@@ -219,9 +219,9 @@ namespace ZentezoServer
                 { "SaveBankruptcyClaim", (store, op, args) => store.Save(op.ReturnType, new object[] { NumberedClaim(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyClaimBE)args[0]) }) },
                 // The recalculated estate comes with its claims as stored now, reckoned (the client hands each one on to the estate's list).
                 { "GetUpdatedDividendAndTotals", (store, op, args) => EstateReckoned(store, (Zentezo.Server.Communication.Data.Contracts.Case.BankruptcyEstateBE)args[0]) },
-                // ---- end of area 20 ----
+                // ---- end of area ----
 
-                // ---- Area 21: documents and library ----
+                // ---- Area: documents and library ----
                 // The server keeps a document's file apart from it: the saved document gets the file's
                 // id, name and size; the file keeps its data, and data saved over it stays as a version.
                 { "SaveDocument", (store, op, args) => SaveDocument(store, (DM.DocumentBE)args[0]) },
@@ -265,9 +265,9 @@ namespace ZentezoServer
                 // stored one of its send and document (contact).
                 { "SaveDigipostDocument", (store, op, args) => { var d = (DM.DigipostDocumentBE)args[0]; store.Remove(i => i is DM.DigipostDocumentBE o && o.DigipostId == d.DigipostId && o.DocumentId == d.DocumentId); return store.Save(op.ReturnType, args); } },
                 { "SaveDigipostContact", (store, op, args) => { var c = (DM.DigipostContactBE)args[0]; store.Remove(i => i is DM.DigipostContactBE o && o.DigipostId == c.DigipostId && o.ContactId == c.ContactId); return store.Save(op.ReturnType, args); } },
-                // ---- end of area 21 ----
+                // ---- end of area ----
 
-                // ---- Area 22: outgoing invoices, receivables, vouchers and bookkeeping ----
+                // ---- Area: outgoing invoices, receivables, vouchers and bookkeeping ----
                 // A user invoices on a ledger that holds the user's invoice settings.
                 { "IsInvoiceUser", (store, op, args) => Stored<FM.AccountsBE>(store).Any(a => a.Id == (Guid)args[0] && a.InvoiceUserInfos != null && a.InvoiceUserInfos.Any(i => i.UserId == (Guid)args[1])) },
                 // The series with the given identifier in the ledger; a fault when it has none (the client then makes it).
@@ -363,8 +363,8 @@ namespace ZentezoServer
                 { "CreateVATSalesTask", (store, op, args) => VatTask(store, args, 2) },
                 { "CreateVATSalesTask2022", (store, op, args) => VatTask(store, args, int.Parse(((string)args[5]).TrimEnd('M'))) },
                 { "SaveVATSalesTask", (store, op, args) => SaveVatTask(store, (FM.VATSalesTaskBE)args[0]) },
-                // ---- end of area 22 ----
-                // ---- Area 22b: vouchers and bookkeeping ----
+                // ---- end of area ----
+                // ---- Area: vouchers and bookkeeping ----
                 // The bookkeeping specification: the stored entries that meet the selection, each with its series, case, contact,
                 // department, profit center, VAT code and the number of documents of its voucher; or one line per account.
                 // No ledger (a contact's or case's specification) means every ledger, year 0 (none typed) every year.
@@ -387,9 +387,9 @@ namespace ZentezoServer
                 // The ledger's last VAT return: the stored one (not a preview) of the latest year and term.
                 { "GetVATSalesTaskLast", (store, op, args) => Stored<FM.VATSalesTaskBE>(store).Where(t => t.AccountsId == (Guid)args[0] && !t.CreatedForPreview)
                     .OrderBy(t => t.FinancialYear).ThenBy(t => t.SalesPeriod).LastOrDefault() },
-                // ---- end of area 22b ----
+                // ---- end of area ----
 
-                // ---- Area 23: ledgers, remittance/OCR and calendar ----
+                // ---- Area: ledgers, remittance/OCR and calendar ----
                 // The ledger list is made from the stored ledgers, their type's, template's and owner's names joined in.
                 { "GetAccountsLimiteds", (store, op, args) => AccountsLimited(store, null) },
                 { "GetAllMainAccountsLimited", (store, op, args) => AccountsLimited(store, (Guid)args[0]) },
@@ -446,9 +446,9 @@ namespace ZentezoServer
                 { "ImportISOPain002File", (store, op, args) => ImportReturnFile(store, IsoPayments((string)args[0], false), (Guid)args[1]) },
                 { "ImportISOCamt054FileTest", (store, op, args) => ReturnFileErrors(store, IsoPayments((string)args[0], true), (Guid)args[1], new List<string>()) },
                 { "ImportISOCamt054File", (store, op, args) => ImportReturnFile(store, IsoPayments((string)args[0], true), (Guid)args[1]) },
-                // ---- end of area 23 ----
+                // ---- end of area ----
 
-                // ---- Area 24: registers ----
+                // ---- Area: registers ----
                 // Both callers ask for the texts of a category (invoice texts): the server lists them by TextCategoryId.
                 { "GetTexts", (store, op, args) => ContractStore.ToList(ContractStore.ElementType(op.ReturnType), store.Items(ContractStore.ElementType(op.ReturnType)).Where(t => ContractStore.SameId(t.GetType().GetProperty("TextCategoryId").GetValue(t), args[0]))) },
                 // The country of a code; an empty code names none (the country card's in-use check asks with the empty field).
@@ -472,14 +472,14 @@ namespace ZentezoServer
                 // The fee and cost types, each with the codes of its main group and invoice type (the lists' Gruppe and Fakturatype).
                 { "GetHourRegistrationTypes", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.HourRegistrationTypeBE>(store).Select(t => WithCodes(store, t)).ToList() },
                 { "GetCostRegistrationTypes", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationTypeBE>(store).Select(t => WithCodes(store, t)).ToList() },
-                // ---- end of area 24 ----
+                // ---- end of area ----
 
                 // ---- area: registers ----
                 // A cost main group by its id; the empty id (the group of a new cost type, asked for by its card) names none.
                 { "GetCostRegistrationMaingroup", (store, op, args) => Stored<Zentezo.Server.Communication.Data.Contracts.HourManagement.CostRegistrationMaingroupBE>(store).FirstOrDefault(g => g.Id == (Guid)args[0]) },
                 // ---- end of area ----
 
-                // ---- Area 25: reports ----
+                // ---- Area: reports ----
                 // The ledger's account of a number (sent as text).
                 { "GetByAccountsIdAndAccountsNumber", (store, op, args) => WithFunction(store, (FM.AccountsAccountBE)LedgerAccount(store, op.ReturnType, (Guid)args[0], a => Convert.ToString(a.GetType().GetProperty("AccountNumber").GetValue(a)) == (string)args[1])) },
                 // The report panels' tables ("Vis tabell", Excel), computed from the stored entries, hours and costs and the
@@ -499,9 +499,9 @@ namespace ZentezoServer
                 { "ReportFinancialCostRegistrationsRun", (store, op, args) => CostRegistrations(store, args) },
                 // A case's hours, costs and outlays as its charge report lists them.
                 { "ReportFinancialGetAllRegistrationsRun", (store, op, args) => AllRegistrations(store, args) },
-                // ---- end of area 25 ----
+                // ---- end of area ----
 
-                // ---- Area 31: outside services (registers, e-ID and delivery stand-ins) ----
+                // ---- Area: outside services (registers, e-ID and delivery stand-ins) ----
                 // The e-ID service's plain stand-in: a customer due diligence of a contact (in a case) is made with the
                 // address of its form on this machine and no status yet, and kept with its case and contact.
                 { "SignantCDDCreateRequest", (store, op, args) => CreateCustomerDueDiligence(store, (Guid)args[0], (Guid?)args[1]) },
@@ -514,7 +514,7 @@ namespace ZentezoServer
                 { "GetSendSecureDocumentBySendSecureId", (store, op, args) => SendSecureLinks(store, op.ReturnType, (Guid)args[0], "Document", typeof(DM.DocumentBE)) },
                 // Digipost delivers a send that has a recipient and a document: the send and its recipients get the time it went out.
                 { "SendDigipost", (store, op, args) => SendDigipost(store, (Guid)args[0]) },
-                // ---- end of area 31 ----
+                // ---- end of area ----
 
                 // ---- Area: cases and documents ----
                 // A case comes with its parties' stored AML assessments, as the case card shows them.
@@ -569,7 +569,7 @@ namespace ZentezoServer
                 // ---- end of area ----
 
                 // ---- Area: new voucher series ----
-                // NewVoucherSeries (area 17's entry) answers UpdateAllowed by MayChange's rule, as Get/SaveVoucherSeriess do.
+                // NewVoucherSeries (the shared faults area's entry) answers UpdateAllowed by MayChange's rule, as Get/SaveVoucherSeriess do.
                 // ---- end of area ----
 
                 // ---- Area: AML form change stamp ----
@@ -670,43 +670,43 @@ namespace ZentezoServer
         private static readonly Dictionary<string, Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>>> Procedures =
             new Dictionary<string, Func<ContractStore, Dictionary<string, object>, IEnumerable<Dictionary<string, object>>>>
             {
-                // ---- Procedures of area 18: session, users and customer administration ----
+                // ---- Procedures of area: session, users and customer administration ----
                 // The reports the main menus get a button for: those that name a menu (@Menu, when given, that one).
                 { "[App_GP_GenericReportForMenu]", ReportsForMenu },
                 { "[App_GP_UserMessages]", UserMessages },
                 { "[App_GP_UserMessageReceivers]", UserMessageReceivers },
-                // ---- end of area 18 ----
+                // ---- end of area ----
 
-                // ---- Procedures of area 19: contacts and e-mail ----
-                // ---- end of area 19 ----
+                // ---- Procedures of area: contacts and e-mail ----
+                // ---- end of area ----
 
-                // ---- Procedures of area 20: cases, hours and costs ----
-                // ---- end of area 20 ----
+                // ---- Procedures of area: cases, hours and costs ----
+                // ---- end of area ----
 
-                // ---- Procedures of area 21: documents and library ----
+                // ---- Procedures of area: documents and library ----
                 // A trash-bin entry (@Id) is restored and leaves the trash bin; no rows.
                 { "[App_GP_TrashBinRestore]", TrashBinRestore },
-                // ---- end of area 21 ----
+                // ---- end of area ----
 
-                // ---- Procedures of area 22: invoices, vouchers and bookkeeping ----
+                // ---- Procedures of area: invoices, vouchers and bookkeeping ----
                 { "[App_GP_SAFTReport]", SaftReport },
                 // The VAT return (@VATSalesTaskId) as the VAT message file, one row.
                 { "[App_GP_VAT2022XML]", VatXml },
-                // ---- end of area 22 ----
-                // ---- Procedures of area 22b: vouchers and bookkeeping ----
-                // ---- end of area 22b ----
+                // ---- end of area ----
+                // ---- Procedures of area: vouchers and bookkeeping ----
+                // ---- end of area ----
 
-                // ---- Procedures of area 23: ledgers, remittance/OCR and calendar ----
-                // ---- end of area 23 ----
+                // ---- Procedures of area: ledgers, remittance/OCR and calendar ----
+                // ---- end of area ----
 
-                // ---- Procedures of area 24: registers ----
-                // ---- end of area 24 ----
+                // ---- Procedures of area: registers ----
+                // ---- end of area ----
 
-                // ---- Procedures of area 25: reports ----
+                // ---- Procedures of area: reports ----
                 { "[App_GP_GenericReportColumn]", (store, values) => GenericReportPart(store, values, "GenericReportColumns") },
                 { "[App_GP_GenericReportParameter]", (store, values) => GenericReportPart(store, values, "GenericReportParameters") },
                 { "[App_GP_ProductionReport]", ProductionReport },
-                // ---- end of area 25 ----
+                // ---- end of area ----
 
                 // ---- Procedures of area: cases and documents ----
                 // The financial years that have documents of the ledger (@AccountsId), one row (Year) each.
@@ -974,7 +974,7 @@ namespace ZentezoServer
                 && (string.IsNullOrEmpty(code) || (text(g, "Code") ?? string.Empty).StartsWith(code, StringComparison.OrdinalIgnoreCase))));
         }
 
-        #region Area 17: shared faults: sign-in, new items, ids, short forms, nested items
+        #region Area: shared faults: sign-in, new items, ids, short forms, nested items
 
         /// <summary>
         /// The case access log's row of the signed-in user for the case: the case's number and
@@ -1005,7 +1005,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area 18: session, users and customer administration
+        #region Area: session, users and customer administration
 
         /// <summary>
         /// The item with one rights row per user area (the seed's named rows with no user and no group):
@@ -1174,7 +1174,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area 19: contacts and e-mail
+        #region Area: contacts and e-mail
 
         private static object Member(object item, string name)
         {
@@ -1580,7 +1580,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area 20: cases, hours and costs
+        #region Area: cases, hours and costs
 
         private static List<T> Stored<T>(ContractStore store)
         {
@@ -2070,7 +2070,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area 21: documents and library
+        #region Area: documents and library
 
         private const int FilePartSize = 1048576;
 
@@ -2495,8 +2495,8 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area 22: outgoing invoices, receivables, vouchers and bookkeeping
-        // (Stored<T>, the stored items of a contract, is area 20's.)
+        #region Area: outgoing invoices, receivables, vouchers and bookkeeping
+        // (Stored<T>, the stored items of a contract, is the cases, hours and costs area's.)
 
         private static FM.AccountsAccountBE AccountByFunction(ContractStore store, Guid accountsId, Guid function)
         {
@@ -3271,7 +3271,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area 22b: vouchers and bookkeeping
+        #region Area: vouchers and bookkeeping
 
         /// <summary>
         /// A payment posted on the supplier debt of a stored supplier invoice (a line naming the
@@ -3376,7 +3376,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area 23: ledgers, remittance/OCR and calendar
+        #region Area: ledgers, remittance/OCR and calendar
 
         private static bool NoId(object id)
         {
@@ -3803,7 +3803,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area 24: registers
+        #region Area: registers
 
         private static object SaveRateOfDate(ContractStore store, Type type, object rate)
         {
@@ -3882,7 +3882,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area 25: reports
+        #region Area: reports
 
         private static object LedgerAccount(ContractStore store, Type type, Guid accountsId, Func<object, bool> match)
         {
@@ -4245,7 +4245,7 @@ namespace ZentezoServer
 
         #endregion
 
-        #region Area 31: outside services (registers, e-ID and delivery stand-ins)
+        #region Area: outside services (registers, e-ID and delivery stand-ins)
 
         /// <summary>
         /// The case and contact of each customer due diligence, which its contract does not carry.
