@@ -67,7 +67,7 @@ namespace GarroRa.BusinessLogic
             // The Categories check is repeated here because the Restrict filter only excludes
             // items whose categories equal "Zentezo" exactly. Items tagged with several categories
             // pass that filter and are caught here.
-            return OutlookIntegration.GetEmailByPredicate((Func<MailItem, bool>) (m => m.Subject != null && Regex.IsMatch(m.Subject, OutlookIntegration.RefMatch, RegexOptions.IgnoreCase) && (string.IsNullOrEmpty(m.Categories) || !m.Categories.Contains("Zentezo"))), fromDate, searchInbox, searchSentItems);
+            return OutlookIntegration.GetEmailByPredicate(m => m.Subject != null && Regex.IsMatch(m.Subject, OutlookIntegration.RefMatch, RegexOptions.IgnoreCase) && (string.IsNullOrEmpty(m.Categories) || !m.Categories.Contains("Zentezo")), fromDate, searchInbox, searchSentItems);
         }
 
         private static void UpdateContactItem(
@@ -128,7 +128,7 @@ namespace GarroRa.BusinessLogic
         /// <returns>Error string</returns>
         public static string OutlookCalendarSync()
         {
-            return (string) null;
+            return null;
         }
 
         /// <summary>
@@ -140,7 +140,7 @@ namespace GarroRa.BusinessLogic
             bool flag1 = false;
             GenericBE genericByUserOrDefault = TempFileOperations.GetGenericByUserOrDefault("OutlookContactIntegration", NorraVelontext.User.Id);
             if (genericByUserOrDefault == null)
-                return (string) null;
+                return null;
             bool? valueB1 = genericByUserOrDefault.ValueB1;
             // Sync type 4 is a removal-only pass. It runs when ValueB1 is not true and ValueB2 is
             // true. In every other case, types 1 to 3 run: add, update and delete.
@@ -177,7 +177,7 @@ namespace GarroRa.BusinessLogic
                         // The user id is upper-cased to build the search string for the server.
                         // Types 1, 2 and 3 return contacts to create, update and delete
                         // respectively.
-                        List<ContactExtendedBE> contactExtendedBeList1 = contactSa.FindExtended(string.Format("XML:<ContactSyncSearch><UserId>{0}</UserId><ContactSyncType>1</ContactSyncType></ContactSyncSearch>", (object) NorraVelontext.User.Id.ToString().ToUpper()), Guid.Empty);
+                        List<ContactExtendedBE> contactExtendedBeList1 = contactSa.FindExtended(string.Format("XML:<ContactSyncSearch><UserId>{0}</UserId><ContactSyncType>1</ContactSyncType></ContactSyncSearch>", NorraVelontext.User.Id.ToString().ToUpper()), Guid.Empty);
                         if (contactExtendedBeList1 != null)
                         {
                             foreach (ContactExtendedBE contact in contactExtendedBeList1)
@@ -202,7 +202,7 @@ namespace GarroRa.BusinessLogic
                                 }
                             }
                         }
-                        List<ContactExtendedBE> contactExtendedBeList2 = contactSa.FindExtended(string.Format("XML:<ContactSyncSearch><UserId>{0}</UserId><ContactSyncType>2</ContactSyncType></ContactSyncSearch>", (object) NorraVelontext.User.Id.ToString().ToUpper()), Guid.Empty);
+                        List<ContactExtendedBE> contactExtendedBeList2 = contactSa.FindExtended(string.Format("XML:<ContactSyncSearch><UserId>{0}</UserId><ContactSyncType>2</ContactSyncType></ContactSyncSearch>", NorraVelontext.User.Id.ToString().ToUpper()), Guid.Empty);
                         if (contactExtendedBeList2 != null)
                         {
                             foreach (ContactExtendedBE contact in contactExtendedBeList2)
@@ -237,7 +237,7 @@ namespace GarroRa.BusinessLogic
                                 }
                             }
                         }
-                        List<ContactExtendedBE> contactExtendedBeList3 = contactSa.FindExtended(string.Format("XML:<ContactSyncSearch><UserId>{0}</UserId><ContactSyncType>3</ContactSyncType></ContactSyncSearch>", (object) NorraVelontext.User.Id.ToString().ToUpper()), Guid.Empty);
+                        List<ContactExtendedBE> contactExtendedBeList3 = contactSa.FindExtended(string.Format("XML:<ContactSyncSearch><UserId>{0}</UserId><ContactSyncType>3</ContactSyncType></ContactSyncSearch>", NorraVelontext.User.Id.ToString().ToUpper()), Guid.Empty);
                         if (contactExtendedBeList3 != null)
                         {
                             foreach (ContactExtendedBE contact in contactExtendedBeList3)
@@ -271,7 +271,7 @@ namespace GarroRa.BusinessLogic
                     }
                     else
                     {
-                        List<ContactExtendedBE> contactExtendedBeList = contactSa.FindExtended(string.Format("XML:<ContactSyncSearch><UserId>{0}</UserId><ContactSyncType>4</ContactSyncType></ContactSyncSearch>", (object) NorraVelontext.User.Id.ToString().ToUpper()), Guid.Empty);
+                        List<ContactExtendedBE> contactExtendedBeList = contactSa.FindExtended(string.Format("XML:<ContactSyncSearch><UserId>{0}</UserId><ContactSyncType>4</ContactSyncType></ContactSyncSearch>", NorraVelontext.User.Id.ToString().ToUpper()), Guid.Empty);
                         if (contactExtendedBeList != null)
                         {
                             foreach (ContactExtendedBE contact in contactExtendedBeList)
@@ -316,7 +316,7 @@ namespace GarroRa.BusinessLogic
                     // before this point loses every change recorded in this run.
                     if (contactOutlookEntryList.Count > 0)
                         outlookEntrySa.Save(contactOutlookEntryList);
-                    return (string) null;
+                    return null;
                 }
             }
         }
@@ -335,7 +335,7 @@ namespace GarroRa.BusinessLogic
             string restrict1;
             if (searchInbox)
             {
-                restrict1 = string.Format("[ReceivedTime] >= '{0}' And Not ([Categories] = 'Zentezo')", (object) s);
+                restrict1 = string.Format("[ReceivedTime] >= '{0}' And Not ([Categories] = 'Zentezo')", s);
                 // Inbox and sent folders are searched into one list, so a mail that appears in
                 // both can be listed twice. AddEmails skips the second copy through the entry-id
                 // lookup.
@@ -348,7 +348,7 @@ namespace GarroRa.BusinessLogic
             }
             if (searchSentItems)
             {
-                restrict1 = string.Format("[SentOn] >= '{0}' And Not ([Categories] = 'Zentezo')", (object) s);
+                restrict1 = string.Format("[SentOn] >= '{0}' And Not ([Categories] = 'Zentezo')", s);
                 List<MAPIFolder> mapiFolderList = NorraVelontext.OutlookGetSentFolders;
                 if (mapiFolderList != null)
                 {
@@ -356,7 +356,7 @@ namespace GarroRa.BusinessLogic
                         OutlookIntegration.GetMailFromFolderRecursive(ref stringList, predicate, restrict1, (Microsoft.Office.Interop.Outlook.Folder) folder);
                 }
             }
-            return (IList<string>) stringList;
+            return stringList;
         }
 
         private static void GetMailFromFolderRecursive(
@@ -365,17 +365,17 @@ namespace GarroRa.BusinessLogic
           string restrict,
           Microsoft.Office.Interop.Outlook.Folder folder)
         {
-            string folderPath = (string) null;
+            string folderPath = null;
             try
             {
                 folderPath = folder.FolderPath;
                 // A folder is skipped when either its full path or its folder path is listed as
                 // excluded, ignoring case.
-                if (NorraVelontext.OutlookFoldersExcluded.Exists((Predicate<string>) (s => s.Equals(folder.FullFolderPath, StringComparison.CurrentCultureIgnoreCase))) || NorraVelontext.OutlookFoldersExcluded.Exists((Predicate<string>) (s => s.Equals(folder.FolderPath, StringComparison.CurrentCultureIgnoreCase))))
+                if (NorraVelontext.OutlookFoldersExcluded.Exists(s => s.Equals(folder.FullFolderPath, StringComparison.CurrentCultureIgnoreCase)) || NorraVelontext.OutlookFoldersExcluded.Exists(s => s.Equals(folder.FolderPath, StringComparison.CurrentCultureIgnoreCase)))
                     return;
                 // Despite the name, this method does not descend into subfolders. Only the items
                 // of the given folder are read.
-                foreach (object obj in !string.IsNullOrEmpty(restrict) ? (IEnumerable) folder.Items.Restrict(restrict) : (IEnumerable) folder.Items)
+                foreach (object obj in !string.IsNullOrEmpty(restrict) ? folder.Items.Restrict(restrict) : folder.Items)
                 {
                     // Restrict can return meeting requests and other item types, so only real mail
                     // items are tested against the predicate.
@@ -406,7 +406,7 @@ namespace GarroRa.BusinessLogic
 
         public static void CheckFolder(MAPIFolder folder, string refMatch)
         {
-            Predicate<MailItem> fn = (Predicate<MailItem>) (r => r.Subject != null && Regex.IsMatch(r.Subject, refMatch, RegexOptions.IgnoreCase) && (string.IsNullOrEmpty(r.Categories) || !r.Categories.Contains("Zentezo")));
+            Predicate<MailItem> fn = r => r.Subject != null && Regex.IsMatch(r.Subject, refMatch, RegexOptions.IgnoreCase) && (string.IsNullOrEmpty(r.Categories) || !r.Categories.Contains("Zentezo"));
             string s = "[SentOn] >= '{0}' And Not ([Categories] = 'Zentezo')";
             string restrict;
             // The window starts at midnight yesterday, so mails sent since the start of the
@@ -414,8 +414,8 @@ namespace GarroRa.BusinessLogic
             DateTime date = DateTime.Now;
             date = date.Date;
             date = date.AddDays(-1.0);
-            restrict = string.Format(s, (object) date.ToShortDateString());
-            foreach (object obj in !string.IsNullOrEmpty(restrict) ? (IEnumerable) folder.Items.Restrict(restrict) : (IEnumerable) folder.Items)
+            restrict = string.Format(s, date.ToShortDateString());
+            foreach (object obj in !string.IsNullOrEmpty(restrict) ? folder.Items.Restrict(restrict) : folder.Items)
             {
                 if (obj is MailItem mailItem && mailItem.Class == OlObjectClass.olMail && fn(mailItem))
                     OutlookIntegration.AddSentEmail(mailItem, refMatch);
@@ -432,7 +432,7 @@ namespace GarroRa.BusinessLogic
                 foreach (Match match in Regex.Matches(subject, regex, RegexOptions.IgnoreCase))
                 {
                     int result = 0;
-                    string str2 = (string) null;
+                    string str2 = null;
                     try
                     {
                         // Four groups means the whole match plus three captures: the label, a
@@ -452,13 +452,13 @@ namespace GarroRa.BusinessLogic
                                         Guid? nullable;
                                         if (!caseLimitedByNumber.CaseResponsibleId.HasValue)
                                         {
-                                            str1 = (string) null;
+                                            str1 = null;
                                         }
                                         else
                                         {
                                             nullable = caseLimitedByNumber.CaseResponsibleId;
                                             ContactLimitedBE contactLimited = OutlookIntegration.GetContactLimited(nullable.Value);
-                                            str1 = contactLimited == null ? (string) null : contactLimited.Shortform;
+                                            str1 = contactLimited == null ? null : contactLimited.Shortform;
                                         }
                                         // A case with no responsible, or a responsible with no
                                         // shortform, never matches, and the loop tries the next
@@ -493,13 +493,13 @@ namespace GarroRa.BusinessLogic
             }
             // The result is (null, 0, null) when no match qualifies or when lookup fails, since
             // all exceptions are swallowed.
-            return (new Guid?(), 0, (string) null);
+            return (new Guid?(), 0, null);
         }
 
         public static Guid? AddSentEmail(MailItem mailItem, string refMatch)
         {
-            DocumentBE documentBe1 = (DocumentBE) null;
-            TempFolderBE tempFolderZentezo = (TempFolderBE) null;
+            DocumentBE documentBe1 = null;
+            TempFolderBE tempFolderZentezo = null;
             try
             {
                 // Unsent drafts are ignored. The temp folder is created only for sent mail and is
@@ -537,7 +537,7 @@ namespace GarroRa.BusinessLogic
                             if (string.IsNullOrEmpty(mailItem.Categories))
                                 mailItem.Categories = "Zentezo";
                             else
-                                mailItem.Categories = string.Format("{0}{1} {2}", (object) "Zentezo", (object) (NorraVelontext.Delimiter ?? ";"), (object) mailItem.Categories);
+                                mailItem.Categories = string.Format("{0}{1} {2}", "Zentezo", NorraVelontext.Delimiter ?? ";", mailItem.Categories);
                             mailItem.Save();
                         }
                         TempFileOperations.DeleteTempFile(uniqueTempFile);
@@ -563,7 +563,7 @@ namespace GarroRa.BusinessLogic
             object itemFromId = NorraVelontext.OutlookApplication.GetNamespace("MAPI").GetItemFromID(entryId);
             if (itemFromId != null && itemFromId is MailItem mailItem)
                 return mailItem;
-            return (MailItem) null;
+            return null;
         }
 
         /// <summary>
@@ -575,13 +575,13 @@ namespace GarroRa.BusinessLogic
         {
             TempFolderBE tempFolderZentezo = TempFileOperations.CreateRandomTempFolderUnderZentezo("GetEmailForCase");
             string refMatch = OutlookIntegration.RefMatch;
-            foreach (string entryId in (IEnumerable<string>) entryIds)
+            foreach (string entryId in entryIds)
             {
                 bool flag = false;
                 Guid? caseId = new Guid?();
-                string str1 = (string) null;
+                string str1 = null;
                 DateTime? nullable1 = new DateTime?();
-                string str2 = (string) null;
+                string str2 = null;
                 try
                 {
                     MailItem emailByEntryId = OutlookIntegration.GetEmailByEntryId(entryId);
@@ -609,7 +609,7 @@ namespace GarroRa.BusinessLogic
                         // to tagging below.
                         if (OutlookIntegration.GetDocumentByOutlookEntryId(entryId) != null)
                             flag = true;
-                        else if (OutlookIntegration.CheckForDuplicateEmailInZentezo(caseId.Value, (string) null, str1, nullable1.Value, entryId))
+                        else if (OutlookIntegration.CheckForDuplicateEmailInZentezo(caseId.Value, null, str1, nullable1.Value, entryId))
                             flag = true;
                     }
                     catch (Exception ex)
@@ -656,7 +656,7 @@ namespace GarroRa.BusinessLogic
                                     if (string.IsNullOrEmpty(emailByEntryId.Categories))
                                         emailByEntryId.Categories = "Zentezo";
                                     else
-                                        emailByEntryId.Categories = string.Format("{0}{1} {2}", (object) "Zentezo", (object) (NorraVelontext.Delimiter ?? ";"), (object) emailByEntryId.Categories);
+                                        emailByEntryId.Categories = string.Format("{0}{1} {2}", "Zentezo", NorraVelontext.Delimiter ?? ";", emailByEntryId.Categories);
                                     emailByEntryId.Save();
                                 }
                             }
@@ -682,7 +682,7 @@ namespace GarroRa.BusinessLogic
                                 if (string.IsNullOrEmpty(emailByEntryId.Categories))
                                     emailByEntryId.Categories = "Zentezo";
                                 else
-                                    emailByEntryId.Categories = string.Format("{0}{1} {2}", (object) emailByEntryId.Categories, (object) (NorraVelontext.Delimiter ?? ";"), (object) "Zentezo");
+                                    emailByEntryId.Categories = string.Format("{0}{1} {2}", emailByEntryId.Categories, NorraVelontext.Delimiter ?? ";", "Zentezo");
                                 emailByEntryId.Save();
                             }
                         }
@@ -763,7 +763,7 @@ namespace GarroRa.BusinessLogic
             // COM reference is released only after SendAndReceive returns normally.
             if (namespaceA == null)
                 return;
-            Marshal.ReleaseComObject((object) namespaceA);
+            Marshal.ReleaseComObject(namespaceA);
         }
 
         /// <summary>Indicates if email contains attachment</summary>
@@ -829,7 +829,7 @@ namespace GarroRa.BusinessLogic
                     if (!string.IsNullOrEmpty(mailItem.SenderEmailType) && mailItem.SenderEmailType.Equals("EX", StringComparison.CurrentCultureIgnoreCase))
                     {
                         ExchangeUser exchangeUser = mailItem.Sender.GetExchangeUser();
-                        address = !string.IsNullOrEmpty(exchangeUser?.PrimarySmtpAddress) ? exchangeUser.PrimarySmtpAddress : (string) null;
+                        address = !string.IsNullOrEmpty(exchangeUser?.PrimarySmtpAddress) ? exchangeUser.PrimarySmtpAddress : null;
                     }
                     else
                         address = mailItem.SenderEmailAddress;
@@ -918,21 +918,21 @@ namespace GarroRa.BusinessLogic
                     documentBe.UnRead = true;
                 // Passing true as the last argument here, and false in SaveDocumentEntryId, sets
                 // this save apart from the later entry-id-only save.
-                documentSa.SaveWithNoFileDataReturn((Action<int, string>) null, 0, 100, documentBe, true);
+                documentSa.SaveWithNoFileDataReturn(null, 0, 100, documentBe, true);
                 return documentBe;
             }
         }
 
         private static DocumentBE SaveDocumentEntryId(Guid documentId, string entryId)
         {
-            DocumentBE documentBe = (DocumentBE) null;
+            DocumentBE documentBe = null;
             try
             {
                 using (DocumentSA documentSa = new DocumentSA(ServiceInfo.ActiveConnection))
                 {
                     documentBe = documentSa.GetWithoutFile(documentId);
                     documentBe.EntryId = entryId;
-                    documentSa.SaveWithNoFileDataReturn((Action<int, string>) null, 0, 100, documentBe, false);
+                    documentSa.SaveWithNoFileDataReturn(null, 0, 100, documentBe, false);
                 }
             }
             catch (Exception ex)
@@ -947,11 +947,11 @@ namespace GarroRa.BusinessLogic
           string fileName,
           string subject)
         {
-            List<DocumentLimitedBE> documentLimitedBeList = (List<DocumentLimitedBE>) null;
+            List<DocumentLimitedBE> documentLimitedBeList = null;
             try
             {
                 using (DocumentSA documentSa = new DocumentSA(ServiceInfo.ActiveConnection))
-                    documentLimitedBeList = documentSa.FindLimited(new DateTime?(), new DateTime?(), new Guid?(caseId), new int?(), new int?(), new Guid?(), new List<Guid>(), new bool?(), new Guid?(), new Guid?(), fileName, subject, (string) null, new bool?(true), (string) null, new bool?(true), new bool?(false), new bool?(false), new bool?(true));
+                    documentLimitedBeList = documentSa.FindLimited(new DateTime?(), new DateTime?(), new Guid?(caseId), new int?(), new int?(), new Guid?(), new List<Guid>(), new bool?(), new Guid?(), new Guid?(), fileName, subject, null, new bool?(true), null, new bool?(true), new bool?(false), new bool?(false), new bool?(true));
             }
             catch (Exception ex)
             {
@@ -962,7 +962,7 @@ namespace GarroRa.BusinessLogic
 
         private static DocumentBE GetDocumentByOutlookEntryId(string entryId)
         {
-            DocumentBE documentBe = (DocumentBE) null;
+            DocumentBE documentBe = null;
             try
             {
                 using (DocumentSA documentSa = new DocumentSA(ServiceInfo.ActiveConnection))
@@ -981,7 +981,7 @@ namespace GarroRa.BusinessLogic
                 Guid? nullable = new Guid?();
                 if (!string.IsNullOrEmpty(category))
                 {
-                    DocumentCategoryBE documentCategoryBe = documentCategorySa.GetDocumentCategorysByIndex(new Guid?(caseId)).Find((Predicate<DocumentCategoryBE>) (cat => cat.Name.Equals(category, StringComparison.CurrentCultureIgnoreCase)));
+                    DocumentCategoryBE documentCategoryBe = documentCategorySa.GetDocumentCategorysByIndex(new Guid?(caseId)).Find(cat => cat.Name.Equals(category, StringComparison.CurrentCultureIgnoreCase));
                     if (documentCategoryBe == null)
                     {
                         documentCategoryBe = documentCategorySa.New();
@@ -1005,7 +1005,7 @@ namespace GarroRa.BusinessLogic
                 Guid? nullable = new Guid?();
                 if (!string.IsNullOrEmpty(subCategory))
                 {
-                    DocumentSubCategoryBE subCategoryBe = subCategorySa.GetDocumentSubCategorysByCategory(documentCategoryId).Find((Predicate<DocumentSubCategoryBE>) (cat => cat.Name.Equals(subCategory, StringComparison.CurrentCultureIgnoreCase)));
+                    DocumentSubCategoryBE subCategoryBe = subCategorySa.GetDocumentSubCategorysByCategory(documentCategoryId).Find(cat => cat.Name.Equals(subCategory, StringComparison.CurrentCultureIgnoreCase));
                     if (subCategoryBe == null)
                     {
                         subCategoryBe = subCategorySa.New();
@@ -1022,8 +1022,8 @@ namespace GarroRa.BusinessLogic
         private static string GetEmailRecipient(MailItem mailItem)
         {
             if (mailItem == null)
-                return (string) null;
-            string str = (string) null;
+                return null;
+            string str = null;
             if (mailItem.To != null && mailItem.To.Replace('\'', ' ').Trim().Length > 0)
                 str = mailItem.To.Replace('\'', ' ').Trim();
             if (mailItem.CC != null && mailItem.CC.Replace('\'', ' ').Trim().Length > 0)
@@ -1033,7 +1033,7 @@ namespace GarroRa.BusinessLogic
                 str = str == null || str.Trim().Length == 0 ? mailItem.CC.Replace('\'', ' ').Trim() : str + "; " + mailItem.CC.Replace('\'', ' ').Trim();
             }
             if (str != null && str.Trim().Length == 0)
-                str = (string) null;
+                str = null;
             return str;
         }
 
@@ -1053,7 +1053,7 @@ namespace GarroRa.BusinessLogic
                     Procedure = "GarroRa.BusinessLogic.OutlookIntegration." + procedure,
                     Type = "Handled.Error",
                     Description = description,
-                    Screenshot = (byte[]) null,
+                    Screenshot = null,
                     MessageDate = new DateTime?(DateTime.Now),
                     Username = NorraVelontext.User.Username,
                     Count = new int?()
