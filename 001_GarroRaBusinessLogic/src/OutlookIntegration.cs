@@ -137,7 +137,7 @@ namespace GarroRa.BusinessLogic
         /// <returns>Error string</returns>
         public static string OutlookContactSync()
         {
-            bool flag1 = false;
+            bool removalOnly = false;
             GenericBE genericByUserOrDefault = TempFileOperations.GetGenericByUserOrDefault("OutlookContactIntegration", NorraVelontext.User.Id);
             if (genericByUserOrDefault == null)
                 return null;
@@ -145,7 +145,7 @@ namespace GarroRa.BusinessLogic
             // Sync type 4 is a removal-only pass. It runs when ValueB1 is not true and ValueB2 is
             // true. In every other case, types 1 to 3 run: add, update and delete.
             if (!valueB1.GetValueOrDefault() && genericByUserOrDefault.ValueB2.GetValueOrDefault())
-                flag1 = true;
+                removalOnly = true;
             Microsoft.Office.Interop.Outlook.NameSpace nameSpace = NorraVelontext.OutlookApplication.GetNamespace("MAPI");
             MAPIFolder folder;
             try
@@ -172,7 +172,7 @@ namespace GarroRa.BusinessLogic
                 using (ContactOutlookEntrySA outlookEntrySa = new ContactOutlookEntrySA(ServiceInfo.ActiveConnection))
                 {
                     List<ContactOutlookEntryBE> contactOutlookEntryList = new List<ContactOutlookEntryBE>();
-                    if (!flag1)
+                    if (!removalOnly)
                     {
                         // The user id is upper-cased to build the search string for the server.
                         // Types 1, 2 and 3 return contacts to create, update and delete
@@ -428,11 +428,11 @@ namespace GarroRa.BusinessLogic
         {
             try
             {
-                string str1;
+                string responsibleShortform;
                 foreach (Match match in Regex.Matches(subject, regex, RegexOptions.IgnoreCase))
                 {
-                    int result = 0;
-                    string str2 = null;
+                    int caseNumber = 0;
+                    string shortform = null;
                     try
                     {
                         // Four groups means the whole match plus three captures: the label, a
@@ -441,41 +441,38 @@ namespace GarroRa.BusinessLogic
                         // ignored.
                         if (match != null && match.Success && match.Groups != null && match.Groups.Count == 4)
                         {
-                            if (int.TryParse(match.Groups[3].Value.ToString(), out result))
+                            if (int.TryParse(match.Groups[3].Value.ToString(), out caseNumber))
                             {
-                                str2 = match.Groups[2].Value.ToString();
-                                if (!string.IsNullOrEmpty(str2))
+                                shortform = match.Groups[2].Value.ToString();
+                                if (!string.IsNullOrEmpty(shortform))
                                 {
-                                    CaseLimitedBE caseLimitedByNumber = OutlookIntegration.GetCaseLimitedByNumber(result);
+                                    CaseLimitedBE caseLimitedByNumber = OutlookIntegration.GetCaseLimitedByNumber(caseNumber);
                                     if (caseLimitedByNumber != null)
                                     {
                                         Guid? nullable;
                                         if (!caseLimitedByNumber.CaseResponsibleId.HasValue)
                                         {
-                                            str1 = null;
+                                            responsibleShortform = null;
                                         }
                                         else
                                         {
                                             nullable = caseLimitedByNumber.CaseResponsibleId;
                                             ContactLimitedBE contactLimited = OutlookIntegration.GetContactLimited(nullable.Value);
-                                            str1 = contactLimited == null ? null : contactLimited.Shortform;
+                                            responsibleShortform = contactLimited == null ? null : contactLimited.Shortform;
                                         }
                                         // A case with no responsible, or a responsible with no
                                         // shortform, never matches, and the loop tries the next
                                         // match in the subject.
-                                        if (!string.IsNullOrEmpty(str1))
+                                        if (!string.IsNullOrEmpty(responsibleShortform))
                                         {
                                             // The reference is accepted only when the shortform in
                                             // the subject equals the case responsible's shortform,
                                             // ignoring case. Example: "(Zentezo ref: ABC-1234)"
                                             // files to case 1234 only if its responsible's
                                             // shortform is "abc" or "ABC".
-                                            if (str2.Equals(str1, StringComparison.CurrentCultureIgnoreCase))
+                                            if (shortform.Equals(responsibleShortform, StringComparison.CurrentCultureIgnoreCase))
                                             {
-                                                nullable = new Guid?(caseLimitedByNumber.Id);
-                                                int caseNumber = result;
-                                                string str3 = str2;
-                                                return (nullable, caseNumber, str3);
+                                                return (new Guid?(caseLimitedByNumber.Id), caseNumber, shortform);
                                             }
                                         }
                                     }
@@ -498,7 +495,7 @@ namespace GarroRa.BusinessLogic
 
         public static Guid? AddSentEmail(MailItem mailItem, string refMatch)
         {
-            DocumentBE documentBe1 = null;
+            DocumentBE documentBe = null;
             TempFolderBE tempFolderZentezo = null;
             try
             {
@@ -508,14 +505,14 @@ namespace GarroRa.BusinessLogic
                 {
                     tempFolderZentezo = TempFileOperations.CreateRandomTempFolderUnderZentezo("OutlookIntegration");
                     (Guid? caseId, int caseNumber, string caseMatch) caseAndCaseResponsible = OutlookIntegration.GetCaseAndCaseResponsibleFromText(refMatch, mailItem.Subject);
-                    Guid? nullable1 = caseAndCaseResponsible.caseId;
-                    if (nullable1.HasValue)
+                    Guid? caseId = caseAndCaseResponsible.caseId;
+                    if (caseId.HasValue)
                     {
                         TempFileBE uniqueTempFile = TempFileOperations.CreateUniqueTempFile(tempFolderZentezo, mailItem.Subject, ".msg");
                         mailItem.SaveAs(uniqueTempFile.FullPath, OlSaveAsType.olMSG);
                         DateTime dateChanged = mailItem.SentOn;
                         DateTime date = dateChanged;
-                        bool flag = OutlookIntegration.HasEmailAttachment(mailItem);
+                        bool hasAttachment = OutlookIntegration.HasEmailAttachment(mailItem);
                         Guid? category1 = new Guid?();
                         Guid? subCategory1 = new Guid?();
                         if (mailItem.UserProperties != null)
@@ -529,7 +526,7 @@ namespace GarroRa.BusinessLogic
                             if (userProperty2 != null && Guid.TryParse(userProperty2.Value.ToString(), out subCategory2))
                                 subCategory1 = new Guid?(subCategory2);
                         }
-                        documentBe1 = OutlookIntegration.AddNewEmail(uniqueTempFile.FullPath, true, date, dateChanged, mailItem.EntryID, OutlookIntegration.GetEmailRecipient(mailItem), mailItem.SenderName?.Replace('\'', ' ').Trim(), mailItem.Subject, nullable1.Value, category1, subCategory1, false, flag);
+                        documentBe = OutlookIntegration.AddNewEmail(uniqueTempFile.FullPath, true, date, dateChanged, mailItem.EntryID, OutlookIntegration.GetEmailRecipient(mailItem), mailItem.SenderName?.Replace('\'', ' ').Trim(), mailItem.Subject, caseId.Value, category1, subCategory1, false, hasAttachment);
                         // The tag is placed first, before any existing categories, so that
                         // Categories.Contains and later searches see it at once.
                         if (string.IsNullOrEmpty(mailItem.Categories) || !mailItem.Categories.Contains("Zentezo"))
@@ -553,9 +550,9 @@ namespace GarroRa.BusinessLogic
                 OutlookIntegration.SaveErrorMessage("AddSentEmail", "Message: " + ex.Message + "\nSource: " + ex.Source + "\nStacktrace: " + ex.StackTrace);
                 return new Guid?();
             }
-            if (documentBe1 == null)
+            if (documentBe == null)
                 return new Guid?();
-            return new Guid?(documentBe1.Id);
+            return new Guid?(documentBe.Id);
         }
 
         private static MailItem GetEmailByEntryId(string entryId)
@@ -577,22 +574,22 @@ namespace GarroRa.BusinessLogic
             string refMatch = OutlookIntegration.RefMatch;
             foreach (string entryId in entryIds)
             {
-                bool flag = false;
+                bool alreadyFiled = false;
                 Guid? caseId = new Guid?();
-                string str1 = null;
-                DateTime? nullable1 = new DateTime?();
-                string str2 = null;
+                string subject = null;
+                DateTime? sentOn = new DateTime?();
+                string categories = null;
                 try
                 {
                     MailItem emailByEntryId = OutlookIntegration.GetEmailByEntryId(entryId);
                     if (emailByEntryId != null)
                     {
-                        str1 = emailByEntryId.Subject;
-                        nullable1 = new DateTime?(emailByEntryId.SentOn);
-                        str2 = emailByEntryId.Categories;
+                        subject = emailByEntryId.Subject;
+                        sentOn = new DateTime?(emailByEntryId.SentOn);
+                        categories = emailByEntryId.Categories;
                         // A failure to read the mail leaves caseId null, so that entry is skipped
                         // after the error is logged.
-                        caseId = OutlookIntegration.GetCaseAndCaseResponsibleFromText(refMatch, str1).caseId;
+                        caseId = OutlookIntegration.GetCaseAndCaseResponsibleFromText(refMatch, subject).caseId;
                     }
                 }
                 catch (Exception ex)
@@ -608,16 +605,16 @@ namespace GarroRa.BusinessLogic
                         // within 5 seconds. In both cases nothing is uploaded and the flow goes on
                         // to tagging below.
                         if (OutlookIntegration.GetDocumentByOutlookEntryId(entryId) != null)
-                            flag = true;
-                        else if (OutlookIntegration.CheckForDuplicateEmailInZentezo(caseId.Value, null, str1, nullable1.Value, entryId))
-                            flag = true;
+                            alreadyFiled = true;
+                        else if (OutlookIntegration.CheckForDuplicateEmailInZentezo(caseId.Value, null, subject, sentOn.Value, entryId))
+                            alreadyFiled = true;
                     }
                     catch (Exception ex)
                     {
                         OutlookIntegration.SaveErrorMessage("AddEmails", "Message: " + ex.Message + "\nSource: " + ex.Source + "\nStacktrace: " + ex.StackTrace);
                         continue;
                     }
-                    if (!flag)
+                    if (!alreadyFiled)
                     {
                         try
                         {
@@ -626,13 +623,13 @@ namespace GarroRa.BusinessLogic
                             {
                                 TempFileBE uniqueTempFile = TempFileOperations.CreateUniqueTempFile(tempFolderZentezo, emailByEntryId.Subject, ".msg");
                                 emailByEntryId.SaveAs(uniqueTempFile.FullPath, OlSaveAsType.olMSG);
-                                bool flag1 = OutlookIntegration.IsEmailOutgoing(emailByEntryId);
+                                bool isOutgoing = OutlookIntegration.IsEmailOutgoing(emailByEntryId);
                                 DateTime date = emailByEntryId.SentOn;
                                 // Incoming mail is dated by ReceivedTime only when it falls
                                 // between 100 years ago and one year ahead. Outside that range,
                                 // and for outgoing mail, SentOn is used instead. This guards
                                 // against Outlook's placeholder dates for unset values.
-                                DateTime dateChanged = !flag1 && emailByEntryId.ReceivedTime > DateTime.Now.AddYears(-100) && emailByEntryId.ReceivedTime < DateTime.Now.AddYears(1) ? emailByEntryId.ReceivedTime : emailByEntryId.SentOn;
+                                DateTime dateChanged = !isOutgoing && emailByEntryId.ReceivedTime > DateTime.Now.AddYears(-100) && emailByEntryId.ReceivedTime < DateTime.Now.AddYears(1) ? emailByEntryId.ReceivedTime : emailByEntryId.SentOn;
                                 bool hasAttachment = OutlookIntegration.HasEmailAttachment(emailByEntryId);
                                 Guid? category1 = new Guid?();
                                 Guid? subCategory1 = new Guid?();
@@ -649,7 +646,7 @@ namespace GarroRa.BusinessLogic
                                     if (userProperty2 != null && Guid.TryParse(userProperty2.Value.ToString(), out subCategory2) && subCategory2 != Guid.Empty)
                                         subCategory1 = new Guid?(subCategory2);
                                 }
-                                OutlookIntegration.AddNewEmail(uniqueTempFile.FullPath, flag1, date, dateChanged, emailByEntryId.EntryID, OutlookIntegration.GetEmailRecipient(emailByEntryId), emailByEntryId.SenderName?.Replace('\'', ' ').Trim(), emailByEntryId.Subject, caseId.Value, category1, subCategory1, markAsUnread, hasAttachment);
+                                OutlookIntegration.AddNewEmail(uniqueTempFile.FullPath, isOutgoing, date, dateChanged, emailByEntryId.EntryID, OutlookIntegration.GetEmailRecipient(emailByEntryId), emailByEntryId.SenderName?.Replace('\'', ' ').Trim(), emailByEntryId.Subject, caseId.Value, category1, subCategory1, markAsUnread, hasAttachment);
                                 TempFileOperations.DeleteTempFile(uniqueTempFile);
                                 if (string.IsNullOrEmpty(emailByEntryId.Categories) || !emailByEntryId.Categories.Contains("Zentezo"))
                                 {
@@ -672,7 +669,7 @@ namespace GarroRa.BusinessLogic
                     }
                     // Uses the categories read in the first step, so a mail already tagged is not
                     // saved again.
-                    if (string.IsNullOrEmpty(str2) || !str2.Contains("Zentezo"))
+                    if (string.IsNullOrEmpty(categories) || !categories.Contains("Zentezo"))
                     {
                         try
                         {
@@ -714,7 +711,7 @@ namespace GarroRa.BusinessLogic
           DateTime date,
           string entryId)
         {
-            bool flag = false;
+            bool isDuplicate = false;
             // SqlDateTime rounds to SQL Server's datetime precision (about 1/300 s), so the
             // compared value matches what a stored document date would hold; the original Kind is
             // put back because the SqlDateTime conversion drops it.
@@ -727,7 +724,7 @@ namespace GarroRa.BusinessLogic
                 // 10:00:09 is 6 s away and does not. A document without a date is no such mail.
                 if (documentLimitedBe.Date.HasValue && Math.Abs((documentLimitedBe.Date.Value.Truncate(TimeSpan.FromSeconds(1.0)) - dateTime).TotalSeconds) <= 5.0)
                 {
-                    flag = true;
+                    isDuplicate = true;
                     // A matching document with no entry id gets this mail's entry id, so the next
                     // run finds it directly by entry id and never reaches the date comparison.
                     if (documentLimitedBe.EntryId == null && !string.IsNullOrEmpty(entryId))
@@ -737,7 +734,7 @@ namespace GarroRa.BusinessLogic
                     break;
                 }
             }
-            return flag;
+            return isDuplicate;
         }
 
         public static DateTime Truncate(this DateTime dateTime, TimeSpan timeSpan)
@@ -770,21 +767,21 @@ namespace GarroRa.BusinessLogic
         /// <param name="mailItem">OutLook MailItem</param>
         public static bool HasEmailAttachment(MailItem mailItem)
         {
-            bool attachment = false;
+            bool hasAttachment = false;
             if (mailItem == null)
-                return attachment;
+                return hasAttachment;
             try
             {
-                string str = mailItem.HTMLBody ?? "";
+                string htmlBody = mailItem.HTMLBody ?? "";
                 if (mailItem.Attachments != null && mailItem.Attachments.Count > 0)
                 {
-                    foreach (Attachment attachment1 in mailItem.Attachments)
+                    foreach (Attachment attachment in mailItem.Attachments)
                     {
                         // Attachments whose file name appears in the HTML body are treated as
                         // inline images and do not count. Any read error results in false.
-                        if (!string.IsNullOrEmpty(attachment1.FileName) && !str.Contains(attachment1.FileName))
+                        if (!string.IsNullOrEmpty(attachment.FileName) && !htmlBody.Contains(attachment.FileName))
                         {
-                            attachment = true;
+                            hasAttachment = true;
                             break;
                         }
                     }
@@ -793,16 +790,16 @@ namespace GarroRa.BusinessLogic
             catch
             {
             }
-            return attachment;
+            return hasAttachment;
         }
 
         /// <summary>Returns true if email is an outgoing email.</summary>
         /// <param name="mailItem">OutLook MailItem</param>
         public static bool IsEmailOutgoing(MailItem mailItem)
         {
-            bool flag = false;
+            bool isOutgoing = false;
             if (mailItem == null)
-                return flag;
+                return isOutgoing;
             try
             {
                 Microsoft.Office.Interop.Outlook.Folder parent = mailItem.Parent as Microsoft.Office.Interop.Outlook.Folder;
@@ -812,13 +809,13 @@ namespace GarroRa.BusinessLogic
                     // "SENDTE" and "SENT" both contain "SEND", any folder whose name contains
                     // "SEND" counts as outgoing.
                     if (parent.Name.ToUpper().Contains("SENT") || parent.Name.ToUpper().Contains("SENDTE") || parent.Name.ToUpper().Contains("SEND"))
-                        flag = true;
+                        isOutgoing = true;
                 }
             }
             catch
             {
             }
-            if (!flag)
+            if (!isOutgoing)
             {
                 string address;
                 try
@@ -836,25 +833,25 @@ namespace GarroRa.BusinessLogic
                     // The sender's address must equal one of the user's ';'-separated addresses,
                     // ignoring case.
                     if (!string.IsNullOrEmpty(address) && !string.IsNullOrEmpty(NorraVelontext.User?.UserContact?.EmailAddress) && NorraVelontext.User.UserContact.EmailAddress.Split(';').Any(a => a.Trim().Equals(address, StringComparison.OrdinalIgnoreCase)))
-                        flag = true;
+                        isOutgoing = true;
                 }
                 catch
                 {
                 }
             }
-            if (!flag)
+            if (!isOutgoing)
             {
                 try
                 {
                     // As a last resort, a mail with no receiver name is treated as outgoing.
                     if (string.IsNullOrEmpty(mailItem.ReceivedByName))
-                        flag = true;
+                        isOutgoing = true;
                 }
                 catch
                 {
                 }
             }
-            return flag;
+            return isOutgoing;
         }
 
         /// <summary>Adds new email to Zentezo document management.</summary>
@@ -1023,18 +1020,18 @@ namespace GarroRa.BusinessLogic
         {
             if (mailItem == null)
                 return null;
-            string str = null;
+            string recipient = null;
             if (mailItem.To != null && mailItem.To.Replace('\'', ' ').Trim().Length > 0)
-                str = mailItem.To.Replace('\'', ' ').Trim();
+                recipient = mailItem.To.Replace('\'', ' ').Trim();
             if (mailItem.CC != null && mailItem.CC.Replace('\'', ' ').Trim().Length > 0)
             {
                 // To and CC are joined with "; ". Apostrophes are replaced with spaces, and the
                 // result is null when both are empty.
-                str = str == null || str.Trim().Length == 0 ? mailItem.CC.Replace('\'', ' ').Trim() : str + "; " + mailItem.CC.Replace('\'', ' ').Trim();
+                recipient = recipient == null || recipient.Trim().Length == 0 ? mailItem.CC.Replace('\'', ' ').Trim() : recipient + "; " + mailItem.CC.Replace('\'', ' ').Trim();
             }
-            if (str != null && str.Trim().Length == 0)
-                str = null;
-            return str;
+            if (recipient != null && recipient.Trim().Length == 0)
+                recipient = null;
+            return recipient;
         }
 
         /// <summary>Save Messgae if a error accurse</summary>
