@@ -205,8 +205,7 @@ namespace RalriTia.API.Outlook
             // "$" is doubled so text like "$1" in the body stays literal and is not read as a
             // group reference. A null newstring inserts nothing.
             var replacement = string.Format("${{1}}{0}${{2}}", newstring?.Replace("$", "$$"));
-            var result = Regex.Replace(html, pattern, replacement, RegexOptions.IgnoreCase | RegexOptions.Multiline);
-            return result;
+            return Regex.Replace(html, pattern, replacement, RegexOptions.IgnoreCase | RegexOptions.Multiline);
         }
 
         /// <summary>
@@ -295,10 +294,9 @@ namespace RalriTia.API.Outlook
                                     }
                                 }
 
-                                var olAttachment = myMail2;
                                 // The display name is the file name without its folder, e.g.
                                 // "C:\docs\logo.png" shows as "logo.png".
-                                var newAttachment = olAttachment.Attachments.Add(attachment.FileName, attachmentType, null, Path.GetFileName(attachment.FileName));
+                                var newAttachment = myMail2.Attachments.Add(attachment.FileName, attachmentType, null, Path.GetFileName(attachment.FileName));
                                 // Sets the attachment's content id, letting HTML refer to it as
                                 // "cid:" plus that id and show it inline.
                                 newAttachment.PropertyAccessor.SetProperty(@"http://schemas.microsoft.com/mapi/proptag/0x3712001E", contentId);
