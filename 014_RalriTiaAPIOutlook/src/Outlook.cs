@@ -222,29 +222,29 @@ namespace RalriTia.API.Outlook
 
                 if (mail != null)
                 {
-                    var myMail2 = mail as OL.MailItem;
+                    var mailItem = mail as OL.MailItem;
 
-                    if (myMail2 != null)
+                    if (mailItem != null)
                     {
-                        myMail2.To = email.To;
-                        myMail2.CC = email.Copy;
-                        myMail2.BCC = email.BlindCopy;
-                        myMail2.Subject = email.Subject;
+                        mailItem.To = email.To;
+                        mailItem.CC = email.Copy;
+                        mailItem.BCC = email.BlindCopy;
+                        mailItem.Subject = email.Subject;
 
                         // A missing or unknown BodyFormat falls back to HTML.
                         switch (email.BodyFormat)
                         {
                             case OL.OlBodyFormat.olFormatHTML:
-                                myMail2.BodyFormat = OL.OlBodyFormat.olFormatHTML;
+                                mailItem.BodyFormat = OL.OlBodyFormat.olFormatHTML;
                                 break;
                             case OL.OlBodyFormat.olFormatPlain:
-                                myMail2.BodyFormat = OL.OlBodyFormat.olFormatPlain;
+                                mailItem.BodyFormat = OL.OlBodyFormat.olFormatPlain;
                                 break;
                             case OL.OlBodyFormat.olFormatRichText:
-                                myMail2.BodyFormat = OL.OlBodyFormat.olFormatRichText;
+                                mailItem.BodyFormat = OL.OlBodyFormat.olFormatRichText;
                                 break;
                             default:
-                                myMail2.BodyFormat = OL.OlBodyFormat.olFormatHTML;
+                                mailItem.BodyFormat = OL.OlBodyFormat.olFormatHTML;
                                 break;
                         }
 
@@ -256,7 +256,7 @@ namespace RalriTia.API.Outlook
                             {
                                 if (account.SmtpAddress.Equals(email.From, StringComparison.CurrentCultureIgnoreCase))
                                 {
-                                    myMail2.SendUsingAccount = account;
+                                    mailItem.SendUsingAccount = account;
                                     break;
                                 }
                             }
@@ -269,7 +269,7 @@ namespace RalriTia.API.Outlook
                             var typeValue = Type.Missing;
                             if (attachment.Object == typeValue)
                             {
-                                myMail2.Attachments.Add(attachment.FileName, typeValue, typeValue, typeValue);
+                                mailItem.Attachments.Add(attachment.FileName, typeValue, typeValue, typeValue);
                             }
                             else if (attachment.Object.GetType() == typeof(Tuple<string, string, string>))
                             {
@@ -296,7 +296,7 @@ namespace RalriTia.API.Outlook
 
                                 // The display name is the file name without its folder, e.g.
                                 // "C:\docs\logo.png" shows as "logo.png".
-                                var newAttachment = myMail2.Attachments.Add(attachment.FileName, attachmentType, null, Path.GetFileName(attachment.FileName));
+                                var newAttachment = mailItem.Attachments.Add(attachment.FileName, attachmentType, null, Path.GetFileName(attachment.FileName));
                                 // Sets the attachment's content id, letting HTML refer to it as
                                 // "cid:" plus that id and show it inline.
                                 newAttachment.PropertyAccessor.SetProperty(@"http://schemas.microsoft.com/mapi/proptag/0x3712001E", contentId);
@@ -309,7 +309,7 @@ namespace RalriTia.API.Outlook
                         // HTMLBody.
                         if(withSignature)
                         {
-                            myMail2.Display(false);
+                            mailItem.Display(false);
                         }
                         else
                         {
@@ -326,33 +326,33 @@ namespace RalriTia.API.Outlook
                         switch (email.BodyFormat)
                         {
                             case OL.OlBodyFormat.olFormatHTML:
-                                myMail2.HTMLBody = email.HTMLBody;
+                                mailItem.HTMLBody = email.HTMLBody;
                                 break;
                             case OL.OlBodyFormat.olFormatPlain:
-                                myMail2.Body = email.Body;
+                                mailItem.Body = email.Body;
                                 break;
                             case OL.OlBodyFormat.olFormatRichText:
-                                myMail2.RTFBody = email.RTFBody;
+                                mailItem.RTFBody = email.RTFBody;
                                 break;
                             default:
                                 // Plain text becomes HTML by turning CRLF into <br>, inserted
                                 // after the body tag so the signature stays below it.
-                                myMail2.HTMLBody = InsertBody(myMail2.HTMLBody, email.Body.Replace("\r\n", "<br>"));
+                                mailItem.HTMLBody = InsertBody(mailItem.HTMLBody, email.Body.Replace("\r\n", "<br>"));
                                 break;
                         }
 
-                        if (myMail2.UserProperties != null)
+                        if (mailItem.UserProperties != null)
                         {
                             // Category ids are tagged only when set and not empty, as text user
                             // properties not added to the folder.
                             if(email.DocumentCategoryId != null && email.DocumentCategoryId != Guid.Empty)
                             {
-                                var prop = myMail2.UserProperties.Add("NorraVelategoryId", OL.OlUserPropertyType.olText, false, 1);
+                                var prop = mailItem.UserProperties.Add("NorraVelategoryId", OL.OlUserPropertyType.olText, false, 1);
                                 prop.Value = email.DocumentCategoryId.ToString();
                             }
                             if (email.DocumentSubCategoryId != null && email.DocumentSubCategoryId != Guid.Empty)
                             {
-                                var prop = myMail2.UserProperties.Add("ZentezoSubCategoryId", OL.OlUserPropertyType.olText, false, 1);
+                                var prop = mailItem.UserProperties.Add("ZentezoSubCategoryId", OL.OlUserPropertyType.olText, false, 1);
                                 prop.Value = email.DocumentSubCategoryId.ToString();
                             }
                         }
@@ -360,14 +360,14 @@ namespace RalriTia.API.Outlook
                         if (!withSignature)
                         {
                             // Without signature the mail is shown only after the body is complete.
-                            myMail2.Display(false);
+                            mailItem.Display(false);
 
                             try
                             {
 
                                 // Puts the cursor at the end of the body in the Word editor; any
                                 // failure here is ignored since the mail is already shown.
-                                var wdDoc = myMail2.GetInspector.WordEditor as Word.Document;
+                                var wdDoc = mailItem.GetInspector.WordEditor as Word.Document;
 
                                 wdDoc.Range(wdDoc.Content.End - 1, wdDoc.Content.End - 1).Select();
                             }
