@@ -22,13 +22,13 @@ namespace GarroRa.BusinessLogic.Authentication
         /// </summary>
         public static Guid Request(Guid userAreaId)
         {
-            Guid access1 = Guid.Empty;
+            Guid rightTypeId = Guid.Empty;
             var userRights = NorraVelontext.User.UserRights.Find(ur => ur.UserAreaId.Equals(userAreaId));
             if (userRights != null)
             {
-                access1 = userRights.UserRightTypeId;
+                rightTypeId = userRights.UserRightTypeId;
             }
-            return access1;
+            return rightTypeId;
         }
 
         public static bool IsInvoiceUser(Guid accountsId)
