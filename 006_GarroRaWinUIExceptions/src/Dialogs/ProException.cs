@@ -171,17 +171,17 @@ namespace GarroRa.WinUI.Exceptions.Dialogs
 
                 List<UtilTraceMessagesBE> listToSave = new List<UtilTraceMessagesBE>();
 
-                UtilTraceMessagesBE ProException = new UtilTraceMessagesBE();
-                ProException.IsNew = true;
-                ProException.Procedure = procedure;
-                ProException.Type = type;
-                ProException.Description = description;
-                ProException.Screenshot = screenshot;
-                ProException.MessageDate = DateTime.Now;
-                ProException.Username = NorraVelontext.User.Username;
+                UtilTraceMessagesBE traceMessage = new UtilTraceMessagesBE();
+                traceMessage.IsNew = true;
+                traceMessage.Procedure = procedure;
+                traceMessage.Type = type;
+                traceMessage.Description = description;
+                traceMessage.Screenshot = screenshot;
+                traceMessage.MessageDate = DateTime.Now;
+                traceMessage.Username = NorraVelontext.User.Username;
                 // No count is set for a new message.
-                ProException.Count = null;
-                listToSave.Add(ProException);
+                traceMessage.Count = null;
+                listToSave.Add(traceMessage);
 
                 listToSave = adapter.SaveUtilTraceMessages(listToSave);
             }
