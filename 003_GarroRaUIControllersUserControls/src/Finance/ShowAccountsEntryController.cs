@@ -55,7 +55,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       this._entries = new List<AccountsEntryLimitedBE>();
       this._dataAdapter = new AccountsEntrySA(ServiceInfo.ActiveConnection);
       this._contract = Create.View.ShowAccountsEntry();
-      this._contract.Controller = (IShowAccountsEntryController) this;
+      this._contract.Controller = this;
       // In any mode other than Open, the view is built but never opened or filled.
       if (this.Mode != SearchMode.Open)
         return;
@@ -87,7 +87,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       // list or no match leaves nullable without a value.
       Guid? nullable;
       using (VoucherSeriesSA voucherSeriesSa = new VoucherSeriesSA(ServiceInfo.ActiveConnection))
-        nullable = voucherSeriesSa.GetByAccountsId(accountsId)?.Find((Predicate<VoucherSeriesBE>) (vs => vs.Code.Equals(voucherSeriesCode, StringComparison.CurrentCultureIgnoreCase)))?.Id;
+        nullable = voucherSeriesSa.GetByAccountsId(accountsId)?.Find(vs => vs.Code.Equals(voucherSeriesCode, StringComparison.CurrentCultureIgnoreCase))?.Id;
       Guid? voucherSeriesId = nullable;
       // When no series matches the code, this returns before any field is set. Mode, _entries,
       // _dataAdapter and _contract stay unset and no view opens. Dispose tolerates the null
@@ -98,7 +98,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       this._entries = new List<AccountsEntryLimitedBE>();
       this._dataAdapter = new AccountsEntrySA(ServiceInfo.ActiveConnection);
       this._contract = Create.View.ShowAccountsEntry();
-      this._contract.Controller = (IShowAccountsEntryController) this;
+      this._contract.Controller = this;
       if (this.Mode != SearchMode.Open)
         return;
       this._contract.OpenView();
@@ -125,14 +125,14 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       bool showMVA)
     {
       // The series code is fetched only to build the window title.
-      string str = (string) null;
+      string str = null;
       using (VoucherSeriesSA voucherSeriesSa = new VoucherSeriesSA(ServiceInfo.ActiveConnection))
         str = voucherSeriesSa.Get(voucherSeriesId).Code;
       this.Mode = mode;
       this._entries = new List<AccountsEntryLimitedBE>();
       this._dataAdapter = new AccountsEntrySA(ServiceInfo.ActiveConnection);
       this._contract = Create.View.ShowAccountsEntry();
-      this._contract.Controller = (IShowAccountsEntryController) this;
+      this._contract.Controller = this;
       if (this.Mode != SearchMode.Open)
         return;
       this._contract.OpenView();
@@ -190,7 +190,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       }
       // AccountNumber is marked even when the account lookup found nothing.
       this._contract.MarkColumn("AccountNumber");
-      this.StatusbarTextAdd("Konto", num != 0 ? num.ToString() : (string) null);
+      this.StatusbarTextAdd("Konto", num != 0 ? num.ToString() : null);
       // Zero in both bounds means no year filter. Bounds 2020 and 2022 give
       // "Regnskapsår=2020-2022", while equal bounds give a single year.
       if (financialYearFrom != 0 || financialYearTo != 0)
@@ -214,7 +214,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
             num1 = contactBe.Number;
         }
         this._contract.MarkColumn("ContactNumber");
-        this.StatusbarTextAdd("KontaktNr", num1 == 0 ? (string) null : num1.ToString());
+        this.StatusbarTextAdd("KontaktNr", num1 == 0 ? null : num1.ToString());
       }
       if (caseId.HasValue && caseId.Value != Guid.Empty)
       {
@@ -226,11 +226,11 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
             num2 = caseBe.Number;
         }
         this._contract.MarkColumn("CaseNumber");
-        this.StatusbarTextAdd("SaksNr", num2 == 0 ? (string) null : num2.ToString());
+        this.StatusbarTextAdd("SaksNr", num2 == 0 ? null : num2.ToString());
       }
       if (outgoingInvoiceId.HasValue && outgoingInvoiceId.Value != Guid.Empty)
       {
-        string str = (string) null;
+        string str = null;
         using (OutgoingInvoiceSA outgoingInvoiceSa = new OutgoingInvoiceSA(ServiceInfo.ActiveConnection))
         {
           OutgoingInvoiceBE outgoingInvoice = outgoingInvoiceSa.GetOutgoingInvoice(outgoingInvoiceId.Value);
@@ -244,7 +244,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       }
       if (incommingInvoiceId.HasValue && incommingInvoiceId.Value != Guid.Empty)
       {
-        string str = (string) null;
+        string str = null;
         using (IncommingInvoiceSA incommingInvoiceSa = new IncommingInvoiceSA(ServiceInfo.ActiveConnection))
         {
           IncommingInvoiceBE incommingInvoiceBe = incommingInvoiceSa.Get(incommingInvoiceId.Value);
@@ -256,7 +256,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       }
       if (departmentId.HasValue && departmentId.Value != Guid.Empty)
       {
-        string str = (string) null;
+        string str = null;
         using (DepartmentSA departmentSa = new DepartmentSA(ServiceInfo.ActiveConnection))
         {
           DepartmentBE departmentBe = departmentSa.Get(departmentId.Value);
@@ -268,7 +268,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       }
       if (profitCenterId.HasValue && profitCenterId.Value != Guid.Empty)
       {
-        string str = (string) null;
+        string str = null;
         using (ProfitCenterSA profitCenterSa = new ProfitCenterSA(ServiceInfo.ActiveConnection))
         {
           ProfitCenterBE profitCenterBe = profitCenterSa.Get(profitCenterId.Value);
@@ -299,18 +299,18 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
     /// </summary>
     public object ExecuteSearch(string text)
     {
-      return (object) null;
+      return null;
     }
 
     public object ExecuteTrySingleSearch(string text)
     {
-      return (object) null;
+      return null;
     }
 
     public void Dispose()
     {
       this.Dispose(true);
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
 
     /// <summary>
@@ -321,12 +321,12 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       if (this._dataAdapter != null)
       {
         this._dataAdapter.Dispose();
-        this._dataAdapter = (AccountsEntrySA) null;
+        this._dataAdapter = null;
       }
       if (this._contract == null)
         return;
       this._contract.Dispose();
-      this._contract = (IShowAccountsEntryContract) null;
+      this._contract = null;
     }
   }
 }
