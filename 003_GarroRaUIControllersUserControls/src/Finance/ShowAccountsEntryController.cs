@@ -84,11 +84,10 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       bool showMVA)
     {
       // The series code is matched case-insensitively under the current culture. A null series
-      // list or no match leaves nullable without a value.
-      Guid? nullable;
+      // list or no match leaves voucherSeriesId without a value.
+      Guid? voucherSeriesId;
       using (VoucherSeriesSA voucherSeriesSa = new VoucherSeriesSA(ServiceInfo.ActiveConnection))
-        nullable = voucherSeriesSa.GetByAccountsId(accountsId)?.Find(vs => vs.Code.Equals(voucherSeriesCode, StringComparison.CurrentCultureIgnoreCase))?.Id;
-      Guid? voucherSeriesId = nullable;
+        voucherSeriesId = voucherSeriesSa.GetByAccountsId(accountsId)?.Find(vs => vs.Code.Equals(voucherSeriesCode, StringComparison.CurrentCultureIgnoreCase))?.Id;
       // When no series matches the code, this returns before any field is set. Mode, _entries,
       // _dataAdapter and _contract stay unset and no view opens. Dispose tolerates the null
       // fields.
@@ -155,8 +154,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
     {
       if (value == null)
         return;
-      IShowAccountsEntryContract entryContract = this._contract;
-      entryContract.StatusbarText = entryContract.StatusbarText + (string.IsNullOrEmpty(this._contract.StatusbarText) ? "" : ", ") + key + "=" + value;
+      this._contract.StatusbarText = this._contract.StatusbarText + (string.IsNullOrEmpty(this._contract.StatusbarText) ? "" : ", ") + key + "=" + value;
     }
 
     /// <summary>
