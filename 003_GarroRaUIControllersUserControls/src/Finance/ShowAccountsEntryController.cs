@@ -124,9 +124,9 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       bool showMVA)
     {
       // The series code is fetched only to build the window title.
-      string str = null;
+      string voucherSeriesCode = null;
       using (VoucherSeriesSA voucherSeriesSa = new VoucherSeriesSA(ServiceInfo.ActiveConnection))
-        str = voucherSeriesSa.Get(voucherSeriesId).Code;
+        voucherSeriesCode = voucherSeriesSa.Get(voucherSeriesId).Code;
       this.Mode = mode;
       this._entries = new List<AccountsEntryLimitedBE>();
       this._dataAdapter = new AccountsEntrySA(ServiceInfo.ActiveConnection);
@@ -143,7 +143,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       }
       if (!showMVA)
         this._contract.HideColumn("VatTypeCode");
-      this._contract.SetWindowsTitle("Bilag " + str + "/" + voucherNumber.ToString());
+      this._contract.SetWindowsTitle("Bilag " + voucherSeriesCode + "/" + voucherNumber.ToString());
     }
 
     /// <summary>
@@ -179,16 +179,16 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       this._contract.SetDatasource(this._entries);
       // Zero means the account was not found. StatusbarTextAdd then gets null and the Konto entry
       // is left out.
-      int num = 0;
+      int accountNumber = 0;
       using (AccountsAccountSA accountsAccountSa = new AccountsAccountSA(ServiceInfo.ActiveConnection))
       {
         AccountsAccountBE accountsAccountBe = accountsAccountSa.Get(accountsAccountId);
         if (accountsAccountBe != null)
-          num = accountsAccountBe.AccountNumber;
+          accountNumber = accountsAccountBe.AccountNumber;
       }
       // AccountNumber is marked even when the account lookup found nothing.
       this._contract.MarkColumn("AccountNumber");
-      this.StatusbarTextAdd("Konto", num != 0 ? num.ToString() : null);
+      this.StatusbarTextAdd("Konto", accountNumber != 0 ? accountNumber.ToString() : null);
       // Zero in both bounds means no year filter. Bounds 2020 and 2022 give
       // "Regnskapsår=2020-2022", while equal bounds give a single year.
       if (financialYearFrom != 0 || financialYearTo != 0)
@@ -204,77 +204,77 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       // For every optional id filter, Guid.Empty is treated the same as no value.
       if (contactId.HasValue && contactId.Value != Guid.Empty)
       {
-        int num1 = 0;
+        int contactNumber = 0;
         using (ContactSA contactSa = new ContactSA(ServiceInfo.ActiveConnection))
         {
           ContactBE contactBe = contactSa.Get(contactId.Value);
           if (contactBe != null)
-            num1 = contactBe.Number;
+            contactNumber = contactBe.Number;
         }
         this._contract.MarkColumn("ContactNumber");
-        this.StatusbarTextAdd("KontaktNr", num1 == 0 ? null : num1.ToString());
+        this.StatusbarTextAdd("KontaktNr", contactNumber == 0 ? null : contactNumber.ToString());
       }
       if (caseId.HasValue && caseId.Value != Guid.Empty)
       {
-        int num2 = 0;
+        int caseNumber = 0;
         using (CaseSA caseSa = new CaseSA(ServiceInfo.ActiveConnection))
         {
           CaseBE caseBe = caseSa.Get(caseId.Value, false);
           if (caseBe != null)
-            num2 = caseBe.Number;
+            caseNumber = caseBe.Number;
         }
         this._contract.MarkColumn("CaseNumber");
-        this.StatusbarTextAdd("SaksNr", num2 == 0 ? null : num2.ToString());
+        this.StatusbarTextAdd("SaksNr", caseNumber == 0 ? null : caseNumber.ToString());
       }
       if (outgoingInvoiceId.HasValue && outgoingInvoiceId.Value != Guid.Empty)
       {
-        string str = null;
+        string invoiceNumber = null;
         using (OutgoingInvoiceSA outgoingInvoiceSa = new OutgoingInvoiceSA(ServiceInfo.ActiveConnection))
         {
           OutgoingInvoiceBE outgoingInvoice = outgoingInvoiceSa.GetOutgoingInvoice(outgoingInvoiceId.Value);
           if (outgoingInvoice != null)
-            str = outgoingInvoice.Number;
+            invoiceNumber = outgoingInvoice.Number;
         }
         // Both invoice filters mark InvoiceNumber2 and use the key "FakturaNr". If both ids are
         // given, the key appears twice.
         this._contract.MarkColumn("InvoiceNumber2");
-        this.StatusbarTextAdd("FakturaNr", str);
+        this.StatusbarTextAdd("FakturaNr", invoiceNumber);
       }
       if (incommingInvoiceId.HasValue && incommingInvoiceId.Value != Guid.Empty)
       {
-        string str = null;
+        string invoiceNumber = null;
         using (IncommingInvoiceSA incommingInvoiceSa = new IncommingInvoiceSA(ServiceInfo.ActiveConnection))
         {
           IncommingInvoiceBE incommingInvoiceBe = incommingInvoiceSa.Get(incommingInvoiceId.Value);
           if (incommingInvoiceBe != null)
-            str = incommingInvoiceBe.Number;
+            invoiceNumber = incommingInvoiceBe.Number;
         }
         this._contract.MarkColumn("InvoiceNumber2");
-        this.StatusbarTextAdd("FakturaNr", str);
+        this.StatusbarTextAdd("FakturaNr", invoiceNumber);
       }
       if (departmentId.HasValue && departmentId.Value != Guid.Empty)
       {
-        string str = null;
+        string departmentCode = null;
         using (DepartmentSA departmentSa = new DepartmentSA(ServiceInfo.ActiveConnection))
         {
           DepartmentBE departmentBe = departmentSa.Get(departmentId.Value);
           if (departmentBe != null)
-            str = departmentBe.Code;
+            departmentCode = departmentBe.Code;
         }
         this._contract.MarkColumn("DepartmentCode");
-        this.StatusbarTextAdd("Avdeling", str);
+        this.StatusbarTextAdd("Avdeling", departmentCode);
       }
       if (profitCenterId.HasValue && profitCenterId.Value != Guid.Empty)
       {
-        string str = null;
+        string profitCenterCode = null;
         using (ProfitCenterSA profitCenterSa = new ProfitCenterSA(ServiceInfo.ActiveConnection))
         {
           ProfitCenterBE profitCenterBe = profitCenterSa.Get(profitCenterId.Value);
           if (profitCenterBe != null)
-            str = profitCenterBe.Code;
+            profitCenterCode = profitCenterBe.Code;
         }
         this._contract.MarkColumn("ProfitCenterCode");
-        this.StatusbarTextAdd("Resultatenhet", str);
+        this.StatusbarTextAdd("Resultatenhet", profitCenterCode);
       }
       // The line count always comes last, for example "Konto=3000, Antall linjer=12". It counts
       // the loaded entries, not the distinct filters.
