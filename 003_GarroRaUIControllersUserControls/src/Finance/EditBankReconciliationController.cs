@@ -28,7 +28,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       this._saBankReconciliation = new BankReconciliationSA(ServiceInfo.ActiveConnection);
       this._saAccountsAccount = new AccountsAccountSA(ServiceInfo.ActiveConnection);
       this._iContract = Create.View.EditBankReconciliationUC();
-      this._iContract.Controller = (IEditBankReconciliationController) this;
+      this._iContract.Controller = this;
       // The account picker is filled only from accounts returned by
       // GetByAccountIdWithBankAccountNr, before the defaults select the operating account in it
       // (the period's default names the file after the selected account).
@@ -41,7 +41,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
     public void Dispose()
     {
       this.Dispose(true);
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
 
     /// <summary>
@@ -52,12 +52,12 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       if (this._saBankReconciliation != null)
       {
         this._saBankReconciliation.Dispose();
-        this._saBankReconciliation = (BankReconciliationSA) null;
+        this._saBankReconciliation = null;
       }
       if (this._saAccountsAccount == null)
         return;
       this._saAccountsAccount.Dispose();
-      this._saAccountsAccount = (AccountsAccountSA) null;
+      this._saAccountsAccount = null;
     }
 
     public void GenerateFile()

@@ -48,7 +48,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       this._departmentSA = new DepartmentSA(ServiceInfo.ActiveConnection);
       this._profitCenterSA = new ProfitCenterSA(ServiceInfo.ActiveConnection);
       this._iContract = Create.View.EditBudgetUC();
-      this._iContract.Controller = (IEditBudgetController) this;
+      this._iContract.Controller = this;
       this.CurrentAccounts = NorraVelontext.Accounts;
       this._profitCenters = this._profitCenterSA.GetByType();
       // A blank profit centre with Guid.Empty is put first so that "none" can be picked.
@@ -126,9 +126,9 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       // Guid.Empty from the blank combo entries is stored as null, so "no department" and "no
       // profit centre" save as null.
       Guid? departmentId = this.CurrentEntityCopy.DepartmentId;
-      this.CurrentEntityCopy.DepartmentId = departmentId.HasValue && departmentId.Value == Guid.Empty ? (Guid?) null : departmentId;
+      this.CurrentEntityCopy.DepartmentId = departmentId.HasValue && departmentId.Value == Guid.Empty ? null : departmentId;
       Guid? profitCenterId = this.CurrentEntityCopy.ProfitCenterId;
-      this.CurrentEntityCopy.ProfitCenterId = profitCenterId.HasValue && profitCenterId.Value == Guid.Empty ? (Guid?) null : profitCenterId;
+      this.CurrentEntityCopy.ProfitCenterId = profitCenterId.HasValue && profitCenterId.Value == Guid.Empty ? null : profitCenterId;
       // The copy's values go into CurrentEntity before saving. The object returned by Save then
       // becomes the new copy shown in the view.
       MergeUtility.Merge<BudgetBE>(this.CurrentEntityCopy, this.CurrentEntity);
@@ -182,7 +182,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
     public void Dispose()
     {
       this.Dispose(true);
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
 
     /// <summary>
@@ -193,27 +193,27 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       if (this._budgetSA != null)
       {
         this._budgetSA.Dispose();
-        this._budgetSA = (BudgetSA) null;
+        this._budgetSA = null;
       }
       if (this._departmentSA != null)
       {
         this._departmentSA.Dispose();
-        this._departmentSA = (DepartmentSA) null;
+        this._departmentSA = null;
       }
       if (this._profitCenterSA != null)
       {
         this._profitCenterSA.Dispose();
-        this._profitCenterSA = (ProfitCenterSA) null;
+        this._profitCenterSA = null;
       }
       if (this.CurrentEntity != null)
-        this.CurrentEntity = (BudgetBE) null;
+        this.CurrentEntity = null;
       if (this.CurrentEntityCopy != null)
-        this.CurrentEntityCopy = (BudgetBE) null;
+        this.CurrentEntityCopy = null;
       if (this.CurrentAccounts != null)
-        this.CurrentAccounts = (AccountsBE) null;
+        this.CurrentAccounts = null;
       if (this._iContract == null)
         return;
-      this._iContract = (IEditBudgetContract) null;
+      this._iContract = null;
     }
   }
 }

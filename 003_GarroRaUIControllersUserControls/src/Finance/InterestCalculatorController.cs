@@ -21,7 +21,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
     public InterestCalculatorController()
     {
       this._contract = Create.View.InterestCalculator();
-      this._contract.Controller = (IInterestCalculatorController) this;
+      this._contract.Controller = this;
       this._contract.ShowForm();
       this.SetDefaultValues();
     }
@@ -29,7 +29,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
     public void Dispose()
     {
       this.Dispose(true);
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
 
     /// <summary>
@@ -39,7 +39,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
     {
       if (this._contract == null)
         return;
-      this._contract = (IInterestCalculatorContract) null;
+      this._contract = null;
     }
 
     private void SetDefaultValues()
