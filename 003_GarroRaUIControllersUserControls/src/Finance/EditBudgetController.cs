@@ -75,12 +75,12 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       AccountsAccountBE selectedAccountsAccount = this.SelectedAccountsAccount;
       if (selectedAccountsAccount == null || selectedAccountsAccount.Id == Guid.Empty)
         return;
-      List<BudgetBE> budget1 = this._budgetSA.GetBudget(this.CurrentAccounts.Id, this._iContract.AccountsYear, this.SelectedAccountsAccount != null ? (Guid?) this.SelectedAccountsAccount.Id : new Guid?(), this._iContract.DepartmentId, this._iContract.ProfitCenterId);
+      List<BudgetBE> budgets = this._budgetSA.GetBudget(this.CurrentAccounts.Id, this._iContract.AccountsYear, this.SelectedAccountsAccount != null ? (Guid?) this.SelectedAccountsAccount.Id : new Guid?(), this._iContract.DepartmentId, this._iContract.ProfitCenterId);
       // When several budgets match, only the first is edited. An existing budget enables Delete,
       // while a new unsaved one keeps it off.
-      if (budget1.Count > 0)
+      if (budgets.Count > 0)
       {
-        this.CurrentEntity = budget1[0];
+        this.CurrentEntity = budgets[0];
         this._iContract.ShowToolbarButtonDelete = true;
       }
       else
