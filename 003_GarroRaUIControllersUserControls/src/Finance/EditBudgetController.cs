@@ -132,8 +132,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       // The copy's values go into CurrentEntity before saving. The object returned by Save then
       // becomes the new copy shown in the view.
       MergeUtility.Merge<BudgetBE>(this.CurrentEntityCopy, this.CurrentEntity);
-      BudgetBE budgetBe = this._budgetSA.Save(this.CurrentEntity);
-      this.CurrentEntityCopy = budgetBe.Copy();
+      this.CurrentEntityCopy = this._budgetSA.Save(this.CurrentEntity).Copy();
       this._iContract.ShowToolbarButtonDelete = true;
       this._iContract.SetDataSources(this.CurrentEntityCopy);
       this.UpdateHistoryClicked();
