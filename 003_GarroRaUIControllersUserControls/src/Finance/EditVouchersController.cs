@@ -308,7 +308,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
                         for (int i=0;i<names.Length;i++)
                         {
                             string name = names[i];
-                            string o = (string)(object)dc.GetControlValue("ddPro" + name);
+                            string o = (string)dc.GetControlValue("ddPro" + name);
                             int? v = dc.GetControlSelectedIndex("ddPro" + name);
                             // With a selection, the dropdown value is a source column index and
                             // the cell from that column is taken. A value that is not numeric
