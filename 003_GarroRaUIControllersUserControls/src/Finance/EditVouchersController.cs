@@ -1934,10 +1934,10 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
             _voucherSeriesSA.StartListeningForChanges(this);
 
             _contract = Controllers.Factories.Create.View.EditVouchers();
-            _contract.Controller = (IEditVouchersController)this;
-            _headerContract.Controller = (IEditVouchersHeaderController)this;
-            _bodyContract.Controller = (IEditVouchersController)this;
-            _footerContract.Controller = (IEditVouchersController)this;
+            _contract.Controller = this;
+            _headerContract.Controller = this;
+            _bodyContract.Controller = this;
+            _footerContract.Controller = this;
         }
 
         private void SetDefaultValues()

@@ -216,7 +216,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 return;
             }
 
-            _iContract.Controller = (IDigipostController)this;
+            _iContract.Controller = this;
             // The attachment dialog only offers files matching _documentFilter, and browsing is
             // hidden.
             _attachmentDiag = new DialogAddAttachmentController(_indexId, _documentFilter) {BrowseButtonVisible = false};
