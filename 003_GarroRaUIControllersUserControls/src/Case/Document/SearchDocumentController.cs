@@ -760,7 +760,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
                 // HasDocuments and the change handlers see the full list.
                 if (this._searchCollection.Count > limit)
                 {
-                    this._iContract.SetDataSources(((List<DocumentLimitedBE>)this._searchCollection).GetRange(0, limit));
+                    this._iContract.SetDataSources(this._searchCollection.GetRange(0, limit));
                 }
                 else
                 {
@@ -2175,7 +2175,7 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document
 
             if (this._searchDialog != null)
             {
-                ((IDisposable)this._searchDialog).Dispose();
+                this._searchDialog.Dispose();
                 this._searchDialog = null;
             }
 
