@@ -308,7 +308,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
                         for (int i=0;i<names.Length;i++)
                         {
                             string name = names[i];
-                            string o = (string)(object)dc.GetControlValue("ddPro" + name);
+                            string o = (string)dc.GetControlValue("ddPro" + name);
                             int? v = dc.GetControlSelectedIndex("ddPro" + name);
                             // With a selection, the dropdown value is a source column index and
                             // the cell from that column is taken. A value that is not numeric
@@ -1934,10 +1934,10 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
             _voucherSeriesSA.StartListeningForChanges(this);
 
             _contract = Controllers.Factories.Create.View.EditVouchers();
-            _contract.Controller = (IEditVouchersController)this;
-            _headerContract.Controller = (IEditVouchersHeaderController)this;
-            _bodyContract.Controller = (IEditVouchersController)this;
-            _footerContract.Controller = (IEditVouchersController)this;
+            _contract.Controller = this;
+            _headerContract.Controller = this;
+            _bodyContract.Controller = this;
+            _footerContract.Controller = this;
         }
 
         private void SetDefaultValues()

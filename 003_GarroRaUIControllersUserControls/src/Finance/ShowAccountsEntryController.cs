@@ -55,7 +55,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       this._entries = new List<AccountsEntryLimitedBE>();
       this._dataAdapter = new AccountsEntrySA(ServiceInfo.ActiveConnection);
       this._contract = Create.View.ShowAccountsEntry();
-      this._contract.Controller = (IShowAccountsEntryController) this;
+      this._contract.Controller = this;
       // In any mode other than Open, the view is built but never opened or filled.
       if (this.Mode != SearchMode.Open)
         return;
@@ -84,11 +84,10 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       bool showMVA)
     {
       // The series code is matched case-insensitively under the current culture. A null series
-      // list or no match leaves nullable without a value.
-      Guid? nullable;
+      // list or no match leaves voucherSeriesId without a value.
+      Guid? voucherSeriesId;
       using (VoucherSeriesSA voucherSeriesSa = new VoucherSeriesSA(ServiceInfo.ActiveConnection))
-        nullable = voucherSeriesSa.GetByAccountsId(accountsId)?.Find((Predicate<VoucherSeriesBE>) (vs => vs.Code.Equals(voucherSeriesCode, StringComparison.CurrentCultureIgnoreCase)))?.Id;
-      Guid? voucherSeriesId = nullable;
+        voucherSeriesId = voucherSeriesSa.GetByAccountsId(accountsId)?.Find(vs => vs.Code.Equals(voucherSeriesCode, StringComparison.CurrentCultureIgnoreCase))?.Id;
       // When no series matches the code, this returns before any field is set. Mode, _entries,
       // _dataAdapter and _contract stay unset and no view opens. Dispose tolerates the null
       // fields.
@@ -98,7 +97,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       this._entries = new List<AccountsEntryLimitedBE>();
       this._dataAdapter = new AccountsEntrySA(ServiceInfo.ActiveConnection);
       this._contract = Create.View.ShowAccountsEntry();
-      this._contract.Controller = (IShowAccountsEntryController) this;
+      this._contract.Controller = this;
       if (this.Mode != SearchMode.Open)
         return;
       this._contract.OpenView();
@@ -125,14 +124,14 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       bool showMVA)
     {
       // The series code is fetched only to build the window title.
-      string str = (string) null;
+      string voucherSeriesCode = null;
       using (VoucherSeriesSA voucherSeriesSa = new VoucherSeriesSA(ServiceInfo.ActiveConnection))
-        str = voucherSeriesSa.Get(voucherSeriesId).Code;
+        voucherSeriesCode = voucherSeriesSa.Get(voucherSeriesId).Code;
       this.Mode = mode;
       this._entries = new List<AccountsEntryLimitedBE>();
       this._dataAdapter = new AccountsEntrySA(ServiceInfo.ActiveConnection);
       this._contract = Create.View.ShowAccountsEntry();
-      this._contract.Controller = (IShowAccountsEntryController) this;
+      this._contract.Controller = this;
       if (this.Mode != SearchMode.Open)
         return;
       this._contract.OpenView();
@@ -144,7 +143,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       }
       if (!showMVA)
         this._contract.HideColumn("VatTypeCode");
-      this._contract.SetWindowsTitle("Bilag " + str + "/" + voucherNumber.ToString());
+      this._contract.SetWindowsTitle("Bilag " + voucherSeriesCode + "/" + voucherNumber.ToString());
     }
 
     /// <summary>
@@ -155,8 +154,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
     {
       if (value == null)
         return;
-      IShowAccountsEntryContract entryContract = this._contract;
-      entryContract.StatusbarText = entryContract.StatusbarText + (string.IsNullOrEmpty(this._contract.StatusbarText) ? "" : ", ") + key + "=" + value;
+      this._contract.StatusbarText = this._contract.StatusbarText + (string.IsNullOrEmpty(this._contract.StatusbarText) ? "" : ", ") + key + "=" + value;
     }
 
     /// <summary>
@@ -181,16 +179,16 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       this._contract.SetDatasource(this._entries);
       // Zero means the account was not found. StatusbarTextAdd then gets null and the Konto entry
       // is left out.
-      int num = 0;
+      int accountNumber = 0;
       using (AccountsAccountSA accountsAccountSa = new AccountsAccountSA(ServiceInfo.ActiveConnection))
       {
         AccountsAccountBE accountsAccountBe = accountsAccountSa.Get(accountsAccountId);
         if (accountsAccountBe != null)
-          num = accountsAccountBe.AccountNumber;
+          accountNumber = accountsAccountBe.AccountNumber;
       }
       // AccountNumber is marked even when the account lookup found nothing.
       this._contract.MarkColumn("AccountNumber");
-      this.StatusbarTextAdd("Konto", num != 0 ? num.ToString() : (string) null);
+      this.StatusbarTextAdd("Konto", accountNumber != 0 ? accountNumber.ToString() : null);
       // Zero in both bounds means no year filter. Bounds 2020 and 2022 give
       // "Regnskapsår=2020-2022", while equal bounds give a single year.
       if (financialYearFrom != 0 || financialYearTo != 0)
@@ -206,77 +204,77 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       // For every optional id filter, Guid.Empty is treated the same as no value.
       if (contactId.HasValue && contactId.Value != Guid.Empty)
       {
-        int num1 = 0;
+        int contactNumber = 0;
         using (ContactSA contactSa = new ContactSA(ServiceInfo.ActiveConnection))
         {
           ContactBE contactBe = contactSa.Get(contactId.Value);
           if (contactBe != null)
-            num1 = contactBe.Number;
+            contactNumber = contactBe.Number;
         }
         this._contract.MarkColumn("ContactNumber");
-        this.StatusbarTextAdd("KontaktNr", num1 == 0 ? (string) null : num1.ToString());
+        this.StatusbarTextAdd("KontaktNr", contactNumber == 0 ? null : contactNumber.ToString());
       }
       if (caseId.HasValue && caseId.Value != Guid.Empty)
       {
-        int num2 = 0;
+        int caseNumber = 0;
         using (CaseSA caseSa = new CaseSA(ServiceInfo.ActiveConnection))
         {
           CaseBE caseBe = caseSa.Get(caseId.Value, false);
           if (caseBe != null)
-            num2 = caseBe.Number;
+            caseNumber = caseBe.Number;
         }
         this._contract.MarkColumn("CaseNumber");
-        this.StatusbarTextAdd("SaksNr", num2 == 0 ? (string) null : num2.ToString());
+        this.StatusbarTextAdd("SaksNr", caseNumber == 0 ? null : caseNumber.ToString());
       }
       if (outgoingInvoiceId.HasValue && outgoingInvoiceId.Value != Guid.Empty)
       {
-        string str = (string) null;
+        string invoiceNumber = null;
         using (OutgoingInvoiceSA outgoingInvoiceSa = new OutgoingInvoiceSA(ServiceInfo.ActiveConnection))
         {
           OutgoingInvoiceBE outgoingInvoice = outgoingInvoiceSa.GetOutgoingInvoice(outgoingInvoiceId.Value);
           if (outgoingInvoice != null)
-            str = outgoingInvoice.Number;
+            invoiceNumber = outgoingInvoice.Number;
         }
         // Both invoice filters mark InvoiceNumber2 and use the key "FakturaNr". If both ids are
         // given, the key appears twice.
         this._contract.MarkColumn("InvoiceNumber2");
-        this.StatusbarTextAdd("FakturaNr", str);
+        this.StatusbarTextAdd("FakturaNr", invoiceNumber);
       }
       if (incommingInvoiceId.HasValue && incommingInvoiceId.Value != Guid.Empty)
       {
-        string str = (string) null;
+        string invoiceNumber = null;
         using (IncommingInvoiceSA incommingInvoiceSa = new IncommingInvoiceSA(ServiceInfo.ActiveConnection))
         {
           IncommingInvoiceBE incommingInvoiceBe = incommingInvoiceSa.Get(incommingInvoiceId.Value);
           if (incommingInvoiceBe != null)
-            str = incommingInvoiceBe.Number;
+            invoiceNumber = incommingInvoiceBe.Number;
         }
         this._contract.MarkColumn("InvoiceNumber2");
-        this.StatusbarTextAdd("FakturaNr", str);
+        this.StatusbarTextAdd("FakturaNr", invoiceNumber);
       }
       if (departmentId.HasValue && departmentId.Value != Guid.Empty)
       {
-        string str = (string) null;
+        string departmentCode = null;
         using (DepartmentSA departmentSa = new DepartmentSA(ServiceInfo.ActiveConnection))
         {
           DepartmentBE departmentBe = departmentSa.Get(departmentId.Value);
           if (departmentBe != null)
-            str = departmentBe.Code;
+            departmentCode = departmentBe.Code;
         }
         this._contract.MarkColumn("DepartmentCode");
-        this.StatusbarTextAdd("Avdeling", str);
+        this.StatusbarTextAdd("Avdeling", departmentCode);
       }
       if (profitCenterId.HasValue && profitCenterId.Value != Guid.Empty)
       {
-        string str = (string) null;
+        string profitCenterCode = null;
         using (ProfitCenterSA profitCenterSa = new ProfitCenterSA(ServiceInfo.ActiveConnection))
         {
           ProfitCenterBE profitCenterBe = profitCenterSa.Get(profitCenterId.Value);
           if (profitCenterBe != null)
-            str = profitCenterBe.Code;
+            profitCenterCode = profitCenterBe.Code;
         }
         this._contract.MarkColumn("ProfitCenterCode");
-        this.StatusbarTextAdd("Resultatenhet", str);
+        this.StatusbarTextAdd("Resultatenhet", profitCenterCode);
       }
       // The line count always comes last, for example "Konto=3000, Antall linjer=12". It counts
       // the loaded entries, not the distinct filters.
@@ -299,18 +297,18 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
     /// </summary>
     public object ExecuteSearch(string text)
     {
-      return (object) null;
+      return null;
     }
 
     public object ExecuteTrySingleSearch(string text)
     {
-      return (object) null;
+      return null;
     }
 
     public void Dispose()
     {
       this.Dispose(true);
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
     }
 
     /// <summary>
@@ -321,12 +319,12 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
       if (this._dataAdapter != null)
       {
         this._dataAdapter.Dispose();
-        this._dataAdapter = (AccountsEntrySA) null;
+        this._dataAdapter = null;
       }
       if (this._contract == null)
         return;
       this._contract.Dispose();
-      this._contract = (IShowAccountsEntryContract) null;
+      this._contract = null;
     }
   }
 }
