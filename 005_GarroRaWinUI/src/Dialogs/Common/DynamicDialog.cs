@@ -324,7 +324,7 @@ namespace GarroRa.WinUI.Dialogs.Common
 
         public void CloseDialog()
         {
-            // Mono's Form ignores the close of a disabled form (DisableDialog), so it is enabled again first (issue 145.2b).
+            // Mono's Form ignores the close of a disabled form (DisableDialog), so it is enabled again first.
             Enabled = true;
             Close();
         }
