@@ -118,7 +118,7 @@ namespace GarroRa.WinUI.xOLD.UserControls.Financial.Reports.HourRegistration
 
       Guid companyAccountsId = NorraVelontext.Accounts.Id;
       bool ShowCriteria =this.chkShowCriterias.Checked;
-      bool shaMmedargammaedshg = this.chkSAHours.Checked;
+      bool includeSaHours = this.chkSAHours.Checked;
       // The radio index (0, 1 or 2) is sent as the detail level, so reordering the radio items
       // changes what the report receives.
       int details = this.rbtDetail.CheckedIndex;
@@ -156,7 +156,7 @@ namespace GarroRa.WinUI.xOLD.UserControls.Financial.Reports.HourRegistration
       parameters.Add(new ZentezoReportParameter("OthersPercentageOfOwn", this._mtxtOthersOfOthers.Text == "" ? null : this._mtxtOthersOfOthers.Text.ToString()));
       // Both flags are sent as bool.ToString, which gives "True" or "False".
       parameters.Add(new ZentezoReportParameter("ShowCriteriaTable", ShowCriteria.ToString()));
-      parameters.Add(new ZentezoReportParameter("IncludeSaHours", shaMmedargammaedshg.ToString()));
+      parameters.Add(new ZentezoReportParameter("IncludeSaHours", includeSaHours.ToString()));
 
       #endregion
 
