@@ -122,8 +122,7 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
                 }
                 else
                 {
-                    guid = (Guid?)null;
-                    return guid;
+                    return null;
                 }
             }
         }
