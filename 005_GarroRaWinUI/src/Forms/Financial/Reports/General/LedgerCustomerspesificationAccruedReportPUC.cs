@@ -397,7 +397,7 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
                 {
                     // Year is narrowed to Int16 and Period to Byte. The "####" mask keeps the year
                     // at 9999 or below, and the period list holds only 1 to 13, so both fit.
-                    var result =  financeReportsSA.ReportFinancialGLedgerCustomerSpesificationAccruedRun((Guid)AccountsId, (Int16)Year, (Byte)Period, (int)AccountNumber, (byte)Details, (Guid?)CaseResponsibleId, (bool)Closed);
+                    var result =  financeReportsSA.ReportFinancialGLedgerCustomerSpesificationAccruedRun((Guid)AccountsId, (Int16)Year, (Byte)Period, AccountNumber, (byte)Details, CaseResponsibleId, Closed);
                     bsReportFinancialGLedgerCustomerspesificationAccrued.DataSource = result;
                     bsReportFinancialGLedgerCustomerspesificationAccrued.ResetBindings(false);
                     _gridAccountsAccountId = ((AccountsAccountBE)_srchAccountsAccount.SelectedItem).Id;
