@@ -88,8 +88,8 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             // Periods 1 to 12 sit at indexes 0 to 11, so month minus one selects the current
             // month's period; period 13 is never chosen by default. In March (month 3) index 2
             // holds period "3".
-            cboFinancialPeriodFrom.SelectedIndex = (int)DateTime.Now.Month - 1;
-            cboFinancialPeriodTo.SelectedIndex = (int)DateTime.Now.Month - 1;
+            cboFinancialPeriodFrom.SelectedIndex = DateTime.Now.Month - 1;
+            cboFinancialPeriodTo.SelectedIndex = DateTime.Now.Month - 1;
 
 
             cboProfitCenters.DisplayMember = "Name";
@@ -151,8 +151,8 @@ namespace GarroRa.WinUI.Forms.Financial.Reports.General
             cboProfitCenters.Value = null;
             chkGrouping.Checked = false;
             cboSort.SelectedIndex = 0;
-            cboFinancialPeriodFrom.SelectedIndex = (int)DateTime.Now.Month - 1;
-            cboFinancialPeriodTo.SelectedIndex = (int)DateTime.Now.Month - 1;
+            cboFinancialPeriodFrom.SelectedIndex = DateTime.Now.Month - 1;
+            cboFinancialPeriodTo.SelectedIndex = DateTime.Now.Month - 1;
         }
     }
 }
