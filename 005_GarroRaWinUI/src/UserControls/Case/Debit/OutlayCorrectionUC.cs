@@ -178,10 +178,10 @@ namespace GarroRa.WinUI.UserControls.Case.Debit
             if (e.Button == MouseButtons.Right)
             {
                 UltraGridRow row;
-                var test = gridRegisteredCosts?.DisplayLayout?.UIElement?.ElementFromPoint(e.Location);
-                if (test != null)
+                var element = gridRegisteredCosts?.DisplayLayout?.UIElement?.ElementFromPoint(e.Location);
+                if (element != null)
                 {
-                    row = test.GetContext(typeof(UltraGridRow)) as UltraGridRow;
+                    row = element.GetContext(typeof(UltraGridRow)) as UltraGridRow;
                     // The clicked row is made active before the menu is built, because
                     // SetInvoiceType acts on ActiveRow and not on the click location. Clicking
                     // outside any row sets ActiveRow to null.
