@@ -223,7 +223,7 @@ namespace GarroRa.WinUI.Forms.Hourregistration.Report
             parameters.Add(new ZentezoReportParameter("ContactId", ContactId?.ToString()));
             parameters.Add(new ZentezoReportParameter("CaseId", CaseId?.ToString()));
             // This is sent as null every time, matching the CostRegistrationTypeId property.
-            parameters.Add(new ZentezoReportParameter("CostRegistrationTypeId", (string)null));
+            parameters.Add(new ZentezoReportParameter("CostRegistrationTypeId", null));
             parameters.Add(new ZentezoReportParameter("DepartmentId", DepartmentId?.ToString()));
             parameters.Add(new ZentezoReportParameter("CaseResponsible", CaseResponsible?.ToString()));
             parameters.Add(new ZentezoReportParameter("InvoiceTypeIds", InvoiceTypeIds != null ? InvoiceTypeIds.ToString() : null));
