@@ -28,14 +28,12 @@ namespace CalteTix.Adapters
 
         public BusinessSectorBE New()
         {
-            var businessSectorBE = _contract.NewBusinessSector();
-            return businessSectorBE;
+            return _contract.NewBusinessSector();
         }
 
         public List<BusinessSectorBE> GetAll()
         {
-            var beList = _contract.GetBusinessSectors();
-            return beList;
+            return _contract.GetBusinessSectors();
         }
 
         /// <summary>
@@ -69,8 +67,7 @@ namespace CalteTix.Adapters
 
         public List<BusinessSectorBE> Find(string searchText)
         {
-            var beList = _contract.FindBusinessSectors(searchText);
-            return beList;
+            return _contract.FindBusinessSectors(searchText);
         }
 
         public List<BusinessSectorBE> FindActive(string searchText)

@@ -24,8 +24,7 @@ namespace CalteTix.Adapters
 
         public CaseClientAccountBE New()
         {
-            var caseClientAccount = _contract.NewCaseClientAccount();
-            return caseClientAccount;
+            return _contract.NewCaseClientAccount();
         }
 
         public CaseClientAccountBE Save(CaseClientAccountBE be)

@@ -22,8 +22,7 @@ namespace CalteTix.Adapters
 
         public CaseConnectionBE New()
         {
-            var caseConnection = _contract.NewCaseConnection();
-            return caseConnection;
+            return _contract.NewCaseConnection();
         }
 
         public List<CaseConnectionBE> GetByCaseId(Guid caseId)

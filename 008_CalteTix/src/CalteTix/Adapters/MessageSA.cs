@@ -73,8 +73,7 @@ namespace CalteTix.Adapters
 
 		public MessageAttachmentBE SaveMessageAttachment(MessageAttachmentBE be)
 		{
-			MessageAttachmentBE result = _contract.SaveMessageAttachment(be);
-			return result;
+			return _contract.SaveMessageAttachment(be);
 		}
 
 		public List<MessageAttachmentBE> SaveMessageAttachments(List<MessageAttachmentBE> list)

@@ -55,8 +55,7 @@ namespace CalteTix.Adapters
         public List<CounterBE> GetCountersByCounterTypeIdAndAccountsId(Guid counterTypeId, Guid? accountsId)
         {
             // The same null rule holds for accountsId; the counter type id is always sent.
-            List<CounterBE> results = _contract.GetCountersByCounterTypeIdAndAccountsId(counterTypeId, accountsId);
-            return results;
+            return _contract.GetCountersByCounterTypeIdAndAccountsId(counterTypeId, accountsId);
         }
 
         public List<CounterFunctionBE> GetCounterFunctions()
