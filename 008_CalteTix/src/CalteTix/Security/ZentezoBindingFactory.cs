@@ -39,8 +39,8 @@ namespace CalteTix.Security
                       Enabled = false,
                       InactivityTimeout = settings.Timeout.InactivityTimeout
                    },
-                   MaxReceivedMessageSize = 2147483647,
-                   MaxBufferPoolSize = 2147483647,
+                   MaxReceivedMessageSize = Int32.MaxValue,
+                   MaxBufferPoolSize = Int32.MaxValue,
                    ReaderQuotas =
                    {
                       MaxStringContentLength = Int32.MaxValue,
@@ -76,8 +76,8 @@ namespace CalteTix.Security
                       Ordered = false
 					},
                    MessageEncoding = settings.MessageEncoding,
-                   MaxReceivedMessageSize = 2147483647,
-                   MaxBufferPoolSize = 2147483647,
+                   MaxReceivedMessageSize = Int32.MaxValue,
+                   MaxBufferPoolSize = Int32.MaxValue,
                    ReaderQuotas =
                    {
                       MaxStringContentLength = Int32.MaxValue,
