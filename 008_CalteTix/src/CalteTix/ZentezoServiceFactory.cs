@@ -119,7 +119,7 @@ namespace CalteTix
                     ZentezoServiceConnection registered;
                     if (ServersConnections.TryGetValue(CreateIdentificationKey(serviceUri, connection.Credentials), out registered) && registered == connection)
                         RemoveOpenServerConnection(serviceUri, connection.Credentials);
-                    ((object)connection as IDisposable)?.Dispose();
+                    connection.Dispose();
                     throw;
                 }
                 finally
