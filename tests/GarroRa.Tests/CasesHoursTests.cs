@@ -114,7 +114,7 @@ namespace GarroRa.Tests
             return new CaseContactBE { Id = Guid.NewGuid(), ContactId = NorraVelontext.User.ContactId, ContactName = "Dag Lund", RoleTypeId = roleTypeId, IsNew = true };
         }
 
-        // 3.1: the case search screen finds a case by its title and shows its client.
+        // The case search screen finds a case by its title and shows its client.
         [Fact]
         public void CaseSearchFindsTheCaseWithItsClient()
         {
@@ -135,7 +135,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.1, 3.17 (issue 68): the case search lists the cases whose status is ticked, with Intern
+        // The case search lists the cases whose status is ticked, with Intern
         // (the program ticks Aktiv with it) only the internal ones; the archive list only closed ones.
         [Fact]
         public void CaseSearchAndArchiveListKeepTheTickedStatus()
@@ -176,7 +176,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.3: the case card refuses an empty title with the designer's message.
+        // The case card refuses an empty title with the designer's message.
         [Fact]
         public void CaseCardRefusesAnEmptyTitle()
         {
@@ -196,7 +196,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.3 (issue 59.4, 62.1): "Skjul" hides the case information and key figures and the tabs move
+        // "Skjul" hides the case information and key figures and the tabs move
         // up to the link, which stays to show them again and move the tabs back.
         [Fact]
         public void SkjulClickedTwiceShowsTheCaseInformationAgain()
@@ -221,7 +221,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.1, 6.2 (issue 62.1): the hour and the cost entry lie within the case card as it opens,
+        // The hour and the cost entry lie within the case card as it opens,
         // Lagre included: their grid gives way.
         [Fact]
         public void HourAndCostEntryHaveLagreWithinTheCaseCard()
@@ -248,7 +248,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // Issue 62.2: the Fakturering toolbar's state buttons show their tabs.
+        // The Fakturering toolbar's state buttons show their tabs.
         [Fact]
         public void ChargeToolbarButtonsShowTheirTabs()
         {
@@ -269,7 +269,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.2: a new case comes active and started today, and its first save gives it the next
+        // A new case comes active and started today, and its first save gives it the next
         // case number.
         [Fact]
         public void NewCaseGetsTheNextNumberOnItsFirstSave()
@@ -299,7 +299,7 @@ namespace GarroRa.Tests
             return cases.Save(sak);
         }
 
-        // 3.6, 3.21: the AML assessment of a new case's client, as the case card opens it after the
+        // The AML assessment of a new case's client, as the case card opens it after the
         // first save, is saved with its risk, handed on to the case's party list, found again, and
         // shown by the AML list although the case card was not saved after it.
         [Fact]
@@ -338,7 +338,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.21, 3.6 (issue 42): the AML list names the case's responsible (Ansv.), and the case card
+        // The AML list names the case's responsible (Ansv.), and the case card
         // opened from it, not saved since its client's assessment was, shows that assessment.
         [Fact]
         public void AmlListNamesTheResponsibleAndTheCardShowsTheAssessment()
@@ -379,7 +379,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.6 (issue 58): the AML card shows when and by whom its form was last saved, also reopened.
+        // The AML card shows when and by whom its form was last saved, also reopened.
         [Fact]
         public void AmlCardShowsWhenAndByWhomItWasSaved()
         {
@@ -402,7 +402,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.6 (issue 82.2): the AML form's Skriv ut prints its rows under the form's header, with the
+        // The AML form's Skriv ut prints its rows under the form's header, with the
         // case's number in the footer (the view casts the grid's print document to UltraPrintDocument).
         [Fact]
         public void AmlFormIsPrintedWithItsHeaderAndFooter()
@@ -423,7 +423,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.6 (issue 82): the AML form's country, picked from its drop-down and saved, shows in the
+        // The AML form's country, picked from its drop-down and saved, shows in the
         // same drop-down when the form is opened again (its list is set, then reset, on each opening).
         [Fact]
         public void AmlFormReopenedOffersItsCountryList()
@@ -461,7 +461,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.6: in the AML form, Tab into a filled cell puts the caret after its text, so a key adds to it (issue 94.4).
+        // In the AML form, Tab into a filled cell puts the caret after its text, so a key adds to it.
         [Fact]
         public void AmlFormTabIntoAFilledCellThenAKeyAddsToItsText()
         {
@@ -488,7 +488,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.6 (issue 85.4): the AML form, saved and opened again, shows and exports to Excel its
+        // The AML form, saved and opened again, shows and exports to Excel its
         // country by name (the cell's own value list) and its foundation date without a time.
         [Fact]
         public void AmlFormExcelFileHoldsTheCountryNameAndTheDateAlone()
@@ -527,7 +527,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.7: the order confirmation window, as the case card opens it after a new case's first
+        // The order confirmation window, as the case card opens it after a new case's first
         // save, offers the firm's template and the case's parties, and makes the letter on the case.
         [Fact]
         public void OrderConfirmationIsMadeFromTheTemplateOnTheNewCase()
@@ -564,7 +564,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.8: the access-rights tab offers the firm's users, and a user given access to the case
+        // The access-rights tab offers the firm's users, and a user given access to the case
         // keeps it once the case is saved.
         [Fact]
         public void CaseAccessRightsKeepTheAddedUser()
@@ -586,7 +586,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.8: on the card of a stored case of the user's, a user given access after a first Lagre is
+        // On the card of a stored case of the user's, a user given access after a first Lagre is
         // kept by the next.
         [Fact]
         public void CaseAccessGivenAfterASaveIsKept()
@@ -611,7 +611,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.2 (issue 50): a party added on a stored case's card shows its phones and address in the
+        // A party added on a stored case's card shows its phones and address in the
         // Roller grid right after Lagre, as when the case is opened anew.
         [Fact]
         public void PartyAddedShowsItsPhonesRightAfterLagre()
@@ -639,7 +639,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.5 (issue 54.2): a case with documents added opens with their number on its Dokumenter tab.
+        // A case with documents added opens with their number on its Dokumenter tab.
         [Fact]
         public void CaseOpensWithTheNumberOfItsDocuments()
         {
@@ -656,7 +656,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.12: a separate ledger opened from a case's card comes with the client's ledger type
+        // A separate ledger opened from a case's card comes with the client's ledger type
         // and chart template the card's lists offer, and is saved as the case's.
         [Fact]
         public void SeparateLedgerOfACaseIsSavedWithItsTypeAndTemplate()
@@ -690,7 +690,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.12 (issue 46.7): a case's new separate ledger, saved from its card, gets the next
+        // A case's new separate ledger, saved from its card, gets the next
         // ledger number, and its card shows it.
         [Fact]
         public void SeparateLedgerOfACaseGetsTheNextNumber()
@@ -713,7 +713,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.12 (issue 50.4): a separate ledger made from the case card's Sekundærregnskap shows
+        // A separate ledger made from the case card's Sekundærregnskap shows
         // its owner, the case's client, on the card's tab.
         [Fact]
         public void SeparateLedgerMadeOnTheCaseCardShowsItsOwner()
@@ -734,7 +734,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // Case card Nøkkeltall (issue 46.2): a case holding client funds shows them among its key
+        // Case card Nøkkeltall: a case holding client funds shows them among its key
         // figures, and may not be closed.
         [Fact]
         public void CaseCardShowsTheClientFundsAndRefusesClosing()
@@ -766,7 +766,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.1: a case whose hours are all invoiced or set not invoiceable has nothing left to invoice and may be closed.
+        // A case whose hours are all invoiced or set not invoiceable has nothing left to invoice and may be closed.
         [Fact]
         public void CaseWithOnlyInvoicedHoursMayBeClosed()
         {
@@ -787,7 +787,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.13, 3.14: a case's bankruptcy estate comes with its (empty) claims and is saved with the
+        // A case's bankruptcy estate comes with its (empty) claims and is saved with the
         // case; a new claim saved empty is numbered and listed; its creditor, chosen on the claim
         // card by contact number, becomes a party of the case in the creditor role, and saving the
         // claim again shows the creditor and the amount in the estate's list.
@@ -837,7 +837,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.13 (issue 91.2): in the estate card's claims grid, Tab from a cell being edited keeps the typed value and
+        // In the estate card's claims grid, Tab from a cell being edited keeps the typed value and
         // moves to the row's next cell, not to the grid's filter boxes.
         [Fact]
         public void TabInTheClaimsGridGoesFromCellToCell()
@@ -886,7 +886,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.13 (issue 153.3): 17000 typed over a claim's Godkjent (18000) in the claims grid and Return opens the claim's card with 17000.
+        // 17000 typed over a claim's Godkjent (18000) in the claims grid and Return opens the claim's card with 17000.
         [Fact]
         public void ReturnInAClaimsGodkjentCellOpensTheClaimWithTheTypedValue()
         {
@@ -933,7 +933,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.13, 3.14 (issue 62.9): Godkjent picked in a saved claim's Status and saved again is shown
+        // Godkjent picked in a saved claim's Status and saved again is shown
         // in the status column of the estate card's claims list.
         [Fact]
         public void ClaimSavedAsGodkjentShowsItsStatusInTheEstatesList()
@@ -969,7 +969,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.13 (issue 46): the estate's card, after its claims are approved and the case saved,
+        // The estate's card, after its claims are approved and the case saved,
         // shows the number of claims, each class's result, the payments and what is rounded off.
         // Sum utdeling 100 000; A approved 30 000 (20 000 1. prioritet), B approved 120 000.
         [Fact]
@@ -1007,7 +1007,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.15: the case card shows its report tools, and the detailed report of the case shows its
+        // The case card shows its report tools, and the detailed report of the case shows its
         // page in the report window.
         [Fact]
         public void CaseCardShowsItsDetailedReport()
@@ -1031,7 +1031,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.4: the parties' categories and roles come from the server.
+        // The parties' categories and roles come from the server.
         [Fact]
         public void RoleTypesAreListedByCategory()
         {
@@ -1043,7 +1043,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.10, 3.11: the case's ledger and client accounts.
+        // The case's ledger and client accounts.
         [Fact]
         public void CaseLedgerAndClientAccountsListTheCasesRows()
         {
@@ -1058,7 +1058,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.11: two client accounts added on a case through the grid's add row, each in the row
+        // Two client accounts added on a case through the grid's add row, each in the row
         // edit template (contact, account, bank account number, OK), are stored and listed once each.
         [Fact]
         public void ClientAccountsAddedThroughTheAddRowAreStoredAndListedOnce()
@@ -1103,7 +1103,7 @@ namespace GarroRa.Tests
                 Assert.Equal(new long[] { 15030011111, 15030022222 }, stored.GetByCaseId(Case1002, Guid.Empty).Select(a => a.BankAccountNr).OrderBy(n => n));
         }
 
-        // 7.1-K (issues 88.8, 91.3): case 1001's Reskontro ▸ Klientkonto shows the seed client account's bank account
+        // Case 1001's Reskontro ▸ Klientkonto shows the seed client account's bank account
         // number, and its row form its ledger account.
         [Fact]
         public void CaseClientAccountShowsItsBankAccountNumberAndLedgerAccount()
@@ -1140,7 +1140,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.10: a due date typed into the case ledger after Endre forfallsdato is saved when the
+        // A due date typed into the case ledger after Endre forfallsdato is saved when the
         // edit ends.
         [Fact]
         public void DueDateTypedIntoTheCaseLedgerIsSaved()
@@ -1169,7 +1169,7 @@ namespace GarroRa.Tests
                 Assert.Equal(due, invoices.GetOutgoingInvoice(invoice).DueDate);
         }
 
-        // 3.10 (issue 162): with Renter hidden, the case ledger's Excel file puts the reminder charges'
+        // With Renter hidden, the case ledger's Excel file puts the reminder charges'
         // total under their own column, which moved one to the left.
         [Fact]
         public void CaseLedgerExcelTotalOfReminderChargesFollowsItsColumnWithInterestsHidden()
@@ -1197,7 +1197,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.16: the cases the card logged today are listed on the recent-cases screen with their
+        // The cases the card logged today are listed on the recent-cases screen with their
         // responsible and the hours the user charged on them today, as the hour card stores them.
         [Fact]
         public void CaseAccessLogShowsTheDaysCasesAndHours()
@@ -1222,7 +1222,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.16 (issue 162): an hour without a fee registered on a listed case leaves the fee that the
+        // An hour without a fee registered on a listed case leaves the fee that the
         // case's row already sums for the day.
         [Fact]
         public void CaseAccessLogKeepsTheDaysFeeWhenAnHourWithoutFeeIsAdded()
@@ -1257,7 +1257,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.16: a case made a favourite on the recent-cases screen is still one when the screen is
+        // A case made a favourite on the recent-cases screen is still one when the screen is
         // opened again; 1001's client, a party of the client category, is named.
         [Fact]
         public void CaseAccessLogKeepsTheFavouriteOnReopening()
@@ -1281,7 +1281,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.16 at exit (39.5): the day's cases still open from the menu are the exit's dialog, shown
+        // At exit: the day's cases still open from the menu are the exit's dialog, shown
         // enabled (Mono's ShowDialog disabled the open window too, and the exit hung).
         [Fact]
         public void OpenCaseAccessLogIsTheExitsDialog()
@@ -1302,7 +1302,7 @@ namespace GarroRa.Tests
             Assert.True(enabled);
         }
 
-        // 3.17, 3.21: the case report lists answer by what their parameters mean.
+        // The case report lists answer by what their parameters mean.
         [Fact]
         public void CaseListsFilterByTheirParameters()
         {
@@ -1317,7 +1317,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.18: Oppdater in 'Lukkede saker' offers the user's active cases started by the date, each
+        // Oppdater in 'Lukkede saker' offers the user's active cases started by the date, each
         // ticked; Kjør closes those the case card would let close and takes them off the list; a
         // case with unbilled hours stays active and listed.
         [Fact]
@@ -1345,7 +1345,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.18, 3.17 (issue 42): Kjør in 'Lukkede saker' keeps the archive number typed in the list,
+        // Kjør in 'Lukkede saker' keeps the archive number typed in the list,
         // and with "Automatisk arkivnr" gives the next one; the archive list shows both.
         [Fact]
         public void CloseListKeepsTheTypedAndTheAutomaticArchiveNumber()
@@ -1381,7 +1381,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.1, 3.18, 3.17: a case's counterparty (a party of the Motpart category) is shown by the
+        // A case's counterparty (a party of the Motpart category) is shown by the
         // case search and the close list, and with the case's responsible (Kari, as the role tab
         // copies her contact) by the archive list.
         [Fact]
@@ -1427,7 +1427,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.19: Oppdater in 'Saker med dokumenter til sletting' lists the user's cases whose paper
+        // Oppdater in 'Saker med dokumenter til sletting' lists the user's cases whose paper
         // files are due, unticked; Kjør marks them destroyed, and the list no longer offers them.
         [Fact]
         public void PaperFilesOfTheListedCasesAreMarkedDestroyed()
@@ -1453,7 +1453,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.20: Kjør in 'Kopidokumenter til sletting' blanks the ticked copy document of case 1002
+        // Kjør in 'Kopidokumenter til sletting' blanks the ticked copy document of case 1002
         // and the AML record of its client; the list no longer offers the document.
         [Fact]
         public void CopyDocumentsAreBlankedAndNoLongerOffered()
@@ -1486,7 +1486,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.1, 6.4: the user's short form has its number; the rate comes from the user, the case
+        // The user's short form has its number; the rate comes from the user, the case
         // and the hour type.
         [Fact]
         public void RateForUserInCaseComesFromCaseUserAndType()
@@ -1510,7 +1510,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.2: a cost type has its Norwegian description; a saved cost is listed on its case with its
+        // A cost type has its Norwegian description; a saved cost is listed on its case with its
         // type's code and its user's initials.
         [Fact]
         public void CostTypeHasItsNorwegianDescription()
@@ -1530,7 +1530,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.5: the correction screen of a case lists its hours with the case number and their
+        // The correction screen of a case lists its hours with the case number and their
         // invoice type, also after the card set them back to invoiceable ("to invoiceable").
         [Fact]
         public void CorrectionScreenShowsTheHoursCaseNumberAndInvoiceType()
@@ -1555,7 +1555,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.3 (issue 88.4): the case's outlay correction grid scrolled sideways to its end: the sum
+        // The case's outlay correction grid scrolled sideways to its end: the sum
         // and each filter box stand over the column the view draws there (where a click lands), and
         // the sum row sits above the scroll bar.
         [Fact]
@@ -1594,7 +1594,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.4 (issue 91.1): case 1001's Timesatser with a rate added: the grid's bar brings the Rate and delete-button
+        // Case 1001's Timesatser with a rate added: the grid's bar brings the Rate and delete-button
         // columns past the 577 px wide UserName whole into view, and Right keys from the date cell bring the Rate cell.
         [Fact]
         public void HourlyRatesPastAWideColumnComeWholeIntoViewByTheBarAndByKeys()
@@ -1638,7 +1638,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.3, 6.6: saved hours are found for correction and change invoice type; an outlay's new
+        // Saved hours are found for correction and change invoice type; an outlay's new
         // type is kept.
         [Fact]
         public void SavedHoursAreCorrectedAndChangeInvoiceType()
@@ -1666,7 +1666,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.5: with the firm's Signant service on (its generic row, which the delivered seed leaves
+        // With the firm's Signant service on (its generic row, which the delivered seed leaves
         // out, stored here), "Forme CDD" on a party of case 1001 makes a customer due diligence at the
         // e-ID service's stand-in and opens the e-mail with its form's link; the next click finds
         // it and shows its "Signant Kundekontroll" menu.
@@ -1718,7 +1718,7 @@ namespace GarroRa.Tests
             Assert.Contains(check.CreatedDate.ToString(), menu);
         }
 
-        // 3.6 (issue 97.2): in the AML form, "D8" typed in D-nummer then Tab goes to the next filled cell, whose caret
+        // In the AML form, "D8" typed in D-nummer then Tab goes to the next filled cell, whose caret
         // the program puts after its text: the refresh that the committed "D8" brings keeps it, so a key adds to it.
         [Fact]
         public void AmlFormTabAfterATypedValueKeepsTheCaretTheProgramSet()
@@ -1752,7 +1752,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.13 (issue 103.3): a claim moved (Move Claim, Til sak, Flytt) to a case without an estate gets the program's
+        // A claim moved (Move Claim, Til sak, Flytt) to a case without an estate gets the program's
         // message and stays in its estate.
         [Fact]
         public void ClaimMovedToACaseWithoutAnEstateStays()
@@ -1797,7 +1797,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.5 (issue 103.2): the correction screen's Fakturatype-id cell, where a click selects the row, drops the invoice
+        // The correction screen's Fakturatype-id cell, where a click selects the row, drops the invoice
         // types on F4 (by name, the list's DisplayStyle); Ikke fakturerbart picked and Enter saves the hour with it.
         [Fact]
         public void CorrectionScreenInvoiceTypePickedFromTheDroppedListIsSaved()
@@ -1832,7 +1832,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.6, 3.21 (issue 103.1): Åpne ML in Hvitvaskingsliste shows the AML form as a dialog; Fødested
+        // Åpne ML in Hvitvaskingsliste shows the AML form as a dialog; Fødested
         // typed, Fil ▸ Lukk ▸ Ja saves it, ends the dialog and leaves the list enabled (Mono enables the
         // windows its ShowDialog disabled only on FormClosed, which the cancelled close never raised).
         [Fact]
@@ -1894,7 +1894,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.13 (issue 106.4): the estate's move panel (Flytt til sak) is hidden when the Bo page opens; Move Claim shows it.
+        // The estate's move panel (Flytt til sak) is hidden when the Bo page opens; Move Claim shows it.
         [Fact]
         public void EstateMovePanelHiddenUntilMoveClaim()
         {
@@ -1919,7 +1919,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.1 and 8.3 (issue 106.5): 2201's seed hours (another's, shown with Vis andres) show their Tid on Fakturering ▸ Timer
+        // 2201's seed hours (another's, shown with Vis andres) show their Tid on Fakturering ▸ Timer
         // and count in its total; Utbetalinger til kreditor gives supplier 101 the 4 800 left of F-2026-17, as its supplier ledger does.
         [Fact]
         public void SeedHoursOf2201AndInvoiceOf101CountInTheirTotals()
@@ -1944,7 +1944,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.4 (issue 110.4): the case card's Registre ▸ Saksroller opens the role-type list, as Sak ▸ Registre sak does.
+        // The case card's Registre ▸ Saksroller opens the role-type list, as Sak ▸ Registre sak does.
         [Fact]
         public void CaseCardsRegistersMenuOpensTheRoleTypeList()
         {
@@ -1962,7 +1962,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.1 (issue 110.3): a picked Rolle lists only the cases where a contact holds it, with the role in Rolle:
+        // A picked Rolle lists only the cases where a contact holds it, with the role in Rolle:
         // 1001's Motpart is Fjord Bygg AS, 2201 has none.
         [Fact]
         public void CaseSearchRolleListsOnlyTheCasesWhereAContactHoldsIt()
@@ -1981,7 +1981,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.1 (issue 113.1): Navn/initialer matches the case's contacts, with a Rollekategori the one holding it, on the first
+        // Navn/initialer matches the case's contacts, with a Rollekategori the one holding it, on the first
         // search as on later ones: Dag Lund (DL) is Saksansvarlig (Intern) on 1001 and 2201.
         [Fact]
         public void CaseSearchNameInitialsFindsTheContactHoldingTheRole()
@@ -2003,7 +2003,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.13 (issue 122.2): claims of 9 876 543 210,99 and 2 500 000 give Anmeldt 9 879 043 210, past an int; the case's card
+        // Claims of 9 876 543 210,99 and 2 500 000 give Anmeldt 9 879 043 210, past an int; the case's card
         // opens again with its Bo tab showing it (the whole-number mask's Value was cast to int: OverflowException).
         [Fact]
         public void CaseWithAnEstateTotalPastAnIntOpensAndShowsIt()
@@ -2031,7 +2031,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.1 (issue 128.1): on Fakturering ▸ Timer, Tab from each field goes to the next as they stand, Dato down to the
+        // On Fakturering ▸ Timer, Tab from each field goes to the next as they stand, Dato down to the
         // buttons and on to the totals at the right (it ran bottom-up: Timetype → Utført av → Fakturatype …, Dato to the buttons).
         [Fact]
         public void HourFormTabGoesFromEachFieldToTheNextInScreenOrder()
@@ -2058,7 +2058,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 6.5 (issue 129.2a): the correction screen's Fakturatype-id cell (a Guid member) emptied keeps its invoice type, and
+        // The correction screen's Fakturatype-id cell (a Guid member) emptied keeps its invoice type, and
         // nothing is saved (it became 00000000-…, which the screen saved at once).
         [Fact]
         public void CorrectionScreenEmptiedInvoiceTypeKeepsItsType()
@@ -2088,7 +2088,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.21 (issue 129.2b): in the AML form, Delete on the Statsborgerskap cell empties it, and Lagre saves no
+        // In the AML form, Delete on the Statsborgerskap cell empties it, and Lagre saves no
         // country (the editor's null only emptied the box, and an emptied drop-down list cell keeps its value).
         [Fact]
         public void AmlFormDeleteInTheCountryCellSavesNoCountry()
@@ -2123,7 +2123,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.1 (issue 129.7): the case search finds a case by a part of its stored Referanse, and by the words of its
+        // The case search finds a case by a part of its stored Referanse, and by the words of its
         // description in Tittel/beskrivelse: any of them with Eller, all of them with Og.
         [Fact]
         public void CaseSearchFindsByReferenceAndByDescriptionWords()
@@ -2157,7 +2157,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.13 (issue 129.9): the estate's claims list shows a claim's claimer and original claimer with the address,
+        // The estate's claims list shows a claim's claimer and original claimer with the address,
         // postal code and office, country and e-mail of their contact cards (Ola Hansen, Fjord Bygg AS).
         [Fact]
         public void ClaimShowsItsClaimersAddressAndEmail()
@@ -2184,7 +2184,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // issue 128.1: on the case search, Tab from Tittel/beskrivelse reaches Rollekategori's box and then Fagområde's, one
+        // On the case search, Tab from Tittel/beskrivelse reaches Rollekategori's box and then Fagområde's, one
         // press each, passing by the Eller/Og choice (TabStop false), and goes on from the empty case list.
         [Fact]
         public void CaseSearchTabStopsOnceAtEachFieldAndLeavesTheEmptyList()
@@ -2214,7 +2214,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // issue 128.1: the case card, which gives its tab control the focus as it opens, opens with the focus on the tab strip
+        // The case card, which gives its tab control the focus as it opens, opens with the focus on the tab strip
         // (it was on the control around it, which shows none and takes no keys).
         [Fact]
         public void CaseCardOpensWithTheFocusOnItsTabStrip()
@@ -2230,7 +2230,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // issue 135.1a: on the case card's Tilgang, a user given access with Legg til bruker leaves Ansatte at once.
+        // On the case card's Tilgang, a user given access with Legg til bruker leaves Ansatte at once.
         [Fact]
         public void UserGivenAccessLeavesAnsatteAtOnce()
         {
@@ -2248,7 +2248,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // issue 138.4a: the AML form's Fra kontakt, Forenklet, Normal and Utvidet columns mark each row's flags as its Excel export does.
+        // The AML form's Fra kontakt, Forenklet, Normal and Utvidet columns mark each row's flags as its Excel export does.
         [Fact]
         public void AmlFormMarksWhereEachRowIsTakenFromAndAsked()
         {
@@ -2269,7 +2269,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.21 (issue 138.3d): Hvitvaskingsliste shows the Legitimasjon typed in the client's AML form and saved with Lagre.
+        // Hvitvaskingsliste shows the Legitimasjon typed in the client's AML form and saved with Lagre.
         [Fact]
         public void AmlListShowsTheSavedFormsLegitimasjon()
         {
@@ -2302,7 +2302,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // issue 138.4b: the card of the active case 1001 shows Sluttdato empty, as the case list does (not 01.01.0001).
+        // The card of the active case 1001 shows Sluttdato empty, as the case list does (not 01.01.0001).
         [Fact]
         public void ActiveCaseCardShowsSluttdatoEmpty()
         {
@@ -2313,7 +2313,7 @@ namespace GarroRa.Tests
                 Assert.Equal("", Part<RalriTia.WinForm.Components.ProDate>(card, "dateEndDate").Text);
         }
 
-        // 3.3 (issue 144.1c): the Roller button names the client's Ansvarlig (the user the contact card stores) and opens his contact card.
+        // The Roller button names the client's Ansvarlig (the user the contact card stores) and opens his contact card.
         [Fact]
         public void RollerButtonNamesTheClientsAnsvarligAndOpensHisCard()
         {
@@ -2339,7 +2339,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.13 (issue 146): 2201 made an estate ▸ Bo ▸ "Koble sak til legala" lists Berg Bygg AS's estate of the Legala register;
+        // 2201 made an estate ▸ Bo ▸ "Koble sak til legala" lists Berg Bygg AS's estate of the Legala register;
         // "Synkroniser med valgte BO" asks to link it with its Legala number and name, and Ja links it: the card opened again shows
         // the Legala number as Boets ref., and the button asks to sync the linked case.
         [Fact]
@@ -2398,7 +2398,7 @@ namespace GarroRa.Tests
                 "Vil du synkronisere denne saken med Legala?" }, asked);
         }
 
-        // 3.3 (issue 149.2b): with 1001 open, Roller ▸ 102 ▸ Åpne kontakt ▸ Lagre unchanged leaves 102's row as it was: its Adresse
+        // With 1001 open, Roller ▸ 102 ▸ Åpne kontakt ▸ Lagre unchanged leaves 102's row as it was: its Adresse
         // and Digipost (ticked, as on his card), and the case unchanged, so closing it asks nothing.
         [Fact]
         public void ContactSavedUnchangedFromTheOpenCaseLeavesItsRow()
@@ -2419,8 +2419,8 @@ namespace GarroRa.Tests
             }
         }
 
-        // 3.1 (issue 153.1b): Fagområde Arverett lists the case holding it, and not 1001, whose title "Arv etter Hansen" holds
-        // its code ARV; Familierett the case holding that. Each hit names its discipline in the Fagområde column (issue 156.3).
+        // Fagområde Arverett lists the case holding it, and not 1001, whose title "Arv etter Hansen" holds
+        // its code ARV; Familierett the case holding that. Each hit names its discipline in the Fagområde column.
         [Fact]
         public void CaseSearchFagomradeListsTheCasesHoldingTheDiscipline()
         {
@@ -2446,7 +2446,7 @@ namespace GarroRa.Tests
                 {
                     Part<RalriTia.WinForm.Components.ProGridCombo>(search, "drpDiscipline").Value = discipline.Key;
                     Part<System.Windows.Forms.Button>(search, "cmdSearchAdvanced").PerformClick();
-                    Assert.Equal(new[] { discipline.Value }, Part<UltraGrid>(search, "gridCases").Rows.Select(r => r.Cells["CaseNumber"].Text + " " + r.Cells["CaseDiscipline"].Text)); // issue 156.3: with its Fagområde
+                    Assert.Equal(new[] { discipline.Value }, Part<UltraGrid>(search, "gridCases").Rows.Select(r => r.Cells["CaseNumber"].Text + " " + r.Cells["CaseDiscipline"].Text)); // with its Fagområde
                 }
         }
     }
