@@ -94,7 +94,7 @@ namespace GarroRa.Tests
             Assert.Contains(Search("Testmann"), c => c.Id == card.CurrentElementCopy.Id && c.Number == card.CurrentElementCopy.Number);
         }
 
-        // 2.3: a new company whose name is emptied is refused by the card's check before its
+        // A new company whose name is emptied is refused by the card's check before its
         // save (the check EditBaseForm's Lagre runs), with the name's message in a message box.
         [Fact]
         public void NewCompanyWithoutANameIsRefused()
@@ -132,7 +132,7 @@ namespace GarroRa.Tests
             Assert.Equal("avd. Bergen", Contacts.Get(Company).Name2);
         }
 
-        // 2.4: after Lagre on a contact's card, the open search's row for it shows its names
+        // After Lagre on a contact's card, the open search's row for it shows its names
         // (Alle navn) as saved.
         [Fact]
         public void OpenSearchRowShowsTheNamesSavedOnTheCard()
@@ -155,7 +155,7 @@ namespace GarroRa.Tests
             Assert.Equal("Solbakken AS avd. Hamar", grid.Rows.Single().Cells["AllNames"].Text);
         }
 
-        // 2.1: a number saved on a contact, typed in Telefon/e-post, finds it; its row shows its
+        // A number saved on a contact, typed in Telefon/e-post, finds it; its row shows its
         // phones (Telefonnumre) and address, as a case's Roller grid shows its parties' addresses.
         [Fact]
         public void SavedNumberFindsTheContactWithItsPhonesAndAddress()
@@ -182,7 +182,7 @@ namespace GarroRa.Tests
             Assert.Equal("Bygdøy allé 5 0150 OSLO", Enumerable.Range(0, parties.Count).Select(i => parties[i]).Single(r => r.Cells["ContactNumber"].Text == "102").Cells["Address"].Text);
         }
 
-        // 2.4: a contact saved on its card and opened anew has nothing to save: a ledger left
+        // A contact saved on its card and opened anew has nothing to save: a ledger left
         // without a payment term of its own on the Regnskap tab keeps none.
         [Fact]
         public void CardOpenedAgainAfterLagreHasNothingToSave()
@@ -212,7 +212,7 @@ namespace GarroRa.Tests
             Assert.Null(Contacts.Get(contact.Id));
         }
 
-        // 2.5 (issue 159.1): Slett on Ola Hansen, a party of case 1001, is refused with the server's
+        // Slett on Ola Hansen, a party of case 1001, is refused with the server's
         // message, which the card shows; the contact stays.
         [Fact]
         public void ContactThatACaseHoldsIsNotDeleted()
@@ -241,7 +241,7 @@ namespace GarroRa.Tests
             Assert.NotNull(Contacts.Get(Person));
         }
 
-        // 2.5, 2.12 (issue 50): two companies linked under a third on their cards; the one deleted
+        // Two companies linked under a third on their cards; the one deleted
         // takes its link along, and the third's card opens with the other link left.
         [Fact]
         public void DeletedLinkedContactLeavesTheOthersCardWithItsOtherLinks()
@@ -293,7 +293,7 @@ namespace GarroRa.Tests
             Assert.True(card.AddressTlfUC.Digipost == true);
         }
 
-        // 2.3 (issue 162): a national id of twenty digits typed on a person's card is refused by the card's
+        // A national id of twenty digits typed on a person's card is refused by the card's
         // check with the too-many-digits message, as a twelve-digit one is.
         [Fact]
         public void TwentyDigitNationalIdIsRefusedAsTooLong()
@@ -320,7 +320,7 @@ namespace GarroRa.Tests
             Assert.Contains("høyst 11 siffer", shown);
         }
 
-        // 2.13: a ledger's payment term and "Vårt kundenr." typed on the card's accounting tab are
+        // A ledger's payment term and "Vårt kundenr." typed on the card's accounting tab are
         // saved with the contact and shown again when the card is opened anew; the number, once
         // emptied, keeps its value (it cannot be empty).
         [Fact]
@@ -345,7 +345,7 @@ namespace GarroRa.Tests
             Assert.Equal("4711", ourNumber().Text);
         }
 
-        // 2.13: a payment term emptied and saved is deleted (the card marks it IsDeleted): the card
+        // A payment term emptied and saved is deleted (the card marks it IsDeleted): the card
         // opened anew shows the cell empty, not the old term.
         [Fact]
         public void AccountingTabEmptiedPaymentTermStaysEmpty()
@@ -362,7 +362,7 @@ namespace GarroRa.Tests
             Assert.Equal("", term().Text);
         }
 
-        // 2.13 (issue 76.5): a click into a payment term on the Regnskap ▸ Annet page, nothing typed, then Tab:
+        // A click into a payment term on the Regnskap ▸ Annet page, nothing typed, then Tab:
         // the focus passes the EHF box (its member unset), and the card has nothing to save.
         [Fact]
         public void UntypedPaymentTermLeftWithTabLeavesNothingToSave()
@@ -390,8 +390,8 @@ namespace GarroRa.Tests
             Assert.False(asks);
         }
 
-        // 2.13: in the payment terms, the key that makes the card begin the Betalingsfrist edit lands in it, and
-        // the next after it: "45" typed is saved as 45 (issue 94.3).
+        // In the payment terms, the key that makes the card begin the Betalingsfrist edit lands in it, and
+        // the next after it: "45" typed is saved as 45.
         [Fact]
         public void KeyThatBeginsThePaymentTermEditLandsInIt()
         {
@@ -418,7 +418,7 @@ namespace GarroRa.Tests
                 .Controls.Find("gridPaymentTerms", true).Single()).Rows[0].Cells["OverriddenPaymentTerm"].Text);
         }
 
-        // 2.13 (issue 79.3): a contact with a stored payment term in each ledger, opened and left
+        // A contact with a stored payment term in each ledger, opened and left
         // untouched, has nothing to save; one term typed over asks, and Lagre stores it.
         [Fact]
         public void StoredPaymentTermsAskToBeSavedOnlyWhenOneIsChanged()
@@ -444,7 +444,7 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { 21, 60 }, Contacts.Get(contact.Id).ContactPaymentTerms.Select(t => t.OverriddenPaymentTerm).OrderBy(t => t));
         }
 
-        // 2.15 (issue 73.2): two mailing lists ticked by clicks on the Distribusjon tab and saved, then one unticked
+        // Two mailing lists ticked by clicks on the Distribusjon tab and saved, then one unticked
         // after reopening ▸ saved ▸ reopened: only that one is unticked (each tick stored once, with its id).
         [Fact]
         public void DistributionUntickedAfterReopeningStaysUnticked()
@@ -474,7 +474,7 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { false, true }, grid().Rows.Cast<Infragistics.Win.UltraWinGrid.UltraGridRow>().Select(r => (bool)r.Cells["AddedToList"].Value));
         }
 
-        // 2.15 (issue 162): on a contact on no list, one list ticked, another ticked, the first unticked again,
+        // On a contact on no list, one list ticked, another ticked, the first unticked again,
         // then Lagre: only the list still ticked is stored.
         [Fact]
         public void DistributionTickedAndUntickedBeforeSavingIsNotStored()
@@ -513,7 +513,7 @@ namespace GarroRa.Tests
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        // 2.7: the card's Brønnøysund check looks its number up in the register (the register
+        // The card's Brønnøysund check looks its number up in the register (the register
         // stand-in, at the seed's BRREGSettings address): "Oppdater alle" in "Oppdater kontakt"
         // writes the register's name and business address into the card; an unknown number gets
         // the program's own message.
@@ -550,7 +550,7 @@ namespace GarroRa.Tests
             Assert.Contains("404 (Not Found)", shown[1]);
         }
 
-        // 2.8: leaving the card's Org.nr field looks the number up in the EHF register (the
+        // Leaving the card's Org.nr field looks the number up in the EHF register (the
         // register stand-in, at the seed's EHFSettings address): the company receives EHF invoices
         // and credit notes, so the EHF-faktura box is ticked, and its type is saved with the card.
         [Fact]
@@ -606,7 +606,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 2.18: the card's Kontaktrapport of a company shows its page from the report server in
+        // The card's Kontaktrapport of a company shows its page from the report server in
         // the report window.
         [Fact]
         public void CompanyCardReportShowsItsPage()
@@ -673,7 +673,7 @@ namespace GarroRa.Tests
             Assert.Contains("<body>2 vedlegg følger.", SentItems().Single(m => m.Subject == email.Subject).HTMLBody);
         }
 
-        // 5.3: the reply to a mail stored on the case goes to its sender, from the e-mail form's
+        // The reply to a mail stored on the case goes to its sender, from the e-mail form's
         // "Åpne i Outlook", and Outlook sends it.
         [Fact]
         public void ReplyToAStoredMailIsSentToItsSender()
@@ -703,7 +703,7 @@ namespace GarroRa.Tests
             Assert.Equal("post@fjordbygg.no", reply.To);
         }
 
-        // 5.6: an invoice made on the case from the invoice screen's "E-post faktura" is e-mailed to
+        // An invoice made on the case from the invoice screen's "E-post faktura" is e-mailed to
         // the client (who needs a postal address for the screen to accept him, and whose address it
         // shows), from the ledger's remitter, with the invoice's PDF attached, and Outlook sends it.
         [Fact]
@@ -729,7 +729,7 @@ namespace GarroRa.Tests
             Assert.Contains("CaseF_InvoicePage1Report", File.ReadAllText(pdf));
         }
 
-        // 5.5: the e-mail of a party in the case's roles (the grid cell a click opens it from) gets
+        // The e-mail of a party in the case's roles (the grid cell a click opens it from) gets
         // the e-mail form, to that address with the case's reference, and Outlook sends it.
         [Fact]
         public void CasePartyIsEmailedFromTheRoles()
@@ -747,7 +747,7 @@ namespace GarroRa.Tests
             Assert.Contains(SentItems(), m => m.To == "post@fjordbygg.no" && m.Subject == "Arv etter Hansen (Zentezo ref: DL-1001)");
         }
 
-        // 5.5 after 2.4: a party's E-post changed on its contact's card (Lagre) is the address the
+        // A party's E-post changed on its contact's card (Lagre) is the address the
         // case's Roller e-mail it at.
         [Fact]
         public void CasePartyIsEmailedAtTheAddressSavedOnItsCard()
@@ -782,7 +782,7 @@ namespace GarroRa.Tests
             Assert.Contains(SentItems(), m => m.To == "kontor@havbris.no" && m.Subject.StartsWith("Kaitvist Havbris"));
         }
 
-        // 5.2: a new e-mail from the case with Kategori "Avtaler" picked is sent from Outlook tagged
+        // A new e-mail from the case with Kategori "Avtaler" picked is sent from Outlook tagged
         // with that category, and the mail sync (the scheduler's OutlookMailSync) files it on the case
         // with it.
         [Fact]
@@ -802,7 +802,7 @@ namespace GarroRa.Tests
             Assert.Equal(new Guid("5eed0000-0000-0000-0024-000000000002"), new DocumentSA(ServiceInfo.ActiveConnection).GetByOutlookEntryId(sent.EntryID).DocumentCategoryId);
         }
 
-        // 5.1 with Saksstruktur: Hent e-post for sak files the mails of the mailbox's folder
+        // With Saksstruktur: Hent e-post for sak files the mails of the mailbox's folder
         // "saker\1001\Korrespondanse" on case 1001 with the sub-folder as their category; a second
         // run finds each one stored: none filed twice, none failed.
         [Fact]
@@ -847,7 +847,7 @@ namespace GarroRa.Tests
             Assert.NotNull(attachments.CaseDocuments);
         }
 
-        // 2.19: Ctrl+T on the contact search's selected rows runs the server's export job, and its
+        // Ctrl+T on the contact search's selected rows runs the server's export job, and its
         // result file, a sheet of the listed contacts, is written to the temp folder.
         [Fact]
         public void HiddenExportWritesTheSelectedContactsToASheet()
@@ -867,7 +867,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 2.19: Ctrl+U on the contact search hands the sheet Ctrl+T wrote to the server's import
+        // Ctrl+U on the contact search hands the sheet Ctrl+T wrote to the server's import
         // job, which stores its contacts again as new contacts with numbers of their own.
         [Fact]
         public void HiddenImportStoresTheExportedSheetAsNewContacts()
@@ -910,7 +910,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 2.2: Enter in a contact box on a text that several contacts' names hold opens the contact
+        // Enter in a contact box on a text that several contacts' names hold opens the contact
         // search with them; a part of one name only takes that contact at once.
         [Fact]
         public void PartOfSeveralNamesOpensTheHitListAndOfOneTakesTheContact()
@@ -942,7 +942,7 @@ namespace GarroRa.Tests
             Assert.Equal("Kystbygg Sunnmøre AS", ((ContactLimitedBE)box.SelectedItem).Name);
         }
 
-        // 39.4: Fil ▸ Lukk on Kari Saksbehandler's card and on case 1001's card, both opened and
+        // Fil ▸ Lukk on Kari Saksbehandler's card and on case 1001's card, both opened and
         // left unchanged, closes them without "Vil du lagre endringene?"; a changed second name line and
         // a changed start date still ask (answered Nei).
         [Fact]
@@ -1002,7 +1002,7 @@ namespace GarroRa.Tests
             return asked;
         }
 
-        // 42.9: looking at the Adresse/telefon tab of Ola Hansen (no phone stored) is no change;
+        // Looking at the Adresse/telefon tab of Ola Hansen (no phone stored) is no change;
         // a phone number typed there is.
         [Fact]
         public void LookingAtTheAddressTabIsNoChangeButATypedPhoneNumberIs()
@@ -1025,7 +1025,7 @@ namespace GarroRa.Tests
             Assert.True(AsksOnLukk(typed));
         }
 
-        // 2.10 (issue 55.5): a Hjemmeside typed on a saved contact's card asks on Lukk; so does an
+        // A Hjemmeside typed on a saved contact's card asks on Lukk; so does an
         // address typed, after a Lagre on the card, into the blank row of an address type.
         [Fact]
         public void TypedHomepageAndAnAddressTypedAfterLagreAskOnLukk()
@@ -1048,7 +1048,7 @@ namespace GarroRa.Tests
             Assert.True(AsksOnLukk(card));
         }
 
-        // 2.10 (issue 47.2): on a contact with stored phones, switching the phone type to look at the
+        // On a contact with stored phones, switching the phone type to look at the
         // other number is no change (the rebound box wrote the shown number back as a new string).
         [Fact]
         public void SwitchingThePhoneTypeOfStoredPhonesIsNoChange()
@@ -1074,7 +1074,7 @@ namespace GarroRa.Tests
             Assert.False(AsksOnLukk(card));
         }
 
-        // 43.3: clicking into Navn and leaving it is no change; a new name typed there is.
+        // Clicking into Navn and leaving it is no change; a new name typed there is.
         [Fact]
         public void NameClickedAndLeftIsNoChangeButANewNameIs()
         {
@@ -1095,7 +1095,7 @@ namespace GarroRa.Tests
             Assert.True(AsksOnLukk(open("Fjord Bygg AS avd. Nord")));
         }
 
-        // 2.12: a company linked to its parent company with a note, from the card's Koblinger tab,
+        // A company linked to its parent company with a note, from the card's Koblinger tab,
         // is shown under the parent in the connection tree; the card opened anew shows the link,
         // its note and the count.
         [Fact]
@@ -1122,7 +1122,7 @@ namespace GarroRa.Tests
             Assert.EndsWith("(1)", tabs().Tabs["tabContactConnection"].Text);
         }
 
-        // 2.14 (issue 88.2): Slett clicked on one of two own notes on the Notater tab takes its row off the
+        // Slett clicked on one of two own notes on the Notater tab takes its row off the
         // list at once; after Lagre and reopening only the other note is there.
         [Fact]
         public void NoteDeletedWithSlettLeavesTheListAtOnceAndIsGoneAfterLagre()
@@ -1154,7 +1154,7 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { "Beholdes" }, Contacts.Get(contact.Id).ContactNotes.Select(n => n.Note));
         }
     
-        // 2.17 (issue 97.7): Kontakt 2201 ▸ Regnskap ▸ Inngående fakturaer, clicked as the user does: "Vis alle fakturaer"
+        // Kontakt 2201 ▸ Regnskap ▸ Inngående fakturaer, clicked as the user does: "Vis alle fakturaer"
         // lies inside its page and not under the grid, also with the card widened; ticked, it lists the paid BB-490.
         [Fact]
         public void ShowAllSupplierInvoicesCheckLiesInItsPageAndListsThePaidInvoice()
@@ -1186,7 +1186,7 @@ namespace GarroRa.Tests
             card.FindForm().Dispose();
         }
 
-        // 2.x, 15.4 (issue 107.1): the contact card's Registre ▸ Poststeder opens the postal list as the
+        // The contact card's Registre ▸ Poststeder opens the postal list as the
         // main menu does, and its search finds a seed place.
         [Fact]
         public void ContactCardsRegistersMenuOpensThePostalList()
@@ -1205,7 +1205,7 @@ namespace GarroRa.Tests
             card.Dispose();
         }
 
-        // 2.1 (issue 122.3): Avansert with Postnr. fra/til 0100/0199 finds the contacts with a postal code in that
+        // Avansert with Postnr. fra/til 0100/0199 finds the contacts with a postal code in that
         // range, a new one at 0170 among them; with Rolletypekategori K too (Rolletype then open) only those that are
         // clients on a case. The search type shows its page, and Søk with a postal code that is no number searches not.
         [Fact]
@@ -1236,7 +1236,7 @@ namespace GarroRa.Tests
             Assert.Equal(2, grid.Rows.Count);
         }
 
-        // 2.4, 2.13 (issue 122.4): Ansvarlig "DL" and Valuta "NOK" on a contact's card show the user and
+        // Ansvarlig "DL" and Valuta "NOK" on a contact's card show the user and
         // the currency's text, after Lagre and after reopening.
         [Fact]
         public void ResponsibleAndCurrencyShowAfterLagreAndReopening()
@@ -1261,7 +1261,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 2.1 (issue 125.2c): the search's wizard-style tabs draw no header, so no page but the chosen search
+        // The search's wizard-style tabs draw no header, so no page but the chosen search
         // type's can be reached, and Søk searches what is shown.
         [Fact]
         public void SearchTypePagesShowNoTabHeader()
@@ -1274,7 +1274,7 @@ namespace GarroRa.Tests
             Assert.Equal("StandardSearch", tabs.SelectedTab.Key);
         }
 
-        // 2.1 (issue 125.2a): Avansert with Sak 1001 finds the case's parties with Status Aktiv and Alle, and none
+        // Avansert with Sak 1001 finds the case's parties with Status Aktiv and Alle, and none
         // with Passiv, as no contact is passive.
         [Fact]
         public void AdvancedSearchStatusPassiveFindsNone()
@@ -1295,7 +1295,7 @@ namespace GarroRa.Tests
             Assert.Equal(found("A"), found("X"));
         }
 
-        // 2.1 (issue 125.2b): the Bruker page finds the signed-in user's contact and a user made and saved.
+        // The Bruker page finds the signed-in user's contact and a user made and saved.
         [Fact]
         public void UserSearchFindsTheUsers()
         {
@@ -1320,7 +1320,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 2.3 (issue 129.1): Kontaktsektor, a drop-down list, takes the characters typed one after another: "Offentlig"
+        // Kontaktsektor, a drop-down list, takes the characters typed one after another: "Offentlig"
         // chooses Offentlig (Mono's one-character search went on to Næring), and "zzz" after it, which no sector begins with, keeps it.
         [Fact]
         public void TypedSectorChoosesTheSectorItBegins()
@@ -1341,7 +1341,7 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { "Offentlig", "Offentlig" }, chosen);
         }
 
-        // 2.1 (issue 129.6a): the Bruker page finds the seed users' own contacts, Kari and Per.
+        // The Bruker page finds the seed users' own contacts, Kari and Per.
         [Fact]
         public void UserSearchFindsTheSeedUsersKariAndPer()
         {
@@ -1354,7 +1354,7 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { "Per Advokat" }, found("Per"));
         }
 
-        // 2.1 (issue 129.6b): Avansert with Sak 1001 leaves out the user's contact (3 Dag Lund) with Inkluder brukere
+        // Avansert with Sak 1001 leaves out the user's contact (3 Dag Lund) with Inkluder brukere
         // unticked and keeps it ticked.
         [Fact]
         public void AdvancedSearchIncludeUsersKeepsTheUsersContacts()
@@ -1375,7 +1375,7 @@ namespace GarroRa.Tests
             Assert.Contains(3, found(true));
         }
 
-        // 2.1 (issue 129.6c): the Standard search looks for each field in its own members: 101's org. number in Id
+        // The Standard search looks for each field in its own members: 101's org. number in Id
         // finds 101; Ola Hansen's postal code in Telefon/e-post and his first name in Adresse find nobody.
         [Fact]
         public void StandardSearchLooksForEachFieldInItsOwnMembers()
@@ -1397,7 +1397,7 @@ namespace GarroRa.Tests
             Assert.Contains(102, found("txtAddress", "0150"));
         }
 
-        // 2.11 (issue 135): 101's Saker show Rolle "Motpart" on 1001, and the grid's bar, moved to its end, brings
+        // 101's Saker show Rolle "Motpart" on 1001, and the grid's bar, moved to its end, brings
         // the Rolle column whole into view.
         [Fact]
         public void CasesTabScrollsTheRoleOnTheCaseIntoView()
@@ -1419,7 +1419,7 @@ namespace GarroRa.Tests
             Assert.True(cases.ClientRectangle.Contains(role) && role.Width >= wanted, "Rolle at " + role + " in " + cases.ClientRectangle);
         }
 
-        // 2.1 (issue 138.1a): Kontaktnavn "a" + Søk makes row 0 the active row, which shows in the designer's orange;
+        // Kontaktnavn "a" + Søk makes row 0 the active row, which shows in the designer's orange;
         // the mark moves with the active row.
         [Fact]
         public void SearchShowsTheActiveRowInOrange()
@@ -1453,7 +1453,7 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { 1 }, moved);
         }
 
-        // 2.1 (issue 138.3a): a contact given Ansvarlig KS and saved shows its own Kortform in Kontakter, empty as
+        // A contact given Ansvarlig KS and saved shows its own Kortform in Kontakter, empty as
         // on its card, not its Ansvarlig's.
         [Fact]
         public void SearchRowShowsTheContactsOwnShortformNotItsResponsibles()
@@ -1478,7 +1478,7 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { "" }, grid.Rows.Select(r => r.Cells["Shortform"].Text));
         }
 
-        // 2.7 (issue 141.3): contact 2201, without Org.nr. ▸ Sjekk kontakt mot Brønnøysund: "Søk i
+        // Contact 2201, without Org.nr. ▸ Sjekk kontakt mot Brønnøysund: "Søk i
         // enhetsregisteret" shows the register's BERG BYGG AS in its grid at its opening size.
         [Fact]
         public void BrregSearchByNameShowsTheRowAtOnce()
