@@ -81,7 +81,7 @@ namespace GarroRa.Tests
                 return Find(documents, title).Single();
         }
 
-        // 4.1: a word, the document types and the dates filter; a row names the document, its
+        // A word, the document types and the dates filter; a row names the document, its
         // case and its file.
         [Fact]
         public void SearchFindsByWordTypeAndDate()
@@ -98,7 +98,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.1: the search dialog's word is looked for inside a Word file (.docx): a word of its text
+        // The search dialog's word is looked for inside a Word file (.docx): a word of its text
         // finds the document, a word not in it does not.
         [Fact]
         public void SearchFindsAWordInsideAWordFile()
@@ -126,7 +126,7 @@ namespace GarroRa.Tests
             dialog.Dispose();
         }
 
-        // 4.5: the case comes with its counters and its documents are counted and listed for it.
+        // The case comes with its counters and its documents are counted and listed for it.
         [Fact]
         public void CaseDocumentsAreCountedAndListed()
         {
@@ -141,7 +141,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.8 / 4.23 / 4.3: an imported file is stored with the document, small ones in the save and
+        // An imported file is stored with the document, small ones in the save and
         // large ones (over 1 MB) in parts; the file reads back whole.
         [Fact]
         public void ImportedFileIsStoredAndReadBack()
@@ -154,12 +154,12 @@ namespace GarroRa.Tests
                     Assert.NotNull(row.FileId);
                     Assert.Equal(data.Length, row.FileSize);
                     Assert.Equal(data, documents.Get(null, 0, 100, row.Id).File.FileData);
-                    // 4.3: the list of large documents holds those of 1 MB or more.
+                    // The list of large documents holds those of 1 MB or more.
                     Assert.Equal(data.Length > 1048576, documents.FindLimitedLarge(null, null, null, new List<Guid>()).Any(r => r.Id == row.Id));
                 }
         }
 
-        // 4.17 / 4.6: data saved over a file leaves the old data as a version of it; a lock is the
+        // Data saved over a file leaves the old data as a version of it; a lock is the
         // user's and unlocking frees the file.
         [Fact]
         public void SavedOverFileKeepsAVersionAndUnlocks()
@@ -184,7 +184,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.24 / 4.18: a deleted document is found in the trash bin and the restore brings it back.
+        // A deleted document is found in the trash bin and the restore brings it back.
         [Fact]
         public void DeletedDocumentIsRestoredFromTheTrashBin()
         {
@@ -204,7 +204,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.24 (issue 42): a document added while the case's last one lay in the trash bin gets a
+        // A document added while the case's last one lay in the trash bin gets a
         // number past it, so the one restored from the trash bin screen shares its number with none.
         [Fact]
         public void RestoredDocumentSharesItsNumberWithNoOther()
@@ -232,7 +232,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.12: a copy in another case has a file of its own; a move takes the document there.
+        // A copy in another case has a file of its own; a move takes the document there.
         [Fact]
         public void DocumentIsCopiedAndMovedToAnotherCase()
         {
@@ -250,7 +250,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.9: a template keeps its file, and a case document made from it gets a copy.
+        // A template keeps its file, and a case document made from it gets a copy.
         [Fact]
         public void CaseDocumentFromTemplateGetsTheTemplatesFile()
         {
@@ -271,7 +271,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 14.2: a library item's file is stored with it and can be read back for opening.
+        // A library item's file is stored with it and can be read back for opening.
         [Fact]
         public void LibraryItemKeepsItsFile()
         {
@@ -287,7 +287,7 @@ namespace GarroRa.Tests
                 Assert.Equal(new byte[] { 4, 2 }, documents.GetFileData(null, 0, 100, saved.File.Id));
             }
 
-            // 14.1: the library search finds it by a word of its title, and nothing by another word.
+            // The library search finds it by a word of its title, and nothing by another word.
             var search = new Mock<GarroRa.UI.Interfaces.UserControls.Contracts.Library.ISearchLibraryDocumentContract>();
             List<LibraryDocumentLimitedBE> found = null;
             search.Setup(v => v.SetSearchDataSource(It.IsAny<List<LibraryDocumentLimitedBE>>())).Callback<List<LibraryDocumentLimitedBE>>(l => found = l);
@@ -303,7 +303,7 @@ namespace GarroRa.Tests
             Assert.Empty(found);
         }
 
-        // 4.6: a copy edited in the document's temp folder is saved back to the document.
+        // A copy edited in the document's temp folder is saved back to the document.
         [Fact]
         public void EditedTempCopyIsSavedBack()
         {
@@ -323,7 +323,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.7: a PDF over the user's size limit opens locked in the web viewer, at the customer's web
+        // A PDF over the user's size limit opens locked in the web viewer, at the customer's web
         // app with the document in its cookie; closing the viewer unlocks the file.
         [Fact]
         public void LargePdfOpensInTheWebViewerAndUnlocksOnClose()
@@ -353,7 +353,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.13: a Word document converted to PDF is a new document of the case with a PDF file.
+        // A Word document converted to PDF is a new document of the case with a PDF file.
         [Fact]
         public void WordDocumentIsConvertedToPdfInTheCase()
         {
@@ -366,7 +366,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.14: two Word documents selected in the case's document list and compared from the
+        // Two Word documents selected in the case's document list and compared from the
         // list's right-click menu: the first is copied, the copy opened in Word, and the second's
         // differences are marked in it as tracked revisions.
         [Fact]
@@ -403,7 +403,7 @@ namespace GarroRa.Tests
             copy.Dispose();
         }
 
-        // 4.6: Enter on a clicked row of the case's document list opens that row's document, not the
+        // Enter on a clicked row of the case's document list opens that row's document, not the
         // one below it.
         [Fact]
         public void EnterOnAClickedDocumentRowOpensThatDocument()
@@ -432,7 +432,7 @@ namespace GarroRa.Tests
             opened.Dispose();
         }
 
-        // 4.5: a title typed into the Dokumentnavn cell of the case's document list is offered as
+        // A title typed into the Dokumentnavn cell of the case's document list is offered as
         // a file name too when the edit ends, and both are stored.
         [Fact]
         public void TitleTypedIntoTheListIsStoredWithItsFileName()
@@ -469,7 +469,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.5: the Kategori cell of the case's document list is edited through the category combo: it
+        // The Kategori cell of the case's document list is edited through the category combo: it
         // opens on the stored category's name (the editor is given its id once the edit box exists),
         // and a category typed there is stored as that category's id.
         [Fact]
@@ -501,8 +501,8 @@ namespace GarroRa.Tests
                 Assert.Equal(new Guid("5eed0000-0000-0000-0024-000000000002"), documents.GetWithoutFileData(row.Id).DocumentCategoryId);
         }
 
-        // 4.5: after a Kategori edit in the case's document list, another row's Dokumentnavn cell opens
-        // with its own document's name, not the category's text, and the name typed there is stored (issue 88.5).
+        // After a Kategori edit in the case's document list, another row's Dokumentnavn cell opens
+        // with its own document's name, not the category's text, and the name typed there is stored.
         [Fact]
         public void NameCellOpensWithItsOwnNameAfterACategoryEdit()
         {
@@ -541,8 +541,8 @@ namespace GarroRa.Tests
                 Assert.Equal("navn etter kategorien r88", documents.GetWithoutFileData(named.Id).Title);
         }
 
-        // 4.5: Tab from the Kategori box of the case's document list opens Underkategori, then Dokumentnavn,
-        // each with its own value (issue 94.2).
+        // Tab from the Kategori box of the case's document list opens Underkategori, then Dokumentnavn,
+        // each with its own value.
         [Fact]
         public void TabFromKategoriOpensUnderkategoriThenDokumentnavn()
         {
@@ -584,8 +584,8 @@ namespace GarroRa.Tests
             return list;
         }
 
-        // 4.17: a document opened for editing shows in the case's document list as in use by the
-        // user who opened it, by name (issue 82.7).
+        // A document opened for editing shows in the case's document list as in use by the
+        // user who opened it, by name.
         [Fact]
         public void DocumentOpenedForEditingIsInUseByTheUsersName()
         {
@@ -600,9 +600,9 @@ namespace GarroRa.Tests
             opened.Dispose();
         }
 
-        // 4.1 / 4.5: the case's document list exported with its Excel button: the workbook holds the
+        // The case's document list exported with its Excel button: the workbook holds the
         // export's own Fil type column, filled with each document's file extension. A stored Mottaker
-        // is shown in the list and exported with it (issue 76.7).
+        // is shown in the list and exported with it.
         [Fact]
         public void ExportedDocumentListHoldsTheFileTypeAndRecipient()
         {
@@ -625,7 +625,7 @@ namespace GarroRa.Tests
             Assert.Contains("Hansen Ola", sheet);
         }
 
-        // 14.1: the library search exported with Eksporter: the workbook shows each item's
+        // The library search exported with Eksporter: the workbook shows each item's
         // Beskrivelse, which the on-screen list hides.
         [Fact]
         public void ExportedLibrarySearchHoldsTheDescription()
@@ -650,7 +650,7 @@ namespace GarroRa.Tests
             Assert.Contains("Om offentlig skifte", sheet);
         }
 
-        // 14.1 (issue 85.3): an item saved on its card shows in the searched library list at once,
+        // An item saved on its card shows in the searched library list at once,
         // new and then changed.
         [Fact]
         public void LibraryListShowsWhatTheCardSaved()
@@ -686,7 +686,7 @@ namespace GarroRa.Tests
                 return workbook.WorkbookPart.WorksheetParts.Single().Worksheet.Descendants<DocumentFormat.OpenXml.Spreadsheet.Text>().Select(t => t.Text).ToArray();
         }
 
-        // 4.10 / 4.4 / 4.11: a note made in the ledger's document list is saved as a fileless note of
+        // A note made in the ledger's document list is saved as a fileless note of
         // the ledger and listed there; the info dialog saves a document's changed title.
         [Fact]
         public void NoteAndDocumentInfoAreSavedFromTheInfoDialog()
@@ -718,7 +718,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.4: the ledger's document list (Regnskap ▸ Regnskapsdokumenter) offers in its year menu the
+        // The ledger's document list (Regnskap ▸ Regnskapsdokumenter) offers in its year menu the
         // years that have documents of the ledger; a year chosen there lists that year's documents.
         [Fact]
         public void LedgerDocumentsAreListedByTheYearsOfTheirMenu()
@@ -739,7 +739,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.15: a file of a kind that cannot be printed is not sent to the printer, and the user is told.
+        // A file of a kind that cannot be printed is not sent to the printer, and the user is told.
         [Fact]
         public void UnprintableFileIsReportedAndNotPrinted()
         {
@@ -755,7 +755,7 @@ namespace GarroRa.Tests
             view.Verify(v => v.ShowCannotPrintFileMessage(), Times.Once());
         }
 
-        // 4.16: documents saved to disk land in their sub folder of the chosen folder with their
+        // Documents saved to disk land in their sub folder of the chosen folder with their
         // stored data, and the chosen folder is kept for the next time.
         [Fact]
         public void DocumentsAreSavedAsFilesInTheChosenFolder()
@@ -780,7 +780,7 @@ namespace GarroRa.Tests
             Assert.Equal(folder, view.Object.SaveAsFolder);
         }
 
-        // 4.19 / 4.20: secure sending and Digipost are outside services; with none activated for the
+        // Secure sending and Digipost are outside services; with none activated for the
         // customer (no provider, no Digipost sender) each asks for the service to be activated.
         [Fact]
         public void SecureSendingAndDigipostAskForTheServiceToBeActivated()
@@ -821,7 +821,7 @@ namespace GarroRa.Tests
             return Enumerable.Range(0, found.Rows.Count).Select(i => found.Rows[i]).Single(match);
         }
 
-        // 4.19: with an e-signing provider stored for the customer (the firm's paid service, which
+        // With an e-signing provider stored for the customer (the firm's paid service, which
         // the delivered seed leaves out), a PDF of case 1001 is sent for signing from its screen:
         // the party ticked to sign is checked and the send is saved ready for sending.
         [Fact]
@@ -845,7 +845,7 @@ namespace GarroRa.Tests
             Assert.Contains(new SendSecureSA(ServiceInfo.ActiveConnection).GetSendSecureDocumentContactBySendSecureId(saved.Id), c => c.DocumentId == pdf.Id);
         }
 
-        // 4.20: with a Digipost sender stored for the ledger (the firm's paid service, which the
+        // With a Digipost sender stored for the ledger (the firm's paid service, which the
         // delivered seed leaves out), a document of case 1001 goes by Digipost: the recipient search
         // lists the case's parties, the one with Digipost is picked, and the send reaches all.
         [Fact]
@@ -877,7 +877,7 @@ namespace GarroRa.Tests
             pick.Dispose();
             // The closed search is disposed here: left to its finalizer, its controls time out the test domain's unload.
             search.Dispose();
-            // 4.20: saved again, the send still lists its document and its recipient once.
+            // Saved again, the send still lists its document and its recipient once.
             digipost.SaveClicked(false);
             digipost.SaveClicked(false);
             int[] listed = { digipost.CurrentDigipostDocuments.Count, digipost.CurrentDigipostContacts.Count };
@@ -899,7 +899,7 @@ namespace GarroRa.Tests
             return folder;
         }
 
-        // 4.8: files added to a case (Ny Dokument Fra Fil) each become a document of the case,
+        // Files added to a case (Ny Dokument Fra Fil) each become a document of the case,
         // titled by the file's name and holding its data.
         [Fact]
         public void AddedFilesBecomeDocumentsOfTheCase()
@@ -917,7 +917,7 @@ namespace GarroRa.Tests
                 }
         }
 
-        // 4.23: the files read from a folder and marked with a case move into it: each becomes a
+        // The files read from a folder and marked with a case move into it: each becomes a
         // document of the case and leaves the folder, which is read again from the same path.
         [Fact]
         public void FolderFilesAreMovedIntoTheirCase()
@@ -949,7 +949,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.21: an appointment made from a document is offered and given the type Dokumentoppgave,
+        // An appointment made from a document is offered and given the type Dokumentoppgave,
         // is the user's, and is saved linked to the document and its case.
         [Fact]
         public void AppointmentFromADocumentIsSavedAsItsTask()
@@ -977,7 +977,7 @@ namespace GarroRa.Tests
             Assert.Equal("prosesskriv-1001.docx", saved.Filename);
         }
 
-        // 4.21: a document's task opens after the document was deleted, without a document.
+        // A document's task opens after the document was deleted, without a document.
         [Fact]
         public void TaskOfADeletedDocumentStillOpens()
         {
@@ -999,7 +999,7 @@ namespace GarroRa.Tests
             Assert.Null(edit.Object.AppointmentDocument);
         }
 
-        // 4.22: a button added to the dynamic dialog before it shows is not covered by the upper
+        // A button added to the dynamic dialog before it shows is not covered by the upper
         // panel, so the list settings' Lagre can be clicked.
         [Fact]
         public void DialogButtonIsNotCoveredByTheUpperPanel()
@@ -1026,7 +1026,7 @@ namespace GarroRa.Tests
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
         }
 
-        // 14.1 (issue 97.5): Bibliotek ▸ Ny "Selskapsrett" with Nr left empty and Eier "Lund" (Dag Lund), Lagre, Søk: the row's
+        // Bibliotek ▸ Ny "Selskapsrett" with Nr left empty and Eier "Lund" (Dag Lund), Lagre, Søk: the row's
         // Dok.Nr is the item's own (none), not its owner's number, and Eier names the owner.
         [Fact]
         public void LibraryListShowsTheItemsOwnNumberAndItsOwner()
@@ -1048,7 +1048,7 @@ namespace GarroRa.Tests
             CloseViews();
         }
 
-        // 4.23 (issue 100.1): Les filer fra mappe, three files given case 1001 in the grid, two of them the
+        // Les filer fra mappe, three files given case 1001 in the grid, two of them the
         // contacts "Hansen" and "Olsen", Flytt dokumenter: each document's author is its row's contact, and the
         // user where the row has none.
         [Fact]
@@ -1085,7 +1085,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.5 (issue 100.2): F4 on the Kategori cell of the case's document list drops the category combo's items, and the
+        // F4 on the Kategori cell of the case's document list drops the category combo's items, and the
         // item picked there is stored once Tab ends the edit, as a typed name is.
         [Fact]
         public void CategoryPickedFromTheDroppedListIsStored()
@@ -1115,7 +1115,7 @@ namespace GarroRa.Tests
                 Assert.Equal(new Guid("5eed0000-0000-0000-0024-000000000002"), documents.GetWithoutFileData(row.Id).DocumentCategoryId);
         }
 
-        // 14.1 (issue 100.4): Bibliotek ▸ Ny "Skatterett" with Eier "Lund" (Dag Lund) and Forfatter "Aarbakke", Lagre;
+        // Bibliotek ▸ Ny "Skatterett" with Eier "Lund" (Dag Lund) and Forfatter "Aarbakke", Lagre;
         // Dokument tittel "Lund", Søk finds no item by its owner; Forfatter/Utgiver "Aarbakke" finds it by its author.
         [Fact]
         public void LibrarySearchFindsByTheFieldItNames()
@@ -1142,7 +1142,7 @@ namespace GarroRa.Tests
             CloseViews();
         }
 
-        // 4.10 / 4.11 (issue 106.2): Dokumentinfo on a document of case 1001's list, Beskrivelse
+        // Dokumentinfo on a document of case 1001's list, Beskrivelse
         // changed, Avbryt: the dialog closes without asking to save, and the document keeps its description.
         [Fact]
         public void DocumentInfoCancelledClosesWithoutAskingAndKeepsNothing()
@@ -1196,7 +1196,7 @@ namespace GarroRa.Tests
                 Assert.NotEqual("endret og avbrutt", documents.GetWithoutFileData(row.Id).Description);
         }
 
-        // 4.22 (issue 113.4): E-postsøk's Innstillinger shows the Interval box where its code places it,
+        // E-postsøk's Innstillinger shows the Interval box where its code places it,
         // beside its label and above the "send og motta" checkbox, which stays in sight.
         [Fact]
         public void MailSettingsShowTheIntervalBoxBesideItsLabel()
@@ -1225,7 +1225,7 @@ namespace GarroRa.Tests
             Assert.Equal("50", shown);
         }
 
-        // 14.1 (issue 119.4b): Bibliotek ▸ Ny "Arveoppgjør" given the Fagområder Arverett and Familierett, Lagre: the searched row's Fagområde names both.
+        // Bibliotek ▸ Ny "Arveoppgjør" given the Fagområder Arverett and Familierett, Lagre: the searched row's Fagområde names both.
         [Fact]
         public void LibraryListShowsTheItemsDisciplines()
         {
@@ -1257,7 +1257,7 @@ namespace GarroRa.Tests
         }
 
 
-        // issue 128.1: on the library card (Bibliotek ▸ Ny), Tab from Beskrivelse stops once at the tab strip and then at the
+        // On the library card (Bibliotek ▸ Ny), Tab from Beskrivelse stops once at the tab strip and then at the
         // Plassering page's first field.
         [Fact]
         public void LibraryCardTabStopsOnceAtTheTabStrip()
@@ -1281,7 +1281,7 @@ namespace GarroRa.Tests
             CloseViews();
         }
 
-        // issue 132.2: Administrasjon ▸ Papirkurv, a deleted document's row, Vis fil: its file is shown.
+        // Administrasjon ▸ Papirkurv, a deleted document's row, Vis fil: its file is shown.
         [Fact]
         public void TrashBinShowsTheFileOfADeletedDocument()
         {
@@ -1305,7 +1305,7 @@ namespace GarroRa.Tests
             opened.Dispose();
         }
 
-        // issue 138.1b: Dokumentmaler ▸ Ny with a Word file holding a bookmark, Lagre: the Bokmerker grid's Gyldig column shows the
+        // Dokumentmaler ▸ Ny with a Word file holding a bookmark, Lagre: the Bokmerker grid's Gyldig column shows the
         // text of the value list the card gives it, "Ugyldig bokmerke", and no check box.
         [Fact]
         public void TemplateBookmarkShowsItsValueListText()
@@ -1327,7 +1327,7 @@ namespace GarroRa.Tests
             Assert.Equal("Ugyldig bokmerke", validity);
         }
 
-        // 4.9 (issue 153.1a): case 1001 ▸ Nytt dokument fra mal, Forfatter "Kari" (KS), Åpne: the document's author is Kari, not the login user.
+        // Case 1001 ▸ Nytt dokument fra mal, Forfatter "Kari" (KS), Åpne: the document's author is Kari, not the login user.
         [Fact]
         public void TemplateDocumentKeepsThePickedAuthor()
         {
