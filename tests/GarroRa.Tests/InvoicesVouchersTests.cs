@@ -119,10 +119,10 @@ namespace GarroRa.Tests
             return number;
         }
 
-        // 7.1 (issue 162): invoice data whose first outlay line posts 0 and a later one 250 has outlays, and they are
+        // Invoice data whose first outlay line posts 0 and a later one 250 has outlays, and they are
         // specified as the lines ask; the printout left them out.
         [Fact]
-        public void Job7_1_OutlaysAfterAZeroOutlayLineAreOnTheInvoice()
+        public void OutlaysAfterAZeroOutlayLineAreOnTheInvoice()
         {
             List<OutgoingInvoiceDataBE> data = new List<OutgoingInvoiceDataBE>
             {
@@ -134,7 +134,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job7_1_InvoiceFromTheCasesHoursAndCostsIsNumberedStoredAndPosted()
+        public void InvoiceFromTheCasesHoursAndCostsIsNumberedStoredAndPosted()
         {
             Assert.True(Access.IsInvoiceUser(Ledger));
             Assert.Contains(new TextsSA(ServiceInfo.ActiveConnection).GetTexts(DataIdentificator.TextsCategory.InvoiceTexts),
@@ -158,7 +158,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job7_1_EmptyPrepaidBoxReadsAsNoPrepaidAmount()
+        public void EmptyPrepaidBoxReadsAsNoPrepaidAmount()
         {
             using (GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceUC screen = new GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.OutgoingInvoiceUC())
             {
@@ -168,10 +168,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 7.1: Escape in the invoice screen's open Fakturatype (ProCombo) and Klientkonto (ProGridCombo)
+        // Escape in the invoice screen's open Fakturatype (ProCombo) and Klientkonto (ProGridCombo)
         // lists closes the list and leaves the screen open; Escape with no list open closes the screen.
         [Fact]
-        public void Job7_1_EscapeInAnOpenListClosesTheListNotTheScreen()
+        public void EscapeInAnOpenListClosesTheListNotTheScreen()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -203,7 +203,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job7_3_CreditNoteReversesTheInvoice()
+        public void CreditNoteReversesTheInvoice()
         {
             OutgoingInvoiceBE invoice = InvoiceOf(1000m, new DateTime(2026, 3, 3), DateTime.Today.AddDays(14));
             List<OutgoingInvoiceDataBE> data = InvoiceData(DateTime.Today, DateTime.Today, DataIdentificator.InvoiceMethod.ReverseringAvFaktura, invoice.Id);
@@ -217,7 +217,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job7_2_PreviewIsKeptUntilDeletedAndGivesItsLinesBack()
+        public void PreviewIsKeptUntilDeletedAndGivesItsLinesBack()
         {
             OutgoingInvoiceBE posted = InvoiceOf(600m, new DateTime(2026, 3, 9), DateTime.Today.AddDays(14));
             using (HourRegistrationSA hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
@@ -249,7 +249,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job7_4_TitlePickedInTheTitleListIsHandedToTheInvoice()
+        public void TitlePickedInTheTitleListIsHandedToTheInvoice()
         {
             IViewCreator views = GarroRa.UI.Controllers.Factories.Create.View;
             Mock<ISearchInvoiceTitleContract> list = new Mock<ISearchInvoiceTitleContract>();
@@ -276,7 +276,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job7_6_RecreatedInvoiceKeepsItsNumberAndPostings()
+        public void RecreatedInvoiceKeepsItsNumberAndPostings()
         {
             OutgoingInvoiceBE invoice = InvoiceOf(300m, new DateTime(2026, 3, 6), DateTime.Today.AddDays(14));
             OutgoingInvoiceBE again = Invoices.Create(Invoices.GetOutgoingInvoice(invoice.Id), false, true, false);
@@ -285,7 +285,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job7_7_OverdueInvoiceIsListedForReminderUntilPaid()
+        public void OverdueInvoiceIsListedForReminderUntilPaid()
         {
             OutgoingInvoiceBE invoice = InvoiceOf(2000m, new DateTime(2026, 3, 4), DateTime.Today.AddDays(-20));
             Assert.Contains(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 1, DateTime.Today), p => p.Id == invoice.Id && p.RemainingAmount == 2500m);
@@ -302,9 +302,9 @@ namespace GarroRa.Tests
             Assert.Contains(Invoices.GetOutgoingInvoiceOpenPostsByStatus(Ledger, 1, DateTime.Today), p => p.Id == invoice.Id);
         }
 
-        // 7.7: Inkasso og purringer shows an overdue post's interest at the ledger's rates, each for its days.
+        // Inkasso og purringer shows an overdue post's interest at the ledger's rates, each for its days.
         [Fact]
-        public void Job7_7_RemindersScreenShowsInterestAtTheRatesInForce()
+        public void RemindersScreenShowsInterestAtTheRatesInForce()
         {
             // 2 500 due 20 days ago: 10 days at 7,3 % and 11 (today counted) at 14,6 %: 2 500 × (73 + 160,6) / 100 / 365 = 16.
             OutgoingInvoiceBE invoice = InvoiceOf(2000m, new DateTime(2026, 3, 9), DateTime.Today.AddDays(-20));
@@ -322,9 +322,9 @@ namespace GarroRa.Tests
             }
         }
 
-        // 85.1: the open-post list shows the sum of its Amount column under its rows, kept as a filter applies.
+        // The open-post list shows the sum of its Amount column under its rows, kept as a filter applies.
         [Fact]
-        public void Job7_7_OpenPostListShowsItsSumUnderTheRows()
+        public void OpenPostListShowsItsSumUnderTheRows()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -345,9 +345,9 @@ namespace GarroRa.Tests
             }
         }
 
-        // 88.7: the open-post list's Fakturadato asks for no format, mask or style, so it shows the date alone, as the grid's date editor does.
+        // The open-post list's Fakturadato asks for no format, mask or style, so it shows the date alone, as the grid's date editor does.
         [Fact]
-        public void Job7_7_OpenPostListShowsItsInvoiceDateWithoutATime()
+        public void OpenPostListShowsItsInvoiceDateWithoutATime()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -359,9 +359,9 @@ namespace GarroRa.Tests
             }
         }
 
-        // 59.1: the open-post list's Excel export writes its totals below the rows they sum, not inside their own range.
+        // The open-post list's Excel export writes its totals below the rows they sum, not inside their own range.
         [Fact]
-        public void Job7_7_OpenPostExportTotalsSumOnlyTheRowsAbove()
+        public void OpenPostExportTotalsSumOnlyTheRowsAbove()
         {
             InvoiceOf(700m, new DateTime(2026, 5, 6), DateTime.Today.AddDays(-5));
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
@@ -378,9 +378,9 @@ namespace GarroRa.Tests
             }
         }
 
-        // 85.7: Purring ▸ right-click the seed's open post 5001 ▸ Send purring (F9) asks how to send it, as for any other post.
+        // Purring ▸ right-click the seed's open post 5001 ▸ Send purring (F9) asks how to send it, as for any other post.
         [Fact]
-        public void Job7_7_SendReminderOnTheSeedsOpenPostAsksHowToSendIt()
+        public void SendReminderOnTheSeedsOpenPostAsksHowToSendIt()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -413,7 +413,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_5_IncomingPaymentSettlesTheInvoice()
+        public void IncomingPaymentSettlesTheInvoice()
         {
             OutgoingInvoiceBE invoice = InvoiceOf(400m, new DateTime(2026, 3, 5), DateTime.Today.AddDays(-1));
             List<AccountsEntryBE> lines = Entries.GetAccountEntriesForIncomingPaymentToDebitors(Ledger, invoice.Id, invoice.Number, Case, Client, Bank, DataIdentificator.InvoiceMethod.VanligFaktura, 500m);
@@ -430,7 +430,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_1_BalancedVoucherIsPostedAndNumberedAnUnbalancedOneRefused()
+        public void BalancedVoucherIsPostedAndNumberedAnUnbalancedOneRefused()
         {
             AccountsEntryBE bank = Line(Bank, -1000m, "Kontorrekvisita");
             Assert.Equal(1920, bank.AccountNumber);
@@ -442,11 +442,11 @@ namespace GarroRa.Tests
             Assert.Equal(3, Entries.GetAccountEntriesLimitedVoucher(Ledger, 2026, series.Id, number).Count);
         }
 
-        // 8.1: on the voucher screen with Regnskapsår emptied, a series picked: the screen writes the
+        // On the voucher screen with Regnskapsår emptied, a series picked: the screen writes the
         // latest open year into the year box (its own fallback) and goes on with that year, where the
         // box grew by the year at each reading, without end.
         [Fact]
-        public void Job8_1_SeriesPickedWithTheYearEmptiedTakesTheLatestYear()
+        public void SeriesPickedWithTheYearEmptiedTakesTheLatestYear()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -471,11 +471,11 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.1: Escape in the open Hjelpebilde list closes the list and keeps its item; its character
+        // Escape in the open Hjelpebilde list closes the list and keeps its item; its character
         // reached Mono's combo box, which dropped the item while showing its text, and the series
         // picked next rebound the list to no item, which the screen's VoucherTypeChanged met as null.
         [Fact]
-        public void Job8_1_EscapeInTheOpenHjelpebildeListKeepsItsItem()
+        public void EscapeInTheOpenHjelpebildeListKeepsItsItem()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -501,12 +501,12 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.1: Bilagsdato typed key by key over the selected date is taken once typed in full, with no
+        // Bilagsdato typed key by key over the selected date is taken once typed in full, with no
         // future-date warning (its day alone was read as this month's, and a later day warned and lost
         // the typing); a date left with its year half typed is no date and the box keeps its date (it
         // became the year's first day, the box's MinDate).
         [Fact]
-        public void Job8_1_VoucherDateTypedKeyByKeyIsTakenWithoutAFutureWarning()
+        public void VoucherDateTypedKeyByKeyIsTakenWithoutAFutureWarning()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -552,12 +552,12 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.1: a click after the text of Bilagsdato, coming from Bilagsnummer, leaves the whole date
+        // A click after the text of Bilagsdato, coming from Bilagsnummer, leaves the whole date
         // selected, so a typed date replaces it; in another year than today's the screen selects the
         // day and month alone on entering, and the click's caret after the text stood: the typing was
         // appended and the old date stayed.
         [Fact]
-        public void Job8_1_DateTypedAfterAClickIntoBilagsdatoReplacesIt()
+        public void DateTypedAfterAClickIntoBilagsdatoReplacesIt()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -598,7 +598,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_17_PostedEntriesShowInTheTrialBalanceAndDrillDown()
+        public void PostedEntriesShowInTheTrialBalanceAndDrillDown()
         {
             AccountsEntryBE stamps = Line(Supplies, 250m, "Frimerker");
             stamps.InvoiceNumber = "F-250";
@@ -620,10 +620,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.17 (issue 164): the drill-down opened without its VAT column, as the accrued customer ledger opens it, exported
+        // The drill-down opened without its VAT column, as the accrued customer ledger opens it, exported
         // to Excel: its total sums the Amount column (a fixed column past the last one before).
         [Fact]
-        public void Job8_17_DrillDownExportWithoutTheVatColumnSumsTheAmounts()
+        public void DrillDownExportWithoutTheVatColumnSumsTheAmounts()
         {
             Post(Line(Bank, -180m, "Porto"), Line(Supplies, 180m, "Porto"));
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
@@ -675,7 +675,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_2_8_3_SupplierInvoiceIsProposedAndPaid()
+        public void SupplierInvoiceIsProposedAndPaid()
         {
             IncommingInvoiceBE invoice = new IncommingInvoiceBE { Id = Guid.NewGuid(), AccountsId = Ledger, ContactId = Client, Number = "A-17", InvoiceAmount = 800m, ChargedAccountsAccountId = Office, DueDate = DateTime.Today };
             List<AccountsEntryBE> booked = Entries.GetAccountEntriesForIncomingInvoice(invoice);
@@ -689,20 +689,20 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_4_8_6_7_5_ClientAccountFundsAndManualInvoiceProposals()
+        public void ClientAccountFundsAndManualInvoiceProposals()
         {
             Guid clientBank = new Guid("5eed0000-0000-0000-2202-000000001960"), clientLiability = new Guid("5eed0000-0000-0000-2202-000000002900");
             List<AccountsEntryBE> into = Entries.GetAccountEntriesForPaymentToClientAccount(Case, Client, 3000m, clientBank, clientLiability, Ledger);
             Assert.Equal(new[] { 3000m, -3000m }, into.Select(l => l.Amount));
             Assert.All(into, l => Assert.Equal(Case, l.CaseId));
-            // Once posted, the case's client funds (7.5) hold the amount.
+            // Once posted, the case's client funds hold the amount.
             Post(into.ToArray());
             Assert.Equal(3000m, Entries.GetCilentFunds(Ledger, 2026, Case, Client).Sum(b => b.ClosingBallance));
             // Settling part of an invoice from them recomputes its VAT line, whose rate is looked up
             // by the code's own identifier of the general rate (OutgoingInvoiceController.CalculatePostingAmount).
             Assert.Equal(25m, new ValueAddedTaxTypeSA(ServiceInfo.ActiveConnection).Get(DataIdentificator.ValueAddedTaxType.UtgaaendeMvaAlminneligSats).Rate);
 
-            // A manual invoice (8.6): once posted with its sales line it stands in the customer ledger,
+            // A manual invoice: once posted with its sales line it stands in the customer ledger,
             // and its number is taken.
             Assert.Empty(Invoices.GetOutgoingInvoiceByNumber(5002, Ledger, null, null));
             AccountsEntryBE receivable = Entries.GetAccountEntriesForOutgoingInvoice(Case, Client, "5002", 1250m, DateTime.Today.AddDays(10), null, Ledger).Single();
@@ -714,7 +714,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job7_5_TransferWarningAvbrytMakesNoInvoiceAndOkGoesOn()
+        public void TransferWarningAvbrytMakesNoInvoiceAndOkGoesOn()
         {
             Guid clientBank = new Guid("5eed0000-0000-0000-2202-000000001960"), clientLiability = new Guid("5eed0000-0000-0000-2202-000000002900");
             Post(Entries.GetAccountEntriesForPaymentToClientAccount(Case, Client, 3000m, clientBank, clientLiability, Ledger).ToArray());
@@ -754,7 +754,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_7_8_8_SalaryAndTaxSettlementProposalsBalance()
+        public void SalaryAndTaxSettlementProposalsBalance()
         {
             List<AccountsEntryBE> salary = Entries.GetAccountEntriesForSalaryBookkeeping(Client, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), DateTime.Today, 50000m, 30m, 14.1m, 12m, false, true, false, Ledger);
             Assert.Equal(0m, salary.Sum(l => l.Amount));
@@ -766,11 +766,11 @@ namespace GarroRa.Tests
             Assert.Equal(0m, tax.Sum(l => l.Amount));
         }
 
-        // 8.7 (issue 79.8): Lønnsposteringer, Kontakt 2201; each Foreslå saves the person's settings. Saved again with
+        // Lønnsposteringer, Kontakt 2201; each Foreslå saves the person's settings. Saved again with
         // "Avsett feriepenger?" ticked they come back ticked, then saved unticked with another Brutto they come back so
         // (each save was stored beside the first, and the first came back).
         [Fact]
-        public void Job8_7_SalarySettingsSavedAgainComeBackAsSavedLast()
+        public void SalarySettingsSavedAgainComeBackAsSavedLast()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -803,11 +803,11 @@ namespace GarroRa.Tests
             Assert.Equal(new object[] { 30000m, true, 25000m, false }, reopened.SelectMany(s => new object[] { Convert.ToDecimal(s.Item1), s.Item2 }));
         }
 
-        // 8.4, 10.1, R13 (issue 94.6): Innbetaling til klientkonto on case 1001 takes the contact of the case's client
+        // Innbetaling til klientkonto on case 1001 takes the contact of the case's client
         // account, and Foreslå shows the lines' Saksnr and Kontaktnr; Kontakt 2201's Inngående fakturaer show what is left
         // to pay of BB-501 and BB-502; R13's Saksansvarlig "PA" finds Per Advokat.
         [Fact]
-        public void Job8_4_ClientAccountSupplierInvoicesAndInitialsReadAsTheSeedHasThem()
+        public void ClientAccountSupplierInvoicesAndInitialsReadAsTheSeedHasThem()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -844,7 +844,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_10_MissingSalarySeriesFaultsUntilMade()
+        public void MissingSalarySeriesFaultsUntilMade()
         {
             VoucherSeriesSA seriesSA = new VoucherSeriesSA(ServiceInfo.ActiveConnection);
             Assert.ThrowsAny<Exception>(() => seriesSA.GetByIdentificator(DataIdentificator.Voucher.LonnsposteringerHL, Ledger));
@@ -853,7 +853,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_15_BankReconciliationListsTheBankAccountsEntries()
+        public void BankReconciliationListsTheBankAccountsEntries()
         {
             Assert.Equal(1920, new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountsFunctionId(Ledger, DataIdentificator.AccountsAccountFunction.BankDriftskonto).AccountNumber);
             Assert.Equal(new[] { 1920, 1950, 1960 }, new AccountsAccountSA(ServiceInfo.ActiveConnection).GetByAccountIdWithBankAccountNr(Ledger).Select(a => a.AccountNumber));
@@ -862,10 +862,10 @@ namespace GarroRa.Tests
             Assert.Contains(rows, r => r.FileDataRow.Contains("Gebyr bank") && r.FileDataRow.EndsWith("-75.00"));
         }
 
-        // 8.15: the invoice screen dates an invoice at the end of its day (OutgoingInvoiceUC.GetInvoiceDate); a bank file to that day holds
+        // The invoice screen dates an invoice at the end of its day (OutgoingInvoiceUC.GetInvoiceDate); a bank file to that day holds
         // the invoice's entry on the bank account (here 600 of it paid from client funds: "D" and "L" rows).
         [Fact]
-        public void Job8_15_BankFileToTheInvoicesDayHoldsItsBankEntry()
+        public void BankFileToTheInvoicesDayHoldsItsBankEntry()
         {
             DateTime dated = RalriTia.Extensions.DateTimeExtensions.EndOfDay(new DateTime(2026, 5, 12));
             OutgoingInvoiceBE invoice = InvoiceOf(1000m, dated.Date, dated.Date.AddDays(14), dated, new OutgoingInvoiceDataBE { Type = "D", AccountId = Bank, PostingAmount = 600m },
@@ -891,11 +891,11 @@ namespace GarroRa.Tests
             System.IO.File.Delete(file);
         }
 
-        // 8.15: Regnskapsår emptied, then Tab as the message loop passes it on; the year's Validated
+        // Regnskapsår emptied, then Tab as the message loop passes it on; the year's Validated
         // handler throws (Convert.ToInt32("")), and the exception goes to the program's
         // Application.ThreadException handler, as on .NET, instead of out of the loop.
         [Fact]
-        public void Job8_15_TabFromAnEmptiedYearGoesToThreadException()
+        public void TabFromAnEmptiedYearGoesToThreadException()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -922,7 +922,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_16_SaftFileHoldsTheLedgersEntries()
+        public void SaftFileHoldsTheLedgersEntries()
         {
             Post(Line(Bank, -90m, "Porto SAF-T"), Line(Office, 90m, "Porto SAF-T"));
             string saft = new GenericProcedureSA(ServiceInfo.ActiveConnection).SAFTReport(Ledger, 2026, 2026, 1, 12, null, "1.30");
@@ -931,7 +931,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_12_VatReturnSumsTheTermsUnreportedEntriesPerCodeAndPostsWhenSaved()
+        public void VatReturnSumsTheTermsUnreportedEntriesPerCodeAndPostsWhenSaved()
         {
             VATSalesTaskSA tasks = new VATSalesTaskSA(ServiceInfo.ActiveConnection);
             Guid series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger).Id;
@@ -952,7 +952,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_12_TermRunAfterALaterPostedTermIsWarnedThatALaterTermWasRun()
+        public void TermRunAfterALaterPostedTermIsWarnedThatALaterTermWasRun()
         {
             VATSalesTaskSA tasks = new VATSalesTaskSA(ServiceInfo.ActiveConnection);
             Guid series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.MVAoppgjor, Ledger).Id;
@@ -988,9 +988,9 @@ namespace GarroRa.Tests
             IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        // 8.12: an invoice's sales are in the term's VAT return with their VAT, its VAT and receivable rows not.
+        // An invoice's sales are in the term's VAT return with their VAT, its VAT and receivable rows not.
         [Fact]
-        public void Job8_12_VatReturnCountsTheInvoicesSalesAndTheirVat()
+        public void VatReturnCountsTheInvoicesSalesAndTheirVat()
         {
             // An hour of 2 000 invoiced in July with 25 % VAT: 3200 -2 000, 2700 -500, 1500 +2 500.
             InvoiceOf(2000m, new DateTime(2026, 7, 6), new DateTime(2026, 8, 6), new DateTime(2026, 7, 6));
@@ -1021,7 +1021,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job7_8_8_11_LedgerTypesAreInTheListsItsScreenBinds()
+        public void LedgerTypesAreInTheListsItsScreenBinds()
         {
             AccountsBE ledger = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             Assert.Contains(NorraVelache.AccountTypes, t => t.Id == ledger.AccountTypeId);
@@ -1047,7 +1047,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job7_9_InterestIsSimpleInterestOverTheDaysCounted()
+        public void InterestIsSimpleInterestOverTheDaysCounted()
         {
             using (GarroRa.WinUI.UserControls.Finance.InterestCalculatorUC calculator = new GarroRa.WinUI.UserControls.Finance.InterestCalculatorUC())
             {
@@ -1062,11 +1062,11 @@ namespace GarroRa.Tests
             }
         }
 
-        // 47.1: typed over after a click (the caret at the start), a date box takes the typed date with
-        // no time of day, so 7.9 gives the exact figure after tabbing through; a date box left unedited
-        // changes nothing, so the voucher screen closed from its date box, as 8.10's import closes it, throws nothing.
+        // Typed over after a click (the caret at the start), a date box takes the typed date with
+        // no time of day, so the interest calculator gives the exact figure after tabbing through; a date box left unedited
+        // changes nothing, so the voucher screen closed from its date box, as the salary import closes it, throws nothing.
         [Fact]
-        public void Job7_9_8_10_DateTypedOverIsTakenExactlyAndAnUneditedOneLeftAsItIs()
+        public void DateTypedOverIsTakenExactlyAndAnUneditedOneLeftAsItIs()
         {
             System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
             System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("nb-NO");
@@ -1109,10 +1109,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 55.1: the shortcut of a toolbar docked in a control acts while the focus is within it, as a form's do on the
+        // The shortcut of a toolbar docked in a control acts while the focus is within it, as a form's do on the
         // form: Ctrl+F on the open-post list's right-clicked row opens Endre forfallsdato (its context menu's entry) for that invoice.
         [Fact]
-        public void Job7_8_CtrlFOnTheOpenPostListOpensTheDueDateChange()
+        public void CtrlFOnTheOpenPostListOpensTheDueDateChange()
         {
             OutgoingInvoiceBE invoice = InvoiceOf(300m, new DateTime(2026, 4, 7), DateTime.Today.AddDays(-3));
             var list = new GarroRa.WinUI.UserControls.Finance.OutgoingInvoiceOpenPostUC();
@@ -1164,10 +1164,10 @@ namespace GarroRa.Tests
             typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(focused.FindForm(), new object[] { new KeyEventArgs(key) });
         }
 
-        // 7.1 (issue 162): an invoice's printout text is built when its costs, MVA and eight itemised outlays give more
+        // An invoice's printout text is built when its costs, MVA and eight itemised outlays give more
         // lines than the printout's 14 boxes (the 15th line threw).
         [Fact]
-        public void Job7_1_PrintoutWithMoreLinesThanItsBoxesIsBuilt()
+        public void PrintoutWithMoreLinesThanItsBoxesIsBuilt()
         {
             List<OutlayBE> outlays = Enumerable.Range(1, 8).Select(i => new OutlayBE { Amount = 100m, AccountsAccountNumber = 2900 + i, CostRegistrationTypeName = "Gebyr " + i, CostRegistrationTypeCode = "GEB" + i }).ToList();
             var data = new List<OutgoingInvoiceDataBE>
@@ -1187,10 +1187,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 7.1 (issue 164): the Fakturabeløp line moved up over the rule line above it takes its amount along, and the rule
+        // The Fakturabeløp line moved up over the rule line above it takes its amount along, and the rule
         // line moved down in its place is a rule in the invoice's text (it kept the amount, with no rule).
         [Fact]
-        public void Job7_1_PrintoutLineMovedUpOverTheRuleLineLeavesNoAmountBehind()
+        public void PrintoutLineMovedUpOverTheRuleLineLeavesNoAmountBehind()
         {
             var data = new List<OutgoingInvoiceDataBE>
             {
@@ -1212,10 +1212,10 @@ namespace GarroRa.Tests
             IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        // 7.1 (issue 156.1): 400 typed over a found line's Fakturabeløp and Return keep the line at -400 (the program lives on),
+        // 400 typed over a found line's Fakturabeløp and Return keep the line at -400 (the program lives on),
         // and the MVA and Girobeløp follow it.
         [Fact]
-        public void Job7_1_ReturnAfterTypingAFakturabelopKeepsItAndTheSumFollows()
+        public void ReturnAfterTypingAFakturabelopKeepsItAndTheSumFollows()
         {
             using (Form screen = InvoiceScreenWithPosts(new DateTime(2026, 10, 8)))
             {
@@ -1232,10 +1232,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 59.2: F6 (Skriv ut Faktura) acts with the focus in Tittel, outside the panel its toolbar docks in: it asks whether
+        // F6 (Skriv ut Faktura) acts with the focus in Tittel, outside the panel its toolbar docks in: it asks whether
         // to go on without the printers (none here; the only Ja/Nei question of the print path), and on Ja makes the invoice.
         [Fact]
-        public void Job7_1_F6FromTheTitleMakesAndPrintsTheInvoice()
+        public void F6FromTheTitleMakesAndPrintsTheInvoice()
         {
             int before = Invoices.GetOutgoingInvoicesByCaseOrContactId(Ledger, Case, null, true).Count;
             bool askedToPrint = false;
@@ -1263,10 +1263,10 @@ namespace GarroRa.Tests
             IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        // 68.2: a prepayment invoice of 500 holds its prepaid line and is stored; Finn poster on the case's next
+        // A prepayment invoice of 500 holds its prepaid line and is stored; Finn poster on the case's next
         // invoice asks whether to use the 500, on Ja deducts them from its 1 250, and F7 makes it (so none is left).
         [Fact]
-        public void Job7_1_PrepaymentIsDeductedFromTheNextInvoiceOnJa()
+        public void PrepaymentIsDeductedFromTheNextInvoiceOnJa()
         {
             List<OutgoingInvoiceDataBE> prepayment = Invoices.GetInvoiceData(Ledger, Case, Client, DateTime.Today, DateTime.Today, true, null, true, true, null, false, null, false,
                 500m, DataIdentificator.InvoiceMethod.Forskuddsfaktura, null, false, DataIdentificator.InvoiceLanguage.Norsk);
@@ -1295,10 +1295,10 @@ namespace GarroRa.Tests
             IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        // 58.1: E-post Faktura (F8) on case 2201 makes the invoice and opens the e-mail window with it attached, its
+        // E-post Faktura (F8) on case 2201 makes the invoice and opens the e-mail window with it attached, its
         // reference naming the case's Saksansvarlig.
         [Fact]
-        public void Job7_1_EmailInvoiceOnCase2201OpensTheEmailWindowWithTheInvoice()
+        public void EmailInvoiceOnCase2201OpensTheEmailWindowWithTheInvoice()
         {
             using (Form screen = InvoiceScreenWithPosts(new DateTime(2026, 10, 6)))
             {
@@ -1314,11 +1314,11 @@ namespace GarroRa.Tests
             email.FindForm().Dispose();
         }
 
-        // 8.4, 11.1 (issue 97.3): Innbetaling til klientkonto, Klient Konto 1960, case 1001 picked by its number: Kontakt is the
+        // Innbetaling til klientkonto, Klient Konto 1960, case 1001 picked by its number: Kontakt is the
         // case's client 102 Hansen Ola with its Saldo, and a proposed line's information panel shows the client as Sak; an
         // appointment on case 1001 shows the client as Klient on its card and in the calendar list.
         [Fact]
-        public void Job8_4_CasePickedByNumberBringsItsClientToTheVoucherAndTheAppointment()
+        public void CasePickedByNumberBringsItsClientToTheVoucherAndTheAppointment()
         {
             Guid case1001 = new Guid("5eed0000-0000-0000-0020-000000000001");
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
@@ -1362,10 +1362,10 @@ namespace GarroRa.Tests
             list.FindForm().Dispose();
         }
 
-        // 8.6 (issue 97.4): Utgående faktura, Kontakt 102, Sak 1001, Fakturanummer 22797, Beløp 3 200, Foreslå: the proposed
+        // Utgående faktura, Kontakt 102, Sak 1001, Fakturanummer 22797, Beløp 3 200, Foreslå: the proposed
         // receivables line shows its Saksnr and Kontaktnr, and its information panel the case's client and the contact.
         [Fact]
-        public void Job8_6_ManualInvoiceProposalShowsItsCaseAndContact()
+        public void ManualInvoiceProposalShowsItsCaseAndContact()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -1392,10 +1392,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.6 (issue 164): Utgående faktura, Fakturanummer 22798 typed, the field entered again, Foreslå: the proposal carries
+        // Utgående faktura, Fakturanummer 22798 typed, the field entered again, Foreslå: the proposal carries
         // the typed number (entering the field put the voucher number over it).
         [Fact]
-        public void Job8_6_TypedInvoiceNumberStaysWhenItsFieldIsEnteredAgain()
+        public void TypedInvoiceNumberStaysWhenItsFieldIsEnteredAgain()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -1418,10 +1418,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.8 (issue 164): Oppgjør skatt og arbeidsgiveravgift, Skattetrekk 5 000 and Arbeidsgiveravgift left empty, Foreslå:
+        // Oppgjør skatt og arbeidsgiveravgift, Skattetrekk 5 000 and Arbeidsgiveravgift left empty, Foreslå:
         // nothing is proposed (a FormatException before).
         [Fact]
-        public void Job8_8_TaxSettlementWithAnEmptyAmountProposesNothing()
+        public void TaxSettlementWithAnEmptyAmountProposesNothing()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -1439,10 +1439,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.1 (issue 110.5): text typed into Hjelpebilde selects no item; the screen's VoucherTypeChanged read the
+        // Text typed into Hjelpebilde selects no item; the screen's VoucherTypeChanged read the
         // missing item's id before its own null check and the error dialog showed. A pick still switches the panel.
         [Fact]
-        public void Job8_1_TextTypedIntoHjelpebildeChangesNothingAndAPickStillSwitches()
+        public void TextTypedIntoHjelpebildeChangesNothingAndAPickStillSwitches()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
@@ -1462,10 +1462,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 7.5 (issue 113.3a): Endre klientmidler takes a decimal comma; its Decimal editor with no MaskInput typed through
+        // Endre klientmidler takes a decimal comma; its Decimal editor with no MaskInput typed through
         // a whole mask, so "250,50" became 25050 and was capped to the balance.
         [Fact]
-        public void Job7_5_ClientFundsTakeADecimalComma()
+        public void ClientFundsTakeADecimalComma()
         {
             var account = new GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.EditClientFundsDialog.AccountList { AccountsAccountId = Guid.NewGuid(), AccountsName = "1960", Amount = 1000m };
             using (var dialog = new GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.EditClientFundsDialog(1000m, new List<GarroRa.WinUI.UserControls.Case.Debit.OutgoingInvoice.EditClientFundsDialog.AccountList> { account }))
@@ -1479,11 +1479,11 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.1 (issue 116.1): Bankinnbetaling, Konto 1950 with Valutakode EUR (rate 11,25) ended the program: its empty number
+        // Bankinnbetaling, Konto 1950 with Valutakode EUR (rate 11,25) ended the program: its empty number
         // boxes gave "" where the screen reads their decimal separator. Two entries take EUR, its rate and Beløp × Valutakurs,
         // and are posted with them.
         [Fact]
-        public void Job8_1_EntriesOnACurrencyAccountArePostedWithTheirCurrencyFigures()
+        public void EntriesOnACurrencyAccountArePostedWithTheirCurrencyFigures()
         {
             var accounts = new AccountsAccountSA(ServiceInfo.ActiveConnection);
             var currencies = new CurrencyCodeSA(ServiceInfo.ActiveConnection);
@@ -1531,10 +1531,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.1, 8.8 (issues 119.3, 122.1): text set by code into a number mask goes in as Value would set its number: Valutabeløp
+        // Text set by code into a number mask goes in as Value would set its number: Valutabeløp
         // shows Beløp × Valutakurs (28133,4375) rounded to two decimals as its mask shows it; the tax boxes open empty, not with the designer's text.
         [Fact]
-        public void Job8_1_8_8_NumberBoxesShowOnlyWhatTheirMaskTakes()
+        public void NumberBoxesShowOnlyWhatTheirMaskTakes()
         {
             var accounts = new AccountsAccountSA(ServiceInfo.ActiveConnection);
             var currencies = new CurrencyCodeSA(ServiceInfo.ActiveConnection);
@@ -1574,10 +1574,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 7.1 (issue 138.3b): with Generer KID på faktura ticked, the invoice F7 makes on 2201 gets its KID: the contact's number
+        // With Generer KID på faktura ticked, the invoice F7 makes on 2201 gets its KID: the contact's number
         // 2201, the invoice's number and a modulus 10 check digit.
         [Fact]
-        public void Job7_1_InvoiceMadeWithKidTickedGetsTheContactsAndItsNumberAndACheckDigit()
+        public void InvoiceMadeWithKidTickedGetsTheContactsAndItsNumberAndACheckDigit()
         {
             AccountsSA ledgers = new AccountsSA(ServiceInfo.ActiveConnection);
             AccountsBE ledger = ledgers.Get(Ledger);
@@ -1601,10 +1601,10 @@ namespace GarroRa.Tests
             Assert.True(ModulusControl.CidModulusControl10(kid));
         }
 
-        // 7.7 (issue 141.1c): Inkasso og purringer shows on a new invoice's open post KA, SA and SB: the initials of the Ansvarlig of
+        // Inkasso og purringer shows on a new invoice's open post KA, SA and SB: the initials of the Ansvarlig of
         // the case's client (Kari, KS), of the case's Saksansvarlig (Dag Lund, DL) and of its Saksbehandler (Per Advokat, PA).
         [Fact]
-        public void Job7_7_OpenPostShowsTheInitialsOfTheClientsAnsvarligAndTheCasesSaksansvarligAndSaksbehandler()
+        public void OpenPostShowsTheInitialsOfTheClientsAnsvarligAndTheCasesSaksansvarligAndSaksbehandler()
         {
             ContactSA contacts = new ContactSA(ServiceInfo.ActiveConnection);
             CaseSA cases = new CaseSA(ServiceInfo.ActiveConnection);
@@ -1639,9 +1639,9 @@ namespace GarroRa.Tests
             }
         }
 
-        // 144.1a: Inkasso og purringer ▸ right-click a post ▸ Slett purreinfo: the row answered by the save keeps its SA and Renter.
+        // Inkasso og purringer ▸ right-click a post ▸ Slett purreinfo: the row answered by the save keeps its SA and Renter.
         [Fact]
-        public void Job7_7_OpenPostKeepsItsInitialsAndInterestAfterSlettPurreinfo()
+        public void OpenPostKeepsItsInitialsAndInterestAfterSlettPurreinfo()
         {
             OutgoingInvoiceBE invoice = InvoiceOf(800m, new DateTime(2026, 5, 13), DateTime.Today.AddDays(-20));
             OpenPostScreen(invoice.Id, (post, action) =>
@@ -1653,9 +1653,9 @@ namespace GarroRa.Tests
             });
         }
 
-        // 144.1b: Slett purreinfo on a post at Betalingspåminnelse sets it back to Faktura first, keeping its Purredato; the second call empties it.
+        // Slett purreinfo on a post at Betalingspåminnelse sets it back to Faktura first, keeping its Purredato; the second call empties it.
         [Fact]
-        public void Job7_7_SlettPurreinfoKeepsThePurredatoUntilItsSecondCall()
+        public void SlettPurreinfoKeepsThePurredatoUntilItsSecondCall()
         {
             OutgoingInvoiceBE invoice = InvoiceOf(850m, new DateTime(2026, 5, 14), DateTime.Today.AddDays(-20));
             OutgoingInvoiceOpenPostsBE reminded = Invoices.GetOutgoingInvoiceOpenPostsByPk(invoice.Id);
@@ -1693,10 +1693,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 149.2a: contact 102 ▸ Åpne poster shows 5001's Renter reckoned now (at a 36,5 % forsinkelsesrente, from a date before the rates
+        // Contact 102 ▸ Åpne poster shows 5001's Renter reckoned now (at a 36,5 % forsinkelsesrente, from a date before the rates
         // the class's other tests set), as Inkasso og purringer reckons it, not the Renter stored at the post's last save.
         [Fact]
-        public void Job7_7_ContactsOpenPostsShowTheInterestReckonedNow()
+        public void ContactsOpenPostsShowTheInterestReckonedNow()
         {
             Guid post = new Guid("5eed0000-0000-0000-0031-000000000001");
             new MoraIntrestRateSA(ServiceInfo.ActiveConnection).Save(new MoraInterestRateBE { IsNew = true, AccountsId = Ledger, ActiveFrom = new DateTime(2020, 1, 1), Rate = 36.5m });
