@@ -72,7 +72,7 @@ namespace GarroRa.Tests
         }
 
 
-        // 9.1: the picker lists the stored ledgers of each category, with their type's name.
+        // The picker lists the stored ledgers of each category, with their type's name.
         [Fact]
         public void LedgerListHoldsTheStoredLedgersOfEachCategory()
         {
@@ -84,7 +84,7 @@ namespace GarroRa.Tests
             Assert.Equal("Andre", client.AccountsType);
         }
 
-        // 9.1: a ledger picked in the Regnskap menu's list stays the working ledger when the menu
+        // A ledger picked in the Regnskap menu's list stays the working ledger when the menu
         // opens again (each drop-down shows the list, maybe fetched again, in a new host: no choice of the user's).
         [Fact]
         public void LedgerPickedInTheMenuStaysWhenTheMenuOpensAgain()
@@ -120,7 +120,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 9.1: after a card's Fil menu has been opened a few times and the card closed, a key typed
+        // After a card's Fil menu has been opened a few times and the card closed, a key typed
         // in the ledger picker's filter (the picker drops down from the Regnskap menu) goes to the
         // filter box; it ended the program when the menu's entries counted as Mono shortcut items.
         [Fact]
@@ -161,7 +161,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 9.2: a new ledger, its owner found by the owner search's lookup (users only), is saved
+        // A new ledger, its owner found by the owner search's lookup (users only), is saved
         // from its card and listed with the other ledgers; its card opens again unchanged.
         [Fact]
         public void NewLedgerWithAUserAsOwnerIsSavedAndListed()
@@ -185,9 +185,9 @@ namespace GarroRa.Tests
             Assert.False(new EditAccountsController(Accounts().Get(controller.CurrentElement.Id), EditAccountsController.StartMode.Normal).HasValueChanged);
         }
 
-        // 9.2 (issue 62.3): "Andre" typed into a new ledger's Regnskapstype, a drop-down list that appends, selects Andre;
+        // "Andre" typed into a new ledger's Regnskapstype, a drop-down list that appends, selects Andre;
         // each letter picked the first type it began with alone, and the last one, "e", an Eiendomsforvaltning type.
-        // (issue 65.4) An "S" typed before the box was left and entered again counts no more.
+        // An "S" typed before the box was left and entered again counts no more.
         [Fact]
         public void NewLedgersTypeIsPickedByItsTypedName()
         {
@@ -208,7 +208,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 9.3: a ledger deactivated as the picker's menu does it is listed as inactive.
+        // A ledger deactivated as the picker's menu does it is listed as inactive.
         [Fact]
         public void DeactivatedLedgerIsListedInactive()
         {
@@ -227,7 +227,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 9.3 (issue 82.6): a click on a ledger's Aktiv box in Velg regnskap deactivates it as the
+        // A click on a ledger's Aktiv box in Velg regnskap deactivates it as the
         // picker's menu does (the same call; the list, fetched again, shows it unticked), a second
         // click activates it again; a click on its name (the row is selected) changes nothing.
         [Fact]
@@ -277,7 +277,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 9.4: the ledger card gets the ledger types and templates, and the ledger its type and owner.
+        // The ledger card gets the ledger types and templates, and the ledger its type and owner.
         [Fact]
         public void LedgerCardOffersTheTypesTheLedgerHas()
         {
@@ -297,7 +297,7 @@ namespace GarroRa.Tests
             Assert.Equal(14, controller.CurrentElement.DaysNoticeOfDeptDue);
         }
 
-        // 9.5: the chart of accounts lists the ledger's accounts with their account functions.
+        // The chart of accounts lists the ledger's accounts with their account functions.
         [Fact]
         public void ChartOfAccountsListsTheAccountsWithTheirFunctions()
         {
@@ -312,7 +312,7 @@ namespace GarroRa.Tests
             list.Verify(l => l.SetStatusBarText("Antall: " + shown.Count));
         }
 
-        // 9.5: with the chart of accounts filtered to 6800 in its filter row, a double-click on the
+        // With the chart of accounts filtered to 6800 in its filter row, a double-click on the
         // one row shown opens 6800, not the row clicked before filtering (1920).
         [Fact]
         public void FilteredChartOfAccountsOpensTheShownAccount()
@@ -347,7 +347,7 @@ namespace GarroRa.Tests
             list.FindForm()?.Dispose();
         }
 
-        // 9.6: a new account is refused while number and name are empty (also when the number box
+        // A new account is refused while number and name are empty (also when the number box
         // is emptied and left), with the card's own messages; 1930 "Bank sparekonto" is then saved
         // and listed in the chart of accounts.
         [Fact]
@@ -386,7 +386,7 @@ namespace GarroRa.Tests
             card.FindForm()?.Dispose();
         }
 
-        // 9.6: a new account card left untouched has no VAT type and nothing to save; a name typed is a change.
+        // A new account card left untouched has no VAT type and nothing to save; a name typed is a change.
         [Fact]
         public void UntouchedNewAccountCardHasNoVatTypeAndClosesWithoutAsking()
         {
@@ -408,7 +408,7 @@ namespace GarroRa.Tests
             return (System.Windows.Forms.Control)card.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(card);
         }
 
-        // 9.7: the chart of accounts is copied from the main ledger into the client ledger.
+        // The chart of accounts is copied from the main ledger into the client ledger.
         [Fact]
         public void ChartOfAccountsIsCopiedIntoTheOtherLedger()
         {
@@ -424,7 +424,7 @@ namespace GarroRa.Tests
             Assert.Contains(copied, a => a.AccountNumber == 1500 && a.SpesOnContact == "R");
         }
 
-        // 9.8: the account functions are listed with the accounts that carry them.
+        // The account functions are listed with the accounts that carry them.
         [Fact]
         public void AccountFunctionsAreListed()
         {
@@ -438,7 +438,7 @@ namespace GarroRa.Tests
             Assert.Contains(shown, f => f.Id == DataIdentificator.AccountsAccountFunction.BankDriftskonto && f.AccountNumber == 1920);
         }
 
-        // 9.6 and 9.8: an account with a posted entry (1580) is not deleted from its card, nor given to an account
+        // An account with a posted entry (1580) is not deleted from its card, nor given to an account
         // function whose ledger marks differ (Bank driftskonto).
         [Fact]
         public void AccountWithEntriesIsNeitherDeletedNorGivenAnotherFunction()
@@ -465,7 +465,7 @@ namespace GarroRa.Tests
             Assert.Contains("det er bilagsført på kontoen", Assert.Throws<InvalidOperationException>(() => function.SaveClicked()).Message);
         }
 
-        // 10.1 and 10.2: remittance settings saved in the ledger come back when the payment file
+        // Remittance settings saved in the ledger come back when the payment file
         // screen asks for them, and its format follows the division.
         [Fact]
         public void SavedRemittanceSettingsChooseThePaymentFileFormat()
@@ -483,7 +483,7 @@ namespace GarroRa.Tests
             screen.Verify(s => s.SetProtocolType("Filformat: ISO20022 Pain.001"));
         }
 
-        // 10.2: with Telepay 2.01 settings the remittance screen lists the seed's two invoices to pay;
+        // With Telepay 2.01 settings the remittance screen lists the seed's two invoices to pay;
         // with BB-502 ticked and BB-501 left unticked, "Bekreft remittering" writes BB-502's payment
         // from the remittance account where the settings say.
         [Fact]
@@ -527,7 +527,7 @@ namespace GarroRa.Tests
             Directory.Delete(folder, true);
         }
 
-        // 10.2 (issue 73.4): a Rem. Bel. (NOK) typed into the remittance list is saved, and "Hent"
+        // A Rem. Bel. (NOK) typed into the remittance list is saved, and "Hent"
         // lists it again as the amount to pay, not the invoice's remaining balance.
         [Fact]
         public void RemittanceAmountTypedIntoTheListComesBackOnHent()
@@ -546,7 +546,7 @@ namespace GarroRa.Tests
             screen.FindForm()?.Dispose();
         }
 
-        // 10.2 (issue 88.1): the remittance list's summaries set no display area of their own; the band's override
+        // The remittance list's summaries set no display area of their own; the band's override
         // shows them under the rows (Antall and the sum of Fakt. Bel.), kept as a filter applies.
         [Fact]
         public void RemittanceListShowsItsSumsUnderTheRows()
@@ -574,7 +574,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 10.2 (issue 85.6): a row's Status set to Manuelt and another Belastes konto are saved from the
+        // A row's Status set to Manuelt and another Belastes konto are saved from the
         // list; "Hent" with Status Manuelt lists the row as saved. The row is put back to Elektronisk.
         [Fact]
         public void RemittanceStatusAndChargedAccountSavedFromTheListComeBackOnHent()
@@ -598,7 +598,7 @@ namespace GarroRa.Tests
             screen.FindForm()?.Dispose();
         }
 
-        // 10.2 (issue 76.4): an amount committed with Enter, then the same cell double-clicked and an amount
+        // An amount committed with Enter, then the same cell double-clicked and an amount
         // above the invoice typed: the refusal puts back the amount just stored (the double-click records it).
         [Fact]
         public void RefusedAmountAfterDoubleClickOnTheCommittedCellPutsBackTheStoredAmount()
@@ -641,7 +641,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 79.6: the remittance list printed (Print ▸ the preview's print button) keeps each cell whole where it
+        // The remittance list printed (Print ▸ the preview's print button) keeps each cell whole where it
         // fits its column on screen (the due date printed as "14.12.202", headers as "Fakturan", "Rem. Bel. (NO").
         [Fact]
         public void PrintedRemittanceListKeepsEachCellWhole()
@@ -662,7 +662,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 10.2: the remittance screen's "Generer remitteringsfil" lies on a button strip, a tab
+        // The remittance screen's "Generer remitteringsfil" lies on a button strip, a tab
         // control whose pages the screen switches itself: the page takes the strip's whole height.
         [Fact]
         public void GenerateButtonPageFillsItsStrip()
@@ -685,7 +685,7 @@ namespace GarroRa.Tests
             Assert.Equal(strip, page);
         }
 
-        // 10.3: a return file of the payment file's records pays the invoice a record names;
+        // A return file of the payment file's records pays the invoice a record names;
         // a record for no invoice of the ledger is reported by the check.
         [Fact]
         public void ReturnFilePaysTheInvoiceItsRecordNames()
@@ -705,7 +705,7 @@ namespace GarroRa.Tests
             Assert.Equal(before - 100m, invoices.FindExtended(LedgerSession.Main, null, null, null, false).Single(i => i.Number == "BB-502").RemaingingBalance);
         }
 
-        // 10.3 (issue 153.1c): a pain.002 status report read with "Les fil" pays the amount of its accepted
+        // A pain.002 status report read with "Les fil" pays the amount of its accepted
         // transaction on the invoice its end-to-end id names; Oppdaterte faktura lists that invoice.
         [Fact]
         public void Pain002ReturnFilePaysTheInvoiceItsTransactionNames()
@@ -722,7 +722,7 @@ namespace GarroRa.Tests
             updated.Dispose();
         }
 
-        // 10.3 (issue 153.1c): a camt.054 booked debit for no invoice of the ledger is reported by the check.
+        // A camt.054 booked debit for no invoice of the ledger is reported by the check.
         [Fact]
         public void Camt054DebitForNoInvoiceIsReported()
         {
@@ -754,7 +754,7 @@ namespace GarroRa.Tests
             return shown;
         }
 
-        // 10.3: the return file screen's "Les fil" lies inside its control. The control is made
+        // The return file screen's "Les fil" lies inside its control. The control is made
         // on a thread of its own, so this thread's service calls get no forms context.
         [Fact]
         public void ImportButtonLiesInsideTheReturnFileControl()
@@ -775,7 +775,7 @@ namespace GarroRa.Tests
             Assert.True(inside.Contains(button), button + " outside " + inside);
         }
 
-        // 10.4: the OCR tab's bank account box, a pop-up search box narrowed to the operating
+        // The OCR tab's bank account box, a pop-up search box narrowed to the operating
         // bank accounts, takes the account typed into it when it is left; one of another function not.
         [Fact]
         public void OcrBankAccountBoxTakesTheTypedAccountWhenLeft()
@@ -800,7 +800,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 10.5: an OCR file in the program's own test file form pays the invoice its KID names;
+        // An OCR file in the program's own test file form pays the invoice its KID names;
         // a KID without an open invoice is reported by the check.
         [Fact]
         public void OcrFilePaysTheInvoiceItsKidNames()
@@ -820,7 +820,7 @@ namespace GarroRa.Tests
             Assert.Equal(2026, paid.FinancialYear);
         }
 
-        // 10.6: the OCR test file takes the ledger's operating bank account.
+        // The OCR test file takes the ledger's operating bank account.
         [Fact]
         public void OcrTestFileFindsTheOperatingBankAccount()
         {
@@ -829,7 +829,7 @@ namespace GarroRa.Tests
             Assert.Equal(12345678903L, bank.BankAccountNumber);
         }
 
-        // 11.4 and 11.3: a new appointment comes with its type and today's date, is saved by its
+        // A new appointment comes with its type and today's date, is saved by its
         // owner and is then shown by the start-up reminder.
         [Fact]
         public void NewAppointmentIsSavedAndRemindedOfAtStartup()
@@ -853,7 +853,7 @@ namespace GarroRa.Tests
             reminder.Verify(r => r.ShowView());
         }
 
-        // 11.4: Reserver on the appointment card's Møte tab books a room that no other appointment
+        // Reserver on the appointment card's Møte tab books a room that no other appointment
         // holds that day at those hours: free at 10–11, refused ("Møterom opptatt", the combo emptied)
         // for another appointment at 10:30–11:30, free for it at 12–13.
         [Fact]
@@ -879,7 +879,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 11.4: Avbestill reservasjon and Lagre on a booked appointment empty the card's room combo
+        // Avbestill reservasjon and Lagre on a booked appointment empty the card's room combo
         // without an error and store the appointment without its room.
         [Fact]
         public void CancelledReservationIsSavedWithoutTheRoom()
@@ -901,7 +901,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 11.1: Prioritet changed in the calendar list on two rows and Fullført ticked on a to-do row are
+        // Prioritet changed in the calendar list on two rows and Fullført ticked on a to-do row are
         // saved at once and come back so after Søk and on the appointment's card.
         [Fact]
         public void PriorityAndCompletedMarkChangedInTheListAreKept()
@@ -955,7 +955,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 11.1 (issue 85.2): the calendar list hides Fullført on a meeting row: a click there ticks nothing
+        // The calendar list hides Fullført on a meeting row: a click there ticks nothing
         // and stores nothing, while the to-do row's box takes the click.
         [Fact]
         public void CompletedBoxHiddenOnAMeetingRowTakesNoClick()
@@ -1006,9 +1006,9 @@ namespace GarroRa.Tests
             }
         }
 
-        // 11.1 (issue 88.3): the calendar list printed (Skriv ut ▸ the preview's print button) leaves a meeting
+        // The calendar list printed (Skriv ut ▸ the preview's print button) leaves a meeting
         // row's hidden Fullført empty, as the screen shows it, while the to-do row prints its box; the
-        // picture column I Outlook prints empty, as it shows (issue 138.1c).
+        // picture column I Outlook prints empty, as it shows.
         [Fact]
         public void PrintedCalendarListLeavesAMeetingsHiddenCompletedMarkEmpty()
         {
@@ -1040,7 +1040,7 @@ namespace GarroRa.Tests
 
                 Assert.Equal(0, falses("Tingmøte"));
                 Assert.Equal(0, falses("Les anke"));
-                Assert.Single(System.Text.RegularExpressions.Regex.Matches(ReportsTests.Drawing(), @" re\s+S\s")); // Les anke's Fullført, a box (issue 141.2a)
+                Assert.Single(System.Text.RegularExpressions.Regex.Matches(ReportsTests.Drawing(), @" re\s+S\s")); // Les anke's Fullført, a box
             }
             finally
             {
@@ -1048,7 +1048,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 11.1: Legg til i Outlook on two rows of the calendar list: each is saved once with its Outlook id
+        // Legg til i Outlook on two rows of the calendar list: each is saved once with its Outlook id
         // (writing the same id back into its cell saves nothing more), kept after Søk and held by Outlook;
         // once more on an added row only says it is there. A guard before the list's own handler stops a
         // save loop after a few rounds.
@@ -1104,7 +1104,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // Issue 94.5: case 1001's Kalender tab: the appointment list fills its page (right and bottom edges at the
+        // Case 1001's Kalender tab: the appointment list fills its page (right and bottom edges at the
         // page's), and an appointment made there (Ny avtale ▸ Lagre ▸ Lukk) shows when the tab is shown again.
         [Fact]
         public void CaseCalendarListFillsItsPageAndShowsANewAppointmentOnReturn()
@@ -1134,7 +1134,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // Issue 94.7: case 1001's card opens sized to its screen; widened by 300 px, then narrowed by 500, its tabs
+        // Case 1001's card opens sized to its screen; widened by 300 px, then narrowed by 500, its tabs
         // and the Roller grid follow the window.
         [Fact]
         public void CaseCardsContentFollowsItsWindowWhenResized()
@@ -1222,7 +1222,7 @@ namespace GarroRa.Tests
             return string.Join("\n", shown);
         }
 
-        // 9.5 (issue 110.2): Kontoer, Vis SAF-T Mapping ticked, a double-click on 1920's SAF-T kode opens the mapping dialog with
+        // Kontoer, Vis SAF-T Mapping ticked, a double-click on 1920's SAF-T kode opens the mapping dialog with
         // the account's group and its code proposed, and Gå til neste konto in sight; Lagre kode mapping: the list shows the code and its description.
         [Fact]
         public void SaftCodeCellOpensTheMappingDialogAndTheSavedCodeIsListed()
@@ -1260,7 +1260,7 @@ namespace GarroRa.Tests
             list.FindForm()?.Dispose();
         }
 
-        // 9.4 (issue 110.1): "2x" typed into the ledger card's Standard betalingsfrist (a number box with no input mask)
+        // "2x" typed into the ledger card's Standard betalingsfrist (a number box with no input mask)
         // takes no letter, and Tab (the box's check reads its text as a number) ends nothing; 14 typed is saved.
         [Fact]
         public void LetterInTheLedgersPaymentTermIsRefusedAnd14IsSaved()
@@ -1291,7 +1291,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 9.6 (issue 116.2): the seed's 1580 opens with Bygg reskontro Kontakt ticked, and saved unchanged keeps its R.
+        // The seed's 1580 opens with Bygg reskontro Kontakt ticked, and saved unchanged keeps its R.
         [Fact]
         public void CustomerLedgerAccountKeepsItsContactBalanceOnAnUnchangedSave()
         {
@@ -1306,7 +1306,7 @@ namespace GarroRa.Tests
             card.FindForm()?.Dispose();
         }
 
-        // 9.6 (issue 119.5): Kontoer lists 1500 with Kont R and Sak R; its card ticks Bygg reskontro for both.
+        // Kontoer lists 1500 with Kont R and Sak R; its card ticks Bygg reskontro for both.
         [Fact]
         public void CustomerAccountCardShowsTheCaseAndContactBalancesItsListShows()
         {
@@ -1321,7 +1321,7 @@ namespace GarroRa.Tests
             card.FindForm()?.Dispose();
         }
 
-        // 11.4 (issue 119.1): Ny avtale, Tid fra "0930" and Tid til "1115" typed without a colon, each left by Tab:
+        // Ny avtale, Tid fra "0930" and Tid til "1115" typed without a colon, each left by Tab:
         // Ressursbruk 1,8 (1,75 h rounded to its "nn.n" mask), and Lagre stores 09:30 and 11:15.
         [Fact]
         public void TimesTypedAsBareDigitsGiveTheResourceUseAndAreSaved()
@@ -1352,7 +1352,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 9.6 (issue 119.4a): Kontoer, a double-click on 1950, Valutakode EUR, Lagre: the list's Valuta column shows EUR.
+        // Kontoer, a double-click on 1950, Valutakode EUR, Lagre: the list's Valuta column shows EUR.
         [Fact]
         public void AccountSavedWithACurrencyShowsItsCodeInTheChartOfAccounts()
         {
@@ -1378,7 +1378,7 @@ namespace GarroRa.Tests
             list.FindForm()?.Dispose();
         }
 
-        // 11.4 (issue 125.1): Ny avtale, Tid fra "0930" + Tab goes to Tid til, "1115" + Tab to Ressursbruk, which shows 1,8.
+        // Ny avtale, Tid fra "0930" + Tab goes to Tid til, "1115" + Tab to Ressursbruk, which shows 1,8.
         [Fact]
         public void TabFromTidFraGoesToTidTilAndThenToRessursbruk()
         {
@@ -1405,7 +1405,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 9.5 (issue 129.5): Kontoer of the client ledger, Slett ubrukte kontoer, Ja: the unused 6995 is deleted, 1940 with a
+        // Kontoer of the client ledger, Slett ubrukte kontoer, Ja: the unused 6995 is deleted, 1940 with a
         // posting stays in the reloaded list, and the ledger stays (it was deleted instead).
         [Fact]
         public void DeleteUnusedAccountsKeepsThePostedAccountsAndTheLedger()
@@ -1441,7 +1441,7 @@ namespace GarroRa.Tests
             list.FindForm()?.Dispose();
         }
 
-        // 10.2 (issue 135.2b): BB-501 with Belast. konto set to 1950 in the remittance list is paid in the Telepay file
+        // BB-501 with Belast. konto set to 1950 in the remittance list is paid in the Telepay file
         // from 1950's bank account (15030054321), not from the settings' remittance account (1920).
         [Fact]
         public void TelepayLinePaysFromTheBankAccountOfItsChargedAccount()
@@ -1475,7 +1475,7 @@ namespace GarroRa.Tests
             Directory.Delete(folder, true);
         }
 
-        // 9.5 (issue 138.3c): Kontoer of the client ledger, Slett ubrukte kontoer, Ja: nothing is posted on 1505 and 1925, but
+        // Kontoer of the client ledger, Slett ubrukte kontoer, Ja: nothing is posted on 1505 and 1925, but
         // 1505 has an account function and the ledger's OCR settings name 1925 as their bank account, so both stay; the unused 6997 is deleted.
         [Fact]
         public void DeleteUnusedAccountsKeepsTheAccountsThatFunctionsAndSettingsName()
@@ -1514,7 +1514,7 @@ namespace GarroRa.Tests
             list.FindForm()?.Dispose();
         }
 
-        // 11.1 (issue 138.4d): Kalender ▸ Kalender shows the Saksnr column, and it stays shown Søk after Søk.
+        // Kalender ▸ Kalender shows the Saksnr column, and it stays shown Søk after Søk.
         [Fact]
         public void CalendarCaseColumnStaysShownSearchAfterSearch()
         {
@@ -1535,7 +1535,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 11.1 (issue 153.2a): with Kalender ▸ Kalender open, an appointment saved from its card shows in the list and
+        // With Kalender ▸ Kalender open, an appointment saved from its card shows in the list and
         // leaves it when deleted from the card, without Søk.
         [Fact]
         public void CalendarListShowsAnAppointmentSavedOrDeletedFromItsCard()
@@ -1562,7 +1562,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 10.5 (issue 141.1b): Importer BBS reads an OCR file that pays a new invoice in full; the same file read again is
+        // Importer BBS reads an OCR file that pays a new invoice in full; the same file read again is
         // refused, as its invoice has nothing left to pay, and nothing is paid twice.
         [Fact]
         public void OcrFileReadTwiceIsRefusedTheSecondTime()
@@ -1599,7 +1599,7 @@ namespace GarroRa.Tests
         }
     
 
-        // 9.4 (issue 144.2): Regnskap ▸ Regnskap ▸ Generelt, Regnskapseier typed over with "2201" + Tab takes the
+        // Regnskap ▸ Regnskap ▸ Generelt, Regnskapseier typed over with "2201" + Tab takes the
         // company (any contact, not only users); after Lagre the card opened again shows "2201 Berg Bygg AS".
         [Fact]
         public void LedgerOwnerTypedAsACompanyIsSavedAndShownAgain()
@@ -1639,7 +1639,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 10.5 (issue 144.3b): after Importer BBS reads an OCR file, Oppdaterte faktura shows its grid (with the sums),
+        // After Importer BBS reads an OCR file, Oppdaterte faktura shows its grid (with the sums),
         // the message and Print, Excel and OK within the window, at its opening size and after a resize.
         [Fact]
         public void OcrResultWindowShowsItsGridMessageAndButtonsWhole()
