@@ -97,7 +97,7 @@ namespace GarroRa.Tests
         }
 
         // Slett on an edit screen asks Ja/Nei; Ja is the answer EditBaseForm's delete waits for,
-        // so the distribution type is deleted (15.2, and every register's Slett).
+        // so the distribution type is deleted (as on every register's Slett).
         [Fact]
         public void SlettAnsweredJaDeletesTheItem()
         {
@@ -137,7 +137,7 @@ namespace GarroRa.Tests
         }
 
         // The postal-code list starts on the program's default country, which the seed holds, so
-        // Ny makes a code in Norge that is listed again (15.4).
+        // Ny makes a code in Norge that is listed again.
         [Fact]
         public void NewPostalCodeIsInTheDefaultCountry()
         {
@@ -153,7 +153,7 @@ namespace GarroRa.Tests
         }
 
         // A new document template takes its file and is saved with it; a sub-category typed under
-        // a category is saved under it (15.8, 15.10).
+        // a category is saved under it.
         [Fact]
         public void TemplateTakesItsFileAndSubCategoryIsSaved()
         {
@@ -176,7 +176,7 @@ namespace GarroRa.Tests
         }
 
         // Slett on a stored sub-category in the category's card, then Lagre, deletes it: reopened,
-        // the card lists only the other one (15.10).
+        // the card lists only the other one.
         [Fact]
         public void SubCategoryDeletedOnTheCardIsGoneAfterLagre()
         {
@@ -203,7 +203,7 @@ namespace GarroRa.Tests
         }
 
         // Sub-category cells clicked through, each edit ended without typing, change nothing:
-        // the card closes without asking to save (15.10).
+        // the card closes without asking to save.
         [Fact]
         public void SubCategoryCellsLeftUntypedLeaveNothingToSave()
         {
@@ -234,7 +234,7 @@ namespace GarroRa.Tests
         }
 
         // A sub-category renamed in its cell, then focus moved out of the grid (to Navn): Lukk asks, and Ja
-        // stores the new name (15.10).
+        // stores the new name.
         [Fact]
         public void SubCategoryRenamedThenLeftAsksOnLukkAndJaStores()
         {
@@ -266,7 +266,7 @@ namespace GarroRa.Tests
         }
 
         // Søk in the role type, business sector and publication type lists keeps the items whose
-        // text holds the typed search text (15.6, 15.1, 15.26).
+        // text holds the typed search text.
         [Fact]
         public void RegisterListsKeepWhatTheSearchTextNames()
         {
@@ -306,7 +306,7 @@ namespace GarroRa.Tests
         }
 
         // Søk in the country and role type category lists keeps the items whose text holds the
-        // typed search text (15.3, 15.7).
+        // typed search text.
         [Fact]
         public void CountryAndRoleTypeCategoryListsKeepWhatTheSearchTextNames()
         {
@@ -327,7 +327,7 @@ namespace GarroRa.Tests
         }
 
         // A new document template closes unchanged without "Vil du lagre endringene?" (its Brev
-        // default is no change), and asks once its name is typed (15.8).
+        // default is no change), and asks once its name is typed.
         [Fact]
         public void NewDocumentTemplateAsksToSaveOnlyAfterAChange()
         {
@@ -360,7 +360,7 @@ namespace GarroRa.Tests
             answer.Dispose();
         }
 
-        // 15.9, 15.8, 15.17 (issue 85.3): a document type, a template and an invoice text saved on
+        // A document type, a template and an invoice text saved on
         // their card, new and then changed, show in the open list at once; the type's card opened
         // again from it shows the saved name and Maltype.
         [Fact]
@@ -414,7 +414,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 15.17 (issue 47.3): a text typed into Fakturatekster's Tekst, still focused at Fil ▸ Lukk, asks
+        // A text typed into Fakturatekster's Tekst, still focused at Fil ▸ Lukk, asks
         // to save: the close validates the focused box, whose binding writes back OnValidation.
         [Fact]
         public void InvoiceTextTypedInTheFocusedBoxAsksOnLukk()
@@ -442,7 +442,7 @@ namespace GarroRa.Tests
         }
 
         // The cost type list's Hovedgruppe keeps the types of that group only, and a new type's card
-        // offers each cost group once (15.14; the fee types' list, 15.12, alike).
+        // offers each cost group once (the fee types' list alike).
         [Fact]
         public void CostTypesAreListedByTheirMainGroupOnly()
         {
@@ -477,7 +477,7 @@ namespace GarroRa.Tests
 
         // A list set to fill its width (Kostnadstyper, ResizeAllColumns) and one that stretches its last column
         // (the cost main groups, ExtendLastColumn) end their last column at the grid's right edge with no bar,
-        // widened and narrowed again (issue 94.1).
+        // widened and narrowed again.
         [Fact]
         public void FillingRegisterListsEndAtTheGridsEdgeWidenedAndNarrowed()
         {
@@ -504,7 +504,7 @@ namespace GarroRa.Tests
         }
 
         // A fee main group saves through its controller, which merges the saved group back
-        // (MergeUtility threw "Ambiguous match found" on DeleteAllowed, 15.11).
+        // (MergeUtility threw "Ambiguous match found" on DeleteAllowed).
         [Fact]
         public void FeeMainGroupSavesThroughItsController()
         {
@@ -515,7 +515,7 @@ namespace GarroRa.Tests
             Assert.Contains(new HourRegistrationMaingroupSA(ServiceInfo.ActiveConnection).GetAll(), g => g.Name == "Radgivning");
         }
 
-        // A new voucher series belongs to the working ledger, so its list shows it (15.15).
+        // A new voucher series belongs to the working ledger, so its list shows it.
         [Fact]
         public void NewVoucherSeriesIsListedForTheWorkingLedger()
         {
@@ -527,14 +527,14 @@ namespace GarroRa.Tests
             Assert.Contains(new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByAccountsId(NorraVelontext.Accounts.Id), s => s.Name == "Kreditnota" && s.UpdateAllowed);
         }
 
-        // 15.15 (issue 55.4): Posteringshjelp picked, then its text erased in the box, is saved empty.
+        // Posteringshjelp picked, then its text erased in the box, is saved empty.
         [Fact]
         public void EmptiedPostingHelpIsSavedEmpty()
         {
             Assert.Null(PostingHelpSavedAfter(0x0100, (char)Keys.Delete));
         }
 
-        // 15.15 (issue 62.3): an item's whole text typed over the picked Posteringshjelp is the one saved.
+        // An item's whole text typed over the picked Posteringshjelp is the one saved.
         [Fact]
         public void PostingHelpTypedInFullIsSaved()
         {
@@ -563,7 +563,7 @@ namespace GarroRa.Tests
             return new VoucherSeriesSA(ServiceInfo.ActiveConnection).Get(card.Controller.CurrentElementCopy.Id).VoucherDisplayTypeId;
         }
 
-        // 15.15 (issue 58.2): a new series with a year added by Legg til still takes its name.
+        // A new series with a year added by Legg til still takes its name.
         [Fact]
         public void NewVoucherSeriesWithAYearStaysEditable()
         {
@@ -577,7 +577,7 @@ namespace GarroRa.Tests
             Assert.True(card.Controls.Find("txtName", true).Single().Enabled);
         }
 
-        // 15.15 (issue 164): a locked series' Låst unticked and the warning answered Ja is stored unlocked
+        // A locked series' Låst unticked and the warning answered Ja is stored unlocked
         // (Ja put the tick back, and only Nei unlocked).
         [Fact]
         public void LockedSeriesUntickedAndAnsweredJaIsStoredUnlocked()
@@ -603,7 +603,7 @@ namespace GarroRa.Tests
             Assert.Null(store.Get(series.Id).LockedBy);
         }
 
-        // 15.15 (issue 164): Legg til with a voucher number too large for a number adds no year, and the
+        // Legg til with a voucher number too large for a number adds no year, and the
         // card goes on (it failed on the number).
         [Fact]
         public void VoucherNumberTooLargeAddsNoYear()
@@ -617,7 +617,7 @@ namespace GarroRa.Tests
             Assert.Empty(card.Controller.CurrentElementCopy.VoucherNumbers);
         }
 
-        // 15.15 (issue 76.9): a stored series' Sist brukte bilagsnummer typed over in its grid is a
+        // A stored series' Sist brukte bilagsnummer typed over in its grid is a
         // change: closing the card asks to save it, and Lagre stores the typed number.
         [Fact]
         public void VoucherNumberTypedInTheGridAsksToBeSaved()
@@ -639,7 +639,7 @@ namespace GarroRa.Tests
             Assert.Equal(150, store.Get(series.Id).VoucherNumbers.Single().VoucherNumber);
         }
 
-        // 15.15 (issue 59.5): a Posteringshjelp saved on a series opened from the list is shown
+        // A Posteringshjelp saved on a series opened from the list is shown
         // when the series is opened again from the same list.
         [Fact]
         public void PostingHelpSavedIsShownWhenReopenedFromTheList()
@@ -665,7 +665,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 15.15, 15.4 (issue 72.5): a name emptied on a card after its Lagre and never saved stays
+        // A name emptied on a card after its Lagre and never saved stays
         // the card's own; the open list, and a series card reopened from it, keep the stored name.
         [Fact]
         public void NameEmptiedAfterLagreStaysOutOfTheOpenList()
@@ -697,7 +697,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 15.4 (issue 72.5): Tab from Land goes to Postnr, the box below it, before Poststed.
+        // Tab from Land goes to Postnr, the box below it, before Poststed.
         [Fact]
         public void PostalCodeCardTabsFromLandToPostnr()
         {
@@ -708,7 +708,7 @@ namespace GarroRa.Tests
             Assert.Same(card.Controls.Find("txtPostnr", true).Single(), card.ActiveControl);
         }
 
-        // A new invoice text belongs to the list's category and is listed by it (15.17).
+        // A new invoice text belongs to the list's category and is listed by it.
         [Fact]
         public void SavedInvoiceTextIsListedByItsCategory()
         {
@@ -725,7 +725,7 @@ namespace GarroRa.Tests
             Assert.Contains(listed, t => t.TextValue == "Faktura - salær");
         }
 
-        // The typed date and rate of a late-payment interest rate are stored (15.21, 15.22).
+        // The typed date and rate of a late-payment interest rate are stored.
         [Fact]
         public void LatePaymentRateIsStoredWithItsDateAndRate()
         {
@@ -759,7 +759,7 @@ namespace GarroRa.Tests
             Assert.Equal(12.75m, new MoraIntrestRateSA(ServiceInfo.ActiveConnection).GetAll(NorraVelontext.Accounts.Id).Single(r => r.ActiveFrom.Date == new DateTime(2026, 1, 1)).Rate);
         }
 
-        // The late-payment rate box (15.22, mask nn.nn) takes two digits before the decimal comma and two
+        // The late-payment rate box (mask nn.nn) takes two digits before the decimal comma and two
         // after: "1050" is 10 %, not 1 050 %; "10,50" is 10,50 %.
         [Fact]
         public void LatePaymentRateBoxTakesNoMoreDigitsThanItsMaskHolds()
@@ -795,7 +795,7 @@ namespace GarroRa.Tests
             Assert.Equal(10.50m, new MoraIntrestRateSA(ServiceInfo.ActiveConnection).GetAll(NorraVelontext.Accounts.Id).Single(r => r.ActiveFrom.Date == new DateTime(2026, 3, 1)).Rate);
         }
 
-        // Rentetabell (issue 164): a new rate saved, its debit rate changed and saved again, is stored with the change (the
+        // Rentetabell: a new rate saved, its debit rate changed and saved again, is stored with the change (the
         // second save sent the first save's answer, without it).
         [Fact]
         public void InterestRateChangedAfterItsFirstSaveIsStoredWithTheChange()
@@ -822,7 +822,7 @@ namespace GarroRa.Tests
             Assert.Equal(9.25m, new IntrestRateSA(ServiceInfo.ActiveConnection).GetAll(NorraVelontext.Accounts.Id).Single(r => r.ActiveFrom.Date == new DateTime(2026, 4, 7)).Debit);
         }
 
-        // The country card's in-use check (15.3): an empty code names no country, so the card's own
+        // The country card's in-use check: an empty code names no country, so the card's own
         // required-code message stands; a stored code is in use for a new country, not for itself.
         [Fact]
         public void CountryCodeCheckFindsOnlyStoredCodes()
@@ -840,7 +840,7 @@ namespace GarroRa.Tests
 
         // A country's Fakturaspråk lists the invoice languages; the one picked is saved with the
         // country by Lagre and shown when the country is opened again from the list still open,
-        // after it was made there and after it was changed (15.3, issues 62.6, 65.3).
+        // after it was made there and after it was changed.
         [Fact]
         public void CountrySavedWithAnInvoiceLanguageShowsItWhenReopened()
         {
@@ -870,7 +870,7 @@ namespace GarroRa.Tests
         }
 
         // A fee type's Mva-type picked after a Lagre on its card is stored and shown when the card
-        // is opened again (15.12): the save binds the server's copy, which the combo must follow.
+        // is opened again: the save binds the server's copy, which the combo must follow.
         [Fact]
         public void FeeTypesMvaTypePickedAfterLagreIsShownWhenReopened()
         {
@@ -890,7 +890,7 @@ namespace GarroRa.Tests
         }
 
         // A Beskrivelse typed on a new fee type's card (Ny) is stored and shown when the card is
-        // opened again (15.12): the card keeps it in the new type's description of its language.
+        // opened again: the card keeps it in the new type's description of its language.
         [Fact]
         public void NewFeeTypesBeskrivelseIsShownWhenReopened()
         {
@@ -909,7 +909,7 @@ namespace GarroRa.Tests
         }
 
         // A Beskrivelse changed after a Lagre on a fee type's card, without picking its language
-        // again, is what the next Lagre stores (issue 162): the save binds the server's copy.
+        // again, is what the next Lagre stores: the save binds the server's copy.
         [Fact]
         public void FeeTypesBeskrivelseChangedAfterLagreIsStored()
         {
@@ -930,7 +930,7 @@ namespace GarroRa.Tests
         }
 
         // A fee type's Hovedbokskonto 3200, a result account, is saved and shown when the card is
-        // opened again (15.12, issue 72.3): the card's check "above 2999" reads the account's number.
+        // opened again: the card's check "above 2999" reads the account's number.
         [Fact]
         public void FeeTypesResultAccountIsSavedAndShownWhenReopened()
         {
@@ -954,7 +954,7 @@ namespace GarroRa.Tests
             Assert.Equal("3200 Honorar, høy sats", open().Text);
         }
 
-        // Case registers (15.5-15.7, 15.10): the discipline and document category lists reload when
+        // Case registers: the discipline and document category lists reload when
         // an edit window saves, and a role type is listed with its category's name.
         [Fact]
         public void CaseRegisterListsShowWhatIsSaved()
@@ -991,7 +991,7 @@ namespace GarroRa.Tests
         }
 
         // "Motpart" typed letter by letter into a role type's Kategori (bound to a Guid) raises no
-        // error on the letters that are no category's name, and the whole name selects it (15.6).
+        // error on the letters that are no category's name, and the whole name selects it.
         [Fact]
         public void CategoryTypedIntoARoleTypesKategoriIsSaved()
         {
@@ -1009,7 +1009,7 @@ namespace GarroRa.Tests
             Assert.Equal("Motpart", new RoleTypeSA(ServiceInfo.ActiveConnection).GetAll().Single(r => r.Code == "SAK").CategoryName);
         }
 
-        // The registers of a name and little else (15.1, 15.7, 15.9, 15.16, 15.26): each saves
+        // The registers of a name and little else: each saves
         // through its own edit controller and is listed by its adapter.
         [Fact]
         public void NameRegistersSaveThroughTheirControllers()
@@ -1042,7 +1042,7 @@ namespace GarroRa.Tests
             Assert.Contains(new PublicationTypeSA(ServiceInfo.ActiveConnection).GetAll(), t => t.Name == "Lovkommentar");
         }
 
-        // A new currency is listed with its rate of today and that rate's date, Kurs and Kursdato (15.19).
+        // A new currency is listed with its rate of today and that rate's date, Kurs and Kursdato.
         [Fact]
         public void CurrencyIsListedWithItsRate()
         {
@@ -1061,7 +1061,7 @@ namespace GarroRa.Tests
         }
 
         // A new currency saved on its card with a rate shows Kurs and Kursdato in the open list at
-        // once, without Søk (issue 54.1).
+        // once, without Søk.
         [Fact]
         public void SavedCurrencyShowsItsRateInTheListAtOnce()
         {
@@ -1084,7 +1084,7 @@ namespace GarroRa.Tests
         }
 
         // A rate line added on the VAT type's card takes the typed Fra dato and Sats, is saved with
-        // the type by Lagre and shown again when the type is reopened (15.18).
+        // the type by Lagre and shown again when the type is reopened.
         [Fact]
         public void VatRateAddedOnTheCardIsSavedWithItsDateAndRate()
         {
@@ -1108,7 +1108,7 @@ namespace GarroRa.Tests
             Assert.NotEqual(Guid.Empty, rows.Single().Cells["Id"].Value);
         }
 
-        // 15.18 (issue 79.5): a stored rate's Sats typed over in the card's grid after a Lagre is a
+        // A stored rate's Sats typed over in the card's grid after a Lagre is a
         // change: Lukk asks; left unsaved (Nei), the card opened again from the same list shows the
         // stored rate, and typed again and saved (Ja), the typed rate is stored.
         [Fact]
@@ -1145,7 +1145,7 @@ namespace GarroRa.Tests
             Assert.Equal(3m, types.Get(type.Id).Rates.Single().Rate);
         }
 
-        // 15.1 (issue 79.4): a sector stored inactive is reopened with Aktiver; activated and saved,
+        // A sector stored inactive is reopened with Aktiver; activated and saved,
         // it is reopened active, with Deaktiver.
         [Fact]
         public void InactiveSectorReopenedIsActivatedAgain()
@@ -1173,7 +1173,7 @@ namespace GarroRa.Tests
             Assert.False(card.ShowToolbarButtonEnable);
         }
 
-        // 15.6, 15.1, 15.26 (issue 85.3): a role type, a sector and a publication type made on a card
+        // A role type, a sector and a publication type made on a card
         // from the open list are listed at once; changed on a card opened from it ▸ Lagre, the card
         // opened again from the same list shows what was saved.
         [Fact]
@@ -1246,7 +1246,7 @@ namespace GarroRa.Tests
         }
 
         // The VAT types' list shows each type's rate line in force today, its Sats and Gjelder f.o.m.,
-        // not a later one (15.18).
+        // not a later one.
         [Fact]
         public void VatTypeIsListedWithItsRateInForceToday()
         {
@@ -1265,7 +1265,7 @@ namespace GarroRa.Tests
             Assert.Equal("01.01.2024", row.Cells["RateFrom"].Value);
         }
 
-        // The conference room list shows a room saved in its edit window (15.24, and 15.25 alike).
+        // The conference room list shows a room saved in its edit window.
         [Fact]
         public void ConferenceRoomListRefreshesAfterASave()
         {
@@ -1283,7 +1283,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // A change made on a conference room's card after Fil > Lagre is asked about on closing (15.24).
+        // A change made on a conference room's card after Fil > Lagre is asked about on closing.
         [Fact]
         public void ConferenceRoomChangedAfterLagreAsksToSave()
         {
@@ -1300,7 +1300,7 @@ namespace GarroRa.Tests
             Assert.True(card.AskUserToSaveChangesOnFormClosing);
         }
 
-        // 15.8 (issue 100.3): a new template's Word file with two bookmarks (and Word's hidden
+        // A new template's Word file with two bookmarks (and Word's hidden
         // _GoBack): after Lagre the Bokmerker grid lists both, and so the card opened again.
         [Fact]
         public void TemplateListsItsBookmarksAfterLagreAndReopen()
@@ -1327,9 +1327,9 @@ namespace GarroRa.Tests
             }
         }
 
-        // 15.6 (issue 113.2): Ny on a role type shows Kategori empty; Lagre without one is refused
+        // Ny on a role type shows Kategori empty; Lagre without one is refused
         // with "Kategori er obligatorisk" on the box and saves nothing; with one picked it is saved
-        // and the mark is gone (issue 116.3).
+        // and the mark is gone.
         [Fact]
         public void RoleTypeWithoutKategoriIsRefusedAndWithOneSaved()
         {
@@ -1353,7 +1353,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 15.17 (issue 113.5): Fakturatekster's Søk lists the texts that hold the typed text (any case); an empty box all of them.
+        // Fakturatekster's Søk lists the texts that hold the typed text (any case); an empty box all of them.
         [Fact]
         public void InvoiceTextSearchListsOnlyTheTextsHoldingItsText()
         {
@@ -1373,7 +1373,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // Issue 162: Enter in Fakturatekster's list opens the row picked with the keyboard, not the row of an
+        // Enter in Fakturatekster's list opens the row picked with the keyboard, not the row of an
         // earlier double-click or none.
         [Fact]
         public void InvoiceTextListEnterOpensTheKeyboardPickedRow()
@@ -1392,7 +1392,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // Issue 164: Enter in Posteringstekster's list opens the row picked with the keyboard (no row was
+        // Enter in Posteringstekster's list opens the row picked with the keyboard (no row was
         // handed on, and the card failed on none).
         [Fact]
         public void PostingTextListEnterOpensTheKeyboardPickedRow()
@@ -1413,7 +1413,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 15.15 (issue 113.3c): Bilagsnr refuses a decimal comma as it refuses a letter. Its designer's EditAs 5 is the
+        // Bilagsnr refuses a decimal comma as it refuses a letter. Its designer's EditAs 5 is the
         // whole-number kind; the stand-in read it as Decimal and "100," reached Legg til's Convert.ToInt32.
         [Fact]
         public void VoucherNumberRefusesADecimalComma()
@@ -1432,7 +1432,7 @@ namespace GarroRa.Tests
             card.FindForm().Dispose();
         }
 
-        // 9.8 (issue 119.2): Skattetrekk's Konto typed over with "9999", an account there is not, is refused with
+        // Skattetrekk's Konto typed over with "9999", an account there is not, is refused with
         // the card's "Må være valgt eller tom!" and 2600 stays linked; the combo had kept 2600 selected under the text.
         [Fact]
         public void AccountFunctionsKontoTypedAsNoAccountIsRefused()
@@ -1451,7 +1451,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 15.4 (issue 135.3e): Postnumre, Land "Sve" typed over Norge + Tab chooses Sverige, and Lagre saves it; the card's
+        // Postnumre, Land "Sve" typed over Norge + Tab chooses Sverige, and Lagre saves it; the card's
         // handler put the stored Norge back at the first letter typed.
         [Fact]
         public void PostalCodeLandTypedAsSveIsSavedAsSverige()
@@ -1473,7 +1473,7 @@ namespace GarroRa.Tests
             card.FindForm().Dispose();
         }
 
-        // 15.4 (issue 138.4e): Postnumre, a card of Norge: Land typed over as "Xyz", which names no country, + Tab
+        // Postnumre, a card of Norge: Land typed over as "Xyz", which names no country, + Tab
         // shows again the country the card keeps.
         [Fact]
         public void PostalCodeLandTypedAsXyzShowsTheKeptCountryAfterTab()
