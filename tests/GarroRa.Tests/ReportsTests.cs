@@ -69,7 +69,7 @@ namespace GarroRa.Tests
             Assert.True(newest() > 1000, "the printed page is empty");
         }
 
-        // 76.8: R27's table printed (Skriv ut tabell ▸ the preview's print button) keeps its last
+        // R27's table printed (Skriv ut tabell ▸ the preview's print button) keeps its last
         // column, Honorar, on the page (its text ran 100/72 wider than the columns before).
         [Fact]
         public void PrintedReportTableKeepsEveryColumnOnThePage()
@@ -164,7 +164,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 38.6: a report window closed as the exit closes it disposes its pages with their images (a
+        // A report window closed as the exit closes it disposes its pages with their images (a
         // page only taken off the panel was painted at exit with its disposed image).
         [Fact]
         public void ClosedReportWindowDisposesItsPages()
@@ -177,7 +177,7 @@ namespace GarroRa.Tests
             Assert.True(page.IsDisposed);
         }
 
-        // R48 (issue 72.4): Medarbeider "DL" shows the user as "DL Dag Lund"; the panel names a
+        // R48: Medarbeider "DL" shows the user as "DL Dag Lund"; the panel names a
         // DisplayValue property that the user item does not have.
         [Fact]
         public void ContactChargeEmployeeIsShownByInitialsAndName()
@@ -267,7 +267,7 @@ namespace GarroRa.Tests
         [Fact]
         public void ReportExcelExportsOpenTheFinishedWorkbook()
         {
-            // 55.2: R61's Eksporter (July hours of the user and of no one: two completers, so a chart
+            // R61's Eksporter (July hours of the user and of no one: two completers, so a chart
             // sheet too) and the general report's Excel export save the sheet as "Rapport" with its
             // header filter and open it (the Excel stand-in's objects are no COM objects to release).
             using (var hours = new HourRegistrationSA(ServiceInfo.ActiveConnection))
@@ -301,7 +301,7 @@ namespace GarroRa.Tests
         [Fact]
         public void TrialBalanceShowsLastYearsMovementUpToTheSamePeriod()
         {
-            // 8.17 "US hittil i fjor": 300 on 6800 in period 2 of 2024 and 200 in period 5; the trial balance of 2025, periods 1-3.
+            // "US hittil i fjor": 300 on 6800 in period 2 of 2024 and 200 in period 5; the trial balance of 2025, periods 1-3.
             Guid office = new Guid("5eed0000-0000-0000-2202-000000006800"), bank = new Guid("5eed0000-0000-0023-0012-000000000001");
             var entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
             VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(CalteTix.DataIdentificators.DataIdentificator.Voucher.UtbetalingerElektronisk, NorraVelontext.Accounts.Id);
@@ -317,14 +317,14 @@ namespace GarroRa.Tests
         [Fact]
         public void TrialBalanceWithTheYearEmptiedShowsNoRows()
         {
-            // 65.1 (R4): an emptied Regnskapsår reads as year 0, "not set", so Vis tabell fetches nothing.
+            // R4: an emptied Regnskapsår reads as year 0, "not set", so Vis tabell fetches nothing.
             Assert.Empty(Table<ReportFinancialGTrialBalance2BE>(new TrialBalanceReportPUC(), "txtYear", "Text", ""));
         }
 
         [Fact]
         public void BookkeepingSpecificationWithTheYearEmptiedAndNoOtherFilterAsksForOne()
         {
-            // 69.2 (R15): the empty Fakturanummer reads as null, so Vis tabell gives the program's message, not every year's lines.
+            // R15: the empty Fakturanummer reads as null, so Vis tabell gives the program's message, not every year's lines.
             string shown = MessagesWhile(() => Assert.ThrowsAny<Exception>(() => Table<ReportFinancialGBookkeepingSpesificationBE>(new BookkeepingSpecificationReportPUC(), "_mtxtAccountsYear", "Text", "")));
             Assert.Contains("Uten regnskapsår må du fylle inn", shown);
         }
@@ -418,7 +418,7 @@ namespace GarroRa.Tests
             Assert.Equal(new object[] { 150, 5000m, 300m }, new object[] { open.AccHour, open.Fee, open.Cost });
         }
 
-        // 62.4 (R1, R4, R8): 1 680,50 owed on case 2201 in December. The trial balance shows its øre, and the
+        // R1, R4, R8: 1 680,50 owed on case 2201 in December. The trial balance shows its øre, and the
         // Balance, Trial balance and Settled case ledger exports write it, as every amount their totals sum, as a
         // number (text, which SUBTOTAL skips, before).
         [Fact]
@@ -453,7 +453,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 65.2 (R3, R5): one voucher in period 2 of 2027, 1 691,34 owed by Hansen Ola on case 1001 for two fees on 3200,
+        // R3, R5: one voucher in period 2 of 2027, 1 691,34 owed by Hansen Ola on case 1001 for two fees on 3200,
         // 456,78 and 1 234,56. The result's and the accrued customer ledger's tables and Excel files show the øre, as numbers:
         // 3200 -1 691,34 in the period, hitherto and as the difference to last year, Hansen Ola's movement 1 691,34 (whole
         // kroner before, the difference as text).
@@ -487,7 +487,7 @@ namespace GarroRa.Tests
             Assert.Contains(1691.34m, customer.Item2);
         }
 
-        // Issue 162: R48 opened from a contact sends no invoice type, its Fakturatype being "Alle" (index 0 chose the
+        // R48 opened from a contact sends no invoice type, its Fakturatype being "Alle" (index 0 chose the
         // list's first real type, so the report showed only that type's lines).
         [Fact]
         public void ContactChargeReportStartsWithEveryInvoiceType()
@@ -500,7 +500,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // Issue 162: R7 shown for 1500 (one voucher of 2028 for Hansen Ola on case 1001), then its account box emptied:
+        // R7 shown for 1500 (one voucher of 2028 for Hansen Ola on case 1001), then its account box emptied:
         // a double click on a row drills down for the account the rows were loaded for (it threw NullReferenceException).
         [Fact]
         public void AccruedCustomerLedgerRowDrillsDownAfterItsAccountBoxIsEmptied()
@@ -564,7 +564,7 @@ namespace GarroRa.Tests
             Assert.Equal(NorraVelontext.User.Id.ToString(), parameters.Single(p => p.ParameterName == "Contact").ParameterValue);
         }
 
-        // 55.3: "6" typed into R16's editable Periode fra is period 6, as picking it from the list is.
+        // "6" typed into R16's editable Periode fra is period 6, as picking it from the list is.
         [Fact]
         public void AccountBookSpecificationTakesAPeriodTypedIntoItsCombo()
         {
@@ -631,7 +631,7 @@ namespace GarroRa.Tests
             return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        // 106.1: R38's Saksansvarlig eller Klientansvarlig picked by Alt+Down, Down, Enter in its dropped list sends the item's value "KA".
+        // R38's Saksansvarlig eller Klientansvarlig picked by Alt+Down, Down, Enter in its dropped list sends the item's value "KA".
         [Fact]
         public void PartnersSharePanelSendsTheItemPickedWithEnterInTheDroppedList()
         {
@@ -652,7 +652,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 113.3b: R8's Minimumsbeløp keeps its øre. Its designer sets EditAs Integer, then the mask "{double:-9.2}",
+        // R8's Minimumsbeløp keeps its øre. Its designer sets EditAs Integer, then the mask "{double:-9.2}",
         // which makes EditAs UseSpecifiedMask; the box was read as Integer, so 1250,50 became 1250 on leave.
         [Fact]
         public void SettledCaseLedgerPanelKeepsTheDecimalsOfItsMinimumAmount()
@@ -671,7 +671,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 4.x (issue 129.8): R62 (Generelle rapporter) run, a double click on a row's Saksnr. opens that case's card (it opened nothing).
+        // R62 (Generelle rapporter) run, a double click on a row's Saksnr. opens that case's card (it opened nothing).
         [Fact]
         public void GenericReportRowDoubleClickedOpensItsCase()
         {
@@ -691,7 +691,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 1.12 (issue 135.1b): Dag Lund ▸ Send melding: a click on the first row (advokat), shown selected as the list opens,
+        // Dag Lund ▸ Send melding: a click on the first row (advokat), shown selected as the list opens,
         // selects it, so Send melding opens the Ny melding form (it did nothing: the row was not in Selected.Rows).
         [Fact]
         public void SendMessageToTheClickedFirstRowOpensTheMessageForm()
@@ -725,7 +725,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 2a (issue 141.2a): R8's table printed (Skriv ut tabell), M ticked on its first row: M and F print as the screen
+        // R8's table printed (Skriv ut tabell), M ticked on its first row: M and F print as the screen
         // shows them, a box on each row, ticked or empty (they printed the words True/False).
         [Fact]
         public void PrintedReportTableShowsItsYesNoColumnsAsBoxes()
@@ -745,7 +745,7 @@ namespace GarroRa.Tests
             Assert.Single(System.Text.RegularExpressions.Regex.Matches(Drawing(), @" m\s+\S+ \S+ l\s+\S+ \S+ l\s+S\s")); // a tick: a line of two strokes
         }
 
-        // 145.2a: Saker (eksport/import), two rows chosen ▸ Eksporter, Json to a folder: the folder gets Cases.json holding those two cases
+        // Saker (eksport/import), two rows chosen ▸ Eksporter, Json to a folder: the folder gets Cases.json holding those two cases
         // and the message counts 2 (the stand-in failed every export but the contacts' without a result: "ferdig", no file, no count).
         [Fact]
         public void GenericReportCaseExportWritesTheTwoChosenCases()
@@ -799,7 +799,7 @@ namespace GarroRa.Tests
             Assert.Contains("2 saker", Assert.Single(shown));
         }
 
-        // 2b (issue 145.2b): Saker (eksport/import) ▸ Importer, a Cases.json as the case export writes it (the seed case, retitled), Test unticked,
+        // Saker (eksport/import) ▸ Importer, a Cases.json as the case export writes it (the seed case, retitled), Test unticked,
         // SaksNr "Tildel fra teller =>" 5000: the case is stored anew as number 5000 and the grid shows it (the job CaseBEFromJson
         // failed, so "Import er ferdig!" came with nothing imported).
         [Fact]
@@ -819,7 +819,7 @@ namespace GarroRa.Tests
             Assert.Equal(1001, new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase).Number);
         }
 
-        // 2b (issue 145.2b): Dokumenter (eksport/import) ▸ Importer, a Documents.json as the document export writes it with its file
+        // Dokumenter (eksport/import) ▸ Importer, a Documents.json as the document export writes it with its file
         // under Case/0000001001, Test and "Importer fra server" unticked, DokumentNr "Tildel fra teller =>" 7000: the program reads the file
         // and stores the document anew as number 7000 with the file's text (the job DocumentBEFromJson failed, nothing was imported).
         [Fact]
@@ -878,7 +878,7 @@ namespace GarroRa.Tests
             IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
-        // 1b (issue 149.1b): Saker (eksport/import) ▸ Eksporter: the Folder box shows one "..." (reading the editor button's Appearance
+        // Saker (eksport/import) ▸ Eksporter: the Folder box shows one "..." (reading the editor button's Appearance
         // raised a change that showed the buttons again inside the first Add, so two were made).
         [Fact]
         public void GenericReportExportDialogShowsOneBrowseButtonOnItsFolderBox()
