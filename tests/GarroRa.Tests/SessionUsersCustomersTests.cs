@@ -85,7 +85,7 @@ namespace GarroRa.Tests
             Assert.True(session.LoggedIn, session.Error);
         }
 
-        // 1.10: the bug report dialog's proxy files the report and its screenshot with the
+        // The bug report dialog's proxy files the report and its screenshot with the
         // feedback service; an attachment for a report never filed is refused. A window's scenario
         // list (change suggestion, update completion) is stored and read back.
         [Fact]
@@ -138,7 +138,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 13.1: the installation is the master (its customer record says so), so the customer
+        // The installation is the master (its customer record says so), so the customer
         // menus are shown.
         [Fact]
         public void InstallationIsMaster()
@@ -146,7 +146,7 @@ namespace GarroRa.Tests
             Assert.True(NorraVelontext.IsMaster);
         }
 
-        // 1.14: the web app's address comes with the local customer record the menu entry is made from.
+        // The web app's address comes with the local customer record the menu entry is made from.
         [Fact]
         public void LocalCustomerNamesTheWebApp()
         {
@@ -154,7 +154,7 @@ namespace GarroRa.Tests
                 Assert.False(string.IsNullOrEmpty(customers.GetCustomersLocal()[0].WebAppURL));
         }
 
-        // 1.11, 12.2: a user's rights grid gets one row per user area with the area's and the
+        // A user's rights grid gets one row per user area with the area's and the
         // right's names; an area the user has no right on gets its lowest right (Ingen; Se for
         // Registre, whose list has no Ingen).
         [Fact]
@@ -173,7 +173,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 12.3: a new user group comes with a rights row per area, and a saved group is listed.
+        // A new user group comes with a rights row per area, and a saved group is listed.
         [Fact]
         public void NewUsergroupHasItsRightsAndIsListedAfterSave()
         {
@@ -189,7 +189,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 12.2, 12.3: in the rights grid of a group's card (as of a user's) a click only selects the
+        // In the rights grid of a group's card (as of a user's) a click only selects the
         // row, and entering the grid puts the right cell the user is on into edit mode: Se → Full on
         // an area is saved and shown when the card is opened again.
         [Fact]
@@ -222,7 +222,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 12.2, 12.3: a click on another row's right cell (a drop-down list under the grid's
+        // A click on another row's right cell (a drop-down list under the grid's
         // row-select click) edits that cell: a new group's Kontakter set to Se is saved.
         [Fact]
         public void RightCellClickedInTheRightsGridIsEditedAndSaved()
@@ -253,7 +253,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 12.3: a right changed in the rights grid of a stored group's card makes closing the card
+        // A right changed in the rights grid of a stored group's card makes closing the card
         // ask to save; the card opened untouched, or just saved, asks nothing.
         [Fact]
         public void RightChangedInAGroupsCardAsksToSaveOnClosing()
@@ -282,7 +282,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 12.3 (issue 82): in a group's card a right picked from its cell's dropped list (F4) leaves
+        // In a group's card a right picked from its cell's dropped list (F4) leaves
         // every row shown, and the next right is then typed: both are saved.
         [Fact]
         public void RightPickedFromTheDroppedListLeavesEveryRow()
@@ -324,7 +324,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 12.1: the user list finds a user by text with its name, group and ledger filled.
+        // The user list finds a user by text with its name, group and ledger filled.
         [Fact]
         public void UserListShowsNameGroupAndLedger()
         {
@@ -340,7 +340,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 12.1: the user list (Brukere) shows each user's Ansatt fra.
+        // The user list (Brukere) shows each user's Ansatt fra.
         [Fact]
         public void UserListShowsWhenTheUserWasEmployed()
         {
@@ -353,7 +353,7 @@ namespace GarroRa.Tests
             list.FindForm().Dispose();
         }
 
-        // 12.1, 13.1 (issue 85.3): a user and a customer opened from their open list and changed
+        // A user and a customer opened from their open list and changed
         // on their card ▸ Lagre show the change in that list at once.
         [Fact]
         public void UserAndCustomerListsShowWhatTheCardSaved()
@@ -392,7 +392,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 12.1, 13.1 (issue 88.6): the user list searched by Enter in its search box keeps its hit
+        // The user list searched by Enter in its search box keeps its hit
         // count, and so does the customer list searched again on its card's Lagre while one of its
         // cells was in edit.
         [Fact]
@@ -435,7 +435,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 12.2: a new user comes with a named rights row on every user area.
+        // A new user comes with a named rights row on every user area.
         [Fact]
         public void NewUserHasARightOnEveryArea()
         {
@@ -448,7 +448,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 13.2, 13.3, 13.4: a remote command and a file transfer saved from the customer card, and
+        // A remote command and a file transfer saved from the customer card, and
         // a server update, are listed again as the card and the update list ask for them.
         [Fact]
         public void CustomerCardSavesRemoteCommandsFileTransfersAndServerUpdates()
@@ -476,7 +476,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 12.2: a change made on a user's card after Fil > Lagre is asked about on closing.
+        // A change made on a user's card after Fil > Lagre is asked about on closing.
         [Fact]
         public void UserChangedAfterLagreAsksToSave()
         {
@@ -496,7 +496,7 @@ namespace GarroRa.Tests
             card.FindForm().Dispose();
         }
 
-        // 13.2: a new remote command's card, opened with the customer card's Ny, closes untouched
+        // A new remote command's card, opened with the customer card's Ny, closes untouched
         // without a question, and asks once a name is typed.
         [Fact]
         public void NewRemoteCommandAsksToSaveOnlyAfterAChange()
@@ -513,7 +513,7 @@ namespace GarroRa.Tests
             customer.FindForm().Dispose();
         }
 
-        // 13.2 (issue 79.2): Klar for kjøring ticked on a new remote command and saved is listed as ticked
+        // Klar for kjøring ticked on a new remote command and saved is listed as ticked
         // and shown ticked when the command is opened again (stored as the text "True", it showed unticked).
         [Fact]
         public void RemoteCommandReadyTickedIsShownTickedAgain()
@@ -539,9 +539,9 @@ namespace GarroRa.Tests
             customer.FindForm().Dispose();
         }
 
-        // 13.3: a new file transfer's card, opened with the customer card's Ny, closes untouched
+        // A new file transfer's card, opened with the customer card's Ny, closes untouched
         // without a question, and asks once its Fra fil is typed (a new transfer has no file for the name
-        // box until one is picked, issue 149.3a).
+        // box until one is picked).
         [Fact]
         public void NewFileTransferAsksToSaveOnlyAfterAChange()
         {
@@ -557,7 +557,7 @@ namespace GarroRa.Tests
             customer.FindForm().Dispose();
         }
 
-        // 13.1-13.3: a click on the add row of the customer card's lists, where nothing is typed and
+        // A click on the add row of the customer card's lists, where nothing is typed and
         // no row edit template makes a row, adds no blank item (its double-click opened a card by an empty id).
         [Fact]
         public void CustomerCardAddRowClickAddsNoBlankRow()
@@ -595,7 +595,7 @@ namespace GarroRa.Tests
             return Enumerable.Range(0, rows.Count).Select(i => rows[i].Cells[column].Text);
         }
 
-        // 13.1: the customer card's Brukere tab lists the users of the customer's installation.
+        // The customer card's Brukere tab lists the users of the customer's installation.
         [Fact]
         public void CustomerCardListsItsUsers()
         {
@@ -607,7 +607,7 @@ namespace GarroRa.Tests
             card.FindForm().Dispose();
         }
 
-        // 13.1: the customer card's Statistikk counts what the installation stores (a contact saved
+        // The customer card's Statistikk counts what the installation stores (a contact saved
         // since is counted); its active users are those signed in within three months: this session's.
         [Fact]
         public void CustomerCardCountsWhatIsStored()
@@ -632,7 +632,7 @@ namespace GarroRa.Tests
             Assert.Equal("1", shown("txtCountActiveUsers"));
         }
 
-        // 13.4: a customer chosen for a server update in the customer search is listed on the
+        // A customer chosen for a server update in the customer search is listed on the
         // update's card by its name; the search is disposed when chosen from.
         [Fact]
         public void ServerUpdateListsItsCustomerByName()
@@ -661,7 +661,7 @@ namespace GarroRa.Tests
             view.FindForm().Dispose();
         }
 
-        // 13.4 (issue 156.2): Klar and Oppdateres set on a server update's customer row make the card ask on Lukk; Lagre stores
+        // Klar and Oppdateres set on a server update's customer row make the card ask on Lukk; Lagre stores
         // the row, and the card opened again shows them.
         [Fact]
         public void ServerUpdateSavesTheCustomerRowsChangedInItsGrid()
@@ -698,7 +698,7 @@ namespace GarroRa.Tests
             Assert.Equal(new object[] { true, new DateTime(2026, 12, 19), false, true, new DateTime(2026, 12, 19), false }, shown);
         }
 
-        // 13.4 (issue 94.6): Oppdater server lists an update with the numbers of its customers,
+        // Oppdater server lists an update with the numbers of its customers,
         // those linked (CustomersToUpdate) and those of them updated (CustomersUpdated).
         [Fact]
         public void ServerUpdateListCountsItsLinkedAndUpdatedCustomers()
@@ -747,7 +747,7 @@ namespace GarroRa.Tests
             public void Finalized() => Dispose(false);
         }
 
-        // 1.3: the advanced login dialog tells that no server answers on a wrong port, and signs
+        // The advanced login dialog tells that no server answers on a wrong port, and signs
         // in on the right one.
         [Fact]
         public void AdvancedLoginTellsAWrongPortAndSignsInOnTheRightOne()
@@ -774,7 +774,7 @@ namespace GarroRa.Tests
             Assert.Equal("dladmin", NorraVelontext.User.Username);
         }
 
-        // 1.4: the session's rights, which the menus are shown by, are the signed-in user's own:
+        // The session's rights, which the menus are shown by, are the signed-in user's own:
         // full user administration, only Se where the area offers no more.
         [Fact]
         public void SessionRightsAreTheSignedInUsers()
@@ -783,7 +783,7 @@ namespace GarroRa.Tests
             Assert.Equal(DataIdentificator.UserRightType.Se, Access.Request(DataIdentificator.UserArea.HovedregnskapRapporter));
         }
 
-        // 1.7: the scheduler's close run removes a temp file left to be deleted later, from the
+        // The scheduler's close run removes a temp file left to be deleted later, from the
         // disk and from the server's register.
         [Fact]
         public void SchedulerRemovesDelayedTempFilesOnClose()
@@ -802,7 +802,7 @@ namespace GarroRa.Tests
             Assert.Null(TempFileOperations.GetTempFile(file.Id));
         }
 
-        // 1.9: the About dialog names the version of the server the session is signed in to.
+        // The About dialog names the version of the server the session is signed in to.
         [Fact]
         public void AboutNamesTheServersVersion()
         {
@@ -813,7 +813,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 12.4: two departments saved from their cards are listed; a code in use is not available again.
+        // Two departments saved from their cards are listed; a code in use is not available again.
         [Fact]
         public void DepartmentsAreSavedListedAndKeepTheirCodes()
         {
@@ -843,7 +843,7 @@ namespace GarroRa.Tests
             Assert.False(((EditDepartmentController)cards.Last().Object.Controller).CodeAvailable("OSL"));
         }
 
-        // 12.4: after a department's card over Avdelinger closed (no window then holds the keys), a click on a row and
+        // After a department's card over Avdelinger closed (no window then holds the keys), a click on a row and
         // Ctrl+E, sent as the message loop sends them, export the list.
         [Fact]
         public void CtrlEOnAClickedDepartmentRowExportsTheList()
@@ -882,7 +882,7 @@ namespace GarroRa.Tests
                 .Invoke(control, new object[] { System.Windows.Forms.Message.Create(control.Handle, msg, wParam, lParam) });
         }
 
-        // 12.5: the system settings dialog saves what it shows, and opens with it again.
+        // The system settings dialog saves what it shows, and opens with it again.
         [Fact]
         public void SystemSettingsAreSavedAndShownAgain()
         {
@@ -898,7 +898,7 @@ namespace GarroRa.Tests
                 Assert.Equal("987654321", reopened.SystemSettingElement.OwnerCompanyOrgNr);
         }
 
-        // 12.5: "Oppdater marger" stores the six margins on the ledger's invoice users, whose
+        // "Oppdater marger" stores the six margins on the ledger's invoice users, whose
         // invoice printer settings then show them and close with the paper type picked.
         [Fact]
         public void UpdatedMarginsShowInTheInvoicePrinterSettings()
@@ -922,7 +922,7 @@ namespace GarroRa.Tests
             Assert.Equal("IF", user.PrepressedPaperTypeCode);
         }
 
-        // Issue 162: "Oppdater marger" with one margin cleared leaves the stored margins as they were
+        // "Oppdater marger" with one margin cleared leaves the stored margins as they were
         // instead of failing on the empty box.
         [Fact]
         public void UpdateMarginsWithAClearedMarginKeepsTheStoredMargins()
@@ -939,7 +939,7 @@ namespace GarroRa.Tests
             Assert.Equal(before, top());
         }
 
-        // Issue 164: invoice printer settings closed with no paper type picked take Ikke fortrykt, its id
+        // Invoice printer settings closed with no paper type picked take Ikke fortrykt, its id
         // and its code (closing failed on the missing pick, and nothing was taken).
         [Fact]
         public void InvoicePrinterSettingsWithoutPaperTypeTakeIkkeFortrykt()
@@ -957,7 +957,7 @@ namespace GarroRa.Tests
             Assert.Equal("IF", user.PrepressedPaperTypeCode);
         }
 
-        // 13.5: the trace list lists the logged messages, and one opens by its id.
+        // The trace list lists the logged messages, and one opens by its id.
         [Fact]
         public void TraceMessagesListAndOpen()
         {
@@ -969,7 +969,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 13.6: the server's logins list the login of this session; a deactivated login is no longer active.
+        // The server's logins list the login of this session; a deactivated login is no longer active.
         [Fact]
         public void ServerLoginsListThisSessionUntilDeactivated()
         {
@@ -984,7 +984,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 1.12: the user menu's message reports: the users a message can go to (with the ids the
+        // The user menu's message reports: the users a message can go to (with the ids the
         // report's Send melding reads) and the signed-in user's messages.
         [Fact]
         public void MessageReportsListReceiversAndMessages()
@@ -1001,7 +1001,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 1.12: a message sent to a user's info reaches that user unread, and reads as read once
+        // A message sent to a user's info reaches that user unread, and reads as read once
         // saved with a read date.
         [Fact]
         public void SentMessageReachesTheUserUnread()
@@ -1024,7 +1024,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 13.6: Dag Lund ▸ Innlogginger på server opens with its last column, Aktiv, within the grid (its row
+        // Dag Lund ▸ Innlogginger på server opens with its last column, Aktiv, within the grid (its row
         // selectors were shown after the columns filled it, which put Aktiv past the edge until a resize).
         [Fact]
         public void ServerLoginsListShowsItsLastColumnWhenItOpens()
@@ -1052,9 +1052,9 @@ namespace GarroRa.Tests
             Assert.True(aktiv.Width > 0 && aktiv.Right <= grid.ClientSize.Width, aktiv + " in " + grid.ClientSize);
         }
 
-        // 12.3 (issue 97.1): in a group's rights grid a right picked from the dropped list (F4), then Tab, moves on
+        // In a group's rights grid a right picked from the dropped list (F4), then Tab, moves on
         // to the next row's first cell as from any edited cell (no cell left in edit without its box), and Tab from
-        // the last cell's edit leaves the grid, the card's last field (issue 128.1: Navn, Prioritet come before it); the pick is saved.
+        // the last cell's edit leaves the grid, the card's last field (Navn, Prioritet come before it); the pick is saved.
         [Fact]
         public void TabAfterAPickInTheRightsGridMovesOnAndFromTheLastCellLeavesIt()
         {
@@ -1101,7 +1101,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 13.1 (issue 106.3): a letter typed in the customer card's Max brukere raises no error (.NET's Binding
+        // A letter typed in the customer card's Max brukere raises no error (.NET's Binding
         // with formatting on leaves the member as it was); the number typed after it is saved.
         [Fact]
         public void LetterInMaxUsersIsLeftUntilANumberIsTypedAndSaved()
@@ -1121,7 +1121,7 @@ namespace GarroRa.Tests
                 Assert.Equal(7, customers.GetCustomerById(id).MaxUsers);
         }
 
-        // 13.2 (issue 122.5): a new remote command's Kjør/Kjørt ("{date} {time}"), typed from its start as a date with or
+        // A new remote command's Kjør/Kjørt ("{date} {time}"), typed from its start as a date with or
         // without its dots and a time "0930" or "9:30", each left by Tab, holds 09:30; "2575" is no time and keeps the value it had.
         [Fact]
         public void RemoteCommandTimeTypedAfterItsDateIsTaken()
@@ -1145,7 +1145,7 @@ namespace GarroRa.Tests
             card.FindForm().Dispose();
             customer.FindForm().Dispose();
         }
-        // 12.3 (issue 125.3): a right cell in a group's rights grid emptied as a user would (its text cleared, the
+        // A right cell in a group's rights grid emptied as a user would (its text cleared, the
         // edit left) keeps its right, and Lagre saves that right, not an empty id.
         [Fact]
         public void EmptiedRightCellKeepsItsRightWhenSaved()
@@ -1172,7 +1172,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 13.3 (issue 129.3): Retning "Send fil" picked in a new file transfer's card makes it go to the customer (the drop-down
+        // Retning "Send fil" picked in a new file transfer's card makes it go to the customer (the drop-down
         // list combo passed no text change on, so the program's TextChanged never switched it from Hent fil).
         [Fact]
         public void NewFileTransferSendFilGoesToTheCustomer()
@@ -1192,7 +1192,7 @@ namespace GarroRa.Tests
             Assert.Equal(new Guid?[] { customerId, null }, new[] { transfer.ToCustomerId, transfer.FromCustomerId });
         }
 
-        // 12.2 (issue 128.1): Tab on the user card's Åpne kontakt link moves on to Avdeling, Shift+Tab back to Språk.
+        // Tab on the user card's Åpne kontakt link moves on to Avdeling, Shift+Tab back to Språk.
         [Fact]
         public void TabLeavesTheUserCardsOpenContactLink()
         {
@@ -1212,7 +1212,7 @@ namespace GarroRa.Tests
             card.FindForm().Dispose();
         }
 
-        // 12.3 (issue 132.1c): in a group's rights grid, "Fu" typed into the right cell that Tab made active (not in edit mode,
+        // In a group's rights grid, "Fu" typed into the right cell that Tab made active (not in edit mode,
         // the grid's click only selects) begins its edit and chooses Full as typed; Lagre saves it.
         [Fact]
         public void RightTypedAfterTabInTheRightsGridIsSaved()
@@ -1247,7 +1247,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 12.1, 12.2 (issue 141.1a): a user ended on its card by Slett ▸ Ja (Ansatt til yesterday) leaves Brukere searched
+        // A user ended on its card by Slett ▸ Ja (Ansatt til yesterday) leaves Brukere searched
         // with "Vis bare aktive brukere" ticked, and is listed again with the tick taken off.
         [Fact]
         public void UserEndedBySlettIsListedOnlyWithoutTheActiveTick()
@@ -1276,7 +1276,7 @@ namespace GarroRa.Tests
             }
         }
 
-        // 13.3 (issue 149.3a, 3b): a new file transfer's Vedlagt fil reads "Hent fil" after Retning "Send fil"; its
+        // A new file transfer's Vedlagt fil reads "Hent fil" after Retning "Send fil"; its
         // click picks a file from disk (the path typed in the file dialog), the transfer saves with it, and the
         // customer's Filkopiering tab lists it when the card opens again (the empty file given to a new transfer was
         // shown and written: ArgumentNullException; a transfer to the customer was not listed).
@@ -1333,7 +1333,7 @@ namespace GarroRa.Tests
             customer.FindForm().Dispose();
         }
 
-        // 13.1 (issue 149.1a): the customer card's empty Stopp dato drops down its calendar on today's month; a day
+        // The customer card's empty Stopp dato drops down its calendar on today's month; a day
         // clicked there becomes the date, and the keys typed next in Navn land there (a key after the pick ended the program).
         [Fact]
         public void DayClickedInStopDateCalendarLeavesTheCardTakingKeys()
@@ -1410,7 +1410,7 @@ namespace GarroRa.Tests
             _session = session;
         }
 
-        // 1.5: logging out ends the user's login on the server.
+        // Logging out ends the user's login on the server.
         [Fact]
         public void LogoutEndsTheServersLogin()
         {
@@ -1422,7 +1422,7 @@ namespace GarroRa.Tests
                 Assert.DoesNotContain(authentication.GetLoginInfo(), l => l.UserId == NorraVelontext.User.Id && l.Active);
         }
 
-        // 1.6: the scheduler asks the program to close when the user's AutoExitZentezo setting says so.
+        // The scheduler asks the program to close when the user's AutoExitZentezo setting says so.
         [Fact]
         public void SchedulerRequestsTheForcedClose()
         {
@@ -1455,7 +1455,7 @@ namespace GarroRa.Tests
             return window;
         }
 
-        // 1.1: the server, port and login the program is started with are kept, and the login bar
+        // The server, port and login the program is started with are kept, and the login bar
         // shows the login.
         [Fact]
         public void StartKeepsTheServerAndShowsTheLogin()
@@ -1473,7 +1473,7 @@ namespace GarroRa.Tests
             Assert.Equal("8899", stored.ServerPort);
         }
 
-        // 1.8: the chosen theme and hidden button texts are how the next start shows the toolbar.
+        // The chosen theme and hidden button texts are how the next start shows the toolbar.
         [Fact]
         public void ToolbarThemeAndTextAreKeptForTheNextStart()
         {
@@ -1494,7 +1494,7 @@ namespace GarroRa.Tests
             nextMenu.Verify(m => m.SetMenuText(false));
         }
 
-        // 1.8 (issue 138.2): a right-click on the toolbar opens the program's own toolbar menu, whose
+        // A right-click on the toolbar opens the program's own toolbar menu, whose
         // Skjul automatisk tells the window to hide itself.
         [Fact]
         public void ToolbarRightClickMenuTurnsOnAutoHide()
