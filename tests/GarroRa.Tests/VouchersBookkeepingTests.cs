@@ -26,8 +26,8 @@ using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 
 namespace GarroRa.Tests
 {
-    // Vouchers and bookkeeping (jobs 8.2/8.3 for an unpaid supplier invoice, 8.4, 8.9, 8.10 (a salary file read in), 8.13, 8.14 and the bookkeeping specification and balance report of 8.17)
-    // through the program's adapters against the server stand-in; the other 8.x jobs are in
+    // Vouchers and bookkeeping (an unpaid supplier invoice, a salary file read in, and the bookkeeping specification and balance report)
+    // through the program's adapters against the server stand-in; the other voucher and bookkeeping tests are in
     // InvoicesVouchersTests.
     [Collection("Session")]
     public class VouchersBookkeepingTests : IClassFixture<InvoicesVouchersSession>
@@ -37,7 +37,7 @@ namespace GarroRa.Tests
         private static readonly Guid Office = new Guid("5eed0000-0000-0000-2202-000000006800");
 
         [Fact]
-        public void Job8_9_8_17_PostedVoucherWithItsDocumentIsInTheBookkeepingSpecification()
+        public void PostedVoucherWithItsDocumentIsInTheBookkeepingSpecification()
         {
             AccountsEntrySA entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
             VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger);
@@ -62,10 +62,10 @@ namespace GarroRa.Tests
             Assert.Empty(report.ReportFinancialGBookkeepingSpesificationRun(Ledger, 2026, 5, 12, null, null, series.Id, number, number, null, null, null, null, null, null, null, null, null, null, null, null, false, 0));
         }
 
-        // 8.9: in the voucher's document list a row picked by its row selector is the one "Fjern valgte
+        // In the voucher's document list a row picked by its row selector is the one "Fjern valgte
         // dokument" removes (the selector selected the row without making it active, and Fjern did nothing).
         [Fact]
-        public void Job8_9_DocumentPickedByItsRowSelectorIsRemoved()
+        public void DocumentPickedByItsRowSelectorIsRemoved()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
@@ -104,7 +104,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_2_8_3_UnpaidSupplierInvoiceIsProposedAsDebtAndFoundByNumberOrNameInThePaymentVoucher()
+        public void UnpaidSupplierInvoiceIsProposedAsDebtAndFoundByNumberOrNameInThePaymentVoucher()
         {
             AccountsEntrySA entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
             Guid supplier = new Guid("5eed0000-0000-0000-0002-000000002001");
@@ -122,7 +122,7 @@ namespace GarroRa.Tests
             }
             entries.SaveList(new List<AccountsEntryBE> { debt, cost });
 
-            // 8.3 on the voucher screen, "Utbetalinger til kreditor": the invoice's number, then the supplier's name, typed into the Faktura box.
+            // On the voucher screen, "Utbetalinger til kreditor": the invoice's number, then the supplier's name, typed into the Faktura box.
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
             using (EditVouchersController vouchers = new EditVouchersController())
@@ -147,9 +147,9 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_2_TwoSupplierInvoicesInARowAreEachProposedAndPosted()
+        public void TwoSupplierInvoicesInARowAreEachProposedAndPosted()
         {
-            // 8.2 on the voucher screen, "Inngående fakturaer": a supplier invoice is proposed (the supplier's debt) and
+            // On the voucher screen, "Inngående fakturaer": a supplier invoice is proposed (the supplier's debt) and
             // posted with its cost line, then a second one of the same supplier, whose number is checked against the first.
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
@@ -177,10 +177,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.2 (issue 62.3): "M" typed over Remitteringstype (SuggestAppend) completes to "Manuelt" and selects it,
+        // "M" typed over Remitteringstype (SuggestAppend) completes to "Manuelt" and selects it,
         // and the screen shows the Manuell tab; the letter alone was the combo's value and the screen's cast threw.
         [Fact]
-        public void Job8_2_RemittanceTypeCompletesATypedLetter()
+        public void RemittanceTypeCompletesATypedLetter()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
@@ -199,10 +199,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.2 (issue 68.3): a supplier invoice in EUR lists the foreign payment types (Betalingsartkode), and the one
+        // A supplier invoice in EUR lists the foreign payment types (Betalingsartkode), and the one
         // picked is stored with the posted invoice and shown again when the invoice is opened (Remittering ▸ Rediger).
         [Fact]
-        public void Job8_2_ForeignPaymentTypePickedIsStoredAndShownAgain()
+        public void ForeignPaymentTypePickedIsStoredAndShownAgain()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
@@ -239,7 +239,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_4_ClientBankAccountLooksUpItsClientLiabilityAsCounterAccount()
+        public void ClientBankAccountLooksUpItsClientLiabilityAsCounterAccount()
         {
             // As the client-account voucher fills "Konto Ansvar" once a client account is typed in.
             Create.View = new Mock<IViewCreator> { DefaultValue = DefaultValue.Mock }.Object;
@@ -266,7 +266,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_17_BalanceReportSumsThePostedEntriesOfTheMainGroup()
+        public void BalanceReportSumsThePostedEntriesOfTheMainGroup()
         {
             AccountsEntrySA entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
             VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger);
@@ -283,10 +283,10 @@ namespace GarroRa.Tests
             Assert.Contains(new ReportFinancialGSA(ServiceInfo.ActiveConnection).ReportFinancialGBalance2Run(Ledger, null, 2026, 6, 6), r => r.AccountNumber == 1920 && r.MovementInPeriod == -75);
         }
 
-        // 8.10/8.16/8.17 (issue 85.5): Lønn ▸ Importer lønn, a salary file read (Les fil) and posted (Poster): its lines are
+        // Lønn ▸ Importer lønn, a salary file read (Les fil) and posted (Poster): its lines are
         // listed under their accounts in 5000's drill-down and in the SAF-T file (the import sends the account's id alone; they showed 0).
         [Fact]
-        public void Job8_10_ImportedSalaryLinesListTheirAccounts()
+        public void ImportedSalaryLinesListTheirAccounts()
         {
             string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "HL-" + Guid.NewGuid());
             System.IO.Directory.CreateDirectory(folder);
@@ -314,10 +314,10 @@ namespace GarroRa.Tests
             System.IO.Directory.Delete(folder, true);
         }
 
-        // 8.10 (issue 162): Lønn ▸ Importer lønn, a second file chosen and read (Les fil) while the first one's voucher entry
+        // Lønn ▸ Importer lønn, a second file chosen and read (Les fil) while the first one's voucher entry
         // is still open is refused before anything is read; Poster then posts the first file and moves that file aside, not the second.
         [Fact]
-        public void Job8_10_SalaryFileReadWhileItsVoucherIsOpenLeavesTheOpenImportAlone()
+        public void SalaryFileReadWhileItsVoucherIsOpenLeavesTheOpenImportAlone()
         {
             string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "HL-" + Guid.NewGuid());
             System.IO.Directory.CreateDirectory(folder);
@@ -354,7 +354,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_13_LockingAPeriodClosesTheYearUpToItAndUnlockingReopensIt()
+        public void LockingAPeriodClosesTheYearUpToItAndUnlockingReopensIt()
         {
             AccountsSA ledgers = new AccountsSA(ServiceInfo.ActiveConnection);
             AccountsBE locked = ledgers.LockAccountingPeriod(ledgers.Get(Ledger), 3, 2026);
@@ -368,7 +368,7 @@ namespace GarroRa.Tests
         }
 
         [Fact]
-        public void Job8_14_BudgetIsStoredWithItsTotalAndReadBackForTheAccount()
+        public void BudgetIsStoredWithItsTotalAndReadBackForTheAccount()
         {
             BudgetSA budgets = new BudgetSA(ServiceInfo.ActiveConnection);
             BudgetBE budget = budgets.NewBudget();
@@ -386,10 +386,10 @@ namespace GarroRa.Tests
             Assert.Empty(budgets.GetBudget(Ledger, 2027, Office, null, null));
         }
 
-        // 8.14 Regnskapshistorikk: a row per year with the account's entries (1 200 on 6800 in March 2024,
+        // Regnskapshistorikk: a row per year with the account's entries (1 200 on 6800 in March 2024,
         // 800 in June 2025); "Bruk regnskapstall" copies the chosen year's change per period into the budget.
         [Fact]
-        public void Job8_14_AccountHistoryOfAYearIsCopiedIntoTheBudget()
+        public void AccountHistoryOfAYearIsCopiedIntoTheBudget()
         {
             AccountsEntrySA entries = new AccountsEntrySA(ServiceInfo.ActiveConnection);
             VoucherSeriesBE series = new VoucherSeriesSA(ServiceInfo.ActiveConnection).GetByIdentificator(DataIdentificator.Voucher.UtbetalingerElektronisk, Ledger);
@@ -415,9 +415,9 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.14: a budget changed after Fil > Lagre is asked about on closing.
+        // A budget changed after Fil > Lagre is asked about on closing.
         [Fact]
-        public void Job8_14_BudgetChangedAfterLagreAsksToSave()
+        public void BudgetChangedAfterLagreAsksToSave()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
@@ -439,11 +439,11 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.2 (issue 100.5): Inngående faktura, Leverandør 2201, Valutakode EUR, Fakturabeløp (valuta) 150, Valutakurs 11,5
+        // Inngående faktura, Leverandør 2201, Valutakode EUR, Fakturabeløp (valuta) 150, Valutakurs 11,5
         // (1 725,00 NOK), Foreslå: the supplier's line carries EUR, the rate and the currency amount with its sign, and its
         // information panel shows the currency.
         [Fact]
-        public void Job8_2_ForeignCurrencyInvoiceProposalCarriesItsCurrency()
+        public void ForeignCurrencyInvoiceProposalCarriesItsCurrency()
         {
             Guid euro = new Guid("5eed0000-0000-0000-0021-000000000002");
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
@@ -475,10 +475,10 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.2 and 8.3 (issue 103.4): Inngående faktura from Leverandør 2201, and Utbetalinger til kreditor of its BB-501,
+        // Inngående faktura from Leverandør 2201, and Utbetalinger til kreditor of its BB-501,
         // Foreslå: the 2400 line shows Kontaktnr 2201 and the information panel Kontakt "Berg Bygg AS".
         [Fact]
-        public void Job8_2_8_3_SupplierInvoiceAndPaymentProposalsShowTheSupplierAsContact()
+        public void SupplierInvoiceAndPaymentProposalsShowTheSupplierAsContact()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
@@ -515,10 +515,10 @@ namespace GarroRa.Tests
                 }
         }
 
-        // 4.4/8.9 (issue 107.2): Regnskap ▸ Regnskapsdokumenter lists the files attached to the ledger's posted vouchers with
+        // Regnskap ▸ Regnskapsdokumenter lists the files attached to the ledger's posted vouchers with
         // their series and number (it listed none), and each voucher's own list (Vis dokumenter) still only its own.
         [Fact]
-        public void Job8_9_LedgerDocumentListShowsTheDocumentsOfItsVouchersWithSeriesAndNumber()
+        public void LedgerDocumentListShowsTheDocumentsOfItsVouchersWithSeriesAndNumber()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
@@ -548,10 +548,10 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { voucher(posted[1]) }, listed("VS", posted[1].VoucherNumber));
         }
 
-        // 8.1 (issue 129.4): Bilagsregistrering, 3200 with MVA kode 3 (25 %): -1 250 gross gives 3200 -1 000,00 and its VAT
+        // Bilagsregistrering, 3200 with MVA kode 3 (25 %): -1 250 gross gives 3200 -1 000,00 and its VAT
         // line 2700 -250,00 in one chain; -1 000 net gives 3200 -1 000,00 and 2700 -250,00 on top (the line came alone).
         [Fact]
-        public void Job8_1_LineWithVatCodeThreeGetsItsVatLineOn2700()
+        public void LineWithVatCodeThreeGetsItsVatLineOn2700()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
@@ -568,11 +568,11 @@ namespace GarroRa.Tests
             }
         }
 
-        // 8.1 (issue 132.1a): Bankinnbetaling, Konto "3200" and Tab as the message loop passes it on: the account
+        // Bankinnbetaling, Konto "3200" and Tab as the message loop passes it on: the account
         // is looked up and the focus goes past B/N to Beløp, so the amount typed next is the line's (it went to
         // Tekst, and with the lookup in place to B/N's own box).
         [Fact]
-        public void Job8_1_AccountTypedAndLeftByTabTakesTheAmountTypedNext()
+        public void AccountTypedAndLeftByTabTakesTheAmountTypedNext()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
