@@ -76,7 +76,7 @@ namespace GarroRa.Tests
         }
     }
 
-    // Cases, hours and costs (jobs 3.x and 6.x) through the program's controllers and adapters
+    // Cases, hours and costs through the program's controllers and adapters
     // against the server stand-in.
     [Collection("Session")]
     public class CasesHoursTests : IClassFixture<CasesHoursServer>

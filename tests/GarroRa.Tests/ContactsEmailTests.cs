@@ -22,7 +22,7 @@ using Create = GarroRa.UI.Controllers.Factories.Create;
 
 namespace GarroRa.Tests
 {
-    // Contacts and e-mail (jobs 2.x and 5.x) as the program runs them: signed in as the support
+    // Contacts and e-mail as the program runs them: signed in as the support
     // account against the server stand-in (its seed holds the company Fjord Bygg AS and the person
     // Ola Hansen, parties of case 1001), with the program's own views, and the Outlook stand-in
     // registered as the installed Outlook (.ci/test sets MONO_REGISTRY_PATH).

@@ -50,7 +50,7 @@ namespace GarroRa.Tests
         }
     }
 
-    // Documents and library (area 4 and 14 of the job list): the program's adapters and document
+    // Documents and library: the program's adapters and document
     // utilities against the stand-in, which keeps each document's file apart as the server does.
     [Collection("Session")]
     public class DocumentsLibraryTests : IClassFixture<DocumentsStandIn>

@@ -46,7 +46,7 @@ namespace GarroRa.Tests
         }
     }
 
-    // Outgoing invoices, receivables, vouchers and bookkeeping (jobs 7.x and 8.x) through the
+    // Outgoing invoices, receivables, vouchers and bookkeeping through the
     // program's adapters and business logic against the server stand-in.
     [Collection("Session")]
     public class InvoicesVouchersTests : IClassFixture<InvoicesVouchersSession>

@@ -34,7 +34,7 @@ using Zentezo.Server.Communication.Data.Contracts.FinancialManagement;
 namespace GarroRa.Tests
 {
     // One signed-in session (dladmin, through the program's LoginController) against one
-    // server stand-in for the ledger, remittance/OCR and calendar jobs; the main ledger is the
+    // server stand-in for the ledger, remittance/OCR and calendar tests; the main ledger is the
     // context ledger, as after the start.
     public sealed class LedgerSession : IDisposable
     {

@@ -43,7 +43,7 @@ using Zentezo.Server.Communication.Data.Contracts.HourManagement;
 
 namespace GarroRa.Tests
 {
-    // The registers (job area 15) through the program's own controllers, screens and adapters
+    // The registers through the program's own controllers, screens and adapters
     // against the application-server stand-in, signed in as the support account in its ledger.
     // Views the test does not look at are mocks.
     [Collection("Session")]

@@ -72,7 +72,7 @@ namespace GarroRa.Tests
         }
     }
 
-    // Session, users and customer administration (jobs 1.x, 12.x, 13.x), each through the program's
+    // Session, users and customer administration, each through the program's
     // own adapters, controllers and proxies as the screens call them.
     [Collection("Session")]
     public class SessionUsersCustomersTests : IClassFixture<SessionFixture>
