@@ -317,7 +317,7 @@ namespace GarroRa.Tests
         // Lønn ▸ Importer lønn, a second file chosen and read (Les fil) while the first one's voucher entry
         // is still open is refused before anything is read; Poster then posts the first file and moves that file aside, not the second.
         [Fact]
-        public void SalaryFileReadWhileItsVoucherIsOpenLeavesTheOpenImportAlone()
+        public void SecondSalaryFileReadWhileTheFirstVoucherIsOpenLeavesTheOpenImportAlone()
         {
             string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "HL-" + Guid.NewGuid());
             System.IO.Directory.CreateDirectory(folder);
