@@ -807,7 +807,7 @@ namespace GarroRa.Tests
         // account, and Foreslå shows the lines' Saksnr and Kontaktnr; Kontakt 2201's Inngående fakturaer show what is left
         // to pay of BB-501 and BB-502; R13's Saksansvarlig "PA" finds Per Advokat.
         [Fact]
-        public void ClientAccountSupplierInvoicesAndInitialsReadAsTheSeedHasThem()
+        public void ClientAccountSupplierInvoicesAndTheResponsiblesInitialsReadAsTheSeedHasThem()
         {
             NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
             GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
