@@ -530,7 +530,7 @@ namespace GarroRa.WinUI.UserControls.Finance
                     // Currency amount = amount × rate; for example 200 with rate 10,5 gives
                     // 2100,0. This is recomputed only when the chosen account allows currency and
                     // has its own currency.
-                    decimal amount = Convert.ToDecimal(stringAmountCleared) * (decimal)rate;
+                    decimal amount = Convert.ToDecimal(stringAmountCleared) * rate;
 
                     this.txtCurrencyAmount.Text = amount.ToString();
                 }
