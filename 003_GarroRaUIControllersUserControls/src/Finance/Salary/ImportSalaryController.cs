@@ -294,7 +294,7 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
             if ((!string.IsNullOrEmpty(line)) && line.Trim().StartsWith("#VER", StringComparison.CurrentCultureIgnoreCase))
             {
                 // The ia and vn reads stop at a quote, and the +1 skips that quote. The quotes
-                // added back around series and text1 make those advances step over the closing
+                // added back around series and voucherText make those advances step over the closing
                 // quote and the one separator after it. Every later position depends on the
                 // lengths read before it.
                 int pos = line.IndexOf("#VER", 0) + ("#VER".Length + 1);
@@ -304,8 +304,8 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
                 pos += series.Length;
                 string vn = GetSubstring(line, pos, '\"');
                 pos += vn.Length + 1;
-                string text1 = '\"' + GetSubstring(line, pos, '\"') + '\"';
-                pos += text1.Length;
+                string voucherText = '\"' + GetSubstring(line, pos, '\"') + '\"';
+                pos += voucherText.Length;
                 string datestr = GetSubstring(line, pos, ' ');
                 if (datestr.Length > 0)
                 {
@@ -329,8 +329,8 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
                 }
                 pos += account.Length + 1;
                 // Skips everything up to and including '}', plus the one character after it.
-                string climate = GetSubstring(line, pos, '}') + '}';
-                pos += climate.Length + 1;
+                string objectList = GetSubstring(line, pos, '}') + '}';
+                pos += objectList.Length + 1;
                 string money = GetSubstring(line, pos, ' ');
                 if (!ConvertDoubleField(money, row, 3, out salary.Amount))
                 {
@@ -349,9 +349,9 @@ public class ImportSalaryController : IImportSalaryController, IDisposable
                     pos += datestr.Length + 1;
                     string tr_i = GetSubstring(line, pos, '\"');
                     pos += tr_i.Length + 1;
-                    string text2 = '\"' + GetSubstring(line, pos, '\"') + '\"';
-                    pos += text2.Length;
-                    if (text2.Length > 0)
+                    string transactionText = '\"' + GetSubstring(line, pos, '\"') + '\"';
+                    pos += transactionText.Length;
+                    if (transactionText.Length > 0)
                     {
                         string sign = GetSubstring(line, pos, ' ');
                         pos += sign.Length + 1;
