@@ -169,9 +169,9 @@ namespace GarroRa.UI.Controllers.UserControls.Case
 
         private string CopyCaseRefToClipboard()
         {
-            string text2 = string.Format(OutlookIntegration.RefString, SelectedCase.CaseResponsible.Trim(), SelectedCase.Number.ToString());
-            Clipboard.SetText(text2);
-            return text2;
+            string caseRef = string.Format(OutlookIntegration.RefString, SelectedCase.CaseResponsible.Trim(), SelectedCase.Number.ToString());
+            Clipboard.SetText(caseRef);
+            return caseRef;
         }
 
         /// <summary>
