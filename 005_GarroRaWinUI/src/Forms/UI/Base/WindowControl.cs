@@ -44,7 +44,7 @@ namespace GarroRa.WinUI.Forms.UI.Base
     /// Substring match, so a name that is only part of a longer form name also counts; an empty
     /// argument is true whenever any form is open.
     /// </summary>
-    public static bool ElementNameContains(string name) => Application.OpenForms.Cast<Form>().Any((Func<Form, bool>) (openForm => openForm.Name.Contains(name)));
+    public static bool ElementNameContains(string name) => Application.OpenForms.Cast<Form>().Any(openForm => openForm.Name.Contains(name));
 
     /// <summary>
     /// Unlike CheckIfElementIsOpen, this keeps scanning, so every form with that exact name is
