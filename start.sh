@@ -4,7 +4,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 export MONO_IOMAP=all
-exe=010_GarroRaWinStartup/bin/Debug/net48/GarroRa.Win.Startup.exe
+exe=src/bin/Debug/net48/GarroRa.Win.Startup.exe
 server=stubs/ZentezoServer/bin/Debug/net48/ZentezoServer.exe
 if [ ! -f "$exe" ] || [ ! -f "$server" ]; then
     dotnet build GarroRa.sln -nologo -v q -clp:NoSummary
