@@ -3135,7 +3135,7 @@ namespace ZentezoServer
         {
             FM.AccountsBE ledger = Stored<FM.AccountsBE>(store).FirstOrDefault(a => a.Id == post.AccountsId) ?? new FM.AccountsBE();
             DateTime today = DateTime.Today;
-            // A post saved at Faktura keeps what the program sends (Slett purreinfo empties it on its second call).
+            // A post saved at Faktura keeps what the program sends (Slett purreinfo empties it).
             if (post.InvoiceLevelId == DI.InvoiceLevel.Betalingspaaminnelse && post.ReminderDate == null)
             {
                 post.ReminderDate = today;

@@ -1653,20 +1653,19 @@ namespace GarroRa.Tests
             });
         }
 
-        // Slett purreinfo on a post at Betalingspåminnelse sets it back to Faktura first, keeping its Purredato; the second call empties it.
+        // Slett purreinfo on a post at Betalingspåminnelse sets it back to Faktura and empties its Purredato, purre-forfallsdato
+        // and purregebyr in the one call (the first call only set the level back, and the reminder info was saved with it).
         [Fact]
-        public void SlettPurreinfoKeepsThePurredatoUntilItsSecondCall()
+        public void SlettPurreinfoEmptiesThePurreinfoInOneCall()
         {
             OutgoingInvoiceBE invoice = InvoiceOf(850m, new DateTime(2026, 5, 14), DateTime.Today.AddDays(-20));
             OutgoingInvoiceOpenPostsBE reminded = Invoices.GetOutgoingInvoiceOpenPostsByPk(invoice.Id);
             reminded.InvoiceLevelId = DataIdentificator.InvoiceLevel.Betalingspaaminnelse;
-            Invoices.SaveOutgoingInvoiceOpenPosts(reminded);
+            Assert.NotNull(Invoices.SaveOutgoingInvoiceOpenPosts(reminded).ReminderDate);
             OpenPostScreen(invoice.Id, (post, action) =>
             {
                 action();
-                Assert.Equal(new object[] { DataIdentificator.InvoiceLevel.Faktura, DateTime.Today }, new object[] { post.InvoiceLevelId, post.ReminderDate });
-                action();
-                Assert.Null(post.ReminderDate);
+                Assert.Equal(new object[] { DataIdentificator.InvoiceLevel.Faktura, null, null, null }, new object[] { post.InvoiceLevelId, post.ReminderDate, post.ReminderDueDate, post.ReminderCharges });
             });
         }
 

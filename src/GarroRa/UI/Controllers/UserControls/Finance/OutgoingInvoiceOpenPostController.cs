@@ -88,10 +88,8 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
         }
 
         /// <summary>
-        /// Two-step rule. If the level is not Faktura, only the level is reset and every date,
-        /// charge and interest field is kept. The fields are cleared only when the post is already
-        /// at Faktura. For example, a post at Betalingspaaminnelse still has its ReminderDate after
-        /// one call and loses it on a second call.
+        /// Sets the level back to Faktura and clears every reminder, notice of debt and debt
+        /// collection date, charge and interest field in the same call.
         /// </summary>
         private void RemoveReminderInfo(OutgoingInvoiceOpenPostsBE outgoingInvoiceOpenPost)
         {
@@ -99,19 +97,16 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
             {
                 outgoingInvoiceOpenPost.InvoiceLevelId = DataIdentificator.InvoiceLevel.Faktura;
             }
-            else
-            {
-                outgoingInvoiceOpenPost.ReminderDate = null;
-                outgoingInvoiceOpenPost.ReminderDueDate = null;
-                outgoingInvoiceOpenPost.ReminderCharges = null;
-                outgoingInvoiceOpenPost.NoticeOfDebtDate = null;
-                outgoingInvoiceOpenPost.NoticeOfDeptDueDate = null;
-                outgoingInvoiceOpenPost.NoticeOfDeptCharges = null;
-                outgoingInvoiceOpenPost.DebtCollectionDate = null;
-                outgoingInvoiceOpenPost.DebtCollectionStatusId = null;
-                outgoingInvoiceOpenPost.DeptCollectionCharges = null;
-                outgoingInvoiceOpenPost.Interests = null;
-            }
+            outgoingInvoiceOpenPost.ReminderDate = null;
+            outgoingInvoiceOpenPost.ReminderDueDate = null;
+            outgoingInvoiceOpenPost.ReminderCharges = null;
+            outgoingInvoiceOpenPost.NoticeOfDebtDate = null;
+            outgoingInvoiceOpenPost.NoticeOfDeptDueDate = null;
+            outgoingInvoiceOpenPost.NoticeOfDeptCharges = null;
+            outgoingInvoiceOpenPost.DebtCollectionDate = null;
+            outgoingInvoiceOpenPost.DebtCollectionStatusId = null;
+            outgoingInvoiceOpenPost.DeptCollectionCharges = null;
+            outgoingInvoiceOpenPost.Interests = null;
         }
 
         public void UpdateClicked()
