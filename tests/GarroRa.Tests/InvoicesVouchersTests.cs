@@ -891,9 +891,9 @@ namespace GarroRa.Tests
             System.IO.File.Delete(file);
         }
 
-        // Regnskapsår emptied, then Tab as the message loop passes it on; the year's Validated
-        // handler throws (Convert.ToInt32("")), and the exception goes to the program's
-        // Application.ThreadException handler, as on .NET, instead of out of the loop.
+        // Regnskapsår emptied, then Tab as the message loop passes it on; a Validated handler on the
+        // year that throws (the year's own no longer does on an emptied year), and the exception goes
+        // to the program's Application.ThreadException handler, as on .NET, instead of out of the loop.
         [Fact]
         public void TabFromAnEmptiedYearGoesToThreadException()
         {
@@ -908,6 +908,7 @@ namespace GarroRa.Tests
                 try
                 {
                     Control year = screen.Controls.Find("mtxtYear", true).Single();
+                    year.Validated += (s, e) => Convert.ToInt32(year.Text);
                     year.Focus();
                     year.Text = "";
                     Message tab = Message.Create(year.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
@@ -919,6 +920,40 @@ namespace GarroRa.Tests
                 }
             }
             Assert.IsType<FormatException>(handled);
+        }
+
+        // Bankavstemming with Regnskapsår emptied or 0, then Tab: the dates stay as they were and no
+        // exception reaches the program's error handler (the year's Validated handler threw).
+        [Theory]
+        [InlineData("")]
+        [InlineData("0")]
+        public void TabFromAnEmptiedOrZeroYearKeepsTheDates(string text)
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            GarroRa.UI.Controllers.Factories.Create.View = new NorraVel.GUI.Factories.FormCreator { MainForm = new Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.EditBankReconciliationController();
+            Exception handled = null;
+            System.Threading.ThreadExceptionEventHandler handler = (s, e) => handled = e.Exception;
+            Application.ThreadException += handler;
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            {
+                var dateFrom = (RalriTia.WinForm.Components.ProDate)screen.Controls.Find("dateFrom", true).Single();
+                DateTime shown = dateFrom.DateTime;
+                try
+                {
+                    Control year = screen.Controls.Find("mtxtYear", true).Single();
+                    year.Focus();
+                    year.Text = text;
+                    Message tab = Message.Create(year.Handle, 0x0100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                    year.PreProcessControlMessage(ref tab);
+                }
+                finally
+                {
+                    Application.ThreadException -= handler;
+                }
+                Assert.Null(handled);
+                Assert.Equal(shown, dateFrom.DateTime);
+            }
         }
 
         [Fact]

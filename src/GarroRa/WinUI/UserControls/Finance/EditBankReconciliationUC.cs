@@ -122,10 +122,13 @@ namespace GarroRa.WinUI.UserControls.Finance {
     #region Support Methods
 
     /// <summary>
-    /// Derives the period's first and last date from the year box and period combo. A non-numeric
-    /// year or a year outside 1–9999 makes this throw.
+    /// Derives the period's first and last date from the year box and period combo. An empty,
+    /// non-numeric or zero year leaves the dates as they are.
     /// </summary>
     private void SetDateFromAndTo() {
+      if (!int.TryParse(mtxtYear.Text, out int year) || year < 1) {
+        return;
+      }
       int period = Convert.ToInt32(cboPeriod.Text);
       // Period 13 is shown as December here, but the file name and GetFinancialPeriod still carry
       // 13.
@@ -133,13 +136,13 @@ namespace GarroRa.WinUI.UserControls.Finance {
         period = 12;
       }
 
-      dateFrom.DateTime = new DateTime(Convert.ToInt32(mtxtYear.Text),
+      dateFrom.DateTime = new DateTime(year,
                                       period,
                                       1);
 
       // Must run after dateFrom is set. The last day is the first of the next month minus one day:
       // 2024 period 2 gives 1 March − 1 day = 29 February, so day 29.
-      dateTo.DateTime = new DateTime(Convert.ToInt32(mtxtYear.Text),
+      dateTo.DateTime = new DateTime(year,
                                       period,
                                       dateFrom.DateTime.AddMonths(1).AddDays(-1).Day);
     }
