@@ -353,6 +353,39 @@ namespace GarroRa.Tests
             System.IO.Directory.Delete(folder, true);
         }
 
+        // Lønn ▸ Importer lønn with period 1 of 2026 locked, a salary file dated 31.01.2026 read (Les fil): its voucher entry opens
+        // dated the last day of the first open period, 28.02.2026 (moving the 31st into February threw and it did not open).
+        [Fact]
+        public void SalaryFileDatedTheThirtyFirstOfALockedPeriodOpensOnTheOpenMonthsLastDay()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "HL-" + Guid.NewGuid());
+            System.IO.Directory.CreateDirectory(folder);
+            System.IO.File.WriteAllText(System.IO.Path.Combine(folder, "lonn.txt"), "5000;0;0;0;;;31012026;;310126;;;27500\n1920;0;0;0;;;31012026;;310126;;;-27500\n");
+            AccountsSA ledgers = new AccountsSA(ServiceInfo.ActiveConnection);
+            NorraVelontext.Accounts = ledgers.LockAccountingPeriod(ledgers.Get(Ledger), 1, 2026);
+            try
+            {
+                Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+                new GarroRa.UI.Controllers.UserControls.Finance.Salary.ImportSalaryController().ChooseFolderClicked(folder);
+                using (Form screen = Application.OpenForms.Cast<Form>().Last())
+                using (Timer answer = new Timer { Interval = 100 })
+                {
+                    answer.Tick += (s, e) => Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().Where(d => d.Visible).ToList().ForEach(d => d.Close());
+                    answer.Start();
+                    var files = (Infragistics.Win.UltraWinGrid.UltraGrid)screen.Controls.Find("gridFiles", true).Single();
+                    files.ActiveRow = files.Rows.Single(r => "lonn.txt".Equals(r.Cells["FileName"].Value));
+                    ((Button)screen.Controls.Find("btnImportFile", true).Single()).PerformClick();
+                    using (Form voucher = Application.OpenForms.Cast<Form>().Last())
+                        Assert.Equal(new DateTime(2026, 2, 28), ((ProDate)voucher.Controls.Find("_dateVoucher", true).Single()).DateTime);
+                }
+            }
+            finally
+            {
+                NorraVelontext.Accounts = ledgers.UnLockAccountingPeriod(ledgers.Get(Ledger), 1, 2026);
+                System.IO.Directory.Delete(folder, true);
+            }
+        }
+
         [Fact]
         public void LockingAPeriodClosesTheYearUpToItAndUnlockingReopensIt()
         {

@@ -1849,9 +1849,10 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
             bool changed = false;
             if (prodDate.Year != prodYear || prodDate.Month != prodP)
             {
-                // The day of the month is kept. For example, day 10 in period 1 with open period 3
-                // of the same year becomes day 10 of month 3.
-                prodDate2 = new DateTime(prodYear, prodP, prodDate.Day);
+                // The day of the month is kept, or the month's last day when the month is shorter.
+                // For example, day 10 in period 1 with open period 3 of the same year becomes day 10
+                // of month 3, and day 31 with open period 2 becomes the last day of February.
+                prodDate2 = new DateTime(prodYear, prodP, Math.Min(prodDate.Day, DateTime.DaysInMonth(prodYear, prodP)));
                 mH = "Bilagsdato";
                 m = "Bilagsdatoen ble forsøkt satt til et avsluttet år eller en låst periode." + Environment.NewLine + "Bilagsdato, regnskapsår og periode er endret til første ikke avsluttede år/periode.";
                 changed = true;
