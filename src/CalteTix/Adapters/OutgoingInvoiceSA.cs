@@ -167,7 +167,7 @@ namespace CalteTix.Adapters
         /// <returns>Instance of List<OutgoingInvoiceLimitedBE> if found; Otherwise null</returns>
         public List<OutgoingInvoiceLimitedBE> GetOutgoingInvoicesByCaseId(Guid caseId)
         {
-            return _contract.GetOutgoingInvoicesByContactId(caseId);
+            return _contract.GetOutgoingInvoicesByCaseId(caseId);
         }
 
         /// <summary>
