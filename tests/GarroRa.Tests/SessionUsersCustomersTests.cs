@@ -496,6 +496,22 @@ namespace GarroRa.Tests
             card.FindForm().Dispose();
         }
 
+        // Settings opened for another user show no card; a department deleted elsewhere meanwhile is deleted.
+        [Fact]
+        public void DepartmentDeletedWhileAnotherUsersSettingsAreOpenIsDeleted()
+        {
+            using (new GarroRa.UI.Controllers.UserControls.User.EditUserController(new Guid("5eed0000-0000-0000-0001-000000000002"), GarroRa.UI.Controllers.UserControls.User.EditUserController.UserEditType.EditUserSettings))
+            using (DepartmentSA departments = new DepartmentSA(ServiceInfo.ActiveConnection))
+            {
+                DepartmentBE department = departments.New();
+                department.Code = "KRS";
+                department.Name = "Kristiansand kontor";
+                department = departments.Save(department);
+                departments.Delete(department.Id);
+                Assert.DoesNotContain(departments.GetAll(), d => d.Id == department.Id);
+            }
+        }
+
         // A new remote command's card, opened with the customer card's Ny, closes untouched
         // without a question, and asks once a name is typed.
         [Fact]

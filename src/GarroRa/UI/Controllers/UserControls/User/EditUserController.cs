@@ -798,6 +798,10 @@ namespace GarroRa.UI.Controllers.UserControls.User
         /// </summary>
         public void ItemChanged(ServiceDataChangeType changeType, DepartmentSA sender, DepartmentBE entity)
         {
+            // Without a view, no editing is in progress.
+            if (_iContract == null)
+                return;
+
             // Update dropdown lists
             if (changeType == ServiceDataChangeType.Create)
             {
@@ -812,6 +816,10 @@ namespace GarroRa.UI.Controllers.UserControls.User
 
         public void ItemDeleted(DepartmentSA sender, Guid id)
         {
+            // Without a view, no editing is in progress.
+            if (_iContract == null)
+                return;
+
             // Update dropdown lists
             _iContract.SetDataSources(_saDepartment.GetAllWithBlank(), _saAccounts.GetAllLimitedMainAccounts(),
                 _saUsergroup.GetAll(), _saUser.GetCaseNumberTypes());
