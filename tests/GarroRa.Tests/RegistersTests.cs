@@ -1283,6 +1283,19 @@ namespace GarroRa.Tests
             }
         }
 
+        // Removing equipment from a room while no row of its list is selected leaves the list as it is.
+        [Fact]
+        public void ConferenceRoomRemoveEquipmentWithNoRowSelectedKeepsTheList()
+        {
+            var card = new Mock<IEditConferenceRoomContract>();
+            card.Setup(c => c.SelectedCboEquipment).Returns(new ConferenceRoomEquipmentTypeBE { Id = Guid.NewGuid(), Name = "Prosjektor" });
+            _view.Setup(v => v.ConferanceRoomsEdit()).Returns(card.Object);
+            var room = new EditConferenceRoomController(new ConferenceRoomSA(ServiceInfo.ActiveConnection).New());
+            room.AddEquipmentClicked();
+            room.RemoveEquipmentClicked();
+            Assert.Equal("Prosjektor", Assert.Single(room.CurrentElementCopy.Equipment).EquipmentType);
+        }
+
         // A change made on a conference room's card after Fil > Lagre is asked about on closing.
         [Fact]
         public void ConferenceRoomChangedAfterLagreAsksToSave()

@@ -162,6 +162,11 @@ namespace GarroRa.UI.Controllers.UserControls.Calendar
         public void RemoveEquipmentClicked()
         {
             var selectedEquipmentIndex = CurrentElementCopy.Equipment.IndexOf(_iContract.SelectedEquipment);
+            // With no row of the list selected nothing is removed.
+            if (selectedEquipmentIndex < 0)
+            {
+                return;
+            }
             var be = CurrentElementCopy.Equipment[selectedEquipmentIndex];
             // New rows are removed outright; stored rows stay, flagged IsDeleted.
             if (be.IsNew)
