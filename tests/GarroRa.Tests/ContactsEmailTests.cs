@@ -823,6 +823,22 @@ namespace GarroRa.Tests
             dialog.FindForm().Dispose();
         }
 
+        // "Send e-post" on a new e-mail from the case hands the mail to Outlook, which sends it,
+        // and closes the form.
+        [Fact]
+        public void NewCaseMailSentWithSendEmailLeavesTheForm()
+        {
+            new GarroRa.UI.Controllers.UserControls.Case.Document.Email.EditEmailController(new CaseSA(ServiceInfo.ActiveConnection).Get(SeedCase));
+            var email = Application.OpenForms.Cast<Form>().SelectMany(All).OfType<GarroRa.WinUI.UserControls.Case.Document.Email.EditEmailUC>().Last();
+            Form form = email.FindForm();
+            email.EmailMainRecipient = "kari@test.no";
+
+            email.SendEmailViaOutlook();
+
+            Assert.Contains(SentItems(), m => m.To == "kari@test.no");
+            Assert.True(form.IsDisposed);
+        }
+
         // The e-mail form opened by the test is sent through Outlook and then closed on the test's own
         // thread: its controller closes the form through Invoke, which would wait forever when the
         // class's last Dispose runs on another thread.

@@ -239,8 +239,8 @@ namespace GarroRa.WinUI.UserControls.Case.Document.Email
 
         public override void SendEmailViaOutlook()
         {
-            // The same call as OpenInOutlook. The boolean false here selects sending rather than
-            // opening.
+            // The same call as OpenInOutlook. The boolean false here closes the form once Outlook
+            // shows the mail for sending.
             Controller.OutlookSyncClicked(txtMainRecipient.Text, txtCopyRecipient.Text, txtBlindCopyRecipient.Text,
                 txtBody.Text, _emailHTMLBody, _emailRTFBody, _emailBodyFormat, txtSubject.Text, false, chkWithSignature.Enabled && chkWithSignature.Checked, DocumentCategory, DocumentSubCategory);
         }

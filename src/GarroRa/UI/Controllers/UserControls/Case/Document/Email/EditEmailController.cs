@@ -157,7 +157,8 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
             //Automatically send email invoice if provided
             if (emailInvoice != null && emailInvoice == true)
             {
-                // The automatic send passes openInOutlook as true, so it takes the ShowEmail path.
+                // The automatic send passes openInOutlook as true, so the form stays open after
+                // ShowEmail.
                 OutlookSyncClicked(
                     _iContract.EmailMainRecipient,
                     _iContract.EmailCopyRecipient,
@@ -952,23 +953,22 @@ namespace GarroRa.UI.Controllers.UserControls.Case.Document.Email {
             _outlook = OutlookFactory.GetOutlook();
             bool isEmailDisplayed = false;
             if (_outlook != null) {
-                if (openInOutlook) {
-                    try {
-                        _outlook.ShowEmail(newEmail, withSignature);
-                    } catch(System.Exception ex) {
-                        // Only an exception of exactly type COMException with this one error code
-                        // is shown as a message. Any other exception is rethrown.
-                        if(ex.GetType().ToString().Equals("System.Runtime.InteropServices.COMException", StringComparison.CurrentCultureIgnoreCase)) {
-                            if(((System.Runtime.InteropServices.COMException)ex).ErrorCode.Equals(-2147467259)) {
-                                _iContract.ShowMessage(ex.Message);
-                            } else {
-                                throw ex;
-                            }
+                try {
+                    _outlook.ShowEmail(newEmail, withSignature);
+                    isEmailDisplayed = true;
+                } catch(System.Exception ex) {
+                    // Only an exception of exactly type COMException with this one error code
+                    // is shown as a message. Any other exception is rethrown.
+                    if(ex.GetType().ToString().Equals("System.Runtime.InteropServices.COMException", StringComparison.CurrentCultureIgnoreCase)) {
+                        if(((System.Runtime.InteropServices.COMException)ex).ErrorCode.Equals(-2147467259)) {
+                            _iContract.ShowMessage(ex.Message);
                         } else {
                             throw ex;
                         }
-                    }                    
-                }
+                    } else {
+                        throw ex;
+                    }
+                }                    
 
                 _outlook = null;
             }
