@@ -156,5 +156,24 @@ namespace GarroRa.Tests
             fileName.Text = "remit.txt";
             Assert.Equal("remit.txt", accounts.RemittanceSettings.FilenameOut);
         }
+
+        // A group box that its maximum size holds short of the height asked for stops there: let
+        // grow a second later, it keeps its height.
+        [Fact]
+        public void GroupBoxHeldShortOfItsTargetHeightStopsGrowing()
+        {
+            var box = new ProGroupBox(new System.ComponentModel.Container()) { Height = 100, MaximumSize = new System.Drawing.Size(0, 101) };
+            var form = new Form();
+            form.Controls.Add(box);
+            form.Show();
+            Action<int> pump = ms => { for (DateTime end = DateTime.Now.AddMilliseconds(ms); DateTime.Now < end; System.Threading.Thread.Sleep(10)) Application.DoEvents(); };
+
+            box.ChangeHeight(105);
+            pump(1000);
+            box.MaximumSize = System.Drawing.Size.Empty;
+            pump(1000);
+
+            Assert.Equal(101, box.Height);
+        }
     }
 }

@@ -115,9 +115,9 @@ namespace RalriTia.WinForm.Components
         /// <param name="height">Die Zielhöhe.</param>
         public void ChangeHeight(int height)
         {
-            // Each call starts its own thread and returns at once. The target height is passed
-            // boxed as an object.
-            new Thread(new ParameterizedThreadStart(IncrementHeigt)).Start(height);
+            // Each call starts its own background thread and returns at once. The target height is
+            // passed boxed as an object.
+            new Thread(new ParameterizedThreadStart(IncrementHeigt)) { IsBackground = true }.Start(height);
         }
 
         private void IncrementHeigt(object height)
@@ -129,7 +129,8 @@ namespace RalriTia.WinForm.Components
             }
 
             // The direction is fixed once from the starting height. Each step then moves one pixel
-            // toward the target, and an equal height means no steps at all.
+            // toward the target, and an equal height means no steps at all. A step that leaves the
+            // height unchanged (a docked or size-limited box) ends the steps short of the target.
             bool positive = false;
             if (this.Height < (int)height)
             {
@@ -141,6 +142,7 @@ namespace RalriTia.WinForm.Components
                 // Each pixel waits 155 ms. Growing from 100 to 120 takes 20 steps, about 3.1
                 // seconds.
                 Thread.Sleep(155);
+                int lastHeight = this.Height;
                 if (positive)
                 {
                     this.Height++;
@@ -148,6 +150,10 @@ namespace RalriTia.WinForm.Components
                 else
                 {
                     this.Height--;
+                }
+                if (this.Height == lastHeight)
+                {
+                    return;
                 }
             }
         }
