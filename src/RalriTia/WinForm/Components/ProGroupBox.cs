@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Threading;
 
@@ -143,13 +144,22 @@ namespace RalriTia.WinForm.Components
                 // seconds.
                 Thread.Sleep(155);
                 int lastHeight = this.Height;
-                if (positive)
+                try
                 {
-                    this.Height++;
+                    // The height is set on the box's own thread. Once the box has no window to do
+                    // that on (e.g. its form was closed), the steps end.
+                    if (positive)
+                    {
+                        this.Invoke(new Action(() => this.Height++));
+                    }
+                    else
+                    {
+                        this.Invoke(new Action(() => this.Height--));
+                    }
                 }
-                else
+                catch (InvalidOperationException)
                 {
-                    this.Height--;
+                    return;
                 }
                 if (this.Height == lastHeight)
                 {
