@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Threading;
 
@@ -115,9 +116,9 @@ namespace RalriTia.WinForm.Components
         /// <param name="height">Die Zielhöhe.</param>
         public void ChangeHeight(int height)
         {
-            // Each call starts its own thread and returns at once. The target height is passed
-            // boxed as an object.
-            new Thread(new ParameterizedThreadStart(IncrementHeigt)).Start(height);
+            // Each call starts its own background thread and returns at once. The target height is
+            // passed boxed as an object.
+            new Thread(new ParameterizedThreadStart(IncrementHeigt)) { IsBackground = true }.Start(height);
         }
 
         private void IncrementHeigt(object height)
@@ -129,7 +130,8 @@ namespace RalriTia.WinForm.Components
             }
 
             // The direction is fixed once from the starting height. Each step then moves one pixel
-            // toward the target, and an equal height means no steps at all.
+            // toward the target, and an equal height means no steps at all. A step that leaves the
+            // height unchanged (a docked or size-limited box) ends the steps short of the target.
             bool positive = false;
             if (this.Height < (int)height)
             {
@@ -141,13 +143,27 @@ namespace RalriTia.WinForm.Components
                 // Each pixel waits 155 ms. Growing from 100 to 120 takes 20 steps, about 3.1
                 // seconds.
                 Thread.Sleep(155);
-                if (positive)
+                int lastHeight = this.Height;
+                try
                 {
-                    this.Height++;
+                    // The height is set on the box's own thread. Once the box has no window to do
+                    // that on (e.g. its form was closed), the steps end.
+                    if (positive)
+                    {
+                        this.Invoke(new Action(() => this.Height++));
+                    }
+                    else
+                    {
+                        this.Invoke(new Action(() => this.Height--));
+                    }
                 }
-                else
+                catch (InvalidOperationException)
                 {
-                    this.Height--;
+                    return;
+                }
+                if (this.Height == lastHeight)
+                {
+                    return;
                 }
             }
         }
