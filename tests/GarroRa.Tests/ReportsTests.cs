@@ -691,6 +691,33 @@ namespace GarroRa.Tests
             }
         }
 
+        // A generic report's Sak whose FKey names its Faktura: the case picked narrows the invoice search to that case.
+        [Fact]
+        public void GenericReportCasePickedNarrowsItsInvoiceSearchToTheCase()
+        {
+            using (System.Windows.Forms.Form screen = GenericReportWith("uniqueidentifier;SubType:case;FKey:Invoice", "uniqueidentifier;SubType:outgoinginvoice"))
+            {
+                ((NorraVel.WinUI.Components.Search.CaseSearchTextBox)screen.Controls.Find("input_Case", true).Single()).Id = SeedCase;
+                Assert.Equal(SeedCase, ((NorraVel.WinUI.Components.Search.InvoiceSearchTextBox)screen.Controls.Find("input_Invoice", true).Single()).CaseId);
+            }
+        }
+
+        /// <summary>
+        /// The window of the generic report R62 with a Sak (input_Case) and a Faktura (input_Invoice) of the types
+        /// <paramref name="caseType"/> and <paramref name="invoiceType"/> added to its criteria.
+        /// </summary>
+        private static System.Windows.Forms.Form GenericReportWith(string caseType, string invoiceType)
+        {
+            Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
+            new GarroRa.UI.Controllers.UserControls.Finance.Reports.GenericReportController();
+            System.Windows.Forms.Form screen = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("GenericReportUC", true).Any());
+            var report = (GarroRa.WinUI.UserControls.Finance.Reports.GenericReportUC)screen.Controls.Find("GenericReportUC", true).Single();
+            report.Controller.GenericReport.GenericReportParameters.Add(new Zentezo.Server.Communication.Data.Contracts.Reports.Financial.GenericReportParameterBE { Name = "Case", NameLanguage = "Sak", Type = caseType, Length = 100, Order = 2, PosRow = 1 });
+            report.Controller.GenericReport.GenericReportParameters.Add(new Zentezo.Server.Communication.Data.Contracts.Reports.Financial.GenericReportParameterBE { Name = "Invoice", NameLanguage = "Faktura", Type = invoiceType, Length = 100, Order = 3, PosRow = 2 });
+            report.SetGenericReport();
+            return screen;
+        }
+
         // Dag Lund ▸ Send melding: a click on the first row (advokat), shown selected as the list opens,
         // selects it, so Send melding opens the Ny melding form (it did nothing: the row was not in Selected.Rows).
         [Fact]

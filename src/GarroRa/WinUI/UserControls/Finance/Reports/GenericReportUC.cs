@@ -1038,7 +1038,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
         }
 
         /// <summary>
-        /// When a case is picked, narrows the contact search named by FKey to that case.
+        /// When a case is picked, narrows the contact or invoice search named by FKey to that case.
         /// </summary>
         private void srchCase_AfterItemChanged(object sender, EventArgs e)
         {
@@ -1059,7 +1059,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
                         }
                         if (control != null && (control.GetType()?.Name?.Equals("InvoiceSearchTextBox", StringComparison.CurrentCultureIgnoreCase)) == true)
                         {
-                            ((InvoiceSearchTextBox)control).ContactId = ((ContactSearchTextBox)sender).Id;
+                            ((InvoiceSearchTextBox)control).CaseId = ((CaseSearchTextBox)sender).Id;
                         }
                     }
                 }
