@@ -702,6 +702,19 @@ namespace GarroRa.Tests
             }
         }
 
+        // A generic report's Faktura whose FKey names its Sak: an invoice is picked like any other.
+        [Fact]
+        public void GenericReportInvoiceWithAnFKeyIsPicked()
+        {
+            Guid invoice = new Guid("5eed0000-0000-0000-0019-000000000033");
+            using (System.Windows.Forms.Form screen = GenericReportWith("uniqueidentifier;SubType:case", "uniqueidentifier;SubType:outgoinginvoice;FKey:Case"))
+            {
+                var input = (NorraVel.WinUI.Components.Search.InvoiceSearchTextBox)screen.Controls.Find("input_Invoice", true).Single();
+                input.Id = invoice;
+                Assert.Equal(invoice, input.Id);
+            }
+        }
+
         /// <summary>
         /// The window of the generic report R62 with a Sak (input_Case) and a Faktura (input_Invoice) of the types
         /// <paramref name="caseType"/> and <paramref name="invoiceType"/> added to its criteria.

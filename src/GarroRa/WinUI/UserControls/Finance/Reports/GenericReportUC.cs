@@ -1039,10 +1039,11 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
 
         /// <summary>
         /// When a case is picked, narrows the contact or invoice search named by FKey to that case.
+        /// An invoice picked in an invoice search with an FKey changes nothing.
         /// </summary>
         private void srchCase_AfterItemChanged(object sender, EventArgs e)
         {
-            string parameterName = ((Control)(CaseSearchTextBox)sender)?.Name?.Split('_')?[1];
+            string parameterName = ((Control)(sender as CaseSearchTextBox))?.Name?.Split('_')?[1];
             if (!string.IsNullOrEmpty(parameterName))
             {
                 GenericReportParameterBE parameter = this.Controller.GenericReport.GenericReportParameters.Find(p => p.Name.Equals(parameterName, StringComparison.CurrentCultureIgnoreCase));
