@@ -475,6 +475,25 @@ namespace GarroRa.Tests
             card.FindForm()?.Dispose();
         }
 
+        // A cost type's card with a ledger and an Mva-type chosen refuses an empty Hovedbokskonto.
+        [Fact]
+        public void CostTypeWithALedgerAndAVatTypeRefusesAnEmptyMasterAccount()
+        {
+            var card = new GarroRa.WinUI.UserControls.Case.Debit.Registers.EditCostRegistrationTypeUC();
+            _view.Setup(v => v.CostRegistrationTypeEdit()).Returns(card);
+            new EditCostRegistrationTypeController(new CostRegistrationTypeBE { Id = new Guid("5eed0000-0000-0000-0026-000000000001") });
+            ((ProCombo)card.Controls.Find("cboAccounts", true).Single()).Value = NorraVelontext.Accounts.Id;
+            ((ProGridCombo)card.Controls.Find("_cboValueAddedTaxType", true).Single()).Value = new Guid("7ad73727-98f1-4d61-94b6-018d2575bfad");
+            ((NorraVel.WinUI.Components.Search.AccountsAccountSearchTextBox)card.Controls.Find("srchMasterAccount", true).Single()).Id = null;
+            // The refusal is listed in a modal message box: the timer closes it.
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) => Application.OpenForms.OfType<ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)?.Close();
+            answer.Start();
+            var result = card.ValidateUserdata();
+            answer.Dispose();
+            Assert.False(result.Ok, result.Message);
+        }
+
         // A list set to fill its width (Kostnadstyper, ResizeAllColumns) and one that stretches its last column
         // (the cost main groups, ExtendLastColumn) end their last column at the grid's right edge with no bar,
         // widened and narrowed again.

@@ -308,6 +308,9 @@ namespace GarroRa.WinUI.UserControls.Case.Debit.Registers
         private void ValidateMasterAccount()
         {
             var vs = new ValidationSettings(_validator, srchMasterAccount);
+            // These settings replace the required rule ValidateUserdata sets when a ledger and a VAT
+            // type are chosen, so they keep it: an empty account then fails too.
+            vs.IsRequired = cboAccounts.Value != null && _cboValueAddedTaxType.Value != null;
             // Values up to and including 2999 fail. For example, 3000 passes and 2999 does not.
             vs.Condition = new OperatorCondition(ConditionOperator.GreaterThan, 2999, false, typeof(int));
             vs.NotificationSettings.Text = CaseResource.ValidationAccountNumberMustBeResultAccountText;
