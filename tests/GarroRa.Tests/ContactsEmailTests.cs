@@ -94,6 +94,38 @@ namespace GarroRa.Tests
             Assert.Contains(Search("Testmann"), c => c.Id == card.CurrentElementCopy.Id && c.Number == card.CurrentElementCopy.Number);
         }
 
+        // The ledger's owner opened at a tab (as the e-mail card's contact link opens it) by a user
+        // with only Se on Hovedregnskap: postering, kontoplan is refused with the card's message.
+        [Fact]
+        public void LedgerOwnerOpenedAtATabWithoutLedgerRightsIsRefused()
+        {
+            var right = NorraVelontext.User.UserRights.Single(r => r.UserAreaId == DataIdentificator.UserArea.HovedregnskapPosteringKontoplanRegnskap);
+            Guid held = right.UserRightTypeId;
+            right.UserRightTypeId = DataIdentificator.UserRightType.Se;
+            string shown = null;
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (box == null)
+                    return;
+                shown = string.Join("\n", All(box).Select(c => c.Text));
+                All(box).OfType<Button>().First().PerformClick();
+            };
+            answer.Start();
+            try
+            {
+                new EditContactController(NorraVelontext.Accounts.AccountsOwnerId, "tabAddressTlf", "txtEmail");
+            }
+            finally
+            {
+                answer.Dispose();
+                right.UserRightTypeId = held;
+            }
+
+            Assert.Contains("eier et regnskap", shown);
+        }
+
         // A new company whose name is emptied is refused by the card's check before its
         // save (the check EditBaseForm's Lagre runs), with the name's message in a message box.
         [Fact]

@@ -116,7 +116,8 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 		}
 
 		/// <summary>
-		/// GotoTab runs after initialisation, when the view and its tabs exist.
+		/// GotoTab runs after initialisation, when the view and its tabs exist; a contact refused
+		/// by CheckUserRights has no view left, and no tab is gone to.
 		/// </summary>
 		public EditContactController(Guid id, string tabKey, string controlKey)
 		{
@@ -124,7 +125,7 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 			ContactBE contactBE = _contactSA.Get(id);
 
 			InitializeController(contactBE, string.Empty);
-			_iContract.GotoTab(tabKey, controlKey);
+			_iContract?.GotoTab(tabKey, controlKey);
 		}
 
 		public EditContactController(string nameSuggestion, Guid? contactSectorId = null)
