@@ -1185,6 +1185,42 @@ namespace GarroRa.Tests
             card().Save();
             Assert.Equal(new[] { "Beholdes" }, Contacts.Get(contact.Id).ContactNotes.Select(n => n.Note));
         }
+
+        // Rediger on one own note, Slett on the other, then Oppdater: the text goes to the note picked
+        // for editing, which is stored after Lagre.
+        [Fact]
+        public void NoteEditedThenOtherDeletedTakesTheUpdate()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Notat Rediger AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact = Contacts.Save(contact);
+            Func<EditContactUC> card = () => Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            new EditContactController(contact.Id);
+            var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)card().Controls.Find("tabContact", true).Single();
+            tabs.SelectedTab = tabs.Tabs["tabNotes"];
+            foreach (string note in new[] { "Rettes", "Slettes" })
+            {
+                card().Controls.Find("txtNote", true).Single().Text = note;
+                card().Controls.Find("btnAdd", true).OfType<Button>().Single().PerformClick();
+            }
+            Application.DoEvents();
+            DataGridView view = ((Infragistics.Win.UltraWinGrid.UltraGrid)card().Controls.Find("gridNotes", true).Single()).Controls.OfType<DataGridView>().Single();
+            foreach (var button in new[] { Tuple.Create("btnEditNote", 0), Tuple.Create("btnDeleteNote", 1) })
+            {
+                Rectangle cell = view.GetCellDisplayRectangle(view.Columns[button.Item1].Index, button.Item2, false);
+                foreach (int message in new[] { 0x201, 0x202 })
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(view, new object[] { Message.Create(view.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)((cell.Y + cell.Height / 2) << 16 | cell.X + cell.Width / 2)) });
+                Application.DoEvents();
+            }
+            card().Controls.Find("txtNote", true).Single().Text = "Rettet";
+            card().Controls.Find("btnAdd", true).OfType<Button>().Single().PerformClick();
+            card().Save();
+            card().FindForm().Dispose();
+
+            Assert.Equal(new[] { "Rettet" }, Contacts.Get(contact.Id).ContactNotes.Select(n => n.Note));
+        }
     
         // Kontakt 2201 ▸ Regnskap ▸ Inngående fakturaer, clicked as the user does: "Vis alle fakturaer"
         // lies inside its page and not under the grid, also with the card widened; ticked, it lists the paid BB-490.

@@ -86,12 +86,12 @@ namespace GarroRa.WinUI.UserControls.Contact.Edit
         private void gridNotes_ClickCellButton(object sender, Infragistics.Win.UltraWinGrid.CellEventArgs e)
         {
             ContactNotesBE currentRecord = e.Cell.Row.ListObject as ContactNotesBE;
-            _currentNoteRowIndex = _contactNotes.IndexOf(currentRecord);
             if (currentRecord != null)
             {
                 switch (e.Cell.Column.Key)
                 {
                     case "btnEditNote": //edit
+                        _currentNoteRowIndex = _contactNotes.IndexOf(currentRecord);
                         txtNote.Text = currentRecord.Note;
 
                         btnAdd.Text = ContactResource.Update;
