@@ -94,6 +94,20 @@ namespace GarroRa.Tests
             Assert.Contains(Search("Testmann"), c => c.Id == card.CurrentElementCopy.Id && c.Number == card.CurrentElementCopy.Number);
         }
 
+        // Lagre on a new contact's card makes the saved contact the card's own: no longer new, and
+        // with the number it was given.
+        [Fact]
+        public void NewContactSavedOnItsCardIsTheCardsContact()
+        {
+            EditContactController card = new EditContactController("per testmann", DataIdentificator.ContactSector.Person);
+            card.CurrentElementCopy.FirstName = "Per";
+            card.CurrentElementCopy.LastName = "Testmann";
+            card.SaveClicked();
+
+            Assert.False(card.CurrentElement.IsNew);
+            Assert.Equal(card.CurrentElementCopy.Number, card.CurrentElement.Number);
+        }
+
         // The ledger's owner opened at a tab (as the e-mail card's contact link opens it) by a user
         // with only Se on Hovedregnskap: postering, kontoplan is refused with the card's message.
         [Fact]

@@ -529,11 +529,11 @@ namespace GarroRa.UI.Controllers.UserControls.Contact
 				// Captured before saving, because the saved element is no longer new. Controllers
 				// that need a contact Id are created only after the first save.
 				bool isNewFormOpening = CurrentElement.IsNew;
-				// Edits live in the copy. They are merged into CurrentElement, saved, and the copy
-				// is rebuilt from the returned contact.
+				// Edits live in the copy. They are merged into CurrentElement and saved; the returned
+				// contact becomes CurrentElement and the copy is rebuilt from it.
 				MergeUtility.Merge(CurrentElementCopy, CurrentElement);
-				ContactBE contactBE = _contactSA.Save(CurrentElement);
-				CurrentElementCopy = contactBE.Copy();
+				CurrentElement = _contactSA.Save(CurrentElement);
+				CurrentElementCopy = CurrentElement.Copy();
 
                 _iContract.ShowDeleteToolButton = true;
                 _iContract.ContactNumber = CurrentElement.Number.ToString();//Show contact number if it's new contact.
