@@ -4569,12 +4569,13 @@ namespace ZentezoServer
         }
 
         // A party comes with its contact's Ansvarlig as it is now (the user the contact's
-        // ResponsibleUserId names): his name, initials and his own contact, which the Roller button opens
-        // for a saved case (ResponsibleUserId) and the Hvitvaskingsliste filters on (ResponsibleUserContactId).
+        // ResponsibleUserId names): his user id (ResponsibleUserId, as the contact holds it), his name,
+        // initials and his own contact, which the Hvitvaskingsliste filters on (ResponsibleUserContactId).
         private static CaseContactBE WithResponsibleUser(ContractStore store, CaseContactBE party)
         {
             UserLimitedBE user = UserOf(store, Stored<ContactBE>(store).Where(c => c.Id == party.ContactId).Select(c => c.ResponsibleUserId).FirstOrDefault());
-            party.ResponsibleUserId = party.ResponsibleUserContactId = user?.ContactId;
+            party.ResponsibleUserId = user?.Id;
+            party.ResponsibleUserContactId = user?.ContactId;
             party.ResponsibleUserFullName = user?.FullName;
             party.ResponsibleUserInitials = user?.Shortform;
             return party;

@@ -529,15 +529,15 @@ namespace GarroRa.UI.Controllers.UserControls.Case
         /// </summary>
         public void OpenClientResponsible()
         {
-            // Deleted main-client rows are included. A saved case opens the responsible user id; a
-            // new case opens the responsible user's contact id, and only when both ids are set.
+            // Deleted main-client rows are included. A saved case opens the contact of the responsible
+            // user; a new case opens the responsible user's contact id, and only when both ids are set.
             foreach (CaseContactBE caseContact in this.CaseController.CurrentElement.CaseContacts.Where(caseContact => caseContact.RoleTypeId == DataIdentificator.RoleType.KlientHovedadressat))
             {
                 if (!this.CaseController.CurrentElement.IsNew)
                 {
                     if (!caseContact.ResponsibleUserId.IsNullOrDefault())
                     {
-                        new EditContactController(caseContact.ResponsibleUserId.GetValueOrDefault());
+                        new EditContactController(_contactSA.GetByUserId(caseContact.ResponsibleUserId.GetValueOrDefault()).Id);
                     }
                 }
                 else
