@@ -94,6 +94,52 @@ namespace GarroRa.Tests
             Assert.Contains(Search("Testmann"), c => c.Id == card.CurrentElementCopy.Id && c.Number == card.CurrentElementCopy.Number);
         }
 
+        // Lagre on a new contact's card makes the saved contact the card's own: no longer new, and
+        // with the number it was given.
+        [Fact]
+        public void NewContactSavedOnItsCardIsTheCardsContact()
+        {
+            EditContactController card = new EditContactController("per testmann", DataIdentificator.ContactSector.Person);
+            card.CurrentElementCopy.FirstName = "Per";
+            card.CurrentElementCopy.LastName = "Testmann";
+            card.SaveClicked();
+
+            Assert.False(card.CurrentElement.IsNew);
+            Assert.Equal(card.CurrentElementCopy.Number, card.CurrentElement.Number);
+        }
+
+        // The ledger's owner opened at a tab (as the e-mail card's contact link opens it) by a user
+        // with only Se on Hovedregnskap: postering, kontoplan is refused with the card's message.
+        [Fact]
+        public void LedgerOwnerOpenedAtATabWithoutLedgerRightsIsRefused()
+        {
+            var right = NorraVelontext.User.UserRights.Single(r => r.UserAreaId == DataIdentificator.UserArea.HovedregnskapPosteringKontoplanRegnskap);
+            Guid held = right.UserRightTypeId;
+            right.UserRightTypeId = DataIdentificator.UserRightType.Se;
+            string shown = null;
+            var answer = new System.Windows.Forms.Timer { Interval = 100 };
+            answer.Tick += (s, e) =>
+            {
+                Form box = Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().FirstOrDefault(d => d.Visible);
+                if (box == null)
+                    return;
+                shown = string.Join("\n", All(box).Select(c => c.Text));
+                All(box).OfType<Button>().First().PerformClick();
+            };
+            answer.Start();
+            try
+            {
+                new EditContactController(NorraVelontext.Accounts.AccountsOwnerId, "tabAddressTlf", "txtEmail");
+            }
+            finally
+            {
+                answer.Dispose();
+                right.UserRightTypeId = held;
+            }
+
+            Assert.Contains("eier et regnskap", shown);
+        }
+
         // A new company whose name is emptied is refused by the card's check before its
         // save (the check EditBaseForm's Lagre runs), with the name's message in a message box.
         [Fact]
@@ -1168,6 +1214,42 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { "Beholdes" }, view.Rows.Cast<DataGridViewRow>().Where(r => r.Visible).Select(r => r.Cells[view.Columns["Note"].Index].FormattedValue));
             card().Save();
             Assert.Equal(new[] { "Beholdes" }, Contacts.Get(contact.Id).ContactNotes.Select(n => n.Note));
+        }
+
+        // Rediger on one own note, Slett on the other, then Oppdater: the text goes to the note picked
+        // for editing, which is stored after Lagre.
+        [Fact]
+        public void NoteEditedThenOtherDeletedTakesTheUpdate()
+        {
+            ContactBE contact = Contacts.New();
+            contact.Name = "Notat Rediger AS";
+            contact.ContactSectorId = DataIdentificator.ContactSector.Naring;
+            contact = Contacts.Save(contact);
+            Func<EditContactUC> card = () => Application.OpenForms.Cast<Form>().SelectMany(All).OfType<EditContactUC>().Last();
+            new EditContactController(contact.Id);
+            var tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)card().Controls.Find("tabContact", true).Single();
+            tabs.SelectedTab = tabs.Tabs["tabNotes"];
+            foreach (string note in new[] { "Rettes", "Slettes" })
+            {
+                card().Controls.Find("txtNote", true).Single().Text = note;
+                card().Controls.Find("btnAdd", true).OfType<Button>().Single().PerformClick();
+            }
+            Application.DoEvents();
+            DataGridView view = ((Infragistics.Win.UltraWinGrid.UltraGrid)card().Controls.Find("gridNotes", true).Single()).Controls.OfType<DataGridView>().Single();
+            foreach (var button in new[] { Tuple.Create("btnEditNote", 0), Tuple.Create("btnDeleteNote", 1) })
+            {
+                Rectangle cell = view.GetCellDisplayRectangle(view.Columns[button.Item1].Index, button.Item2, false);
+                foreach (int message in new[] { 0x201, 0x202 })
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(view, new object[] { Message.Create(view.Handle, message, (IntPtr)(message == 0x201 ? 1 : 0), (IntPtr)((cell.Y + cell.Height / 2) << 16 | cell.X + cell.Width / 2)) });
+                Application.DoEvents();
+            }
+            card().Controls.Find("txtNote", true).Single().Text = "Rettet";
+            card().Controls.Find("btnAdd", true).OfType<Button>().Single().PerformClick();
+            card().Save();
+            card().FindForm().Dispose();
+
+            Assert.Equal(new[] { "Rettet" }, Contacts.Get(contact.Id).ContactNotes.Select(n => n.Note));
         }
     
         // Kontakt 2201 ▸ Regnskap ▸ Inngående fakturaer, clicked as the user does: "Vis alle fakturaer"
