@@ -475,23 +475,30 @@ namespace GarroRa.Tests
             card.FindForm()?.Dispose();
         }
 
-        // A cost type's card with a ledger and an Mva-type chosen refuses an empty Hovedbokskonto.
+        // A cost type's card and a fee type's card with a ledger and an Mva-type chosen refuse an
+        // empty Hovedbokskonto.
         [Fact]
-        public void CostTypeWithALedgerAndAVatTypeRefusesAnEmptyMasterAccount()
+        public void CostAndFeeTypesWithALedgerAndAVatTypeRefuseAnEmptyMasterAccount()
         {
-            var card = new GarroRa.WinUI.UserControls.Case.Debit.Registers.EditCostRegistrationTypeUC();
-            _view.Setup(v => v.CostRegistrationTypeEdit()).Returns(card);
+            var costCard = new GarroRa.WinUI.UserControls.Case.Debit.Registers.EditCostRegistrationTypeUC();
+            _view.Setup(v => v.CostRegistrationTypeEdit()).Returns(costCard);
             new EditCostRegistrationTypeController(new CostRegistrationTypeBE { Id = new Guid("5eed0000-0000-0000-0026-000000000001") });
-            ((ProCombo)card.Controls.Find("cboAccounts", true).Single()).Value = NorraVelontext.Accounts.Id;
-            ((ProGridCombo)card.Controls.Find("_cboValueAddedTaxType", true).Single()).Value = new Guid("7ad73727-98f1-4d61-94b6-018d2575bfad");
-            ((NorraVel.WinUI.Components.Search.AccountsAccountSearchTextBox)card.Controls.Find("srchMasterAccount", true).Single()).Id = null;
-            // The refusal is listed in a modal message box: the timer closes it.
-            var answer = new System.Windows.Forms.Timer { Interval = 100 };
-            answer.Tick += (s, e) => Application.OpenForms.OfType<ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)?.Close();
-            answer.Start();
-            var result = card.ValidateUserdata();
-            answer.Dispose();
-            Assert.False(result.Ok, result.Message);
+            var feeCard = new GarroRa.WinUI.UserControls.Case.Debit.Registers.EditHourRegistrationTypeUC();
+            _view.Setup(v => v.HourRegistrationTypeEdit()).Returns(feeCard);
+            new EditHourRegistrationTypeController(new HourRegistrationTypeBE { Id = new Guid("5eed0000-0000-0000-0025-000000000002") });
+            foreach (var (card, vatCombo) in new (GarroRa.WinUI.UserControls.Base.EditBaseUserControl, string)[] { (costCard, "_cboValueAddedTaxType"), (feeCard, "_cboValueAddedTaxTypes") })
+            {
+                ((ProCombo)card.Controls.Find("cboAccounts", true).Single()).Value = NorraVelontext.Accounts.Id;
+                ((ProGridCombo)card.Controls.Find(vatCombo, true).Single()).Value = new Guid("7ad73727-98f1-4d61-94b6-018d2575bfad");
+                ((NorraVel.WinUI.Components.Search.AccountsAccountSearchTextBox)card.Controls.Find("srchMasterAccount", true).Single()).Id = null;
+                // The refusal is listed in a modal message box: the timer closes it.
+                var answer = new System.Windows.Forms.Timer { Interval = 100 };
+                answer.Tick += (s, e) => Application.OpenForms.OfType<ProMessageBoxDialog>().FirstOrDefault(d => d.Visible)?.Close();
+                answer.Start();
+                var result = card.ValidateUserdata();
+                answer.Dispose();
+                Assert.False(result.Ok, card.Name + ": " + result.Message);
+            }
         }
 
         // A list set to fill its width (Kostnadstyper, ResizeAllColumns) and one that stretches its last column

@@ -288,6 +288,9 @@ namespace GarroRa.WinUI.UserControls.Case.Debit.Registers
         {
             var condition = new Infragistics.Win.OperatorCondition(Infragistics.Win.ConditionOperator.GreaterThan, 2999, false, typeof(int));
             var validationSetting = new Infragistics.Win.Misc.ValidationSettings(_validator, srchMasterAccount);
+            // These settings replace the required rule ValidateUserdata sets when a ledger and a VAT
+            // type are chosen, so they keep it: an empty account then fails too.
+            validationSetting.IsRequired = cboAccounts.Value != null && _cboValueAddedTaxTypes.Value != null;
             validationSetting.Condition = condition;
             validationSetting.NotificationSettings.Text = CaseResource.ValidationAccountNumberMustBeResultAccountText;
             _validator.SetValidationSettings(srchMasterAccount, validationSetting);
