@@ -395,7 +395,9 @@ namespace GarroRa.Tests
                     {
                         if (opened == 0)
                             assessment.SaveClicked();
-                        Assert.InRange(DateTime.Parse(Part<System.Windows.Forms.Control>(card, "txtLastChangedDate").Text), DateTime.Now.AddMinutes(-1), DateTime.Now);
+                        // The card shows the time to the minute, so the saved minute's start can lie up to
+                        // two minutes back once a minute has turned since the save.
+                        Assert.InRange(DateTime.Parse(Part<System.Windows.Forms.Control>(card, "txtLastChangedDate").Text), DateTime.Now.AddMinutes(-2), DateTime.Now);
                         Assert.Equal("Dag Lund", Part<System.Windows.Forms.Control>(card, "lblChangedBy").Text);
                     }
                 }
