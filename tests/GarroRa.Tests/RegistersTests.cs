@@ -911,6 +911,10 @@ namespace GarroRa.Tests
             var first = open();
             Items(first.FindForm()).First(i => i.Text == "Lagre").PerformClick();
             ((ProGridCombo)first.Controls.Find("_cboValueAddedTaxTypes", true).Single()).Value = DataIdentificator.ValueAddedTaxType.UtgaaendeMvaAlminneligSats;
+            // With the ledger and an Mva-type chosen, a Hovedbokskonto is required.
+            var account = (NorraVel.WinUI.Components.Search.AccountsAccountSearchTextBox)first.Controls.Find("srchMasterAccount", true).Single();
+            account.Text = "3200";
+            account.TrySingleSearch();
             Items(first.FindForm()).First(i => i.Text == "Lagre").PerformClick();
             Assert.Equal(DataIdentificator.ValueAddedTaxType.UtgaaendeMvaAlminneligSats, ((ProGridCombo)open().Controls.Find("_cboValueAddedTaxTypes", true).Single()).Value);
         }
