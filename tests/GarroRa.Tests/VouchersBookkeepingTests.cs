@@ -581,6 +581,34 @@ namespace GarroRa.Tests
             Assert.Equal(new[] { voucher(posted[1]) }, listed("VS", posted[1].VoucherNumber));
         }
 
+        // A voucher posted with two files, the second of 2 GB, too large to store: "Feil" is shown, and the screen
+        // moves on to the next voucher with only the file not stored left (it kept the lines and both files, so a
+        // second Poster stored the voucher and the first file again).
+        [Fact]
+        public void FileFailingAfterThePostingsWereSavedMovesOnToTheNextVoucher()
+        {
+            NorraVelontext.Accounts = new AccountsSA(ServiceInfo.ActiveConnection).Get(Ledger);
+            Create.View = new FormCreator { MainForm = new Mock<IStartupFormContract>().Object };
+            string[] files = { System.IO.Path.GetTempFileName(), System.IO.Path.GetTempFileName() };
+            using (var large = System.IO.File.OpenWrite(files[1]))
+                large.SetLength(1L << 31);
+            using (EditVouchersController vouchers = new EditVouchersController())
+            using (Form screen = Application.OpenForms.Cast<Form>().Last())
+            using (Timer answer = new Timer { Interval = 100 })
+            {
+                ((Infragistics.Win.UltraWinGrid.UltraCombo)screen.Controls.Find("_gcboVoucherSeries", true).Single()).Value = new Guid("5eed0000-0000-0000-0014-000000000001");
+                vouchers.FilePaths.AddRange(files);
+                foreach (Tuple<Guid, decimal> line in new[] { Tuple.Create(Office, 410m), Tuple.Create(Bank, -410m) })
+                    vouchers.AddNewAccountsEntry(line.Item1, null, null, null, null, null, null, null, null, null, line.Item2, "Bilag med tapt fil", null, null, null, null, null, null, null);
+                answer.Tick += (s, e) => Application.OpenForms.OfType<RalriTia.WinForm.Forms.ProMessageBoxDialog>().Where(d => d.Visible).ToList().ForEach(d => d.Close());
+                answer.Start();
+                vouchers.PostEntriesClicked();
+                Assert.Empty(vouchers.PostingEntries);
+                Assert.Equal(new[] { files[1] }, vouchers.FilePaths);
+            }
+            System.IO.File.Delete(files[1]);
+        }
+
         // Bilagsregistrering, 3200 with MVA kode 3 (25 %): -1 250 gross gives 3200 -1 000,00 and its VAT
         // line 2700 -250,00 in one chain; -1 000 net gives 3200 -1 000,00 and 2700 -250,00 on top (the line came alone).
         [Fact]

@@ -1156,6 +1156,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
                 }
 
 
+                bool posted = false;
                 try
                 {
                     // Documents are stored only after SaveList returns, and they are keyed by the
@@ -1163,6 +1164,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
                     // becomes the document title. If SaveList throws, the attachments stay in
                     // FilePaths.
                     _accountsEntrySA.SaveList(PostingEntries);
+                    posted = true;
                     if (PostingEntries.Count > 0)
                         SaveDocuments(PostingEntries[0].AccountsId, PostingEntries[0].VoucherSeriesId, PostingEntries[0].VoucherNumber.Value, PostingEntries[0].FinancialYear, PostingEntries[0].Description);
                 }
@@ -1172,7 +1174,10 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
                     // is shown as it is.
                     string msg = ex.Message.Split(new string[] { "\n", "\r\n" }, StringSplitOptions.RemoveEmptyEntries).Length != 0 ? ex.Message.Split(new string[] { "\n", "\r\n" }, StringSplitOptions.RemoveEmptyEntries)[0] : ex.Message;
                     _contract.ShowWarningMessage("Feil", msg);
-                    return;
+                    // Once the postings are saved, a failure storing a document still moves on to
+                    // the next voucher, so the saved postings are not posted again.
+                    if (!posted)
+                        return;
                 }
 
                 // When finish has a subscriber, the screen is reset and the report is then shown
@@ -2311,7 +2316,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
         /// </summary>
         public void SaveDocuments(Guid accountsId, Guid voucherSeriesId, int voucherNumber, int financialYear, string title)
         {
-            foreach (var fp in FilePaths)
+            foreach (var fp in FilePaths.ToList())
             {
                 string fileName = null;
 
@@ -2328,6 +2333,8 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
                 DocumentUtilities.CreateDocument(fp, title, Path.GetFileNameWithoutExtension(fileName), ext, DocumentType.Diverse, null,
                     null, accountsId, voucherSeriesId, voucherNumber, financialYear, null,null);
                 TempFileOperations.DeleteTempFile(fp);
+                // A stored file leaves the list at once, so a later failure does not store it twice.
+                FilePaths.Remove(fp);
             }
             FilePaths.Clear();
             _footerContract.UpdateDocumentButton();
