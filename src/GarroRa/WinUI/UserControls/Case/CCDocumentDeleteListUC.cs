@@ -317,20 +317,20 @@ namespace GarroRa.WinUI.UserControls.Case
 
         /// <summary>
         /// Walks the list by index and steps back after each RemoveAt so the element that moves
-        /// into the freed slot is not skipped. It reads the data source as a List of CaseLimitedBE.
-        /// When the source holds any other type, the cast gives null and Count throws.
+        /// into the freed slot is not skipped. It reads the data source as the list of
+        /// CCDocumentDeleteListBE that SetGridDataSource binds, and removes the rows of the cases given.
         /// </summary>
         public void RemoveRows(List<CaseLimitedBE> casesToRemove)
         {
             gridReport.Selected.Rows.Clear();
 
-            for (int i = 0; i < (((BindingSource)gridReport.DataSource).DataSource as List<CaseLimitedBE>).Count; i++)
+            for (int i = 0; i < (((BindingSource)gridReport.DataSource).DataSource as List<CCDocumentDeleteListBE>).Count; i++)
             {
-                CaseLimitedBE curr = (((BindingSource)gridReport.DataSource).DataSource as List<CaseLimitedBE>)[i];
+                CCDocumentDeleteListBE curr = (((BindingSource)gridReport.DataSource).DataSource as List<CCDocumentDeleteListBE>)[i];
 
-                if (casesToRemove.Exists(c => c.Id.Equals(curr.Id)))
+                if (casesToRemove.Exists(c => c.Id.Equals(curr.CaseId)))
                 {
-                    (((BindingSource)gridReport.DataSource).DataSource as List<CaseLimitedBE>).RemoveAt(i);
+                    (((BindingSource)gridReport.DataSource).DataSource as List<CCDocumentDeleteListBE>).RemoveAt(i);
                     i--;
                 }
             }
