@@ -308,12 +308,9 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
             int y = 10 + (parameter.PosRow * 26);
 
             // Stores where the next control in this cell will start: x + Length + 10. For example,
-            // 170 + 200 + 10 = 380. This entry also tells CreateInputLabel that the cell already
-            // has a label.
-            if (!this._inputParamPosition.ContainsKey(positionKey))
-            {
-                this._inputParamPosition.Add(positionKey, x + parameter.Length + 10);
-            }
+            // 170 + 200 + 10 = 380. Each control in the cell moves it on. This entry also tells
+            // CreateInputLabel that the cell already has a label.
+            this._inputParamPosition[positionKey] = x + parameter.Length + 10;
 
             return new Point(x, y);
         }
