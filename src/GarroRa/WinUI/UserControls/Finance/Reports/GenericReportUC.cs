@@ -978,7 +978,7 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
             if (parameter.DefaultValue != null)
             {
                 // CURRENT_ACCOUNTSID selects the row whose key equals the current accounts id,
-                // compared without regard to case.
+                // compared without regard to case. Without such a row nothing is selected.
                 if (parameter.DefaultValue == "CURRENT_ACCOUNTSID")
                 {
                     if (info != null)
@@ -992,7 +992,10 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
                             }
                             index++;
                         }
-                        combo.SelectedIndex = index;
+                        if (index < info.Count)
+                        {
+                            combo.SelectedIndex = index;
+                        }
                         combo.SelectionLength = 0;
                     }
                 }
