@@ -715,18 +715,59 @@ namespace GarroRa.Tests
             }
         }
 
+        // Three inputs of a generic report in one place (column 0, row 3): each stands after the one before
+        // (the third was laid over the second).
+        [Fact]
+        public void GenericReportThirdInputInOnePlaceStandsAfterTheSecond()
+        {
+            using (System.Windows.Forms.Form screen = GenericReportWith(Enumerable.Range(1, 3).Select(n => new Zentezo.Server.Communication.Data.Contracts.Reports.Financial.GenericReportParameterBE
+                { Name = "Part" + n, NameLanguage = "Del", Type = "varchar", Length = 60, Order = n + 1, PosRow = 3 }).ToArray()))
+            {
+                int[] x = Enumerable.Range(1, 3).Select(n => screen.Controls.Find("input_Part" + n, true).Single().Left).ToArray();
+                Assert.Equal(new[] { x[0] + 70, x[0] + 140 }, new[] { x[1], x[2] });
+            }
+        }
+
+        // R62's Saksnr summed through a "Regex:" column entry, the table exported to Excel: the sum is
+        // back on Saksnr after the export (the restore looked for a column named by the pattern and threw).
+        [Fact]
+        public void GenericReportSumOfARegexColumnIsBackAfterTheExport()
+        {
+            using (System.Windows.Forms.Form screen = GenericReportWith())
+            {
+                var report = (GarroRa.WinUI.UserControls.Finance.Reports.GenericReportUC)screen.Controls.Find("GenericReportUC", true).Single();
+                var number = report.Controller.GenericReport.GenericReportColumns.Single(c => c.Name == "CaseNumber");
+                number.Name = "Regex:^casenum";
+                number.GridSum = true;
+                number.SumType = (int)SummaryType.Sum;
+                report.RefreshData();
+                var grid = (UltraGrid)screen.Controls.Find("gridReport", true).Single();
+                Assert.True(grid.DisplayLayout.Bands[0].Summaries.Exists("Sum_CaseNumber"));
+                report.Export();
+                Assert.True(grid.DisplayLayout.Bands[0].Summaries.Exists("Sum_CaseNumber"));
+            }
+        }
+
         /// <summary>
         /// The window of the generic report R62 with a Sak (input_Case) and a Faktura (input_Invoice) of the types
         /// <paramref name="caseType"/> and <paramref name="invoiceType"/> added to its criteria.
         /// </summary>
         private static System.Windows.Forms.Form GenericReportWith(string caseType, string invoiceType)
         {
+            return GenericReportWith(new Zentezo.Server.Communication.Data.Contracts.Reports.Financial.GenericReportParameterBE { Name = "Case", NameLanguage = "Sak", Type = caseType, Length = 100, Order = 2, PosRow = 1 },
+                new Zentezo.Server.Communication.Data.Contracts.Reports.Financial.GenericReportParameterBE { Name = "Invoice", NameLanguage = "Faktura", Type = invoiceType, Length = 100, Order = 3, PosRow = 2 });
+        }
+
+        /// <summary>
+        /// The window of the generic report R62 with <paramref name="parameters"/> added to its criteria.
+        /// </summary>
+        private static System.Windows.Forms.Form GenericReportWith(params Zentezo.Server.Communication.Data.Contracts.Reports.Financial.GenericReportParameterBE[] parameters)
+        {
             Create.View = new FormCreator { MainForm = new Moq.Mock<GarroRa.UI.Interfaces.Forms.Contracts.Main.IStartupFormContract>().Object };
             new GarroRa.UI.Controllers.UserControls.Finance.Reports.GenericReportController();
             System.Windows.Forms.Form screen = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Last(f => f.Controls.Find("GenericReportUC", true).Any());
             var report = (GarroRa.WinUI.UserControls.Finance.Reports.GenericReportUC)screen.Controls.Find("GenericReportUC", true).Single();
-            report.Controller.GenericReport.GenericReportParameters.Add(new Zentezo.Server.Communication.Data.Contracts.Reports.Financial.GenericReportParameterBE { Name = "Case", NameLanguage = "Sak", Type = caseType, Length = 100, Order = 2, PosRow = 1 });
-            report.Controller.GenericReport.GenericReportParameters.Add(new Zentezo.Server.Communication.Data.Contracts.Reports.Financial.GenericReportParameterBE { Name = "Invoice", NameLanguage = "Faktura", Type = invoiceType, Length = 100, Order = 3, PosRow = 2 });
+            report.Controller.GenericReport.GenericReportParameters.AddRange(parameters);
             report.SetGenericReport();
             return screen;
         }

@@ -1483,9 +1483,27 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
 
         private void AddSummaryColumns()
         {
-            foreach (GenericReportColumnBE reportColumn in this.Controller.GenericReport.GenericReportColumns.Where(c => c.GridSum))
+            foreach (UltraGridColumn column in this.gridReport.DisplayLayout.Bands[0].Columns)
             {
-                this.AddSummaryColumn(this.gridReport, reportColumn.Name, reportColumn.GridFormat, reportColumn.SumType);
+                // The column's configuration is found as when the result was bound: an exact name
+                // first, then the first "Regex:" entry whose pattern matches; a pattern that throws
+                // is skipped.
+                GenericReportColumnBE reportColumn = this.Controller.GenericReport.GenericReportColumns.Find(c => c.Name.Equals(column.Key, StringComparison.CurrentCultureIgnoreCase))
+                    ?? this.Controller.GenericReport.GenericReportColumns.Find(c =>
+                    {
+                        try
+                        {
+                            return c.Name.StartsWith("Regex:") && Regex.IsMatch(column.Key, c.Name.Substring("Regex:".Length), RegexOptions.IgnoreCase);
+                        }
+                        catch
+                        {
+                            return false;
+                        }
+                    });
+                if (reportColumn != null && reportColumn.GridSum)
+                {
+                    this.AddSummaryColumn(this.gridReport, column.Key, reportColumn.GridFormat, reportColumn.SumType);
+                }
             }
         }
 
@@ -1684,8 +1702,8 @@ namespace GarroRa.WinUI.UserControls.Finance.Reports
                 if (System.Runtime.InteropServices.Marshal.IsComObject(exApp)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(exApp);
 
                 NorraVelontext.OpenDocument(tempFile.FullPath, true, false, true);
-                // Restores the grid summaries removed before export. They are rebuilt from the
-                // configured names, not from the columns the grid matched.
+                // Restores the grid summaries removed before export, on the columns the grid
+                // matched.
                 this.AddSummaryColumns();
             }
         }
