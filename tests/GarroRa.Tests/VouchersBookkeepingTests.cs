@@ -582,7 +582,7 @@ namespace GarroRa.Tests
         }
 
         // A voucher posted with two files, the second of 2 GB, too large to store: "Feil" is shown, and the screen
-        // moves on to the next voucher with only the file not stored left (it kept the lines and both files, so a
+        // moves on to the next voucher with only the file not stored left and counted (it kept the lines and both files, so a
         // second Poster stored the voucher and the first file again).
         [Fact]
         public void FileFailingAfterThePostingsWereSavedMovesOnToTheNextVoucher()
@@ -605,6 +605,7 @@ namespace GarroRa.Tests
                 vouchers.PostEntriesClicked();
                 Assert.Empty(vouchers.PostingEntries);
                 Assert.Equal(new[] { files[1] }, vouchers.FilePaths);
+                Assert.StartsWith("Dokumenter (1)", screen.Controls.Find("btnDocuments", true).Single().Text);
             }
             System.IO.File.Delete(files[1]);
         }

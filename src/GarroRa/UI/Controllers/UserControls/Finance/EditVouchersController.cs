@@ -1175,9 +1175,11 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
                     string msg = ex.Message.Split(new string[] { "\n", "\r\n" }, StringSplitOptions.RemoveEmptyEntries).Length != 0 ? ex.Message.Split(new string[] { "\n", "\r\n" }, StringSplitOptions.RemoveEmptyEntries)[0] : ex.Message;
                     _contract.ShowWarningMessage("Feil", msg);
                     // Once the postings are saved, a failure storing a document still moves on to
-                    // the next voucher, so the saved postings are not posted again.
+                    // the next voucher, so the saved postings are not posted again. The files not
+                    // stored stay listed.
                     if (!posted)
                         return;
+                    _footerContract.UpdateDocumentButton();
                 }
 
                 // When finish has a subscriber, the screen is reset and the report is then shown
