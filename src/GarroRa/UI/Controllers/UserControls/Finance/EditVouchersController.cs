@@ -2314,7 +2314,7 @@ namespace GarroRa.UI.Controllers.UserControls.Finance
 
         /// <summary>
         /// Each temporary file is stored as a Diverse document linked to the voucher and then
-        /// deleted. The list is cleared only after the loop.
+        /// deleted, and leaves the list at once; the list is cleared after the loop.
         /// </summary>
         public void SaveDocuments(Guid accountsId, Guid voucherSeriesId, int voucherNumber, int financialYear, string title)
         {
